@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using Android.App;
+using Android.OS;
+using Android.Content;
+using Android.Gms.Maps;
+using Android.Runtime;
+using Android.Gms.Maps.Model;
+using Android.Gms.Maps.Utils.Clustering;
+using Android.Gms.Maps.Utils.Clustering.View;
+using Android.Gms.Maps.Utils.UI;
+using Android.Graphics;
+using Android.Graphics.Drawables;
+using Android.Locations;
+using AndroidX.AppCompat.App;
+using AndroidX.AppCompat.Widget;
+using Android.Views;
+using Android.Widget;
+using Android.Webkit;
+using AndroidX.Fragment.App;
+using Java.Lang;
+using Square.Picasso;
+using Braverix.CoreUi;
+using Xamarin.Forms;
+using Google.Android.Material.BottomNavigation;
+using Mitevex.Core.ViewModel;
+using Mitevex.Droid.Services.Location;
+using AndroidX.ViewPager.Widget;
+using Mitevex.Droid.Util.ZoomView;
+using Mitevex.Core;
+using Mitevex.Core.DataModel;
+using Mitevex.Core.Services;
+using Mitevex.Droid.Activities.Field.Scout.braverix3;
+using Mitevex.Droid.DragSortRecycler;
+using Mitevex.Droid.Drag;
+using Mitevex.Droid.OfflineMaps;
+using Mitevex.Droid.Services;
+using Mitevex.Droid.Util;
+using GeoAPI.Geometries;
+using static Android.Widget.AdapterView;
+
+namespace Mitevex.Droid.Activities.Field
+{
+	public partial class ScoutMapFragment : MitevexMapFragment, GoogleMap.IOnMarkerClickListener, ClusterManager.IOnClusterClickListener, ClusterManager.IOnClusterItemClickListener, IOnMapReadyCallback
+	{
+
+
+		public partial class PersonRenderer : DefaultClusterRenderer
+		{
+			/// <summary>
+			/// Builds the cluster marker icon: shows the first item's photo in the shared image
+			/// view, then renders the item count over it.
+			/// </summary>
+			protected override void OnBeforeClusterRendered(ICluster p0, MarkerOptions p1)
+			{
+				string fileName = null;
+				base.OnBeforeClusterRendered(p0, p1);
+				var items = p0.Items;
+				// Only the first item supplies the thumbnail; the loop exits after one pass, and
+				// an empty cluster leaves fileName null.
+				foreach (ClusterItem clusterItem in items) {
+					var id = clusterItem.Id;
+					fileName = clusterItem.fileName;
+					break;
+				}
+				Bitmap bitmap = null;
+				if (MobileFileManager.FileExists (fileName)) {
+					// The using block disposes the decoded bitmap as soon as it has been handed to
+					// the image view.
+					using (bitmap = BitmapUtils.DecodeSampledBitmapFromFile (fileName, mDimension, mDimension)) {
+
+						if (bitmap != null) {
+							mClusterImageView.SetImageBitmap (bitmap);
+						}
+					}
+				}
+				else {
+					try
+					{
+						// When no local file exists, a 60x60 cropped copy is requested from the
+						// sync server under the current farm's files.
+						var uri = SysAppSettings.GetSettings().SyncServerUrl + "/data/farm_files/" + ViewModelBag.FarmMasterId + "/" + fileName + "?w=" + 60 + "&h=" + 60 + "&mode=crop";
+						Picasso.With (context).Load (uri).Into (mClusterImageView);
+					}
+					catch (System.Exception ex)
+					{
+						// A failed server image request is only logged, so the cluster still gets
+						// an icon with its count.
+						BraverixLogger.DefaultLogger.LogException(ex);
+					}
+				}
+				Bitmap icon = mClusterIconGenerator.MakeIcon(Java.Lang.String.ValueOf(p0.Size));
+				p1.SetIcon(BitmapDescriptorFactory.FromBitmap(icon));
+			}
+
+
+			/// <summary>
+			/// Single items render as plain markers; two or more render as a cluster.
+			/// </summary>
+			protected override bool ShouldRenderAsCluster(ICluster p0)
+			{
+				return p0.Size > 1;
+			}
+		}
+
+		private class PolyLineInnerBounds
+		{
+			public LatLngBounds bounds;
+			public List<LatLng> points;
+			public bool isSelected;
+
+			public int polyLineId { get; set; }
+
+			public string Title { get; set; }
+
+			public PolyLineInnerBounds(int id, LatLngBounds b, List<LatLng> p)
+			{
+				bounds = b;
+				polyLineId = id;
+				points = p;
+			}
+		}
+	}
+}

@@ -1,0 +1,64 @@
+using Mitevex.Core.BraverixLogger;
+using Android.Text;
+using System;
+using JavaObject = Java.Lang.Object;
+
+namespace Mitevex.Droid.Util
+{
+    /// <summary>
+    /// Rejects typed input that would make the field text fall outside the configured range.
+    /// </summary>
+    class InputFilterMinMax : Java.Lang.Object, Android.Text.IInputFilter
+    {
+        int _min;
+        int _max;
+
+        public InputFilterMinMax(int min, int max)
+        {
+            _min = min;
+            _max = max;
+        }
+
+        public Java.Lang.ICharSequence FilterFormatted (Java.Lang.ICharSequence source, int start, int end, Android.Text.ISpanned dest, int dstart, int dend)
+        {
+            try
+            {
+                // Tests the existing text followed by the new characters, not the text with the
+                // edit spliced in at dstart..dend.
+                var input = $"{dest}{source}";
+                int length = this._max.ToString().Length;
+                // Length cap comes from the digit count of max: with max 100, "1000" is refused
+                // before parsing.
+                if (input.Length > length)
+                {
+                    // An empty string tells Android to drop the typed characters.
+                    return new Java.Lang.String(string.Empty);
+                }
+
+                int parsedInput; 
+                if (int.TryParse(input, out parsedInput) && IsInRange(this._min, this._max, parsedInput))
+                {
+                    // Null accepts the input unchanged.
+                    return null;
+                }
+            }
+            catch (Java.Lang.NumberFormatException ex)
+            {
+                BraverixLogger.DefaultLogger.LogException(ex);
+            }catch (Exception ex) {
+                BraverixLogger.DefaultLogger.LogException(ex);
+            }
+            return new Java.Lang.String(string.Empty);
+        }
+        
+        private bool IsInRange (int min, int max, int input)
+        {
+            if (min > max)
+                return false;
+            if (max <= min)
+                return input >= max && input <= min;
+            return input >= min && input <= max;
+        }
+
+    }
+}

@@ -1,0 +1,355 @@
+using System;
+
+namespace Mitevex.Core
+{
+    public enum BoundaryFillOptions
+    {
+        Fill,
+        NoFill,
+        Dimmed
+    }
+
+    public enum DialogResult
+    {
+        OK, Cancel, Neutral
+    }
+
+    /// <summary>
+    /// Values are set explicitly, so any stored or sent number keeps its meaning if names change.
+    /// </summary>
+    public enum DisconnectReason
+    {
+        UnknownReason = 0,
+        ManualDisconnect = 1,
+        NotAtAllIitialized = 2
+    }
+
+    public enum EditPathPointOperation
+    {
+        None,
+        Create,
+        Add,
+        Move,
+        Delete,
+    }
+
+    public enum EditPointMode
+    {
+        None,
+        Add,
+        Move,
+    }
+
+    /// <summary>
+    /// Members have no explicit values, so inserting a member in the middle shifts every value
+    /// after it; add new ones at the end.
+    /// </summary>
+    public enum FilterType
+    {
+        Field,
+        FieldId,
+        Crop,
+        Operation,
+        Vehicle,
+        Impelement,
+        Operator,
+        Materials,
+        Seeds,
+        Chemicals,
+        Fertilizers,
+        DateSort,
+        Contract,
+        MapType,
+        EquipmentGroup,
+        EquipmentType,
+        CropYear,
+        Type,
+        FileType,
+        FileField,
+        FileYear,
+        BinCrop,
+        CropDescription,
+        CropVariety,
+        EquipmentActivityVerification,
+        Harvest,
+        CropSequence,
+        Client,
+        Farm,
+        AllYears,
+        DateTime,
+        RetiredMaterials,
+        RetiredCFF
+    }
+
+
+
+    public enum GroupFilterSubject
+    {
+        Chemical,
+        Fertilizer,
+        Seed,
+        Field,
+        FieldId,
+        EquipmentGroup,
+        EquipmentType,
+    }
+
+    public enum GroupFilterType
+    {
+        Material,
+        Field,
+        FieldId,
+        Equipment
+    }
+
+    public enum HarvestFilterType
+    {
+        None, Harvested, NotHarvested
+
+    }
+
+    public enum KMLImageResponseType
+    {
+        Error = 0,
+        Generated = 1,
+        InProgress = 2,
+        ExistingCopy = 3,
+        NoKML = 4,
+        TaskCanceled = 5
+    }
+
+    public static class MaterialForm
+    {
+        public const int Liquid = 1;
+        public const int Granular = 2;
+        public const int Seed = 3;
+        public const int Gas = 4;
+        public const int Other = 5;
+    }
+
+    public static class MaterialType
+    {
+        public const int Mix = 0;
+        public const int Seed = 1;
+        public const int Fertilizer = 2;
+        public const int Lime = 3;
+        public const int Chemical = 4;
+        public const int Fuel = 5;
+        public const int Water = 6;
+        public const int Other = 7;
+    }
+
+    /// <summary>
+    /// Bit flags meant to be combined, for example Fields | Zones | CropSeasons = 0x1 + 0x4 + 0x10
+    /// = 0x15. Empty (0) means nothing is selected.
+    /// </summary>
+    public enum NewCropYearImportFlags
+    {
+        Empty = 0,
+        Fields = 0x1,
+        SplitFields = 0x2,
+        Zones = 0x4,
+        Benchmarks = 0x8,
+        CropSeasons = 0x10,
+        Commodities = 0x20,
+        PlannedCrops = 0x40,
+        CopyPickMaps = 0x80,
+        SoilSampleTargets = 0x100
+    }
+
+    public enum PolygonEditorMode
+    {
+        Drive, Draw
+    }
+
+    public enum PolygonPointsMode
+    {
+        Add, Subtract
+    }
+
+    public enum PolygonRecordingState
+    {
+        Start, Pause, Stop
+    }
+
+    public enum PolygonStatus
+    {
+        Incomplete, Completed
+    }
+
+    public enum PolygonType
+    {
+        Boundary, Path, Polygon
+    }
+
+    public enum ProductAppContexts
+    {
+        ViewRec = 1,
+        Normal = 2,
+        ActualizeRec = 3
+    }
+
+    public enum ProfileType
+    {
+        Login = 1,
+        CompanyUser = 2,
+        FarmContact = 3
+    }
+
+    public enum ReportUrlType
+    {
+        FieldReport, RiskAssessment
+    }
+
+    public enum TransactionContextType
+    {
+        Bin, Contract, Field, None
+    }
+
+    public static class UnitDomain
+    {
+        public const int Seed = 1;
+
+        public const int Mass = 3;
+
+        public const int Volume = 7;
+
+        public const int Ammonia = 24;
+    }
+
+    /// <summary>
+    /// Unit codes are grouped by domain in the thousands: 1xxx is seed, 3xxx mass, 6xxx area, 7xxx
+    /// volume; the hundreds digit 1 marks the metric set, as in 3101 Gram.
+    /// </summary>
+    public enum UnitOfMeasureEnum
+    {
+        Bag = 1,
+        Bale = 2,
+        Box = 3,
+        Each = 4,
+        Load = 5,
+        Unit = 6,
+        Case = 7,
+        Jug = 8,
+        Pouch = 9,
+
+        Seed = 1001,
+        Kiloseed = 1002,
+        Plant = 1003,
+
+        Hour = 2003,
+        Day = 2004,
+
+        Ounce = 3001,
+        Pound = 3002,
+        HundredWeight = 3003,
+        Ton = 3004,
+
+        Gram = 3101,
+        Kilogram = 3102,
+        Decitonne = 3103,
+        Tonne = 3104,
+
+        SquareFeet = 6001,
+        SquareYard = 6002,
+        Acres = 6003,
+        SquareMile = 6004,
+
+        SquareMetres = 6101,
+        Decare = 6102,
+        Hectares = 6103,
+
+        FluidOunce = 7001,
+        Pint = 7002,
+        Quart = 7003,
+        Gallon = 7004,
+        CubicFoot = 7005,
+        Bushel = 7006,
+        CubicYard = 7007,
+        AcreInch = 7008,
+
+        Millilitre = 7101,
+        Litre = 7102,
+        Megalitre = 7103,
+        HectareMillilitre = 7104,
+
+        /// <summary>
+        /// 24001 lines up with UnitDomain.Ammonia (24), but KilogramOfNitrogen is 2101 and does not
+        /// follow the same pattern.
+        /// </summary>
+        PoundOfNitrogen = 24001,
+        KilogramOfNitrogen = 2101
+    }
+
+    public enum VertexOffset
+    {
+        OFFSET_NONE,
+        OFFSET_LEFT,
+        OFFSET_RIGHT,
+        OFFSET_ANGLE
+    }
+
+    /// <summary>
+    /// Several names share one value, for example sleet_showers and cloudy_with_sleet are both 317,
+    /// so converting a code back to a name gives only one of the aliases.
+    /// </summary>
+    public enum WeatherCodes
+    {
+        sunny = 113,
+        sunny_intervals = 116,
+        white_cloud = 119,
+        black_low_cloud = 122,
+
+        mist = 143,
+
+        light_rain_showers = 176,
+        heavy_rain_showers = 182,
+        light_snow_showers = 179,
+        heavy_snow_showers = 230,
+        sleet_showers = 317,
+        light_hail_showers = 374,
+        heavy_hail_showers = 377,
+
+        thundery_showers = 200,
+        cloudy_with_light_rain = 266,
+        cloudy_with_heavy_rain = 308,
+        cloudy_with_light_snow = 326,
+        cloudy_with_heavy_snow = 332,
+        cloudy_with_sleet = 317,
+        cloudy_with_light_hail = 374,
+        cloudy_with_heavy_hail = 350,
+        thunderstorms = 200,
+        mostly_cloudy = 122,
+
+        freezing_fog = 260,
+
+        drizzle = 266,
+        freezing_drizzle = 281,
+        freezing_rain = 311,
+        extreme_rain = 359,
+        extreme_snow = 230,
+        blowing_snow = 277,
+        blizzard = 277,
+        thundery_snow_showers = 392,
+        thunderstorms_with_snow = 395,
+        thunderstorms_with_hail = 392,
+        heavy_drizzle = 308,
+        heavy_freezing_drizzle = 314,
+        extreme_rain_showers = 359,
+        heavy_sleet_showers = 365,
+        heavy_sleet = 182,
+    }
+
+    /// <summary>
+    /// Integer status codes rather than an enum, so they can be compared directly with stored int
+    /// columns.
+    /// </summary>
+    public static class WorkOrderStatus
+    {
+        public const int InPlanned = 1;
+        public const int InProgress = 2;
+        public const int OnHold = 3;
+        public const int Completed = 4;
+        public const int Cancelled = 5;
+    }
+}

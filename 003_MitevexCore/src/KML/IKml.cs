@@ -1,0 +1,12 @@
+namespace Mitevex.Core.KML
+{
+    /// <summary>
+    /// A KML element has a name and a type.
+    /// </summary>
+    public interface IKml
+    {
+        string Name { get; set; }
+
+        string Type { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Mitevex.Core.Model
+{
+    /// <summary>
+    /// Names the stored form of a report path.
+    /// </summary>
+    public enum ReportPathDataType
+    {
+        OldFeature, Feature, GeoJson
+    }
+}

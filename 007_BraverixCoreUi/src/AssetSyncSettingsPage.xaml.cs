@@ -1,0 +1,34 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+using Mitevex.Core.ViewModel;
+
+namespace Braverix.CoreUi
+{
+	public partial class AssetSyncSettingsPage : MitevexContentPage
+	{
+		public DeviceSyncSettingsViewModel SyncSettings { get; set; }
+
+		public AssetSyncSettingsPage(AssetViewModel anAsset, int farmId)
+		{
+			SyncSettings = DeviceSyncSettingsViewModel.GetByDeviceSerialNumberAndFarmId(DeviceViewModel.GetDeviceSerialNumberByAssetId(anAsset.Id), farmId);
+
+			InitializeComponent ();
+			BindingContext = SyncSettings;
+			if (ViewModelBag.CurrentFarm == null) {
+				ViewModelBag.GetCurrentFarm();
+			}
+			// OperatorToggle exists only after InitializeComponent; when the farm uses operator
+			// login, the operators switch is locked.
+			OperatorToggle.IsEnabled = !ViewModelBag.CurrentFarm.OperatorLogin;
+		}
+
+		void SaveButton_Clicked (object sender, EventArgs e)
+		{
+			// Stores the settings before the page is popped.
+			SyncSettings.UpdateOrInsert();
+			Navigation.PopAsync(true);
+		}
+	}
+}
