@@ -17,6 +17,8 @@ namespace Mitevex.Core.DataModel
 
         int CreateTable(Type type);
 
+        int CreateTable<T>();
+
         List<T> Query<T>(string query, params object[] args) where T : class, new();
 
         List<T> Table<T>() where T : class, new();
