@@ -6,6 +6,7 @@ using PCLStorage;
 using System.IO;
 using Mitevex.Core.DataModel;
 using Mitevex.Sync.Models;
+using FileInfo = Mitevex.Sync.Models.FileInfo;
 using Mitevex.Core;
 
 namespace Mitevex.Sync

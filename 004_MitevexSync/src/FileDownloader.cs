@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using PCLStorage;
 using System.IO;
 using Mitevex.Sync.Models;
+using FileInfo = Mitevex.Sync.Models.FileInfo;
 using Mitevex.Core.DataModel;
 using Mitevex.Core;
 

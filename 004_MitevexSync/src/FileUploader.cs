@@ -1,6 +1,7 @@
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
 using Mitevex.Sync.Models;
+using FileInfo = Mitevex.Sync.Models.FileInfo;
 using PCLStorage;
 using System;
 using System.IO;

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.DataModel.Asset;
-using Mitevex.Core.DataModel.Field;
-using Mitevex.Core.DataModel.Setting;
 using Mitevex.Core.ViewModel;
 using Talbebex.PclTimer;
 

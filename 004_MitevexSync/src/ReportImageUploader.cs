@@ -2,6 +2,7 @@ using Mitevex.Core;
 using Mitevex.Core.DataModel;
 using Mitevex.Sync.Infrastructure;
 using Mitevex.Sync.Models;
+using FileInfo = Mitevex.Sync.Models.FileInfo;
 using PCLStorage;
 using System;
 using System.Collections.Generic;

@@ -1,23 +1,10 @@
 namespace Mitevex.Sync
 {
-    /// <summary>
-    /// Skipped counts as success; see SyncResult.IsSuccess.
-    /// </summary>
-    public enum SyncResultCode
-    {
-        Success,
-        Skipped,
-        Error,
-        Unauthorized,
-        StillRunning,
-        DeviceCannotSync
-    }
-
     public class SyncResult
     {
         /// <summary>
-        /// Only Success and Skipped are treated as success; any new code counts as success unless
-        /// added here.
+        /// Error, Unauthorized, StillRunning and DeviceCannotSync are failures; any other code,
+        /// None and Skipped included, counts as success unless added here.
         /// </summary>
         public bool IsSuccess
         {

@@ -1,6 +1,3 @@
-using Mitevex.Sync.Tables.Syncable;
-using Mitevex.Sync.Tables.SyncLoopup;
-
 namespace Mitevex.Sync
 {
     public static partial class TablesInitializer

@@ -1,13 +1,5 @@
 namespace Mitevex.Sync
 {
-    public enum ValidationFailureCode
-    {
-        Unknown,
-        NoInternetConnection,
-        UserInactive,
-        WrongDevice
-    }
-
     /// <summary>
     /// Reason gives the failure kind; ErrorCode carries any additional code as text.
     /// </summary>

@@ -1,0 +1,274 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
+using System.Threading.Tasks;
+using Mitevex.Core;
+using Mitevex.Core.DataModel;
+using Mitevex.Sync.Models;
+using ModernHttpClient;
+using Newtonsoft.Json;
+
+namespace Mitevex.Sync
+{
+    /// <summary>
+    /// The app's way to the sync service. Each call takes the account's access token and makes its
+    /// own HttpClient: the database and file sync go to the sync server (SyncServerUrl), account
+    /// validation and the connected-farm token exchange to the account service (ServiceUrl). The
+    /// token travels in the Authorization header under the configuration's AuthHeaderKey scheme.
+    /// </summary>
+    public class CloudSynchronizer : ICloudSynchronizer
+    {
+        readonly IDatabase _db;
+        readonly SyncConfiguration _configuration;
+
+        /// <summary>
+        /// The device's position is taken for the callers' sake; none of the service calls here
+        /// sends it.
+        /// </summary>
+        public CloudSynchronizer(IDatabase db, SyncConfiguration configuration, decimal latitude, decimal longitude)
+        {
+            _db = db;
+            _configuration = configuration;
+            TablesInitializer.Initialize();
+        }
+
+        /// <summary>
+        /// A client for the given base address that sends the token with every request, under the
+        /// given scheme or else the configuration's AuthHeaderKey.
+        /// </summary>
+        HttpClient CreateClient(string baseAddress, string token, string authHeaderName = null)
+        {
+            var client = new HttpClient(new NativeMessageHandler());
+            client.BaseAddress = new Uri(baseAddress);
+            var scheme = authHeaderName ?? _configuration.AuthHeaderKey;
+            if (!string.IsNullOrEmpty(token) && !string.IsNullOrEmpty(scheme))
+                client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(scheme, token);
+            if (!string.IsNullOrEmpty(_configuration.UserAgent))
+                client.DefaultRequestHeaders.TryAddWithoutValidation("User-Agent", _configuration.UserAgent);
+            return client;
+        }
+
+        HttpClient CreateSyncClient(string token)
+        {
+            return CreateClient(_configuration.SyncServerUrl, token);
+        }
+
+        public async Task<SyncResult> ValidateAccessTokenAsync(string token, string authHeaderName, string deviceFirmware = null)
+        {
+            using (var client = CreateClient(_configuration.ServiceUrl, null))
+            {
+                return await new AccountManager(client).ValidateAccessTokenAsync(token, authHeaderName, deviceFirmware);
+            }
+        }
+
+        /// <summary>Sets up the sync tables when needed, then downloads every table of the group.</summary>
+        public async Task<SyncResult> InitializeDatabaseAsync(string token, IProgress<int> progress = null, SyncTableGroup tableGroup = SyncTableGroup.All)
+        {
+            try
+            {
+                DatabaseInitializer.CheckInitialize(_db, new Type[0]);
+                using (var client = CreateSyncClient(token))
+                {
+                    return await new DatabaseSynchronizer(_db, client, tableGroup).InitializeAsync(progress);
+                }
+            }
+            catch (Exception ex)
+            {
+                return Failure(ex, "InitializeDatabaseAsync");
+            }
+        }
+
+        /// <summary>
+        /// Uploads the device's changes and downloads the server's. When the account lost farms,
+        /// their files are removed too.
+        /// </summary>
+        public async Task<SyncResult> SynchronizeDatabaseAsync(string token, SyncTableGroup tableGroup = SyncTableGroup.All)
+        {
+            try
+            {
+                using (var client = CreateSyncClient(token))
+                {
+                    var result = await new DatabaseSynchronizer(_db, client, tableGroup).SynchronizeAsync();
+                    if (result.Value != null && result.Value.Count > 0)
+                    {
+                        var files = new FileSynchronizer();
+                        files.Initialize(_db, client, _configuration.BaseDataPath);
+                        await files.RemoveFarmsAsync(result.Value);
+                    }
+                    return result;
+                }
+            }
+            catch (Exception ex)
+            {
+                return Failure(ex, "SynchronizeDatabaseAsync");
+            }
+        }
+
+        public async Task<SyncResult> SynchronizeFilesAsync(string token, IProgress<int> progress = null)
+        {
+            try
+            {
+                using (var client = CreateSyncClient(token))
+                {
+                    var files = new FileSynchronizer();
+                    files.Initialize(_db, client, _configuration.BaseDataPath);
+                    await files.SynchronizeDownloadAsync(progress);
+                    return new SyncResult { ResultCode = SyncResultCode.Success };
+                }
+            }
+            catch (Exception ex)
+            {
+                return Failure(ex, "SynchronizeFilesAsync");
+            }
+        }
+
+        /// <summary>Uploads the pending files, reporting how many of them are done.</summary>
+        public async Task<SyncResult> SynchronizeFilesUploadAsync(string token, IProgress<SyncFileProgress> progress = null)
+        {
+            try
+            {
+                using (var client = CreateSyncClient(token))
+                {
+                    var files = new FileSynchronizer();
+                    files.Initialize(_db, client, _configuration.BaseDataPath);
+                    var fileProgress = new SyncFileProgress { Total = files.GetPendingSynchronizeUploadCount() };
+                    progress?.Report(fileProgress);
+                    var uploaded = new Progress<int>(count =>
+                    {
+                        fileProgress.Current += count;
+                        progress?.Report(new SyncFileProgress { Current = fileProgress.Current, Total = fileProgress.Total });
+                    });
+                    await files.SynchronizeUploadAsync(uploaded);
+                    return new SyncResult { ResultCode = SyncResultCode.Success };
+                }
+            }
+            catch (Exception ex)
+            {
+                return Failure(ex, "SynchronizeFilesUploadAsync");
+            }
+        }
+
+        public SyncStatus GetSyncStatus()
+        {
+            return DatabaseSynchronizer.GetSyncStatus(_db);
+        }
+
+        public SyncTriggerStatus GetTriggerEvents()
+        {
+            return DatabaseSynchronizer.GetTriggerEvents(_db);
+        }
+
+        /// <summary>Clears the pending trigger events of the given tables.</summary>
+        public void ResetTriggerEventStatus(List<string> deleteTables)
+        {
+            if (deleteTables == null || deleteTables.Count == 0)
+                return;
+            _db.Execute("delete from SysDataTrigger where trg_table in (" + string.Join(",", deleteTables.Select(x => "?")) + ")", deleteTables.Cast<object>().ToArray());
+        }
+
+        public void ResetTriggerEventByGuids(List<Guid> sysRowIdsToDelete)
+        {
+            if (sysRowIdsToDelete == null || sysRowIdsToDelete.Count == 0)
+                return;
+            _db.Execute("delete from SysDataTrigger where trg_row_id in (" + string.Join(",", sysRowIdsToDelete.Select(x => "?")) + ")", sysRowIdsToDelete.Cast<object>().ToArray());
+        }
+
+        /// <summary>
+        /// The connected-farm (ADS) token of the farm, exchanged for the account's token at the
+        /// configuration's token exchange end point.
+        /// </summary>
+        public async Task<SyncResult<CFAccountInfo>> GetConnectedFarmAccessToken(string token, int farmId)
+        {
+            using (var client = CreateClient(_configuration.ServiceUrl, token))
+            {
+                var endpoint = _configuration.TokenExchangeEndPoint;
+                if (farmId != 0)
+                    endpoint += (endpoint.Contains("?") ? "&" : "?") + "farmId=" + farmId;
+                return await new AccountManager(client).GetConnectedFarmAccessToken(farmId, endpoint);
+            }
+        }
+
+        /// <summary>
+        /// Connected-farm data comes from the farm's cloud service with the farm's exchanged
+        /// token. Only the token exchange is part of this service; its failure is reported as it
+        /// is, and no connected-farm data service is reachable from here, so the sync itself
+        /// reports an error.
+        /// </summary>
+        public async Task<SyncResult> SynchronizeCFDataAsyncWithADSToken(string token, int farmId, bool imagerySync, IProgress<string> progress = null, bool forceCheck = false, bool forceUpdateStatus = false)
+        {
+            return await ConnectedFarmSync(token, farmId, "SynchronizeCFDataAsyncWithADSToken");
+        }
+
+        public async Task<SyncResult> SynchronizeCFRealTimeDataAsync(string adstoken, string cftoken, int farmId)
+        {
+            return await ConnectedFarmSync(adstoken, farmId, "SynchronizeCFRealTimeDataAsync");
+        }
+
+        public async Task<SyncResult> SynchronizeImageryCoverageAsyncWithADSToken(string token, int farmId, int grownCropId, IProgress<SyncResult> progress = null, bool forceCheck = false)
+        {
+            var result = await ConnectedFarmSync(token, farmId, "SynchronizeImageryCoverageAsyncWithADSToken");
+            progress?.Report(result);
+            return result;
+        }
+
+        async Task<SyncResult> ConnectedFarmSync(string token, int farmId, string name)
+        {
+            try
+            {
+                var exchange = await GetConnectedFarmAccessToken(token, farmId);
+                if (!exchange.IsSuccess)
+                    return exchange;
+                var result = new SyncResult { ResultCode = SyncResultCode.Error, ErrorMessage = name + ": no connected-farm data service is configured" };
+                BraverixLogger.DefaultLogger.WriteLine(result.ErrorMessage);
+                return result;
+            }
+            catch (Exception ex)
+            {
+                return Failure(ex, name);
+            }
+        }
+
+        /// <summary>Posts the notification to Notification/{type name} on the sync server.</summary>
+        public async Task<NotificationResult> TriggerNotificationAsync(string token, INotification notification)
+        {
+            using (var client = CreateSyncClient(token))
+            using (var request = new HttpRequestMessage(HttpMethod.Post, "Notification/" + notification.GetType().Name))
+            {
+                request.Content = new StringContent(JsonConvert.SerializeObject(notification), Encoding.UTF8, "application/json");
+                try
+                {
+                    using (var response = await client.SendAsync(request))
+                    {
+                        var body = await response.Content.ReadAsStringAsync();
+                        if (!response.IsSuccessStatusCode)
+                            return new NotificationResult { IsSuccess = false, ErrorMessage = body };
+                        return JsonConvert.DeserializeObject<NotificationResult>(body) ?? new NotificationResult { IsSuccess = true };
+                    }
+                }
+                catch (Exception ex)
+                {
+                    BraverixLogger.DefaultLogger.LogException(ex);
+                    return new NotificationResult { IsSuccess = false, ErrorMessage = ex.Message };
+                }
+            }
+        }
+
+        public async Task<CommandResult<T>> SendCommandAsync<T>(string token, ICommand command) where T : new()
+        {
+            using (var client = CreateSyncClient(token))
+            {
+                return await new CommandManager(client).SendCommandAsync<T>(command);
+            }
+        }
+
+        static SyncResult Failure(Exception ex, string name)
+        {
+            BraverixLogger.DefaultLogger.LogException(ex);
+            BraverixLogger.DefaultLogger.WriteLine(name + ": Exception : " + ex.Message);
+            return new SyncResult { ResultCode = SyncResultCode.Error, ErrorMessage = ex.Message };
+        }
+    }
+}
