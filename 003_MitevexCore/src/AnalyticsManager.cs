@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Mitevex.Core;
-using Mitevex.Core.App.StaticTypes;
 using Mitevex.Core.ViewModel;
 using LinkOS.Plugin.Abstractions;
 

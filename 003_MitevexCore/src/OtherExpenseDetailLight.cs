@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.Utility.AsyncDataHelper;
 
 namespace Mitevex.Core
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.Interfaces;
-using Mitevex.Core.Utility.AsyncDataHelper;
 
 namespace Mitevex.Core
 {

@@ -1,4 +1,3 @@
-using Mitevex.Core.Infrastructure;
 using Mitevex.Core.Util;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using System;
 
-using Mitevex.Core.Common;
 
 using SQLite.Net.Attributes;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Mitevex.Core.Common;
 using SQLite.Net.Attributes;
 
 namespace Mitevex.Core.DataModel

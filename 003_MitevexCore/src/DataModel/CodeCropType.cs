@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using SQLite.Net.Attributes;
 using Mitevex.Core.Util;
-using Mitevex.Core.Delta;
 using System.Linq;
 
 namespace Mitevex.Core.DataModel

@@ -1,7 +1,6 @@
 using System;
 using SQLite.Net.Attributes;
 using Mitevex.Core.Util;
-using Mitevex.Core.Delta;
 using System.Linq;
 
 namespace Mitevex.Core.DataModel

@@ -4,7 +4,6 @@ using System.Linq;
 using SQLite.Net.Attributes;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.DataManager;
 namespace Mitevex.Core.DataModel
 {
     /// <summary>

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using SQLite.Net.Attributes;
-using Mitevex.Core.AgMouEvents;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.DataManager;
 
 namespace Mitevex.Core.DataModel
 {

@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.Util;
-using Mitevex.Core.Parser;
 
 namespace Mitevex.Core.DataModel  {
 	/// <summary>

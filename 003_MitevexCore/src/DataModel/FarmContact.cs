@@ -5,7 +5,6 @@ using SQLite.Net.Attributes;
 using Newtonsoft.Json;
 
 using Mitevex.Core.Util;
-using Mitevex.Core.Parser;
 
 namespace Mitevex.Core.DataModel  {
 	/// <summary>

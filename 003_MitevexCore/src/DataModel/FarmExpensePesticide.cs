@@ -4,7 +4,6 @@ using System.Linq;
 using SQLite.Net.Attributes;
 using SQLite.Net;
 using SQLite.Net.Cipher;
-using Mitevex.Core.Cache;
 using Mitevex.Core.Util;
 namespace Mitevex.Core.DataModel
 {

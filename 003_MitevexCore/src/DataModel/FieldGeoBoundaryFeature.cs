@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Mitevex.Core.Common;
 using SQLite.Net.Attributes;
-using Mitevex.Core.Metadata;
 
 namespace Mitevex.Core.DataModel
 {

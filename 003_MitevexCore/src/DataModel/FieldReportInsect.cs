@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Mitevex.Core;
-using Mitevex.Core.BusinessRuleValidation;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Messaging;
 using Newtonsoft.Json;
 using SQLite.Net.Attributes;
 

@@ -1,5 +1,4 @@
 using System;
-using Mitevex.Core.Common;
 using SQLite.Net.Attributes;
 using Mitevex.Core.SoilSampling;
 

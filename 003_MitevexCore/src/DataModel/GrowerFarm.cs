@@ -1,8 +1,6 @@
 using System;
 using Mitevex.Core;
-using Mitevex.Core.BusinessRuleValidation;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Messaging;
 using Newtonsoft.Json;
 using SQLite.Net.Attributes;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using SQLite.Net.Attributes;
 using SQLite.Net;
-using Mitevex.Core.Infrastructure;
 using Mitevex.Core.Util;
 
 namespace Mitevex.Core.DataModel

@@ -1,4 +1,3 @@
-using Mitevex.Core.Helpers;
 using SQLite.Net.Attributes;
 using System;
 using System.Collections.Generic;

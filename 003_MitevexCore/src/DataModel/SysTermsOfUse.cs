@@ -1,4 +1,3 @@
-using Mitevex.Core.Common;
 using SQLite.Net.Attributes;
 using System.Linq;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Mitevex.Core.ViewModel;
 using Newtonsoft.Json;
-using Mitevex.Core.Utils;
 using System.Linq;
 using Attributes = SQLite.Net.Attributes;
 

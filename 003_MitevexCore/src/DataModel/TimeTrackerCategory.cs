@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using Mitevex.Core.Utils;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.Services;
 using Attributes = SQLite.Net.Attributes;
 
 namespace Mitevex.Core.DataModel

@@ -1,4 +1,3 @@
-using Mitevex.Core.Q;
 using System;
 using System.Collections.Generic;
 using System.Linq;

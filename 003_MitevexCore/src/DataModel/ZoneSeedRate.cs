@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SQLite.Net.Attributes;
-using Mitevex.Core.Infrastructure;
 using Mitevex.Core.Util;
 
 namespace Mitevex.Core.DataModel

@@ -1,7 +1,5 @@
 using Mitevex.Core.DataModel;
-using Mitevex.Core.DataModel.ISOV2Enums;
 using Mitevex.Core.DatabaseViews;
-using Mitevex.Core.Services;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
 using LinkOS.Plugin.Abstractions;

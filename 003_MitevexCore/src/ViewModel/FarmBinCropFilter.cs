@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Mitevex.Core.Helper;
 using Mitevex.Core.Interfaces;
 using Mitevex.Core.DataModel;
 

@@ -1,4 +1,3 @@
-using Mitevex.Core.Helpers;
 using Mitevex.Core.Interfaces;
 using Mitevex.Core.ViewModel.FarmDocuments;
 using System;

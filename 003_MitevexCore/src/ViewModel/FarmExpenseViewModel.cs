@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Base_Classes;
 using Mitevex.Core.Util;
 
 namespace Mitevex.Core.ViewModel

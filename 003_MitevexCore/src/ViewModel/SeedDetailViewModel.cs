@@ -7,7 +7,6 @@ using Mitevex.Core.DataModel;
 using Mitevex.Core.Util;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
-using Mitevex.Core.DataModel.Json;
 using System.Xml.Serialization;
 
 namespace Mitevex.Core.ViewModel

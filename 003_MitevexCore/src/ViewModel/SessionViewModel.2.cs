@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Services;
 
 
 namespace Mitevex.Core.ViewModel

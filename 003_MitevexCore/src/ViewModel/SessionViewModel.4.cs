@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.Util;
-using Mitevex.Core.ViewBag;
-using Mitevex.Core.ViewModel.ServiceProvider;
 
 namespace Mitevex.Core.ViewModel
 {

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Infra;
-using Mitevex.Core.Repositories;
-using Mitevex.Core.Repositories.Session;
 using Mitevex.Core.Util;
 
 namespace Mitevex.Core.ViewModel

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using LinkOS.Plugin.Abstractions;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Helpers;
 
 namespace Mitevex.Core.ViewModel
 {

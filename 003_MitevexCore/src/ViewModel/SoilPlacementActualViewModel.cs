@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.View;
 using Mitevex.Core.Util;
 using System.Collections;
 

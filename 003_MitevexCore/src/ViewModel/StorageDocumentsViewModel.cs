@@ -6,7 +6,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Helpers;
 using Mitevex.Core.Interfaces;
 using Mitevex.Core.ViewModel.FarmDocuments;
 using Newtonsoft.Json;
