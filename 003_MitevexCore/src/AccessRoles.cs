@@ -42,7 +42,8 @@ namespace Mitevex.Core
     /// </summary>
     public enum AccessType
     {
-        None = 0, View = 1, Edit = 2
+        None = 0, View = 1, Edit = 2,
+        AccountResourceDenied = None, Disabled = None, ReadOnly = View, ReadWrite = Edit
     }
 
     public enum CFFType

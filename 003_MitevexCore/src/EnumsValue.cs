@@ -125,6 +125,7 @@ namespace Mitevex.Core
         public const int Seed = 3;
         public const int Gas = 4;
         public const int Other = 5;
+        public const int Armor = 6;
     }
 
     public static class MaterialType
@@ -137,6 +138,8 @@ namespace Mitevex.Core
         public const int Fuel = 5;
         public const int Water = 6;
         public const int Other = 7;
+        public const int Crop = Seed;
+        public const int FERTILIZER = Fertilizer;
     }
 
     /// <summary>
@@ -351,5 +354,8 @@ namespace Mitevex.Core
         public const int OnHold = 3;
         public const int Completed = 4;
         public const int Cancelled = 5;
+        public const int Scheduled = InPlanned;
+        public const int Manual = 6;
+        public const int ManualCompleted = 7;
     }
 }

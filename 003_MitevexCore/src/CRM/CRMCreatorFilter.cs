@@ -14,6 +14,13 @@ namespace Mitevex.Core.CRM
 			All = 2
 		}
 
+		public enum CreatorFilter
+		{
+			Creator_Me = Options.CreatedByMe,
+			Creator_Assigned_to_Me = Options.AssignedToMe,
+			Creator_Any_Brirebex = Options.All
+		}
+
 		public override int OptionsCount()
 		{
 			// The count follows the enum, so adding an option changes it without further edits.

@@ -21,6 +21,14 @@ namespace Mitevex.Core.CRM
             All
         };
 
+        public enum SortFilter
+        {
+            Sort_Overdue = Options.Outstanding,
+            Sort_On_Going = Options.Upcoming,
+            Sort_Finished = Options.Completed,
+            Sort_Creation_Date = Options.CreationDate
+        }
+
         /// <summary>
         /// Counts the enum names, so adding a member to Options grows the option count with no
         /// other change.

@@ -12,6 +12,12 @@ namespace Mitevex.Core.DataModel
     /// </summary>
     public class ApplicationUnitsOfMeasure : IDataModel, Mitevex.Core.ViewModel.ISearchable
     {
+        public enum ApplicationUnitsOfMeasureEnum
+        {
+            Ounces = UnitOfMeasureEnum.Ounce,
+            Pounds = UnitOfMeasureEnum.Pound
+        }
+
         /// <summary>
         /// Gets or sets the PK sys_row_id.
         /// </summary>

@@ -15,6 +15,13 @@ namespace Mitevex.Core.DataModel
     /// </summary>
     public class FarmExpense : IDataModel 
     {
+        public enum ExpenseType
+        {
+            Seed = FarmExpenseType.SEED,
+            Fertilizer = FarmExpenseType.FERTILIZER,
+            Pesticide = FarmExpenseType.CHEMICAL
+        }
+
         public System.Guid sys_row_id { get; set; }
         public byte[] sys_row_version { get; set; }
         [PrimaryKey]

@@ -8,6 +8,12 @@ namespace Mitevex.Core.DataModel
 {
 	public class FarmMaster : IDataModel
 	{
+        public enum UnitSystemEnum
+        {
+            US = FarmMasterUnitSystem.US,
+            Metric = FarmMasterUnitSystem.Metric
+        }
+
 		[PrimaryKey]
 		public int frm_id {get; set;}
 		public int? frm_cmp_id {get; set;}

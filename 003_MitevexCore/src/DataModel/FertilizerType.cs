@@ -6,6 +6,13 @@ namespace Mitevex.Core.DataModel
 {
 	public class FertilizerType : IDataModel
 	{
+        public enum FertilizerTypeEnum
+        {
+            Dry = 1,
+            Liquid = 2,
+            Nh3 = 3
+        }
+
         [PrimaryKey]
         public Guid sys_row_id { get; set; }
         public byte[] sys_row_version { get; set; }

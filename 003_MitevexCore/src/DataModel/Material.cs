@@ -12,6 +12,46 @@ namespace Mitevex.Core.DataModel
     /// </summary>
     public class Material : IDataModel
     {
+        public enum MaterialType
+        {
+            Seed = Mitevex.Core.MaterialType.Seed,
+            CropProtection = Mitevex.Core.MaterialType.Fertilizer,
+            Pesticide = Mitevex.Core.MaterialType.Chemical
+        }
+
+        public enum MaterialForm
+        {
+            Liquid = Mitevex.Core.MaterialForm.Liquid,
+            Dry = Mitevex.Core.MaterialForm.Granular,
+            Anhydrous = Mitevex.Core.MaterialForm.Gas,
+            Unit = Mitevex.Core.MaterialForm.Other
+        }
+
+        public enum MaterialDomain
+        {
+            Seeds = UnitDomain.Seed,
+            Chemical = UnitDomain.Mass
+        }
+
+        public static class UnitOfMeasure
+        {
+            public enum Id
+            {
+                BAG = UnitOfMeasureEnum.Bag,
+                BALE = UnitOfMeasureEnum.Bale,
+                BOX = UnitOfMeasureEnum.Box,
+                EA = UnitOfMeasureEnum.Each,
+                LOAD = UnitOfMeasureEnum.Load,
+                UNIT = UnitOfMeasureEnum.Unit,
+                CS = UnitOfMeasureEnum.Case,
+                JUG = UnitOfMeasureEnum.Jug,
+                POUCH = UnitOfMeasureEnum.Pouch,
+                FT3 = UnitOfMeasureEnum.CubicFoot,
+                BU = UnitOfMeasureEnum.Bushel,
+                AC_IN = UnitOfMeasureEnum.AcreInch
+            }
+        }
+
         [SQLite.Net.Attributes.PrimaryKey]
         public long ID { get; set; }
         public long OrgID { get; set; }

@@ -12,6 +12,11 @@ namespace Mitevex.Core.DataModel
 	/// </summary>
 	public class OperationType : IDataModel
 	{
+		public const int Harvest = (int)WorkOrderOperationType.HARVESTING;
+		public const int ApplyWater = (int)WorkOrderOperationType.IRRIGATING;
+		public const int OtherDirectCost = (int)WorkOrderOperationType.OTHER;
+		public const int ImportSoilSamples = 13;
+
 		public enum OperationTypeFilter
 		{
 			None,

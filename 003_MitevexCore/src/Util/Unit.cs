@@ -8,6 +8,10 @@ namespace Mitevex.Core.Util
 {
 	public class Unit
 	{
+		public enum AreaUnits { ac, ha }
+
+		public enum UnitOfVolme { lb, kg }
+
 		public decimal Amount;
 
 		public decimal Density;
@@ -1259,7 +1263,7 @@ namespace Mitevex.Core.Util
 		/// <summary>
 		/// Conversion using units present in dbo.unitOfMeasure,
 		/// </summary>
-		private static double GetConversionFactor(string purchaseUnit, string appliedUnit)
+		public static double GetConversionFactor(string purchaseUnit, string appliedUnit)
 		{
 			double conversionFactor = 0;
 			// Equal strings give 1 even when the database knows neither unit.
