@@ -159,7 +159,7 @@ namespace Mitevex.Core.SoilSampling
             var unitType = (GridUnit) Enum.Parse(typeof (GridUnit), currentJob.JobGridInfo.GridTypeId, true);
             // Acre and Feet sizes are stored as spacing in metres. Any other unit leaves the
             // spacing at 0.
-            if (unitType == GridUnit.Acre)
+            if (unitType == GridUnit.Acres)
             {
                 //set gird spacing in meter
                 dGridSpacing = Unit.AcresToMeters(dGridSize);

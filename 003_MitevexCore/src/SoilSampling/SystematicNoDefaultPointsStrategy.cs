@@ -4,8 +4,7 @@ using System.Linq;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.ViewModel.ManagementZones;
-using Mitevex.Core.ViewModel.SoilSamplingMap;
-using Mitevex.Core.ViewModel.SoilSamplingJobViewModel;
+using static Mitevex.Core.ViewModel.SoilSamplingJobViewModel;
 using static Mitevex.Core.ViewModel.SoilSamplingJobViewModel.PropertiesExtension;
 
 namespace Mitevex.Core.SoilSampling
@@ -31,7 +30,7 @@ namespace Mitevex.Core.SoilSampling
             var result = base.CreatePoint(feature);
             // Zone code and title come from the attribute id first; the stored zone details are
             // used only when that gives no code.
-            var zoneData = feature.properties.attributeId.ParseAttributeId();
+            var zoneData = ParseAttributeId(feature.properties.attributeId);
             result.ZoneCode = zoneData.Item1;
             result.Title = zoneData.Item2;
 

@@ -129,6 +129,14 @@ namespace Mitevex.Core.ViewModel
         }        
 
         /// <summary>
+        /// Restrictions are looked up by session (GetBySessionID), not by an int id.
+        /// </summary>
+        public void Get(int id)
+        {
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
         /// The ID is replaced before the copy, so inserting again with the same view model writes a
         /// second row under a new id.
         /// </summary>

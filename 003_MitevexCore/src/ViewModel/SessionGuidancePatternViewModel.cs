@@ -69,6 +69,10 @@ namespace Mitevex.Core.ViewModel
             ToViewModel(this.model);
 
         }
+        public void Get(int id)
+        {
+            GetById(id);
+        }
         public void Insert()
         {
             if (this.model == null)

@@ -8,9 +8,10 @@ namespace Mitevex.Core.ViewModel
     using System.Collections.Generic;
     using System.Linq;
     using System.Text;
+    using Index = Mitevex.Core.SoilSampling.Index;
 
     public class SoilSamplingJobViewModel : ISearchable, IViewModel {
-        public enum JobState { Incomplete, StartedSampling, Completed, Deleted, Synced, EditTargets, EditDirection };
+        public enum JobState { Incomplete, StartedSampling, Completed, Deleted, Synced, EditTargets, EditDirection, Attributed, HAS_STARTED, InProgress };
         public enum JobTypes { Grid, Zone };
         public const char SamplingDepthSeparator = ';';
 
