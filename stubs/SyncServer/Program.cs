@@ -1,18 +1,708 @@
-// Stand-in for the farm-data web service and its sign-in: bound to 127.0.0.1 on the port given
-// on the command line (--port N).
+// Stand-in for the farm-data web service and its sign-in (../../shared/DESIGN.md, "The web service
+// stand-in"): serves on 127.0.0.1 what 004_MitevexSync and 002_MitevexAutoSync call - the TID
+// sign-in of the one user it was started with, the account, data-center and token-exchange calls,
+// the row-versioned database sync, files and images, and the device certificate and token calls.
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Hosting.Server.Features;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
+using Microsoft.Extensions.Logging;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace SyncServer
 {
     public static class Program
     {
-        public static void Main(string[] args)
+        const string Usage = "usage: SyncServer [--port N] [--user NAME] [--email ADDRESS] [--account-id N] [--password P]\n" +
+                             "                  [--org-id N] [--org-name NAME] [--db PATH] [--seed PATH] [--files DIR]\n" +
+                             "                  [--page-size N] [--device-key KEY]";
+
+        static readonly Dictionary<string, string> Options = new Dictionary<string, string>
         {
-            var port = Array.IndexOf(args, "--port") is var i && i >= 0 ? args[i + 1] : "5080";
-            var app = WebApplication.CreateBuilder(args).Build();
-            app.Urls.Add("http://127.0.0.1:" + port);
-            app.Run();
+            ["port"] = "5080", ["user"] = "grower", ["email"] = "grower@farm.test", ["account-id"] = "1", ["password"] = "password",
+            ["org-id"] = "1", ["org-name"] = "Stand-in Farms", ["db"] = null, ["seed"] = null, ["files"] = null,
+            ["page-size"] = "500", ["device-key"] = null,
+        };
+
+        static Store Db;
+        static string FilesRoot;
+        static int PageSize;
+        static readonly List<(string Method, Regex Path, Func<HttpContext, Match, Task> Handle)> Routes = new List<(string, Regex, Func<HttpContext, Match, Task>)>();
+
+        static string User => Options["user"];
+        static string Email => Options["email"];
+        static int AccountId => int.Parse(Options["account-id"]);
+        static int OrgId => int.Parse(Options["org-id"]);
+
+        public static int Main(string[] args)
+        {
+            for (int i = 0; i < args.Length; i++)
+            {
+                var name = args[i].StartsWith("--") ? args[i].Substring(2) : null;
+                if (name == null || !Options.ContainsKey(name) || i + 1 >= args.Length)
+                {
+                    Console.Error.WriteLine("unknown or incomplete option: " + args[i] + "\n" + Usage);
+                    return 2;
+                }
+                Options[name] = args[++i];
+            }
+            PageSize = int.Parse(Options["page-size"]);
+            Db = new Store(Options["db"]);
+            FilesRoot = Path.GetFullPath(Options["files"] ?? (Options["db"] != null ? Options["db"] + ".files" : Path.Combine(Path.GetTempPath(), "SyncServer-" + Environment.ProcessId)));
+            Directory.CreateDirectory(FilesRoot);
+            if (!Db.IsSeeded)
+            {
+                var seed = Options["seed"] ?? Path.Combine(AppContext.BaseDirectory, "seed.json");
+                if (File.Exists(seed)) LoadSeed(seed);
+                else if (Options["seed"] != null)
+                {
+                    Console.Error.WriteLine("seed file not found: " + seed);
+                    return 2;
+                }
+                Db.MarkSeeded();
+            }
+            AddRoutes();
+
+            var builder = WebApplication.CreateBuilder(new WebApplicationOptions { ContentRootPath = AppContext.BaseDirectory });
+            builder.Logging.ClearProviders();
+            var app = builder.Build();
+            app.Urls.Add("http://127.0.0.1:" + Options["port"]);
+            app.Run(Dispatch);
+            app.StartAsync().GetAwaiter().GetResult();
+            var address = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
+            Console.WriteLine("listening on " + address);
+            Console.Out.Flush();
+            app.WaitForShutdownAsync().GetAwaiter().GetResult();
+            return 0;
+        }
+
+        /// <summary>
+        /// Seed file: a JSON object of rows per table, named by class or collection;
+        /// "MobileFarmAccess" holds the signed-in user's farms as {frm_id, cmp_id}.
+        /// </summary>
+        static void LoadSeed(string path)
+        {
+            var seed = JsonText.ParseObject(File.ReadAllText(path));
+            foreach (var table in seed.Properties())
+            {
+                foreach (var row in table.Value.Children<JObject>())
+                {
+                    if (table.Name == "MobileFarmAccess")
+                        Db.AddFarmAccess(row.Value<int>("frm_id"), row.Value<int>("cmp_id"));
+                    else
+                        Db.Put(Collections.Collection(table.Name), row);
+                }
+            }
+        }
+
+        static void Route(string method, string pattern, Func<HttpContext, Match, Task> handle)
+        {
+            // Any base path may stand before the call's own path, as the app's base addresses are
+            // settings.
+            Routes.Add((method, new Regex("(?:^|/)" + pattern + "$", RegexOptions.IgnoreCase), handle));
+        }
+
+        static void AddRoutes()
+        {
+            // sign-in (TIDAuthorityUri), the account service (ServiceUrl) and the data center
+            Route("GET", "authorize", (c, m) => Authorize(c));
+            Route("POST", "token", (c, m) => Token(c));
+            Route("POST", "Account/exchangetoken", (c, m) => ExchangeToken(c));
+            Route("POST", "Account/validate", (c, m) => AccountFor(c));
+            Route("GET", "Account", (c, m) => AccountFor(c));
+            Route("POST", "ClientApplication/v1/TokenUserSessions", (c, m) => TokenUserSessions(c));
+            Route("GET", "OrgAdministration/v2/User/Organizations", (c, m) => Organizations(c));
+            Route("POST", "ClientApplication/v1/UserSessions", (c, m) => UserSessions(c));
+            Route("GET", "AgriData/Exchange/ConnectedFarm/Mobile", (c, m) => ConnectedFarmExchange(c));
+            // device identity (DeviceSyncUrl, DeviceCertificateUrl is the "token" route above)
+            Route("POST", "Certificate", (c, m) => Certificate(c));
+            // commands and files
+            Route("POST", "fieldapproval/fieldrecordapproval", (c, m) => FieldRecordApproval(c));
+            Route("GET", "file/storagefile", (c, m) => SendFile(c, "storage", c.Request.Query["storagekey"]));
+            Route("GET", "File/([^/]+)/([^/]+)/([^/]+)/thumb", (c, m) => SendFile(c, "File", m.Groups[1].Value, m.Groups[2].Value, m.Groups[3].Value, "thumb"));
+            Route("GET", "File/([^/]+)/([^/]+)/([^/]+)/([^/]+)/([^/]*)", (c, m) => SendFile(c, "File", m.Groups[1].Value, m.Groups[2].Value, m.Groups[3].Value, m.Groups[4].Value, Segment(m.Groups[5].Value), c.Request.Query["file"]));
+            Route("POST", "File/([^/]+)/([^/]+)/([^/]+)/([^/]+)/([^/]*)/([^/]*)", UploadReportFile);
+            Route("GET", "ContactImage/([^/]+)/([^/]+)", (c, m) => SendFile(c, "ContactImage", m.Groups[1].Value, m.Groups[2].Value));
+            // AutoSync blobs, under DeviceSyncUrl
+            Route("PUT", "device-sync(/.*)?", (c, m) => PutBlob(c));
+            Route("POST", "device-sync(/.*)?", (c, m) => PutBlob(c));
+            Route("GET", "device-sync(/.*)?", (c, m) => SendFile(c, BlobSegments(c)));
+        }
+
+        static async Task Dispatch(HttpContext c)
+        {
+            var path = c.Request.Path.Value ?? "/";
+            try
+            {
+                var route = Routes.Select(r => (r.Method, r.Handle, Match: r.Path.Match(path)))
+                    .FirstOrDefault(r => r.Method == c.Request.Method && r.Match.Success);
+                if (route.Handle != null)
+                    await route.Handle(c, route.Match);
+                else
+                    await SyncCall(c, path);
+            }
+            catch (Exception ex) when (ex is JsonException || ex is FormatException || ex is InvalidDataException || ex is InvalidCastException)
+            {
+                await Text(c, 400, ex.Message);
+            }
+            Console.Error.WriteLine(c.Request.Method + " " + path + c.Request.QueryString + " -> " + c.Response.StatusCode);
+        }
+
+        // ---- helpers ----
+
+        static async Task<string> Body(HttpContext c)
+        {
+            using (var reader = new StreamReader(c.Request.Body, Encoding.UTF8)) return await reader.ReadToEndAsync();
+        }
+
+        static Task Json(HttpContext c, object value, int status = 200)
+        {
+            c.Response.StatusCode = status;
+            c.Response.ContentType = "application/json; charset=utf-8";
+            return c.Response.WriteAsync(value is JToken token ? token.ToString(Formatting.None) : JsonConvert.SerializeObject(value));
+        }
+
+        static Task Text(HttpContext c, int status, string text)
+        {
+            c.Response.StatusCode = status;
+            c.Response.ContentType = "text/plain; charset=utf-8";
+            return c.Response.WriteAsync(text);
+        }
+
+        /// <summary>
+        /// The token of an "Authorization: SCHEME TOKEN" header, whatever the scheme.
+        /// </summary>
+        static string AuthorizationToken(HttpContext c)
+        {
+            string header = c.Request.Headers.Authorization;
+            if (string.IsNullOrEmpty(header)) return null;
+            var space = header.IndexOf(' ');
+            return space < 0 ? header : header.Substring(space + 1).Trim();
+        }
+
+        /// <summary>
+        /// True when the request carries an access token this server issued to the app.
+        /// </summary>
+        static bool Authorized(HttpContext c, params string[] kinds)
+        {
+            var issued = Db.Lookup(AuthorizationToken(c));
+            return issued != null && (kinds.Length == 0 ? issued.Value.Kind == "api" : kinds.Contains(issued.Value.Kind));
+        }
+
+        static string Base64Url(byte[] bytes)
+        {
+            return Convert.ToBase64String(bytes).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+        }
+
+        static object AccountInfo(string accessToken)
+        {
+            return new { AccountId, AccountName = User, AccountEmail = Email, AccessToken = accessToken, NewAccount = false };
+        }
+
+        static JObject CFAccountInfo(string accessToken)
+        {
+            return new JObject
+            {
+                ["AccountId"] = AccountId, ["AccountName"] = User, ["AccountEmail"] = Email, ["access_token"] = accessToken,
+                ["organizations"] = new JObject { [Options["org-id"]] = Options["org-name"] }, ["primaryOrgID"] = OrgId,
+                ["CurrentOrganizationName"] = Options["org-name"], ["CurrentOrganizationId"] = OrgId,
+            };
+        }
+
+        // ---- sign-in ----
+
+        /// <summary>
+        /// Signs in the server's one user at once and sends the browser back to the app's redirect
+        /// address with a one-time code, kept with the client, redirect address and PKCE challenge.
+        /// </summary>
+        static Task Authorize(HttpContext c)
+        {
+            var q = c.Request.Query;
+            string clientId = q["client_id"], redirect = q["redirect_uri"], challenge = q["code_challenge"], method = q["code_challenge_method"], state = q["state"];
+            if (q["response_type"] != "code" || string.IsNullOrEmpty(clientId) || string.IsNullOrEmpty(redirect))
+                return Text(c, 400, "invalid_request: response_type=code, client_id and redirect_uri are required");
+            if (!string.IsNullOrEmpty(method) && method != "S256" && method != "plain")
+                return Text(c, 400, "invalid_request: unsupported code_challenge_method");
+            var grant = new JObject { ["client_id"] = clientId, ["redirect_uri"] = redirect, ["code_challenge"] = challenge, ["code_challenge_method"] = method ?? "plain", ["scope"] = (string)q["scope"] };
+            var code = Db.Issue("code", grant.ToString(Formatting.None));
+            var location = redirect + (redirect.Contains('?') ? "&" : "?") + "code=" + code + (string.IsNullOrEmpty(state) ? "" : "&state=" + Uri.EscapeDataString(state));
+            c.Response.Redirect(location);
+            return Task.CompletedTask;
+        }
+
+        static async Task Token(HttpContext c)
+        {
+            string grantType = c.Request.Query["grant_type"];
+            IFormCollection form = null;
+            if (c.Request.HasFormContentType)
+            {
+                form = await c.Request.ReadFormAsync();
+                if (!string.IsNullOrEmpty(form["grant_type"])) grantType = form["grant_type"];
+            }
+            if (grantType == "authorization_code" && form != null)
+                await AuthorizationCodeToken(c, form);
+            else if (grantType == "certificate")
+                await DeviceToken(c);
+            else
+                await Json(c, new { error = "unsupported_grant_type" }, 400);
+        }
+
+        /// <summary>
+        /// Answers only for a code this server issued, once, within ten minutes, for the same client
+        /// and redirect address, and with the verifier that matches the PKCE challenge.
+        /// </summary>
+        static Task AuthorizationCodeToken(HttpContext c, IFormCollection form)
+        {
+            string code = form["code"], verifier = form["code_verifier"], clientId = form["client_id"];
+            var issued = Db.Lookup(code);
+            if (issued == null || issued.Value.Kind != "code" || !Db.Revoke(code) || DateTime.UtcNow - issued.Value.Created > TimeSpan.FromMinutes(10))
+                return Json(c, new { error = "invalid_grant" }, 400);
+            var grant = JsonText.ParseObject(issued.Value.Data);
+            if ((string)grant["client_id"] != clientId || (string)grant["redirect_uri"] != form["redirect_uri"])
+                return Json(c, new { error = "invalid_grant" }, 400);
+            var challenge = (string)grant["code_challenge"];
+            if (!string.IsNullOrEmpty(challenge))
+            {
+                var expected = (string)grant["code_challenge_method"] == "S256"
+                    ? Base64Url(SHA256.HashData(Encoding.ASCII.GetBytes(verifier ?? "")))
+                    : verifier;
+                if (expected != challenge)
+                    return Json(c, new { error = "invalid_grant", error_description = "code_verifier does not match the code_challenge" }, 400);
+            }
+            var now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            var claims = new JObject
+            {
+                ["iss"] = c.Request.Scheme + "://" + c.Request.Host + c.Request.PathBase, ["sub"] = AccountId.ToString(), ["aud"] = clientId,
+                ["email"] = Email, ["name"] = User, ["iat"] = now, ["exp"] = now + 3600, ["jti"] = Store.NewSecret(),
+            };
+            var idToken = Base64Url(Encoding.UTF8.GetBytes("{\"alg\":\"none\",\"typ\":\"JWT\"}")) + "." + Base64Url(Encoding.UTF8.GetBytes(claims.ToString(Formatting.None))) + ".";
+            Db.Issue("tid", null, idToken);
+            var accessToken = Db.Issue("tid");
+            return Json(c, new { access_token = accessToken, id_token = idToken, token_type = "Bearer", expires_in = 3600, scope = (string)grant["scope"] });
+        }
+
+        /// <summary>
+        /// The body is the raw TID token response (or one of its tokens); it is answered with the
+        /// app's own access token in the Authorization header and the account.
+        /// </summary>
+        static async Task ExchangeToken(HttpContext c)
+        {
+            var body = (await Body(c)).Trim();
+            var candidates = new List<string> { body.Trim('"') };
+            if (body.StartsWith("{"))
+            {
+                var token = JsonText.ParseObject(body);
+                candidates.Insert(0, (string)token["id_token"]);
+                candidates.Insert(1, (string)token["access_token"]);
+            }
+            if (!candidates.Any(x => Db.Lookup(x)?.Kind == "tid"))
+            {
+                await Text(c, 401, "The TID token was not issued by this server.");
+                return;
+            }
+            string orgId = c.Request.Headers["orgId"];
+            if (!string.IsNullOrEmpty(orgId) && orgId != OrgId.ToString())
+            {
+                await Text(c, 400, "User account does not have any active profile that matches the OrgId provided.");
+                return;
+            }
+            var accessToken = Db.Issue("api");
+            c.Response.Headers["Authorization"] = "Bearer " + accessToken;
+            await Json(c, AccountInfo(accessToken));
+        }
+
+        static Task AccountFor(HttpContext c)
+        {
+            return Authorized(c) ? Json(c, AccountInfo(AuthorizationToken(c))) : Text(c, 401, "Unauthorized");
+        }
+
+        static async Task TokenUserSessions(HttpContext c)
+        {
+            var request = JsonText.ParseObject(await Body(c));
+            if (Db.Lookup((string)request?["id_token"])?.Kind != "tid")
+            {
+                await Text(c, 401, "Unauthorized");
+                return;
+            }
+            await Json(c, new { access_token = Db.Issue("datacenter"), token_type = "Bearer", expires_in = 3600 });
+        }
+
+        static Task Organizations(HttpContext c)
+        {
+            if (!Authorized(c, "datacenter", "api")) return Text(c, 401, "Unauthorized");
+            return Json(c, new[] { new { id = OrgId, loginCapability = (string)null, name = Options["org-name"], isPrimary = true, organizationType = 0, mfaExceptionUtc = (string)null } });
+        }
+
+        /// <summary>
+        /// With ?orgId= a signed-in session for that organization; without it the legacy
+        /// user name and password sign-in.
+        /// </summary>
+        static async Task UserSessions(HttpContext c)
+        {
+            string orgId = c.Request.Query["orgId"];
+            if (!string.IsNullOrEmpty(orgId))
+            {
+                if (!Authorized(c, "api", "datacenter")) { await Text(c, 401, "Unauthorized"); return; }
+                if (orgId != OrgId.ToString()) { await Text(c, 400, "Unknown organization " + orgId); return; }
+            }
+            else
+            {
+                var request = JsonText.ParseObject(await Body(c));
+                var userName = (string)request?["username"];
+                if (!(string.Equals(userName, User, StringComparison.OrdinalIgnoreCase) || string.Equals(userName, Email, StringComparison.OrdinalIgnoreCase))
+                    || (string)request["password"] != Options["password"])
+                {
+                    await Text(c, 401, "Invalid user name or password");
+                    return;
+                }
+            }
+            await Json(c, CFAccountInfo(Db.Issue("api")));
+        }
+
+        /// <summary>
+        /// A 500 here tells the app the account has no active farms.
+        /// </summary>
+        static Task ConnectedFarmExchange(HttpContext c)
+        {
+            if (!Authorized(c)) return Text(c, 401, "Unauthorized");
+            int.TryParse(c.Request.Query["farmId"], out var farmId);
+            var farms = FarmAccess().Select(x => x.FrmId).ToList();
+            if (farms.Count == 0 || (farmId > 0 && !farms.Contains(farmId)))
+                return Text(c, 500, "No active farms");
+            return Json(c, CFAccountInfo(Db.Issue("api")));
+        }
+
+        // ---- device identity ----
+
+        /// <summary>
+        /// This server's certificate authority, made once and kept in the store.
+        /// </summary>
+        static X509Certificate2 Authority()
+        {
+            var certificate = Db.Meta("ca_certificate");
+            if (certificate == null)
+            {
+                using (var key = RSA.Create(2048))
+                {
+                    var request = new CertificateRequest("CN=SyncServer stand-in device CA", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+                    request.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
+                    request.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.KeyCertSign | X509KeyUsageFlags.CrlSign, true));
+                    using (var created = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(10)))
+                    {
+                        Db.SetMeta("ca_certificate", created.ExportCertificatePem());
+                        Db.SetMeta("ca_key", key.ExportRSAPrivateKeyPem());
+                    }
+                }
+                certificate = Db.Meta("ca_certificate");
+            }
+            return X509Certificate2.CreateFromPem(certificate, Db.Meta("ca_key"));
+        }
+
+        /// <summary>
+        /// Issues the device a client certificate signed by this server's authority: PEM
+        /// certificate and PKCS#1 PEM private key.
+        /// </summary>
+        static async Task Certificate(HttpContext c)
+        {
+            var device = JsonText.ParseObject(await Body(c));
+            var deviceId = (string)device?["DeviceId"];
+            if (string.IsNullOrEmpty((string)device?["AccessKey"]) || string.IsNullOrEmpty(deviceId))
+            {
+                await Text(c, 400, "AccessKey and DeviceId are required");
+                return;
+            }
+            using (var authority = Authority())
+            using (var key = RSA.Create(2048))
+            {
+                var subject = new X500DistinguishedNameBuilder();
+                subject.AddCommonName(deviceId);
+                var request = new CertificateRequest(subject.Build(), key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+                request.CertificateExtensions.Add(new X509BasicConstraintsExtension(false, false, 0, true));
+                request.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.DigitalSignature | X509KeyUsageFlags.KeyEncipherment, true));
+                request.CertificateExtensions.Add(new X509EnhancedKeyUsageExtension(new OidCollection { new Oid("1.3.6.1.5.5.7.3.2") }, false));
+                using (var issued = request.Create(authority, DateTimeOffset.UtcNow.AddMinutes(-5), DateTimeOffset.UtcNow.AddYears(2), RandomNumberGenerator.GetBytes(16)))
+                {
+                    Db.Issue("device-certificate", deviceId, issued.Thumbprint);
+                    await Json(c, new { Certificate = issued.ExportCertificatePem(), PrivateKey = key.ExportRSAPrivateKeyPem(), DeviceIdentity = deviceId });
+                }
+            }
+        }
+
+        /// <summary>
+        /// The device-certificate token call: Basic auth with the device certificate key (checked
+        /// against --device-key when given) and, over TLS, a client certificate this server issued.
+        /// </summary>
+        static Task DeviceToken(HttpContext c)
+        {
+            string header = c.Request.Headers.Authorization;
+            string key = null;
+            if (header != null && header.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
+            {
+                var decoded = Encoding.ASCII.GetString(Convert.FromBase64String(header.Substring(6).Trim()));
+                key = decoded.Split(':')[0];
+            }
+            if (string.IsNullOrEmpty(key) || (Options["device-key"] != null && key != Options["device-key"]))
+                return Json(c, new { error = "invalid_client" }, 401);
+            var certificate = c.Connection.ClientCertificate;
+            if (certificate != null && Db.Lookup(certificate.Thumbprint)?.Kind != "device-certificate")
+                return Json(c, new { error = "invalid_client", error_description = "client certificate not issued here" }, 401);
+            return Json(c, new { access_token = Db.Issue("api"), token_type = "Bearer", expires_in = 3600 });
+        }
+
+        // ---- commands and files ----
+
+        /// <summary>
+        /// Approving a field's records for a crop year adds a FieldAudit row for the approving
+        /// profile; unlocking removes that profile's approvals. The app syncs afterwards to see it.
+        /// </summary>
+        static async Task FieldRecordApproval(HttpContext c)
+        {
+            if (!Authorized(c)) { await Text(c, 401, "Unauthorized"); return; }
+            var request = JsonText.ParseObject(await Body(c));
+            int farmId = request.Value<int>("FrmId"), fieldId = request.Value<int>("FldId"), cropYear = request.Value<int>("CropYear"), profileId = request.Value<int>("ProfileId");
+            string profileType = (string)request["ProfileType"];
+            bool unlock = request.Value<bool>("Unlock");
+            var response = new JObject
+            {
+                ["RequestId"] = request["RequestId"] ?? Guid.Empty.ToString(), ["ProfileType"] = profileType, ["ProfileId"] = profileId,
+                ["FrmId"] = farmId, ["CropYear"] = cropYear, ["FldId"] = fieldId, ["Unlock"] = unlock, ["ErrorMessage"] = null, ["Errors"] = new JArray(),
+            };
+            if (!FarmAccess().Any(x => x.FrmId == farmId))
+                response["ErrorMessage"] = "The account has no access to farm " + farmId + ".";
+            else if (!Db.All(Collections.Collection("FieldDetail")).Any(x => x.Value<int?>("fld_id") == fieldId && x.Value<int?>("fld_crop_year") == cropYear))
+                response["ErrorMessage"] = "Field " + fieldId + " has no crop year " + cropYear + ".";
+            if (response["ErrorMessage"].Type != JTokenType.Null)
+            {
+                await Json(c, response, 400);
+                return;
+            }
+            var audits = Collections.Collection("FieldAudit");
+            if (unlock)
+            {
+                foreach (var audit in Db.All(audits).Where(x => x.Value<int?>("fad_fld_id") == fieldId && x.Value<int?>("fad_crop_year") == cropYear
+                    && (profileType == "agc" ? x.Value<int?>("fad_agc_id") == profileId : profileType == "fcn" ? x.Value<int?>("fad_fcn_id") == profileId : true)))
+                {
+                    Db.Delete(audits, Guid.Parse((string)audit["sys_row_id"]));
+                }
+            }
+            else
+            {
+                Db.Put(audits, new JObject
+                {
+                    ["fad_id"] = Db.NextKeyOf(audits, "fad_id"), ["fad_crop_year"] = cropYear, ["fad_fld_id"] = fieldId,
+                    ["fad_agc_id"] = profileType == "agc" ? profileId : null, ["fad_frm_id"] = farmId, ["fad_fcn_id"] = profileType == "fcn" ? profileId : null,
+                    ["fad_action"] = true, ["fad_datetime"] = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss"), ["fad_fullname"] = User, ["sys_row_id"] = Guid.NewGuid().ToString(),
+                });
+            }
+            await Json(c, response);
+        }
+
+        static string Segment(string value)
+        {
+            return string.IsNullOrEmpty(value) ? "_" : value;
+        }
+
+        /// <summary>
+        /// A path under the files folder; each part must be one plain path segment.
+        /// </summary>
+        static string FilePath(params string[] parts)
+        {
+            foreach (var part in parts)
+            {
+                if (string.IsNullOrEmpty(part) || part == "." || part == ".." || part.IndexOfAny(new[] { '/', '\\', '\0' }) >= 0)
+                    throw new FormatException("bad path segment '" + part + "'");
+            }
+            return Path.Combine(new[] { FilesRoot }.Concat(parts).ToArray());
+        }
+
+        static async Task SendFile(HttpContext c, params string[] parts)
+        {
+            if (!Authorized(c)) { await Text(c, 401, "Unauthorized"); return; }
+            var path = FilePath(parts);
+            if (!File.Exists(path)) { await Text(c, 404, "Not found"); return; }
+            c.Response.ContentType = "application/octet-stream";
+            await c.Response.SendFileAsync(path);
+        }
+
+        /// <summary>
+        /// A report image: kept under File/{farm}/{year}/{field}/{type}/{report}/{id}/ and recorded
+        /// as a FarmFile row for the report, which the app downloads on its next sync.
+        /// </summary>
+        static async Task UploadReportFile(HttpContext c, Match m)
+        {
+            if (!Authorized(c)) { await Text(c, 401, "Unauthorized"); return; }
+            if (!c.Request.HasFormContentType) { await Text(c, 400, "multipart/form-data expected"); return; }
+            var form = await c.Request.ReadFormAsync();
+            var file = form.Files.GetFile("file");
+            if (file == null) { await Text(c, 400, "part 'file' missing"); return; }
+            string farm = m.Groups[1].Value, year = m.Groups[2].Value, field = m.Groups[3].Value, type = m.Groups[4].Value, report = m.Groups[5].Value, id = m.Groups[6].Value;
+            var fileName = Path.GetFileName(file.FileName);
+            var folder = FilePath("File", farm, year, field, type, Segment(report), Segment(id));
+            Directory.CreateDirectory(folder);
+            using (var target = File.Create(FilePath("File", farm, year, field, type, Segment(report), Segment(id), fileName)))
+                await file.CopyToAsync(target);
+            string comment = form["file_comment"];
+            var commentPart = form.Files.GetFile("file_comment");
+            if (string.IsNullOrEmpty(comment) && commentPart != null)
+                using (var reader = new StreamReader(commentPart.OpenReadStream())) comment = await reader.ReadToEndAsync();
+            var farmFiles = Collections.Collection("FarmFile");
+            var row = Db.Put(farmFiles, new JObject
+            {
+                ["sys_row_id"] = Guid.NewGuid().ToString(), ["fil_id"] = Db.NextKeyOf(farmFiles, "fil_id"),
+                ["fil_frm_id"] = int.TryParse(farm, out var f) ? f : null, ["fil_fld_id"] = int.TryParse(field, out var fl) ? fl : null,
+                ["fil_crop_year"] = int.TryParse(year, out var y) ? y : null, ["fil_name"] = fileName, ["fil_filename"] = fileName,
+                ["fil_file_ext"] = Path.GetExtension(fileName).TrimStart('.'), ["fil_description"] = comment,
+                ["fil_date"] = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss"), ["fil_file_size"] = (int)file.Length,
+                ["fil_type"] = type.ToUpperInvariant(), ["fil_ref_id"] = int.TryParse(report, out var r) ? r : null,
+                ["fil_fqu_id"] = int.TryParse(id, out var q) ? q : null,
+            });
+            await Json(c, row);
+        }
+
+        static string[] BlobSegments(HttpContext c)
+        {
+            return new[] { "blobs" }.Concat(c.Request.Path.Value.Split('/', StringSplitOptions.RemoveEmptyEntries)).ToArray();
+        }
+
+        /// <summary>
+        /// An AutoSync upload under DeviceSyncUrl: the request body, or each file of a multipart
+        /// body, kept under blobs/ at the request path.
+        /// </summary>
+        static async Task PutBlob(HttpContext c)
+        {
+            if (!Authorized(c)) { await Text(c, 401, "Unauthorized"); return; }
+            var segments = BlobSegments(c);
+            if (c.Request.HasFormContentType)
+            {
+                var form = await c.Request.ReadFormAsync();
+                Directory.CreateDirectory(FilePath(segments));
+                foreach (var file in form.Files)
+                    using (var target = File.Create(FilePath(segments.Append(Path.GetFileName(file.FileName)).ToArray())))
+                        await file.CopyToAsync(target);
+            }
+            else
+            {
+                var path = FilePath(segments);
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                using (var target = File.Create(path))
+                    await c.Request.Body.CopyToAsync(target);
+            }
+            c.Response.StatusCode = 201;
+        }
+
+        // ---- database sync (SyncServerUrl + "v1/") ----
+
+        /// <summary>
+        /// The signed-in user's farms: the seed's MobileFarmAccess rows, else every FarmMaster row.
+        /// </summary>
+        static List<(int FrmId, int CmpId)> FarmAccess()
+        {
+            var access = Db.FarmAccess();
+            if (access.Count > 0) return access;
+            return Db.All(Collections.Collection("FarmMaster")).Select(x => (x.Value<int>("frm_id"), x.Value<int?>("frm_cmp_id") ?? 0)).OrderBy(x => x.Item1).ToList();
+        }
+
+        static void SetVersionHeader(HttpContext c, long version)
+        {
+            c.Response.Headers["sys_row_version"] = Store.ToBase64(version);
+        }
+
+        /// <summary>
+        /// MobileFarmAccess, SyncDelete[/{Type}], Sync and {collection}[/{sys_row_id}], after any
+        /// base path ending in v1/ (or api/).
+        /// </summary>
+        static async Task SyncCall(HttpContext c, string path)
+        {
+            var segments = path.Split('/').Skip(1).ToList();
+            var start = segments.FindLastIndex(x => x.Equals("v1", StringComparison.OrdinalIgnoreCase) || x.Equals("api", StringComparison.OrdinalIgnoreCase));
+            var rest = segments.Skip(start + 1).ToList();
+            if (rest.Count == 0 || rest.Count > 2 || rest[0].Length == 0) { await Text(c, 404, "Not found"); return; }
+            if (!Authorized(c)) { await Text(c, 401, "Unauthorized"); return; }
+            string name = rest[0], id = rest.Count > 1 ? rest[1] : null, method = c.Request.Method;
+
+            if (method == "GET" && id == null && name.Equals("MobileFarmAccess", StringComparison.OrdinalIgnoreCase))
+            {
+                SetVersionHeader(c, Db.CurrentVersion());
+                await Json(c, FarmAccess().Select(x => new { frm_id = x.FrmId, cmp_id = x.CmpId }));
+            }
+            else if (method == "GET" && name.Equals("SyncDelete", StringComparison.OrdinalIgnoreCase))
+            {
+                var since = Store.FromBase64(c.Request.Headers["sys_row_version"]);
+                var version = Db.CurrentVersion();
+                var deletes = Db.DeletesSince(since, id == null ? null : Collections.Collection(id));
+                SetVersionHeader(c, version);
+                await Json(c, deletes.Select(x => new { table_name = Collections.TypeName(x.Collection), sys_row_id = x.Id }));
+            }
+            else if (method == "POST" && id == null && name.Equals("Sync", StringComparison.OrdinalIgnoreCase))
+            {
+                var points = JsonText.Parse(await Body(c)) as JArray ?? new JArray();
+                var version = Db.CurrentVersion();
+                var changed = new JArray();
+                foreach (var point in points.Children<JObject>())
+                {
+                    var table = (string)point["table_name"];
+                    if (string.IsNullOrEmpty(table)) continue;
+                    var max = Db.MaxVersion(Collections.Collection(table));
+                    if (max > Store.FromBase64((string)point["sys_row_version"]))
+                        changed.Add(new JObject { ["table_name"] = table, ["sys_row_version"] = Store.ToBase64(max) });
+                }
+                SetVersionHeader(c, version);
+                await Json(c, changed);
+            }
+            else
+            {
+                await CollectionCall(c, Collections.Collection(name), id);
+            }
+        }
+
+        static async Task CollectionCall(HttpContext c, string collection, string id)
+        {
+            Guid rowId = Guid.Empty;
+            if (id != null && !Guid.TryParse(id, out rowId)) { await Text(c, 400, "sys_row_id expected, not '" + id + "'"); return; }
+            switch (c.Request.Method)
+            {
+                case "GET" when id == null:
+                    var page = Db.Page(collection, Store.FromBase64(c.Request.Headers["sys_row_version"]), PageSize);
+                    SetVersionHeader(c, page.Version);
+                    c.Response.Headers["Pagination-Continue"] = page.More ? "true" : "false";
+                    await Json(c, new JArray(page.Rows));
+                    break;
+                case "GET":
+                    var found = Db.Get(collection, rowId);
+                    if (found == null) await Text(c, 404, "Not found"); else await Json(c, found);
+                    break;
+                case "POST" when id == null:
+                    var added = JsonText.Parse(await Body(c)) as JObject;
+                    if (added == null) { await Text(c, 400, "JSON object expected"); return; }
+                    await Json(c, Db.Put(collection, added), 201);
+                    break;
+                case "PUT" when id != null:
+                    var updated = JsonText.Parse(await Body(c)) as JObject;
+                    if (updated == null) { await Text(c, 400, "JSON object expected"); return; }
+                    if (Db.Get(collection, rowId) == null) { await Text(c, 404, "Not found"); return; }
+                    updated["sys_row_id"] = rowId.ToString();
+                    await Json(c, Db.Put(collection, updated));
+                    break;
+                case "DELETE" when id != null:
+                    // The client counts only 201 as a successful delete.
+                    if (Db.Delete(collection, rowId)) c.Response.StatusCode = 201; else await Text(c, 404, "Not found");
+                    break;
+                default:
+                    await Text(c, 405, "Method not allowed");
+                    break;
+            }
         }
     }
 }
