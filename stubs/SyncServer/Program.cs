@@ -157,6 +157,11 @@ namespace SyncServer
             {
                 await Text(c, 400, ex.Message);
             }
+            catch (Exception ex) when (!c.Response.HasStarted)
+            {
+                Console.Error.WriteLine(ex);
+                await Text(c, 500, ex.Message);
+            }
             Console.Error.WriteLine(c.Request.Method + " " + path + c.Request.QueryString + " -> " + c.Response.StatusCode);
         }
 
@@ -584,7 +589,7 @@ namespace SyncServer
         {
             if (!Authorized(c)) { await Text(c, 401, "Unauthorized"); return; }
             var segments = BlobSegments(c);
-            if (c.Request.HasFormContentType)
+            if (c.Request.ContentType != null && c.Request.ContentType.StartsWith("multipart/", StringComparison.OrdinalIgnoreCase))
             {
                 var form = await c.Request.ReadFormAsync();
                 Directory.CreateDirectory(FilePath(segments));
