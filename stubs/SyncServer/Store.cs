@@ -92,9 +92,14 @@ namespace SyncServer
                 var keyColumn = KeyColumn(row);
                 if (keyColumn != null && row[keyColumn].Type == JTokenType.Integer && row[keyColumn].Value<long>() < 0)
                 {
-                    row[keyColumn] = existing != null && existing[keyColumn] != null && existing[keyColumn].Type == JTokenType.Integer
-                        ? existing[keyColumn]
-                        : new JValue(NextKey(collection, keyColumn));
+                    var phoneKey = row[keyColumn].Value<long>();
+                    var key = existing != null && existing[keyColumn] != null && existing[keyColumn].Type == JTokenType.Integer
+                        ? existing[keyColumn].Value<long>()
+                        : NextKey(collection, keyColumn);
+                    // An Id property that repeats the key (a read-only alias) follows it.
+                    foreach (var name in new[] { keyColumn, "Id", "ID" })
+                        if (row[name] != null && row[name].Type == JTokenType.Integer && row[name].Value<long>() == phoneKey)
+                            row[name] = key;
                 }
                 var version = NextVersion();
                 row["sys_row_version"] = ToBase64(version);
@@ -173,16 +178,16 @@ namespace SyncServer
         }
 
         /// <summary>
-        /// The row's own integer key: Id or ID where the class has one, else the column named after
-        /// the prefix most of its columns share (fil_ gives fil_id).
+        /// The row's own integer key: the column named after the prefix most of its columns share
+        /// (fil_ gives fil_id), else Id or ID.
         /// </summary>
         static string KeyColumn(JObject row)
         {
-            if (row["Id"] != null) return "Id";
-            if (row["ID"] != null) return "ID";
             var prefix = row.Properties().Select(p => p.Name).Where(n => n.IndexOf('_') > 0 && !n.StartsWith("sys_"))
                 .GroupBy(n => n.Substring(0, n.IndexOf('_'))).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault();
-            return prefix != null && row[prefix + "_id"] != null ? prefix + "_id" : null;
+            if (prefix != null && row[prefix + "_id"] != null) return prefix + "_id";
+            if (row["Id"] != null) return "Id";
+            return row["ID"] != null ? "ID" : null;
         }
 
         long NextKey(string collection, string column)
