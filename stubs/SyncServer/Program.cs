@@ -242,7 +242,11 @@ namespace SyncServer
                 return Text(c, 400, "invalid_request: unsupported code_challenge_method");
             var grant = new JObject { ["client_id"] = clientId, ["redirect_uri"] = redirect, ["code_challenge"] = challenge, ["code_challenge_method"] = method ?? "plain", ["scope"] = (string)q["scope"] };
             var code = Db.Issue("code", grant.ToString(Formatting.None));
-            var location = redirect + (redirect.Contains('?') ? "&" : "?") + "code=" + code + (string.IsNullOrEmpty(state) ? "" : "&state=" + Uri.EscapeDataString(state));
+            // The scheme goes back in its canonical lower case, as a browser hands it on
+            // ("vendor.identity.FieldApp://oauth" comes back as "vendor.identity.fieldapp://oauth?code=...").
+            var colon = redirect.IndexOf(':');
+            var location = (colon > 0 ? redirect.Substring(0, colon).ToLowerInvariant() + redirect.Substring(colon) : redirect)
+                + (redirect.Contains('?') ? "&" : "?") + "code=" + code + (string.IsNullOrEmpty(state) ? "" : "&state=" + Uri.EscapeDataString(state));
             c.Response.Redirect(location);
             return Task.CompletedTask;
         }
