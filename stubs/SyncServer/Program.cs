@@ -695,7 +695,12 @@ namespace SyncServer
                 case "POST" when id == null:
                     var added = JsonText.Parse(await Body(c)) as JObject;
                     if (added == null) { await Text(c, 400, "JSON object expected"); return; }
-                    await Json(c, Db.Put(collection, added), 201);
+                    added = Db.Put(collection, added);
+                    // A farm made on the phone is the signed-in user's farm from now on.
+                    var access = Db.FarmAccess();
+                    if (collection == Collections.Collection("FarmMaster") && access.Count > 0 && !access.Any(x => x.FrmId == added.Value<int>("frm_id")))
+                        Db.AddFarmAccess(added.Value<int>("frm_id"), added.Value<int?>("frm_cmp_id") ?? 0);
+                    await Json(c, added, 201);
                     break;
                 case "PUT" when id != null:
                     var updated = JsonText.Parse(await Body(c)) as JObject;
