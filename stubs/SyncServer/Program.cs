@@ -1,4 +1,4 @@
-// Stand-in for the farm-data web service and its sign-in (../../shared/DESIGN.md, "The web service
+// Stand-in for the farm-data web service and its sign-in (shared/DESIGN.md, "The web service
 // stand-in"): serves on 127.0.0.1 what 004_MitevexSync and 002_MitevexAutoSync call - the TID
 // sign-in of the one user it was started with, the account, data-center and token-exchange calls,
 // the row-versioned database sync, files and images, and the device certificate and token calls.
