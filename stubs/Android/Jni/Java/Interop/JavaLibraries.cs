@@ -6,6 +6,7 @@ namespace Java.Interop
     {
         internal static void RegisterAll()
         {
+            CalsatoQrScanner.Register();
         }
     }
 }

@@ -165,6 +165,25 @@ namespace Java.Interop
             return new Java.Lang.NoSuchFieldError(className.Replace('/', '.') + "." + name);
         }
 
+        /// <summary>
+        /// Java calling back into a managed object (a listener the app implements): runs the
+        /// managed method registered for the Java method name and signature on the peer.
+        /// </summary>
+        public static object CallPeer(JavaInstance target, string name, string signature, params object[] args)
+        {
+            object peer = target?.Peer;
+            if (peer == null)
+                throw new Java.Lang.NullPointerException("Attempt to invoke " + name + signature + " on a null object reference");
+            Type type = peer.GetType();
+            foreach (Type t in TypeChain(type).Concat(type.GetInterfaces()))
+                foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) {
+                    var reg = m.GetCustomAttribute<RegisterAttribute>(false);
+                    if (reg != null && reg.Name == name && reg.Signature == signature)
+                        return m.Invoke(peer, args);
+                }
+            throw new Java.Lang.NoSuchMethodError(target.ClassName.Replace('/', '.') + "." + name + signature);
+        }
+
         // ---- references ----
 
         public static IntPtr NewLocalRef(JavaInstance instance)
