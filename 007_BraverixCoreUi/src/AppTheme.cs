@@ -211,6 +211,7 @@ namespace Braverix.CoreUi
             {
                 InitColors();
             }
+            ThemeResourceExtension.CurrentTheme = theme.Resources;
 
         }
 

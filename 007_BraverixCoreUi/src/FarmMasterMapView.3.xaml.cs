@@ -7,6 +7,7 @@ using Mitevex.Core.ViewModel;
 using Xamarin.Forms;
 using System.ComponentModel;
 using Xamarin.Forms.Maps;
+using Device = Xamarin.Forms.Device;
 
 #if __IOS__
 using PremiumWeatherView = CoreUi.iOS.PremiumWeatherView;

@@ -192,7 +192,7 @@ namespace Braverix.CoreUi
             Task.Run(() =>
                    {
                        DependencyService.Get<IMitevexSyncService>().SyncAssetData(_farmId).Wait();
-                       Device.BeginInvokeOnMainThread(RefreshAssetGroupList);
+                       Xamarin.Forms.Device.BeginInvokeOnMainThread(RefreshAssetGroupList);
                    });
         }
 

@@ -1,0 +1,28 @@
+using System;
+using System.Globalization;
+using Mitevex.Core;
+using Mitevex.Core.ViewModel;
+using Xamarin.Forms;
+
+namespace Braverix.CoreUi
+{
+	/// <summary>
+	/// The help text under an asset's sync switch: whether the asset can sync by itself, and
+	/// whether its sync is on.
+	/// </summary>
+	public class AssetSyncHelpTextConverter : IValueConverter
+	{
+		public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+		{
+			var settings = value as DeviceSyncSettingsViewModel;
+			if (settings == null || !settings.CanAutoSync)
+				return CommonExtensions.CoreTranslate("assetSyncNotAvailableHelpText");
+			return CommonExtensions.CoreTranslate(settings.SyncEnabled ? "assetSyncEnabledHelpText" : "assetSyncDisabledHelpText");
+		}
+
+		public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+		{
+			throw new NotSupportedException();
+		}
+	}
+}
