@@ -298,7 +298,7 @@ namespace Braverix.CoreUi
 				model = new PremiumWeatherDateFilterViewModel ();
 				model.PropertyChanged += model_PropertyChanged;
 				lvDateFilters.BindingContext = model;
-				lvDateFilters.ItemTapped += dg;
+				lvDateFilters.ItemTapped += OnDateFilterItemTapped;
 			}
 
 			// Location update stuff
