@@ -1,0 +1,287 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Mitevex.Core.DataModel;
+using Mitevex.Core.Util;
+
+namespace Mitevex.Core.ViewModel
+{
+    /// <summary>
+    /// A storage bin of the farm (a FarmBinDetails row) with its capacity, its current inventory
+    /// and the crop in it, worked out from the bin's transactions.
+    /// </summary>
+    public class FarmBinDetailViewModel : IViewModel, ISearchable, ITransactionable
+    {
+        private IDataModel model;
+
+        public int Id { get; set; }
+        public int FrmId { get; set; }
+        public int FbsId { get; set; }
+        public string Code { get; set; }
+        public string Description { get; set; }
+        public string LocationDescription { get; set; }
+        public string StorageNumber { get; set; }
+        public string ConstructionType { get; set; }
+        public string FloorType { get; set; }
+        public decimal? TotalCapacity { get; set; }
+        public string CapacityUnits { get; set; }
+        public string Aeration { get; set; }
+        public string Notes { get; set; }
+        public decimal? CurrentInventory { get; set; }
+        public int? CropTypeId { get; set; }
+        public string CropCodeString { get; set; }
+        public string CropDesc { get; set; }
+        public string CropVariety { get; set; }
+        public string Grade { get; set; }
+        public string Generation { get; set; }
+        public decimal? Moisture { get; set; }
+        public decimal? Weight { get; set; }
+        public decimal? Protein { get; set; }
+        public string Other { get; set; }
+        public decimal? GPSLat { get; set; }
+        public decimal? GPSLong { get; set; }
+        public string Legal { get; set; }
+        public bool IsMultipleCrops { get; set; }
+        public List<FarmBinTransactionViewModel> Transactions { get; set; } = new List<FarmBinTransactionViewModel>();
+        public bool IsSelected { get; set; }
+
+        /// <summary>
+        /// Pounds per bushel of the crop in the bin, 0 when it has none.
+        /// </summary>
+        public decimal BushelToTonne
+        {
+            get
+            {
+                var crop = CropTypeId.HasValue ? ViewModelBag.CodeCropTypes?.FirstOrDefault(x => x.cct_id == CropTypeId.Value) : null;
+                return crop?.cct_bushel_to_tonne ?? 0;
+            }
+        }
+
+        /// <summary>
+        /// The inventory (kept in pounds) in the bin's capacity unit.
+        /// </summary>
+        public decimal ConvertedCurrentInv
+        {
+            get
+            {
+                var inventory = CurrentInventory.GetValueOrDefault();
+                if (string.IsNullOrEmpty(CapacityUnits) || !Unit.CanConvert("lb", CapacityUnits, null, BushelToTonne))
+                {
+                    return inventory;
+                }
+                return Unit.Convert("lb", CapacityUnits, inventory, null, BushelToTonne);
+            }
+        }
+
+        public decimal PercentageFull
+        {
+            get
+            {
+                var capacity = TotalCapacity.GetValueOrDefault();
+                return capacity > 0 ? Math.Round(ConvertedCurrentInv / capacity * 100, 0) : 0;
+            }
+        }
+
+        public string FullCropString
+        {
+            get { return string.Join(" - ", new[] { CropCodeString, CropDesc, CropVariety, Grade }.Where(x => !string.IsNullOrEmpty(x))); }
+        }
+
+        public string DisplayValue1 => string.IsNullOrEmpty(Code) ? Description : Code;
+        public string DisplayValue2 => FullCropString;
+        public string DisplayValue3 => ConvertedCurrentInv.ToString("N") + " " + CapacityUnits;
+        public DateTime? SearchDate => null;
+
+        public FarmBinDetailViewModel()
+        {
+        }
+
+        public FarmBinDetailViewModel(IDataModel model)
+        {
+            this.model = model;
+            ToViewModel(model);
+        }
+
+        public FarmBinDetailViewModel(FarmBinDetailsLight light)
+        {
+            Fill(light);
+            Id = light.fbn_id;
+            Generation = light.fbn_generation;
+            IsMultipleCrops = light.fbn_IsMultipleCrops;
+            CropCodeString = string.IsNullOrEmpty(light.fbn_CropName) ? CropCodeString : light.fbn_CropName;
+        }
+
+        private void Fill(BaseFarmBinDetailsLight bin)
+        {
+            FrmId = bin.fbn_frm_id;
+            FbsId = bin.fbn_fbs_id;
+            Code = bin.fbn_Code;
+            Description = bin.fbn_Description;
+            LocationDescription = bin.fbn_LocationDescription;
+            StorageNumber = bin.fbn_storage_number;
+            ConstructionType = bin.fbn_ConstructionType;
+            FloorType = bin.fbn_FloorType;
+            TotalCapacity = bin.fbn_TotalCapacity;
+            CapacityUnits = bin.fbn_CapacityUnits;
+            Aeration = bin.fbn_Aeration;
+            Notes = bin.fbn_Notes;
+            CurrentInventory = bin.fbn_CurrentInventory;
+            CropTypeId = bin.fbn_CropTypeId;
+            CropDesc = bin.fbn_CropDesc;
+            CropVariety = bin.fbn_CropVariety;
+            Grade = bin.fbn_Grade;
+            Moisture = bin.fbn_Moisture;
+            Weight = bin.fbn_Weight;
+            Protein = bin.fbn_Protein;
+            Other = bin.fbn_Other;
+            GPSLat = bin.fbn_GPSLat;
+            GPSLong = bin.fbn_GPSLong;
+            Legal = bin.fbn_Legal;
+            CropCodeString = CropTypeId.HasValue ? ViewModelBag.CodeCropTypes?.FirstOrDefault(x => x.cct_id == CropTypeId.Value)?.cct_name : null;
+        }
+
+        public void ToViewModel(IDataModel model)
+        {
+            var bin = model as FarmBinDetails;
+            if (bin == null)
+            {
+                return;
+            }
+            Fill(bin);
+            Id = bin.fbn_id;
+            // The stored row does not keep the stock: it comes from the bin's transactions.
+            var light = new FarmBinDetailsLight().Get(bin.fbn_id);
+            if (light != null)
+            {
+                CurrentInventory = light.fbn_CurrentInventory;
+                CropTypeId = light.fbn_CropTypeId;
+                CropDesc = light.fbn_CropDesc;
+                CropVariety = light.fbn_CropVariety;
+                Grade = light.fbn_Grade;
+                Generation = light.fbn_generation;
+                IsMultipleCrops = light.fbn_IsMultipleCrops;
+                CropCodeString = CropTypeId.HasValue ? ViewModelBag.CodeCropTypes?.FirstOrDefault(x => x.cct_id == CropTypeId.Value)?.cct_name : null;
+            }
+        }
+
+        public void FromViewModel(IDataModel model)
+        {
+            var bin = model as FarmBinDetails;
+            if (bin == null)
+            {
+                return;
+            }
+            bin.fbn_id = Id;
+            bin.fbn_frm_id = FrmId;
+            bin.fbn_fbs_id = FbsId;
+            bin.fbn_Code = Code;
+            bin.fbn_Description = Description;
+            bin.fbn_LocationDescription = LocationDescription;
+            bin.fbn_storage_number = StorageNumber;
+            bin.fbn_ConstructionType = ConstructionType;
+            bin.fbn_FloorType = FloorType;
+            bin.fbn_TotalCapacity = TotalCapacity;
+            bin.fbn_CapacityUnits = CapacityUnits;
+            bin.fbn_Aeration = Aeration;
+            bin.fbn_Notes = Notes;
+            bin.fbn_GPSLat = GPSLat;
+            bin.fbn_GPSLong = GPSLong;
+            bin.fbn_Legal = Legal;
+        }
+
+        public IDataModel FromViewModel()
+        {
+            var bin = new FarmBinDetails();
+            FromViewModel(bin);
+            return bin;
+        }
+
+        public void Get(int id)
+        {
+            model = FarmBinDetails.GetById(id);
+            ToViewModel(model);
+        }
+
+        public void Insert()
+        {
+            if (model == null)
+            {
+                model = new FarmBinDetails();
+            }
+            if (Id == 0)
+            {
+                Id = Database.Instance.GetNextNegativeId("FarmBinDetails", "fbn_id");
+            }
+            if (FrmId == 0)
+            {
+                FrmId = ViewModelBag.FarmMasterId;
+            }
+            FromViewModel(model);
+            model.Insert();
+        }
+
+        public void Update()
+        {
+            if (model == null)
+            {
+                model = FarmBinDetails.GetById(Id);
+                if (model == null)
+                {
+                    Insert();
+                    return;
+                }
+            }
+            FromViewModel(model);
+            model.Update();
+        }
+
+        public void Delete()
+        {
+            model?.Delete();
+        }
+
+        public void GetAllTransactionsLight()
+        {
+            Transactions = FarmBinTransactionViewModel.GetByBinIdLight(Id);
+        }
+
+        /// <summary>
+        /// The id the bin has now: a bin made on the device gets the server's id when synced, so
+        /// it is found again by its row id.
+        /// </summary>
+        public int GetUpdatedFarmBinID()
+        {
+            var bin = model as FarmBinDetails;
+            if (bin != null && bin.sys_row_id != Guid.Empty)
+            {
+                var current = FarmBinDetails.GetBySysRowId(bin.sys_row_id);
+                if (current != null)
+                {
+                    Id = current.fbn_id;
+                }
+            }
+            return Id;
+        }
+
+        public static FarmBinDetailViewModel GetById(int id)
+        {
+            var bin = FarmBinDetails.GetById(id);
+            return bin != null ? new FarmBinDetailViewModel(bin) : null;
+        }
+
+        public static List<FarmBinDetailViewModel> GetAllByFarmId(int farmId)
+        {
+            return (FarmBinDetailsLight.GetAllByFarmId(farmId) ?? new List<FarmBinDetailsLight>())
+                .Select(x => new FarmBinDetailViewModel(x)).ToList();
+        }
+
+        /// <summary>
+        /// The farm's bins of one storage type (1 standard, 2 potato), or all with none given.
+        /// </summary>
+        public static List<FarmBinDetailViewModel> GetAllByFarmIdAndStorageType(int farmId, int? storageType = null)
+        {
+            return (FarmBinDetailsLight.GetAllByFarmIdAndStorageType(farmId, storageType) ?? new List<FarmBinDetailsLight>())
+                .Select(x => new FarmBinDetailViewModel(x)).ToList();
+        }
+    }
+}
