@@ -337,7 +337,7 @@ namespace Mitevex.Core.ViewModel
         /// </summary>
         private void DeleteAllSessions(int? creatorId = null)
         {
-            var groupSessions = this.GetByOperationGroupId(this.OperationGroupId);
+            var groupSessions = GetByOperationGroupId(this.OperationGroupId);
             
             if (creatorId != null)
             {

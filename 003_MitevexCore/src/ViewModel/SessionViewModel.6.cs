@@ -1,0 +1,264 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Mitevex.Core.DataModel;
+using Mitevex.Core.Util;
+
+namespace Mitevex.Core.ViewModel
+{
+    /// <summary>
+    /// The conversions between stored and shown values, the in-progress check, the copy of a
+    /// session and the harvest and approval helpers the other parts of SessionViewModel call.
+    /// </summary>
+    public partial class SessionViewModel
+    {
+        /// <summary>
+        /// Local times from the stored UTC times; an open end (MaxValue) stays open.
+        /// </summary>
+        private void ConvertDisplayDateTime()
+        {
+            StartDateTimeLocal = StartUTC == DateTime.MinValue || StartUTC == DateTime.MaxValue ? StartUTC : DateTime.SpecifyKind(StartUTC, DateTimeKind.Utc).ToLocalTime();
+            EndDateTimeLocal = EndUTC == DateTime.MinValue || EndUTC == DateTime.MaxValue ? EndUTC : DateTime.SpecifyKind(EndUTC, DateTimeKind.Utc).ToLocalTime();
+        }
+
+        /// <summary>
+        /// UTC times to store from the local times; an open end (MaxValue) stays open.
+        /// </summary>
+        private void ConvertDbDateTime()
+        {
+            StartUTC = StartDateTimeLocal == DateTime.MinValue || StartDateTimeLocal == DateTime.MaxValue ? StartDateTimeLocal : DateTime.SpecifyKind(StartDateTimeLocal, DateTimeKind.Local).ToUniversalTime();
+            EndUTC = EndDateTimeLocal == DateTime.MinValue || EndDateTimeLocal == DateTime.MaxValue ? EndDateTimeLocal : DateTime.SpecifyKind(EndDateTimeLocal, DateTimeKind.Local).ToUniversalTime();
+        }
+
+        /// <summary>
+        /// The area shown, in the account's area unit, from the stored square metres.
+        /// </summary>
+        private void ConvertDisplayArea()
+        {
+            DisplayArea = Unit.ConvertToDisplayArea(ViewModelBag.GetAreaUnit(), Area);
+        }
+
+        /// <summary>
+        /// The stored area, in square metres, from the area shown.
+        /// </summary>
+        private void ConvertDbArea()
+        {
+            Area = Unit.ConvertToDbArea(ViewModelBag.GetAreaUnit(), DisplayArea);
+        }
+
+        /// <summary>
+        /// The quantity of product a rate gives over the area (with the spray volume for rates per
+        /// volume of spray); null without a rate or unit, or when it comes to nothing.
+        /// </summary>
+        private static decimal? CalculateQuantityUsed(double? rate, string rateUnit, decimal? displayArea, decimal? sprayVolume, string sprayVolumeUnit)
+        {
+            if (!rate.HasValue || string.IsNullOrEmpty(rateUnit))
+            {
+                return null;
+            }
+            var total = ProductRate.TotalFromRateAndArea(MitevexConvert.ToDecimal(rate.Value.ToString()), rateUnit, displayArea,
+                ViewModelBag.GetAreaUnit(), null, null, sprayVolume, sprayVolumeUnit).Amount;
+            return total > 0 ? total : (decimal?)null;
+        }
+
+        /// <summary>
+        /// Whether a session of this session's operation group is in progress (read from the task
+        /// rows, not by loading the sessions).
+        /// </summary>
+        public void CheckForSessionsInProgress()
+        {
+            isSessionInProgress = false;
+            if (OperationGroupId == null)
+            {
+                return;
+            }
+            var count = Database.Instance.Query<SqlLiteDataWrapper>(
+                "select count(*) as IntVal from SessionTask where tsk_operation_group_id = ? and tsk_sts_id = ? and tsk_type = ?",
+                OperationGroupId.Value, (int)SessionStatusEnum.InProgress, "I");
+            isSessionInProgress = count != null && count.Count > 0 && count[0].IntVal > 0;
+        }
+
+        /// <summary>
+        /// The photos and documents of the session, kept under the field report of its task.
+        /// </summary>
+        private List<FarmFile> GetFarmFiles()
+        {
+            if (FieldReportId == null)
+            {
+                return new List<FarmFile>();
+            }
+            FarmFiles = FarmFile.GetAllTypesFarmFilesByReportId(FieldReportId.Value) ?? new List<FarmFile>();
+            return FarmFiles;
+        }
+
+        /// <summary>
+        /// The grower's name of the field, or the farm's name when the field has no grower.
+        /// </summary>
+        private static string GetGrowerNameOrFarmNameByFieldIdAndCropYear(int fieldId, int cropYear)
+        {
+            return FieldDetailLight.GetGrowerNameAndFieldNameByFieldIdAndCropyear(fieldId, cropYear)?.grower_name ?? string.Empty;
+        }
+
+        /// <summary>
+        /// The guidance lines of the sessions of a work order group that belong to the operation
+        /// group and have the status given.
+        /// </summary>
+        private static IEnumerable<SessionGuidancePatternViewModel> GetSessionGuidanceLinesByWorkOrderGroupId(Guid workOrderGroupId, Guid? operationGroupId, int? statusId)
+        {
+            return GetByWorkOrderGroupId(workOrderGroupId)
+                .Where(x => x.OperationGroupId == operationGroupId && x.StsId == statusId)
+                .SelectMany(x => SessionGuidancePatternViewModel.GetBySessionID(x.ID));
+        }
+
+        /// <summary>
+        /// A new session (with a new task, unless a session id is given) on the field, with the
+        /// task values, times and notes of origin. The condition, the equipment (assets and
+        /// implements), the materials and the operators are copied when asked; one kind of
+        /// material alone is copied with material.
+        /// </summary>
+        public SessionViewModel Clone(int fieldId, SessionViewModel origin, ref int combineId, WorkOrderMaterials material,
+            long? sessionId = null, bool cloneCondition = true, bool cloneEquipment = true, bool cloneMaterials = false, bool cloneOperators = false)
+        {
+            var clone = new SessionViewModel();
+            if (sessionId.HasValue)
+            {
+                clone.ID = sessionId.Value;
+                clone.SessionID = Guid.NewGuid();
+                clone.TaskID = Database.Instance.GetNextNegativeId("SessionTask", "tsk_id");
+                clone.CreatorAccountId = ViewModelBag.AccountId;
+            }
+            else
+            {
+                clone.LeaseNewId();
+            }
+            clone.FldId = fieldId;
+            clone.CropYear = origin.CropYear;
+            clone.TaskName = origin.TaskName;
+            clone.StsId = origin.StsId;
+            clone.TskType = origin.TskType;
+            clone.CfOperationTypeId = origin.CfOperationTypeId;
+            clone.CfSubOperationTypeId = origin.CfSubOperationTypeId;
+            clone.Order = origin.Order;
+            clone.WorkOrderGroupId = origin.WorkOrderGroupId;
+            clone.OperationGroupId = origin.OperationGroupId;
+            clone.FieldReportId = origin.FieldReportId;
+            clone.IsBrimeto = origin.IsBrimeto;
+            clone.WorkOrderNumber = origin.WorkOrderNumber;
+            clone.Source = origin.Source;
+            clone.Notes = origin.Notes;
+            clone.Crew = origin.Crew;
+            clone.StartDateTimeLocal = origin.StartDateTimeLocal;
+            clone.EndDateTimeLocal = origin.EndDateTimeLocal;
+            clone.FieldZoneId = origin.FieldZoneId;
+            clone.FieldGeoFeatureId = origin.FieldGeoFeatureId;
+            clone.FieldName = GetFieldName(fieldId, ViewModelBag.CropYear);
+            clone.GrowerName = GetGrowerNameOrFarmNameByFieldIdAndCropYear(fieldId, ViewModelBag.CropYear);
+            clone.DisplayArea = fieldId == origin.FldId
+                ? origin.DisplayArea
+                : FieldDetailViewModel.GetDisplayArea(fieldId, ViewModelBag.CropYear) ?? decimal.Zero;
+            clone.isNew = true;
+
+            if (cloneCondition)
+            {
+                if (origin.Condition != null)
+                {
+                    clone.Condition = origin.Condition.Clone();
+                }
+                if (origin.ConditionRestriction != null)
+                {
+                    clone.ConditionRestriction = origin.ConditionRestriction.Clone();
+                }
+            }
+            if (cloneEquipment)
+            {
+                clone.DeleteAndReInsertMaterials(origin, WorkOrderMaterials.Asset);
+                clone.DeleteAndReInsertMaterials(origin, WorkOrderMaterials.Implement);
+            }
+            if (cloneMaterials)
+            {
+                foreach (var kind in new[] { WorkOrderMaterials.Seed, WorkOrderMaterials.Fertilizer, WorkOrderMaterials.Chemical,
+                                             WorkOrderMaterials.Other, WorkOrderMaterials.TankMix, WorkOrderMaterials.Water })
+                {
+                    clone.DeleteAndReInsertMaterials(origin, kind);
+                }
+            }
+            if (cloneOperators)
+            {
+                clone.CloneOperators(origin);
+            }
+            if (material != WorkOrderMaterials.None)
+            {
+                clone.DeleteAndReInsertMaterials(origin, material);
+            }
+            combineId = (int)clone.ID;
+            return clone;
+        }
+
+        /// <summary>
+        /// Replaces this session's operators with copies of origin's.
+        /// </summary>
+        public void CloneOperators(SessionViewModel origin)
+        {
+            DeleteAndReInsertMaterials(origin, WorkOrderMaterials.Operator);
+        }
+
+        /// <summary>
+        /// Records the session's harvests (SessionHarvest rows) as field harvest data, once.
+        /// </summary>
+        public void InsertFieldHarvestData()
+        {
+            var existing = Session.GetFieldHarvestDatas(ID);
+            if (existing != null && existing.Count > 0)
+            {
+                GetHarvests();
+                return;
+            }
+            GetSessionHarvests();
+            harvestDatas = new List<FieldHarvestDataViewModel>();
+            foreach (var sessionHarvest in sessionHarvests)
+            {
+                var harvestData = new FieldHarvestDataViewModel();
+                harvestData.GetFieldHarvestData(sessionHarvest, this);
+                harvestData.SessionId = ID;
+                harvestData.Insert();
+                harvestDatas.Add(harvestData);
+            }
+        }
+
+        /// <summary>
+        /// Sessions saved before end dates were kept have no end: their end is taken as their
+        /// start plus their duration.
+        /// </summary>
+        public void UpdateSessionEndDateForOldRecords()
+        {
+            if (EndUTC == DateTime.MinValue && StartUTC != DateTime.MinValue)
+            {
+                var duration = (model as Session)?.ssn_duration ?? 0;
+                EndDateTimeLocal = StartDateTimeLocal.AddHours(duration);
+                ConvertDbDateTime();
+            }
+        }
+
+        /// <summary>
+        /// The session checks of a field approval: a duration, a crop stage and a temperature are
+        /// needed.
+        /// </summary>
+        public static FieldApprovalValidationResult FieldApprovalValidation(double duration, string growthStage, double? temperature)
+        {
+            var result = new FieldApprovalValidationResult();
+            if (duration <= 0)
+            {
+                result.ResultCodes.Add(FieldApprovalValidationResultCode.TotalHoursFailed);
+            }
+            if (string.IsNullOrWhiteSpace(growthStage))
+            {
+                result.ResultCodes.Add(FieldApprovalValidationResultCode.CropStageFailed);
+            }
+            if (!temperature.HasValue)
+            {
+                result.ResultCodes.Add(FieldApprovalValidationResultCode.WeatherFailed);
+            }
+            return result;
+        }
+    }
+}
