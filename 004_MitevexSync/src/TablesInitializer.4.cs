@@ -26,7 +26,7 @@ namespace Mitevex.Sync
 			TablesInitializer.tables = new Dictionary<string, Table>();
 			// Key selectors return int? so that tables without an integer key can return null, as
 			// the last-modified and notification entries do.
-			Func<FieldZone, int?> fieldZoneId = ( x => x.hdb_field_zone_id);
+			Func<FieldZone, int?> fieldZoneId = ( x => x.fzn_id);
 			// FieldZone has order 7, after Field at 6. This matches the name, but nothing here
 			// enforces that a parent table sorts first.
 			TablesInitializer.tables["field_zone"] = new UpdateTable<FieldZone>("FieldZones", "/api/FieldZones", fieldZoneId)
@@ -36,7 +36,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 7,
 				UploadOrder = 7
 			};
-			Func<GeoFileLayer, int?> geoFileLayerId = ( x => x.hdb_geo_file_layer_id);
+			Func<GeoFileLayer, int?> geoFileLayerId = ( x => x.gly_id);
 			// Whole-year time frame rather than full sync, as for clients, product application
 			// details, product recommendation fields and satellite imagery orders.
 			TablesInitializer.tables["geo_file_layer"] = new UpdateTable<GeoFileLayer>("GeoFileLayers", "/api/GeoFileLayer", geoFileLayerId)
@@ -46,7 +46,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 8,
 				UploadOrder = 8
 			};
-			Func<GrowerFarm, int?> growerFarmId = ( x => x.hdb_grower_farm_id);
+			Func<GrowerFarm, int?> growerFarmId = ( x => x.gfm_id);
 			// Grower farms sort at 3, right after clients at 1, and share that value with
 			// AssetStatus.
 			TablesInitializer.tables["grower_farm"] = new UpdateTable<GrowerFarm>("GrowerFarms", "/api/GrowerFarms", growerFarmId)
@@ -82,7 +82,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 333,
 				UploadOrder = 333
 			};
-			Func<ObservationResponse, int?> observationResponseId = ( x => x.obr_observation_response_id);
+			Func<ObservationResponse, int?> observationResponseId = ( x => (int?)x.obr_id);
 			// Key names use a column prefix that differs per table, so each selector has to name
 			// its own field.
 			TablesInitializer.tables["CropPlan_observationresponse"] = new UpdateTable<ObservationResponse>("ObservationResponses", "/api/ObservationResponses", observationResponseId)
@@ -92,7 +92,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 29,
 				UploadOrder = 29
 			};
-			Func<OperatorGroup, int?> operatorGroupId = ( x => x.gop_operator_group_id);
+			Func<OperatorGroup, int?> operatorGroupId = ( x => x.fog_id);
 			TablesInitializer.tables["operator_group"] = new UpdateTable<OperatorGroup>("OperatorGroups", "/api/OperatorGroups", operatorGroupId)
 			{ 
 				TableGroup = Table.TableGroupName.Update,
@@ -100,7 +100,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 26,
 				UploadOrder = 26
 			};
-			Func<OtherExpense, int?> otherExpenseId = ( x => x.exp_other_expense_id);
+			Func<OtherExpense, int?> otherExpenseId = ( x => x.exp_id);
 			// Lookup tables are registered with the Lookup group and sit in the 95 to 106 band or
 			// the 325 to 341 band.
 			TablesInitializer.tables["other_expense"] = new LookupTable<OtherExpense>("OtherExpenses", "/api/OtherExpenses", otherExpenseId)
@@ -110,7 +110,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 100,
 				UploadOrder = 100
 			};
-			Func<PermanentCropBinTransaction, int?> binTransactionId = ( x => x.bvt_perm_crop_bin_transaction_id);
+			Func<PermanentCropBinTransaction, int?> binTransactionId = ( x => (int?)x.pct_id);
 			// The local key "perm_crop_bin_transaction" maps to the "PermanentCropCollectionBins"
 			// endpoint, so the table name and the endpoint name differ.
 			TablesInitializer.tables["perm_crop_bin_transaction"] = new LookupTable<PermanentCropBinTransaction>("PermanentCropCollectionBins", "/api/PermanentCropCollectionBins", binTransactionId)
@@ -120,7 +120,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 101,
 				UploadOrder = 101
 			};
-			Func<PermanentCropFarmFile, int?> permanentCropFarmFileId = ( x => x.pcf_perm_crop_farm_file_id);
+			Func<PermanentCropFarmFile, int?> permanentCropFarmFileId = ( x => (int?)x.pcf_id);
 			TablesInitializer.tables["perm_crop_farm_file"] = new LookupTable<PermanentCropFarmFile>("PermanentCropFarmFiles", "/api/PermanentCropFarmFiles", permanentCropFarmFileId)
 			{ 
 				TableGroup = Table.TableGroupName.Lookup,
@@ -128,7 +128,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 104,
 				UploadOrder = 104
 			};
-			Func<PermanentCrop, int?> permanentCropId = ( x => x.prc_permanent_crop_id);
+			Func<PermanentCrop, int?> permanentCropId = ( x => (int?)x.pcr_id);
 			TablesInitializer.tables["permanent_crop"] = new LookupTable<PermanentCrop>("PermanentCrops", "/api/PermanentCrops", permanentCropId)
 			{ 
 				TableGroup = Table.TableGroupName.Lookup,
@@ -136,7 +136,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 102,
 				UploadOrder = 102
 			};
-			Func<PesticideApplication, int?> pesticideApplicationId = ( x => x.spa_spray_application_id);
+			Func<PesticideApplication, int?> pesticideApplicationId = ( x => x.pta_id);
 			// An UpdateTable placed in the Template group; the group value is set separately from
 			// the table class and the two need not match.
 			TablesInitializer.tables["PesticideApplication"] = new UpdateTable<PesticideApplication>("PesticideApplications", "/api/PesticideApplications", pesticideApplicationId)
@@ -146,7 +146,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 31,
 				UploadOrder = 31
 			};
-			Func<ProductApplicationDetail, int?> productApplicationDetailId = ( x => x.pad_product_application_detail_id);
+			Func<ProductApplicationDetail, int?> productApplicationDetailId = ( x => x.pad_id);
 			TablesInitializer.tables["product_application_detail"] = new UpdateTable<ProductApplicationDetail>("ProductApplicationDetails", "/api/ProductApplicationDetails", productApplicationDetailId)
 			{ 
 				TableGroup = Table.TableGroupName.Update,
@@ -154,7 +154,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 11,
 				UploadOrder = 11
 			};
-			Func<ProductRecommendationField, int?> productRecommendationFieldId = ( x => x.prf_product_recommendation_field_id);
+			Func<ProductRecommendationField, int?> productRecommendationFieldId = ( x => x.prf_id);
 			TablesInitializer.tables["product_recommendation_field"] = new UpdateTable<ProductRecommendationField>("ProductRecommendationFields", "/api/ProductRecommendationFields", productRecommendationFieldId)
 			{ 
 				TableGroup = Table.TableGroupName.Update,
@@ -162,7 +162,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 13,
 				UploadOrder = 13
 			};
-			Func<SeedDetail, int?> seedDetailId = ( x => x.fsd_field_seed_detail_id);
+			Func<SeedDetail, int?> seedDetailId = ( x => x.sed_id);
 			// Detail tables in the Template group sort between 33 and 69, after the Session main
 			// table at 37 only for those numbered above it.
 			TablesInitializer.tables["SeedDetail"] = new DetailTable<SeedDetail>("SeedDetails", "/api/SeedDetails", seedDetailId)
@@ -172,7 +172,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 33,
 				UploadOrder = 33
 			};
-			Func<SubOperationType, int?> subOperationTypeId = ( x => x.sot_sub_operation_type_id);
+			Func<SubOperationType, int?> subOperationTypeId = ( x => x.ID);
 			TablesInitializer.tables["SubOperationType"] = new LookupTable<SubOperationType>("SubOperationTypes", "/api/SubOperationTypes", subOperationTypeId)
 			{ 
 				TableGroup = Table.TableGroupName.Lookup,
@@ -180,7 +180,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 106,
 				UploadOrder = 106
 			};
-			Func<SessionAsset, int?> sessionAssetId = ( x => x.sat_session_asset_id);
+			Func<SessionAsset, int?> sessionAssetId = ( x => (int?)x.sna_id);
 			TablesInitializer.tables["SessionAsset"] = new DetailTable<SessionAsset>("SessionAssets", "/api/SessionAssets", sessionAssetId)
 			{ 
 				TableGroup = Table.TableGroupName.Template,
@@ -188,7 +188,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 39,
 				UploadOrder = 39
 			};
-			Func<SessionGuidancePattern, int?> sessionGuidancePatternId = ( x => x.sgp_session_guidance_pattern_id);
+			Func<SessionGuidancePattern, int?> sessionGuidancePatternId = ( x => (int?)x.sgp_id);
 			TablesInitializer.tables["SessionGuidancePattern"] = new DetailTable<SessionGuidancePattern>("SessionGuidancePatterns", "/api/SessionGuidancePatterns", sessionGuidancePatternId)
 			{ 
 				TableGroup = Table.TableGroupName.Template,
@@ -196,7 +196,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 43,
 				UploadOrder = 43
 			};
-			Func<SessionCondition, int?> sessionConditionId = ( x => x.ssc_session_conditions_id);
+			Func<SessionCondition, int?> sessionConditionId = ( x => (int?)x.snc_id);
 			TablesInitializer.tables["SessionConditions"] = new DetailTable<SessionCondition>("SessionConditions", "/api/SessionConditions", sessionConditionId)
 			{ 
 				TableGroup = Table.TableGroupName.Template,
@@ -204,7 +204,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 46,
 				UploadOrder = 46
 			};
-			Func<SessionHarvest, int?> sessionHarvestId = ( x => x.sah_session_harvest_id);
+			Func<SessionHarvest, int?> sessionHarvestId = ( x => (int?)x.snh_id);
 			TablesInitializer.tables["SessionHarvest"] = new DetailTable<SessionHarvest>("SessionHarvests", "/api/SessionHarvests", sessionHarvestId)
 			{ 
 				TableGroup = Table.TableGroupName.Template,
@@ -212,7 +212,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 49,
 				UploadOrder = 49
 			};
-			Func<SessionImplement, int?> sessionImplementId = ( x => x.ssi_session_implements_id);
+			Func<SessionImplement, int?> sessionImplementId = ( x => (int?)x.sni_id);
 			TablesInitializer.tables["SessionImplement"] = new DetailTable<SessionImplement>("SessionImplements", "/api/SessionImplements", sessionImplementId)
 			{ 
 				TableGroup = Table.TableGroupName.Template,
@@ -220,7 +220,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 52,
 				UploadOrder = 52
 			};
-			Func<SessionMaterial, int?> sessionMaterialId = ( x => x.ssm_session_materials_id);
+			Func<SessionMaterial, int?> sessionMaterialId = ( x => (int?)x.snm_id);
 			TablesInitializer.tables["SessionMaterial"] = new DetailTable<SessionMaterial>("SessionMaterials", "/api/SessionMaterials", sessionMaterialId)
 			{ 
 				TableGroup = Table.TableGroupName.Template,
@@ -228,7 +228,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 55,
 				UploadOrder = 55
 			};
-			Func<SessionOperator, int?> sessionOperatorId = ( x => x.sso_session_operator_id);
+			Func<SessionOperator, int?> sessionOperatorId = ( x => (int?)x.sno_id);
 			TablesInitializer.tables["SessionOperator"] = new DetailTable<SessionOperator>("SessionOperators", "/api/SessionOperators", sessionOperatorId)
 			{ 
 				TableGroup = Table.TableGroupName.Template,
@@ -236,7 +236,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 57,
 				UploadOrder = 57
 			};
-			Func<Session, int?> sessionId = ( x => x.ses_session_id);
+			Func<Session, int?> sessionId = ( x => (int?)x.ssn_id);
 			// Session is the only MainTable here. Its order 37 comes before every Session* detail
 			// table (39 to 59), but FieldTaskCoverage (35) and SeedDetail (33) sort earlier.
 			TablesInitializer.tables["session"] = new MainTable<Session>("Sessions", "/api/Sessions", sessionId)
@@ -246,7 +246,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 37,
 				UploadOrder = 37
 			};
-			Func<SessionTankMix, int?> sessionTankMixId = ( x => x.stm_session_tank_mix_id);
+			Func<SessionTankMix, int?> sessionTankMixId = ( x => (int?)x.snt_id);
 			TablesInitializer.tables["SessionTankMix"] = new DetailTable<SessionTankMix>("SessionTankMixes", "/api/SessionTankMixes", sessionTankMixId)
 			{ 
 				TableGroup = Table.TableGroupName.Template,
@@ -254,7 +254,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 59,
 				UploadOrder = 59
 			};
-			Func<SessionTask, int?> sessionTaskId = ( x => x.tas_session_task_id);
+			Func<SessionTask, int?> sessionTaskId = ( x => (int?)x.tsk_id);
 			TablesInitializer.tables["session_task"] = new DetailTable<SessionTask>("SessionTasks", "/api/SessionTasks", sessionTaskId)
 			{ 
 				TableGroup = Table.TableGroupName.Template,
@@ -262,7 +262,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 61,
 				UploadOrder = 61
 			};
-			Func<SoilPlacementActual, int?> soilPlacementActualId = ( x => x.exp_soil_placement_actual_id);
+			Func<SoilPlacementActual, int?> soilPlacementActualId = ( x => x.spa_id);
 			TablesInitializer.tables["soil_placement_actual"] = new DetailTable<SoilPlacementActual>("SoilPlacementActuals", "/api/SoilPlacementActuals", soilPlacementActualId)
 			{ 
 				TableGroup = Table.TableGroupName.Template,
@@ -270,7 +270,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 67,
 				UploadOrder = 67
 			};
-			Func<SoilTest, int?> soilTestId = ( x => x.stt_soil_test_id);
+			Func<SoilTest, int?> soilTestId = ( x => x.sol_id);
 			TablesInitializer.tables["soil_test"] = new DetailTable<SoilTest>("SoilTests", "/api/SoilTests", soilTestId)
 			{ 
 				TableGroup = Table.TableGroupName.Template,
@@ -278,7 +278,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 69,
 				UploadOrder = 69
 			};
-			Func<StrategicCropPlan, int?> strategicCropPlanId = ( x => x.spl_strategic_crop_plan_id);
+			Func<StrategicCropPlan, int?> strategicCropPlanId = ( x => x.scp_id);
 			TablesInitializer.tables["strategic_crop_plan"] = new UpdateTable<StrategicCropPlan>("StrategicCropPlans", "/api/StrategicCropPlans", strategicCropPlanId)
 			{ 
 				TableGroup = Table.TableGroupName.Update,
@@ -286,7 +286,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 21,
 				UploadOrder = 21
 			};
-			Func<TimeTrackerCategory, int?> timeTrackerCategoryId = ( x => x.ttc_time_tracker_category_id);
+			Func<TimeTrackerCategory, int?> timeTrackerCategoryId = ( x => x.ttc_id);
 			// The category and item tables both use order 95, so their relative order depends on
 			// how the consumer breaks ties.
 			TablesInitializer.tables["time_tracker_category"] = new LookupTable<TimeTrackerCategory>("TimeTrackerCategories", "/api/TimeTrackerCategories", timeTrackerCategoryId)
@@ -296,7 +296,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 95,
 				UploadOrder = 95
 			};
-			Func<TimeTrackerComment, int?> timeTrackerCommentId = ( x => x.ttc_time_tracker_comment_id);
+			Func<TimeTrackerComment, int?> timeTrackerCommentId = ( x => x.ttm_id);
 			// Detail group, unlike the other DetailTable entries, which use Template.
 			TablesInitializer.tables["time_tracker_comment"] = new DetailTable<TimeTrackerComment>("TimeTrackerComments", "/api/TimeTrackerComments", timeTrackerCommentId)
 			{ 
@@ -305,7 +305,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 97,
 				UploadOrder = 97
 			};
-			Func<TimeTrackerItem, int?> timeTrackerItemId = ( x => x.ttt_time_tracker_id);
+			Func<TimeTrackerItem, int?> timeTrackerItemId = ( x => x.tti_id);
 			TablesInitializer.tables["time_tracker_item"] = new DetailTable<TimeTrackerItem>("TimeTrackerItems", "/api/TimeTrackerItems", timeTrackerItemId)
 			{ 
 				TableGroup = Table.TableGroupName.Detail,
@@ -313,7 +313,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 95,
 				UploadOrder = 95
 			};
-			Func<Client, int?> clientId = ( x => x.fcl_id);
+			Func<Client, int?> clientId = ( x => (int?)x.Id);
 			// Clients sort first at 1, so they download and upload before every other table.
 			TablesInitializer.tables["client"] = new UpdateTable<Client>("Clients", "/api/Clients", clientId)
 			{ 
@@ -322,7 +322,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 1,
 				UploadOrder = 1
 			};
-			Func<Field, int?> fieldId = ( x => x.fld_id);
+			Func<Field, int?> fieldId = ( x => (int?)x.Id);
 			TablesInitializer.tables["field"] = new UpdateTable<Field>("Fields", "/api/Fields", fieldId)
 			{ 
 				TableGroup = Table.TableGroupName.Update,
@@ -330,7 +330,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 6,
 				UploadOrder = 6
 			};
-			Func<AssetProfile, int?> assetProfileId = ( x => x.asp_asset_profile_id);
+			Func<AssetProfile, int?> assetProfileId = ( x => (int?)x.Id);
 			// Sync-group tables reuse order numbers 2 to 7, which collide with Update-group tables
 			// (for example 3, 6 and 7). Ordering therefore only has a clear meaning within a
 			// group, or else relies on tie-breaking.
@@ -341,7 +341,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 2,
 				UploadOrder = 2
 			};
-			Func<AssetStatus, int?> assetStatusId = ( x => x.ast_asset_status_id);
+			Func<AssetStatus, int?> assetStatusId = ( x => x.ass_id);
 			TablesInitializer.tables["AssetStatus"] = new UpdateTable<AssetStatus>("AssetStatuses", "/api/AssetStatuses", assetStatusId)
 			{ 
 				TableGroup = Table.TableGroupName.Sync,
@@ -358,7 +358,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 4,
 				UploadOrder = 4
 			};
-			Func<AssetSyncSettings, int?> assetSyncSettingsId = ( x => x.ass_asset_sync_settings_id);
+			Func<AssetSyncSettings, int?> assetSyncSettingsId = ( x => (int?)x.AssetId);
 			TablesInitializer.tables["AssetSyncSettings"] = new UpdateTable<AssetSyncSettings>("AssetSyncSettings", "/api/AssetSyncSettings", assetSyncSettingsId)
 			{ 
 				TableGroup = Table.TableGroupName.Sync,
@@ -366,7 +366,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 5,
 				UploadOrder = 5
 			};
-			Func<ImplementProfile, int?> implementProfileId = ( x => x.imp_implement_profile_id);
+			Func<ImplementProfile, int?> implementProfileId = ( x => (int?)x.Id);
 			TablesInitializer.tables["ImplementProfile"] = new UpdateTable<ImplementProfile>("ImplementProfiles", "/api/ImplementProfiles", implementProfileId)
 			{ 
 				TableGroup = Table.TableGroupName.Sync,
@@ -374,7 +374,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 6,
 				UploadOrder = 6
 			};
-			Func<FieldImageryOrder, int?> fieldImageryOrderId = ( x => x.frt_field_imagery_order_id);
+			Func<FieldImageryOrder, int?> fieldImageryOrderId = ( x => x.fio_id);
 			TablesInitializer.tables["SatelliteFieldImageryOrder"] = new UpdateTable<FieldImageryOrder>("SatelliteFieldImageryOrders", "/api/SatelliteFieldImageryOrders", fieldImageryOrderId)
 			{ 
 				TableGroup = Table.TableGroupName.Update,
@@ -382,7 +382,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 320,
 				UploadOrder = 320
 			};
-			Func<FieldTaskCoverage, int?> fieldTaskCoverageId = ( x => x.frc_field_task_coverage_id);
+			Func<FieldTaskCoverage, int?> fieldTaskCoverageId = ( x => x.ftc_id);
 			TablesInitializer.tables["FieldTaskCoverage"] = new DetailTable<FieldTaskCoverage>("FieldTaskCoverages", "/api/FieldTaskCoverages", fieldTaskCoverageId)
 			{ 
 				TableGroup = Table.TableGroupName.Template,
@@ -390,7 +390,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 35,
 				UploadOrder = 35
 			};
-			Func<Material, int?> materialId = ( x => x.mat_material_id);
+			Func<Material, int?> materialId = ( x => (int?)x.ID);
 			TablesInitializer.tables["material"] = new LookupTable<Material>("Materials", "/api/Materials", materialId)
 			{ 
 				TableGroup = Table.TableGroupName.Lookup,
@@ -398,7 +398,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 105,
 				UploadOrder = 105
 			};
-			Func<SessionConditionRestriction, int?> sessionConditionRestrictionId = ( x => x.ssd_session_condition_restriction_id);
+			Func<SessionConditionRestriction, int?> sessionConditionRestrictionId = ( x => (int?)x.scr_id);
 			TablesInitializer.tables["SessionConditionRestriction"] = new LookupTable<SessionConditionRestriction>("SessionConditionRestrictions", "/api/SessionConditionRestrictions", sessionConditionRestrictionId)
 			{ 
 				TableGroup = Table.TableGroupName.Lookup,
@@ -406,7 +406,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 325,
 				UploadOrder = 325
 			};
-			Func<DeviceSyncSettings, int?> deviceSyncSettingsId = ( x => x.dss_device_sync_settings_id);
+			Func<DeviceSyncSettings, int?> deviceSyncSettingsId = ( x => (int?)x.DeviceId);
 			// Empty table name and empty endpoint; only the local key "DeviceSyncSettings"
 			// identifies this entry.
 			TablesInitializer.tables["DeviceSyncSettings"] = new UpdateTable<DeviceSyncSettings>("", "", deviceSyncSettingsId)
@@ -424,7 +424,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 999,
 				UploadOrder = 999
 			};
-			Func<ZoneSeedRate, int?> zoneSeedRateId = ( x => x.zsr_zone_seed_rate_id);
+			Func<ZoneSeedRate, int?> zoneSeedRateId = ( x => x.zsr_id);
 			TablesInitializer.tables["ZoneSeedRate"] = new UpdateTable<ZoneSeedRate>("ZoneSeedRates", "/api/ZoneSeedRates", zoneSeedRateId)
 			{ 
 				TableGroup = Table.TableGroupName.Update,
@@ -432,7 +432,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 28,
 				UploadOrder = 28
 			};
-			Func<MaterialTimingRestriction, int?> materialTimingRestrictionId = ( x => x.idt_material_timing_restriction_id);
+			Func<MaterialTimingRestriction, int?> materialTimingRestrictionId = ( x => (int?)x.Id);
 			TablesInitializer.tables["MaterialTimingRestriction"] = new LookupTable<MaterialTimingRestriction>("MaterialTimingRestrictions", "/api/MaterialTimingRestrictions", materialTimingRestrictionId)
 			{ 
 				TableGroup = Table.TableGroupName.Lookup,
@@ -440,7 +440,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 327,
 				UploadOrder = 327
 			};
-			Func<CollectionForm, int?> collectionFormId = ( x => x.cfm_collection_form_id);
+			Func<CollectionForm, int?> collectionFormId = ( x => (int?)x.cfo_id);
 			// This endpoint is snake_case, unlike the PascalCase paths elsewhere; the path string
 			// must match the server exactly.
 			TablesInitializer.tables["CollectionForm"] = new LookupTable<CollectionForm>("CollectionForms", "/api/collection_forms", collectionFormId)
@@ -450,7 +450,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 339,
 				UploadOrder = 339
 			};
-			Func<CollectionFormAnswer, int?> collectionFormAnswerId = ( x => x.cfa_collection_form_answer_id);
+			Func<CollectionFormAnswer, int?> collectionFormAnswerId = ( x => (int?)x.cfa_id);
 			TablesInitializer.tables["CollectionFormAnswer"] = new LookupTable<CollectionFormAnswer>("CollectionFormAnswers", "/api/collection_form_answers", collectionFormAnswerId)
 			{ 
 				TableGroup = Table.TableGroupName.Lookup,
@@ -458,7 +458,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 340,
 				UploadOrder = 340
 			};
-			Func<PermanentCropCollectionForm, int?> permanentCropCollectionFormId = ( x => x.pcf_perm_crop_collection_form_id);
+			Func<PermanentCropCollectionForm, int?> permanentCropCollectionFormId = ( x => (int?)x.pcc_id);
 			TablesInitializer.tables["PermanentCropCollectionForm"] = new LookupTable<PermanentCropCollectionForm>("PermanentCropCollectionForms", "/api/PermanentCropCollectionForms", permanentCropCollectionFormId)
 			{ 
 				TableGroup = Table.TableGroupName.Lookup,
@@ -466,7 +466,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 341,
 				UploadOrder = 341
 			};
-			Func<OtherExpenseCategory, int?> otherExpenseCategoryId = ( x => x.exc_other_expense_category_id);
+			Func<OtherExpenseCategory, int?> otherExpenseCategoryId = ( x => x.oec_id);
 			TablesInitializer.tables["exp_other_expense_category"] = new LookupTable<OtherExpenseCategory>("OtherExpenseCategories", "/api/OtherExpenseCategories", otherExpenseCategoryId)
 			{ 
 				TableGroup = Table.TableGroupName.Lookup,
@@ -474,7 +474,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 103,
 				UploadOrder = 103
 			};
-			Func<Boundary, int?> boundaryId = ( x => x.bnd_boundary_id);
+			Func<Boundary, int?> boundaryId = ( x => (int?)x.Id);
 			// The local name "Boundary" maps to the server path "CropPlan_boundaries".
 			TablesInitializer.tables["Boundary"] = new LookupTable<Boundary>("Boundaries", "/api/CropPlan_boundaries", boundaryId)
 			{ 
