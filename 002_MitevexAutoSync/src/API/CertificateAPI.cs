@@ -6,6 +6,7 @@ using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
+using Device = Mitevex.AutoSync.Model.Device;
 
 namespace Mitevex.AutoSync.API
 {
