@@ -14,6 +14,22 @@ namespace Mitevex.Sync
 		AssetSyncSettings,
 		DeviceSyncSettings,
 		Notifications,
-        FastLoginSync
+        FastLoginSync,
+        // The app's sync screens also name these groups, and combine them with |. They are bits
+        // above the values above; DatabaseSynchronizer registers no tables for them.
+        None = 1 << 8,
+        Normal = 1 << 9,
+        Login = 1 << 10,
+        Basic = 1 << 11,
+        Tasks = 1 << 12,
+        Crops = 1 << 13,
+        TillageTypes = 1 << 14,
+        Harvest = 1 << 15,
+        Boundaries = 1 << 16,
+        Water = 1 << 17,
+        Navigator = 1 << 18,
+        Notes = 1 << 19,
+        NotificationTable = 1 << 20,
+        Other = 1 << 21
     }
 }
