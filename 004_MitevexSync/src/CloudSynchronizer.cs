@@ -192,6 +192,67 @@ namespace Mitevex.Sync
         }
 
         /// <summary>
+        /// Exchanges the account's token for the farm's connected-farm token and keeps it as the
+        /// farm's bearer token (AssetSettings), where the map tiles and the real-time sync read
+        /// it. A failed exchange leaves the kept token as it was.
+        /// </summary>
+        public async Task RefreshADSToken(string token, int farmId)
+        {
+            try
+            {
+                var result = await GetConnectedFarmAccessToken(token, farmId);
+                if (!result.IsSuccess || result.Value == null || string.IsNullOrEmpty(result.Value.AccessClaim))
+                {
+                    BraverixLogger.DefaultLogger.WriteLine("RefreshADSToken: no token for farm " + farmId + " " + result.ErrorMessage);
+                    return;
+                }
+                var settings = new Core.ViewModel.AssetSettingsViewModel();
+                if (!settings.GetByFarmId(farmId))
+                    settings.FarmId = farmId;
+                settings.BearerToken = result.Value.AccessClaim;
+                settings.UpdateOrInsert();
+            }
+            catch (Exception ex)
+            {
+                Failure(ex, "RefreshADSToken");
+            }
+        }
+
+        /// <summary>The signed-in user of the connected-farm token, from the data center's user service.</summary>
+        public async Task<User> GetUserDetails(string cfToken)
+        {
+            using (var client = CreateClient(_configuration.DataCenterUrl, cfToken, "Bearer"))
+            using (var response = await client.GetAsync("OrgAdministration/v2/User"))
+            {
+                if (!response.IsSuccessStatusCode)
+                {
+                    BraverixLogger.DefaultLogger.Error("GetUserDetails: " + (int)response.StatusCode);
+                    return null;
+                }
+                return JsonConvert.DeserializeObject<User>(await response.Content.ReadAsStringAsync());
+            }
+        }
+
+        /// <summary>
+        /// The organizations of the token's user (userId is that user), sorted by name; empty when
+        /// the data center refuses.
+        /// </summary>
+        public async Task<List<Organization>> GetOrgList(int userId, string cfToken)
+        {
+            using (var client = CreateClient(_configuration.DataCenterUrl, cfToken, "Bearer"))
+            using (var response = await client.GetAsync("OrgAdministration/v2/User/Organizations"))
+            {
+                if (!response.IsSuccessStatusCode)
+                {
+                    BraverixLogger.DefaultLogger.Error("GetOrgList: " + (int)response.StatusCode);
+                    return new List<Organization>();
+                }
+                var list = JsonConvert.DeserializeObject<List<Organization>>(await response.Content.ReadAsStringAsync()) ?? new List<Organization>();
+                return list.OrderBy(x => x.name).ToList();
+            }
+        }
+
+        /// <summary>
         /// Connected-farm data comes from the farm's cloud service with the farm's exchanged
         /// token. Only the token exchange is part of this service; its failure is reported as it
         /// is, and no connected-farm data service is reachable from here, so the sync itself
