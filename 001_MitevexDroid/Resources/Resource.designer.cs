@@ -4746,7 +4746,7 @@ namespace Mitevex.Droid
             public const int oops_try_again = 0x7f0e044f;
             public const int open = 0x7f0e0450;
             public const int operation = 0x7f0e0451;
-            public const int operator = 0x7f0e0452;
+            public const int @operator = 0x7f0e0452;
             public const int operatorDisplaySignIn = 0x7f0e0453;
             public const int operatorGroup = 0x7f0e0454;
             public const int operator_signin_disabled = 0x7f0e0455;

@@ -80,6 +80,17 @@ def code_names():
     return names
 
 
+CS_KEYWORDS = set('''abstract as base bool break byte case catch char checked class const continue decimal default delegate do
+double else enum event explicit extern false finally fixed float for foreach goto if implicit in int interface internal is lock
+long namespace new null object operator out override params private protected public readonly ref return sbyte sealed short
+sizeof stackalloc static string struct switch this throw true try typeof uint ulong unchecked unsafe ushort using virtual void
+volatile while'''.split())
+
+
+def cs_name(n):
+    return '@' + n if n in CS_KEYWORDS else n
+
+
 def emit(namespace, r, keep=None):
     names = code_names()
     lines = ['#pragma warning disable 1591', '// Made by make_resource_designer.py from aapt\'s R.java; do not edit by hand.', '',
@@ -96,9 +107,9 @@ def emit(namespace, r, keep=None):
         lines += ['        public partial class %s' % KINDS.get(kind, kind.capitalize()), '        {']
         for n, v in items:
             if isinstance(v, list):
-                lines.append('            public static int[] %s = new int[] { %s };' % (n, ', '.join('0x%08x' % x for x in v)))
+                lines.append('            public static int[] %s = new int[] { %s };' % (cs_name(n), ', '.join('0x%08x' % x for x in v)))
             else:
-                lines.append('            public const int %s = 0x%08x;' % (n, v))
+                lines.append('            public const int %s = 0x%08x;' % (cs_name(n), v))
         lines += ['        }']
     lines += ['    }', '}', '']
     return '\n'.join(lines)
