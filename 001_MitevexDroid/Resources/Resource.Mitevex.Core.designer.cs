@@ -7,9 +7,9 @@ namespace Mitevex.Core
     {
         public partial class String
         {
-            public const int FileSyncingMessage = 0x7f0e0639;
-            public const int FileUploadMessage = 0x7f0e063a;
-            public const int NotificationTitle = 0x7f0e063b;
+            public const int FileSyncingMessage = 0x7f0e0667;
+            public const int FileUploadMessage = 0x7f0e0668;
+            public const int NotificationTitle = 0x7f0e0669;
         }
     }
 }

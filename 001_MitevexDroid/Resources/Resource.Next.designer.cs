@@ -14,13 +14,13 @@ namespace Next
         }
         public partial class String
         {
-            public const int group_ticket_title_prefix = 0x7f0e063c;
-            public const int group_title_last_week = 0x7f0e063d;
-            public const int group_title_month = 0x7f0e063e;
-            public const int group_title_overmonth = 0x7f0e063f;
-            public const int group_title_today = 0x7f0e0640;
-            public const int group_title_two_week = 0x7f0e0641;
-            public const int group_title_yesterday = 0x7f0e0642;
+            public const int group_ticket_title_prefix = 0x7f0e066a;
+            public const int group_title_last_week = 0x7f0e066b;
+            public const int group_title_month = 0x7f0e066c;
+            public const int group_title_overmonth = 0x7f0e066d;
+            public const int group_title_today = 0x7f0e066e;
+            public const int group_title_two_week = 0x7f0e066f;
+            public const int group_title_yesterday = 0x7f0e0670;
         }
     }
 }
