@@ -991,7 +991,7 @@ namespace Mitevex.Droid
             public const int dateTextView = 0x7f0912e6;
             public const int datelabel = 0x7f0912f9;
             public const int datepicker_item_rl = 0x7f090c81;
-            public const int dbtn_document_upload = 0x7f090d1e;
+            public const int dbtn_document_upload = 0x7f090d1f;
             public const int delete = 0x7f091344;
             public const int deleteField = 0x7f09136d;
             public const int deleteFieldWeed = 0x7f091383;
@@ -1083,7 +1083,7 @@ namespace Mitevex.Droid
             public const int etGrowStage = 0x7f091051;
             public const int etGrowthStage = 0x7f0901b0;
             public const int etHumidity = 0x7f091216;
-            public const int etInput = 0x7f090d2c;
+            public const int etInput = 0x7f090d1a;
             public const int etIrrigationComments = 0x7f090f9b;
             public const int etLatitude = 0x7f0901ba;
             public const int etLegalDescription = 0x7f090c59;
@@ -1289,7 +1289,7 @@ namespace Mitevex.Droid
             public const int ibTakePhoto = 0x7f09025c;
             public const int ibTrackMode = 0x7f090286;
             public const int ibWeatherArrow = 0x7f091310;
-            public const int ib_file_upload = 0x7f090d1c;
+            public const int ib_file_upload = 0x7f090d1d;
             public const int ib_map_trackmode = 0x7f090b6a;
             public const int ib_map_type = 0x7f090b6b;
             public const int ib_zone_label = 0x7f090009;
@@ -1556,7 +1556,7 @@ namespace Mitevex.Droid
             public const int llAddPointTopView = 0x7f091198;
             public const int llAddSubtract = 0x7f090eaf;
             public const int llAdvancedFieldDetails = 0x7f090c53;
-            public const int llAnswerWrapperInlineEditor = 0x7f090d2b;
+            public const int llAnswerWrapperInlineEditor = 0x7f090d2c;
             public const int llApplicationInfo = 0x7f090f15;
             public const int llApplicationSettings = 0x7f09121b;
             public const int llApplications = 0x7f090af1;
@@ -1602,7 +1602,7 @@ namespace Mitevex.Droid
             public const int llDivider = 0x7f090fd8;
             public const int llDone = 0x7f090feb;
             public const int llDoneWO = 0x7f090a5e;
-            public const int llDropDownControllerLayout = 0x7f090d27;
+            public const int llDropDownControllerLayout = 0x7f090d28;
             public const int llEdit = 0x7f090bf7;
             public const int llEquipments = 0x7f090fd4;
             public const int llExpandRow = 0x7f090d30;
@@ -1644,7 +1644,7 @@ namespace Mitevex.Droid
             public const int llImageUploadType = 0x7f091224;
             public const int llInProgress = 0x7f090fe8;
             public const int llInProgressWO = 0x7f090a5d;
-            public const int llIntegerControllerLayout = 0x7f090d1a;
+            public const int llIntegerControllerLayout = 0x7f090d1b;
             public const int llInvoiceNo = 0x7f0909b8;
             public const int llLayout1 = 0x7f090e27;
             public const int llLayout2 = 0x7f090e28;
@@ -1669,7 +1669,7 @@ namespace Mitevex.Droid
             public const int llNoTransactions = 0x7f090af3;
             public const int llNoUsers = 0x7f0910b5;
             public const int llNotes = 0x7f0909b9;
-            public const int llNumericWithUnitsControllerLayout = 0x7f090d29;
+            public const int llNumericWithUnitsControllerLayout = 0x7f090d2a;
             public const int llObservationDetails = 0x7f090420;
             public const int llOperator = 0x7f090b38;
             public const int llOperatorDisplaySignIn = 0x7f0909a8;
@@ -1698,7 +1698,7 @@ namespace Mitevex.Droid
             public const int llPreviousCrop = 0x7f090c51;
             public const int llProduct = 0x7f0909b2;
             public const int llProteinMoisture = 0x7f090b2c;
-            public const int llRadioButtonControllerLayout = 0x7f090d23;
+            public const int llRadioButtonControllerLayout = 0x7f090d25;
             public const int llRate = 0x7f090bba;
             public const int llRefreshInterval = 0x7f091226;
             public const int llRestrictionsView = 0x7f0911ee;
@@ -1743,7 +1743,7 @@ namespace Mitevex.Droid
             public const int llTempRestrictionLayout = 0x7f0911f1;
             public const int llTemperature = 0x7f091222;
             public const int llText = 0x7f0909a7;
-            public const int llTextControllerLayout = 0x7f090d21;
+            public const int llTextControllerLayout = 0x7f090d23;
             public const int llTheme = 0x7f09122d;
             public const int llThirdContactPic = 0x7f090ffd;
             public const int llThreshold = 0x7f090493;
@@ -2031,11 +2031,11 @@ namespace Mitevex.Droid
             public const int productAppOptions = 0x7f09107c;
             public const int productRow = 0x7f090d71;
             public const int progress_seekbar = 0x7f090d07;
-            public const int qt_docu_upload = 0x7f090d1f;
-            public const int qt_dropdown = 0x7f090d25;
-            public const int qt_file_upload = 0x7f090d1d;
+            public const int qt_docu_upload = 0x7f090d20;
+            public const int qt_dropdown = 0x7f090d27;
+            public const int qt_file_upload = 0x7f090d1e;
             public const int qt_integer_vertical = 0x7f090d19;
-            public const int qt_radio_vertical = 0x7f090d22;
+            public const int qt_radio_vertical = 0x7f090d24;
             public const int rLComments = 0x7f090e0f;
             public const int radioButtonCategory = 0x7f0912b8;
             public const int rateRow = 0x7f090db7;
@@ -2088,7 +2088,7 @@ namespace Mitevex.Droid
             public const int rgForeignMaterial = 0x7f090c6c;
             public const int rgFruitDevelopment = 0x7f090f38;
             public const int rgHerbicideEfficacyRating = 0x7f090cef;
-            public const int rgOptions = 0x7f090d24;
+            public const int rgOptions = 0x7f090d26;
             public const int rgRating = 0x7f0905f8;
             public const int rgRatingSlider = 0x7f091050;
             public const int rgRootDevelopment = 0x7f090cdc;
@@ -2292,8 +2292,8 @@ namespace Mitevex.Droid
             public const int settings_menu_save = 0x7f091386;
             public const int sgperacreInput = 0x7f090d87;
             public const int share = 0x7f09138b;
-            public const int si_numeric_with_unit_vertical = 0x7f090d28;
-            public const int si_vertical_shorttext_stub = 0x7f090d20;
+            public const int si_numeric_with_unit_vertical = 0x7f090d29;
+            public const int si_vertical_shorttext_stub = 0x7f090d21;
             public const int singleProduct = 0x7f090d6e;
             public const int slidingSummary = 0x7f0911af;
             public const int sntSpAppliedUnits = 0x7f090cbf;
@@ -2725,9 +2725,9 @@ namespace Mitevex.Droid
             public const int txtInfo = 0x7f090a64;
             public const int txtInfo3 = 0x7f0912c9;
             public const int txtInfoTime = 0x7f0912c8;
-            public const int txtInput = 0x7f090d26;
-            public const int txtInputUnit = 0x7f090d1b;
-            public const int txtInputValue = 0x7f090d2a;
+            public const int txtInput = 0x7f090d22;
+            public const int txtInputUnit = 0x7f090d1c;
+            public const int txtInputValue = 0x7f090d2b;
             public const int txtInvoice = 0x7f0909ce;
             public const int txtLableQty = 0x7f091156;
             public const int txtLastUpdatedDate = 0x7f091200;
