@@ -589,7 +589,7 @@ namespace Mitevex.Droid
             public const int LinearLayout_FilterButtons = 0x7f090cc2;
             public const int ListView = 0x7f090cc1;
             public const int ListView_Accounts = 0x7f090c8d;
-            public const int MaterialSecondLevelListView = 0x7f091105;
+            public const int MaterialSecondLevelListView = 0x7f091108;
             public const int Material_Name = 0x7f090f0c;
             public const int MenuDelete = 0x7f091375;
             public const int Moisture = 0x7f090ab6;
@@ -1533,7 +1533,7 @@ namespace Mitevex.Droid
             public const int listView_1 = 0x7f090e60;
             public const int list_item = 0x7f09127d;
             public const int list_root = 0x7f09117f;
-            public const int listcell_material_singlelevel_woreport_llheader = 0x7f091107;
+            public const int listcell_material_singlelevel_woreport_llheader = 0x7f091106;
             public const int listcell_session_material_multi_level_llVariableHeader = 0x7f091102;
             public const int listcell_session_material_multi_level_txtVariable1 = 0x7f0910fb;
             public const int listcell_session_material_multi_level_txtVariable2 = 0x7f0910fc;
@@ -2482,8 +2482,8 @@ namespace Mitevex.Droid
             public const int tvTotalVolume = 0x7f090a2d;
             public const int tvTotalWater = 0x7f090a32;
             public const int tvUnits = 0x7f090f09;
-            public const int tvValue = 0x7f091106;
-            public const int tvValueCurrency = 0x7f091108;
+            public const int tvValue = 0x7f091105;
+            public const int tvValueCurrency = 0x7f091107;
             public const int tvWeedCommentName = 0x7f090cec;
             public const int tvWokedToday = 0x7f0912ab;
             public const int tvWorkDate = 0x7f0912ae;
