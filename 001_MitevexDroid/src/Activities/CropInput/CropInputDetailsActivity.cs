@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Linq;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Resource;
 using Mitevex.Core.Settings;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
