@@ -740,7 +740,7 @@ namespace Mitevex.Core.ViewModel
 
         public static List<SoilPlacementActualLightViewModel> GetByFieldIdAndCropYear(int fieldId, int cropYear)
         {
-            var list = DataModel.SoilPlacementActualLight.GetByFieldIdAndCropYear(fieldId, cropYear);
+            var list = SoilPlacementActualLight.GetByFieldIdAndCropYear(fieldId, cropYear);
             if (list != null && list.Count > 0)
                 return list.Select(x => new SoilPlacementActualLightViewModel(x)).ToList();
             return new List<SoilPlacementActualLightViewModel>();
@@ -748,7 +748,7 @@ namespace Mitevex.Core.ViewModel
 
         public static List<SoilPlacementActualLightViewModel> GetAllActualsByFieldIdAndCropYear(int fieldId, int cropYear)
         {
-            var list = DataModel.SoilPlacementActualLight.GetAllActualsByFieldIdAndCropYear(fieldId, cropYear);
+            var list = SoilPlacementActualLight.GetAllActualsByFieldIdAndCropYear(fieldId, cropYear);
             if (list != null && list.Count > 0)
                 return list.Select(x => new SoilPlacementActualLightViewModel(x)).ToList();
             return new List<SoilPlacementActualLightViewModel>();
@@ -756,7 +756,7 @@ namespace Mitevex.Core.ViewModel
 
         public static SoilPlacementActualLightViewModel GetBySoilPlacementId(int id)
         {
-            var list = DataModel.SoilPlacementActualLight.GetById(id);
+            var list = SoilPlacementActualLight.GetById(id);
             if (list != null && list.Count > 0)
                 return list.Select(x => new SoilPlacementActualLightViewModel(x)).First();
             return new SoilPlacementActualLightViewModel();
@@ -779,7 +779,7 @@ namespace Mitevex.Core.ViewModel
         /// </summary>
         public static List<SoilPlacementActualLightViewModel> GetSoilPlacementPrescription(long sessionID, int? tankNum, int? passNum, int? zoneId)
         {
-            var list = DataModel.SoilPlacementActualLight.GetSoilPlacementPrescription(ViewModelBag.FieldDetailId, ViewModelBag.CropYear, tankNum, passNum, zoneId);
+            var list = SoilPlacementActualLight.GetSoilPlacementPrescription(ViewModelBag.FieldDetailId, ViewModelBag.CropYear, tankNum, passNum, zoneId);
 
             if (list != null)
                 return list.Select(x => new SoilPlacementActualLightViewModel(x)).ToList();
