@@ -7,7 +7,6 @@ using NetTopologySuite.Features;
 using GeoJSON.Net.Geometry;
 using GeoJSON.Net.Feature;
 using GeoJSON.Net;
-using GeoJSON.Net.CoordinateReferenceSystem;
 using Mitevex.Core.ViewModel.ManagementZones;
 using Mitevex.Core.Util;
 using NetTopologySuite.Operation.Buffer;

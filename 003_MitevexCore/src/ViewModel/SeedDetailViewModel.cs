@@ -436,7 +436,7 @@ namespace Mitevex.Core.ViewModel
                 string toUnit = this.CostPerUnitUnits;
                 decimal value = ingredientQuantity.GetValueOrDefault();
                 decimal? highPrecisionValue = null;
-                decimal highPrecisionRate = Unit.Convert(fromUnit, toUnit, value, highPrecisionValue, _bushelToTonne: highPrecisionValue);
+                decimal highPrecisionRate = Unit.Convert(fromUnit, toUnit, value, highPrecisionValue, bushelToTonne: highPrecisionValue);
                 if (!highPrecisionRate.Equals(decimal.Zero))
                 {
                     DisplayQuanityUsed = highPrecisionRate;
@@ -624,7 +624,7 @@ namespace Mitevex.Core.ViewModel
         {
             if (this.Units.HasValue)
             {
-                YieldUnitsOfMeasure yumType = YieldUnitsOfMeasure.GetById(this.Units.Value);
+                YieldUnitsOfMeasure yumType = YieldUnitsOfMeasure.GetById(this.Units.Value, -1);
                 if (yumType != null)
                 {
                     this.UnitString = yumType.yum_abbreviation;
@@ -667,7 +667,7 @@ namespace Mitevex.Core.ViewModel
 
             // Converts the seed count from the weight unit of TkwUnit into the weight unit of the
             // rate, so that Rate * this value gives seeds per rate area.
-            TKW_in_data_enty_screen = Unit.Convert(rateUnit1, GetSecondUnitForConversion(TkwUnit), Util.MitevexConvert.ToDecimal(Tmp_convert_Tkw.ToString()), _bushelToTonne: ViewModelBag.CurrentField.BushelToTonne);
+            TKW_in_data_enty_screen = Unit.Convert(rateUnit1, GetSecondUnitForConversion(TkwUnit), Util.MitevexConvert.ToDecimal(Tmp_convert_Tkw.ToString()), bushelToTonne: ViewModelBag.CurrentField.BushelToTonne);
             // A nonzero seed count that converts to zero means the two units could not be
             // converted. The method stops here so the stored population is kept rather than
             // overwritten with 0.
@@ -796,7 +796,7 @@ namespace Mitevex.Core.ViewModel
             {
                 return;
             }
-            Seed_issued_out_converted = Mitevex.Core.Util.Unit.Convert(SeedIssuedOutUnit, rateUnit1, rateInMPerUnit, _bushelToTonne: ViewModelBag.CurrentField.BushelToTonne);
+            Seed_issued_out_converted = Mitevex.Core.Util.Unit.Convert(SeedIssuedOutUnit, rateUnit1, rateInMPerUnit, bushelToTonne: ViewModelBag.CurrentField.BushelToTonne);
             Area_converted = Unit.ConvertToPlantsArea(ViewModelBag.GetAreaUnit(), rateUnit2, DisplayArea);
             // A zero converted area yields a rate of 0 instead of dividing by zero.
             if (Area_converted == 0)
@@ -841,13 +841,13 @@ namespace Mitevex.Core.ViewModel
                 }
                 Area_converted = Unit.ConvertToPlantsArea(rateUnit2, GetSecondUnitForConversion(PlantsSqrFootUnit),
                         (decimal)Tmp_convert_Rate);
-                TKW_in_data_enty_screen = Unit.Convert(rateUnit1, GetSecondUnitForConversion(TkwUnit), Util.MitevexConvert.ToDecimal(Tmp_convert_Tkw.ToString()), _bushelToTonne: ViewModelBag.CurrentField.BushelToTonne);
+                TKW_in_data_enty_screen = Unit.Convert(rateUnit1, GetSecondUnitForConversion(TkwUnit), Util.MitevexConvert.ToDecimal(Tmp_convert_Tkw.ToString()), bushelToTonne: ViewModelBag.CurrentField.BushelToTonne);
             }
             else
             {
                 Area_converted = Unit.ConvertToPlantsArea(GetSecondUnitForConversion(PlantsSqrFootUnit), ViewModelBag.GetAreaUnit(),
                                         (decimal)Tmp_convert_Rate);
-                TKW_in_data_enty_screen = Unit.Convert(GetSecondUnitForConversion(TkwUnit), "lb", Util.MitevexConvert.ToDecimal(Tmp_convert_Tkw.ToString()), _bushelToTonne: ViewModelBag.CurrentField.BushelToTonne);
+                TKW_in_data_enty_screen = Unit.Convert(GetSecondUnitForConversion(TkwUnit), "lb", Util.MitevexConvert.ToDecimal(Tmp_convert_Tkw.ToString()), bushelToTonne: ViewModelBag.CurrentField.BushelToTonne);
             }
 
             // A zero seed count per weight would divide by zero, so Rate is then left unchanged.
@@ -1282,12 +1282,12 @@ namespace Mitevex.Core.ViewModel
             };
             ViewModelBag.FieldDetailId = sessionViewModel.FldId;
            
-            List<CropSubType> cropSubType = CropSubType.GetByCropVarietyId(material.CropVarietyID ?? 0);
+            List<CropSubType> cropSubType = CropSubType.GetByCropVarietyId(material.CropVarietyID ?? 0, ViewModelBag.GetCurrentFarm().CmpId ?? -1);
             if (cropSubType != null && cropSubType.Count > 0)
             {
                 seedDetailViewModel.Description = cropSubType[0].cst_name;
             }
-            List<CropVariety> cropVarietyList = CropVariety.GetNameByCropVarietyId(material.CropVarietyID ?? 0);
+            List<CropVariety> cropVarietyList = CropVariety.GetNameByCropVarietyId(material.CropVarietyID ?? 0, ViewModelBag.GetCurrentFarm().CmpId ?? -1);
             if (cropVarietyList != null && cropVarietyList.Count > 0)
             {
                 seedDetailViewModel.Variety = cropVarietyList[0].cvr_name;
@@ -1297,7 +1297,7 @@ namespace Mitevex.Core.ViewModel
             // Unit system 1 uses hectares, and any other value uses acres.
             string perUnit = unitSystem == 1 ? "/"+nameof(Unit.AreaUnits.ha) : "/" + nameof(Unit.AreaUnits.ac);
             string appliedUnitOfMeasure = Util.Unit.GetUnitOfMeasureToYieldUnit(UnitOfMeasure.GetUnitByID(material.AppliedUofMID).Abbrev);
-            YieldUnitsOfMeasure yumType = YieldUnitsOfMeasure.GetByAbbreviation(appliedUnitOfMeasure + perUnit);
+            YieldUnitsOfMeasure yumType = YieldUnitsOfMeasure.GetByAbbreviation(appliedUnitOfMeasure + perUnit, -1);
             if (yumType != null)
             {
                 seedDetailViewModel.Units = yumType.yum_id;
@@ -1306,7 +1306,7 @@ namespace Mitevex.Core.ViewModel
             seedDetailViewModel.CostPerUnit = decimal.Zero;
           
             string purchaseUnitToYieldUnit = Util.Unit.GetUnitOfMeasureToYieldUnit(UnitOfMeasure.GetUnitByID(material.PurchaseUofMID).Abbrev);
-            YieldUnitsOfMeasure purchaseYum = YieldUnitsOfMeasure.GetByAbbreviation(purchaseUnitToYieldUnit + perUnit);
+            YieldUnitsOfMeasure purchaseYum = YieldUnitsOfMeasure.GetByAbbreviation(purchaseUnitToYieldUnit + perUnit, -1);
             if (purchaseYum != null)
             {
                 // CostPerUnit is set from the matched unit's id.

@@ -1697,7 +1697,7 @@ namespace Mitevex.Core.ViewModel
             foreach (var year in cropYears.ToList())
             {
                 if (new AuthorizationManager().CheckAccountAndResourceAccess((int)(AppAreas.Field), AccountAccessName
-                    , year, ViewModelBag.FarmMasterId, CurrentFarm.CmpId.GetValueOrDefault()) == false)
+                    , year, ViewModelBag.FarmMasterId, CurrentFarm.CmpId.GetValueOrDefault()) == AccessType.None)
                 {
                     cropYears.Remove(year);
                 }
