@@ -8,7 +8,7 @@ using GeoJSON.Net.Geometry;
 using GeoJSON.Net.Feature;
 using NetTopologySuite.Geometries;
 
-namespace Mitevex.Core
+namespace Mitevex.Core.DataModel
 {
     /// <summary>
     /// One fertilizer application actual, with the columns of its zone from FieldZoneDetail when it

@@ -3,6 +3,7 @@ namespace Mitevex.Core.DatabasePatches
     using System;
     using System.Collections.Generic;
     using DataModel;
+    using Mitevex.Sync.Models;
 
     public static partial class FarmDBPatches
     {
