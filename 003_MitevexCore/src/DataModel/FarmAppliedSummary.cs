@@ -244,7 +244,7 @@ namespace Mitevex.Core.DataModel
             if (!String.IsNullOrEmpty(unitOfMeasure))
             {
                 // Rates and totals are rounded to 3 places, half away from zero.
-                if (total.TryToUnit(unitOfMeasure, out total))
+                if (total.TryToUnit(unitOfMeasure, ref total))
                 {
                     var rate = ProductRate.From(applied.applied_rate_unit, applied.applied_rate_avg).ToProductRate(convertUnitRate);
                     applied.applied_rate_avg_dec = Math.Round(rate.Rate, 3, MidpointRounding.AwayFromZero);
@@ -272,7 +272,7 @@ namespace Mitevex.Core.DataModel
             applied.applied_total_unit = total.UnitOfMeasure;
             if (!String.IsNullOrEmpty(unitOfMeasure))
             {
-                if (total.TryToUnit(unitOfMeasure, out total))
+                if (total.TryToUnit(unitOfMeasure, ref total))
                 {
                     var rate = ProductRate.From(applied.applied_rate_unit, applied.applied_rate).ToProductRate(convertUnitRate);
                     applied.applied_rate_converted = Math.Round(rate.Rate, 3, MidpointRounding.AwayFromZero);
@@ -365,7 +365,7 @@ namespace Mitevex.Core.DataModel
 
                     // When the row converts, its quantity is added in the group's unit, e.g. 3 x
                     // 100 lb rows with a target of lb add 300.
-                    if (convert.TryToUnit(unitOfMeasure, out convert))
+                    if (convert.TryToUnit(unitOfMeasure, ref convert))
                     {
                         input.quantity_sum += convert.ToUnit(unitOfMeasure).Amount; ;
                     }

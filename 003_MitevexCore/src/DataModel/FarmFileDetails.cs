@@ -18,6 +18,12 @@ namespace Mitevex.Core.DataModel
         public Boolean fbfd_downloaded { get; set; }
         public Guid sys_row_id { get; set; }
         public Byte[] sys_row_version { get; set; }
+        public int Id { get; set; }
+        public string FileName { get; set; }
+        public string Desription { get; set; }
+        public string Extension { get; set; }
+        public string Folder { get; set; }
+        public int? VersionNumber { get; set; }
 
         public IDataModel Get(int id)
         {

@@ -83,6 +83,10 @@ namespace Mitevex.Core.DataModel
                 get;
                 set;
             }
+
+            public string Description { get; set; }
+
+            public int? VersionNumber { get; set; }
         }
 
         /// <summary>

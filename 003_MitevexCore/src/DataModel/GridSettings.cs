@@ -47,6 +47,11 @@ namespace Mitevex.Core.DataModel
             Database.Instance.Update(this);
         }
 
+        public void Delete()
+        {
+            Database.Instance.Delete(this);
+        }
+
         public IDataModel Get(int Id)
         {
             var result = Database.Instance.Query<GridSettings>("Select * from GridSettings where gs_id = ?", Id);

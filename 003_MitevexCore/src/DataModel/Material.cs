@@ -321,12 +321,12 @@ namespace Mitevex.Core.DataModel
         public static List<long> GetIsMaterialInvertedRate(List<long> snmIds)
         {
             string idsList = string.Join(",", snmIds);
-            return Database.Instance.Query<SqlLiteDataWrapper>("Select snm_id as IntVal from Material join SessionMaterial on ID = snm_cf_material_id where snm_id in (" + idsList + ") and InvertRate = 1").Select(x => x.IntVal).ToList();
+            return Database.Instance.Query<SqlLiteDataWrapper>("Select snm_id as IntVal from Material join SessionMaterial on ID = snm_cf_material_id where snm_id in (" + idsList + ") and InvertRate = 1").Select(x => (long)x.IntVal).ToList();
         }
 
         public static List<long> GetAllMaterialsWithInvertedRate()
         {
-            return Database.Instance.Query<SqlLiteDataWrapper>("Select snm_id as IntVal from Material join SessionMaterial on ID = snm_cf_material_id where InvertRate = 1").Select(x => x.IntVal).ToList();
+            return Database.Instance.Query<SqlLiteDataWrapper>("Select snm_id as IntVal from Material join SessionMaterial on ID = snm_cf_material_id where InvertRate = 1").Select(x => (long)x.IntVal).ToList();
         }
 
         /// <summary>
