@@ -190,7 +190,7 @@ namespace Mitevex.Core.DataModel
         /// <param name="id">Identifier of this instance.</param>
         /// <param name="cmpId">Company identifier to filter by</param>
         /// <returns>CodeCropType</returns>
-        public IDataModel Get(int id, int cmpId)
+        public CodeCropType Get(int id, int cmpId)
         {
             // Throws when no row matches the id and company, because it indexes the first result
             // without checking the count. GetById returns null in that case instead.

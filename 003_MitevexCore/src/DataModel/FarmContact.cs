@@ -110,7 +110,7 @@ namespace Mitevex.Core.DataModel  {
 			return null;
 		}
 
-		public IDataModel GetByOperatorId(long operatorId) {
+		public FarmContact GetByOperatorId(long operatorId) {
 			var farmContacts = Database.Instance.Query<FarmContact>("Select * from FarmContact where fcn_operator_id = ?", operatorId);  
 			if (farmContacts.Count > 0) {
 				return (farmContacts[0]);

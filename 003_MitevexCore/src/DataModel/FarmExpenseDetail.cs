@@ -12,8 +12,23 @@ namespace Mitevex.Core.DataModel
     /// A read-only projection of one purchase for detail lists. Column aliases in the queries must
     /// match these property names exactly.
     /// </summary>
-    public class FarmExpenseDetail
+    public class FarmExpenseDetail : IDataModel
     {
+        public Guid sys_row_id { get; set; }
+
+        public byte[] sys_row_version { get; set; }
+
+        /// <summary>
+        /// A projection of a query over several tables: it has no row of its own to read or write.
+        /// </summary>
+        public IDataModel Get(int Id) { throw new NotSupportedException("FarmExpenseDetail is a read-only query projection"); }
+
+        public void Insert() { throw new NotSupportedException("FarmExpenseDetail is a read-only query projection"); }
+
+        public void Update() { throw new NotSupportedException("FarmExpenseDetail is a read-only query projection"); }
+
+        public void Delete() { throw new NotSupportedException("FarmExpenseDetail is a read-only query projection"); }
+
         public int id { get; set; }
         public DateTime? date { get; set; }
         /// <summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using SQLite.Net.Attributes;
@@ -10,8 +11,23 @@ namespace Mitevex.Core.DataModel
     /// One row per product and purchase unit. Quantities are summed as quantity times unit size
     /// across purchases.
     /// </summary>
-    public class FarmExpenseSummary
+    public class FarmExpenseSummary : IDataModel
     {
+        public Guid sys_row_id { get; set; }
+
+        public byte[] sys_row_version { get; set; }
+
+        /// <summary>
+        /// A projection of a query over several tables: it has no row of its own to read or write.
+        /// </summary>
+        public IDataModel Get(int Id) { throw new NotSupportedException("FarmExpenseSummary is a read-only query projection"); }
+
+        public void Insert() { throw new NotSupportedException("FarmExpenseSummary is a read-only query projection"); }
+
+        public void Update() { throw new NotSupportedException("FarmExpenseSummary is a read-only query projection"); }
+
+        public void Delete() { throw new NotSupportedException("FarmExpenseSummary is a read-only query projection"); }
+
         /// <summary>
         /// Unit strings start as empty rather than null, so the derived balance_unit and
         /// invoice_avg_unit are never null unless a caller sets them to null.
