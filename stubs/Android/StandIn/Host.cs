@@ -1,0 +1,403 @@
+// Stand-in for the phone around the app (stubs/Android): the one UI thread queue, the activity stack,
+// services and broadcasts, and what the app shows or sends out (toasts, dialogs, notifications,
+// intents that leave the app). The host (stubs/DroidHost) drives the app through this class.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Views;
+
+namespace Android.StandIn
+{
+    public static class Host
+    {
+        static readonly object gate = new object();
+        static readonly List<(DateTime due, Action action)> queue = new List<(DateTime, Action)>();
+        static int uiThreadId = -1;
+        static int running;
+
+        /// <summary>Folder the host chooses for the phone's storage (files, preferences, external storage).</summary>
+        public static string DataDir { get; set; } = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "mitevex-phone");
+        /// <summary>The app's Resources folder (001_MitevexDroid/Resources).</summary>
+        public static string ResourcesDir { get; set; }
+        /// <summary>The app's assets folder (fonts and other assets), if any.</summary>
+        public static string AssetsDir { get; set; }
+        /// <summary>The app's generated resource class (Mitevex.Droid.Resource).</summary>
+        public static Type ResourceClass { get; set; }
+        /// <summary>Package name the app runs under.</summary>
+        public static string PackageName { get; set; } = "com.mitevex.droid";
+        /// <summary>Model name reported by Build.Model.</summary>
+        public static string Model { get; set; } = "StandIn Phone";
+        /// <summary>Permissions the user grants when asked (all, unless the host says otherwise).</summary>
+        public static Func<string, bool> GrantPermission { get; set; } = p => true;
+        public static readonly HashSet<string> GrantedPermissions = new HashSet<string>();
+
+        public static Application Application { get; internal set; }
+        public static readonly List<Activity> Activities = new List<Activity>();
+        public static Activity TopActivity { get { lock (gate) return Activities.LastOrDefault(a => !a.destroyed); } }
+        public static readonly List<Service> Services = new List<Service>();
+        internal static readonly List<(BroadcastReceiver receiver, IntentFilter filter, bool local)> Receivers = new List<(BroadcastReceiver, IntentFilter, bool)>();
+
+        /// <summary>What the app showed or sent out, in order; the host reads and clears these.</summary>
+        public static readonly List<string> Toasts = new List<string>();
+        public static readonly List<Notification> Notifications = new List<Notification>();
+        public static readonly List<Intent> OutgoingIntents = new List<Intent>();
+        public static readonly List<Dialog> OpenDialogs = new List<Dialog>();
+        public static readonly List<string> Log = new List<string>();
+        /// <summary>Raised (on the posting thread) when anything is queued on the UI thread.</summary>
+        public static event Action Posted;
+
+        public static bool IsUiThread => Thread.CurrentThread.ManagedThreadId == uiThreadId;
+
+        /// <summary>Makes the calling thread the UI thread (the host's main loop).</summary>
+        public static void BecomeUiThread() { uiThreadId = Thread.CurrentThread.ManagedThreadId; }
+
+        public static void Post(Action action) { PostDelayed(action, 0); }
+
+        public static void PostDelayed(Action action, long delayMillis)
+        {
+            lock (gate) queue.Add((DateTime.UtcNow.AddMilliseconds(Math.Max(0, delayMillis)), action));
+            Posted?.Invoke();
+        }
+
+        internal static bool Remove(Action action)
+        {
+            lock (gate) return queue.RemoveAll(q => q.action == action) > 0;
+        }
+
+        /// <summary>Runs on the UI thread now when called from it, else queues it.</summary>
+        public static void RunOnUi(Action action)
+        {
+            if (IsUiThread) action(); else Post(action);
+        }
+
+        /// <summary>Runs every queued action that is due; returns how many ran.</summary>
+        public static int Pump()
+        {
+            if (uiThreadId < 0) BecomeUiThread();
+            int n = 0;
+            while (true)
+            {
+                Action next = null;
+                lock (gate)
+                {
+                    var now = DateTime.UtcNow;
+                    var i = queue.FindIndex(q => q.due <= now);
+                    if (i >= 0) { next = queue[i].action; queue.RemoveAt(i); }
+                }
+                if (next == null) break;
+                n++;
+                try { next(); }
+                catch (Exception ex) { Log.Add("Uncaught on UI thread: " + ex); UncaughtException?.Invoke(ex); }
+            }
+            return n;
+        }
+
+        public static event Action<Exception> UncaughtException;
+
+        /// <summary>Time until the next queued action is due, or null if the queue is empty.</summary>
+        public static TimeSpan? NextDue
+        {
+            get
+            {
+                lock (gate)
+                {
+                    if (queue.Count == 0) return null;
+                    var d = queue.Min(q => q.due) - DateTime.UtcNow;
+                    return d < TimeSpan.Zero ? TimeSpan.Zero : d;
+                }
+            }
+        }
+
+        /// <summary>Pumps the UI queue until nothing is due within the horizon and the queue stays quiet.</summary>
+        public static void PumpUntilIdle(TimeSpan horizon, TimeSpan maxWait)
+        {
+            var end = DateTime.UtcNow + maxWait;
+            while (DateTime.UtcNow < end)
+            {
+                Pump();
+                var next = NextDue;
+                if (next == null || next > horizon)
+                {
+                    Thread.Sleep(50);
+                    Pump();
+                    next = NextDue;
+                    if (next == null || next > horizon) return;
+                }
+                Thread.Sleep(next.Value > TimeSpan.FromMilliseconds(50) ? TimeSpan.FromMilliseconds(50) : next.Value);
+            }
+        }
+
+        // ----- start -----
+
+        /// <summary>Creates the app's [Application] class and runs its OnCreate.</summary>
+        public static Application StartApplication(Type applicationType)
+        {
+            if (uiThreadId < 0) BecomeUiThread();
+            System.IO.Directory.CreateDirectory(DataDir);
+            if (ResourceClass == null) ResourceClass = applicationType.Assembly.GetTypes().FirstOrDefault(t => t.Name == "Resource" && t.DeclaringType == null && t.GetNestedTypes().Any(n => n.Name == "Layout"));
+            var app = (Application)Create(applicationType);
+            Application = app;
+            Android.App.Application.Context = app;
+            app.OnCreate();
+            return app;
+        }
+
+        internal static object Create(Type type)
+        {
+            var c = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            if (c != null) return c.Invoke(null);
+            var c2 = type.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                .FirstOrDefault(k => k.GetParameters().Length == 2 && k.GetParameters()[0].ParameterType == typeof(IntPtr));
+            if (c2 != null) return c2.Invoke(new object[] { IntPtr.Zero, Enum.ToObject(c2.GetParameters()[1].ParameterType, 0) });
+            throw new InvalidOperationException("No constructor to create " + type.FullName);
+        }
+
+        /// <summary>Starts the activity marked MainLauncher (or the given type).</summary>
+        public static void StartLauncher(Type activityType)
+        {
+            var intent = new Intent(Application, activityType);
+            intent.SetAction(Intent.ActionMain);
+            Application.StartActivity(intent);
+        }
+
+        public static Type FindLauncher(Assembly app)
+        {
+            return app.GetTypes().FirstOrDefault(t => t.GetCustomAttributes(typeof(ActivityAttribute), false).Cast<ActivityAttribute>().Any(a => a.MainLauncher));
+        }
+
+        // ----- activities -----
+
+        internal static void LaunchActivity(Context from, Intent intent, int requestCode, Bundle options)
+        {
+            var type = intent.ComponentType;
+            if (type == null || !typeof(Activity).IsAssignableFrom(type))
+            {
+                lock (gate) OutgoingIntents.Add(intent);
+                return;
+            }
+            var caller = from as Activity;
+            Post(() => DoLaunch(caller, intent, type, requestCode));
+        }
+
+        static void DoLaunch(Activity caller, Intent intent, Type type, int requestCode)
+        {
+            var flags = intent.Flags;
+            if ((flags & ActivityFlags.ClearTask) != 0)
+            {
+                foreach (var a in Activities.ToList()) a.Finish();
+                DrainFinishing();
+            }
+            else if ((flags & ActivityFlags.ClearTop) != 0 || (flags & ActivityFlags.SingleTop) != 0)
+            {
+                var existing = Activities.LastOrDefault(a => a.GetType() == type && !a.destroyed);
+                if (existing != null && ((flags & ActivityFlags.ClearTop) != 0 || existing == TopActivity))
+                {
+                    foreach (var a in Activities.SkipWhile(a => a != existing).Skip(1).ToList()) a.Finish();
+                    DrainFinishing();
+                    if ((flags & ActivityFlags.SingleTop) != 0 || existing == TopActivity)
+                    {
+                        existing.CallNewIntent(intent);
+                        return;
+                    }
+                    existing.Finish();
+                    DrainFinishing();
+                }
+            }
+            var below = TopActivity;
+            var activity = (Activity)Create(type);
+            activity.Attach(Application, intent, caller, requestCode);
+            if (below != null) below.CallPause();
+            lock (gate) Activities.Add(activity);
+            activity.CallCreate();
+            if (activity.IsFinishing) { DrainFinishing(); if (below != null && !below.IsFinishing && TopActivity == below) below.CallResume(); return; }
+            activity.CallStartResume();
+            if (below != null && below != TopActivity) below.CallStop();
+            DrainFinishing();
+        }
+
+        internal static void ActivityFinished(Activity a)
+        {
+            Post(DrainFinishing);
+        }
+
+        internal static void DrainFinishing()
+        {
+            while (true)
+            {
+                Activity f;
+                lock (gate) f = Activities.LastOrDefault(a => a.IsFinishing && !a.destroyed);
+                if (f == null) return;
+                bool wasTop = f == TopActivity;
+                f.CallPause();
+                f.CallStop();
+                f.CallDestroy();
+                lock (gate) Activities.Remove(f);
+                var top = TopActivity;
+                if (f.resultTo != null && !f.resultTo.destroyed && f.requestCode >= 0)
+                    f.resultTo.CallActivityResult(f.requestCode, f.resultCode, f.resultData);
+                if (wasTop && top != null && !top.IsFinishing) top.CallRestartResume();
+            }
+        }
+
+        /// <summary>The back key on the top activity (or its open dialog).</summary>
+        public static void Back()
+        {
+            Dialog d;
+            lock (gate) d = OpenDialogs.LastOrDefault();
+            if (d != null) { d.OnBackPressed(); Pump(); return; }
+            var top = TopActivity;
+            if (top == null) return;
+            top.OnBackPressed();
+            Pump();
+        }
+
+        /// <summary>Selects an item of the top activity's options menu.</summary>
+        public static bool Menu(int itemId)
+        {
+            var top = TopActivity;
+            if (top == null) return false;
+            var item = top.OptionsMenu?.FindItem(itemId);
+            if (item == null && itemId != Android.Resource.Id.Home) return false;
+            if (item == null) item = new Android.Views.MenuItemImpl(itemId, "Home");
+            var handled = top.CallOptionsItemSelected(item);
+            Pump();
+            return handled;
+        }
+
+        // ----- services and broadcasts -----
+
+        internal static ComponentName StartService(Context from, Intent intent)
+        {
+            var type = intent.ComponentType;
+            if (type == null) { lock (gate) OutgoingIntents.Add(intent); return null; }
+            Post(() =>
+            {
+                var s = Services.FirstOrDefault(x => x.GetType() == type);
+                if (s == null)
+                {
+                    s = (Service)Create(type);
+                    s.AttachBase(Application);
+                    lock (gate) Services.Add(s);
+                    s.OnCreate();
+                }
+                s.startId++;
+                s.OnStartCommand(intent, StartCommandFlags.None, s.startId);
+                if (s is IntentService)
+                    ((IntentService)s).RunWork(intent);
+            });
+            return new ComponentName(from, type);
+        }
+
+        internal static bool StopService(Type type)
+        {
+            var s = Services.FirstOrDefault(x => x.GetType() == type);
+            if (s == null) return false;
+            lock (gate) Services.Remove(s);
+            Post(() => s.OnDestroy());
+            return true;
+        }
+
+        internal static void StopService(Service s)
+        {
+            lock (gate) { if (!Services.Remove(s)) return; }
+            Post(() => s.OnDestroy());
+        }
+
+        internal static void Register(BroadcastReceiver r, IntentFilter f, bool local)
+        {
+            lock (gate) Receivers.Add((r, f, local));
+        }
+
+        internal static void Unregister(BroadcastReceiver r, bool local)
+        {
+            lock (gate) Receivers.RemoveAll(x => x.receiver == r && x.local == local);
+        }
+
+        internal static void SendBroadcast(Context from, Intent intent, bool local)
+        {
+            List<BroadcastReceiver> targets;
+            lock (gate) targets = Receivers.Where(x => x.local == local && x.filter.Matches(intent)).Select(x => x.receiver).ToList();
+            if (intent.ComponentType != null && typeof(BroadcastReceiver).IsAssignableFrom(intent.ComponentType))
+                targets.Add((BroadcastReceiver)Create(intent.ComponentType));
+            foreach (var r in targets)
+                Post(() => r.OnReceive(Application, intent));
+        }
+
+        /// <summary>Delivers a broadcast sent from outside the app (e.g. boot completed, a manifest receiver).</summary>
+        public static void Broadcast(Intent intent) { SendBroadcast(Application, intent, false); }
+
+        // ----- what the app shows -----
+
+        internal static void AddToast(string text) { lock (gate) Toasts.Add(text); }
+        internal static void AddNotification(Notification n) { lock (gate) Notifications.Add(n); }
+        internal static void DialogShown(Dialog d) { lock (gate) { if (!OpenDialogs.Contains(d)) OpenDialogs.Add(d); } }
+        internal static void DialogGone(Dialog d) { lock (gate) OpenDialogs.Remove(d); }
+        public static Dialog TopDialog { get { lock (gate) return OpenDialogs.LastOrDefault(); } }
+
+        /// <summary>The root view of what is on screen: the top dialog's, else the top activity's.</summary>
+        public static View ScreenRoot
+        {
+            get
+            {
+                var d = TopDialog;
+                if (d != null && d.ContentRoot != null) return d.ContentRoot;
+                return TopActivity?.Window?.DecorView;
+            }
+        }
+
+        // ----- input -----
+
+        /// <summary>Finds a shown view by its id name (Resource.Id) in the dialog or the top activity.</summary>
+        public static View FindView(string idName)
+        {
+            var id = ResourceTable.IdOf("Id", idName);
+            var root = ScreenRoot;
+            if (root == null) return null;
+            root.Layout();
+            if (id != 0) { var v = root.FindViewById(id); if (v != null) return v; }
+            return root.Descendants().FirstOrDefault(v => v.IsShown && (v.Tag?.ToString() == idName || (v is Android.Widget.TextView t && t.Text == idName)));
+        }
+
+        public static void Tap(View v) { v.PerformClick(); Pump(); }
+        public static void LongTap(View v) { v.PerformLongClick(); Pump(); }
+        public static void Type(View v, string text)
+        {
+            if (v is Android.Widget.TextView t) { t.RequestFocus(); t.Text = text; }
+            Pump();
+        }
+        public static void Editor(View v, Android.Views.InputMethods.ImeAction action)
+        {
+            if (v is Android.Widget.TextView t) t.OnEditorActionDone(action);
+            Pump();
+        }
+        /// <summary>Picks item N of a list, spinner, recycler view, pager or tab layout.</summary>
+        public static void Item(View v, int position)
+        {
+            if (v is Android.Widget.Spinner sp) sp.SetSelection(position);
+            else if (v is Android.Widget.AdapterView av) av.PerformItemClick(position);
+            else if (v is AndroidX.RecyclerView.Widget.RecyclerView rv) rv.TapRow(position);
+            else if (v is AndroidX.ViewPager.Widget.ViewPager vp) vp.CurrentItem = position;
+            else if (v is Google.Android.Material.Tabs.TabLayout tl) tl.GetTabAt(position)?.Select();
+            else if (v is Android.Widget.RadioGroup rg) rg.CheckChild(position);
+            Pump();
+        }
+        public static void DialogButton(DialogButtonType which)
+        {
+            var d = TopDialog;
+            if (d != null) d.Press(which);
+            Pump();
+        }
+        public static void DialogItem(int which)
+        {
+            var d = TopDialog;
+            if (d != null) d.PressItem(which);
+            Pump();
+        }
+    }
+}
