@@ -165,7 +165,7 @@ namespace Android.Content
         public Bundle GetBundleExtra(string name) => extras?.GetBundle(name);
         public Java.Lang.ICharSequence GetCharSequenceExtra(string name) { var s = extras?.GetString(name); return s == null ? null : new Java.Lang.String(s); }
 
-        public static Intent CreateChooser(Intent target, string title) => CreateChooser(target, title == null ? null : new Java.Lang.String(title));
+        public static Intent CreateChooser(Intent target, string title) => CreateChooser(target, title == null ? null : (Java.Lang.ICharSequence)new Java.Lang.String(title));
         public static Intent CreateChooser(Intent target, Java.Lang.ICharSequence title)
         {
             var i = new Intent(ActionChooser);

@@ -182,10 +182,6 @@ namespace Android.Graphics
         public static int GetRedComponent(int color) => (color >> 16) & 255;
         public static int GetGreenComponent(int color) => (color >> 8) & 255;
         public static int GetBlueComponent(int color) => color & 255;
-        public static int Alpha(int color) => GetAlphaComponent(color);
-        public static int Red(int color) => GetRedComponent(color);
-        public static int Green(int color) => GetGreenComponent(color);
-        public static int Blue(int color) => GetBlueComponent(color);
         public static Color HSVToColor(float[] hsv) => HSVToColor(255, hsv);
         public static Color HSVToColor(int alpha, float[] hsv)
         {

@@ -215,7 +215,7 @@ namespace Android.StandIn
             if (below != null) below.CallPause();
             lock (gate) Activities.Add(activity);
             activity.CallCreate();
-            if (activity.IsFinishing) { DrainFinishing(); if (below != null && !below.IsFinishing && TopActivity == below) below.CallResume(); return; }
+            if (activity.IsFinishing) { DrainFinishing(); if (below != null && !below.IsFinishing && TopActivity == below) below.CallStartResume(); return; }
             activity.CallStartResume();
             if (below != null && below != TopActivity) below.CallStop();
             DrainFinishing();
@@ -366,7 +366,7 @@ namespace Android.StandIn
 
         public static void Tap(View v) { v.PerformClick(); Pump(); }
         public static void LongTap(View v) { v.PerformLongClick(); Pump(); }
-        public static void Type(View v, string text)
+        public static void TypeText(View v, string text)
         {
             if (v is Android.Widget.TextView t) { t.RequestFocus(); t.Text = text; }
             Pump();

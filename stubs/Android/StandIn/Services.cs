@@ -29,7 +29,6 @@ namespace Android.StandIn
                 case Context.ClipboardService: return Clipboard;
                 case Context.TelephonyService: return new Android.Telephony.TelephonyManager();
                 case Context.BluetoothService: return Android.Bluetooth.BluetoothManager.Instance;
-                case Context.UsbService: return new Android.Hardware.Usb.UsbManager();
                 case Context.AudioService: return new Android.Media.AudioManager();
                 default: return null;
             }

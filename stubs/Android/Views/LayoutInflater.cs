@@ -93,7 +93,7 @@ namespace Android.Views
             var A = ResourceTable.AndroidNs;
             var container = new Android.Widget.FrameLayout(context, attrs);
             var cls = (string)e.Attribute(A + "name") ?? (string)e.Attribute("class");
-            var type = cls == null ? null : ViewTypes.FindType(cls, typeof(AndroidX.Fragment.App.Fragment)) ?? ViewTypes.FindType(cls, typeof(Android.App.Fragment));
+            var type = cls == null ? null : ViewTypes.FindType(cls, typeof(AndroidX.Fragment.App.Fragment));
             if (type != null)
             {
                 var id = ResourceTable.Resolve((string)e.Attribute(A + "id"));
@@ -101,8 +101,8 @@ namespace Android.Views
                 var fragment = Activator.CreateInstance(type);
                 if (fragment is AndroidX.Fragment.App.Fragment f && context is AndroidX.Fragment.App.FragmentActivity fa)
                     fa.SupportFragmentManager.AddFromLayout(f, container, id, tag);
-                else if (fragment is Android.App.Fragment of && context is Android.App.Activity a)
-                    a.FragmentManager.AddFromLayout(of, container, id, tag);
+                else if (fragment is AndroidX.Fragment.App.Fragment f2 && context is Android.App.Activity a)
+                    a.FragmentManager.AddFromLayout(f2, container, id, tag);
             }
             return container;
         }
@@ -258,7 +258,7 @@ namespace Android.StandIn
                     try { types = a.GetTypes(); } catch (ReflectionTypeLoadException ex) { types = ex.Types.Where(t => t != null).ToArray(); }
                     foreach (var t in types)
                     {
-                        if (t.IsAbstract || !(typeof(View).IsAssignableFrom(t) || typeof(AndroidX.Fragment.App.Fragment).IsAssignableFrom(t) || typeof(Android.App.Fragment).IsAssignableFrom(t))) continue;
+                        if (t.IsAbstract || !(typeof(Android.Views.View).IsAssignableFrom(t) || typeof(AndroidX.Fragment.App.Fragment).IsAssignableFrom(t))) continue;
                         full[t.FullName.Replace('+', '.')] = t;
                         // The stand-in's own widgets win the short names; app views are found by full name.
                         if (!simple.ContainsKey(t.Name) || t.Assembly == ours && simple[t.Name].Assembly != ours) simple[t.Name] = t;
@@ -319,7 +319,7 @@ namespace Android.StandIn
     /// <summary>Layouts of the framework (android.R.layout.*) the app names.</summary>
     static class FrameworkLayouts
     {
-        public static View Build(int resource, Context context)
+        public static Android.Views.View Build(int resource, Context context)
         {
             var L = typeof(Android.Resource.Layout);
             if (resource == Android.Resource.Layout.SimpleListItem1 || resource == Android.Resource.Layout.SimpleSpinnerItem

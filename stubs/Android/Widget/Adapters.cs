@@ -163,7 +163,7 @@ namespace Android.Widget
                 Host.Post(() => PublishResults(constraint, r));
             });
         }
-        public void InvokeFilter(string constraint) => InvokeFilter(constraint == null ? null : new Java.Lang.String(constraint));
+        public void InvokeFilter(string constraint) => InvokeFilter(constraint == null ? null : (Java.Lang.ICharSequence)new Java.Lang.String(constraint));
         public void InvokeFilter(Java.Lang.ICharSequence constraint, IFilterListener listener) => InvokeFilter(constraint);
         public interface IFilterListener { void OnFilterComplete(int count); }
     }

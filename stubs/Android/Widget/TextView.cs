@@ -12,6 +12,7 @@ using Android.Text;
 using Android.Util;
 using Android.Views;
 using Android.Views.InputMethods;
+using Android.Text.Method;
 using Android.StandIn;
 
 namespace Android.Widget
