@@ -1,0 +1,376 @@
+// Stand-in for Xamarin.Forms.Platform.Android (stubs/Android): Forms.Init hands Xamarin.Forms its
+// platform services (the main thread is the host's UI queue, timers post to it, storage is the
+// phone's data folder); FormsApplicationActivity shows the application's main page through plain
+// renderers that keep their element; ToAndroid turns Forms colours into Android colours.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.StandIn;
+using Android.Views;
+using Xamarin.Forms.Internals;
+
+namespace Xamarin.Forms
+{
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    public sealed class ExportRendererAttribute : HandlerAttribute
+    {
+        public ExportRendererAttribute(Type handler, Type target) : base(handler, target) { HandlerType = handler; TargetType = target; }
+        public ExportRendererAttribute(Type handler, Type target, Type[] supportedVisuals) : base(handler, target, supportedVisuals) { HandlerType = handler; TargetType = target; }
+        /// <summary>The Forms element type the renderer is for.</summary>
+        public new Type HandlerType { get; }
+        /// <summary>The renderer type.</summary>
+        public new Type TargetType { get; }
+    }
+
+    public static class Forms
+    {
+        public static bool IsInitialized { get; private set; }
+        /// <summary>The activity Forms was last started from.</summary>
+        [Obsolete] public static Context Context { get; private set; }
+        public static void Init(Context activity, Bundle bundle)
+        {
+            Context = activity;
+            if (IsInitialized) return;
+            Device.PlatformServices = new AndroidPlatformServices();
+            Device.Info = new AndroidDeviceInfo();
+            Ticker.SetDefault(new HostTicker());
+            IsInitialized = true;
+        }
+        public static void Init(Context activity, Bundle bundle, Assembly resourceAssembly) => Init(activity, bundle);
+        public static void SetFlags(params string[] flags) => Device.SetFlags(flags);
+
+        class AndroidDeviceInfo : DeviceInfo
+        {
+            public override Size PixelScreenSize => new Size(1080, 1920);
+            public override Size ScaledScreenSize => new Size(1080, 1920);
+            public override double ScalingFactor => 1;
+        }
+
+        class HostTicker : Ticker
+        {
+            Timer timer;
+            protected override void EnableTimer() { timer = new Timer(_ => Host.Post(() => SendSignals()), null, 16, 16); }
+            protected override void DisableTimer() { timer?.Dispose(); timer = null; }
+        }
+
+        class AndroidPlatformServices : IPlatformServices
+        {
+            public bool IsInvokeRequired => !Host.IsUiThread;
+            public string RuntimePlatform => Device.Android;
+            public OSAppTheme RequestedTheme => OSAppTheme.Light;
+            public void BeginInvokeOnMainThread(Action action) => Host.Post(action);
+            public Ticker CreateTicker() => new HostTicker();
+            public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
+            public string GetHash(string input) => GetMD5Hash(input);
+            public string GetMD5Hash(string input)
+            {
+                using var md5 = System.Security.Cryptography.MD5.Create();
+                return string.Concat(md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(input)).Select(b => b.ToString("x2")));
+            }
+            public Color GetNamedColor(string name) => Color.Default;
+            public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes)
+            {
+                switch (size)
+                {
+                    case NamedSize.Micro: return 10;
+                    case NamedSize.Small: return 14;
+                    case NamedSize.Medium: return 17;
+                    case NamedSize.Large: return 22;
+                    case NamedSize.Title: return 24;
+                    case NamedSize.Subtitle: return 16;
+                    case NamedSize.Header: return 14;
+                    case NamedSize.Caption: return 12;
+                    default: return 14;
+                }
+            }
+            public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(new Size(Math.Min(widthConstraint, 100), Math.Min(heightConstraint, 40)));
+            public async Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken)
+            {
+                using var client = new System.Net.Http.HttpClient();
+                var resp = await client.GetAsync(uri, cancellationToken);
+                return resp.IsSuccessStatusCode ? await resp.Content.ReadAsStreamAsync() : null;
+            }
+            public IIsolatedStorageFile GetUserStoreForApplication() => new Storage();
+            public void OpenUriAction(Uri uri) => Host.OutgoingIntents.Add(new Intent(Intent.ActionView, Android.Net.Uri.Parse(uri.ToString())));
+            public void QuitApplication() => Host.Log.Add("Forms: QuitApplication");
+            public void StartTimer(TimeSpan interval, Func<bool> callback)
+            {
+                void Tick() { if (callback()) Host.PostDelayed(Tick, (long)interval.TotalMilliseconds); }
+                Host.PostDelayed(Tick, (long)interval.TotalMilliseconds);
+            }
+        }
+
+        class Storage : IIsolatedStorageFile
+        {
+            static string P(string path) => System.IO.Path.Combine(Host.DataDir, "files", ".config", path ?? "");
+            public Task CreateDirectoryAsync(string path) { Directory.CreateDirectory(P(path)); return Task.CompletedTask; }
+            public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(P(path)));
+            public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(P(path)));
+            public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult((DateTimeOffset)File.GetLastWriteTimeUtc(P(path)));
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) { Directory.CreateDirectory(System.IO.Path.GetDirectoryName(P(path))); return Task.FromResult<Stream>(new FileStream(P(path), mode, access)); }
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share) { Directory.CreateDirectory(System.IO.Path.GetDirectoryName(P(path))); return Task.FromResult<Stream>(new FileStream(P(path), mode, access, share)); }
+        }
+    }
+}
+
+namespace Xamarin.Forms.Platform.Android
+{
+    public static class ColorExtensions
+    {
+        public static global::Android.Graphics.Color ToAndroid(this Color color) => color.IsDefault ? global::Android.Graphics.Color.Black : new global::Android.Graphics.Color((int)(color.R * 255), (int)(color.G * 255), (int)(color.B * 255), (int)(color.A * 255));
+        public static global::Android.Graphics.Color ToAndroid(this Color color, Color defaultColor) => color.IsDefault ? defaultColor.ToAndroid() : color.ToAndroid();
+        public static Color ToColor(this global::Android.Graphics.Color color) => Color.FromRgba(color.R, color.G, color.B, color.A);
+    }
+
+    public interface IVisualElementRenderer
+    {
+        VisualElement Element { get; }
+        global::Android.Views.View View { get; }
+        void SetElement(VisualElement element);
+        event EventHandler<VisualElementChangedEventArgs> ElementChanged;
+    }
+
+    public class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element
+    {
+        public ElementChangedEventArgs(TElement oldElement, TElement newElement) { OldElement = oldElement; NewElement = newElement; }
+        public TElement NewElement { get; }
+        public TElement OldElement { get; }
+    }
+
+    public class VisualElementChangedEventArgs : ElementChangedEventArgs<VisualElement>
+    {
+        public VisualElementChangedEventArgs(VisualElement oldElement, VisualElement newElement) : base(oldElement, newElement) { }
+    }
+
+    /// <summary>A renderer keeps its element and hands its property changes to the app's override.</summary>
+    public abstract class VisualElementRenderer<TElement> : global::Android.Widget.FrameLayout, IVisualElementRenderer where TElement : VisualElement
+    {
+        protected VisualElementRenderer(Context context) : base(context) { }
+        [Obsolete] protected VisualElementRenderer() : base(Xamarin.Forms.Forms.Context ?? global::Android.App.Application.Context) { }
+        public TElement Element { get; private set; }
+        VisualElement IVisualElementRenderer.Element => Element;
+        public global::Android.Views.View View => this;
+        public event EventHandler<VisualElementChangedEventArgs> ElementChanged;
+        public event EventHandler<ElementChangedEventArgs<TElement>> ElementChanged2;
+        public void SetElement(VisualElement element) => SetElement((TElement)element);
+        public void SetElement(TElement element)
+        {
+            var old = Element;
+            if (old != null) old.PropertyChanged -= OnElementPropertyChanged;
+            Element = element;
+            if (element != null) element.PropertyChanged += OnElementPropertyChanged;
+            OnElementChanged(new ElementChangedEventArgs<TElement>(old, element));
+            ElementChanged?.Invoke(this, new VisualElementChangedEventArgs(old, element));
+        }
+        protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { ElementChanged2?.Invoke(this, e); }
+        protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) { }
+        protected virtual void UpdateBackgroundColor() { }
+        public virtual WindowId WindowId => null;
+        protected virtual void OnWindowVisibilityChanged(ViewStates visibility) { }
+    }
+
+    public class WindowId : Java.Lang.Object { }
+
+    public abstract class ViewRenderer<TView, TNativeView> : VisualElementRenderer<TView> where TView : View where TNativeView : global::Android.Views.View
+    {
+        protected ViewRenderer(Context context) : base(context) { }
+        [Obsolete] protected ViewRenderer() { }
+        public TNativeView Control { get; private set; }
+        protected void SetNativeControl(TNativeView control)
+        {
+            if (Control != null) RemoveView(Control);
+            Control = control;
+            if (control != null) AddView(control);
+        }
+        protected virtual TNativeView CreateNativeControl() => null;
+    }
+
+    public abstract class ViewRenderer : ViewRenderer<View, global::Android.Views.View>
+    {
+        protected ViewRenderer(Context context) : base(context) { }
+    }
+
+    public class PageRenderer : VisualElementRenderer<Page>
+    {
+        public PageRenderer(Context context) : base(context) { }
+        [Obsolete] public PageRenderer() { }
+    }
+
+    public class NavigationRenderer : VisualElementRenderer<NavigationPage>
+    {
+        public NavigationRenderer(Context context) : base(context) { }
+        [Obsolete] public NavigationRenderer() { }
+    }
+
+    public class TabbedRenderer : VisualElementRenderer<TabbedPage>
+    {
+        public TabbedRenderer(Context context) : base(context) { }
+        [Obsolete] public TabbedRenderer() { }
+    }
+
+    public class LabelRenderer : ViewRenderer<Label, global::Android.Widget.TextView>
+    {
+        public LabelRenderer(Context context) : base(context) { }
+        [Obsolete] public LabelRenderer() { }
+        protected override void OnElementChanged(ElementChangedEventArgs<Label> e)
+        {
+            if (Control == null && e.NewElement != null) SetNativeControl(new global::Android.Widget.TextView(Context));
+            if (Control != null && e.NewElement != null) Control.Text = e.NewElement.Text;
+            base.OnElementChanged(e);
+        }
+        protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == Label.TextProperty.PropertyName && Control != null) Control.Text = Element.Text;
+        }
+    }
+
+    public class SearchBarRenderer : ViewRenderer<SearchBar, global::Android.Widget.SearchView>
+    {
+        public SearchBarRenderer(Context context) : base(context) { }
+        [Obsolete] public SearchBarRenderer() { }
+        protected override void OnElementChanged(ElementChangedEventArgs<SearchBar> e)
+        {
+            if (Control == null && e.NewElement != null)
+            {
+                var sv = new global::Android.Widget.SearchView(Context);
+                sv.QueryTextChange += (s, a) => { if (Element != null) Element.Text = a.NewText; };
+                sv.QueryTextSubmit += (s, a) => (Element as ISearchBarController)?.OnSearchButtonPressed();
+                SetNativeControl(sv);
+            }
+            base.OnElementChanged(e);
+        }
+    }
+
+    public class EntryRenderer : ViewRenderer<Entry, global::Android.Widget.EditText>
+    {
+        public EntryRenderer(Context context) : base(context) { }
+    }
+
+    public class ButtonRenderer : ViewRenderer<Button, global::Android.Widget.Button>
+    {
+        public ButtonRenderer(Context context) : base(context) { }
+    }
+
+    public static class Platform
+    {
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<VisualElement, IVisualElementRenderer> renderers = new System.Runtime.CompilerServices.ConditionalWeakTable<VisualElement, IVisualElementRenderer>();
+        public static readonly BindableProperty RendererProperty = BindableProperty.CreateAttached("Renderer", typeof(IVisualElementRenderer), typeof(Platform), null);
+        public static IVisualElementRenderer GetRenderer(VisualElement element) => element != null && renderers.TryGetValue(element, out var r) ? r : null;
+        public static void SetRenderer(VisualElement element, IVisualElementRenderer renderer) { renderers.AddOrUpdate(element, renderer); }
+        /// <summary>The app's [assembly: ExportRenderer] for the element's type, or a plain renderer that keeps the element.</summary>
+        public static IVisualElementRenderer CreateRendererWithContext(VisualElement element, Context context)
+        {
+            IVisualElementRenderer r = null;
+            var t = element.GetType();
+            var map = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => { try { return a.GetCustomAttributes<ExportRendererAttribute>(); } catch { return Enumerable.Empty<ExportRendererAttribute>(); } }).ToList();
+            for (var ty = t; ty != null && r == null; ty = ty.BaseType)
+            {
+                var attr = map.FirstOrDefault(m => m.HandlerType == ty);
+                if (attr == null) continue;
+                var target = attr.TargetType;
+                var ctor = target.GetConstructor(new[] { typeof(Context) });
+                r = (IVisualElementRenderer)(ctor != null ? ctor.Invoke(new object[] { context }) : Activator.CreateInstance(target));
+            }
+            if (r == null) r = new DefaultRenderer(context);
+            r.SetElement(element);
+            SetRenderer(element, r);
+            return r;
+        }
+        [Obsolete] public static IVisualElementRenderer CreateRenderer(VisualElement element) => CreateRendererWithContext(element, Xamarin.Forms.Forms.Context);
+        class DefaultRenderer : VisualElementRenderer<VisualElement> { public DefaultRenderer(Context c) : base(c) { } }
+    }
+
+    /// <summary>An activity showing a Forms application: its main page (and pushed pages) through renderers.</summary>
+    public class FormsApplicationActivity : Activity
+    {
+        Xamarin.Forms.Application application;
+        public FormsApplicationActivity() { }
+        protected FormsApplicationActivity(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        protected void LoadApplication(Xamarin.Forms.Application application)
+        {
+            this.application = application;
+            Xamarin.Forms.Application.Current = application;
+            if (application.MainPage != null) Show(application.MainPage);
+            application.PropertyChanged += (s, e) => { if (e.PropertyName == "MainPage" && application.MainPage != null) Show(application.MainPage); };
+        }
+        void Show(Page page)
+        {
+            var r = Platform.CreateRendererWithContext(page, this);
+            SetContentView(r.View);
+        }
+        /// <summary>The Forms page shown (the top of its navigation stack).</summary>
+        public Page CurrentPage
+        {
+            get
+            {
+                Page p = application?.MainPage;
+                while (true)
+                {
+                    if (p?.Navigation?.ModalStack.Count > 0) p = p.Navigation.ModalStack.Last();
+                    else if (p is NavigationPage np && np.CurrentPage != null) p = np.CurrentPage;
+                    else if (p is TabbedPage tp && tp.CurrentPage != null) p = tp.CurrentPage;
+                    else return p;
+                }
+            }
+        }
+        public override void OnBackPressed()
+        {
+            var nav = application?.MainPage?.Navigation;
+            if (nav != null && nav.ModalStack.Count > 0) { nav.PopModalAsync(); return; }
+            if (nav != null && nav.NavigationStack.Count > 1) { nav.PopAsync(); return; }
+            base.OnBackPressed();
+        }
+        public void SetSoftInputMode(SoftInput mode) => Window.SetSoftInputMode(mode);
+    }
+}
+
+namespace Xamarin.Forms.Platform.Android.AppCompat
+{
+    public class FormsAppCompatActivity : Xamarin.Forms.Platform.Android.FormsApplicationActivity
+    {
+        public FormsAppCompatActivity() { }
+        public static int ToolbarResource { get; set; }
+        public static int TabLayoutResource { get; set; }
+        public global::AndroidX.Fragment.App.FragmentManager SupportFragmentManager => FragmentManager;
+    }
+    public class NavigationPageRenderer : Xamarin.Forms.Platform.Android.VisualElementRenderer<NavigationPage> { public NavigationPageRenderer(Context context) : base(context) { } }
+    public class TabbedPageRenderer : Xamarin.Forms.Platform.Android.VisualElementRenderer<TabbedPage> { public TabbedPageRenderer(Context context) : base(context) { } }
+}
+
+namespace Xamarin.Forms.Platform.Android.FastRenderers
+{
+    public class LabelRenderer : Xamarin.Forms.Platform.Android.LabelRenderer { public LabelRenderer(Context context) : base(context) { } }
+}
+
+namespace Xamarin.Forms.Maps.Android
+{
+    /// <summary>The Forms map's renderer: a map view whose GoogleMap keeps what is drawn as data.</summary>
+    public class MapRenderer : Xamarin.Forms.Platform.Android.ViewRenderer<Xamarin.Forms.Maps.Map, global::Android.Gms.Maps.MapView>, global::Android.Gms.Maps.IOnMapReadyCallback
+    {
+        public MapRenderer(Context context) : base(context) { }
+        [Obsolete] public MapRenderer() { }
+        protected global::Android.Gms.Maps.GoogleMap NativeMap { get; set; }
+        protected Xamarin.Forms.Maps.Map Map => Element;
+        protected override void OnElementChanged(Xamarin.Forms.Platform.Android.ElementChangedEventArgs<Xamarin.Forms.Maps.Map> e)
+        {
+            if (Control == null && e.NewElement != null)
+            {
+                var mv = new global::Android.Gms.Maps.MapView(Context);
+                SetNativeControl(mv);
+                mv.GetMapAsync(this);
+            }
+            base.OnElementChanged(e);
+        }
+        protected virtual void OnMapReady(global::Android.Gms.Maps.GoogleMap map) { }
+        void global::Android.Gms.Maps.IOnMapReadyCallback.OnMapReady(global::Android.Gms.Maps.GoogleMap googleMap) { NativeMap = googleMap; OnMapReady(googleMap); }
+        protected virtual global::Android.Gms.Maps.Model.MarkerOptions CreatePinMarker(Xamarin.Forms.Maps.Pin pin) => new global::Android.Gms.Maps.Model.MarkerOptions().SetPosition(new global::Android.Gms.Maps.Model.LatLng(pin.Position.Latitude, pin.Position.Longitude)).SetTitle(pin.Label);
+    }
+}
