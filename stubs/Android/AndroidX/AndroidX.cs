@@ -133,7 +133,6 @@ namespace AndroidX.AppCompat.Widget
     public class AppCompatAutoCompleteTextView : AutoCompleteTextView { public AppCompatAutoCompleteTextView(Context c) : base(c) { } public AppCompatAutoCompleteTextView(Context c, IAttributeSet a) : base(c, a) { } public AppCompatAutoCompleteTextView(Context c, IAttributeSet a, int d) : base(c, a) { } protected AppCompatAutoCompleteTextView(IntPtr j, Android.Runtime.JniHandleOwnership t) : base(j, t) { } }
     public class AppCompatMultiAutoCompleteTextView : MultiAutoCompleteTextView { public AppCompatMultiAutoCompleteTextView(Context c) : base(c) { } public AppCompatMultiAutoCompleteTextView(Context c, IAttributeSet a) : base(c, a) { } public AppCompatMultiAutoCompleteTextView(Context c, IAttributeSet a, int d) : base(c, a) { } protected AppCompatMultiAutoCompleteTextView(IntPtr j, Android.Runtime.JniHandleOwnership t) : base(j, t) { } }
     public class SearchView : Android.Widget.SearchView { public SearchView(Context c) : base(c) { } public SearchView(Context c, IAttributeSet a) : base(c, a) { } }
-    public class PopupMenu : Android.Widget.PopupMenu { public PopupMenu(Context c, View anchor) : base(c, anchor) { } }
 }
 
 namespace AndroidX.AppCompat.Content.Res
@@ -393,8 +392,10 @@ namespace AndroidX.ViewPager.Widget
         protected PagerAdapter(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public abstract int Count { get; }
         public abstract bool IsViewFromObject(Android.Views.View view, Java.Lang.Object obj);
-        public virtual Java.Lang.Object InstantiateItem(ViewGroup container, int position) => throw new Java.Lang.UnsupportedOperationException("Required method instantiateItem was not overridden");
-        public virtual void DestroyItem(ViewGroup container, int position, Java.Lang.Object obj) { }
+        public virtual Java.Lang.Object InstantiateItem(ViewGroup container, int position) => InstantiateItem((Android.Views.View)container, position);
+        public virtual void DestroyItem(ViewGroup container, int position, Java.Lang.Object obj) => DestroyItem((Android.Views.View)container, position, obj);
+        [Obsolete] public virtual Java.Lang.Object InstantiateItem(Android.Views.View container, int position) => throw new Java.Lang.UnsupportedOperationException("Required method instantiateItem was not overridden");
+        [Obsolete] public virtual void DestroyItem(Android.Views.View container, int position, Java.Lang.Object obj) { }
         public virtual Java.Lang.ICharSequence GetPageTitleFormatted(int position) => null;
         public string GetPageTitle(int position) => GetPageTitleFormatted(position)?.ToString();
         public virtual float GetPageWidth(int position) => 1f;

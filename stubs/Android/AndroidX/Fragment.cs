@@ -34,7 +34,7 @@ namespace AndroidX.Fragment.App
         public FragmentActivity RequireActivity() => (FragmentActivity)Activity ?? throw new Java.Lang.IllegalStateException("Fragment " + this + " not attached to an activity.");
         public Context Context => manager?.activity;
         public Context RequireContext() => Context ?? throw new Java.Lang.IllegalStateException("Fragment " + this + " not attached to a context.");
-        public View View => view;
+        public virtual View View => view;
         public View RequireView() => view ?? throw new Java.Lang.IllegalStateException("Fragment " + this + " did not return a View from onCreateView()");
         public Android.Content.Res.Resources Resources => RequireContext().Resources;
         public FragmentManager FragmentManager => manager;

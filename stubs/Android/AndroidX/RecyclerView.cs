@@ -280,6 +280,10 @@ namespace AndroidX.RecyclerView.Widget
             public virtual bool IsItemViewSwipeEnabled => true;
             public virtual void OnSelectedChanged(RecyclerView.ViewHolder viewHolder, int actionState) { }
             public virtual void ClearView(RecyclerView recyclerView, RecyclerView.ViewHolder viewHolder) { }
+            public virtual int ConvertToAbsoluteDirection(int flags, int layoutDirection) => flags;
+            public virtual bool CanDropOver(RecyclerView recyclerView, RecyclerView.ViewHolder current, RecyclerView.ViewHolder target) => true;
+            public virtual float GetSwipeThreshold(RecyclerView.ViewHolder viewHolder) => 0.5f;
+            public virtual void OnMoved(RecyclerView recyclerView, RecyclerView.ViewHolder viewHolder, int fromPos, RecyclerView.ViewHolder target, int toPos, int x, int y) { }
             public virtual void OnChildDraw(Canvas c, RecyclerView recyclerView, RecyclerView.ViewHolder viewHolder, float dX, float dY, int actionState, bool isCurrentlyActive) { }
             public static int MakeMovementFlags(int dragFlags, int swipeFlags) => MakeFlag(ActionStateIdle, swipeFlags | dragFlags) | MakeFlag(ActionStateSwipe, swipeFlags) | MakeFlag(ActionStateDrag, dragFlags);
             public static int MakeFlag(int actionState, int directions) => directions << (actionState * 8);

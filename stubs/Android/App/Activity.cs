@@ -133,6 +133,11 @@ namespace Android.App
         protected virtual void OnUserLeaveHint() { }
         protected virtual void OnTitleChanged(Java.Lang.ICharSequence title, Android.Graphics.Color color) { }
         protected virtual Dialog OnCreateDialog(int id) => null;
+        protected virtual Dialog OnCreateDialog(int id, Bundle args) => OnCreateDialog(id);
+        protected virtual void OnPrepareDialog(int id, Dialog dialog) { }
+        protected virtual void OnPrepareDialog(int id, Dialog dialog, Bundle args) => OnPrepareDialog(id, dialog);
+        public virtual View OnCreateView(string name, Context context, Android.Util.IAttributeSet attrs) => null;
+        public virtual View OnCreateView(View parent, string name, Context context, Android.Util.IAttributeSet attrs) => OnCreateView(name, context, attrs);
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults) { }
         public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
         public virtual bool OnPrepareOptionsMenu(IMenu menu) => true;
@@ -236,7 +241,16 @@ namespace Android.App
         public void OverridePendingTransition(int enterAnim, int exitAnim) { }
         public void SetRequestedOrientation(ScreenOrientation o) { RequestedOrientation = o; }
         public void SetVolumeControlStream(Android.Media.Stream s) { VolumeControlStream = s; }
-        public void ShowDialog(int id) { OnCreateDialog(id)?.Show(); }
+        readonly System.Collections.Generic.Dictionary<int, Dialog> managedDialogs = new System.Collections.Generic.Dictionary<int, Dialog>();
+        public void ShowDialog(int id)
+        {
+            if (!managedDialogs.TryGetValue(id, out var d) || d == null) managedDialogs[id] = d = OnCreateDialog(id, null);
+            if (d == null) return;
+            OnPrepareDialog(id, d, null);
+            d.Show();
+        }
+        public void DismissDialog(int id) { if (managedDialogs.TryGetValue(id, out var d)) d?.Dismiss(); }
+        public void RemoveDialog(int id) { if (managedDialogs.TryGetValue(id, out var d)) { d?.Dismiss(); managedDialogs.Remove(id); } }
         public void SetProgressBarIndeterminateVisibility(bool visible) { }
         public ISharedPreferences GetPreferences(FileCreationMode mode) => GetSharedPreferences(GetType().Name, mode);
 

@@ -53,6 +53,9 @@ namespace Android.App
         public void SetHomeAsUpIndicator(int resId) { }
         public void SetHomeAsUpIndicator(Drawable d) { }
         public void SetStackedBackgroundDrawable(Drawable d) { }
+        public void SetListNavigationCallbacks(Android.Widget.ISpinnerAdapter adapter, IOnNavigationListener callback) { }
+        public int SelectedNavigationIndex { get; set; }
+        public interface IOnNavigationListener { bool OnNavigationItemSelected(int itemPosition, long itemId); }
         public class LayoutParams : ViewGroup.MarginLayoutParams
         {
             public LayoutParams(int w, int h) : base(w, h) { }

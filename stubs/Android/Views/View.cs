@@ -293,6 +293,19 @@ namespace Android.Views
         protected virtual void OnAttachedToWindow() { ViewAttachedToWindow?.Invoke(this, EventArgs.Empty); }
         protected virtual void OnDetachedFromWindow() { ViewDetachedFromWindow?.Invoke(this, EventArgs.Empty); }
         protected virtual void OnFinishInflate() { }
+        protected virtual void DispatchSetSelected(bool selected) { }
+        protected virtual void DispatchSetPressed(bool pressed) { }
+        protected virtual void OnConfigurationChanged(Android.Content.Res.Configuration newConfig) { }
+        protected virtual void OnWindowVisibilityChanged(ViewStates visibility) { }
+        protected virtual void OnFocusChanged(bool gainFocus, FocusSearchDirection direction, Rect previouslyFocusedRect) { }
+        protected virtual void OnScrollChanged(int l, int t, int oldl, int oldt) { }
+        public virtual void OnWindowFocusChanged(bool hasWindowFocus) { }
+        public virtual bool OnKeyDown(Keycode keyCode, KeyEvent e) => false;
+        public virtual bool OnKeyUp(Keycode keyCode, KeyEvent e) => false;
+        public virtual bool OnKeyPreIme(Keycode keyCode, KeyEvent e) => false;
+        public virtual bool DispatchKeyEventPreIme(KeyEvent e) => false;
+        public virtual Android.Views.InputMethods.IInputConnection OnCreateInputConnection(Android.Views.InputMethods.EditorInfo outAttrs) => null;
+        public virtual bool PerformAccessibilityAction(Android.Views.Accessibility.Action action, Android.OS.Bundle arguments) => false;
         internal void FinishInflate() { OnFinishInflate(); }
         public void GetLocationOnScreen(int[] location) { location[0] = Left; location[1] = Top; }
         public void GetLocationInWindow(int[] location) { location[0] = Left; location[1] = Top; }

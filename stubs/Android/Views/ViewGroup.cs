@@ -49,6 +49,10 @@ namespace Android.Views
         public void RemoveAllViewsInLayout() => RemoveAllViews();
         public void UpdateViewLayout(View view, LayoutParams p) { view.LayoutParameters = p; }
         public virtual void OnViewAdded(View child) { }
+        protected virtual void MeasureChildren(int widthMeasureSpec, int heightMeasureSpec) { foreach (var c in children) MeasureChild(c, widthMeasureSpec, heightMeasureSpec); }
+        protected virtual void MeasureChild(View child, int parentWidthMeasureSpec, int parentHeightMeasureSpec) { child.Measure(parentWidthMeasureSpec, parentHeightMeasureSpec); }
+        protected virtual void MeasureChildWithMargins(View child, int parentWidthMeasureSpec, int widthUsed, int parentHeightMeasureSpec, int heightUsed) { child.Measure(parentWidthMeasureSpec, parentHeightMeasureSpec); }
+        public static int GetChildMeasureSpec(int spec, int padding, int childDimension) => childDimension >= 0 ? View.MeasureSpec.MakeMeasureSpec(childDimension, MeasureSpecMode.Exactly) : spec;
         public virtual void OnViewRemoved(View child) { }
         public virtual void RequestDisallowInterceptTouchEvent(bool disallow) { parent?.RequestDisallowInterceptTouchEvent(disallow); }
         public override bool OnInterceptTouchEvent(MotionEvent e) => false;

@@ -142,12 +142,6 @@ namespace Android.Widget
         public void Sort(IComparer<T> comparer) { items.Sort((a, b) => comparer.Compare((T)a, (T)b)); NotifyDataSetChanged(); }
     }
 
-    public class FilterResults : Java.Lang.Object
-    {
-        public Java.Lang.Object Values { get; set; }
-        public int Count { get; set; }
-    }
-
     public abstract class Filter : Java.Lang.Object
     {
         protected Filter() { }
@@ -166,6 +160,11 @@ namespace Android.Widget
         public void InvokeFilter(string constraint) => InvokeFilter(constraint == null ? null : (Java.Lang.ICharSequence)new Java.Lang.String(constraint));
         public void InvokeFilter(Java.Lang.ICharSequence constraint, IFilterListener listener) => InvokeFilter(constraint);
         public interface IFilterListener { void OnFilterComplete(int count); }
+        public class FilterResults : Java.Lang.Object
+        {
+            public Java.Lang.Object Values { get; set; }
+            public int Count { get; set; }
+        }
     }
 
     public interface IExpandableListAdapter

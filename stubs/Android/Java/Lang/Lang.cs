@@ -117,6 +117,18 @@ namespace Java.Lang
             return new Class(t);
         }
         public ClassLoader ClassLoader => new ClassLoader();
+        /// <summary>A static or instance field of the class, found by its Java name (case-insensitive on the .NET member).</summary>
+        public Java.Lang.Reflect.Field GetDeclaredField(string name)
+        {
+            const System.Reflection.BindingFlags all = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.IgnoreCase;
+            var key = name.Replace("_", "");
+            var p = Type.GetProperties(all).FirstOrDefault(x => string.Equals(x.Name, key, StringComparison.OrdinalIgnoreCase));
+            if (p != null) return new Java.Lang.Reflect.Field(p);
+            var f = Type.GetFields(all).FirstOrDefault(x => string.Equals(x.Name, key, StringComparison.OrdinalIgnoreCase));
+            if (f != null) return new Java.Lang.Reflect.Field(f);
+            throw new NoSuchFieldException(name);
+        }
+        public Java.Lang.Reflect.Field GetField(string name) => GetDeclaredField(name);
         public Object NewInstance() => (Object)Activator.CreateInstance(Type);
         public bool IsInstance(Object o) => Type.IsInstanceOfType(o);
         public override bool Equals(object obj) => obj is Class c && c.Type == Type;
@@ -190,6 +202,9 @@ namespace Java.Lang
     public class InterruptedException : Exception { public InterruptedException() { } public InterruptedException(string m) : base(m) { } }
     public class ClassNotFoundException : ReflectiveOperationException { public ClassNotFoundException() { } public ClassNotFoundException(string m) : base(m) { } }
     public class ReflectiveOperationException : Exception { public ReflectiveOperationException() { } public ReflectiveOperationException(string m) : base(m) { } }
+    public class NoSuchFieldException : ReflectiveOperationException { public NoSuchFieldException() { } public NoSuchFieldException(string m) : base(m) { } }
+    public class NoSuchMethodException : ReflectiveOperationException { public NoSuchMethodException() { } public NoSuchMethodException(string m) : base(m) { } }
+    public class IllegalAccessException : ReflectiveOperationException { public IllegalAccessException() { } public IllegalAccessException(string m) : base(m) { } }
     public class CloneNotSupportedException : Exception { public CloneNotSupportedException() { } public CloneNotSupportedException(string m) : base(m) { } }
     public class OutOfMemoryError : VirtualMachineError { public OutOfMemoryError() { } public OutOfMemoryError(string m) : base(m) { } }
     public class VirtualMachineError : Error { public VirtualMachineError() { } public VirtualMachineError(string m) : base(m) { } }
