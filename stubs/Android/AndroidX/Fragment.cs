@@ -53,7 +53,7 @@ namespace AndroidX.Fragment.App
         public bool IsStateSaved => false;
         public bool RetainInstance { get; set; }
         public bool HasOptionsMenu { get; private set; }
-        public bool UserVisibleHint { get; set; } = true;
+        public virtual bool UserVisibleHint { get; set; } = true;
         public bool MenuVisibility { get; private set; } = true;
         public LayoutInflater LayoutInflater => LayoutInflater.From(Context);
         public Fragment TargetFragment { get; private set; }

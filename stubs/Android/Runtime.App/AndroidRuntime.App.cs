@@ -11,10 +11,10 @@ namespace Android.Runtime
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class IntDefAttribute : Attribute
     {
-        public IntDefAttribute(string manager) { Manager = manager; }
-        public string Manager { get; }
+        public IntDefAttribute() { }
+        public string Manager { get; set; }
         public string[] Fields { get; set; }
-        public Type Type { get; set; }
+        public string Type { get; set; }
         public string JniField { get; set; }
     }
 

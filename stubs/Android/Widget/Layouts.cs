@@ -289,6 +289,9 @@ namespace Android.Widget
             public override string Describe() => "menu: " + string.Join(" | ", ((MenuImpl)menu.Menu).Items.Where(i => i.IsVisible).Select((i, n) => n + "=" + i.Title));
         }
         public interface IOnMenuItemClickListener { bool OnMenuItemClick(IMenuItem item); }
+        public interface IOnDismissListener { void OnDismiss(PopupMenu menu); }
+        public void SetOnDismissListener(IOnDismissListener l) { DismissEvent += (s, e) => l?.OnDismiss(this); }
+        public GravityFlags Gravity { get; set; }
         public class MenuItemClickEventArgs : EventArgs { public MenuItemClickEventArgs(bool h, IMenuItem i) { Handled = h; Item = i; } public bool Handled { get; set; } public IMenuItem Item { get; } }
         public class DismissEventArgs : EventArgs { }
     }
