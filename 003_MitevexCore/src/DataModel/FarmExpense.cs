@@ -4,7 +4,6 @@ using System.Linq;
 using SQLite.Net.Attributes;
 using SQLite.Net;
 using SQLite.Net.Cipher;
-using Mitevex.Core.Cache;
 using Mitevex.Core.Util;
 
 namespace Mitevex.Core.DataModel
@@ -16,6 +15,13 @@ namespace Mitevex.Core.DataModel
     /// </summary>
     public class FarmExpense : IDataModel 
     {
+        public enum ExpenseType
+        {
+            Seed = FarmExpenseType.SEED,
+            Fertilizer = FarmExpenseType.FERTILIZER,
+            Pesticide = FarmExpenseType.CHEMICAL
+        }
+
         public System.Guid sys_row_id { get; set; }
         public byte[] sys_row_version { get; set; }
         [PrimaryKey]
