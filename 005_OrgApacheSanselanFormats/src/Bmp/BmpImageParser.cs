@@ -8,7 +8,7 @@ namespace Org.Apache.Sanselan.Formats.Bmp
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.bmp']/class[@name='BmpImageParser']"
 	[Register ("org/apache/sanselan/formats/bmp/BmpImageParser", DoNotGenerateAcw=true)]
-	public partial class BmpImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class BmpImageParser : global::Org.Apache.Sanselan.ImageParser {
 		/// <summary>
 		/// Shared by every instance and filled in by FindClass on first use. The 'new' keeps this
 		/// class resolving its own Java class rather than the one the base class looks up.

@@ -7,7 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Gif {
 	/// wrapper is generated for this type.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("org/apache/sanselan/formats/gif/GifImageParser", DoNotGenerateAcw=true)]
-	public class GifImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public class GifImageParser : global::Org.Apache.Sanselan.ImageParser {
 
 		/// <summary>
 		/// Global reference to the Java class, filled in by FindClass on first use and reused after

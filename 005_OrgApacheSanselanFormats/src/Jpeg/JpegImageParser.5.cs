@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Jpeg {
-	public partial class JpegImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class JpegImageParser : global::Org.Apache.Sanselan.ImageParser {
 
 		public static partial class InterfaceConsts {
 

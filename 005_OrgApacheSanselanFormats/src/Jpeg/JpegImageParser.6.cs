@@ -5,12 +5,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 	public partial class JpegImageParser : ImageParser {
 
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// This holds the cached JNI field ID for the Java static TIFF_TAG_JPEG_QTABLES. It
-			/// starts as IntPtr.Zero and is filled on first get or set. The getter and setter share
-			/// it, so whichever runs first resolves it for both.
-			/// </summary>
-			static IntPtr TIFF_TAG_JPEG_QTABLES_jfieldId;
 
 			/// <summary>
 			/// The Register name must match the Java field name exactly. The same literal is passed
@@ -57,7 +51,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			static IntPtr TIFF_TAG_JPEG_RESTART_INTERVAL_jfieldId;
 
 			[global::Android.Runtime.Register ("TIFF_TAG_JPEG_RESTART_INTERVAL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegRestartInterval {
@@ -75,11 +68,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			/// <summary>
-			/// All following tag properties repeat the same pattern. Each one has its own cached
-			/// ID, so resolving one tag never resolves another.
-			/// </summary>
-			static IntPtr TIFF_TAG_MAKE_jfieldId;
 
 			[global::Android.Runtime.Register ("TIFF_TAG_MAKE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagMake {
@@ -101,7 +89,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			static IntPtr TIFF_TAG_MAX_SAMPLE_VALUE_jfieldId;
 
 			[global::Android.Runtime.Register ("TIFF_TAG_MAX_SAMPLE_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagMaxSampleValue {
@@ -119,7 +106,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			static IntPtr TIFF_TAG_MIN_SAMPLE_VALUE_jfieldId;
 
 			[global::Android.Runtime.Register ("TIFF_TAG_MIN_SAMPLE_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagMinSampleValue {
@@ -137,7 +123,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			static IntPtr TIFF_TAG_MODEL_jfieldId;
 
 			[global::Android.Runtime.Register ("TIFF_TAG_MODEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagModel {
@@ -155,7 +140,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			static IntPtr TIFF_TAG_NEW_SUBFILE_TYPE_jfieldId;
 
 			[global::Android.Runtime.Register ("TIFF_TAG_NEW_SUBFILE_TYPE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagNewSubfileType {
@@ -173,7 +157,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			static IntPtr TIFF_TAG_NUMBER_OF_INKS_jfieldId;
 
 			[global::Android.Runtime.Register ("TIFF_TAG_NUMBER_OF_INKS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagNumberOfInks {
@@ -191,7 +174,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			static IntPtr TIFF_TAG_ORIENTATION_jfieldId;
 
 			/// <summary>
 			/// Orientation is exposed with the same read and replace pattern. Replacing it swaps
@@ -213,7 +195,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			static IntPtr TIFF_TAG_PAGE_NAME_jfieldId;
 
 			[global::Android.Runtime.Register ("TIFF_TAG_PAGE_NAME")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPageName {
@@ -231,7 +212,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			static IntPtr TIFF_TAG_PAGE_NUMBER_jfieldId;
 
 			[global::Android.Runtime.Register ("TIFF_TAG_PAGE_NUMBER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPageNumber {
@@ -249,7 +229,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			static IntPtr TIFF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
 
 			[global::Android.Runtime.Register ("TIFF_TAG_PHOTOMETRIC_INTERPRETATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPhotometricInterpretation {
@@ -267,7 +246,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			static IntPtr TIFF_TAG_PLANAR_CONFIGURATION_jfieldId;
 
 			[global::Android.Runtime.Register ("TIFF_TAG_PLANAR_CONFIGURATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPlanarConfiguration {
@@ -285,7 +263,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			static IntPtr TIFF_TAG_PREDICTOR_jfieldId;
 
 			[global::Android.Runtime.Register ("TIFF_TAG_PREDICTOR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPredictor {
@@ -303,7 +280,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			static IntPtr TIFF_TAG_PRIMARY_CHROMATICITIES_jfieldId;
 
 			[global::Android.Runtime.Register ("TIFF_TAG_PRIMARY_CHROMATICITIES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPrimaryChromaticities {
@@ -321,7 +297,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			static IntPtr TIFF_TAG_REFERENCE_BLACK_WHITE_jfieldId;
 
 			[global::Android.Runtime.Register ("TIFF_TAG_REFERENCE_BLACK_WHITE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagReferenceBlackWhite {
@@ -339,7 +314,6 @@ namespace Org.Apache.Sanselan.Formats.Jpeg {
 				}
 			}
 
-			static IntPtr TIFF_TAG_RESOLUTION_UNIT_jfieldId;
 
 			/// <summary>
 			/// The resolution unit tag follows the same rule: a set affects the process-wide Java

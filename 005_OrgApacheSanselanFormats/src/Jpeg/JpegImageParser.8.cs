@@ -4,7 +4,7 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Jpeg {
-	public partial class JpegImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class JpegImageParser : global::Org.Apache.Sanselan.ImageParser {
 		public static partial class InterfaceConsts {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.jpeg']/class[@name='JpegImageParser']/field[@name='EXIF_DIRECTORY_IFD2']"

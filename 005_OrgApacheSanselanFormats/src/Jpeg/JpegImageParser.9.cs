@@ -5,7 +5,7 @@ using Org.Apache.Sanselan.Formats.Tiff.Fieldtypes;
 
 namespace Org.Apache.Sanselan.Formats.Jpeg
 {
-    public partial class JpegImageParser : global::Org.Apache.Sanselan.Formats.ImageParser
+    public partial class JpegImageParser : global::Org.Apache.Sanselan.ImageParser
     {
         public static partial class InterfaceConsts
         {

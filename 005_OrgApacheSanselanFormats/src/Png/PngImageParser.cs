@@ -9,7 +9,7 @@ namespace Org.Apache.Sanselan.Formats.Png {
 	/// callable wrapper is generated only for managed subclasses, not for this type.
 	/// </summary>
 	[Register ("org/apache/sanselan/formats/png/PngImageParser", DoNotGenerateAcw=true)]
-	public class PngImageParser : global::Org.Apache.Sanselan.Formats.Png.ImageParser {
+	public class PngImageParser : global::Org.Apache.Sanselan.ImageParser {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Pnm {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.pnm']/class[@name='PNMImageParser']"
 	[global::Android.Runtime.Register ("org/apache/sanselan/formats/pnm/PNMImageParser", DoNotGenerateAcw=true)]
-	public class PNMImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public class PNMImageParser : global::Org.Apache.Sanselan.ImageParser {
 
 
 		/// <summary>

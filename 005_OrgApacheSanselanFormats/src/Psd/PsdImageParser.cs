@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Psd {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.psd']/class[@name='PsdImageParser']"
 	[global::Android.Runtime.Register ("org/apache/sanselan/formats/psd/PsdImageParser", DoNotGenerateAcw=true)]
-	public class PsdImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public class PsdImageParser : global::Org.Apache.Sanselan.ImageParser {
 		/// <summary>
 		/// This is filled on the first lookup and reused by every later access. All method ID
 		/// lookups below resolve against this class.

@@ -10,13 +10,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 	public partial class TiffReader : global::Org.Apache.Sanselan.Common.BinaryFileParser {
 		public static partial class InterfaceConsts {
 			/// <summary>
-			/// Holds the JNI field ID for EXIF_TAG_AS_SHOT_WHITE_XY. IntPtr.Zero means it has not
-			/// been looked up yet. Only the ID is cached here, not the TagInfo object. Every get
-			/// reads the Java static field again, so a replacement made through the setter or from
-			/// Java is visible on the next read.
-			/// </summary>
-			static IntPtr EXIF_TAG_AS_SHOT_WHITE_XY_jfieldId;
-			/// <summary>
 			/// The registered name must match the Java field name exactly. The binding uses it to
 			/// link this property to the Java member, so renaming either side alone breaks the
 			/// mapping.
@@ -62,11 +55,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			/// <summary>
-			/// Same lazy field-ID cache as the other descriptors. IntPtr.Zero means not yet
-			/// resolved.
-			/// </summary>
-			static IntPtr EXIF_TAG_BACKGROUND_COLOR_INDICATOR_jfieldId;
-			/// <summary>
 			/// Must match the Java field name EXIF_TAG_BACKGROUND_COLOR_INDICATOR.
 			/// </summary>
 			[global::Android.Runtime.Register ("EXIF_TAG_BACKGROUND_COLOR_INDICATOR")]
@@ -89,11 +77,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Lazily resolved field ID. Only the ID is cached; the object is read again on every
-			/// get.
-			/// </summary>
-			static IntPtr EXIF_TAG_BACKGROUND_COLOR_VALUE_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_BACKGROUND_COLOR_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBackgroundColorValue {
 				get {
@@ -115,10 +98,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Lazily resolved field ID. IntPtr.Zero means unresolved.
-			/// </summary>
-			static IntPtr EXIF_TAG_BAD_FAX_LINES_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_BAD_FAX_LINES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBadFaxLines {
 				get {
@@ -139,10 +118,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Lazily resolved field ID, cached for the life of the process.
-			/// </summary>
-			static IntPtr EXIF_TAG_BASELINE_EXPOSURE_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_BASELINE_EXPOSURE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBaselineExposure {
 				get {
@@ -162,10 +137,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-cache pattern. A concurrent first access only repeats an identical lookup.
-			/// </summary>
-			static IntPtr EXIF_TAG_BASELINE_NOISE_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_BASELINE_NOISE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBaselineNoise {
 				get {
@@ -184,10 +155,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Lazily resolved field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_BASELINE_SHARPNESS_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_BASELINE_SHARPNESS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBaselineSharpness {
 				get {
@@ -206,10 +173,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Lazily resolved field ID. The setter shares it with the getter.
-			/// </summary>
-			static IntPtr EXIF_TAG_BATTERY_LEVEL_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_BATTERY_LEVEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBatteryLevel {
 				get {
@@ -228,10 +191,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Lazily resolved field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_BAYER_GREEN_SPLIT_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_BAYER_GREEN_SPLIT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBayerGreenSplit {
 				get {
@@ -250,10 +209,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Lazily resolved field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_BEST_QUALITY_SCALE_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_BEST_QUALITY_SCALE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBestQualityScale {
 				get {
@@ -272,10 +227,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Lazily resolved field ID. The name and signature must match the Java declaration.
-			/// </summary>
-			static IntPtr EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBitsPerExtendedRunLength {
 				get {
@@ -293,10 +244,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Lazily resolved field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_BITS_PER_RUN_LENGTH_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_BITS_PER_RUN_LENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBitsPerRunLength {
 				get {
@@ -315,10 +262,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Lazily resolved field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_BITS_PER_SAMPLE_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_BITS_PER_SAMPLE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBitsPerSample {
 				get {
@@ -337,10 +280,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Lazily resolved field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_BLACK_LEVEL_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_BLACK_LEVEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevel {
 				get {
@@ -359,10 +298,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Lazily resolved field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_H_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_BLACK_LEVEL_DELTA_H")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevelDeltaH {
 				get {
@@ -380,10 +315,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Lazily resolved field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_V_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_BLACK_LEVEL_DELTA_V")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevelDeltaV {
 				get {
@@ -402,11 +333,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Lazily resolved field ID. The same get and set rules apply as for every other
-			/// descriptor in this class.
-			/// </summary>
-			static IntPtr EXIF_TAG_BLACK_LEVEL_REPEAT_DIM_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_BLACK_LEVEL_REPEAT_DIM")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevelRepeatDim {
 				get {

@@ -4,16 +4,9 @@ using Org.Apache.Sanselan.Common;
 using Org.Apache.Sanselan.Formats.Tiff.Constants;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-    [global::Android.Runtime.RegisterAttribute ("org/apache/sanselan/formats/tiff/TiffDirectory", DoNotGenerateAcw=true)]
     public partial class TiffDirectory : Org.Apache.Sanselan.Formats.Tiff.TiffElement {
         public static partial class InterfaceConsts {
 
-            /// <summary>
-            /// The zero value means the JNI field ID has not been looked up yet. Every getter and
-            /// setter below fills this cache on first use and reuses it afterwards. If two threads
-            /// race, both look up the same field, so the value they store is the same.
-            /// </summary>
-            static IntPtr EXIF_TAG_FOCAL_PLANE_XRESOLUTION_EXIF_IFD_jfieldId;
 
             /// <summary>
             /// The registered name ties this property to the Java static field of the same name;
@@ -53,10 +46,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Same lazy cache as above, for the Y-resolution field without the EXIF_IFD suffix.
-            /// </summary>
-            static IntPtr EXIF_TAG_FOCAL_PLANE_YRESOLUTION_jfieldId;
 
             [global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FOCAL_PLANE_YRESOLUTION")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFocalPlaneYresolution {
@@ -79,11 +68,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// This cache is separate from the non-EXIF_IFD Y-resolution one because the two names
-            /// resolve to distinct Java fields.
-            /// </summary>
-            static IntPtr EXIF_TAG_FOCAL_PLANE_YRESOLUTION_EXIF_IFD_jfieldId;
 
             [global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FOCAL_PLANE_YRESOLUTION_EXIF_IFD")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFocalPlaneYresolutionExifIfd {
@@ -102,10 +86,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// The cache for the free-byte-counts field starts at zero until its first access.
-            /// </summary>
-            static IntPtr EXIF_TAG_FREE_BYTE_COUNTS_jfieldId;
 
             [global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FREE_BYTE_COUNTS")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFreeByteCounts {
@@ -127,10 +107,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// The cache for the free-offsets field follows the same lazy pattern.
-            /// </summary>
-            static IntPtr EXIF_TAG_FREE_OFFSETS_jfieldId;
 
             [global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FREE_OFFSETS")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFreeOffsets {
@@ -151,10 +127,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// The cache for the gain-control field is filled on first get or set.
-            /// </summary>
-            static IntPtr EXIF_TAG_GAIN_CONTROL_jfieldId;
 
             [global::Android.Runtime.RegisterAttribute ("EXIF_TAG_GAIN_CONTROL")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagGainControl {
@@ -174,10 +146,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// The cache for the gamma field follows the same lazy pattern.
-            /// </summary>
-            static IntPtr EXIF_TAG_GAMMA_jfieldId;
 
             [global::Android.Runtime.RegisterAttribute ("EXIF_TAG_GAMMA")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagGamma {
@@ -197,11 +165,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// The cache for the GDALMETADATA field keeps that name exactly as the Java side spells
-            /// it.
-            /// </summary>
-            static IntPtr EXIF_TAG_GDALMETADATA_jfieldId;
 
             [global::Android.Runtime.RegisterAttribute ("EXIF_TAG_GDALMETADATA")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagGdalmetadata {
@@ -221,11 +184,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// The cache for the GDALNO_DATA field keeps that name exactly as the Java side spells
-            /// it.
-            /// </summary>
-            static IntPtr EXIF_TAG_GDALNO_DATA_jfieldId;
 
             [global::Android.Runtime.RegisterAttribute ("EXIF_TAG_GDALNO_DATA")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagGdalnoData {
@@ -245,11 +203,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// The cache for the GeoTIFF ASCII parameters field starts at zero until its first
-            /// access.
-            /// </summary>
-            static IntPtr EXIF_TAG_GEO_TIFF_ASCII_PARAMS_jfieldId;
 
             [global::Android.Runtime.RegisterAttribute ("EXIF_TAG_GEO_TIFF_ASCII_PARAMS")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagGeoTiffAsciiParams {
@@ -269,10 +222,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// The cache for the GeoTIFF directory field follows the same lazy pattern.
-            /// </summary>
-            static IntPtr EXIF_TAG_GEO_TIFF_DIRECTORY_jfieldId;
 
             [global::Android.Runtime.RegisterAttribute ("EXIF_TAG_GEO_TIFF_DIRECTORY")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagGeoTiffDirectory {
@@ -292,10 +241,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// The cache for the GeoTIFF double parameters field follows the same lazy pattern.
-            /// </summary>
-            static IntPtr EXIF_TAG_GEO_TIFF_DOUBLE_PARAMS_jfieldId;
 
             [global::Android.Runtime.RegisterAttribute ("EXIF_TAG_GEO_TIFF_DOUBLE_PARAMS")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagGeoTiffDoubleParams {
@@ -315,10 +260,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// The cache for the global-parameters IFD field follows the same lazy pattern.
-            /// </summary>
-            static IntPtr EXIF_TAG_GLOBAL_PARAMETERS_IFD_jfieldId;
 
             [global::Android.Runtime.RegisterAttribute ("EXIF_TAG_GLOBAL_PARAMETERS_IFD")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagGlobalParametersIfd {
@@ -338,10 +279,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// The cache for the GPSINFO field keeps the Java spelling of the name.
-            /// </summary>
-            static IntPtr EXIF_TAG_GPSINFO_jfieldId;
 
             [global::Android.Runtime.RegisterAttribute ("EXIF_TAG_GPSINFO")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagGpsinfo {
@@ -363,10 +300,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// The cache for the gray-response-curve field follows the same lazy pattern.
-            /// </summary>
-            static IntPtr EXIF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
 
             [global::Android.Runtime.RegisterAttribute ("EXIF_TAG_GRAY_RESPONSE_CURVE")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagGrayResponseCurve {
@@ -386,10 +319,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// The cache for the gray-response-unit field follows the same lazy pattern.
-            /// </summary>
-            static IntPtr EXIF_TAG_GRAY_RESPONSE_UNIT_jfieldId;
 
             [global::Android.Runtime.RegisterAttribute ("EXIF_TAG_GRAY_RESPONSE_UNIT")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagGrayResponseUnit {

@@ -8,28 +8,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 	{
 		public static partial class InterfaceConsts
 		{
-			/// <summary>
-			/// Each field caches the JNI field ID for one static Java field; IntPtr.Zero means not
-			/// yet looked up, so every accessor resolves its ID on first use rather than at type
-			/// load.
-			/// </summary>
-			private static IntPtr EXIF_TAG_HALFTONE_HINTS_jfieldId;
-			private static IntPtr EXIF_TAG_HCUSAGE_jfieldId;
-			private static IntPtr EXIF_TAG_HEIGHT_RESOLUTION_jfieldId;
-			private static IntPtr EXIF_TAG_HOST_COMPUTER_jfieldId;
-			private static IntPtr EXIF_TAG_ICC_PROFILE_jfieldId;
-			private static IntPtr EXIF_TAG_IMAGE_BYTE_COUNT_jfieldId;
-			private static IntPtr EXIF_TAG_IMAGE_COLOR_INDICATOR_jfieldId;
-			private static IntPtr EXIF_TAG_IMAGE_COLOR_VALUE_jfieldId;
-			private static IntPtr EXIF_TAG_IMAGE_DATA_DISCARD_jfieldId;
-			private static IntPtr EXIF_TAG_IMAGE_DEPTH_jfieldId;
-			private static IntPtr EXIF_TAG_IMAGE_DESCRIPTION_jfieldId;
-			private static IntPtr EXIF_TAG_IMAGE_HEIGHT_jfieldId;
-			private static IntPtr EXIF_TAG_IMAGE_HEIGHT_IFD0_jfieldId;
-			private static IntPtr EXIF_TAG_IMAGE_HISTORY_jfieldId;
-			private static IntPtr EXIF_TAG_IMAGE_HISTORY_EXIF_IFD_jfieldId;
-			private static IntPtr EXIF_TAG_IMAGE_ID_jfieldId;
-			private static IntPtr EXIF_TAG_IMAGE_LAYER_jfieldId;
 
 			/// <summary>
 			/// The Register name must match the Java field name and the lookup string below

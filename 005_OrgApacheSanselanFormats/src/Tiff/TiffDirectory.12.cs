@@ -6,12 +6,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 
 		// Metadata.xml XPath class reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']"
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Holds the JNI field ID for the Java static field once resolved; it stays IntPtr.Zero
-			/// until the first get or set. Each property below has its own cache, so a lookup for
-			/// one field never serves another.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTEROP_VERSION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_INTEROP_VERSION']"
 			[Register ("EXIF_TAG_INTEROP_VERSION")]
@@ -48,10 +42,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same cache pattern as above, for the IPTC/NAA tag field.
-			/// </summary>
-			static IntPtr EXIF_TAG_IPTC_NAA_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_IPTC_NAA']"
 			[Register ("EXIF_TAG_IPTC_NAA")]
@@ -71,10 +61,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same cache pattern, for the ISO tag field.
-			/// </summary>
-			static IntPtr EXIF_TAG_ISO_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_ISO']"
 			[Register ("EXIF_TAG_ISO")]
@@ -92,10 +78,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same cache pattern, for the IT8 header tag field.
-			/// </summary>
-			static IntPtr EXIF_TAG_IT8HEADER_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_IT8HEADER']"
 			[Register ("EXIF_TAG_IT8HEADER")]
@@ -113,10 +95,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same cache pattern, for the JPEG AC tables tag field.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGACTABLES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_JPEGACTABLES']"
 			[Register ("EXIF_TAG_JPEGACTABLES")]
@@ -134,10 +112,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same cache pattern, for the JPEG DC tables tag field.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGDCTABLES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_JPEGDCTABLES']"
 			[Register ("EXIF_TAG_JPEGDCTABLES")]
@@ -155,10 +129,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same cache pattern, for the lossless JPEG predictors tag field.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGLOSSLESS_PREDICTORS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_JPEGLOSSLESS_PREDICTORS']"
 			[Register ("EXIF_TAG_JPEGLOSSLESS_PREDICTORS")]
@@ -176,10 +146,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same cache pattern, for the JPEG point transforms tag field.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGPOINT_TRANSFORMS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_JPEGPOINT_TRANSFORMS']"
 			[Register ("EXIF_TAG_JPEGPOINT_TRANSFORMS")]
@@ -197,10 +163,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same cache pattern, for the JPEG process tag field.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGPROC_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_JPEGPROC']"
 			[Register ("EXIF_TAG_JPEGPROC")]
@@ -218,10 +180,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same cache pattern, for the JPEG quantisation tables tag field.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGQTABLES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_JPEGQTABLES']"
 			[Register ("EXIF_TAG_JPEGQTABLES")]
@@ -239,10 +197,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same cache pattern, for the JPEG restart interval tag field.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGRESTART_INTERVAL_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_JPEGRESTART_INTERVAL']"
 			[Register ("EXIF_TAG_JPEGRESTART_INTERVAL")]
@@ -260,10 +214,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same cache pattern, for the JPEG tables tag field.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGTABLES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_JPEGTABLES']"
 			[Register ("EXIF_TAG_JPEGTABLES")]
@@ -281,12 +231,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// The JPG_FROM_RAW fields come in start and length pairs for IFD2, SUB_IFD and
-			/// SUB_IFD2. Each pair is bound separately, so setting one member of a pair leaves its
-			/// partner unchanged.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2']"
 			[Register ("EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2")]
@@ -304,10 +248,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same cache pattern, for the raw-preview length in the sub-IFD.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD']"
 			[Register ("EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD")]
@@ -325,11 +265,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same cache pattern, for the raw-preview length in the second sub-IFD; this has no
-			/// matching start property in this class.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2']"
 			[Register ("EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2")]
@@ -347,11 +282,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same cache pattern, for the raw-preview start in IFD2; it pairs with the IFD2 length
-			/// property above.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_IFD2_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_JPG_FROM_RAW_START_IFD2']"
 			[Register ("EXIF_TAG_JPG_FROM_RAW_START_IFD2")]
@@ -369,11 +299,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same cache pattern, for the raw-preview start in the sub-IFD; it pairs with the
-			/// sub-IFD length property above.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD']"
 			[Register ("EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD")]

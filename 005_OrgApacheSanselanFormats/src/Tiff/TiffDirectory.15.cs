@@ -2,15 +2,9 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	[Register ("org/apache/sanselan/formats/tiff/TiffDirectory", DoNotGenerateAcw=true)]
 	public partial class TiffDirectory : global::Org.Apache.Sanselan.Formats.Tiff.TiffElement {
 		public static partial class InterfaceConsts {
 			
-			/// <summary>
-			/// Cached JNI field ID for the Java static EXIF_TAG_OCE_APPLICATION_SELECTOR. It stays
-			/// valid while the owning Java class is loaded, so it is never cleared once set.
-			/// </summary>
-			static IntPtr EXIF_TAG_OCE_APPLICATION_SELECTOR_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_OCE_APPLICATION_SELECTOR']"
 			[Register ("EXIF_TAG_OCE_APPLICATION_SELECTOR")]
@@ -57,11 +51,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_OCE_IDNUMBER. Zero means unresolved, as with the other
-			/// caches in this class.
-			/// </summary>
-			static IntPtr EXIF_TAG_OCE_IDNUMBER_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_OCE_IDNUMBER']"
 			[Register ("EXIF_TAG_OCE_IDNUMBER")]
@@ -85,11 +74,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_OCE_IMAGE_LOGIC. It is resolved lazily by either
-			/// accessor.
-			/// </summary>
-			static IntPtr EXIF_TAG_OCE_IMAGE_LOGIC_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_OCE_IMAGE_LOGIC']"
 			[Register ("EXIF_TAG_OCE_IMAGE_LOGIC")]
@@ -109,11 +93,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_OCE_SCANJOB_DESC. It is resolved lazily by either
-			/// accessor.
-			/// </summary>
-			static IntPtr EXIF_TAG_OCE_SCANJOB_DESC_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_OCE_SCANJOB_DESC']"
 			[Register ("EXIF_TAG_OCE_SCANJOB_DESC")]
@@ -133,11 +112,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_OFFSET_SCHEMA. It is resolved lazily by either
-			/// accessor.
-			/// </summary>
-			static IntPtr EXIF_TAG_OFFSET_SCHEMA_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_OFFSET_SCHEMA']"
 			[Register ("EXIF_TAG_OFFSET_SCHEMA")]
@@ -157,11 +131,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_OLD_SUBFILE_TYPE. It is resolved lazily by either
-			/// accessor.
-			/// </summary>
-			static IntPtr EXIF_TAG_OLD_SUBFILE_TYPE_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_OLD_SUBFILE_TYPE']"
 			[Register ("EXIF_TAG_OLD_SUBFILE_TYPE")]
@@ -181,10 +150,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_OPIPROXY. It is resolved lazily by either accessor.
-			/// </summary>
-			static IntPtr EXIF_TAG_OPIPROXY_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_OPIPROXY']"
 			[Register ("EXIF_TAG_OPIPROXY")]
@@ -204,12 +169,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// The Java field name keeps its double underscore,
-			/// EXIF_TAG_OPTO__ELECTRIC_CONV_FACTOR, while the managed property name drops it. Any
-			/// lookup string must use the Java spelling, or field resolution fails.
-			/// </summary>
-			static IntPtr EXIF_TAG_OPTO__ELECTRIC_CONV_FACTOR_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_OPTO__ELECTRIC_CONV_FACTOR']"
 			[Register ("EXIF_TAG_OPTO__ELECTRIC_CONV_FACTOR")]
@@ -233,10 +192,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_ORIENTATION. It is resolved lazily by either accessor.
-			/// </summary>
-			static IntPtr EXIF_TAG_ORIENTATION_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_ORIENTATION']"
 			[Register ("EXIF_TAG_ORIENTATION")]
@@ -260,11 +215,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_ORIGINAL_RAW_FILE_DATA. It is resolved lazily by either
-			/// accessor.
-			/// </summary>
-			static IntPtr EXIF_TAG_ORIGINAL_RAW_FILE_DATA_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_ORIGINAL_RAW_FILE_DATA']"
 			[Register ("EXIF_TAG_ORIGINAL_RAW_FILE_DATA")]
@@ -284,11 +234,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_ORIGINAL_RAW_FILE_NAME. It is resolved lazily by either
-			/// accessor.
-			/// </summary>
-			static IntPtr EXIF_TAG_ORIGINAL_RAW_FILE_NAME_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_ORIGINAL_RAW_FILE_NAME']"
 			[Register ("EXIF_TAG_ORIGINAL_RAW_FILE_NAME")]
@@ -308,11 +253,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_OTHER_IMAGE_LENGTH. It is resolved lazily by either
-			/// accessor.
-			/// </summary>
-			static IntPtr EXIF_TAG_OTHER_IMAGE_LENGTH_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_OTHER_IMAGE_LENGTH']"
 			[Register ("EXIF_TAG_OTHER_IMAGE_LENGTH")]
@@ -332,11 +272,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_OTHER_IMAGE_START. It is resolved lazily by either
-			/// accessor.
-			/// </summary>
-			static IntPtr EXIF_TAG_OTHER_IMAGE_START_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_OTHER_IMAGE_START']"
 			[Register ("EXIF_TAG_OTHER_IMAGE_START")]
@@ -356,10 +291,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_OWNER_NAME. It is resolved lazily by either accessor.
-			/// </summary>
-			static IntPtr EXIF_TAG_OWNER_NAME_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_OWNER_NAME']"
 			[Register ("EXIF_TAG_OWNER_NAME")]
@@ -379,10 +310,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_PAGE_NAME. It is resolved lazily by either accessor.
-			/// </summary>
-			static IntPtr EXIF_TAG_PAGE_NAME_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_PAGE_NAME']"
 			[Register ("EXIF_TAG_PAGE_NAME")]
@@ -402,10 +329,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_PAGE_NUMBER. It is resolved lazily by either accessor.
-			/// </summary>
-			static IntPtr EXIF_TAG_PAGE_NUMBER_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_PAGE_NUMBER']"
 			[Register ("EXIF_TAG_PAGE_NUMBER")]
@@ -425,11 +348,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_PHOTOMETRIC_INTERPRETATION. It is resolved lazily by
-			/// either accessor.
-			/// </summary>
-			static IntPtr EXIF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='EXIF_TAG_PHOTOMETRIC_INTERPRETATION']"
 			[Register ("EXIF_TAG_PHOTOMETRIC_INTERPRETATION")]

@@ -3,16 +3,8 @@ using System;
 using Org.Apache.Sanselan.Formats.Tiff.Constants;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-    [Register ("org/apache/sanselan/formats/tiff/TiffDirectory", DoNotGenerateAcw=true)]
     public partial class TiffDirectory : Org.Apache.Sanselan.Formats.Tiff.TiffElement {
         public static partial class InterfaceConsts {
-            /// <summary>
-            /// Caches the JNI field ID for EXIF_TAG_T4OPTIONS. IntPtr.Zero means "not yet
-            /// resolved", so both accessors look it up on first use and reuse it afterwards. Two
-            /// threads racing here both resolve the same field and store the same ID, so the
-            /// unlocked check-then-assign is harmless.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_T4OPTIONS_jfieldId;
             [Register ("EXIF_TAG_T4OPTIONS")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagT4options {
                 get {
@@ -47,11 +39,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Same lazy ID cache as the fields above, for EXIF_TAG_T6OPTIONS; zero means
-            /// unresolved.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_T6OPTIONS_jfieldId;
             [Register ("EXIF_TAG_T6OPTIONS")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagT6options {
                 get {
@@ -74,11 +61,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_TARGET_PRINTER, resolved on first access by either
-            /// accessor.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_TARGET_PRINTER_jfieldId;
             [Register ("EXIF_TAG_TARGET_PRINTER")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTargetPrinter {
                 get {
@@ -100,10 +82,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_THRESHOLDING; zero until the first lookup.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_THRESHOLDING_jfieldId;
             [Register ("EXIF_TAG_THRESHOLDING")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagThresholding {
                 get {
@@ -123,11 +101,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_TIFF_EPSTANDARD_ID_1. Its Java name differs from the
-            /// ID_2 entry only in the trailing digit, so keep the two strings distinct.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_TIFF_EPSTANDARD_ID_1_jfieldId;
             [Register ("EXIF_TAG_TIFF_EPSTANDARD_ID_1")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTiffEpstandardId1 {
                 get {
@@ -146,10 +119,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_TIFF_EPSTANDARD_ID_2.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_TIFF_EPSTANDARD_ID_2_jfieldId;
             [Register ("EXIF_TAG_TIFF_EPSTANDARD_ID_2")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTiffEpstandardId2 {
                 get {
@@ -168,11 +137,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_TILE_BYTE_COUNTS; the same lazy-resolution rule
-            /// applies.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_TILE_BYTE_COUNTS_jfieldId;
             [Register ("EXIF_TAG_TILE_BYTE_COUNTS")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileByteCounts {
                 get {
@@ -191,10 +155,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_TILE_DEPTH.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_TILE_DEPTH_jfieldId;
             [Register ("EXIF_TAG_TILE_DEPTH")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileDepth {
                 get {
@@ -213,10 +173,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_TILE_LENGTH.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_TILE_LENGTH_jfieldId;
             [Register ("EXIF_TAG_TILE_LENGTH")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileLength {
                 get {
@@ -235,10 +191,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_TILE_OFFSETS.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_TILE_OFFSETS_jfieldId;
             [Register ("EXIF_TAG_TILE_OFFSETS")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileOffsets {
                 get {
@@ -257,10 +209,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_TILE_WIDTH.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_TILE_WIDTH_jfieldId;
             [Register ("EXIF_TAG_TILE_WIDTH")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileWidth {
                 get {
@@ -279,10 +227,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_TIME_ZONE_OFFSET.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_TIME_ZONE_OFFSET_jfieldId;
             [Register ("EXIF_TAG_TIME_ZONE_OFFSET")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTimeZoneOffset {
                 get {
@@ -301,10 +245,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_TRANSFER_FUNCTION.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_TRANSFER_FUNCTION_jfieldId;
             [Register ("EXIF_TAG_TRANSFER_FUNCTION")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransferFunction {
                 get {
@@ -323,10 +263,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_TRANSFER_RANGE.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_TRANSFER_RANGE_jfieldId;
             [Register ("EXIF_TAG_TRANSFER_RANGE")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransferRange {
                 get {
@@ -345,11 +281,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_TRANSFOMATION. The string below must stay identical to
-            /// the Java field name as spelled there, and the .NET property name follows it.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_TRANSFOMATION_jfieldId;
             [Register ("EXIF_TAG_TRANSFOMATION")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransfomation {
                 get {
@@ -370,10 +301,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_TRANSPARENCY_INDICATOR.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_TRANSPARENCY_INDICATOR_jfieldId;
             [Register ("EXIF_TAG_TRANSPARENCY_INDICATOR")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransparencyIndicator {
                 get {
@@ -392,11 +319,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_UNCOMPRESSED, the last of these accessors; it follows
-            /// the same get and set pattern.
-            /// </summary>
-            static System.IntPtr EXIF_TAG_UNCOMPRESSED_jfieldId;
             [Register ("EXIF_TAG_UNCOMPRESSED")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagUncompressed {
                 get {

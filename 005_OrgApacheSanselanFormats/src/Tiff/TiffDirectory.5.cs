@@ -6,11 +6,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 public partial class TiffDirectory : global::Org.Apache.Sanselan.Formats.Tiff.TiffElement {
 
 public static partial class InterfaceConsts {
-	/// <summary>
-	/// This holds the cached JNI field ID. It is Zero until the getter or setter first runs, and it
-	/// stays valid as long as the class that class_ref points to stays loaded.
-	/// </summary>
-	static IntPtr EXIF_TAG_AS_SHOT_WHITE_XY_jfieldId;
 
 	/// <summary>
 	/// Register ties this property to the Java static field of the same name. Renaming the string
@@ -55,10 +50,6 @@ public static partial class InterfaceConsts {
 		}
 	}
 
-	/// <summary>
-	/// Same pattern as above, with the cached ID for EXIF_TAG_BACKGROUND_COLOR_INDICATOR.
-	/// </summary>
-	static IntPtr EXIF_TAG_BACKGROUND_COLOR_INDICATOR_jfieldId;
 
 	[global::Android.Runtime.Register ("EXIF_TAG_BACKGROUND_COLOR_INDICATOR")]
 	public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBackgroundColorIndicator {
@@ -79,10 +70,6 @@ public static partial class InterfaceConsts {
 		}
 	}
 
-	/// <summary>
-	/// Same pattern, with the cached ID for EXIF_TAG_BACKGROUND_COLOR_VALUE.
-	/// </summary>
-	static IntPtr EXIF_TAG_BACKGROUND_COLOR_VALUE_jfieldId;
 
 	[global::Android.Runtime.Register ("EXIF_TAG_BACKGROUND_COLOR_VALUE")]
 	public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBackgroundColorValue {
@@ -101,10 +88,6 @@ public static partial class InterfaceConsts {
 		}
 	}
 
-	/// <summary>
-	/// Same pattern, with the cached ID for EXIF_TAG_BAD_FAX_LINES.
-	/// </summary>
-	static IntPtr EXIF_TAG_BAD_FAX_LINES_jfieldId;
 
 	[global::Android.Runtime.Register ("EXIF_TAG_BAD_FAX_LINES")]
 	public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBadFaxLines {
@@ -123,10 +106,6 @@ public static partial class InterfaceConsts {
 		}
 	}
 
-	/// <summary>
-	/// Same pattern, with the cached ID for EXIF_TAG_BASELINE_EXPOSURE.
-	/// </summary>
-	static IntPtr EXIF_TAG_BASELINE_EXPOSURE_jfieldId;
 
 	[global::Android.Runtime.Register ("EXIF_TAG_BASELINE_EXPOSURE")]
 	public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBaselineExposure {
@@ -145,10 +124,6 @@ public static partial class InterfaceConsts {
 		}
 	}
 
-	/// <summary>
-	/// Same pattern, with the cached ID for EXIF_TAG_BASELINE_NOISE.
-	/// </summary>
-	static IntPtr EXIF_TAG_BASELINE_NOISE_jfieldId;
 
 	[global::Android.Runtime.Register ("EXIF_TAG_BASELINE_NOISE")]
 	public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBaselineNoise {
@@ -167,10 +142,6 @@ public static partial class InterfaceConsts {
 		}
 	}
 
-	/// <summary>
-	/// Same pattern, with the cached ID for EXIF_TAG_BASELINE_SHARPNESS.
-	/// </summary>
-	static IntPtr EXIF_TAG_BASELINE_SHARPNESS_jfieldId;
 
 	[global::Android.Runtime.Register ("EXIF_TAG_BASELINE_SHARPNESS")]
 	public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBaselineSharpness {
@@ -189,10 +160,6 @@ public static partial class InterfaceConsts {
 		}
 	}
 
-	/// <summary>
-	/// Same pattern, with the cached ID for EXIF_TAG_BATTERY_LEVEL.
-	/// </summary>
-	static IntPtr EXIF_TAG_BATTERY_LEVEL_jfieldId;
 
 	[global::Android.Runtime.Register ("EXIF_TAG_BATTERY_LEVEL")]
 	public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBatteryLevel {
@@ -211,10 +178,6 @@ public static partial class InterfaceConsts {
 		}
 	}
 
-	/// <summary>
-	/// Same pattern, with the cached ID for EXIF_TAG_BAYER_GREEN_SPLIT.
-	/// </summary>
-	static IntPtr EXIF_TAG_BAYER_GREEN_SPLIT_jfieldId;
 
 	[global::Android.Runtime.Register ("EXIF_TAG_BAYER_GREEN_SPLIT")]
 	public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBayerGreenSplit {
@@ -233,10 +196,6 @@ public static partial class InterfaceConsts {
 		}
 	}
 
-	/// <summary>
-	/// Same pattern, with the cached ID for EXIF_TAG_BEST_QUALITY_SCALE.
-	/// </summary>
-	static IntPtr EXIF_TAG_BEST_QUALITY_SCALE_jfieldId;
 
 	[global::Android.Runtime.Register ("EXIF_TAG_BEST_QUALITY_SCALE")]
 	public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBestQualityScale {
@@ -255,11 +214,6 @@ public static partial class InterfaceConsts {
 		}
 	}
 
-	/// <summary>
-	/// Same pattern, with the cached ID for EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH. It must not be
-	/// mixed up with the similarly named field that follows.
-	/// </summary>
-	static IntPtr EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH_jfieldId;
 
 	[global::Android.Runtime.Register ("EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH")]
 	public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBitsPerExtendedRunLength {
@@ -278,11 +232,6 @@ public static partial class InterfaceConsts {
 		}
 	}
 
-	/// <summary>
-	/// Same pattern, with the cached ID for EXIF_TAG_BITS_PER_RUN_LENGTH. Each property needs its
-	/// own ID variable, because sharing one would read the wrong field.
-	/// </summary>
-	static IntPtr EXIF_TAG_BITS_PER_RUN_LENGTH_jfieldId;
 
 	[global::Android.Runtime.Register ("EXIF_TAG_BITS_PER_RUN_LENGTH")]
 	public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBitsPerRunLength {
@@ -301,10 +250,6 @@ public static partial class InterfaceConsts {
 		}
 	}
 
-	/// <summary>
-	/// Same pattern, with the cached ID for EXIF_TAG_BITS_PER_SAMPLE.
-	/// </summary>
-	static IntPtr EXIF_TAG_BITS_PER_SAMPLE_jfieldId;
 
 	[global::Android.Runtime.Register ("EXIF_TAG_BITS_PER_SAMPLE")]
 	public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBitsPerSample {
@@ -323,10 +268,6 @@ public static partial class InterfaceConsts {
 		}
 	}
 
-	/// <summary>
-	/// Same pattern, with the cached ID for EXIF_TAG_BLACK_LEVEL.
-	/// </summary>
-	static IntPtr EXIF_TAG_BLACK_LEVEL_jfieldId;
 
 	[global::Android.Runtime.Register ("EXIF_TAG_BLACK_LEVEL")]
 	public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevel {
@@ -345,10 +286,6 @@ public static partial class InterfaceConsts {
 		}
 	}
 
-	/// <summary>
-	/// Same pattern, with the cached ID for EXIF_TAG_BLACK_LEVEL_DELTA_H.
-	/// </summary>
-	static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_H_jfieldId;
 
 	[global::Android.Runtime.Register ("EXIF_TAG_BLACK_LEVEL_DELTA_H")]
 	public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevelDeltaH {
@@ -367,10 +304,6 @@ public static partial class InterfaceConsts {
 		}
 	}
 
-	/// <summary>
-	/// Same pattern, with the cached ID for EXIF_TAG_BLACK_LEVEL_DELTA_V.
-	/// </summary>
-	static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_V_jfieldId;
 
 	[global::Android.Runtime.Register ("EXIF_TAG_BLACK_LEVEL_DELTA_V")]
 	public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevelDeltaV {

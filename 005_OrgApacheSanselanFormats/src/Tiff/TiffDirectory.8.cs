@@ -2,15 +2,8 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffDirectory", DoNotGenerateAcw=true)]
 	public partial class TiffDirectory : global::Org.Apache.Sanselan.Formats.Tiff.TiffElement {
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_COPYRIGHT. IntPtr.Zero means it has not been looked
-			/// up yet. Once set, it is reused for the life of the process, because a static field
-			/// ID stays valid while the class stays loaded.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_COPYRIGHT_jfieldId;
 
 			/// <summary>
 			/// The Register name must match the Java static field exactly. The signature string in
@@ -46,7 +39,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static System.IntPtr EXIF_TAG_CREATE_DATE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CREATE_DATE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCreateDate {
@@ -69,10 +61,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CURRENT_ICCPROFILE, resolved on first get or set.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_CURRENT_ICCPROFILE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CURRENT_ICCPROFILE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCurrentIccprofile {
@@ -93,11 +81,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX. It follows the same lazy lookup
-			/// as the fields above.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCurrentPreProfileMatrix {
@@ -118,10 +101,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CUSTOM_RENDERED.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_CUSTOM_RENDERED_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CUSTOM_RENDERED")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCustomRendered {
@@ -140,10 +119,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_DATA_TYPE.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_DATA_TYPE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_DATA_TYPE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDataType {
@@ -164,10 +139,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_DATE_TIME_ORIGINAL.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_DATE_TIME_ORIGINAL_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_DATE_TIME_ORIGINAL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDateTimeOriginal {
@@ -186,10 +157,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_DECODE.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_DECODE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_DECODE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDecode {
@@ -208,10 +175,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_DEFAULT_CROP_ORIGIN.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_DEFAULT_CROP_ORIGIN_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_DEFAULT_CROP_ORIGIN")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDefaultCropOrigin {
@@ -230,10 +193,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_DEFAULT_CROP_SIZE.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_DEFAULT_CROP_SIZE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_DEFAULT_CROP_SIZE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDefaultCropSize {
@@ -252,10 +211,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_DEFAULT_IMAGE_COLOR.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_DEFAULT_IMAGE_COLOR_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_DEFAULT_IMAGE_COLOR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDefaultImageColor {
@@ -274,10 +229,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_DEFAULT_SCALE.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_DEFAULT_SCALE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_DEFAULT_SCALE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDefaultScale {
@@ -296,10 +247,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_DEVICE_SETTING_DESCRIPTION.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_DEVICE_SETTING_DESCRIPTION_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_DEVICE_SETTING_DESCRIPTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDeviceSettingDescription {
@@ -318,10 +265,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_DIGITAL_ZOOM_RATIO.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_DIGITAL_ZOOM_RATIO_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_DIGITAL_ZOOM_RATIO")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDigitalZoomRatio {
@@ -340,10 +283,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_DNG_ADOBE_DATA.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_DNG_ADOBE_DATA_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_DNG_ADOBE_DATA")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDngAdobeData {
@@ -362,10 +301,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_DNG_BACKWARD_VERSION.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_DNG_BACKWARD_VERSION_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_DNG_BACKWARD_VERSION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDngBackwardVersion {
@@ -384,11 +319,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_DNG_LENS_INFO. It is the last of the fields that share the
-			/// get and set pattern above.
-			/// </summary>
-			static System.IntPtr EXIF_TAG_DNG_LENS_INFO_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_DNG_LENS_INFO")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDngLensInfo {

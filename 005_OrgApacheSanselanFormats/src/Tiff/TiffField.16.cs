@@ -6,7 +6,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	[Register ("org/apache/sanselan/formats/tiff/TiffField", DoNotGenerateAcw=true)]
 	public partial class TiffField : global::Java.Lang.Object {
 		public static partial class InterfaceConsts {
 

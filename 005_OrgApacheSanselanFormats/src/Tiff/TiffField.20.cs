@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffField", DoNotGenerateAcw=true)]
 	public partial class TiffField : global::Java.Lang.Object {
 
 		public static partial class InterfaceConsts {

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-    [global::Android.Runtime.RegisterAttribute ("org/apache/sanselan/formats/tiff/TiffField", DoNotGenerateAcw=true)]
     public partial class TiffField : global::Java.Lang.Object {
         public static partial class InterfaceConsts {
         /// <summary>

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']"
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser
 	{
 		
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']"

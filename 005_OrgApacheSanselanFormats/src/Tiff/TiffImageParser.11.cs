@@ -9,7 +9,6 @@ using Org.Apache.Sanselan.Util;
 
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
 	public partial class TiffImageParser: ImageParser  {
 		public static partial class InterfaceConsts {
 

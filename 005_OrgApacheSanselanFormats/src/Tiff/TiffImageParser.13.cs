@@ -5,12 +5,10 @@ using Java.Interop;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 		public static partial class InterfaceConsts {
 			// The following are fields from: org.apache.sanselan.formats.tiff.TiffImageParser
 
-			private static IntPtr EXIF_TAG_IMAGE_NUMBER_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_IMAGE_NUMBER']"
 			[Register ("EXIF_TAG_IMAGE_NUMBER")]
@@ -56,11 +54,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// All cached IDs in this class start at IntPtr.Zero, and the accessors treat Zero as
-			/// "not yet looked up".
-			/// </summary>
-			private static IntPtr EXIF_TAG_IMAGE_NUMBER_EXIF_IFD_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_IMAGE_NUMBER_EXIF_IFD']"
 			[Register ("EXIF_TAG_IMAGE_NUMBER_EXIF_IFD")]
@@ -90,11 +83,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This follows the same lazy-ID pattern as the properties above. Keep the field name
-			/// and the Register attribute in step with the Java field name.
-			/// </summary>
-			private static IntPtr EXIF_TAG_IMAGE_OFFSET_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_IMAGE_OFFSET']"
 			[Register ("EXIF_TAG_IMAGE_OFFSET")]
@@ -119,7 +107,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			private static IntPtr EXIF_TAG_IMAGE_SOURCE_DATA_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_IMAGE_SOURCE_DATA']"
 			[Register ("EXIF_TAG_IMAGE_SOURCE_DATA")]
@@ -141,7 +128,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			private static IntPtr EXIF_TAG_IMAGE_TYPE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_IMAGE_TYPE']"
 			[Register ("EXIF_TAG_IMAGE_TYPE")]
@@ -165,7 +151,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			private static IntPtr EXIF_TAG_IMAGE_UNIQUE_ID_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_IMAGE_UNIQUE_ID']"
 			[Register ("EXIF_TAG_IMAGE_UNIQUE_ID")]
@@ -185,7 +170,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			private static IntPtr EXIF_TAG_IMAGE_WIDTH_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_IMAGE_WIDTH']"
 			[Register ("EXIF_TAG_IMAGE_WIDTH")]
@@ -207,11 +191,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// A separate cached ID is needed because this is a distinct Java field with its own
-			/// name.
-			/// </summary>
-			private static IntPtr EXIF_TAG_IMAGE_WIDTH_IFD0_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_IMAGE_WIDTH_IFD0']"
 			[Register ("EXIF_TAG_IMAGE_WIDTH_IFD0")]
@@ -231,7 +210,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			private static IntPtr EXIF_TAG_INDEXED_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_INDEXED']"
 			[Register ("EXIF_TAG_INDEXED")]
@@ -253,7 +231,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			private static IntPtr EXIF_TAG_INK_NAMES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_INK_NAMES']"
 			[Register ("EXIF_TAG_INK_NAMES")]
@@ -273,7 +250,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			private static IntPtr EXIF_TAG_INK_SET_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_INK_SET']"
 			[Register ("EXIF_TAG_INK_SET")]
@@ -293,11 +269,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// The odd name is kept exactly as the Java field spells it, because the JNI lookup
-			/// matches it character for character.
-			/// </summary>
-			private static IntPtr EXIF_TAG_INTERGRAPH_FLAG_REGISTERS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_INTERGRAPH_FLAG_REGISTERS']"
 			[Register ("EXIF_TAG_INTERGRAPH_FLAG_REGISTERS")]
@@ -317,7 +288,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			private static IntPtr EXIF_TAG_INTERGRAPH_MATRIX_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_INTERGRAPH_MATRIX']"
 			[Register ("EXIF_TAG_INTERGRAPH_MATRIX")]
@@ -337,7 +307,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			private static IntPtr EXIF_TAG_INTERGRAPH_PACKET_DATA_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_INTERGRAPH_PACKET_DATA']"
 			[Register ("EXIF_TAG_INTERGRAPH_PACKET_DATA")]
@@ -357,7 +326,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			private static IntPtr EXIF_TAG_INTERLACE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_INTERLACE']"
 			[Register ("EXIF_TAG_INTERLACE")]
@@ -377,11 +345,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// The interop index and interop offset descriptors are independent static fields.
-			/// Replacing one leaves the other untouched.
-			/// </summary>
-			private static IntPtr EXIF_TAG_INTEROP_INDEX_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_INTEROP_INDEX']"
 			[Register ("EXIF_TAG_INTEROP_INDEX")]
@@ -401,7 +364,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			private static IntPtr EXIF_TAG_INTEROP_OFFSET_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_INTEROP_OFFSET']"
 			[Register ("EXIF_TAG_INTEROP_OFFSET")]

@@ -4,7 +4,7 @@ using Org.Apache.Sanselan.Formats.Tiff.Constants;
 
 namespace Org.Apache.Sanselan.Formats.Tiff
 {
-    public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser
+    public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser
     {
         public static partial class InterfaceConsts {
 

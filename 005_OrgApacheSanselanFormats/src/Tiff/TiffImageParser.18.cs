@@ -5,27 +5,6 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff {
   public partial class TiffImageParser : ImageParser {
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Each field caches the JNI field ID of one Java static field. IntPtr.Zero means the
-			/// ID has not been looked up yet, so every accessor checks for zero and resolves the ID
-			/// on first use rather than in a static constructor.
-			/// </summary>
-			static IntPtr EXIF_TAG_PHOTOSHOP_SETTINGS_jfieldId;
-			static IntPtr EXIF_TAG_PIXEL_FORMAT_jfieldId;
-			static IntPtr EXIF_TAG_PIXEL_INTENSITY_RANGE_jfieldId;
-			static IntPtr EXIF_TAG_PIXEL_SCALE_jfieldId;
-			static IntPtr EXIF_TAG_PLANAR_CONFIGURATION_jfieldId;
-			static IntPtr EXIF_TAG_PREDICTOR_jfieldId;
-			static IntPtr EXIF_TAG_PREVIEW_IMAGE_LENGTH_IFD0_jfieldId;
-			static IntPtr EXIF_TAG_PREVIEW_IMAGE_LENGTH_MAKER_NOTES_jfieldId;
-			static IntPtr EXIF_TAG_PREVIEW_IMAGE_LENGTH_SUB_IFD1_jfieldId;
-			static IntPtr EXIF_TAG_PREVIEW_IMAGE_START_IFD0_jfieldId;
-			static IntPtr EXIF_TAG_PREVIEW_IMAGE_START_MAKER_NOTES_jfieldId;
-			static IntPtr EXIF_TAG_PREVIEW_IMAGE_START_SUB_IFD1_jfieldId;
-			static IntPtr EXIF_TAG_PRIMARY_CHROMATICITIES_jfieldId;
-			static IntPtr EXIF_TAG_PRINT_IM_jfieldId;
-			static IntPtr EXIF_TAG_PROCESSING_SOFTWARE_jfieldId;
-			static IntPtr EXIF_TAG_PROFILE_TYPE_jfieldId;
 
 			/// <summary>
 			/// The Register attribute ties this property to the Java field

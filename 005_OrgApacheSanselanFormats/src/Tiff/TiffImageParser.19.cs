@@ -2,16 +2,10 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 
 		public static partial class InterfaceConsts {
 
-			/// <summary>
-			/// IntPtr.Zero means the field has not been looked up yet. Getter and setter share this
-			/// cache, so whichever runs first does the lookup.
-			/// </summary>
-			static IntPtr EXIF_TAG_RASTER_PADDING_jfieldId;
 
 			/// <summary>
 			/// The Register name and the string passed to GetStaticFieldID must both match the Java
@@ -52,10 +46,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy field-ID cache as above, kept separately for each Java field.
-			/// </summary>
-			static IntPtr EXIF_TAG_RATING_jfieldId;
 
 			[Register ("EXIF_TAG_RATING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRating {
@@ -78,11 +68,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Cached on first get or set. The Java name here has a _PERCENT suffix that the rating
-			/// tag above does not have, so the two cannot share a field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_RATING_PERCENT_jfieldId;
 
 			[Register ("EXIF_TAG_RATING_PERCENT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRatingPercent {
@@ -102,11 +87,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Each constant keeps its own cached ID, because a field ID is only valid for the one
-			/// name and signature it was looked up with.
-			/// </summary>
-			static IntPtr EXIF_TAG_RAW_DATA_UNIQUE_ID_jfieldId;
 
 			[Register ("EXIF_TAG_RAW_DATA_UNIQUE_ID")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRawDataUniqueId {
@@ -126,7 +106,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_RAW_FILE_jfieldId;
 
 			[Register ("EXIF_TAG_RAW_FILE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRawFile {
@@ -146,11 +125,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// The _1 and _2 matrix tags are separate Java fields, so each has its own cached ID
-			/// and lookup string.
-			/// </summary>
-			static IntPtr EXIF_TAG_REDUCTION_MATRIX_1_jfieldId;
 
 			[Register ("EXIF_TAG_REDUCTION_MATRIX_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagReductionMatrix1 {
@@ -170,11 +144,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Kept apart from the _1 cache. Copying the property above without changing both name
-			/// strings would bind the wrong field.
-			/// </summary>
-			static IntPtr EXIF_TAG_REDUCTION_MATRIX_2_jfieldId;
 
 			[Register ("EXIF_TAG_REDUCTION_MATRIX_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagReductionMatrix2 {
@@ -194,7 +163,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_REFERENCE_BLACK_WHITE_jfieldId;
 
 			[Register ("EXIF_TAG_REFERENCE_BLACK_WHITE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagReferenceBlackWhite {
@@ -214,11 +182,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// The three related-image tags below follow one pattern. Only the field-name strings
-			/// and the cache they use tell them apart.
-			/// </summary>
-			static IntPtr EXIF_TAG_RELATED_IMAGE_FILE_FORMAT_jfieldId;
 
 			[Register ("EXIF_TAG_RELATED_IMAGE_FILE_FORMAT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRelatedImageFileFormat {
@@ -238,7 +201,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_RELATED_IMAGE_LENGTH_jfieldId;
 
 			[Register ("EXIF_TAG_RELATED_IMAGE_LENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRelatedImageLength {
@@ -258,7 +220,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_RELATED_IMAGE_WIDTH_jfieldId;
 
 			[Register ("EXIF_TAG_RELATED_IMAGE_WIDTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRelatedImageWidth {
@@ -278,10 +239,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Same caching and reference rules as the other tags.
-			/// </summary>
-			static IntPtr EXIF_TAG_RELATED_SOUND_FILE_jfieldId;
 
 			[Register ("EXIF_TAG_RELATED_SOUND_FILE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRelatedSoundFile {
@@ -301,11 +258,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Looked up by name on first use. Renaming the .NET property does not affect the
-			/// binding, but changing the string does.
-			/// </summary>
-			static IntPtr EXIF_TAG_RESOLUTION_UNIT_jfieldId;
 
 			[Register ("EXIF_TAG_RESOLUTION_UNIT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagResolutionUnit {
@@ -325,11 +277,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Same pattern. Both the getter and the setter check this cache before use, so either
-			/// one can run first.
-			/// </summary>
-			static IntPtr EXIF_TAG_ROWS_PER_STRIP_jfieldId;
 
 			[Register ("EXIF_TAG_ROWS_PER_STRIP")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRowsPerStrip {
@@ -349,11 +296,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Same pattern. The property name in .NET drops the EXIF_TAG_ prefix, but the lookup
-			/// still uses the full Java name.
-			/// </summary>
-			static IntPtr EXIF_TAG_SAMPLES_PER_PIXEL_jfieldId;
 
 			[Register ("EXIF_TAG_SAMPLES_PER_PIXEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSamplesPerPixel {
@@ -373,11 +315,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Distinct from the samples-per-pixel field above, even though the names are close.
-			/// Each has its own cached ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_SAMPLE_FORMAT_jfieldId;
 
 			[Register ("EXIF_TAG_SAMPLE_FORMAT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSampleFormat {
@@ -397,11 +334,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Last tag in this group. It follows the same rules for lookup, ownership and release
-			/// as the others.
-			/// </summary>
-			static IntPtr EXIF_TAG_SATURATION_1_jfieldId;
 
 			[Register ("EXIF_TAG_SATURATION_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSaturation1 {

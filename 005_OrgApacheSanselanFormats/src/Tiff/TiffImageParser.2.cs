@@ -4,30 +4,7 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
-		static Delegate cb_getMetadata_Lorg_apache_sanselan_common_byteSources_ByteSource_Ljava_util_Map_;
-		static IntPtr id_getMetadata_Lorg_apache_sanselan_common_byteSources_ByteSource_Ljava_util_Map_;
-		static Delegate cb_getXmpXml_Lorg_apache_sanselan_common_byteSources_ByteSource_Ljava_util_Map_;
-		static IntPtr id_getXmpXml_Lorg_apache_sanselan_common_byteSources_ByteSource_Ljava_util_Map_;
-		/// <summary>
-		/// Looked up by JNI name through the shared member cache instead of being held in a field
-		/// here.
-		/// </summary>
-		internal static new IntPtr class_ref {
-			get {
-				return JNIEnv.FindClass ("org/apache/sanselan/formats/tiff/TiffImageParser", ref TiffImageParser._members);
-			}
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return class_ref; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return typeof (TiffImageParser); }
-		}
-
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 		/// <summary>
 		/// Builds the callback delegate once and caches it in a static field, so it is never
 		/// collected while Java can still call through it.

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-    public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.Imageparser.ImageParser {
+    public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 
         public static partial class InterfaceConsts {
 

@@ -2,8 +2,7 @@ using Android.Runtime;
 using System;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	[global::Android.Runtime.RegisterAttribute ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 		public static partial class InterfaceConsts {
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_SMIN_SAMPLE_VALUE']"
 			[Register ("EXIF_TAG_SMIN_SAMPLE_VALUE")]

@@ -4,15 +4,8 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']"
-	[Register ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Common.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Caches the JNI field ID for EXIF_TAG_T4OPTIONS. IntPtr.Zero means it has not been
-			/// looked up yet. The getter and setter share this one slot, so the lookup runs at most
-			/// once unless two threads race on first use. In that case both store the same ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_T4OPTIONS_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_T4OPTIONS']"
 			[Register ("EXIF_TAG_T4OPTIONS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagT4options {
@@ -53,11 +46,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_T6OPTIONS, filled on first access and shared by getter
-			/// and setter. Zero means not yet resolved.
-			/// </summary>
-			static IntPtr EXIF_TAG_T6OPTIONS_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_T6OPTIONS']"
 			[Register ("EXIF_TAG_T6OPTIONS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagT6options {
@@ -80,10 +68,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_TARGET_PRINTER, resolved lazily on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_TARGET_PRINTER_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_TARGET_PRINTER']"
 			[Register ("EXIF_TAG_TARGET_PRINTER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTargetPrinter {
@@ -106,11 +90,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_THRESHOLDING, resolved lazily and shared by both
-			/// accessors.
-			/// </summary>
-			static IntPtr EXIF_TAG_THRESHOLDING_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_THRESHOLDING']"
 			[Register ("EXIF_TAG_THRESHOLDING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagThresholding {
@@ -129,11 +108,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_TIFF_EPSTANDARD_ID_1. The Java name, including its
-			/// suffix, must be kept exactly as declared for the lookup to succeed.
-			/// </summary>
-			static IntPtr EXIF_TAG_TIFF_EPSTANDARD_ID_1_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_TIFF_EPSTANDARD_ID_1']"
 			[Register ("EXIF_TAG_TIFF_EPSTANDARD_ID_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTiffEpstandardId1 {
@@ -152,11 +126,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_TIFF_EPSTANDARD_ID_2. It is kept separate from the _1
-			/// slot because each Java field has its own ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_TIFF_EPSTANDARD_ID_2_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_TIFF_EPSTANDARD_ID_2']"
 			[Register ("EXIF_TAG_TIFF_EPSTANDARD_ID_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTiffEpstandardId2 {
@@ -175,10 +144,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_TILE_BYTE_COUNTS, resolved lazily on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_TILE_BYTE_COUNTS_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_TILE_BYTE_COUNTS']"
 			[Register ("EXIF_TAG_TILE_BYTE_COUNTS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileByteCounts {
@@ -197,10 +162,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_TILE_DEPTH, resolved lazily on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_TILE_DEPTH_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_TILE_DEPTH']"
 			[Register ("EXIF_TAG_TILE_DEPTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileDepth {
@@ -219,10 +180,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_TILE_LENGTH, resolved lazily on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_TILE_LENGTH_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_TILE_LENGTH']"
 			[Register ("EXIF_TAG_TILE_LENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileLength {
@@ -241,10 +198,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_TILE_OFFSETS, resolved lazily on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_TILE_OFFSETS_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_TILE_OFFSETS']"
 			[Register ("EXIF_TAG_TILE_OFFSETS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileOffsets {
@@ -263,10 +216,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_TILE_WIDTH, resolved lazily on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_TILE_WIDTH_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_TILE_WIDTH']"
 			[Register ("EXIF_TAG_TILE_WIDTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileWidth {
@@ -285,10 +234,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_TIME_ZONE_OFFSET, resolved lazily on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_TIME_ZONE_OFFSET_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_TIME_ZONE_OFFSET']"
 			[Register ("EXIF_TAG_TIME_ZONE_OFFSET")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTimeZoneOffset {
@@ -307,10 +252,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_TRANSFER_FUNCTION, resolved lazily on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_TRANSFER_FUNCTION_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_TRANSFER_FUNCTION']"
 			[Register ("EXIF_TAG_TRANSFER_FUNCTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransferFunction {
@@ -329,10 +270,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_TRANSFER_RANGE, resolved lazily on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_TRANSFER_RANGE_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_TRANSFER_RANGE']"
 			[Register ("EXIF_TAG_TRANSFER_RANGE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransferRange {
@@ -351,12 +288,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_TRANSFOMATION. The string passed to GetStaticFieldID
-			/// must spell the name exactly as the Java field does. Changing the spelling in the
-			/// lookup alone would make it fail at run time.
-			/// </summary>
-			static IntPtr EXIF_TAG_TRANSFOMATION_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_TRANSFOMATION']"
 			[Register ("EXIF_TAG_TRANSFOMATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransfomation {
@@ -375,10 +306,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_TRANSPARENCY_INDICATOR, resolved lazily on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_TRANSPARENCY_INDICATOR_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_TRANSPARENCY_INDICATOR']"
 			[Register ("EXIF_TAG_TRANSPARENCY_INDICATOR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransparencyIndicator {
@@ -397,10 +324,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_UNCOMPRESSED, resolved lazily on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_UNCOMPRESSED_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_UNCOMPRESSED']"
 			[Register ("EXIF_TAG_UNCOMPRESSED")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagUncompressed {

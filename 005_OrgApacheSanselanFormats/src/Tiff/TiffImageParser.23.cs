@@ -8,11 +8,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']"
 		public static partial class InterfaceConsts {
 
-			/// <summary>
-			/// This holds the cached JNI field ID for EXIF_TAG_UNIQUE_CAMERA_MODEL. The getter and
-			/// the setter share it, so whichever runs first resolves it for both.
-			/// </summary>
-			static IntPtr EXIF_TAG_UNIQUE_CAMERA_MODEL_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_UNIQUE_CAMERA_MODEL']"
 			[Register ("EXIF_TAG_UNIQUE_CAMERA_MODEL")]
@@ -52,11 +47,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_USER_COMMENT. It starts at zero and is
-			/// filled on the first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_USER_COMMENT_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_USER_COMMENT']"
 			[Register ("EXIF_TAG_USER_COMMENT")]
@@ -82,11 +72,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_VERSION_YEAR, filled lazily by whichever
-			/// accessor runs first.
-			/// </summary>
-			static IntPtr EXIF_TAG_VERSION_YEAR_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_VERSION_YEAR']"
 			[Register ("EXIF_TAG_VERSION_YEAR")]
@@ -108,10 +93,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_WANG_ANNOTATION, resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_WANG_ANNOTATION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_WANG_ANNOTATION']"
 			[Register ("EXIF_TAG_WANG_ANNOTATION")]
@@ -132,11 +113,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_WHITE_BALANCE_1. It is separate from the ID
-			/// for EXIF_TAG_WHITE_BALANCE_2 because each Java field resolves to its own ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_BALANCE_1_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_WHITE_BALANCE_1']"
 			[Register ("EXIF_TAG_WHITE_BALANCE_1")]
@@ -156,11 +132,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_WHITE_BALANCE_2, kept apart from the _1
-			/// variant.
-			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_BALANCE_2_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_WHITE_BALANCE_2']"
 			[Register ("EXIF_TAG_WHITE_BALANCE_2")]
@@ -180,10 +151,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_WHITE_LEVEL, resolved lazily.
-			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_LEVEL_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_WHITE_LEVEL']"
 			[Register ("EXIF_TAG_WHITE_LEVEL")]
@@ -203,10 +170,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_WHITE_POINT, resolved lazily.
-			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_POINT_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_WHITE_POINT']"
 			[Register ("EXIF_TAG_WHITE_POINT")]
@@ -226,10 +189,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_WIDTH_RESOLUTION, resolved lazily.
-			/// </summary>
-			static IntPtr EXIF_TAG_WIDTH_RESOLUTION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_WIDTH_RESOLUTION']"
 			[Register ("EXIF_TAG_WIDTH_RESOLUTION")]
@@ -249,11 +208,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_XCLIP_PATH_UNITS. The Java name is used
-			/// exactly as declared, including its spelling.
-			/// </summary>
-			static IntPtr EXIF_TAG_XCLIP_PATH_UNITS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_XCLIP_PATH_UNITS']"
 			[Register ("EXIF_TAG_XCLIP_PATH_UNITS")]
@@ -273,11 +227,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_XPAUTHOR. The XP fields below each keep
-			/// their own ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPAUTHOR_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_XPAUTHOR']"
 			[Register ("EXIF_TAG_XPAUTHOR")]
@@ -297,11 +246,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_XPCOMMENT. It is distinct from the
-			/// EXIF_TAG_USER_COMMENT field above.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPCOMMENT_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_XPCOMMENT']"
 			[Register ("EXIF_TAG_XPCOMMENT")]
@@ -321,10 +265,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_XPKEYWORDS, resolved lazily.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPKEYWORDS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_XPKEYWORDS']"
 			[Register ("EXIF_TAG_XPKEYWORDS")]
@@ -344,10 +284,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_XPOSITION, resolved lazily.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPOSITION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_XPOSITION']"
 			[Register ("EXIF_TAG_XPOSITION")]
@@ -367,10 +303,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_XPSUBJECT, resolved lazily.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPSUBJECT_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_XPSUBJECT']"
 			[Register ("EXIF_TAG_XPSUBJECT")]
@@ -390,10 +322,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_XPTITLE, resolved lazily.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPTITLE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_XPTITLE']"
 			[Register ("EXIF_TAG_XPTITLE")]
@@ -413,11 +341,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_XRESOLUTION. It is separate from
-			/// EXIF_TAG_WIDTH_RESOLUTION because each Java field has its own ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_XRESOLUTION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_XRESOLUTION']"
 			[Register ("EXIF_TAG_XRESOLUTION")]

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Org.Apache.Sanselan.Formats.Tiff {
         /// <java-name>org/apache/sanselan/formats/tiff/TiffImageParser</java-name>
         [global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
-        public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+        public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
         
         public static partial class InterfaceConsts {
             

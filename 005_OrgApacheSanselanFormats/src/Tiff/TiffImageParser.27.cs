@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Common.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 		public static partial class InterfaceConsts {
 			/// <java-name>
 			/// ALL_GPS_TAGS

@@ -4,16 +4,9 @@ using System.Collections.Generic;
 
 namespace Org.Apache.Sanselan.Formats.Tiff
 {
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 		public static partial class InterfaceConsts {
 
-			/// <summary>
-			/// Each property caches its JNI field ID in a static IntPtr. IntPtr.Zero means the ID
-			/// has not been looked up yet, so the first get or set does the lookup and later calls
-			/// reuse it. If two threads race here, both look up the same field of the same class
-			/// and store the same ID.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_LATITUDE_jfieldId;
 			/// <summary>
 			/// The Register name must stay identical to the Java field name passed to
 			/// GetStaticFieldID below, because it links this property to that field.
@@ -57,10 +50,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same pattern as the latitude property, for the GPS_TAG_GPS_LATITUDE_REF field.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_LATITUDE_REF_jfieldId;
 			[Register ("GPS_TAG_GPS_LATITUDE_REF")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsLatitudeRef {
 				get {
@@ -82,10 +71,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same lazy field-ID caching as above, for GPS_TAG_GPS_LONGITUDE.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_LONGITUDE_jfieldId;
 			[Register ("GPS_TAG_GPS_LONGITUDE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsLongitude {
 				get {
@@ -103,10 +88,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same pattern, for GPS_TAG_GPS_LONGITUDE_REF.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_LONGITUDE_REF_jfieldId;
 			[Register ("GPS_TAG_GPS_LONGITUDE_REF")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsLongitudeRef {
 				get {
@@ -124,10 +105,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same pattern, for GPS_TAG_GPS_MAP_DATUM.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_MAP_DATUM_jfieldId;
 			[Register ("GPS_TAG_GPS_MAP_DATUM")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsMapDatum {
 				get {
@@ -145,10 +122,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same pattern, for GPS_TAG_GPS_MEASURE_MODE.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_MEASURE_MODE_jfieldId;
 			[Register ("GPS_TAG_GPS_MEASURE_MODE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsMeasureMode {
 				get {
@@ -166,10 +139,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same pattern, for GPS_TAG_GPS_PROCESSING_METHOD.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_PROCESSING_METHOD_jfieldId;
 			[Register ("GPS_TAG_GPS_PROCESSING_METHOD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsProcessingMethod {
 				get {
@@ -187,10 +156,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same pattern, for GPS_TAG_GPS_SATELLITES.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_SATELLITES_jfieldId;
 			[Register ("GPS_TAG_GPS_SATELLITES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsSatellites {
 				get {
@@ -208,10 +173,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same pattern, for GPS_TAG_GPS_SPEED.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_SPEED_jfieldId;
 			[Register ("GPS_TAG_GPS_SPEED")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsSpeed {
 				get {
@@ -229,10 +190,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same pattern, for GPS_TAG_GPS_SPEED_REF.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_SPEED_REF_jfieldId;
 			[Register ("GPS_TAG_GPS_SPEED_REF")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsSpeedRef {
 				get {
@@ -250,10 +207,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same pattern, for GPS_TAG_GPS_STATUS.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_STATUS_jfieldId;
 			[Register ("GPS_TAG_GPS_STATUS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsStatus {
 				get {
@@ -271,10 +224,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same pattern, for GPS_TAG_GPS_TIME_STAMP.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_TIME_STAMP_jfieldId;
 			[Register ("GPS_TAG_GPS_TIME_STAMP")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsTimeStamp {
 				get {
@@ -292,10 +241,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same pattern, for GPS_TAG_GPS_TRACK.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_TRACK_jfieldId;
 			[Register ("GPS_TAG_GPS_TRACK")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsTrack {
 				get {
@@ -313,10 +258,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same pattern, for GPS_TAG_GPS_TRACK_REF.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_TRACK_REF_jfieldId;
 			[Register ("GPS_TAG_GPS_TRACK_REF")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsTrackRef {
 				get {
@@ -334,10 +275,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same pattern, for GPS_TAG_GPS_VERSION_ID.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_VERSION_ID_jfieldId;
 			[Register ("GPS_TAG_GPS_VERSION_ID")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsVersionId {
 				get {
@@ -355,11 +292,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// This field is a Java array of TagInfo rather than a single object. Its cached ID
-			/// follows the same zero-means-unlooked-up rule.
-			/// </summary>
-			static IntPtr ALL_TIFF_TAGS_jfieldId;
 			/// <summary>
 			/// The property is exposed as IList, but the Java side holds a plain array. The getter
 			/// and setter convert through JavaArray rather than Java.Lang.Object.
@@ -391,10 +323,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
-            /// <summary>
-            /// Same single-object pattern, for TIFF_TAG_ARTIST.
-            /// </summary>
-            static IntPtr TIFF_TAG_ARTIST_jfieldId;
 			[Register ("TIFF_TAG_ARTIST")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagArtist {
 				get {
@@ -414,10 +342,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
-			/// <summary>
-			/// Same pattern, for TIFF_TAG_BITS_PER_SAMPLE.
-			/// </summary>
-			static IntPtr TIFF_TAG_BITS_PER_SAMPLE_jfieldId;
 			[Register ("TIFF_TAG_BITS_PER_SAMPLE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagBitsPerSample {
 				get {

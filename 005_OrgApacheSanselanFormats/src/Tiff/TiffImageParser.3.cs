@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 		// The following are C# equivalents of the Java Constants and Static Fields values.
 		//    Does not include static fields that are either SerialVersionUID or Msil ... fields.
 

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-    public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.Common.ImageParser {
+    public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 
         /// <summary>Provides the list of static methods and properties that connect to the Java class.</summary>
         public static partial class InterfaceConsts {

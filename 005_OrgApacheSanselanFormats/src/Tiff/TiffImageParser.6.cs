@@ -2,14 +2,8 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
- public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+ public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
   public static partial class InterfaceConsts {
-   /// <summary>
-   /// Caches the JNI field ID for this static field. Zero means it has not been looked up yet. The
-   /// getter and setter both fill it, so whichever runs first pays for the lookup. If two threads
-   /// race, each stores the ID of the same field.
-   /// </summary>
-   static IntPtr EXIF_TAG_BLACK_LEVEL_REPEAT_DIM_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_BLACK_LEVEL_REPEAT_DIM']"
    [Register ("EXIF_TAG_BLACK_LEVEL_REPEAT_DIM")]
@@ -44,11 +38,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// Same lazy field-ID cache as above. Zero means the brightness field has not been looked up
-   /// yet.
-   /// </summary>
-   static IntPtr EXIF_TAG_BRIGHTNESS_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_BRIGHTNESS']"
    [Register ("EXIF_TAG_BRIGHTNESS")]
@@ -71,11 +60,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// The brightness value tag has its own Java field and cached ID, separate from the brightness
-   /// tag above.
-   /// </summary>
-   static IntPtr EXIF_TAG_BRIGHTNESS_VALUE_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_BRIGHTNESS_VALUE']"
    [Register ("EXIF_TAG_BRIGHTNESS_VALUE")]
@@ -98,11 +82,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// The "_1" and "_2" illuminant tags are distinct Java fields. Each has its own cached ID, and
-   /// the two must not share one.
-   /// </summary>
-   static IntPtr EXIF_TAG_CALIBRATION_ILLUMINANT_1_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CALIBRATION_ILLUMINANT_1']"
    [Register ("EXIF_TAG_CALIBRATION_ILLUMINANT_1")]
@@ -124,10 +103,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// The second illuminant tag uses the same caching pattern as the first, under its own ID.
-   /// </summary>
-   static IntPtr EXIF_TAG_CALIBRATION_ILLUMINANT_2_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CALIBRATION_ILLUMINANT_2']"
    [Register ("EXIF_TAG_CALIBRATION_ILLUMINANT_2")]
@@ -149,10 +124,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// The camera calibration tags "_1" and "_2" each cache a separate field ID.
-   /// </summary>
-   static IntPtr EXIF_TAG_CAMERA_CALIBRATION_1_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CAMERA_CALIBRATION_1']"
    [Register ("EXIF_TAG_CAMERA_CALIBRATION_1")]
@@ -174,10 +145,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// Cache for the second camera calibration field. Zero until first use.
-   /// </summary>
-   static IntPtr EXIF_TAG_CAMERA_CALIBRATION_2_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CAMERA_CALIBRATION_2']"
    [Register ("EXIF_TAG_CAMERA_CALIBRATION_2")]
@@ -199,10 +166,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// Cached field ID for the camera serial number tag.
-   /// </summary>
-   static IntPtr EXIF_TAG_CAMERA_SERIAL_NUMBER_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CAMERA_SERIAL_NUMBER']"
    [Register ("EXIF_TAG_CAMERA_SERIAL_NUMBER")]
@@ -224,10 +187,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// Cell length and cell width are separate Java fields, each with its own cached ID.
-   /// </summary>
-   static IntPtr EXIF_TAG_CELL_LENGTH_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CELL_LENGTH']"
    [Register ("EXIF_TAG_CELL_LENGTH")]
@@ -249,10 +208,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// Cache for the cell width field. Zero means it has not been looked up.
-   /// </summary>
-   static IntPtr EXIF_TAG_CELL_WIDTH_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CELL_WIDTH']"
    [Register ("EXIF_TAG_CELL_WIDTH")]
@@ -274,11 +229,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// The C# property name ExifTagCfalayout follows the Java constant, and the Register attribute
-   /// ties the two together.
-   /// </summary>
-   static IntPtr EXIF_TAG_CFALAYOUT_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CFALAYOUT']"
    [Register ("EXIF_TAG_CFALAYOUT")]
@@ -300,10 +250,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// CFAPATTERN and CFAPATTERN_2 are different Java fields. Their cached IDs must not be swapped.
-   /// </summary>
-   static IntPtr EXIF_TAG_CFAPATTERN_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CFAPATTERN']"
    [Register ("EXIF_TAG_CFAPATTERN")]
@@ -325,10 +271,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// Cached ID for the second CFA pattern field.
-   /// </summary>
-   static IntPtr EXIF_TAG_CFAPATTERN_2_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CFAPATTERN_2']"
    [Register ("EXIF_TAG_CFAPATTERN_2")]
@@ -350,10 +292,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// Cache for the CFA plane colour tag field.
-   /// </summary>
-   static IntPtr EXIF_TAG_CFAPLANE_COLOR_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CFAPLANE_COLOR']"
    [Register ("EXIF_TAG_CFAPLANE_COLOR")]
@@ -375,10 +313,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// Cached ID for the CFA repeat pattern dimension field.
-   /// </summary>
-   static IntPtr EXIF_TAG_CFAREPEAT_PATTERN_DIM_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CFAREPEAT_PATTERN_DIM']"
    [Register ("EXIF_TAG_CFAREPEAT_PATTERN_DIM")]
@@ -400,10 +334,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// Cached ID for the chroma blur radius field. Zero means not yet looked up.
-   /// </summary>
-   static IntPtr EXIF_TAG_CHROMA_BLUR_RADIUS_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CHROMA_BLUR_RADIUS']"
    [Register ("EXIF_TAG_CHROMA_BLUR_RADIUS")]
@@ -425,10 +355,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
     }
    }
 
-   /// <summary>
-   /// Cached ID for the clean fax data field.
-   /// </summary>
-   static IntPtr EXIF_TAG_CLEAN_FAX_DATA_jfieldId;
 
    // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CLEAN_FAX_DATA']"
    [Register ("EXIF_TAG_CLEAN_FAX_DATA")]

@@ -2,8 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	[global::Android.Runtime.RegisterAttribute ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 		
 		/// <summary>
 		/// Each property here wraps one public static TagInfo field declared on the Java
@@ -11,7 +10,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 		/// getter can return a different managed object each time for the same Java object. Compare
 		/// the values with Equals, not by reference.
 		/// </summary>
-		public static class InterfaceConsts {
+		public static partial class InterfaceConsts {
 			
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_COPYRIGHT']"
 			[Register ("EXIF_TAG_COPYRIGHT")]
@@ -62,12 +61,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			/// <summary>
-			/// Holds the cached JNI field ID, which starts at IntPtr.Zero until the first get or
-			/// set. A field ID stays valid as long as its class is loaded, so it is never
-			/// refreshed.
-			/// </summary>
-			static IntPtr EXIF_TAG_COPYRIGHT_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CREATE_DATE']"
 			[Register ("EXIF_TAG_CREATE_DATE")]
@@ -93,7 +86,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_CREATE_DATE_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CURRENT_ICCPROFILE']"
 			[Register ("EXIF_TAG_CURRENT_ICCPROFILE")]
@@ -116,7 +108,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_CURRENT_ICCPROFILE_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX']"
 			[Register ("EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX")]
@@ -139,7 +130,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_CUSTOM_RENDERED']"
 			[Register ("EXIF_TAG_CUSTOM_RENDERED")]
@@ -161,7 +151,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_CUSTOM_RENDERED_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_DATA_TYPE']"
 			[Register ("EXIF_TAG_DATA_TYPE")]
@@ -183,7 +172,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_DATA_TYPE_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_DATE_TIME_ORIGINAL']"
 			[Register ("EXIF_TAG_DATE_TIME_ORIGINAL")]
@@ -205,7 +193,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_DATE_TIME_ORIGINAL_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_DECODE']"
 			[Register ("EXIF_TAG_DECODE")]
@@ -227,7 +214,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_DECODE_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_DEFAULT_CROP_ORIGIN']"
 			[Register ("EXIF_TAG_DEFAULT_CROP_ORIGIN")]
@@ -249,7 +235,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_DEFAULT_CROP_ORIGIN_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_DEFAULT_CROP_SIZE']"
 			[Register ("EXIF_TAG_DEFAULT_CROP_SIZE")]
@@ -271,7 +256,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_DEFAULT_CROP_SIZE_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_DEFAULT_IMAGE_COLOR']"
 			[Register ("EXIF_TAG_DEFAULT_IMAGE_COLOR")]
@@ -293,7 +277,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_DEFAULT_IMAGE_COLOR_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_DEFAULT_SCALE']"
 			[Register ("EXIF_TAG_DEFAULT_SCALE")]
@@ -315,7 +298,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_DEFAULT_SCALE_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_DEVICE_SETTING_DESCRIPTION']"
 			[Register ("EXIF_TAG_DEVICE_SETTING_DESCRIPTION")]
@@ -337,7 +319,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_DEVICE_SETTING_DESCRIPTION_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_DIGITAL_ZOOM_RATIO']"
 			[Register ("EXIF_TAG_DIGITAL_ZOOM_RATIO")]
@@ -359,7 +340,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_DIGITAL_ZOOM_RATIO_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_DNG_ADOBE_DATA']"
 			[Register ("EXIF_TAG_DNG_ADOBE_DATA")]
@@ -381,7 +361,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_DNG_ADOBE_DATA_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_DNG_BACKWARD_VERSION']"
 			[Register ("EXIF_TAG_DNG_BACKWARD_VERSION")]
@@ -403,7 +382,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_DNG_BACKWARD_VERSION_jfieldId;
 
 			// Metadata.Xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='EXIF_TAG_DNG_LENS_INFO']"
 			[Register ("EXIF_TAG_DNG_LENS_INFO")]
@@ -425,7 +403,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr EXIF_TAG_DNG_LENS_INFO_jfieldId;
 		}
 	}
 }

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
 	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 
 		/// <summary>

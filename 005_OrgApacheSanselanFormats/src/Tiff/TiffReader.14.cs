@@ -5,29 +5,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 
 	public partial class TiffReader : global::Org.Apache.Sanselan.Common.BinaryFileParser {
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Cached JNI field IDs, one per bound Java static field. Each starts as IntPtr.Zero
-			/// and is filled on first use by the getter or setter, so a Zero value always means
-			/// "not looked up yet", never "lookup failed".
-			/// </summary>
-			private static System.IntPtr EXIF_TAG_WHITE_BALANCE_2_jfieldId;
-			private static System.IntPtr EXIF_TAG_WHITE_LEVEL_jfieldId;
-			private static System.IntPtr EXIF_TAG_WHITE_POINT_jfieldId;
-			private static System.IntPtr EXIF_TAG_WIDTH_RESOLUTION_jfieldId;
-			private static System.IntPtr EXIF_TAG_XCLIP_PATH_UNITS_jfieldId;
-			private static System.IntPtr EXIF_TAG_XPAUTHOR_jfieldId;
-			private static System.IntPtr EXIF_TAG_XPCOMMENT_jfieldId;
-			private static System.IntPtr EXIF_TAG_XPKEYWORDS_jfieldId;
-			private static System.IntPtr EXIF_TAG_XPOSITION_jfieldId;
-			private static System.IntPtr EXIF_TAG_XPSUBJECT_jfieldId;
-			private static System.IntPtr EXIF_TAG_XPTITLE_jfieldId;
-			private static System.IntPtr EXIF_TAG_XRESOLUTION_jfieldId;
-			private static System.IntPtr EXIF_TAG_YCBCR_COEFFICIENTS_jfieldId;
-			private static System.IntPtr EXIF_TAG_YCBCR_POSITIONING_jfieldId;
-			private static System.IntPtr EXIF_TAG_YCBCR_SUB_SAMPLING_jfieldId;
-			private static System.IntPtr EXIF_TAG_YCLIP_PATH_UNITS_jfieldId;
-			private static System.IntPtr EXIF_TAG_YPOSITION_jfieldId;
-			private static System.IntPtr EXIF_TAG_YRESOLUTION_jfieldId;
 
 			/// <summary>
 			/// The Register attribute ties this property to the Java static field of the same name.

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffReader']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffReader", DoNotGenerateAcw=true)]
 	public partial class TiffReader : global::Org.Apache.Sanselan.Common.BinaryFileParser {
 
 		public static partial class InterfaceConsts {

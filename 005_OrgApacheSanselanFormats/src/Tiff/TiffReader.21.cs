@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffReader", DoNotGenerateAcw=true)]
 	public partial class TiffReader : global::Org.Apache.Sanselan.Common.BinaryFileParser {
 
 		/// <summary>
@@ -10,28 +9,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 		/// reached through class_ref. All of them follow the same pattern, so a change to one
 		/// usually belongs in every one.
 		/// </summary>
-		public static class InterfaceConsts {
-			/// <summary>
-			/// Each cached JNI field ID starts as IntPtr.Zero and is filled on first use by the
-			/// getter or the setter. It is never reset.
-			/// </summary>
-			static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId;
-			static IntPtr TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId;
-			static IntPtr TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId;
-			static IntPtr TIFF_TAG_JPEG_PROC_jfieldId;
-			static IntPtr TIFF_TAG_JPEG_QTABLES_jfieldId;
-			static IntPtr TIFF_TAG_JPEG_RESTART_INTERVAL_jfieldId;
-			static IntPtr TIFF_TAG_MAKE_jfieldId;
-			static IntPtr TIFF_TAG_MAX_SAMPLE_VALUE_jfieldId;
-			static IntPtr TIFF_TAG_MIN_SAMPLE_VALUE_jfieldId;
-			static IntPtr TIFF_TAG_MODEL_jfieldId;
-			static IntPtr TIFF_TAG_NEW_SUBFILE_TYPE_jfieldId;
-			static IntPtr TIFF_TAG_NUMBER_OF_INKS_jfieldId;
-			static IntPtr TIFF_TAG_ORIENTATION_jfieldId;
-			static IntPtr TIFF_TAG_PAGE_NAME_jfieldId;
-			static IntPtr TIFF_TAG_PAGE_NUMBER_jfieldId;
-			static IntPtr TIFF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
-			static IntPtr TIFF_TAG_PLANAR_CONFIGURATION_jfieldId;
+		public static partial class InterfaceConsts {
 
 			/// <summary>
 			/// The Register attribute ties this property to the Java field name. The binding

@@ -6,7 +6,6 @@ using Android.Views;
 using Android.Widget;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	[global::Android.Runtime.RegisterAttribute ("org/apache/sanselan/formats/tiff/TiffReader", DoNotGenerateAcw=true)]
 	public partial class TiffReader : global::Org.Apache.Sanselan.Common.BinaryFileParser {
 
 		public static partial class InterfaceConsts {

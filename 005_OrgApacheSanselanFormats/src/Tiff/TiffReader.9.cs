@@ -2,15 +2,9 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffReader", DoNotGenerateAcw=true)]
 	public partial class TiffReader : global::Org.Apache.Sanselan.Common.BinaryFileParser
 	{
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_LENS. A field ID stays valid as long as the class
-			/// stays loaded, so it is never refreshed.
-			/// </summary>
-			static IntPtr EXIF_TAG_LENS_jfieldId;
 
 			/// <summary>
 			/// Register ties this property to the Java field name; renaming the string breaks the
@@ -53,7 +47,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_LIGHT_SOURCE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_LIGHT_SOURCE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLightSource {
@@ -77,7 +70,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_LINEARIZATION_TABLE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_LINEARIZATION_TABLE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLinearizationTable {
@@ -100,7 +92,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_LINEAR_RESPONSE_LIMIT_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_LINEAR_RESPONSE_LIMIT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLinearResponseLimit {
@@ -122,7 +113,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_LOCALIZED_CAMERA_MODEL_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_LOCALIZED_CAMERA_MODEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLocalizedCameraModel {
@@ -144,7 +134,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_MAKE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_MAKE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMake {
@@ -166,7 +155,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_MAKER_NOTE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_MAKER_NOTE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMakerNote {
@@ -188,7 +176,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_MAKER_NOTE_SAFETY_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_MAKER_NOTE_SAFETY")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMakerNoteSafety {
@@ -210,7 +197,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_MASKED_AREAS_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_MASKED_AREAS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMaskedAreas {
@@ -232,7 +218,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_MATTEING_jfieldId;
 
 			/// <summary>
 			/// The Java field name is spelled EXIF_TAG_MATTEING and must stay that way to match the
@@ -258,7 +243,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_MAX_APERTURE_VALUE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_MAX_APERTURE_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMaxApertureValue {
@@ -280,7 +264,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_MAX_SAMPLE_VALUE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_MAX_SAMPLE_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMaxSampleValue {
@@ -302,7 +285,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_MDCOLOR_TABLE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_MDCOLOR_TABLE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdcolorTable {
@@ -324,7 +306,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_MDFILE_TAG_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_MDFILE_TAG")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdfileTag {
@@ -346,7 +327,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_MDFILE_UNITS_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_MDFILE_UNITS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdfileUnits {
@@ -368,7 +348,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_MDLAB_NAME_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_MDLAB_NAME")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdlabName {
@@ -390,7 +369,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_MDPREP_DATE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_MDPREP_DATE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdprepDate {
@@ -412,7 +390,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_MDPREP_TIME_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_MDPREP_TIME")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdprepTime {

@@ -7,7 +7,6 @@ using Org.Apache.Sanselan.Common;
 using Org.Apache.Sanselan.Common.ByteSources;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffReader", DoNotGenerateAcw=true)]
 	public partial class TiffReader : global::Org.Apache.Sanselan.Common.BinaryFileParser {
 		/// <summary>
 		/// This is the cached class handle. FindClass fills it on first use through the ref

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
-	[global::Android.Runtime.RegisterAttribute ("org/apache/sanselan/formats/tiff/constants/AllTagConstants")]
 	public abstract partial class AllTagConstants {
     /// <summary>
     /// Each property here follows one pattern: a lazily cached field ID, a read through a

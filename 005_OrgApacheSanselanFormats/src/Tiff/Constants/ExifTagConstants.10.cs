@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/constants/ExifTagConstants")]
 	public abstract partial class ExifTagConstants {
 
 		/// <summary>

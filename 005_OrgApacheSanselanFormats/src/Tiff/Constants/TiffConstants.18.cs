@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/constants/TiffConstants", DoNotGenerateAcw=true)]
 	public abstract partial class TiffConstants {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_DIRECTORY_INTEROP_IFD']"

@@ -4,16 +4,8 @@ using Java.Interop;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 {
-	[global::Android.Runtime.RegisterAttribute ("org/apache/sanselan/formats/tiff/constants/TiffConstants")]
 	public abstract partial class TiffConstants
 	{
-		/// <summary>
-		/// Cached JNI field ID for the Java static EXIF_TAG_EXPOSURE_MODE. IntPtr.Zero means it has
-		/// not been looked up yet. Every property below follows the same pattern with its own cache
-		/// field. A field ID stays valid while its class is loaded, so one lookup can serve every
-		/// later get and set.
-		/// </summary>
-		static IntPtr EXIF_TAG_EXPOSURE_MODE_jfieldId;
 
 		/// <summary>
 		/// RegisterAttribute ties this managed property to the Java field of the same name.
@@ -57,11 +49,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_EXPOSURE_PROGRAM, resolved on first access through either
-		/// accessor.
-		/// </summary>
-		static IntPtr EXIF_TAG_EXPOSURE_PROGRAM_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_EXPOSURE_PROGRAM")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExposureProgram {
@@ -82,10 +69,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_EXPOSURE_TIME. Zero until the first get or set.
-		/// </summary>
-		static IntPtr EXIF_TAG_EXPOSURE_TIME_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_EXPOSURE_TIME")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExposureTime {
@@ -105,10 +88,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_EXTRA_SAMPLES.
-		/// </summary>
-		static IntPtr EXIF_TAG_EXTRA_SAMPLES_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_EXTRA_SAMPLES")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExtraSamples {
@@ -127,10 +106,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_FAX_PROFILE.
-		/// </summary>
-		static IntPtr EXIF_TAG_FAX_PROFILE_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FAX_PROFILE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFaxProfile {
@@ -149,10 +124,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_FAX_RECV_PARAMS.
-		/// </summary>
-		static IntPtr EXIF_TAG_FAX_RECV_PARAMS_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FAX_RECV_PARAMS")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFaxRecvParams {
@@ -171,10 +142,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_FAX_RECV_TIME.
-		/// </summary>
-		static IntPtr EXIF_TAG_FAX_RECV_TIME_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FAX_RECV_TIME")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFaxRecvTime {
@@ -193,10 +160,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_FAX_SUB_ADDRESS.
-		/// </summary>
-		static IntPtr EXIF_TAG_FAX_SUB_ADDRESS_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FAX_SUB_ADDRESS")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFaxSubAddress {
@@ -215,10 +178,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_FILE_SOURCE.
-		/// </summary>
-		static IntPtr EXIF_TAG_FILE_SOURCE_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FILE_SOURCE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFileSource {
@@ -237,10 +196,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_FILL_ORDER.
-		/// </summary>
-		static IntPtr EXIF_TAG_FILL_ORDER_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FILL_ORDER")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFillOrder {
@@ -259,11 +214,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_FLASH. It is kept separate from the FLASHPIX and FLASH_ENERGY
-		/// caches below. Sharing one cache between fields would return the wrong tag.
-		/// </summary>
-		static IntPtr EXIF_TAG_FLASH_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FLASH")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFlash {
@@ -282,10 +232,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_FLASHPIX_VERSION.
-		/// </summary>
-		static IntPtr EXIF_TAG_FLASHPIX_VERSION_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FLASHPIX_VERSION")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFlashpixVersion {
@@ -304,11 +250,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_FLASH_ENERGY. This is a distinct Java field from the _EXIF_IFD
-		/// variant below, so each needs its own ID.
-		/// </summary>
-		static IntPtr EXIF_TAG_FLASH_ENERGY_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FLASH_ENERGY")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFlashEnergy {
@@ -327,10 +268,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_FLASH_ENERGY_EXIF_IFD.
-		/// </summary>
-		static IntPtr EXIF_TAG_FLASH_ENERGY_EXIF_IFD_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FLASH_ENERGY_EXIF_IFD")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFlashEnergyExifIfd {
@@ -349,11 +286,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_FNUMBER. The Java name keeps FNUMBER as one word, and the managed
-		/// name Fnumber follows it.
-		/// </summary>
-		static IntPtr EXIF_TAG_FNUMBER_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FNUMBER")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFnumber {
@@ -372,10 +304,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_FOCAL_LENGTH.
-		/// </summary>
-		static IntPtr EXIF_TAG_FOCAL_LENGTH_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FOCAL_LENGTH")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFocalLength {
@@ -394,11 +322,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_FOCAL_LENGTH_IN_35MM_FORMAT. The digits and MM are part of the
-		/// Java name and must stay in the lookup string.
-		/// </summary>
-		static IntPtr EXIF_TAG_FOCAL_LENGTH_IN_35MM_FORMAT_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FOCAL_LENGTH_IN_35MM_FORMAT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFocalLengthIn35mmFormat {
@@ -417,10 +340,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT.
-		/// </summary>
-		static IntPtr EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFocalPlaneResolutionUnit {
@@ -439,11 +358,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
-		/// <summary>
-		/// Cached ID for EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT_EXIF_IFD. This is a separate Java
-		/// field from the one above, with its own ID.
-		/// </summary>
-		static IntPtr EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT_EXIF_IFD_jfieldId;
 
 		[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT_EXIF_IFD")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFocalPlaneResolutionUnitExifIfd {

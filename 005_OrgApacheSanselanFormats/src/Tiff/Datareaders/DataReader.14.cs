@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
 {
-    [Android.Runtime.Register ("org/apache/sanselan/formats/tiff/datareaders/DataReader", DoNotGenerateAcw=true)]
     public abstract partial class DataReader : Java.Lang.Object
     {
 
@@ -13,31 +12,8 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
         /// to the live Java static field rather than a copy held in .NET, so a value assigned
         /// through a setter is what Java code and later reads both see.
         /// </summary>
-        public static class InterfaceConsts
+        public static partial class InterfaceConsts
         {
-            /// <summary>
-            /// One cached JNI field ID per exposed Java constant. Each starts as IntPtr.Zero and is
-            /// filled on first use by either the getter or the setter of its property, whichever
-            /// runs first.
-            /// </summary>
-            static global::System.IntPtr EXIF_TAG_MDSCALE_PIXEL_jfieldId;
-            static global::System.IntPtr EXIF_TAG_METERING_MODE_jfieldId;
-            static global::System.IntPtr EXIF_TAG_MIN_SAMPLE_VALUE_jfieldId;
-            static global::System.IntPtr EXIF_TAG_MODEL_jfieldId;
-            static global::System.IntPtr EXIF_TAG_MODEL_2_jfieldId;
-            static global::System.IntPtr EXIF_TAG_MODEL_TIE_POINT_jfieldId;
-            static global::System.IntPtr EXIF_TAG_MODEL_TRANSFORM_jfieldId;
-            static global::System.IntPtr EXIF_TAG_MODE_NUMBER_jfieldId;
-            static global::System.IntPtr EXIF_TAG_MODIFY_DATE_jfieldId;
-            static global::System.IntPtr EXIF_TAG_MOIRE_FILTER_jfieldId;
-            static global::System.IntPtr EXIF_TAG_NOISE_1_jfieldId;
-            static global::System.IntPtr EXIF_TAG_NOISE_2_jfieldId;
-            static global::System.IntPtr EXIF_TAG_NUMBEROF_INKS_jfieldId;
-            static global::System.IntPtr EXIF_TAG_OCE_APPLICATION_SELECTOR_jfieldId;
-            static global::System.IntPtr EXIF_TAG_OCE_IDNUMBER_jfieldId;
-            static global::System.IntPtr EXIF_TAG_OCE_IMAGE_LOGIC_jfieldId;
-            static global::System.IntPtr EXIF_TAG_OCE_SCANJOB_DESC_jfieldId;
-            static global::System.IntPtr EXIF_TAG_OFFSET_SCHEMA_jfieldId;
             /// <summary>
             /// The Register name ties this property to its Java field and has to stay in step with
             /// the string passed to GetStaticFieldID below; renaming only one of them breaks the

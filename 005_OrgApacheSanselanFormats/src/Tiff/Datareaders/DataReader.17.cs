@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/datareaders/DataReader", DoNotGenerateAcw=true)]
 	public abstract partial class DataReader : Java.Lang.Object {
 		public static partial class InterfaceConsts {
 

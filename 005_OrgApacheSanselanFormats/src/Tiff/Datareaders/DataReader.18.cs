@@ -4,7 +4,6 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
-	[global::Android.Runtime.RegisterAttribute ("org/apache/sanselan/formats/tiff/datareaders/DataReader", DoNotGenerateAcw=true)]
 	public abstract partial class DataReader : global::Java.Lang.Object {
 
 		public static partial class InterfaceConsts {

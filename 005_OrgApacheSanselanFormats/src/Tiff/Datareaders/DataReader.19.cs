@@ -4,19 +4,11 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 
 
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/datareaders/DataReader", DoNotGenerateAcw=true)]
 	public abstract partial class DataReader : global::Java.Lang.Object {
 
 
 		public static partial class InterfaceConsts {
 
-			/// <summary>
-			/// Each property caches its JNI field ID in a static that starts as IntPtr.Zero and is
-			/// looked up on first use by the getter or the setter, whichever runs first. Two
-			/// threads may both do the lookup, but they store the same ID for the same field, so
-			/// the repeated write does no harm.
-			/// </summary>
-			static IntPtr EXIF_TAG_TILE_BYTE_COUNTS_jfieldId;
 			/// <summary>
 			/// The Register name must be exactly the Java field name. The binding uses it to match
 			/// this property to EXIF_TAG_TILE_BYTE_COUNTS on the Java side.
@@ -52,11 +44,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy ID caching as the tile byte counts property. Each field keeps its own
-			/// cache, so a lookup for one field never fills another's.
-			/// </summary>
-			static IntPtr EXIF_TAG_TILE_DEPTH_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_TILE_DEPTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileDepth {
 				get {
@@ -76,10 +63,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Lazy field ID cache for EXIF_TAG_TILE_LENGTH, filled on first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_TILE_LENGTH_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_TILE_LENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileLength {
 				get {
@@ -99,10 +82,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Lazy field ID cache for EXIF_TAG_TILE_OFFSETS, filled on first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_TILE_OFFSETS_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_TILE_OFFSETS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileOffsets {
 				get {
@@ -120,10 +99,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Lazy field ID cache for EXIF_TAG_TILE_WIDTH, filled on first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_TILE_WIDTH_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_TILE_WIDTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileWidth {
 				get {
@@ -142,11 +117,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Lazy field ID cache for EXIF_TAG_TIME_ZONE_OFFSET. The name and signature must match
-			/// the Java field exactly.
-			/// </summary>
-			static IntPtr EXIF_TAG_TIME_ZONE_OFFSET_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_TIME_ZONE_OFFSET")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTimeZoneOffset {
 				get {
@@ -165,10 +135,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Lazy field ID cache for EXIF_TAG_TRANSFER_FUNCTION, filled on first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_TRANSFER_FUNCTION_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_TRANSFER_FUNCTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransferFunction {
 				get {
@@ -186,10 +152,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Lazy field ID cache for EXIF_TAG_TRANSFER_RANGE, filled on first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_TRANSFER_RANGE_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_TRANSFER_RANGE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransferRange {
 				get {
@@ -206,11 +168,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// The Java field is named EXIF_TAG_TRANSFOMATION, and the lookup strings must use that
-			/// spelling to resolve. Changing the spelling here alone would make the lookup fail.
-			/// </summary>
-			static IntPtr EXIF_TAG_TRANSFOMATION_jfieldId;
 			/// <summary>
 			/// The Register name must keep the same spelling as the Java field.
 			/// </summary>
@@ -230,10 +187,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Lazy field ID cache for EXIF_TAG_TRANSPARENCY_INDICATOR, filled on first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_TRANSPARENCY_INDICATOR_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_TRANSPARENCY_INDICATOR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransparencyIndicator {
 				get {
@@ -251,10 +204,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Lazy field ID cache for EXIF_TAG_UNCOMPRESSED, filled on first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_UNCOMPRESSED_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_UNCOMPRESSED")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagUncompressed {
 				get {
@@ -271,10 +220,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Lazy field ID cache for EXIF_TAG_UNIQUE_CAMERA_MODEL, filled on first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_UNIQUE_CAMERA_MODEL_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_UNIQUE_CAMERA_MODEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagUniqueCameraModel {
 				get {
@@ -291,10 +236,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Lazy field ID cache for EXIF_TAG_USER_COMMENT, filled on first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_USER_COMMENT_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_USER_COMMENT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagUserComment {
 				get {
@@ -312,10 +253,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Lazy field ID cache for EXIF_TAG_VERSION_YEAR, filled on first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_VERSION_YEAR_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_VERSION_YEAR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagVersionYear {
 				get {
@@ -332,10 +269,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Lazy field ID cache for EXIF_TAG_WANG_ANNOTATION, filled on first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_WANG_ANNOTATION_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_WANG_ANNOTATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWangAnnotation {
 				get {
@@ -352,11 +285,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Lazy field ID cache for EXIF_TAG_WHITE_BALANCE_1. It is kept apart from
-			/// WHITE_BALANCE_2 because the two are different Java fields with different IDs.
-			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_BALANCE_1_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_WHITE_BALANCE_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWhiteBalance1 {
 				get {
@@ -373,10 +301,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Lazy field ID cache for EXIF_TAG_WHITE_BALANCE_2, filled on first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_BALANCE_2_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_WHITE_BALANCE_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWhiteBalance2 {
 				get {
@@ -393,10 +317,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Lazy field ID cache for EXIF_TAG_WHITE_LEVEL, filled on first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_LEVEL_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_WHITE_LEVEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWhiteLevel {
 				get {

@@ -4,30 +4,8 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.datareaders']/class[@name='DataReader']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/datareaders/DataReader", DoNotGenerateAcw=true)]
 	public abstract partial class DataReader : global::Java.Lang.Object {
 		public static partial class InterfaceConsts {
-		/// <summary>
-		/// Each cached field ID starts as IntPtr.Zero and is looked up on first use by either
-		/// accessor; after that, the same ID serves both the getter and the setter for the rest of
-		/// the process.
-		/// </summary>
-		private static IntPtr EXIF_TAG_WHITE_POINT_jfieldId;
-		private static IntPtr EXIF_TAG_WIDTH_RESOLUTION_jfieldId;
-		private static IntPtr EXIF_TAG_XCLIP_PATH_UNITS_jfieldId;
-		private static IntPtr EXIF_TAG_XPAUTHOR_jfieldId;
-		private static IntPtr EXIF_TAG_XPCOMMENT_jfieldId;
-		private static IntPtr EXIF_TAG_XPKEYWORDS_jfieldId;
-		private static IntPtr EXIF_TAG_XPOSITION_jfieldId;
-		private static IntPtr EXIF_TAG_XPSUBJECT_jfieldId;
-		private static IntPtr EXIF_TAG_XPTITLE_jfieldId;
-		private static IntPtr EXIF_TAG_XRESOLUTION_jfieldId;
-		private static IntPtr EXIF_TAG_YCBCR_COEFFICIENTS_jfieldId;
-		private static IntPtr EXIF_TAG_YCBCR_POSITIONING_jfieldId;
-		private static IntPtr EXIF_TAG_YCBCR_SUB_SAMPLING_jfieldId;
-		private static IntPtr EXIF_TAG_YCLIP_PATH_UNITS_jfieldId;
-		private static IntPtr EXIF_TAG_YPOSITION_jfieldId;
-		private static IntPtr EXIF_TAG_YRESOLUTION_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.datareaders']/class[@name='DataReader']/field[@name='EXIF_TAG_WHITE_POINT']"
 		[Register ("EXIF_TAG_WHITE_POINT")]
@@ -339,11 +317,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				JNIEnv.DeleteLocalRef (__ret);
 			}
 		}
-		/// <summary>
-		/// The field ID for the directory-type array is cached the same way as the tag field IDs:
-		/// zero until first use, then looked up once and reused.
-		/// </summary>
-		private static IntPtr EXIF_DIRECTORIES_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.datareaders']/class[@name='DataReader']/field[@name='EXIF_DIRECTORIES']"
 		[Register ("EXIF_DIRECTORIES")]
@@ -368,11 +341,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				JNIEnv.DeleteLocalRef (local_value);
 			}
 		}
-		/// <summary>
-		/// The field ID for the single directory-type constant is cached lazily like the others and
-		/// shared by its getter and setter.
-		/// </summary>
-		private static IntPtr EXIF_DIRECTORY_EXIF_IFD_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.datareaders']/class[@name='DataReader']/field[@name='EXIF_DIRECTORY_EXIF_IFD']"
 		[Register ("EXIF_DIRECTORY_EXIF_IFD")]

@@ -2,16 +2,8 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/datareaders/DataReader", DoNotGenerateAcw=true)]
 	public abstract partial class DataReader : global::Java.Lang.Object {
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Cached JNI field ID for the Java static FIELD_TYPE_RATIONAL. IntPtr.Zero means it
-			/// has not been looked up yet. Every accessor below follows this same pattern: a static
-			/// ID field, then a property whose getter and setter resolve the ID lazily and then
-			/// read or write the Java static field.
-			/// </summary>
-			static IntPtr FIELD_TYPE_RATIONAL_jfieldId;
 
 			[global::Android.Runtime.Register ("FIELD_TYPE_RATIONAL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeRational FieldTypeRational {
@@ -54,7 +46,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			static IntPtr FIELD_TYPE_SBYTE_jfieldId;
 
 			/// <summary>
 			/// The Register name ties this property to the Java field FIELD_TYPE_SBYTE for the
@@ -81,7 +72,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			static IntPtr FIELD_TYPE_SHORT_jfieldId;
 
 			[global::Android.Runtime.Register ("FIELD_TYPE_SHORT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeShort FieldTypeShort {
@@ -103,7 +93,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			static IntPtr FIELD_TYPE_SLONG_jfieldId;
 
 			[global::Android.Runtime.Register ("FIELD_TYPE_SLONG")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeSlong {
@@ -125,7 +114,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			static IntPtr FIELD_TYPE_SRATIONAL_jfieldId;
 
 			[global::Android.Runtime.Register ("FIELD_TYPE_SRATIONAL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeSrational {
@@ -147,7 +135,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			static IntPtr FIELD_TYPE_SSHORT_jfieldId;
 
 			[global::Android.Runtime.Register ("FIELD_TYPE_SSHORT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeSshort {
@@ -169,7 +156,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			static IntPtr FIELD_TYPE_UNDEFINED_jfieldId;
 
 			[global::Android.Runtime.Register ("FIELD_TYPE_UNDEFINED")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeUndefined {
@@ -191,7 +177,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			static IntPtr FIELD_TYPE_UNKNOWN_jfieldId;
 
 			[global::Android.Runtime.Register ("FIELD_TYPE_UNKNOWN")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeUnknown {
@@ -213,11 +198,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// This ID belongs to an array-typed field. Its signature starts with "[", which JNI
-			/// uses for "array of".
-			/// </summary>
-			static IntPtr ALL_GPS_TAGS_jfieldId;
 
 			[global::Android.Runtime.Register ("ALL_GPS_TAGS")]
 			public static global::System.Collections.Generic.IList<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> AllGpsTags {
@@ -247,12 +227,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// The GPS tag accessors from here on are all typed as TagInfo and follow the same
-			/// pattern. Each one reads the Java static fresh on every get, so a value set from Java
-			/// or from C# is visible to both sides.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_ALTITUDE_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_ALTITUDE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsAltitude {
@@ -280,7 +254,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			static IntPtr GPS_TAG_GPS_ALTITUDE_REF_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_ALTITUDE_REF")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsAltitudeRef {
@@ -302,7 +275,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			static IntPtr GPS_TAG_GPS_AREA_INFORMATION_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_AREA_INFORMATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsAreaInformation {
@@ -324,7 +296,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			static IntPtr GPS_TAG_GPS_DATE_STAMP_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_DATE_STAMP")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDateStamp {
@@ -346,7 +317,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			static IntPtr GPS_TAG_GPS_DEST_BEARING_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_DEST_BEARING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDestBearing {
@@ -368,7 +338,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			static IntPtr GPS_TAG_GPS_DEST_BEARING_REF_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_DEST_BEARING_REF")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDestBearingRef {
@@ -390,7 +359,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			static IntPtr GPS_TAG_GPS_DEST_DISTANCE_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_DEST_DISTANCE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDestDistance {
@@ -412,7 +380,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			static IntPtr GPS_TAG_GPS_DEST_DISTANCE_REF_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_DEST_DISTANCE_REF")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDestDistanceRef {
@@ -434,7 +401,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			static IntPtr GPS_TAG_GPS_DEST_LATITUDE_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_DEST_LATITUDE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDestLatitude {

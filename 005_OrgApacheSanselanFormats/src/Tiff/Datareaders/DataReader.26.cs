@@ -7,7 +7,6 @@ using System.Linq;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/datareaders/DataReader", DoNotGenerateAcw=true)]
 	public abstract partial class DataReader : global::Java.Lang.Object {
 
 		public static partial class InterfaceConsts {

@@ -3,16 +3,10 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
 {
-    [global::Android.Runtime.Register("org/apache/sanselan/formats/tiff/datareaders/DataReader", DoNotGenerateAcw=true)]
     public abstract partial class DataReader : global::Java.Lang.Object
     {
         public static partial class InterfaceConsts
         {
-            /// <summary>
-            /// Cached JNI field ID for TIFF_TAG_JPEG_PROC. It stays zero until the first get or
-            /// set, which keeps class load free of JNI lookups.
-            /// </summary>
-            static nint TIFF_TAG_JPEG_PROC_jfieldId;
             /// <summary>
             /// The registered name must match the Java field name exactly. The getter and setter
             /// pass the same literal to GetStaticFieldID, so a rename has to change all three
@@ -52,11 +46,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_JPEG_QTABLES; zero until first use, as for the other
-            /// tags here.
-            /// </summary>
-            static nint TIFF_TAG_JPEG_QTABLES_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_JPEG_QTABLES")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegQtables {
                 get {
@@ -77,10 +66,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_JPEG_RESTART_INTERVAL, resolved on first access.
-            /// </summary>
-            static nint TIFF_TAG_JPEG_RESTART_INTERVAL_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_JPEG_RESTART_INTERVAL")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegRestartInterval {
                 get {
@@ -100,11 +85,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_MAKE. Every property in this class follows the same
-            /// pattern: lazy ID lookup, then read or write of one static object field.
-            /// </summary>
-            static nint TIFF_TAG_MAKE_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_MAKE")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagMake {
                 get {
@@ -125,10 +105,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_MAX_SAMPLE_VALUE.
-            /// </summary>
-            static nint TIFF_TAG_MAX_SAMPLE_VALUE_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_MAX_SAMPLE_VALUE")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagMaxSampleValue {
                 get {
@@ -148,10 +124,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_MIN_SAMPLE_VALUE.
-            /// </summary>
-            static nint TIFF_TAG_MIN_SAMPLE_VALUE_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_MIN_SAMPLE_VALUE")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagMinSampleValue {
                 get {
@@ -170,10 +142,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_MODEL.
-            /// </summary>
-            static nint TIFF_TAG_MODEL_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_MODEL")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagModel {
                 get {
@@ -193,10 +161,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_NEW_SUBFILE_TYPE.
-            /// </summary>
-            static nint TIFF_TAG_NEW_SUBFILE_TYPE_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_NEW_SUBFILE_TYPE")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagNewSubfileType {
                 get {
@@ -216,10 +180,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_NUMBER_OF_INKS.
-            /// </summary>
-            static nint TIFF_TAG_NUMBER_OF_INKS_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_NUMBER_OF_INKS")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagNumberOfInks {
                 get {
@@ -238,10 +198,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_ORIENTATION.
-            /// </summary>
-            static nint TIFF_TAG_ORIENTATION_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_ORIENTATION")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagOrientation {
                 get {
@@ -260,10 +216,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_PAGE_NAME.
-            /// </summary>
-            static nint TIFF_TAG_PAGE_NAME_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_PAGE_NAME")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPageName {
                 get {
@@ -283,10 +235,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_PAGE_NUMBER.
-            /// </summary>
-            static nint TIFF_TAG_PAGE_NUMBER_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_PAGE_NUMBER")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPageNumber {
                 get {
@@ -304,10 +252,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_PHOTOMETRIC_INTERPRETATION.
-            /// </summary>
-            static nint TIFF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_PHOTOMETRIC_INTERPRETATION")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPhotometricInterpretation {
                 get {
@@ -327,10 +271,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_PLANAR_CONFIGURATION.
-            /// </summary>
-            static nint TIFF_TAG_PLANAR_CONFIGURATION_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_PLANAR_CONFIGURATION")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPlanarConfiguration {
                 get {
@@ -348,10 +288,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_PREDICTOR.
-            /// </summary>
-            static nint TIFF_TAG_PREDICTOR_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_PREDICTOR")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPredictor {
                 get {
@@ -370,10 +306,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_PRIMARY_CHROMATICITIES.
-            /// </summary>
-            static nint TIFF_TAG_PRIMARY_CHROMATICITIES_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_PRIMARY_CHROMATICITIES")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPrimaryChromaticities {
                 get {
@@ -391,11 +323,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
 
-            /// <summary>
-            /// Cached field ID for TIFF_TAG_REFERENCE_BLACK_WHITE, the last tag in this group; it
-            /// follows the same lazy lookup and ownership rules.
-            /// </summary>
-            static nint TIFF_TAG_REFERENCE_BLACK_WHITE_jfieldId;
             [global::Android.Runtime.Register("TIFF_TAG_REFERENCE_BLACK_WHITE")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagReferenceBlackWhite {
                 get {

@@ -4,12 +4,6 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 	public abstract partial class DataReader {
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Caches the JNI field ID for TIFF_TAG_RESOLUTION_UNIT. IntPtr.Zero means "not yet
-			/// looked up", and both the getter and the setter fill it on first use. Every property
-			/// below uses the same lazy-lookup pattern, and each has its own cache field.
-			/// </summary>
-			static IntPtr TIFF_TAG_RESOLUTION_UNIT_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_RESOLUTION_UNIT")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagResolutionUnit {
 				get {
@@ -47,11 +41,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_ROWS_PER_STRIP. The lookup and ownership rules are the
-			/// same as for TiffTagResolutionUnit above.
-			/// </summary>
-			static IntPtr TIFF_TAG_ROWS_PER_STRIP_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_ROWS_PER_STRIP")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagRowsPerStrip {
 				get {
@@ -69,11 +58,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_SAMPLES_PER_PIXEL. Same lazy lookup and handle
-			/// ownership as TiffTagResolutionUnit.
-			/// </summary>
-			static IntPtr TIFF_TAG_SAMPLES_PER_PIXEL_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_SAMPLES_PER_PIXEL")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSamplesPerPixel {
 				get {
@@ -91,11 +75,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_SAMPLE_FORMAT. Same lazy lookup and handle ownership as
-			/// TiffTagResolutionUnit.
-			/// </summary>
-			static IntPtr TIFF_TAG_SAMPLE_FORMAT_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_SAMPLE_FORMAT")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSampleFormat {
 				get {
@@ -113,11 +92,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_SMAX_SAMPLE_VALUE. The .NET name TiffTagSmaxSampleValue
-			/// comes from the Register attribute's Java name and must stay paired with it.
-			/// </summary>
-			static IntPtr TIFF_TAG_SMAX_SAMPLE_VALUE_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_SMAX_SAMPLE_VALUE")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSmaxSampleValue {
 				get {
@@ -135,11 +109,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_SMIN_SAMPLE_VALUE. Same pattern as
-			/// TiffTagSmaxSampleValue.
-			/// </summary>
-			static IntPtr TIFF_TAG_SMIN_SAMPLE_VALUE_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_SMIN_SAMPLE_VALUE")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSminSampleValue {
 				get {
@@ -157,11 +126,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_SOFTWARE. Same lazy lookup and handle ownership as
-			/// TiffTagResolutionUnit.
-			/// </summary>
-			static IntPtr TIFF_TAG_SOFTWARE_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_SOFTWARE")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSoftware {
 				get {
@@ -179,11 +143,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_STRIP_BYTE_COUNTS. Same pattern as the properties
-			/// above.
-			/// </summary>
-			static IntPtr TIFF_TAG_STRIP_BYTE_COUNTS_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_STRIP_BYTE_COUNTS")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagStripByteCounts {
 				get {
@@ -201,10 +160,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_STRIP_OFFSETS. Same pattern as the properties above.
-			/// </summary>
-			static IntPtr TIFF_TAG_STRIP_OFFSETS_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_STRIP_OFFSETS")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagStripOffsets {
 				get {
@@ -222,10 +177,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_SUBFILE_TYPE. Same pattern as the properties above.
-			/// </summary>
-			static IntPtr TIFF_TAG_SUBFILE_TYPE_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_SUBFILE_TYPE")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSubfileType {
 				get {
@@ -243,10 +194,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_T4_OPTIONS. Same pattern as the properties above.
-			/// </summary>
-			static IntPtr TIFF_TAG_T4_OPTIONS_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_T4_OPTIONS")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagT4Options {
 				get {
@@ -264,10 +211,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_T6_OPTIONS. Same pattern as the properties above.
-			/// </summary>
-			static IntPtr TIFF_TAG_T6_OPTIONS_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_T6_OPTIONS")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagT6Options {
 				get {
@@ -285,10 +228,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_TARGET_PRINTER. Same pattern as the properties above.
-			/// </summary>
-			static IntPtr TIFF_TAG_TARGET_PRINTER_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_TARGET_PRINTER")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTargetPrinter {
 				get {
@@ -306,11 +245,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_THRESHHOLDING. The spelling must match the Java field
-			/// name exactly, or GetStaticFieldID will fail.
-			/// </summary>
-			static IntPtr TIFF_TAG_THRESHHOLDING_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_THRESHHOLDING")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagThreshholding {
 				get {
@@ -328,10 +262,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_TILE_BYTE_COUNTS. Same pattern as the properties above.
-			/// </summary>
-			static IntPtr TIFF_TAG_TILE_BYTE_COUNTS_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_TILE_BYTE_COUNTS")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTileByteCounts {
 				get {
@@ -349,10 +279,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_TILE_LENGTH. Same pattern as the properties above.
-			/// </summary>
-			static IntPtr TIFF_TAG_TILE_LENGTH_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_TILE_LENGTH")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTileLength {
 				get {
@@ -370,10 +296,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_TILE_OFFSETS. Same pattern as the properties above.
-			/// </summary>
-			static IntPtr TIFF_TAG_TILE_OFFSETS_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_TILE_OFFSETS")]
 				public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTileOffsets {
 				get {

@@ -7,12 +7,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
         
         public static partial class InterfaceConsts {
             
-            /// <summary>
-            /// Cached JNI field ID for the Java static field EXIF_TAG_DNG_VERSION. IntPtr.Zero
-            /// means it has not been looked up yet. A JNI field ID stays valid while the class is
-            /// loaded, so it is resolved once and reused by both the getter and the setter below.
-            /// </summary>
-            static IntPtr EXIF_TAG_DNG_VERSION_jfieldId;
             
             /// <summary>
             /// The Register name has to match the Java field name exactly, because the binding
@@ -58,11 +52,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_DOCUMENT_NAME. It follows the same lazy-lookup and
-            /// ownership rules as the DNG version property.
-            /// </summary>
-            static IntPtr EXIF_TAG_DOCUMENT_NAME_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_DOCUMENT_NAME")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDocumentName {
@@ -86,10 +75,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_DOT_RANGE, where zero means not yet resolved.
-            /// </summary>
-            static IntPtr EXIF_TAG_DOT_RANGE_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_DOT_RANGE")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDotRange {
@@ -109,10 +94,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_EXIF_IMAGE_LENGTH, where zero means not yet resolved.
-            /// </summary>
-            static IntPtr EXIF_TAG_EXIF_IMAGE_LENGTH_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_EXIF_IMAGE_LENGTH")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExifImageLength {
@@ -132,11 +113,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_EXIF_IMAGE_WIDTH. It is kept separate from the length
-            /// field because each Java field has its own ID.
-            /// </summary>
-            static IntPtr EXIF_TAG_EXIF_IMAGE_WIDTH_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_EXIF_IMAGE_WIDTH")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExifImageWidth {
@@ -156,10 +132,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_EXIF_OFFSET, where zero means not yet resolved.
-            /// </summary>
-            static IntPtr EXIF_TAG_EXIF_OFFSET_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_EXIF_OFFSET")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExifOffset {
@@ -179,11 +151,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_EXIF_VERSION. This is a different Java field from
-            /// EXIF_TAG_DNG_VERSION even though the names are alike.
-            /// </summary>
-            static IntPtr EXIF_TAG_EXIF_VERSION_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_EXIF_VERSION")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExifVersion {
@@ -203,10 +170,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_EXPOSURE, where zero means not yet resolved.
-            /// </summary>
-            static IntPtr EXIF_TAG_EXPOSURE_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_EXPOSURE")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExposure {
@@ -226,11 +189,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_EXPOSURE_COMPENSATION, where zero means not yet
-            /// resolved.
-            /// </summary>
-            static IntPtr EXIF_TAG_EXPOSURE_COMPENSATION_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_EXPOSURE_COMPENSATION")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExposureCompensation {
@@ -250,11 +208,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_EXPOSURE_INDEX. It is distinct from the EXIF_IFD
-            /// variant that follows, and each one reads and writes only its own Java field.
-            /// </summary>
-            static IntPtr EXIF_TAG_EXPOSURE_INDEX_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_EXPOSURE_INDEX")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExposureIndex {
@@ -274,11 +227,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_EXPOSURE_INDEX_EXIF_IFD. Assigning one exposure-index
-            /// property leaves the other unchanged.
-            /// </summary>
-            static IntPtr EXIF_TAG_EXPOSURE_INDEX_EXIF_IFD_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_EXPOSURE_INDEX_EXIF_IFD")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExposureIndexExifIfd {
@@ -298,10 +246,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_EXPOSURE_MODE, where zero means not yet resolved.
-            /// </summary>
-            static IntPtr EXIF_TAG_EXPOSURE_MODE_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_EXPOSURE_MODE")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExposureMode {
@@ -321,10 +265,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_EXPOSURE_PROGRAM, where zero means not yet resolved.
-            /// </summary>
-            static IntPtr EXIF_TAG_EXPOSURE_PROGRAM_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_EXPOSURE_PROGRAM")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExposureProgram {
@@ -344,10 +284,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_EXPOSURE_TIME, where zero means not yet resolved.
-            /// </summary>
-            static IntPtr EXIF_TAG_EXPOSURE_TIME_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_EXPOSURE_TIME")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExposureTime {
@@ -367,10 +303,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_EXTRA_SAMPLES, where zero means not yet resolved.
-            /// </summary>
-            static IntPtr EXIF_TAG_EXTRA_SAMPLES_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_EXTRA_SAMPLES")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExtraSamples {
@@ -390,10 +322,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_FAX_PROFILE, where zero means not yet resolved.
-            /// </summary>
-            static IntPtr EXIF_TAG_FAX_PROFILE_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_FAX_PROFILE")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFaxProfile {
@@ -413,10 +341,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders
                 }
             }
             
-            /// <summary>
-            /// Cached field ID for EXIF_TAG_FAX_RECV_PARAMS, where zero means not yet resolved.
-            /// </summary>
-            static IntPtr EXIF_TAG_FAX_RECV_PARAMS_jfieldId;
             
             [global::Android.Runtime.Register("EXIF_TAG_FAX_RECV_PARAMS")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFaxRecvParams {

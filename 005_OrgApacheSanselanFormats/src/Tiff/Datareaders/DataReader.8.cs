@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.datareaders']/class[@name='DataReader']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/datareaders/DataReader", DoNotGenerateAcw=true)]
 	public abstract partial class DataReader : global::Java.Lang.Object {
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.datareaders']/class[@name='DataReader']/interface[@name='DataReaderConsts']"
 		public static partial class InterfaceConsts {

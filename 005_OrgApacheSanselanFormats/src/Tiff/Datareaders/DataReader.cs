@@ -9,7 +9,6 @@ using Org.Apache.Sanselan.Formats.Tiff.Photometricinterpreters;
 namespace Org.Apache.Sanselan.Formats.Tiff.Datareaders {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.datareaders']/class[@name='DataReader']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/datareaders/DataReader", DoNotGenerateAcw=true)]
 	public abstract partial class DataReader : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.datareaders']/class[@name='DataReader']/field[@name='bitsPerSample']"
 		[Register ("bitsPerSample")]

@@ -3,15 +3,8 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/fieldtypes/FieldType", DoNotGenerateAcw=true)]
 	public abstract partial class FieldType : global::Org.Apache.Sanselan.Common.BinaryFileFunctions {
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_PREDICTOR. IntPtr.Zero means it has not been looked
-			/// up yet. It is resolved lazily and then reused by every later get and set, so the
-			/// name and signature are only passed to JNI once.
-			/// </summary>
-			static IntPtr EXIF_TAG_PREDICTOR_jfieldId;
 			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_PREDICTOR;</para>
 			/// </summary>
@@ -50,11 +43,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 			}
 
 			/// <summary>
-			/// Cached field ID for EXIF_TAG_PREVIEW_IMAGE_LENGTH_IFD0. It follows the same lazy
-			/// rule: zero until the first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_PREVIEW_IMAGE_LENGTH_IFD0_jfieldId;
-			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_PREVIEW_IMAGE_LENGTH_IFD0;</para>
 			/// </summary>
 			[global::Android.Runtime.Register ("EXIF_TAG_PREVIEW_IMAGE_LENGTH_IFD0")]
@@ -81,11 +69,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 			}
 
 			/// <summary>
-			/// Cached field ID for EXIF_TAG_PREVIEW_IMAGE_LENGTH_MAKER_NOTES. It stays zero until
-			/// first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_PREVIEW_IMAGE_LENGTH_MAKER_NOTES_jfieldId;
-			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_PREVIEW_IMAGE_LENGTH_MAKER_NOTES;</para>
 			/// </summary>
 			[global::Android.Runtime.Register ("EXIF_TAG_PREVIEW_IMAGE_LENGTH_MAKER_NOTES")]
@@ -108,11 +91,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 			}
 
 			/// <summary>
-			/// Cached field ID for EXIF_TAG_PREVIEW_IMAGE_LENGTH_SUB_IFD1. Each constant keeps its
-			/// own cache, so one constant's lookup never serves another.
-			/// </summary>
-			static IntPtr EXIF_TAG_PREVIEW_IMAGE_LENGTH_SUB_IFD1_jfieldId;
-			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_PREVIEW_IMAGE_LENGTH_SUB_IFD1;</para>
 			/// </summary>
 			[global::Android.Runtime.Register ("EXIF_TAG_PREVIEW_IMAGE_LENGTH_SUB_IFD1")]
@@ -132,11 +110,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_PREVIEW_IMAGE_START_IFD0. It is resolved on first
-			/// access.
-			/// </summary>
-			static IntPtr EXIF_TAG_PREVIEW_IMAGE_START_IFD0_jfieldId;
 			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_PREVIEW_IMAGE_START_IFD0;</para>
 			/// </summary>
@@ -158,11 +131,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 			}
 
 			/// <summary>
-			/// Cached field ID for EXIF_TAG_PREVIEW_IMAGE_START_MAKER_NOTES. It is resolved on
-			/// first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_PREVIEW_IMAGE_START_MAKER_NOTES_jfieldId;
-			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_PREVIEW_IMAGE_START_MAKER_NOTES;</para>
 			/// </summary>
 			[global::Android.Runtime.Register ("EXIF_TAG_PREVIEW_IMAGE_START_MAKER_NOTES")]
@@ -182,11 +150,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_PREVIEW_IMAGE_START_SUB_IFD1. It is resolved on first
-			/// access.
-			/// </summary>
-			static IntPtr EXIF_TAG_PREVIEW_IMAGE_START_SUB_IFD1_jfieldId;
 			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_PREVIEW_IMAGE_START_SUB_IFD1;</para>
 			/// </summary>
@@ -211,10 +174,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 			}
 
 			/// <summary>
-			/// Cached field ID for EXIF_TAG_PRIMARY_CHROMATICITIES. It is resolved on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_PRIMARY_CHROMATICITIES_jfieldId;
-			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_PRIMARY_CHROMATICITIES;</para>
 			/// </summary>
 			[global::Android.Runtime.Register ("EXIF_TAG_PRIMARY_CHROMATICITIES")]
@@ -234,11 +193,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_PRINT_IM. The Java name is used as it stands in the
-			/// lookup string below.
-			/// </summary>
-			static IntPtr EXIF_TAG_PRINT_IM_jfieldId;
 			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_PRINT_IM;</para>
 			/// </summary>
@@ -260,10 +214,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 			}
 
 			/// <summary>
-			/// Cached field ID for EXIF_TAG_PROCESSING_SOFTWARE. It is resolved on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_PROCESSING_SOFTWARE_jfieldId;
-			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_PROCESSING_SOFTWARE;</para>
 			/// </summary>
 			[global::Android.Runtime.Register ("EXIF_TAG_PROCESSING_SOFTWARE")]
@@ -283,10 +233,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_PROFILE_TYPE. It is resolved on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_PROFILE_TYPE_jfieldId;
 			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_PROFILE_TYPE;</para>
 			/// </summary>
@@ -308,10 +254,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 			}
 
 			/// <summary>
-			/// Cached field ID for EXIF_TAG_RASTER_PADDING. It is resolved on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_RASTER_PADDING_jfieldId;
-			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_RASTER_PADDING;</para>
 			/// </summary>
 			[global::Android.Runtime.Register ("EXIF_TAG_RASTER_PADDING")]
@@ -331,11 +273,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_RATING. This cache is separate from the one for
-			/// EXIF_TAG_RATING_PERCENT below.
-			/// </summary>
-			static IntPtr EXIF_TAG_RATING_jfieldId;
 			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_RATING;</para>
 			/// </summary>
@@ -357,10 +294,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 			}
 
 			/// <summary>
-			/// Cached field ID for EXIF_TAG_RATING_PERCENT. It is resolved on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_RATING_PERCENT_jfieldId;
-			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_RATING_PERCENT;</para>
 			/// </summary>
 			[global::Android.Runtime.Register ("EXIF_TAG_RATING_PERCENT")]
@@ -380,10 +313,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_RAW_DATA_UNIQUE_ID. It is resolved on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_RAW_DATA_UNIQUE_ID_jfieldId;
 			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_RAW_DATA_UNIQUE_ID;</para>
 			/// </summary>
@@ -405,10 +334,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 			}
 
 			/// <summary>
-			/// Cached field ID for EXIF_TAG_RAW_FILE. It is resolved on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_RAW_FILE_jfieldId;
-			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_RAW_FILE;</para>
 			/// </summary>
 			[global::Android.Runtime.Register ("EXIF_TAG_RAW_FILE")]
@@ -428,11 +353,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_REDUCTION_MATRIX_1. The C# property drops the
-			/// underscore before the digit, but the JNI lookup must keep the exact Java name.
-			/// </summary>
-			static IntPtr EXIF_TAG_REDUCTION_MATRIX_1_jfieldId;
 			/// <summary>
 			///  <para>Constant: public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_REDUCTION_MATRIX_1;</para>
 			/// </summary>

@@ -5,7 +5,6 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/fieldtypes/FieldType", DoNotGenerateAcw=true)]
 	public abstract partial class FieldType : global::Org.Apache.Sanselan.Common.BinaryFileFunctions {
 
 		public static partial class InterfaceConsts {

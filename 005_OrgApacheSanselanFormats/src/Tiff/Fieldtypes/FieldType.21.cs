@@ -53,10 +53,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Zero until first access; shared by the getter and setter of this property only.
-			/// </summary>
-			static IntPtr TIFF_TAG_FREE_BYTE_COUNTS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_FREE_OFFSETS']"
 			[Register ("TIFF_TAG_FREE_OFFSETS")]
@@ -84,7 +80,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_FREE_OFFSETS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_GRAY_RESPONSE_CURVE']"
 			[Register ("TIFF_TAG_GRAY_RESPONSE_CURVE")]
@@ -108,7 +103,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_GRAY_RESPONSE_UNIT']"
 			[Register ("TIFF_TAG_GRAY_RESPONSE_UNIT")]
@@ -131,7 +125,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_GRAY_RESPONSE_UNIT_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_HALFTONE_HINTS']"
 			[Register ("TIFF_TAG_HALFTONE_HINTS")]
@@ -154,7 +147,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_HALFTONE_HINTS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_HOST_COMPUTER']"
 			[Register ("TIFF_TAG_HOST_COMPUTER")]
@@ -177,7 +169,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_HOST_COMPUTER_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_IMAGE_DESCRIPTION']"
 			[Register ("TIFF_TAG_IMAGE_DESCRIPTION")]
@@ -200,7 +191,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_IMAGE_DESCRIPTION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_IMAGE_LENGTH']"
 			[Register ("TIFF_TAG_IMAGE_LENGTH")]
@@ -223,7 +213,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_IMAGE_LENGTH_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_IMAGE_WIDTH']"
 			[Register ("TIFF_TAG_IMAGE_WIDTH")]
@@ -246,7 +235,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_IMAGE_WIDTH_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_INK_NAMES']"
 			[Register ("TIFF_TAG_INK_NAMES")]
@@ -269,7 +257,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_INK_NAMES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_INK_SET']"
 			[Register ("TIFF_TAG_INK_SET")]
@@ -292,7 +279,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_INK_SET_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_JPEG_ACTABLES']"
 			[Register ("TIFF_TAG_JPEG_ACTABLES")]
@@ -315,7 +301,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_JPEG_ACTABLES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_JPEG_DCTABLES']"
 			[Register ("TIFF_TAG_JPEG_DCTABLES")]
@@ -338,7 +323,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_JPEG_DCTABLES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_JPEG_INTERCHANGE_FORMAT']"
 			[Register ("TIFF_TAG_JPEG_INTERCHANGE_FORMAT")]
@@ -361,7 +345,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH']"
 			[Register ("TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH")]
@@ -384,7 +367,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_JPEG_LOSSLESS_PREDICTORS']"
 			[Register ("TIFF_TAG_JPEG_LOSSLESS_PREDICTORS")]
@@ -407,7 +389,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/interface[@name='FieldType.InterfaceConsts']/field[@name='TIFF_TAG_JPEG_POINT_TRANSFORMS']"
 			[Register ("TIFF_TAG_JPEG_POINT_TRANSFORMS")]
@@ -430,7 +411,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId;
 		}
 	}
 }

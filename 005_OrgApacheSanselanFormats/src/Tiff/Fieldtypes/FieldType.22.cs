@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/fieldtypes/FieldType", DoNotGenerateAcw=true)]
 	public abstract partial class FieldType : global::Org.Apache.Sanselan.Common.BinaryFileFunctions
 	{
 		/// <summary>
@@ -15,7 +14,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 		/// Because every property is built the same way, a change to one pattern, such as the
 		/// ownership flag or the release of the local reference, has to be made in all of them.
 		/// </summary>
-		public static class InterfaceConsts {
+		public static partial class InterfaceConsts {
 			// The following are fields from: org.apache.sanselan.formats.tiff.fieldtypes.FieldType
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_JPEG_PROC']"
@@ -55,11 +54,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Holds the cached JNI field ID for TIFF_TAG_JPEG_PROC. It stays IntPtr.Zero until the
-			/// first get or set, and both accessors share it.
-			/// </summary>
-			static IntPtr TIFF_TAG_JPEG_PROC_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_JPEG_QTABLES']"
 			[Register ("TIFF_TAG_JPEG_QTABLES")]
@@ -82,11 +76,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID shared by the getter and setter of TiffTagJpegQtables. It is filled
-			/// on first use.
-			/// </summary>
-			static IntPtr TIFF_TAG_JPEG_QTABLES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_JPEG_RESTART_INTERVAL']"
 			[Register ("TIFF_TAG_JPEG_RESTART_INTERVAL")]
@@ -105,10 +94,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_JPEG_RESTART_INTERVAL. It is zero until first resolved.
-			/// </summary>
-			static IntPtr TIFF_TAG_JPEG_RESTART_INTERVAL_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_MAKE']"
 			[Register ("TIFF_TAG_MAKE")]
@@ -127,10 +112,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_MAKE. It is zero until first resolved.
-			/// </summary>
-			static IntPtr TIFF_TAG_MAKE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_MAX_SAMPLE_VALUE']"
 			[Register ("TIFF_TAG_MAX_SAMPLE_VALUE")]
@@ -151,10 +132,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_MAX_SAMPLE_VALUE. It is zero until first resolved.
-			/// </summary>
-			static IntPtr TIFF_TAG_MAX_SAMPLE_VALUE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_MIN_SAMPLE_VALUE']"
 			[Register ("TIFF_TAG_MIN_SAMPLE_VALUE")]
@@ -173,10 +150,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_MIN_SAMPLE_VALUE. It is zero until first resolved.
-			/// </summary>
-			static IntPtr TIFF_TAG_MIN_SAMPLE_VALUE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_MODEL']"
 			[Register ("TIFF_TAG_MODEL")]
@@ -197,10 +170,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_MODEL. It is zero until first resolved.
-			/// </summary>
-			static IntPtr TIFF_TAG_MODEL_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_NEW_SUBFILE_TYPE']"
 			[Register ("TIFF_TAG_NEW_SUBFILE_TYPE")]
@@ -219,10 +188,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_NEW_SUBFILE_TYPE. It is zero until first resolved.
-			/// </summary>
-			static IntPtr TIFF_TAG_NEW_SUBFILE_TYPE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_NUMBER_OF_INKS']"
 			[Register ("TIFF_TAG_NUMBER_OF_INKS")]
@@ -241,10 +206,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_NUMBER_OF_INKS. It is zero until first resolved.
-			/// </summary>
-			static IntPtr TIFF_TAG_NUMBER_OF_INKS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_ORIENTATION']"
 			[Register ("TIFF_TAG_ORIENTATION")]
@@ -263,10 +224,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_ORIENTATION. It is zero until first resolved.
-			/// </summary>
-			static IntPtr TIFF_TAG_ORIENTATION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_PAGE_NAME']"
 			[Register ("TIFF_TAG_PAGE_NAME")]
@@ -285,10 +242,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_PAGE_NAME. It is zero until first resolved.
-			/// </summary>
-			static IntPtr TIFF_TAG_PAGE_NAME_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_PAGE_NUMBER']"
 			[Register ("TIFF_TAG_PAGE_NUMBER")]
@@ -307,10 +260,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_PAGE_NUMBER. It is zero until first resolved.
-			/// </summary>
-			static IntPtr TIFF_TAG_PAGE_NUMBER_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_PHOTOMETRIC_INTERPRETATION']"
 			[Register ("TIFF_TAG_PHOTOMETRIC_INTERPRETATION")]
@@ -330,11 +279,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_PHOTOMETRIC_INTERPRETATION. It is zero until first
-			/// resolved.
-			/// </summary>
-			static IntPtr TIFF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_PLANAR_CONFIGURATION']"
 			[Register ("TIFF_TAG_PLANAR_CONFIGURATION")]
@@ -353,10 +297,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_PLANAR_CONFIGURATION. It is zero until first resolved.
-			/// </summary>
-			static IntPtr TIFF_TAG_PLANAR_CONFIGURATION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_PREDICTOR']"
 			[Register ("TIFF_TAG_PREDICTOR")]
@@ -375,10 +315,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_PREDICTOR. It is zero until first resolved.
-			/// </summary>
-			static IntPtr TIFF_TAG_PREDICTOR_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_PRIMARY_CHROMATICITIES']"
 			[Register ("TIFF_TAG_PRIMARY_CHROMATICITIES")]
@@ -399,11 +335,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_PRIMARY_CHROMATICITIES. It is zero until first
-			/// resolved.
-			/// </summary>
-			static IntPtr TIFF_TAG_PRIMARY_CHROMATICITIES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='TIFF_TAG_REFERENCE_BLACK_WHITE']"
 			[Register ("TIFF_TAG_REFERENCE_BLACK_WHITE")]
@@ -422,10 +353,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 					JNIEnv.DeleteLocalRef (local_value);
 				}
 			}
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_REFERENCE_BLACK_WHITE. It is zero until first resolved.
-			/// </summary>
-			static IntPtr TIFF_TAG_REFERENCE_BLACK_WHITE_jfieldId;
 		}
 	}
 }

@@ -7,16 +7,9 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 	/// <summary>
 	/// Wraps Java class org.apache.sanselan.formats.tiff.fieldtypes.FieldType
 	/// </summary>
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/fieldtypes/FieldType", DoNotGenerateAcw=true)]
 	public abstract unsafe partial class FieldType : global::Org.Apache.Sanselan.Common.BinaryFileFunctions {
 
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// The JNI field ID is looked up on first use and cached for later calls. A field ID
-			/// stays valid while the class is loaded, so one lookup serves every getter and setter
-			/// call. If two threads race here, both store the same ID, so the race is harmless.
-			/// </summary>
-			static IntPtr ALL_TAGS_jfieldId;
 			[Register ("ALL_TAGS")]
 			public static global::System.Collections.Generic.IList<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> AllTags {
 				// Each read goes back to the Java static field, so a new value assigned on the
@@ -50,11 +43,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This is the same lazy field-ID cache as for ALL_TAGS, kept in its own slot because
-			/// each Java field has its own ID.
-			/// </summary>
-			static IntPtr ALL_EXIF_TAGS_jfieldId;
 			[Register ("ALL_EXIF_TAGS")]
 			public static global::System.Collections.Generic.IList<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> AllExifTags {
 				get {
@@ -77,11 +65,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// Single-object fields use the signature without the leading "[", because the Java
-			/// field holds one TagInfo, not an array.
-			/// </summary>
-			static IntPtr EXIF_TAG_ACTIVE_AREA_jfieldId;
 			[Register ("EXIF_TAG_ACTIVE_AREA")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagActiveArea {
 				get {
@@ -107,11 +90,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// The cached ID is only good for EXIF_TAG_AFCP_IPTC. Copying this block for another
-			/// tag needs a new cache field, or the wrong field would be read and written.
-			/// </summary>
-			static IntPtr EXIF_TAG_AFCP_IPTC_jfieldId;
 			[Register ("EXIF_TAG_AFCP_IPTC")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAfcpIptc {
 				get {
@@ -132,11 +110,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// The lookup happens lazily so that class loading and field resolution wait until this
-			/// property is first used.
-			/// </summary>
-			static IntPtr EXIF_TAG_ALIAS_LAYER_METADATA_jfieldId;
 			[Register ("EXIF_TAG_ALIAS_LAYER_METADATA")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAliasLayerMetadata {
 				get {
@@ -156,11 +129,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This is the same cache-then-access pattern. The getter and setter must name the same
-			/// Java field and signature, since they share this ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_ALPHA_BYTE_COUNT_jfieldId;
 			[Register ("EXIF_TAG_ALPHA_BYTE_COUNT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAlphaByteCount {
 				get {
@@ -180,11 +148,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// There is one static ID slot per Java field. It starts at IntPtr.Zero, which marks it
-			/// as not yet looked up.
-			/// </summary>
-			static IntPtr EXIF_TAG_ALPHA_DATA_DISCARD_jfieldId;
 			[Register ("EXIF_TAG_ALPHA_DATA_DISCARD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAlphaDataDiscard {
 				get {
@@ -203,11 +166,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// A field name that does not exist in the loaded Java class only shows up here, at run
-			/// time, when the lookup fails.
-			/// </summary>
-			static IntPtr EXIF_TAG_ALPHA_OFFSET_jfieldId;
 			[Register ("EXIF_TAG_ALPHA_OFFSET")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAlphaOffset {
 				get {
@@ -225,10 +183,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This follows the same lazy lookup and the same ownership rules as the fields above.
-			/// </summary>
-			static IntPtr EXIF_TAG_ANALOG_BALANCE_jfieldId;
 			[Register ("EXIF_TAG_ANALOG_BALANCE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAnalogBalance {
 				get {
@@ -246,11 +200,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// Reads always fetch the current Java value. Nothing is cached on the C# side except
-			/// the field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_ANNOTATIONS_jfieldId;
 			[Register ("EXIF_TAG_ANNOTATIONS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAnnotations {
 				get {
@@ -270,7 +219,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			static IntPtr EXIF_TAG_ANTI_ALIAS_STRENGTH_jfieldId;
 			[Register ("EXIF_TAG_ANTI_ALIAS_STRENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAntiAliasStrength {
 				get {
@@ -288,10 +236,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// The cache slot is shared by the getter and setter of ExifTagApertureValue only.
-			/// </summary>
-			static IntPtr EXIF_TAG_APERTURE_VALUE_jfieldId;
 			[Register ("EXIF_TAG_APERTURE_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagApertureValue {
 				get {
@@ -311,7 +255,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			static IntPtr EXIF_TAG_APPLICATION_NOTES_jfieldId;
 			[Register ("EXIF_TAG_APPLICATION_NOTES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagApplicationNotes {
 				get {
@@ -329,11 +272,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This is the same pattern. The field name string must stay identical in both the
-			/// getter and setter lookups.
-			/// </summary>
-			static IntPtr EXIF_TAG_ARTIST_jfieldId;
 			[Register ("EXIF_TAG_ARTIST")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagArtist {
 				get {
@@ -351,11 +289,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// The C# name keeps "Iccprofile" as a single word, while the Java field name ends in
-			/// ICCPROFILE. The Register attribute ties the two together.
-			/// </summary>
-			static IntPtr EXIF_TAG_AS_SHOT_ICCPROFILE_jfieldId;
 			[Register ("EXIF_TAG_AS_SHOT_ICCPROFILE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAsShotIccprofile {
 				get {
@@ -373,10 +306,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// Lazily resolved, like every other field in InterfaceConsts.
-			/// </summary>
-			static IntPtr EXIF_TAG_AS_SHOT_NEUTRAL_jfieldId;
 			[Register ("EXIF_TAG_AS_SHOT_NEUTRAL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAsShotNeutral {
 				get {
@@ -394,11 +323,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This is the last field here. It follows the same rules: cache the ID, transfer
-			/// ownership on get, and delete after set.
-			/// </summary>
-			static IntPtr EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX_jfieldId;
 			[Register ("EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAsShotPreProfileMatrix {
 				get {

@@ -54,12 +54,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// This holds the cached JNI field ID shared by the getter and setter above. It is
-			/// written only after a successful lookup, so a failed lookup leaves it Zero and the
-			/// next access tries again.
-			/// </summary>
-			static IntPtr EXIF_TAG_AS_SHOT_WHITE_XY_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BACKGROUND_COLOR_INDICATOR']"
 			[Register ("EXIF_TAG_BACKGROUND_COLOR_INDICATOR")]
@@ -83,11 +77,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_BACKGROUND_COLOR_INDICATOR. Zero means it
-			/// has not been looked up yet.
-			/// </summary>
-			static IntPtr EXIF_TAG_BACKGROUND_COLOR_INDICATOR_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BACKGROUND_COLOR_VALUE']"
 			[Register ("EXIF_TAG_BACKGROUND_COLOR_VALUE")]
@@ -108,11 +97,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_BACKGROUND_COLOR_VALUE and is kept separate
-			/// from every other tag's ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_BACKGROUND_COLOR_VALUE_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BAD_FAX_LINES']"
 			[Register ("EXIF_TAG_BAD_FAX_LINES")]
@@ -134,7 +118,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			static IntPtr EXIF_TAG_BAD_FAX_LINES_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BASELINE_EXPOSURE']"
 			[Register ("EXIF_TAG_BASELINE_EXPOSURE")]
@@ -156,7 +139,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			static IntPtr EXIF_TAG_BASELINE_EXPOSURE_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BASELINE_NOISE']"
 			[Register ("EXIF_TAG_BASELINE_NOISE")]
@@ -178,7 +160,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			static IntPtr EXIF_TAG_BASELINE_NOISE_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BASELINE_SHARPNESS']"
 			[Register ("EXIF_TAG_BASELINE_SHARPNESS")]
@@ -199,7 +180,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			static IntPtr EXIF_TAG_BASELINE_SHARPNESS_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BATTERY_LEVEL']"
 			[Register ("EXIF_TAG_BATTERY_LEVEL")]
@@ -220,7 +200,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			static IntPtr EXIF_TAG_BATTERY_LEVEL_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BAYER_GREEN_SPLIT']"
 			[Register ("EXIF_TAG_BAYER_GREEN_SPLIT")]
@@ -242,7 +221,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			static IntPtr EXIF_TAG_BAYER_GREEN_SPLIT_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BEST_QUALITY_SCALE']"
 			[Register ("EXIF_TAG_BEST_QUALITY_SCALE")]
@@ -262,7 +240,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			static IntPtr EXIF_TAG_BEST_QUALITY_SCALE_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH']"
 			[Register ("EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH")]
@@ -284,7 +261,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			static IntPtr EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BITS_PER_RUN_LENGTH']"
 			[Register ("EXIF_TAG_BITS_PER_RUN_LENGTH")]
@@ -304,7 +280,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			static IntPtr EXIF_TAG_BITS_PER_RUN_LENGTH_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BITS_PER_SAMPLE']"
 			[Register ("EXIF_TAG_BITS_PER_SAMPLE")]
@@ -327,7 +302,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			static IntPtr EXIF_TAG_BITS_PER_SAMPLE_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BLACK_LEVEL']"
 			[Register ("EXIF_TAG_BLACK_LEVEL")]
@@ -348,7 +322,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			static IntPtr EXIF_TAG_BLACK_LEVEL_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BLACK_LEVEL_DELTA_H']"
 			[Register ("EXIF_TAG_BLACK_LEVEL_DELTA_H")]
@@ -369,7 +342,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_H_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BLACK_LEVEL_DELTA_V']"
 			[Register ("EXIF_TAG_BLACK_LEVEL_DELTA_V")]
@@ -389,7 +361,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_V_jfieldId;
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']/field[@name='EXIF_TAG_BLACK_LEVEL_REPEAT_DIM']"
 			[Register ("EXIF_TAG_BLACK_LEVEL_REPEAT_DIM")]
@@ -412,11 +383,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for EXIF_TAG_BLACK_LEVEL_REPEAT_DIM. It stays Zero until
-			/// the first get or set succeeds.
-			/// </summary>
-			static IntPtr EXIF_TAG_BLACK_LEVEL_REPEAT_DIM_jfieldId;
 		}
 	}
 }

@@ -7,13 +7,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 
 		public static partial class InterfaceConsts {
 
-			/// <summary>
-			/// The field ID is looked up lazily on first get or set and then reused. A field ID
-			/// stays valid for as long as the class is loaded, so caching it avoids repeating the
-			/// name and signature lookup. Two threads racing here both store the same ID, so the
-			/// race does no harm.
-			/// </summary>
-			static IntPtr EXIF_TAG_FOCAL_PLANE_YRESOLUTION_EXIF_IFD_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_FOCAL_PLANE_YRESOLUTION_EXIF_IFD
@@ -57,11 +50,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// The same lazy cache is used here, holding the ID of the Java
-			/// EXIF_TAG_FREE_BYTE_COUNTS field.
-			/// </summary>
-			static IntPtr EXIF_TAG_FREE_BYTE_COUNTS_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_FREE_BYTE_COUNTS
@@ -90,11 +78,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This cache holds the ID of EXIF_TAG_FREE_OFFSETS and stays zero until the first
-			/// access.
-			/// </summary>
-			static IntPtr EXIF_TAG_FREE_OFFSETS_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_FREE_OFFSETS
@@ -119,11 +102,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This cache holds the ID of EXIF_TAG_GAIN_CONTROL and is filled on the first get or
-			/// set.
-			/// </summary>
-			static IntPtr EXIF_TAG_GAIN_CONTROL_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_GAIN_CONTROL
@@ -149,11 +127,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This cache holds the ID of EXIF_TAG_GAMMA. The signature string must keep the L...;
-			/// form that names the TagInfo class.
-			/// </summary>
-			static IntPtr EXIF_TAG_GAMMA_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_GAMMA
@@ -179,11 +152,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This cache holds the ID of EXIF_TAG_GDALMETADATA. The Java name is used exactly as
-			/// it stands, even where the managed property name changes its letter case.
-			/// </summary>
-			static IntPtr EXIF_TAG_GDALMETADATA_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_GDALMETADATA
@@ -207,11 +175,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This cache holds the ID of EXIF_TAG_GDALNO_DATA. It is found by its Java name, so
-			/// renaming the C# property does not affect the lookup.
-			/// </summary>
-			static IntPtr EXIF_TAG_GDALNO_DATA_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_GDALNO_DATA
@@ -235,11 +198,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This cache holds the ID of EXIF_TAG_GEO_TIFF_ASCII_PARAMS and is filled on first
-			/// use.
-			/// </summary>
-			static IntPtr EXIF_TAG_GEO_TIFF_ASCII_PARAMS_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_GEO_TIFF_ASCII_PARAMS
@@ -263,10 +221,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This cache holds the ID of EXIF_TAG_GEO_TIFF_DIRECTORY and is filled on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_GEO_TIFF_DIRECTORY_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_GEO_TIFF_DIRECTORY
@@ -290,11 +244,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This cache holds the ID of EXIF_TAG_GEO_TIFF_DOUBLE_PARAMS and is filled on first
-			/// use.
-			/// </summary>
-			static IntPtr EXIF_TAG_GEO_TIFF_DOUBLE_PARAMS_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_GEO_TIFF_DOUBLE_PARAMS
@@ -318,11 +267,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This cache holds the ID of EXIF_TAG_GLOBAL_PARAMETERS_IFD and is filled on first
-			/// use.
-			/// </summary>
-			static IntPtr EXIF_TAG_GLOBAL_PARAMETERS_IFD_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_GLOBAL_PARAMETERS_IFD
@@ -346,11 +290,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This cache holds the ID of EXIF_TAG_GPSINFO. The Register attribute below must carry
-			/// the same Java name for the binding to map the member.
-			/// </summary>
-			static IntPtr EXIF_TAG_GPSINFO_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_GPSINFO
@@ -374,10 +313,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This cache holds the ID of EXIF_TAG_GRAY_RESPONSE_CURVE and is filled on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_GRAY_RESPONSE_CURVE
@@ -401,10 +336,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This cache holds the ID of EXIF_TAG_GRAY_RESPONSE_UNIT and is filled on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_GRAY_RESPONSE_UNIT_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_GRAY_RESPONSE_UNIT
@@ -428,10 +359,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This cache holds the ID of EXIF_TAG_HALFTONE_HINTS and is filled on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_HALFTONE_HINTS_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_HALFTONE_HINTS
@@ -455,11 +382,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This cache holds the ID of EXIF_TAG_HCUSAGE. The Java name is kept exactly as
-			/// declared.
-			/// </summary>
-			static IntPtr EXIF_TAG_HCUSAGE_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_HCUSAGE
@@ -483,10 +405,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 				}
 			}
 
-			/// <summary>
-			/// This cache holds the ID of EXIF_TAG_HEIGHT_RESOLUTION and is filled on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_HEIGHT_RESOLUTION_jfieldId;
 
 			/// <java-name>
 			/// EXIF_TAG_HEIGHT_RESOLUTION

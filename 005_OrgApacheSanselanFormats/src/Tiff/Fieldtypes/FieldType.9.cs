@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']"
-    [global::Android.Runtime.Register("org/apache/sanselan/formats/tiff/fieldtypes/FieldType", DoNotGenerateAcw=true)]
     public abstract partial class FieldType : global::Org.Apache.Sanselan.Common.BinaryFileFunctions
     {
         public static partial class InterfaceConsts
@@ -388,49 +387,22 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
                 }
             }
 
-            /// <summary>
-            /// These static slots start as IntPtr.Zero, which the accessors treat as "not yet
-            /// resolved". There is one slot per exposed Java constant, and none is ever reset.
-            /// Adding a constant needs a new slot plus a matching accessor pair that uses the same
-            /// field name string.
-            /// </summary>
-            static IntPtr EXIF_TAG_HOST_COMPUTER_jfieldId;
 
-            static IntPtr EXIF_TAG_ICC_PROFILE_jfieldId;
 
-            static IntPtr EXIF_TAG_IMAGE_BYTE_COUNT_jfieldId;
 
-            static IntPtr EXIF_TAG_IMAGE_COLOR_INDICATOR_jfieldId;
 
-            static IntPtr EXIF_TAG_IMAGE_COLOR_VALUE_jfieldId;
 
-            static IntPtr EXIF_TAG_IMAGE_DATA_DISCARD_jfieldId;
 
-            static IntPtr EXIF_TAG_IMAGE_DEPTH_jfieldId;
 
-            static IntPtr EXIF_TAG_IMAGE_DESCRIPTION_jfieldId;
 
-            static IntPtr EXIF_TAG_IMAGE_HEIGHT_jfieldId;
 
-            static IntPtr EXIF_TAG_IMAGE_HEIGHT_IFD0_jfieldId;
 
-            static IntPtr EXIF_TAG_IMAGE_HISTORY_jfieldId;
 
-            static IntPtr EXIF_TAG_IMAGE_HISTORY_EXIF_IFD_jfieldId;
 
-            static IntPtr EXIF_TAG_IMAGE_ID_jfieldId;
 
-            static IntPtr EXIF_TAG_IMAGE_LAYER_jfieldId;
 
-            static IntPtr EXIF_TAG_IMAGE_NUMBER_jfieldId;
 
-            static IntPtr EXIF_TAG_IMAGE_NUMBER_EXIF_IFD_jfieldId;
 
-            /// <summary>
-            /// This is the last ID slot. Each slot is paired by name with the accessor above that
-            /// uses it.
-            /// </summary>
-            static IntPtr EXIF_TAG_IMAGE_OFFSET_jfieldId;
         }
     }
 }

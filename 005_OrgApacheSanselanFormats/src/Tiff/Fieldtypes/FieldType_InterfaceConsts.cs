@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']"
-	[Register ("org/apache/sanselan/formats/tiff/fieldtypes/FieldType", DoNotGenerateAcw=true)]
 	public abstract partial class FieldType : global::Org.Apache.Sanselan.Common.BinaryFileFunctions {
 
 		public static partial class InterfaceConsts {
@@ -52,12 +51,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// This holds IntPtr.Zero until the first get or set. A JNI field ID stays valid while
-			/// its class is loaded, so it is never cleared. The getter and the setter share it, and
-			/// whichever runs first fills it in.
-			/// </summary>
-			static IntPtr EXIF_TAG_CODING_METHODS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_COLOR_CHARACTERIZATION']"
 			[Register ("EXIF_TAG_COLOR_CHARACTERIZATION")]
@@ -80,7 +73,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_CHARACTERIZATION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_COLOR_MAP']"
 			[Register ("EXIF_TAG_COLOR_MAP")]
@@ -102,7 +94,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_MAP_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_COLOR_MATRIX_1']"
 			[Register ("EXIF_TAG_COLOR_MATRIX_1")]
@@ -124,7 +115,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_MATRIX_1_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_COLOR_MATRIX_2']"
 			[Register ("EXIF_TAG_COLOR_MATRIX_2")]
@@ -146,7 +136,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_MATRIX_2_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_COLOR_RESPONSE_UNIT']"
 			[Register ("EXIF_TAG_COLOR_RESPONSE_UNIT")]
@@ -169,7 +158,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_RESPONSE_UNIT_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_COLOR_SEQUENCE']"
 			[Register ("EXIF_TAG_COLOR_SEQUENCE")]
@@ -190,7 +178,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_SEQUENCE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_COLOR_SPACE']"
 			[Register ("EXIF_TAG_COLOR_SPACE")]
@@ -212,7 +199,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_SPACE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_COLOR_TABLE']"
 			[Register ("EXIF_TAG_COLOR_TABLE")]
@@ -234,7 +220,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_TABLE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_COMPONENTS_CONFIGURATION']"
 			[Register ("EXIF_TAG_COMPONENTS_CONFIGURATION")]
@@ -255,7 +240,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COMPONENTS_CONFIGURATION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_COMPRESSED_BITS_PER_PIXEL']"
 			[Register ("EXIF_TAG_COMPRESSED_BITS_PER_PIXEL")]
@@ -276,7 +260,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COMPRESSED_BITS_PER_PIXEL_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_COMPRESSION']"
 			[Register ("EXIF_TAG_COMPRESSION")]
@@ -297,7 +280,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COMPRESSION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES']"
 			[Register ("EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES")]
@@ -318,7 +300,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_CONTRAST_1']"
 			[Register ("EXIF_TAG_CONTRAST_1")]
@@ -339,7 +320,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_CONTRAST_1_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_CONTRAST_2']"
 			[Register ("EXIF_TAG_CONTRAST_2")]
@@ -360,7 +340,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_CONTRAST_2_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_CONVERTER']"
 			[Register ("EXIF_TAG_CONVERTER")]
@@ -381,7 +360,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_CONVERTER_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/interface[@name='FieldType']/field[@name='EXIF_TAG_COPYRIGHT']"
 			[Register ("EXIF_TAG_COPYRIGHT")]
@@ -403,7 +381,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COPYRIGHT_jfieldId;
 		}
 
 	}

@@ -6,7 +6,6 @@ using System;
 namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.fieldtypes']/class[@name='FieldType']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/fieldtypes/FieldType", DoNotGenerateAcw=true)]
 	public abstract partial class FieldType : BinaryFileFunctions {
 
 		public static partial class InterfaceConsts {

@@ -6,12 +6,6 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 	public abstract partial class FieldType {
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// This is the cached JNI field ID for EXIF_TAG_IMAGE_SOURCE_DATA. It is shared by the
-			/// getter and the setter and stays zero until first use. Every block below follows this
-			/// same pattern.
-			/// </summary>
-			static IntPtr EXIF_TAG_IMAGE_SOURCE_DATA_jfieldId;
 
 			/// <summary>
 			/// The Register name must match the Java field name exactly. The signature string
@@ -53,10 +47,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This follows the same lazy ID caching as above, for EXIF_TAG_IMAGE_TYPE.
-			/// </summary>
-			static IntPtr EXIF_TAG_IMAGE_TYPE_jfieldId;
 
 			[Register ("EXIF_TAG_IMAGE_TYPE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagImageType {
@@ -75,10 +65,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This follows the same pattern, for EXIF_TAG_IMAGE_UNIQUE_ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_IMAGE_UNIQUE_ID_jfieldId;
 
 			[Register ("EXIF_TAG_IMAGE_UNIQUE_ID")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagImageUniqueId {
@@ -96,11 +82,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This caches the field ID for EXIF_TAG_IMAGE_WIDTH. It is kept apart from the IFD0
-			/// variant below, since each Java field has its own ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_IMAGE_WIDTH_jfieldId;
 
 			[Register ("EXIF_TAG_IMAGE_WIDTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagImageWidth {
@@ -118,11 +99,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This is a separate Java field from EXIF_TAG_IMAGE_WIDTH, so its ID is cached on its
-			/// own. Swapping the two names would bind the wrong tag without any error.
-			/// </summary>
-			static IntPtr EXIF_TAG_IMAGE_WIDTH_IFD0_jfieldId;
 
 			[Register ("EXIF_TAG_IMAGE_WIDTH_IFD0")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagImageWidthIfd0 {
@@ -140,10 +116,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This follows the same pattern, for EXIF_TAG_INDEXED.
-			/// </summary>
-			static IntPtr EXIF_TAG_INDEXED_jfieldId;
 
 			[Register ("EXIF_TAG_INDEXED")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagIndexed {
@@ -161,10 +133,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This follows the same pattern, for EXIF_TAG_INK_NAMES.
-			/// </summary>
-			static IntPtr EXIF_TAG_INK_NAMES_jfieldId;
 
 			[Register ("EXIF_TAG_INK_NAMES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagInkNames {
@@ -182,10 +150,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This follows the same pattern, for EXIF_TAG_INK_SET.
-			/// </summary>
-			static IntPtr EXIF_TAG_INK_SET_jfieldId;
 
 			[Register ("EXIF_TAG_INK_SET")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagInkSet {
@@ -203,10 +167,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This follows the same pattern, for EXIF_TAG_INTERGRAPH_FLAG_REGISTERS.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTERGRAPH_FLAG_REGISTERS_jfieldId;
 
 			[Register ("EXIF_TAG_INTERGRAPH_FLAG_REGISTERS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagIntergraphFlagRegisters {
@@ -224,10 +184,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This follows the same pattern, for EXIF_TAG_INTERGRAPH_MATRIX.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTERGRAPH_MATRIX_jfieldId;
 
 			[Register ("EXIF_TAG_INTERGRAPH_MATRIX")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagIntergraphMatrix {
@@ -245,10 +201,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This follows the same pattern, for EXIF_TAG_INTERGRAPH_PACKET_DATA.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTERGRAPH_PACKET_DATA_jfieldId;
 
 			[Register ("EXIF_TAG_INTERGRAPH_PACKET_DATA")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagIntergraphPacketData {
@@ -266,10 +218,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This follows the same pattern, for EXIF_TAG_INTERLACE.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTERLACE_jfieldId;
 
 			[Register ("EXIF_TAG_INTERLACE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagInterlace {
@@ -287,10 +235,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This follows the same pattern, for EXIF_TAG_INTEROP_INDEX.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTEROP_INDEX_jfieldId;
 
 			[Register ("EXIF_TAG_INTEROP_INDEX")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagInteropIndex {
@@ -308,10 +252,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This follows the same pattern, for EXIF_TAG_INTEROP_OFFSET.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTEROP_OFFSET_jfieldId;
 
 			[Register ("EXIF_TAG_INTEROP_OFFSET")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagInteropOffset {
@@ -329,10 +269,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This follows the same pattern, for EXIF_TAG_INTEROP_VERSION.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTEROP_VERSION_jfieldId;
 
 			[Register ("EXIF_TAG_INTEROP_VERSION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagInteropVersion {
@@ -350,10 +286,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This follows the same pattern, for EXIF_TAG_IPTC_NAA.
-			/// </summary>
-			static IntPtr EXIF_TAG_IPTC_NAA_jfieldId;
 
 			[Register ("EXIF_TAG_IPTC_NAA")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagIptcNaa {
@@ -371,10 +303,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This follows the same pattern, for EXIF_TAG_ISO.
-			/// </summary>
-			static IntPtr EXIF_TAG_ISO_jfieldId;
 
 			[Register ("EXIF_TAG_ISO")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagIso {
@@ -392,11 +320,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This follows the same pattern, for EXIF_TAG_IT8HEADER. The C# name keeps "header"
-			/// lower case, as it stands.
-			/// </summary>
-			static IntPtr EXIF_TAG_IT8HEADER_jfieldId;
 
 			[Register ("EXIF_TAG_IT8HEADER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagIt8header {

@@ -6,14 +6,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 
 		public static partial class InterfaceConsts {
 			/// <summary>
-			/// Each property keeps its JNI field ID in a static IntPtr that starts as IntPtr.Zero
-			/// and is resolved on first use. A zero value means "not looked up yet", so the lookup
-			/// happens lazily and is then reused by both the getter and the setter. Two threads
-			/// racing here both fetch the same ID and store the same value, so the race only costs
-			/// a duplicate lookup.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGACTABLES_jfieldId;
-			/// <summary>
 			/// RegisterAttribute carries the exact Java field name. That name must match the string
 			/// passed to GetStaticFieldID below, or the binding and the lookup will refer to
 			/// different fields.
@@ -57,10 +49,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern as above, for the DC tables tag.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGDCTABLES_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_JPEGDCTABLES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegdctables {
 				get {
@@ -78,10 +66,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern as above, for the lossless predictors tag.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGLOSSLESS_PREDICTORS_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_JPEGLOSSLESS_PREDICTORS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpeglosslessPredictors {
 				get {
@@ -99,10 +83,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern as above, for the point transforms tag.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGPOINT_TRANSFORMS_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_JPEGPOINT_TRANSFORMS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegpointTransforms {
 				get {
@@ -120,10 +100,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern as above, for the process tag.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGPROC_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_JPEGPROC")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegproc {
 				get {
@@ -141,10 +117,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern as above, for the quantization tables tag.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGQTABLES_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_JPEGQTABLES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegqtables {
 				get {
@@ -162,10 +134,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern as above, for the restart interval tag.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGRESTART_INTERVAL_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_JPEGRESTART_INTERVAL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegrestartInterval {
 				get {
@@ -183,10 +151,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern as above, for the JPEG tables tag.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGTABLES_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_JPEGTABLES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegtables {
 				get {
@@ -204,12 +168,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// The JPG_FROM_RAW fields come in START/LENGTH pairs per directory: IFD2, SUB_IFD and
-			/// SUB_IFD2. Each pair is exposed as two independent properties, and nothing here keeps
-			/// a matching start and length consistent with each other.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawLengthIfd2 {
 				get {
@@ -227,11 +185,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern as above. This is the length half of the SUB_IFD pair, and its
-			/// start half is ExifTagJpgFromRawStartSubIfd.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawLengthSubIfd {
 				get {
@@ -249,10 +202,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern as above. This is the length half of the SUB_IFD2 pair.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawLengthSubIfd2 {
 				get {
@@ -270,10 +219,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern as above. This is the start half of the IFD2 pair.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_IFD2_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_JPG_FROM_RAW_START_IFD2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawStartIfd2 {
 				get {
@@ -291,10 +236,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern as above. This is the start half of the SUB_IFD pair.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawStartSubIfd {
 				get {
@@ -312,10 +253,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern as above. This is the start half of the SUB_IFD2 pair.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD2_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawStartSubIfd2 {
 				get {
@@ -333,10 +270,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern as above, for the Leaf data tag.
-			/// </summary>
-			static IntPtr EXIF_TAG_LEAF_DATA_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_LEAF_DATA")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLeafData {
 				get {
@@ -354,10 +287,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern as above, for the Leaf sub-IFD tag.
-			/// </summary>
-			static IntPtr EXIF_TAG_LEAF_SUB_IFD_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_LEAF_SUB_IFD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLeafSubIfd {
 				get {
@@ -375,10 +304,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern as above, for the lens tag.
-			/// </summary>
-			static IntPtr EXIF_TAG_LENS_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_LENS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLens {
 				get {

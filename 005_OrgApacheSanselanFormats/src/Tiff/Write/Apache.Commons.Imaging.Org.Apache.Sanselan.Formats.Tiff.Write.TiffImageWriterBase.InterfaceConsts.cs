@@ -7,31 +7,6 @@ using Java.Interop;
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	abstract partial class TiffImageWriterBase {
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Each *_jfieldId field caches a JNI field ID that is looked up on first use.
-			/// IntPtr.Zero means the lookup has not happened yet. Two threads may both do the
-			/// lookup, but each stores the same ID, so the race does no harm.
-			/// </summary>
-			static IntPtr EXIF_DIRECTORY_MAKER_NOTES_jfieldId;
-			static IntPtr EXIF_DIRECTORY_SUB_IFD_jfieldId;
-			static IntPtr EXIF_DIRECTORY_SUB_IFD1_jfieldId;
-			static IntPtr EXIF_DIRECTORY_SUB_IFD2_jfieldId;
-			static IntPtr EXIF_DIRECTORY_UNKNOWN_jfieldId;
-			static IntPtr TIFF_DIRECTORY_IFD0_jfieldId;
-			static IntPtr TIFF_DIRECTORY_IFD1_jfieldId;
-			static IntPtr TIFF_DIRECTORY_IFD2_jfieldId;
-			static IntPtr TIFF_DIRECTORY_IFD3_jfieldId;
-			static IntPtr TIFF_DIRECTORY_ROOT_jfieldId;
-			/// <summary>
-			/// The array fields below differ from the single-object fields above. Their signatures
-			/// start with '[', and their values go through JavaArray instead of Java.Lang.Object.
-			/// </summary>
-			static IntPtr FIELD_TYPES_jfieldId;
-			static IntPtr FIELD_TYPE_ANY_jfieldId;
-			static IntPtr FIELD_TYPE_ASCII_jfieldId;
-			static IntPtr FIELD_TYPE_BYTE_jfieldId;
-			static IntPtr FIELD_TYPE_DESCRIPTION_ANY_jfieldId;
-			static IntPtr FIELD_TYPE_DESCRIPTION_ASCII_jfieldId;
 
 			#region EXIF_DIRECTORY_MAKER_NOTES
 			/// <summary>

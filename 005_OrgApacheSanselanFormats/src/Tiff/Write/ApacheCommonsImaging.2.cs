@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
-[Register("org/apache/sanselan/formats/tiff/write/TiffOutputField", DoNotGenerateAcw=true)]
 public partial class TiffOutputField : global::Java.Lang.Object {
 public static partial class InterfaceConsts {
 /// <summary>

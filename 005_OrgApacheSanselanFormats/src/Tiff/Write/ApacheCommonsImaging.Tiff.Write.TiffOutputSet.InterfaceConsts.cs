@@ -7,12 +7,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 		public static partial class InterfaceConsts {
 
 			/// <summary>
-			/// Cached JNI field ID for the TIFF_TAG_MODEL static. It starts at zero and is filled
-			/// on first get or set. Each property below follows the same pattern with its own
-			/// cache.
-			/// </summary>
-			static IntPtr TIFF_TAG_MODEL_jfieldId;
-			/// <summary>
 			/// The Register name ties this property to the Java field of the same name. Renaming
 			/// the Java field requires changing this name, the lookup string in both accessors, and
 			/// nothing else.
@@ -57,10 +51,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_NEW_SUBFILE_TYPE, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_NEW_SUBFILE_TYPE_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_NEW_SUBFILE_TYPE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagNewSubfileType {
 				get {
@@ -77,10 +67,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_NUMBER_OF_INKS, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_NUMBER_OF_INKS_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_NUMBER_OF_INKS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagNumberOfInks {
 				get {
@@ -97,10 +83,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_ORIENTATION, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_ORIENTATION_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_ORIENTATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagOrientation {
 				get {
@@ -117,10 +99,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_PAGE_NAME, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_PAGE_NAME_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_PAGE_NAME")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPageName {
 				get {
@@ -137,10 +115,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_PAGE_NUMBER, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_PAGE_NUMBER_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_PAGE_NUMBER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPageNumber {
 				get {
@@ -157,10 +131,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_PHOTOMETRIC_INTERPRETATION, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_PHOTOMETRIC_INTERPRETATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPhotometricInterpretation {
 				get {
@@ -177,10 +147,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_PLANAR_CONFIGURATION, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_PLANAR_CONFIGURATION_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_PLANAR_CONFIGURATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPlanarConfiguration {
 				get {
@@ -197,10 +163,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_PREDICTOR, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_PREDICTOR_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_PREDICTOR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPredictor {
 				get {
@@ -217,10 +179,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_PRIMARY_CHROMATICITIES, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_PRIMARY_CHROMATICITIES_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_PRIMARY_CHROMATICITIES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPrimaryChromaticities {
 				get {
@@ -237,10 +195,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_REFERENCE_BLACK_WHITE, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_REFERENCE_BLACK_WHITE_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_REFERENCE_BLACK_WHITE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagReferenceBlackWhite {
 				get {
@@ -257,10 +211,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_RESOLUTION_UNIT, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_RESOLUTION_UNIT_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_RESOLUTION_UNIT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagResolutionUnit {
 				get {
@@ -277,10 +227,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_ROWS_PER_STRIP, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_ROWS_PER_STRIP_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_ROWS_PER_STRIP")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagRowsPerStrip {
 				get {
@@ -297,10 +243,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_SAMPLES_PER_PIXEL, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_SAMPLES_PER_PIXEL_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_SAMPLES_PER_PIXEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSamplesPerPixel {
 				get {
@@ -317,10 +259,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_SAMPLE_FORMAT, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_SAMPLE_FORMAT_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_SAMPLE_FORMAT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSampleFormat {
 				get {
@@ -337,10 +275,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_SMAX_SAMPLE_VALUE, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_SMAX_SAMPLE_VALUE_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_SMAX_SAMPLE_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSmaxSampleValue {
 				get {
@@ -357,10 +291,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_SMIN_SAMPLE_VALUE, filled lazily as above.
-			/// </summary>
-			static IntPtr TIFF_TAG_SMIN_SAMPLE_VALUE_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_SMIN_SAMPLE_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSminSampleValue {
 				get {

@@ -11,13 +11,8 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 		/// name and JNI signature, not by a compile-time link, so renaming a Java field breaks only
 		/// the matching property, and only when it is first accessed.
 		/// </summary>
-		public static class InterfaceConsts {
+		public static partial class InterfaceConsts {
 			
-			/// <summary>
-			/// Holds the JNI field ID for EXIF_TAG_SAMPLE_FORMAT. It stays zero until the getter or
-			/// the setter first runs.
-			/// </summary>
-			static IntPtr EXIF_TAG_SAMPLE_FORMAT_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SAMPLE_FORMAT']"
 			[Register ("EXIF_TAG_SAMPLE_FORMAT")]
@@ -62,12 +57,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Same pattern as the sample-format field. The ID is cached lazily, and reads return
-			/// the live Java value. The _1 and _2 suffixes are separate Java fields, each with its
-			/// own cached ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_SATURATION_1_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SATURATION_1']"
 			[Register ("EXIF_TAG_SATURATION_1")]
@@ -87,11 +76,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Separate Java field from the _1 variant. The two are bound and cached independently,
-			/// and setting one leaves the other unchanged.
-			/// </summary>
-			static IntPtr EXIF_TAG_SATURATION_2_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SATURATION_2']"
 			[Register ("EXIF_TAG_SATURATION_2")]
@@ -111,11 +95,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SCENE_CAPTURE_TYPE. The same lazy lookup and ownership
-			/// rules apply as above.
-			/// </summary>
-			static IntPtr EXIF_TAG_SCENE_CAPTURE_TYPE_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SCENE_CAPTURE_TYPE']"
 			[Register ("EXIF_TAG_SCENE_CAPTURE_TYPE")]
@@ -135,11 +114,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SCENE_TYPE. It is a distinct field from the scene
-			/// capture type above.
-			/// </summary>
-			static IntPtr EXIF_TAG_SCENE_TYPE_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SCENE_TYPE']"
 			[Register ("EXIF_TAG_SCENE_TYPE")]
@@ -159,11 +133,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SECURITY_CLASSIFICATION. The _EXIF_IFD variant below is
-			/// a different Java field with its own ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_SECURITY_CLASSIFICATION_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SECURITY_CLASSIFICATION']"
 			[Register ("EXIF_TAG_SECURITY_CLASSIFICATION")]
@@ -183,11 +152,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// A separate static field from EXIF_TAG_SECURITY_CLASSIFICATION. Replacing one does
-			/// not affect the other.
-			/// </summary>
-			static IntPtr EXIF_TAG_SECURITY_CLASSIFICATION_EXIF_IFD_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SECURITY_CLASSIFICATION_EXIF_IFD']"
 			[Register ("EXIF_TAG_SECURITY_CLASSIFICATION_EXIF_IFD")]
@@ -207,10 +171,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SELF_TIMER_MODE. It is filled on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_SELF_TIMER_MODE_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SELF_TIMER_MODE']"
 			[Register ("EXIF_TAG_SELF_TIMER_MODE")]
@@ -230,11 +190,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SEMINFO. The property name keeps the Java name's
-			/// spelling apart from casing.
-			/// </summary>
-			static IntPtr EXIF_TAG_SEMINFO_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SEMINFO']"
 			[Register ("EXIF_TAG_SEMINFO")]
@@ -254,11 +209,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SENSING_METHOD. The _EXIF_IFD variant below is bound
-			/// separately.
-			/// </summary>
-			static IntPtr EXIF_TAG_SENSING_METHOD_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SENSING_METHOD']"
 			[Register ("EXIF_TAG_SENSING_METHOD")]
@@ -278,10 +228,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// A separate Java field from EXIF_TAG_SENSING_METHOD, with its own lazily cached ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_SENSING_METHOD_EXIF_IFD_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SENSING_METHOD_EXIF_IFD']"
 			[Register ("EXIF_TAG_SENSING_METHOD_EXIF_IFD")]
@@ -301,10 +247,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SERIAL_NUMBER. It is filled on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_SERIAL_NUMBER_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SERIAL_NUMBER']"
 			[Register ("EXIF_TAG_SERIAL_NUMBER")]
@@ -324,11 +266,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SHADOWS. It is not the same field as
-			/// EXIF_TAG_SHADOW_SCALE below.
-			/// </summary>
-			static IntPtr EXIF_TAG_SHADOWS_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SHADOWS']"
 			[Register ("EXIF_TAG_SHADOWS")]
@@ -348,10 +285,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SHADOW_SCALE. It is filled on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_SHADOW_SCALE_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SHADOW_SCALE']"
 			[Register ("EXIF_TAG_SHADOW_SCALE")]
@@ -371,11 +304,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// The _1 and _2 sharpness fields are distinct Java statics. Each keeps its own cached
-			/// ID and value.
-			/// </summary>
-			static IntPtr EXIF_TAG_SHARPNESS_1_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SHARPNESS_1']"
 			[Register ("EXIF_TAG_SHARPNESS_1")]
@@ -395,11 +323,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Independent of EXIF_TAG_SHARPNESS_1. Setting this property changes only this Java
-			/// field.
-			/// </summary>
-			static IntPtr EXIF_TAG_SHARPNESS_2_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SHARPNESS_2']"
 			[Register ("EXIF_TAG_SHARPNESS_2")]
@@ -419,11 +342,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SHUTTER_SPEED_VALUE. The same read, write and
-			/// reference-release rules apply as for the other tags.
-			/// </summary>
-			static IntPtr EXIF_TAG_SHUTTER_SPEED_VALUE_jfieldId;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_SHUTTER_SPEED_VALUE']"
 			[Register ("EXIF_TAG_SHUTTER_SPEED_VALUE")]

@@ -7,11 +7,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 	{
 		public static partial class InterfaceConsts {
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_UNIQUE_CAMERA_MODEL. IntPtr.Zero means "not yet
-			/// looked up", so the first getter or setter call resolves it and later calls reuse it.
-			/// </summary>
-			static IntPtr EXIF_TAG_UNIQUE_CAMERA_MODEL_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_UNIQUE_CAMERA_MODEL")]
@@ -52,11 +47,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_USER_COMMENT. It follows the same lazy,
-			/// zero-means-unresolved rule as the other IDs in this class.
-			/// </summary>
-			static IntPtr EXIF_TAG_USER_COMMENT_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_USER_COMMENT")]
@@ -81,10 +71,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_VERSION_YEAR. It is resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_VERSION_YEAR_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_VERSION_YEAR")]
@@ -108,10 +94,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_WANG_ANNOTATION. It is resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_WANG_ANNOTATION_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_WANG_ANNOTATION")]
@@ -133,11 +115,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_WHITE_BALANCE_1. It is separate from the _2 ID below,
-			/// because each Java field has its own ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_BALANCE_1_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_WHITE_BALANCE_1")]
@@ -158,11 +135,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_WHITE_BALANCE_2. Mixing it up with the _1 ID would read
-			/// or write the wrong tag without any error, since both fields have the same type.
-			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_BALANCE_2_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_WHITE_BALANCE_2")]
@@ -183,10 +155,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_WHITE_LEVEL. It is resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_LEVEL_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_WHITE_LEVEL")]
@@ -207,10 +175,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_WHITE_POINT. It is resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_POINT_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_WHITE_POINT")]
@@ -231,10 +195,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_WIDTH_RESOLUTION. It is resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_WIDTH_RESOLUTION_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_WIDTH_RESOLUTION")]
@@ -255,11 +215,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_XCLIP_PATH_UNITS. The managed name
-			/// ExifTagXclipPathUnits maps to this Java name through the Register attribute.
-			/// </summary>
-			static IntPtr EXIF_TAG_XCLIP_PATH_UNITS_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_XCLIP_PATH_UNITS")]
@@ -280,11 +235,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_XPAUTHOR. The XP tags that follow (author, comment,
-			/// keywords, subject, title) each need their own ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPAUTHOR_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_XPAUTHOR")]
@@ -305,11 +255,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_XPCOMMENT. It is distinct from EXIF_TAG_USER_COMMENT
-			/// above, which is a separate Java field.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPCOMMENT_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_XPCOMMENT")]
@@ -330,10 +275,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_XPKEYWORDS. It is resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPKEYWORDS_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_XPKEYWORDS")]
@@ -354,11 +295,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_XPOSITION. It is distinct from the XP-prefixed text
-			/// tags despite the similar name.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPOSITION_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_XPOSITION")]
@@ -379,10 +315,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_XPSUBJECT. It is resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPSUBJECT_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_XPSUBJECT")]
@@ -403,10 +335,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_XPTITLE. It is resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPTITLE_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_XPTITLE")]
@@ -427,11 +355,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_XRESOLUTION. It is distinct from
-			/// EXIF_TAG_WIDTH_RESOLUTION, which has its own Java field and ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_XRESOLUTION_jfieldId;
 			
 			// The following are fields from: org/apache/sanselan/formats/tiff/write/TiffOutputField
 			[Register ("EXIF_TAG_XRESOLUTION")]

@@ -9,7 +9,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
         /// callers. Each property follows the same three-step pattern: resolve the field ID once,
         /// move the reference across, then settle who owns it.
         /// </summary>
-        public static class InterfaceConsts
+        public static partial class InterfaceConsts
         {
             /// <summary>
             /// The name in Register must equal the Java field name used in both lookups below. If
@@ -52,12 +52,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                 }
             }
             /// <summary>
-            /// This is shared by the getter and the setter above. Whichever runs first fills it in.
-            /// The name string and the type signature must match the Java field exactly, or
-            /// GetStaticFieldID finds nothing.
-            /// </summary>
-            static IntPtr TIFF_TAG_IMAGE_DESCRIPTION_jfieldId;
-            /// <summary>
             /// This is the same pattern as TiffTagImageDescription, bound to TIFF_TAG_IMAGE_LENGTH.
             /// </summary>
             [Register("TIFF_TAG_IMAGE_LENGTH")]
@@ -80,7 +74,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            static IntPtr TIFF_TAG_IMAGE_LENGTH_jfieldId;
             /// <summary>
             /// This is the same pattern, bound to TIFF_TAG_IMAGE_WIDTH. Its field ID is cached
             /// separately from the length field's.
@@ -103,7 +96,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            static IntPtr TIFF_TAG_IMAGE_WIDTH_jfieldId;
             /// <summary>
             /// This is the same pattern, bound to TIFF_TAG_INK_NAMES.
             /// </summary>
@@ -125,7 +117,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            static IntPtr TIFF_TAG_INK_NAMES_jfieldId;
             /// <summary>
             /// This is the same pattern, bound to TIFF_TAG_INK_SET.
             /// </summary>
@@ -145,7 +136,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            static IntPtr TIFF_TAG_INK_SET_jfieldId;
             /// <summary>
             /// The JPEG table properties below each keep their own cached field ID. Sharing one ID
             /// between them would read the wrong field.
@@ -167,7 +157,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            static IntPtr TIFF_TAG_JPEG_ACTABLES_jfieldId;
             /// <summary>
             /// This is the same pattern, bound to TIFF_TAG_JPEG_DCTABLES.
             /// </summary>
@@ -187,7 +176,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            static IntPtr TIFF_TAG_JPEG_DCTABLES_jfieldId;
             /// <summary>
             /// This is the same pattern, bound to TIFF_TAG_JPEG_INTERCHANGE_FORMAT.
             /// </summary>
@@ -207,7 +195,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_jfieldId;
             /// <summary>
             /// This one is bound to a separate Java field, TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH,
             /// with its own cached ID. The names differ only by suffix, so check both strings when
@@ -231,7 +218,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId;
             /// <summary>
             /// This is the same pattern, bound to TIFF_TAG_JPEG_LOSSLESS_PREDICTORS.
             /// </summary>
@@ -251,7 +237,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            static IntPtr TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId;
             /// <summary>
             /// This is the same pattern, bound to TIFF_TAG_JPEG_POINT_TRANSFORMS.
             /// </summary>
@@ -271,7 +256,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            static IntPtr TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId;
             /// <summary>
             /// This is the same pattern, bound to TIFF_TAG_JPEG_PROC.
             /// </summary>
@@ -291,7 +275,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            static IntPtr TIFF_TAG_JPEG_PROC_jfieldId;
             /// <summary>
             /// This is the same pattern, bound to TIFF_TAG_JPEG_QTABLES.
             /// </summary>
@@ -311,7 +294,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            static IntPtr TIFF_TAG_JPEG_QTABLES_jfieldId;
             /// <summary>
             /// This is the same pattern, bound to TIFF_TAG_JPEG_RESTART_INTERVAL.
             /// </summary>
@@ -331,7 +313,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            static IntPtr TIFF_TAG_JPEG_RESTART_INTERVAL_jfieldId;
             /// <summary>
             /// This is the same pattern, bound to TIFF_TAG_MAKE.
             /// </summary>
@@ -353,7 +334,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            static IntPtr TIFF_TAG_MAKE_jfieldId;
             /// <summary>
             /// This pairs with TiffTagMinSampleValue below. Each keeps a separate Java field and a
             /// separate cached ID.
@@ -375,7 +355,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            static IntPtr TIFF_TAG_MAX_SAMPLE_VALUE_jfieldId;
             /// <summary>
             /// This is the minimum counterpart of TiffTagMaxSampleValue, bound to
             /// TIFF_TAG_MIN_SAMPLE_VALUE.
@@ -397,11 +376,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
                     JNIEnv.DeleteLocalRef (__ret);
                 }
             }
-            /// <summary>
-            /// This starts as IntPtr.Zero and is filled in on the first read or write of
-            /// TiffTagMinSampleValue.
-            /// </summary>
-            static IntPtr TIFF_TAG_MIN_SAMPLE_VALUE_jfieldId;
         }
     }
 }

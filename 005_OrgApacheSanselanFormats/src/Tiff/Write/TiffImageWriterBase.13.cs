@@ -49,11 +49,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// One cached field ID per property. It stays valid while the class behind class_ref
-			/// stays loaded.
-			/// </summary>
-			static IntPtr EXIF_TAG_NOISE_2_jfieldId;
 
 			/// <summary>
 			/// Same pattern as above; the Java field name differs from the managed name only in
@@ -79,7 +74,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_NUMBEROF_INKS_jfieldId;
 
 			/// <summary>
 			/// Same pattern as above.
@@ -104,7 +98,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_OCE_APPLICATION_SELECTOR_jfieldId;
 
 			[Register ("EXIF_TAG_OCE_IDNUMBER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOceIdnumber {
@@ -126,7 +119,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_OCE_IDNUMBER_jfieldId;
 
 			[Register ("EXIF_TAG_OCE_IMAGE_LOGIC")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOceImageLogic {
@@ -148,7 +140,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_OCE_IMAGE_LOGIC_jfieldId;
 
 			[Register ("EXIF_TAG_OCE_SCANJOB_DESC")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOceScanjobDesc {
@@ -170,7 +161,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_OCE_SCANJOB_DESC_jfieldId;
 
 			[Register ("EXIF_TAG_OFFSET_SCHEMA")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOffsetSchema {
@@ -192,7 +182,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_OFFSET_SCHEMA_jfieldId;
 
 			[Register ("EXIF_TAG_OLD_SUBFILE_TYPE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOldSubfileType {
@@ -214,7 +203,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_OLD_SUBFILE_TYPE_jfieldId;
 
 			/// <summary>
 			/// Same pattern as above.
@@ -239,7 +227,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_OPIPROXY_jfieldId;
 
 			/// <summary>
 			/// The Java field name has a double underscore, and the lookup must keep it exactly as
@@ -265,7 +252,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_OPTO__ELECTRIC_CONV_FACTOR_jfieldId;
 
 			/// <summary>
 			/// Same pattern as above.
@@ -290,7 +276,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_ORIENTATION_jfieldId;
 
 			/// <summary>
 			/// Same pattern as above.
@@ -315,7 +300,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_ORIGINAL_RAW_FILE_DATA_jfieldId;
 
 			[Register ("EXIF_TAG_ORIGINAL_RAW_FILE_NAME")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOriginalRawFileName {
@@ -337,7 +321,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_ORIGINAL_RAW_FILE_NAME_jfieldId;
 
 			/// <summary>
 			/// Same pattern as above.
@@ -362,7 +345,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_OTHER_IMAGE_LENGTH_jfieldId;
 
 			[Register ("EXIF_TAG_OTHER_IMAGE_START")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOtherImageStart {
@@ -384,7 +366,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_OTHER_IMAGE_START_jfieldId;
 
 			/// <summary>
 			/// Same pattern as above.
@@ -409,7 +390,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_OWNER_NAME_jfieldId;
 
 			/// <summary>
 			/// Same pattern as above.
@@ -434,7 +414,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_PAGE_NAME_jfieldId;
 
 		}
 	}

@@ -1,27 +1,6 @@
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	public abstract partial class TiffImageWriterBase {
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Each field below caches a JNI field ID for one static field of the Java class.
-			/// IntPtr.Zero means the ID has not been looked up yet. The ID is resolved on the first
-			/// get or set and reused afterwards.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_PAGE_NUMBER_jfieldId;
-			static global::System.IntPtr EXIF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
-			static global::System.IntPtr EXIF_TAG_PHOTOSHOP_SETTINGS_jfieldId;
-			static global::System.IntPtr EXIF_TAG_PIXEL_FORMAT_jfieldId;
-			static global::System.IntPtr EXIF_TAG_PIXEL_INTENSITY_RANGE_jfieldId;
-			static global::System.IntPtr EXIF_TAG_PIXEL_SCALE_jfieldId;
-			static global::System.IntPtr EXIF_TAG_PLANAR_CONFIGURATION_jfieldId;
-			static global::System.IntPtr EXIF_TAG_PREDICTOR_jfieldId;
-			static global::System.IntPtr EXIF_TAG_PREVIEW_IMAGE_LENGTH_IFD0_jfieldId;
-			static global::System.IntPtr EXIF_TAG_PREVIEW_IMAGE_LENGTH_MAKER_NOTES_jfieldId;
-			static global::System.IntPtr EXIF_TAG_PREVIEW_IMAGE_LENGTH_SUB_IFD1_jfieldId;
-			static global::System.IntPtr EXIF_TAG_PREVIEW_IMAGE_START_IFD0_jfieldId;
-			static global::System.IntPtr EXIF_TAG_PREVIEW_IMAGE_START_MAKER_NOTES_jfieldId;
-			static global::System.IntPtr EXIF_TAG_PREVIEW_IMAGE_START_SUB_IFD1_jfieldId;
-			static global::System.IntPtr EXIF_TAG_PRIMARY_CHROMATICITIES_jfieldId;
-			static global::System.IntPtr EXIF_TAG_PRINT_IM_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_PAGE_NUMBER']"
 			[global::Android.Runtime.Register ("EXIF_TAG_PAGE_NUMBER")]

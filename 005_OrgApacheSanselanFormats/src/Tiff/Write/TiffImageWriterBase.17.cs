@@ -2,34 +2,10 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffImageWriterBase", DoNotGenerateAcw=true)]
 	public abstract partial class TiffImageWriterBase : Java.Lang.Object {
 
 		public static partial class InterfaceConsts {
 
-			/// <summary>
-			/// Each field caches the JNI field ID for one static Java field. Zero means "not looked
-			/// up yet", and each accessor fills it in on first use. The lookup is repeated on every
-			/// call until it returns non-zero. There is no lock, so two threads may both do the
-			/// lookup. They store the same ID, so the race only costs a repeated call.
-			/// </summary>
-			static IntPtr EXIF_TAG_SITE_jfieldId;
-			static IntPtr EXIF_TAG_SMAX_SAMPLE_VALUE_jfieldId;
-			static IntPtr EXIF_TAG_SMIN_SAMPLE_VALUE_jfieldId;
-			static IntPtr EXIF_TAG_SMOOTHNESS_jfieldId;
-			static IntPtr EXIF_TAG_SOFTWARE_jfieldId;
-			static IntPtr EXIF_TAG_SPATIAL_FREQUENCY_RESPONSE_1_jfieldId;
-			static IntPtr EXIF_TAG_SPATIAL_FREQUENCY_RESPONSE_2_jfieldId;
-			static IntPtr EXIF_TAG_SPECTRAL_SENSITIVITY_jfieldId;
-			static IntPtr EXIF_TAG_STO_NITS_jfieldId;
-			static IntPtr EXIF_TAG_STRIP_ROW_COUNTS_jfieldId;
-			static IntPtr EXIF_TAG_SUBFILE_TYPE_jfieldId;
-			static IntPtr EXIF_TAG_SUBJECT_DISTANCE_jfieldId;
-			static IntPtr EXIF_TAG_SUBJECT_DISTANCE_RANGE_jfieldId;
-			static IntPtr EXIF_TAG_SUBJECT_LOCATION_1_jfieldId;
-			static IntPtr EXIF_TAG_SUBJECT_LOCATION_2_jfieldId;
-			static IntPtr EXIF_TAG_SUB_IFD_jfieldId;
-			static IntPtr EXIF_TAG_SUB_SEC_TIME_jfieldId;
 
 			/// <summary>
 			/// Changing this property changes a static field on the Java class. Every Java caller

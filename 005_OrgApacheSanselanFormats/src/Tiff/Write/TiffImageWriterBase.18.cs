@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']"
-	[global::Android.Runtime.RegisterAttribute ("org/apache/sanselan/formats/tiff/write/TiffImageWriterBase", DoNotGenerateAcw=true)]
 	public abstract partial class TiffImageWriterBase : global::Java.Lang.Object {
 		public static partial class InterfaceConsts {
 			

@@ -3,16 +3,9 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffImageWriterBase", DoNotGenerateAcw=true)]
 	public abstract partial class TiffImageWriterBase : global::Java.Lang.Object {
 
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// The field ID is looked up once on first use and cached here for the life of the
-			/// process. Every getter and setter below follows the same pattern, so a change to the
-			/// caching or the reference handling belongs in all of them at once.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPTITLE_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_XPTITLE']"
 			[Register ("EXIF_TAG_XPTITLE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXptitle {
@@ -50,12 +43,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Like the other TagInfo constants, this one is exposed with a setter even though it
-			/// is a constant on the Java side. Assigning to it changes shared state that every user
-			/// of the writer relies on.
-			/// </summary>
-			static IntPtr EXIF_TAG_XRESOLUTION_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_XRESOLUTION']"
 			[Register ("EXIF_TAG_XRESOLUTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXresolution {
@@ -74,7 +61,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_YCBCR_COEFFICIENTS_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_YCBCR_COEFFICIENTS']"
 			[Register ("EXIF_TAG_YCBCR_COEFFICIENTS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYcbcrCoefficients {
@@ -93,7 +79,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_YCBCR_POSITIONING_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_YCBCR_POSITIONING']"
 			[Register ("EXIF_TAG_YCBCR_POSITIONING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYcbcrPositioning {
@@ -112,12 +97,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The sub-sampling, positioning and coefficients tags share the same TagInfo
-			/// signature, so one type string serves them all. Only the field name differs between
-			/// them.
-			/// </summary>
-			static IntPtr EXIF_TAG_YCBCR_SUB_SAMPLING_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_YCBCR_SUB_SAMPLING']"
 			[Register ("EXIF_TAG_YCBCR_SUB_SAMPLING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYcbcrSubSampling {
@@ -136,7 +115,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_YCLIP_PATH_UNITS_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_YCLIP_PATH_UNITS']"
 			[Register ("EXIF_TAG_YCLIP_PATH_UNITS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYclipPathUnits {
@@ -155,7 +133,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_YPOSITION_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_YPOSITION']"
 			[Register ("EXIF_TAG_YPOSITION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYposition {
@@ -174,7 +151,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_YRESOLUTION_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_TAG_YRESOLUTION']"
 			[Register ("EXIF_TAG_YRESOLUTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYresolution {
@@ -193,11 +169,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is an array-typed field. Its signature, starting with "[", has to match the
-			/// Java declaration exactly, or the ID lookup fails when the property is first used.
-			/// </summary>
-			static IntPtr EXIF_DIRECTORIES_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_DIRECTORIES']"
 			[Register ("EXIF_DIRECTORIES")]
 			public static global::System.Collections.Generic.IList<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType> ExifDirectories {
@@ -224,12 +195,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The directory-type constants below all share one signature. "$" marks
-			/// ExifDirectoryType as a nested class of TiffDirectoryConstants, the way JNI names
-			/// nested types.
-			/// </summary>
-			static IntPtr EXIF_DIRECTORY_EXIF_IFD_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_DIRECTORY_EXIF_IFD']"
 			[Register ("EXIF_DIRECTORY_EXIF_IFD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryExifIfd {
@@ -251,7 +216,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_DIRECTORY_GPS_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_DIRECTORY_GPS']"
 			[Register ("EXIF_DIRECTORY_GPS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryGps {
@@ -270,12 +234,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// IFD0 through IFD3 each have their own cached ID and accessors. A new numbered
-			/// directory needs its own field ID variable, because the IDs are looked up by exact
-			/// field name.
-			/// </summary>
-			static IntPtr EXIF_DIRECTORY_IFD0_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_DIRECTORY_IFD0']"
 			[Register ("EXIF_DIRECTORY_IFD0")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd0 {
@@ -294,7 +252,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_DIRECTORY_IFD1_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_DIRECTORY_IFD1']"
 			[Register ("EXIF_DIRECTORY_IFD1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd1 {
@@ -313,7 +270,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_DIRECTORY_IFD2_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_DIRECTORY_IFD2']"
 			[Register ("EXIF_DIRECTORY_IFD2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd2 {
@@ -332,7 +288,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_DIRECTORY_IFD3_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_DIRECTORY_IFD3']"
 			[Register ("EXIF_DIRECTORY_IFD3")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd3 {
@@ -351,12 +306,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The name passed to GetStaticFieldID has to match the Register attribute and the Java
-			/// field name character for character. A mismatch only surfaces at runtime, when the
-			/// property is first used.
-			/// </summary>
-			static IntPtr EXIF_DIRECTORY_INTEROP_IFD_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='EXIF_DIRECTORY_INTEROP_IFD']"
 			[Register ("EXIF_DIRECTORY_INTEROP_IFD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryInteropIfd {

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffImageWriterBase", DoNotGenerateAcw=true)]
 	public abstract partial class TiffImageWriterBase : global::Java.Lang.Object {
 
 		public static partial class InterfaceConsts {

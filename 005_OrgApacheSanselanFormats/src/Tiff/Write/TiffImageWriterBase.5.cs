@@ -3,14 +3,8 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffImageWriterBase", DoNotGenerateAcw=true)]
 	public abstract partial class TiffImageWriterBase : global::Java.Lang.Object {
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_BLACK_LEVEL_REPEAT_DIM. IntPtr.Zero means it has
-			/// not been looked up yet; once set, it is reused for every later get and set.
-			/// </summary>
-			static IntPtr EXIF_TAG_BLACK_LEVEL_REPEAT_DIM_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_BLACK_LEVEL_REPEAT_DIM']"
 			[global::Android.Runtime.Register ("EXIF_TAG_BLACK_LEVEL_REPEAT_DIM")]
@@ -56,11 +50,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 		
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_BRIGHTNESS. It follows the same lazy lookup and
-			/// reference rules as ExifTagBlackLevelRepeatDim.
-			/// </summary>
-			static IntPtr EXIF_TAG_BRIGHTNESS_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_BRIGHTNESS']"
 			[global::Android.Runtime.Register ("EXIF_TAG_BRIGHTNESS")]
@@ -87,11 +76,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 		
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_BRIGHTNESS_VALUE. This is a separate Java field from
-			/// EXIF_TAG_BRIGHTNESS, with its own ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_BRIGHTNESS_VALUE_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_BRIGHTNESS_VALUE']"
 			[global::Android.Runtime.Register ("EXIF_TAG_BRIGHTNESS_VALUE")]
@@ -117,11 +101,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 		
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CALIBRATION_ILLUMINANT_1. The _1 and _2 variants are
-			/// separate Java fields, so each needs its own ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_CALIBRATION_ILLUMINANT_1_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_CALIBRATION_ILLUMINANT_1']"
 			[global::Android.Runtime.Register ("EXIF_TAG_CALIBRATION_ILLUMINANT_1")]
@@ -146,10 +125,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 		
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CALIBRATION_ILLUMINANT_2.
-			/// </summary>
-			static IntPtr EXIF_TAG_CALIBRATION_ILLUMINANT_2_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_CALIBRATION_ILLUMINANT_2']"
 			[global::Android.Runtime.Register ("EXIF_TAG_CALIBRATION_ILLUMINANT_2")]
@@ -173,10 +148,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 		
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CAMERA_CALIBRATION_1.
-			/// </summary>
-			static IntPtr EXIF_TAG_CAMERA_CALIBRATION_1_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_CAMERA_CALIBRATION_1']"
 			[global::Android.Runtime.Register ("EXIF_TAG_CAMERA_CALIBRATION_1")]
@@ -200,10 +171,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 		
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CAMERA_CALIBRATION_2.
-			/// </summary>
-			static IntPtr EXIF_TAG_CAMERA_CALIBRATION_2_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_CAMERA_CALIBRATION_2']"
 			[global::Android.Runtime.Register ("EXIF_TAG_CAMERA_CALIBRATION_2")]
@@ -227,10 +194,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 		
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CAMERA_SERIAL_NUMBER.
-			/// </summary>
-			static IntPtr EXIF_TAG_CAMERA_SERIAL_NUMBER_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_CAMERA_SERIAL_NUMBER']"
 			[global::Android.Runtime.Register ("EXIF_TAG_CAMERA_SERIAL_NUMBER")]
@@ -254,10 +217,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 		
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CELL_LENGTH.
-			/// </summary>
-			static IntPtr EXIF_TAG_CELL_LENGTH_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_CELL_LENGTH']"
 			[global::Android.Runtime.Register ("EXIF_TAG_CELL_LENGTH")]
@@ -281,10 +240,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 		
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CELL_WIDTH.
-			/// </summary>
-			static IntPtr EXIF_TAG_CELL_WIDTH_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_CELL_WIDTH']"
 			[global::Android.Runtime.Register ("EXIF_TAG_CELL_WIDTH")]
@@ -308,11 +263,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 		
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CFALAYOUT. The property name ExifTagCfalayout keeps the
-			/// Java spelling, so the string here must stay EXIF_TAG_CFALAYOUT.
-			/// </summary>
-			static IntPtr EXIF_TAG_CFALAYOUT_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_CFALAYOUT']"
 			[global::Android.Runtime.Register ("EXIF_TAG_CFALAYOUT")]
@@ -336,11 +286,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 		
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CFAPATTERN. This is a separate Java field from
-			/// EXIF_TAG_CFAPATTERN_2.
-			/// </summary>
-			static IntPtr EXIF_TAG_CFAPATTERN_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_CFAPATTERN']"
 			[global::Android.Runtime.Register ("EXIF_TAG_CFAPATTERN")]
@@ -364,10 +309,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 		
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CFAPATTERN_2.
-			/// </summary>
-			static IntPtr EXIF_TAG_CFAPATTERN_2_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_CFAPATTERN_2']"
 			[global::Android.Runtime.Register ("EXIF_TAG_CFAPATTERN_2")]
@@ -391,10 +332,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 		
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CFAPLANE_COLOR.
-			/// </summary>
-			static IntPtr EXIF_TAG_CFAPLANE_COLOR_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_CFAPLANE_COLOR']"
 			[global::Android.Runtime.Register ("EXIF_TAG_CFAPLANE_COLOR")]
@@ -418,10 +355,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 		
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CFAREPEAT_PATTERN_DIM.
-			/// </summary>
-			static IntPtr EXIF_TAG_CFAREPEAT_PATTERN_DIM_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_CFAREPEAT_PATTERN_DIM']"
 			[global::Android.Runtime.Register ("EXIF_TAG_CFAREPEAT_PATTERN_DIM")]
@@ -445,11 +378,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 		
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CHROMA_BLUR_RADIUS. It follows the same lookup,
-			/// ownership and release rules as the fields above.
-			/// </summary>
-			static IntPtr EXIF_TAG_CHROMA_BLUR_RADIUS_jfieldId;
 	
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase.InterfaceConsts']/field[@name='EXIF_TAG_CHROMA_BLUR_RADIUS']"
 			[global::Android.Runtime.Register ("EXIF_TAG_CHROMA_BLUR_RADIUS")]

@@ -49,11 +49,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			/// <summary>
-			/// This stays zero until the first get or set, and then holds the field ID that JNI
-			/// resolved for the rest of the process.
-			/// </summary>
-			static IntPtr EXIF_TAG_FOCAL_PLANE_XRESOLUTION_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_FOCAL_PLANE_XRESOLUTION_EXIF_IFD']"
@@ -78,7 +73,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			static IntPtr EXIF_TAG_FOCAL_PLANE_XRESOLUTION_EXIF_IFD_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_FOCAL_PLANE_YRESOLUTION']"
@@ -102,7 +96,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			static IntPtr EXIF_TAG_FOCAL_PLANE_YRESOLUTION_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_FOCAL_PLANE_YRESOLUTION_EXIF_IFD']"
@@ -124,7 +117,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			static IntPtr EXIF_TAG_FOCAL_PLANE_YRESOLUTION_EXIF_IFD_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_FREE_BYTE_COUNTS']"
@@ -147,7 +139,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			static IntPtr EXIF_TAG_FREE_BYTE_COUNTS_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_FREE_OFFSETS']"
@@ -170,7 +161,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			static IntPtr EXIF_TAG_FREE_OFFSETS_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_GAIN_CONTROL']"
@@ -192,7 +182,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			static IntPtr EXIF_TAG_GAIN_CONTROL_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_GAMMA']"
@@ -214,7 +203,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			static IntPtr EXIF_TAG_GAMMA_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_GDALMETADATA']"
@@ -236,7 +224,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			static IntPtr EXIF_TAG_GDALMETADATA_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_GDALNO_DATA']"
@@ -258,7 +245,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			static IntPtr EXIF_TAG_GDALNO_DATA_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_GEO_TIFF_ASCII_PARAMS']"
@@ -280,7 +266,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			static IntPtr EXIF_TAG_GEO_TIFF_ASCII_PARAMS_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_GEO_TIFF_DIRECTORY']"
@@ -302,7 +287,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			static IntPtr EXIF_TAG_GEO_TIFF_DIRECTORY_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_GEO_TIFF_DOUBLE_PARAMS']"
@@ -324,7 +308,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			static IntPtr EXIF_TAG_GEO_TIFF_DOUBLE_PARAMS_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_GLOBAL_PARAMETERS_IFD']"
@@ -346,7 +329,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			static IntPtr EXIF_TAG_GLOBAL_PARAMETERS_IFD_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_GPSINFO']"
@@ -368,7 +350,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			static IntPtr EXIF_TAG_GPSINFO_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_GRAY_RESPONSE_CURVE']"
@@ -391,7 +372,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__value);
 				}
 			}
-			static IntPtr EXIF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
 		}
 	}
 }

@@ -3,17 +3,9 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']"
-	[Register ("org/apache/sanselan/formats/tiff/write/TiffOutputField", DoNotGenerateAcw=true)]
 	public partial class TiffOutputField : global::Java.Lang.Object {
 
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Each JNI field ID below is looked up once, on first use, and then reused.
-			/// IntPtr.Zero means the lookup has not happened yet. A field ID stays valid while the
-			/// class stays loaded, so keeping it in a static is sound. Two threads may race to fill
-			/// it, but both store the same ID, so the race does no harm.
-			/// </summary>
-			static IntPtr EXIF_TAG_FOCAL_PLANE_XRESOLUTION_EXIF_IFD_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_FOCAL_PLANE_XRESOLUTION_EXIF_IFD']"
 			[Register ("EXIF_TAG_FOCAL_PLANE_XRESOLUTION_EXIF_IFD")]
@@ -58,11 +50,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This uses the same lazily cached field ID as the other tags. It is kept apart from
-			/// the _EXIF_IFD variant below because each one binds a distinct Java field.
-			/// </summary>
-			static IntPtr EXIF_TAG_FOCAL_PLANE_YRESOLUTION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_FOCAL_PLANE_YRESOLUTION']"
 			[Register ("EXIF_TAG_FOCAL_PLANE_YRESOLUTION")]
@@ -86,11 +73,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is a separate Java field from the plain Y resolution tag. Setting one does not
-			/// change the other.
-			/// </summary>
-			static IntPtr EXIF_TAG_FOCAL_PLANE_YRESOLUTION_EXIF_IFD_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_FOCAL_PLANE_YRESOLUTION_EXIF_IFD']"
 			[Register ("EXIF_TAG_FOCAL_PLANE_YRESOLUTION_EXIF_IFD")]
@@ -112,10 +94,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The field ID starts as IntPtr.Zero and is filled on first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_FREE_BYTE_COUNTS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_FREE_BYTE_COUNTS']"
 			[Register ("EXIF_TAG_FREE_BYTE_COUNTS")]
@@ -136,10 +114,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The field ID is cached lazily, like the rest.
-			/// </summary>
-			static IntPtr EXIF_TAG_FREE_OFFSETS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_FREE_OFFSETS']"
 			[Register ("EXIF_TAG_FREE_OFFSETS")]
@@ -160,11 +134,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The field ID is cached lazily. The Java name in the lookup must stay in step with
-			/// the Register attribute.
-			/// </summary>
-			static IntPtr EXIF_TAG_GAIN_CONTROL_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_GAIN_CONTROL']"
 			[Register ("EXIF_TAG_GAIN_CONTROL")]
@@ -186,10 +155,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The field ID is cached lazily on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_GAMMA_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_GAMMA']"
 			[Register ("EXIF_TAG_GAMMA")]
@@ -210,11 +175,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The field ID is cached lazily. The .NET property name is formed from the Java name,
-			/// and only the string passed to GetStaticFieldID decides the lookup.
-			/// </summary>
-			static IntPtr EXIF_TAG_GDALMETADATA_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_GDALMETADATA']"
 			[Register ("EXIF_TAG_GDALMETADATA")]
@@ -235,10 +195,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The field ID is cached lazily on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_GDALNO_DATA_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_GDALNO_DATA']"
 			[Register ("EXIF_TAG_GDALNO_DATA")]
@@ -258,10 +214,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The field ID is cached lazily on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_GEO_TIFF_ASCII_PARAMS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_GEO_TIFF_ASCII_PARAMS']"
 			[Register ("EXIF_TAG_GEO_TIFF_ASCII_PARAMS")]
@@ -281,10 +233,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The field ID is cached lazily on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_GEO_TIFF_DIRECTORY_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_GEO_TIFF_DIRECTORY']"
 			[Register ("EXIF_TAG_GEO_TIFF_DIRECTORY")]
@@ -304,10 +252,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The field ID is cached lazily on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_GEO_TIFF_DOUBLE_PARAMS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_GEO_TIFF_DOUBLE_PARAMS']"
 			[Register ("EXIF_TAG_GEO_TIFF_DOUBLE_PARAMS")]
@@ -327,10 +271,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The field ID is cached lazily on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_GLOBAL_PARAMETERS_IFD_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_GLOBAL_PARAMETERS_IFD']"
 			[Register ("EXIF_TAG_GLOBAL_PARAMETERS_IFD")]
@@ -350,11 +290,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The field ID is cached lazily. Replacing this descriptor changes it for all Java
-			/// code in the process, because the field is static.
-			/// </summary>
-			static IntPtr EXIF_TAG_GPSINFO_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_GPSINFO']"
 			[Register ("EXIF_TAG_GPSINFO")]
@@ -374,10 +309,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The field ID is cached lazily on first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_GRAY_RESPONSE_CURVE']"
 			[Register ("EXIF_TAG_GRAY_RESPONSE_CURVE")]
@@ -397,11 +328,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The field ID is cached lazily. This is the last tag in this group, and it follows
-			/// the same get and set ownership rules as the ones above.
-			/// </summary>
-			static IntPtr EXIF_TAG_GRAY_RESPONSE_UNIT_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField.InterfaceConsts']/field[@name='EXIF_TAG_GRAY_RESPONSE_UNIT']"
 			[Register ("EXIF_TAG_GRAY_RESPONSE_UNIT")]

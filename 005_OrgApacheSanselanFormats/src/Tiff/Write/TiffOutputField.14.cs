@@ -6,13 +6,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']"
 	public partial class TiffOutputField : global::Java.Lang.Object {
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Caches the JNI field ID for EXIF_TAG_INTEROP_VERSION. IntPtr.Zero means it has not
-			/// been looked up yet, so the first get or set pays for the lookup and later calls
-			/// reuse it. If two threads race here, both store the same ID, so the second write
-			/// changes nothing.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTEROP_VERSION_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_INTEROP_VERSION']"
 			[global::Android.Runtime.Register ("EXIF_TAG_INTEROP_VERSION")]
@@ -56,11 +49,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Lazily filled field ID for EXIF_TAG_IPTC_NAA. It follows the same
-			/// zero-means-unresolved rule as the other cached IDs.
-			/// </summary>
-			static IntPtr EXIF_TAG_IPTC_NAA_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_IPTC_NAA']"
 			[global::Android.Runtime.Register ("EXIF_TAG_IPTC_NAA")]
@@ -83,10 +71,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_ISO. It stays zero until the first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_ISO_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_ISO']"
 			[global::Android.Runtime.Register ("EXIF_TAG_ISO")]
@@ -110,11 +94,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_IT8HEADER. The managed property name keeps the Java
-			/// spelling with only the casing changed.
-			/// </summary>
-			static IntPtr EXIF_TAG_IT8HEADER_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_IT8HEADER']"
 			[global::Android.Runtime.Register ("EXIF_TAG_IT8HEADER")]
@@ -136,10 +115,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_JPEGACTABLES, resolved lazily.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGACTABLES_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_JPEGACTABLES']"
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGACTABLES")]
@@ -162,10 +137,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_JPEGDCTABLES, resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGDCTABLES_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_JPEGDCTABLES']"
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGDCTABLES")]
@@ -187,11 +158,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_JPEGLOSSLESS_PREDICTORS. The lookup string must match
-			/// the Java field name exactly.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGLOSSLESS_PREDICTORS_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_JPEGLOSSLESS_PREDICTORS']"
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGLOSSLESS_PREDICTORS")]
@@ -213,10 +179,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_JPEGPOINT_TRANSFORMS, resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGPOINT_TRANSFORMS_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_JPEGPOINT_TRANSFORMS']"
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGPOINT_TRANSFORMS")]
@@ -238,10 +200,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_JPEGPROC, resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGPROC_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_JPEGPROC']"
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGPROC")]
@@ -263,10 +221,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_JPEGQTABLES, resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGQTABLES_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_JPEGQTABLES']"
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGQTABLES")]
@@ -288,10 +242,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_JPEGRESTART_INTERVAL, resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGRESTART_INTERVAL_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_JPEGRESTART_INTERVAL']"
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGRESTART_INTERVAL")]
@@ -313,10 +263,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_JPEGTABLES, resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGTABLES_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_JPEGTABLES']"
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGTABLES")]
@@ -338,12 +284,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2. The IFD2, SUB_IFD and
-			/// SUB_IFD2 variants below are separate Java fields, and each one has its own cached
-			/// ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2']"
 			[global::Android.Runtime.Register ("EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2")]
@@ -365,11 +305,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD. Do not share this ID with
-			/// the IFD2 or SUB_IFD2 variants, because each one names a different field.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD']"
 			[global::Android.Runtime.Register ("EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD")]
@@ -391,10 +326,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2, resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2_jfieldId;
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2']"
 			[global::Android.Runtime.Register ("EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawLengthSubIfd2 {
@@ -415,11 +346,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_JPG_FROM_RAW_START_IFD2. It pairs by name with the
-			/// LENGTH_IFD2 field, but the two are looked up independently.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_IFD2_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_JPG_FROM_RAW_START_IFD2']"
 			[global::Android.Runtime.Register ("EXIF_TAG_JPG_FROM_RAW_START_IFD2")]
@@ -441,10 +367,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD, resolved on first use.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD_jfieldId;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD']"
 			[global::Android.Runtime.Register ("EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD")]

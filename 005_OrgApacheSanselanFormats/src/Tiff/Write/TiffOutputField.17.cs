@@ -3,13 +3,11 @@ using System;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write
 {
-    [global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputField", DoNotGenerateAcw=true)]
     public partial class TiffOutputField : global::Java.Lang.Object
     {
         public static partial class InterfaceConsts {
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_OCE_APPLICATION_SELECTOR_jfieldId;
             /// <summary>
             /// The registered name must match the Java field name exactly. GetStaticFieldID looks
             /// the field up by this string, so a renamed or misspelled name fails at the first
@@ -58,7 +56,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_OCE_IDNUMBER_jfieldId;
             /// <summary>
             /// This follows the same pattern as the property above: the ID is resolved lazily, and
             /// each read and write crosses the bridge to a static Java field.
@@ -86,7 +83,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_OCE_IMAGE_LOGIC_jfieldId;
             [global::Android.Runtime.Register ("EXIF_TAG_OCE_IMAGE_LOGIC")]
             public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOceImageLogic {
                 get {
@@ -106,7 +102,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_OCE_SCANJOB_DESC_jfieldId;
             [global::Android.Runtime.Register ("EXIF_TAG_OCE_SCANJOB_DESC")]
             public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOceScanjobDesc {
                 get {
@@ -126,7 +121,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_OFFSET_SCHEMA_jfieldId;
             [global::Android.Runtime.Register ("EXIF_TAG_OFFSET_SCHEMA")]
             public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOffsetSchema {
                 get {
@@ -146,7 +140,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_OLD_SUBFILE_TYPE_jfieldId;
             [global::Android.Runtime.Register ("EXIF_TAG_OLD_SUBFILE_TYPE")]
             public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOldSubfileType {
                 get {
@@ -166,7 +159,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_OPIPROXY_jfieldId;
             [global::Android.Runtime.Register ("EXIF_TAG_OPIPROXY")]
             public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOpiproxy {
                 get {
@@ -186,7 +178,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_OPTO__ELECTRIC_CONV_FACTOR_jfieldId;
             /// <summary>
             /// The Java field name keeps its double underscore even though the managed name drops
             /// it. Both this string and the ones passed to GetStaticFieldID must stay exactly as
@@ -211,7 +202,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_ORIENTATION_jfieldId;
             /// <summary>
             /// This exposes the shared orientation descriptor. Replacing it changes which
             /// descriptor any later Java code that reads the static field will use.
@@ -239,7 +229,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_ORIGINAL_RAW_FILE_DATA_jfieldId;
             /// <summary>
             /// The same rules apply here: the exact name lookup, the cached ID, and the local
             /// references that are released after use.
@@ -263,7 +252,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_ORIGINAL_RAW_FILE_NAME_jfieldId;
             /// <summary>
             /// The Java name must match exactly, and the ID is resolved on first use by either
             /// accessor.
@@ -287,7 +275,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_OTHER_IMAGE_LENGTH_jfieldId;
             [global::Android.Runtime.Register ("EXIF_TAG_OTHER_IMAGE_LENGTH")]
             public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOtherImageLength {
                 get {
@@ -307,7 +294,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_OTHER_IMAGE_START_jfieldId;
             [global::Android.Runtime.Register ("EXIF_TAG_OTHER_IMAGE_START")]
             public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOtherImageStart {
                 get {
@@ -327,7 +313,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_OWNER_NAME_jfieldId;
             /// <summary>
             /// Writes replace the descriptor for the whole process, not for one instance.
             /// </summary>
@@ -350,7 +335,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_PAGE_NAME_jfieldId;
             /// <summary>
             /// This uses the same bridge pattern. A value set here is seen by every later read.
             /// </summary>
@@ -373,7 +357,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_PAGE_NUMBER_jfieldId;
             /// <summary>
             /// The name string must match the Java field exactly.
             /// </summary>
@@ -396,7 +379,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
             }
             
             // The following are fields from: Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputField
-            private static IntPtr EXIF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
             /// <summary>
             /// The same lazy ID lookup and local-reference handling apply as in every property of
             /// this class.

@@ -5,7 +5,6 @@ using System;
 namespace Org.Apache.Sanselan.Formats.Tiff.Write
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']"
-    [global::Android.Runtime.Register("org/apache/sanselan/formats/tiff/write/TiffOutputField", DoNotGenerateAcw = true)]
     public partial class TiffOutputField : global::Java.Lang.Object
     {
         public static partial class InterfaceConsts

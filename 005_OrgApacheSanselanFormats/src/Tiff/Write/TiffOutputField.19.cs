@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputField", DoNotGenerateAcw=true)]
 	public partial class TiffOutputField : global::Java.Lang.Object {
 		public static partial class InterfaceConsts {
 

@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write
 {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputField", DoNotGenerateAcw=true)]
 	public partial class TiffOutputField : global::Java.Lang.Object
 	{
 
@@ -14,27 +13,10 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 		/// process, Java callers included. Nothing is kept on the .NET side except the field IDs
 		/// below.
 		/// </summary>
-		public static class InterfaceConsts {
+		public static partial class InterfaceConsts {
 			
 			// The following are fields from: org.apache.sanselan.formats.tiff.write.TiffOutputField
 			
-			static IntPtr FIELD_TYPE_DESCRIPTION_LONG_jfieldId;
-			static IntPtr FIELD_TYPE_DESCRIPTION_LONG_OR_SHORT_jfieldId;
-			static IntPtr FIELD_TYPE_DESCRIPTION_RATIONAL_jfieldId;
-			static IntPtr FIELD_TYPE_DESCRIPTION_SHORT_jfieldId;
-			static IntPtr FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG_jfieldId;
-			static IntPtr FIELD_TYPE_DESCRIPTION_UNKNOWN_jfieldId;
-			static IntPtr FIELD_TYPE_DOUBLE_jfieldId;
-			static IntPtr FIELD_TYPE_FLOAT_jfieldId;
-			static IntPtr FIELD_TYPE_LONG_jfieldId;
-			static IntPtr FIELD_TYPE_RATIONAL_jfieldId;
-			static IntPtr FIELD_TYPE_SBYTE_jfieldId;
-			static IntPtr FIELD_TYPE_SHORT_jfieldId;
-			static IntPtr FIELD_TYPE_SLONG_jfieldId;
-			static IntPtr FIELD_TYPE_SRATIONAL_jfieldId;
-			static IntPtr FIELD_TYPE_SSHORT_jfieldId;
-			static IntPtr FIELD_TYPE_UNDEFINED_jfieldId;
-			static IntPtr FIELD_TYPE_UNKNOWN_jfieldId;
 
 			/// <summary>
 			/// The six FIELD_TYPE_DESCRIPTION_* constants are arrays of FieldType on the Java side.

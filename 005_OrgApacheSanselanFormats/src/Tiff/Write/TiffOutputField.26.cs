@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']"
-	[global::Android.Runtime.Register("org/apache/sanselan/formats/tiff/write/TiffOutputField", DoNotGenerateAcw=true)]
 	public partial class TiffOutputField : global::Java.Lang.Object {
 
 		/// <summary>
@@ -12,13 +11,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 		/// field directly. Any value assigned here therefore changes what all Java and managed code
 		/// in the process sees afterwards.
 		/// </summary>
-		public static class InterfaceConsts {
-			/// <summary>
-			/// Cached JNI field id for GPS_TAG_GPS_LATITUDE. IntPtr.Zero means it has not been
-			/// looked up yet. The id stays valid as long as the class behind class_ref stays
-			/// loaded, so it is resolved once and reused by both accessors.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_LATITUDE_jfieldId;
+		public static partial class InterfaceConsts {
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='GPS_TAG_GPS_LATITUDE']"
 			[Register ("GPS_TAG_GPS_LATITUDE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsLatitude {
@@ -58,12 +51,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same pattern as the latitude accessor: a lazily cached id, and a getter that hands
-			/// ownership of its local reference to the wrapper. The setter creates, stores, then
-			/// deletes its own local reference.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_LATITUDE_REF_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='GPS_TAG_GPS_LATITUDE_REF']"
 			[Register ("GPS_TAG_GPS_LATITUDE_REF")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsLatitudeRef {
@@ -82,10 +69,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy id cache and accessor pattern as above, for GPS_TAG_GPS_LONGITUDE.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_LONGITUDE_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='GPS_TAG_GPS_LONGITUDE']"
 			[Register ("GPS_TAG_GPS_LONGITUDE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsLongitude {
@@ -104,10 +87,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same accessor pattern, for GPS_TAG_GPS_LONGITUDE_REF.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_LONGITUDE_REF_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='GPS_TAG_GPS_LONGITUDE_REF']"
 			[Register ("GPS_TAG_GPS_LONGITUDE_REF")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsLongitudeRef {
@@ -126,10 +105,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same accessor pattern, for GPS_TAG_GPS_MAP_DATUM.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_MAP_DATUM_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='GPS_TAG_GPS_MAP_DATUM']"
 			[Register ("GPS_TAG_GPS_MAP_DATUM")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsMapDatum {
@@ -148,10 +123,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same accessor pattern, for GPS_TAG_GPS_MEASURE_MODE.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_MEASURE_MODE_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='GPS_TAG_GPS_MEASURE_MODE']"
 			[Register ("GPS_TAG_GPS_MEASURE_MODE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsMeasureMode {
@@ -170,10 +141,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same accessor pattern, for GPS_TAG_GPS_PROCESSING_METHOD.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_PROCESSING_METHOD_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='GPS_TAG_GPS_PROCESSING_METHOD']"
 			[Register ("GPS_TAG_GPS_PROCESSING_METHOD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsProcessingMethod {
@@ -192,10 +159,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same accessor pattern, for GPS_TAG_GPS_SATELLITES.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_SATELLITES_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='GPS_TAG_GPS_SATELLITES']"
 			[Register ("GPS_TAG_GPS_SATELLITES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsSatellites {
@@ -214,10 +177,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same accessor pattern, for GPS_TAG_GPS_SPEED.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_SPEED_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='GPS_TAG_GPS_SPEED']"
 			[Register ("GPS_TAG_GPS_SPEED")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsSpeed {
@@ -236,10 +195,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same accessor pattern, for GPS_TAG_GPS_SPEED_REF.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_SPEED_REF_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='GPS_TAG_GPS_SPEED_REF']"
 			[Register ("GPS_TAG_GPS_SPEED_REF")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsSpeedRef {
@@ -258,10 +213,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same accessor pattern, for GPS_TAG_GPS_STATUS.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_STATUS_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='GPS_TAG_GPS_STATUS']"
 			[Register ("GPS_TAG_GPS_STATUS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsStatus {
@@ -280,10 +231,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same accessor pattern, for GPS_TAG_GPS_TIME_STAMP.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_TIME_STAMP_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='GPS_TAG_GPS_TIME_STAMP']"
 			[Register ("GPS_TAG_GPS_TIME_STAMP")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsTimeStamp {
@@ -302,10 +249,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same accessor pattern, for GPS_TAG_GPS_TRACK.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_TRACK_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='GPS_TAG_GPS_TRACK']"
 			[Register ("GPS_TAG_GPS_TRACK")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsTrack {
@@ -324,10 +267,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same accessor pattern, for GPS_TAG_GPS_TRACK_REF.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_TRACK_REF_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='GPS_TAG_GPS_TRACK_REF']"
 			[Register ("GPS_TAG_GPS_TRACK_REF")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsTrackRef {
@@ -346,10 +285,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same accessor pattern, for GPS_TAG_GPS_VERSION_ID.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_VERSION_ID_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='GPS_TAG_GPS_VERSION_ID']"
 			[Register ("GPS_TAG_GPS_VERSION_ID")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsVersionId {
@@ -368,12 +303,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field id for ALL_TIFF_TAGS. Unlike the other fields, this one is a Java array
-			/// of TagInfo rather than a single object, so it is marshalled through JavaArray
-			/// instead of Object.GetObject.
-			/// </summary>
-			static IntPtr ALL_TIFF_TAGS_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='ALL_TIFF_TAGS']"
 			[Register ("ALL_TIFF_TAGS")]
 			public static global::System.Collections.Generic.IList<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> AllTiffTags {
@@ -407,11 +336,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same accessor pattern as the GPS tags, for TIFF_TAG_ARTIST. The field sits in the
-			/// same InterfaceConsts class and resolves through the same class_ref.
-			/// </summary>
-			static IntPtr TIFF_TAG_ARTIST_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_ARTIST']"
 			[Register ("TIFF_TAG_ARTIST")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagArtist {
@@ -432,12 +356,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same accessor pattern, for TIFF_TAG_BITS_PER_SAMPLE. As with every other
-			/// single-object field here, a null value read or written passes through as null with
-			/// no check.
-			/// </summary>
-			static IntPtr TIFF_TAG_BITS_PER_SAMPLE_jfieldId;
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_BITS_PER_SAMPLE']"
 			[Register ("TIFF_TAG_BITS_PER_SAMPLE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagBitsPerSample {

@@ -4,13 +4,11 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputField", DoNotGenerateAcw=true)]
 	public partial class TiffOutputField : global::Java.Lang.Object {
 		
 		public static partial class InterfaceConsts {
 			// The following are fields from: org.apache.sanselan.formats.tiff.write.TiffOutputField
 
-			static IntPtr TIFF_TAG_CELL_LENGTH_jfieldId;
 
 			/// <summary>
 			/// Each tag property below follows one pattern. The Java field ID is looked up once, on
@@ -51,11 +49,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cell-width field ID is cached apart from every other tag. A zero here only means
-			/// it has not been looked up yet.
-			/// </summary>
-			static IntPtr TIFF_TAG_CELL_WIDTH_jfieldId;
 
 			/// <summary>
 			/// The getter and setter follow the same lookup and reference rules as the cell-length
@@ -79,11 +72,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The colour map tag uses the same lazy, per-field ID cache as the properties before
-			/// it.
-			/// </summary>
-			static IntPtr TIFF_TAG_COLOR_MAP_jfieldId;
 
 			/// <summary>
 			/// The reference handling matches the first property. Keep the ownership flag and the
@@ -105,11 +93,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Compression is one more static TagInfo field. Its ID is resolved on first access by
-			/// name and by the TagInfo type signature.
-			/// </summary>
-			static IntPtr TIFF_TAG_COMPRESSION_jfieldId;
 
 			/// <summary>
 			/// The signature string must match the Java field type exactly. If it does not, the
@@ -131,7 +114,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr TIFF_TAG_COPYRIGHT_jfieldId;
 
 			/// <summary>
 			/// A set here changes the Java static field for the whole process, not just for this
@@ -153,11 +135,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The date and time tag follows the same pattern and the same single-lookup caching as
-			/// the properties above.
-			/// </summary>
-			static IntPtr TIFF_TAG_DATE_TIME_jfieldId;
 
 			/// <summary>
 			/// Reads pass ownership of the returned local reference to the wrapper. Writes delete
@@ -179,10 +156,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for the document name tag.
-			/// </summary>
-			static IntPtr TIFF_TAG_DOCUMENT_NAME_jfieldId;
 
 			/// <summary>
 			/// The same ownership rules apply as in the first property.
@@ -203,10 +176,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for the dot range tag.
-			/// </summary>
-			static IntPtr TIFF_TAG_DOT_RANGE_jfieldId;
 
 			/// <summary>
 			/// The Java field name inside GetStaticFieldID must match the Register attribute name,
@@ -228,10 +197,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for the extra samples tag.
-			/// </summary>
-			static IntPtr TIFF_TAG_EXTRA_SAMPLES_jfieldId;
 
 			/// <summary>
 			/// This property has the same lazy lookup and reference handling as the rest.
@@ -252,10 +217,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for the fill order tag.
-			/// </summary>
-			static IntPtr TIFF_TAG_FILL_ORDER_jfieldId;
 
 			/// <summary>
 			/// A read never caches the TagInfo object itself, so a value set through the setter
@@ -277,10 +238,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for the free byte counts tag.
-			/// </summary>
-			static IntPtr TIFF_TAG_FREE_BYTE_COUNTS_jfieldId;
 
 			/// <summary>
 			/// This property follows the shared pattern. Only the name strings differ.
@@ -301,10 +258,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for the free offsets tag.
-			/// </summary>
-			static IntPtr TIFF_TAG_FREE_OFFSETS_jfieldId;
 
 			/// <summary>
 			/// This property follows the shared pattern for reads and writes.
@@ -325,10 +278,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for the gray response curve tag.
-			/// </summary>
-			static IntPtr TIFF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
 
 			/// <summary>
 			/// The same JNI reference rules apply as in the first property.
@@ -349,10 +298,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for the gray response unit tag.
-			/// </summary>
-			static IntPtr TIFF_TAG_GRAY_RESPONSE_UNIT_jfieldId;
 
 			/// <summary>
 			/// This property follows the shared pattern for reads and writes.
@@ -373,10 +318,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for the halftone hints tag.
-			/// </summary>
-			static IntPtr TIFF_TAG_HALFTONE_HINTS_jfieldId;
 
 			/// <summary>
 			/// The same lazy ID lookup and local-reference release apply here.
@@ -397,10 +338,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for the host computer tag.
-			/// </summary>
-			static IntPtr TIFF_TAG_HOST_COMPUTER_jfieldId;
 
 			/// <summary>
 			/// This property follows the shared pattern for reads and writes.
@@ -421,10 +358,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for the image description tag.
-			/// </summary>
-			static IntPtr TIFF_TAG_IMAGE_DESCRIPTION_jfieldId;
 
 			/// <summary>
 			/// This property follows the shared pattern. Each accessor does its own zero check, so

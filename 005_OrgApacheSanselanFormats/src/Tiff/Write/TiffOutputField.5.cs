@@ -62,11 +62,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            /// <summary>
-            /// This is one cached ID per Java field, and it is never reset. The slot must stay
-            /// paired with the field name used in the two lookups above.
-            /// </summary>
-            static IntPtr EXIF_TAG_AS_SHOT_WHITE_XY_jfieldId = IntPtr.Zero;
 
 
 
@@ -102,7 +97,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            static IntPtr EXIF_TAG_BACKGROUND_COLOR_INDICATOR_jfieldId = IntPtr.Zero;
 
 
 
@@ -137,7 +131,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            static IntPtr EXIF_TAG_BACKGROUND_COLOR_VALUE_jfieldId = IntPtr.Zero;
 
 
 
@@ -171,7 +164,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            static IntPtr EXIF_TAG_BAD_FAX_LINES_jfieldId = IntPtr.Zero;
 
 
 
@@ -205,7 +197,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            static IntPtr EXIF_TAG_BASELINE_EXPOSURE_jfieldId = IntPtr.Zero;
 
 
 
@@ -237,7 +228,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            static IntPtr EXIF_TAG_BASELINE_NOISE_jfieldId = IntPtr.Zero;
 
 
 
@@ -270,7 +260,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            static IntPtr EXIF_TAG_BASELINE_SHARPNESS_jfieldId = IntPtr.Zero;
 
 
 
@@ -302,7 +291,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            static IntPtr EXIF_TAG_BATTERY_LEVEL_jfieldId = IntPtr.Zero;
 
 
 
@@ -334,7 +322,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            static IntPtr EXIF_TAG_BAYER_GREEN_SPLIT_jfieldId = IntPtr.Zero;
 
 
 
@@ -367,7 +354,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            static IntPtr EXIF_TAG_BEST_QUALITY_SCALE_jfieldId = IntPtr.Zero;
 
 
 
@@ -400,7 +386,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            static IntPtr EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH_jfieldId = IntPtr.Zero;
 
 
 
@@ -432,7 +417,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            static IntPtr EXIF_TAG_BITS_PER_RUN_LENGTH_jfieldId = IntPtr.Zero;
 
 
 
@@ -465,7 +449,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            static IntPtr EXIF_TAG_BITS_PER_SAMPLE_jfieldId = IntPtr.Zero;
 
 
 
@@ -497,7 +480,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            static IntPtr EXIF_TAG_BLACK_LEVEL_jfieldId = IntPtr.Zero;
 
 
 
@@ -530,7 +512,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_H_jfieldId = IntPtr.Zero;
 
 
 
@@ -563,7 +544,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                     }
                 }
             }
-            static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_V_jfieldId = IntPtr.Zero;
 
         }
     }

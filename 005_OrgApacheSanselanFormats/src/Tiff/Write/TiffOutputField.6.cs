@@ -2,17 +2,10 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputField", DoNotGenerateAcw=true)]
 	public partial class TiffOutputField : global::Java.Lang.Object {
 
 		public static partial class InterfaceConsts {
 			
-			/// <summary>
-			/// Cached JNI field ID for the Java static EXIF_TAG_BLACK_LEVEL_REPEAT_DIM. IntPtr.Zero
-			/// means it has not been looked up yet. Once set, the getter and the setter below both
-			/// reuse it, so the lookup happens at most once per run in normal use.
-			/// </summary>
-			static IntPtr EXIF_TAG_BLACK_LEVEL_REPEAT_DIM_jfieldId;
 
 			/// <summary>
 			/// The registered name must match the Java field name exactly. It is the same string
@@ -53,11 +46,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same pattern as the field above: a lazily cached ID for EXIF_TAG_BRIGHTNESS, shared
-			/// by its getter and setter.
-			/// </summary>
-			static IntPtr EXIF_TAG_BRIGHTNESS_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_BRIGHTNESS")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBrightness {
@@ -79,11 +67,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_BRIGHTNESS_VALUE. This is a separate Java field from
-			/// EXIF_TAG_BRIGHTNESS, so it needs its own cache slot.
-			/// </summary>
-			static IntPtr EXIF_TAG_BRIGHTNESS_VALUE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_BRIGHTNESS_VALUE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBrightnessValue {
@@ -104,11 +87,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CALIBRATION_ILLUMINANT_1. It is zero until the first get or
-			/// set.
-			/// </summary>
-			static IntPtr EXIF_TAG_CALIBRATION_ILLUMINANT_1_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CALIBRATION_ILLUMINANT_1")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCalibrationIlluminant1 {
@@ -127,11 +105,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CALIBRATION_ILLUMINANT_2. The _1 and _2 variants are distinct
-			/// Java fields, so their IDs must not be shared.
-			/// </summary>
-			static IntPtr EXIF_TAG_CALIBRATION_ILLUMINANT_2_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CALIBRATION_ILLUMINANT_2")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCalibrationIlluminant2 {
@@ -152,11 +125,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CAMERA_CALIBRATION_1. It is resolved lazily against the same
-			/// class reference as every other tag here.
-			/// </summary>
-			static IntPtr EXIF_TAG_CAMERA_CALIBRATION_1_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CAMERA_CALIBRATION_1")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCameraCalibration1 {
@@ -175,11 +143,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CAMERA_CALIBRATION_2. This is a separate cache slot from the
-			/// _1 field.
-			/// </summary>
-			static IntPtr EXIF_TAG_CAMERA_CALIBRATION_2_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CAMERA_CALIBRATION_2")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCameraCalibration2 {
@@ -198,11 +161,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CAMERA_SERIAL_NUMBER. The value is a TagInfo definition
-			/// object, not the serial number itself.
-			/// </summary>
-			static IntPtr EXIF_TAG_CAMERA_SERIAL_NUMBER_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CAMERA_SERIAL_NUMBER")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCameraSerialNumber {
@@ -223,10 +181,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CELL_LENGTH. It is filled on first use and reused afterwards.
-			/// </summary>
-			static IntPtr EXIF_TAG_CELL_LENGTH_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CELL_LENGTH")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCellLength {
@@ -245,11 +199,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CELL_WIDTH. This is independent of the cell length slot
-			/// above.
-			/// </summary>
-			static IntPtr EXIF_TAG_CELL_WIDTH_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CELL_WIDTH")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCellWidth {
@@ -268,11 +217,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CFALAYOUT. The C# property name ExifTagCfalayout maps back to
-			/// the Java name only through the Register attribute.
-			/// </summary>
-			static IntPtr EXIF_TAG_CFALAYOUT_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CFALAYOUT")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCfalayout {
@@ -291,11 +235,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CFAPATTERN. This is a different Java field from
-			/// EXIF_TAG_CFAPATTERN_2 below.
-			/// </summary>
-			static IntPtr EXIF_TAG_CFAPATTERN_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CFAPATTERN")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCfapattern {
@@ -314,11 +253,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CFAPATTERN_2. The trailing _2 is part of the Java field name
-			/// and must be kept in both strings.
-			/// </summary>
-			static IntPtr EXIF_TAG_CFAPATTERN_2_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CFAPATTERN_2")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCfapattern2 {
@@ -337,10 +271,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CFAPLANE_COLOR. It is looked up once, then reused.
-			/// </summary>
-			static IntPtr EXIF_TAG_CFAPLANE_COLOR_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CFAPLANE_COLOR")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCfaplaneColor {
@@ -359,11 +289,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CFAREPEAT_PATTERN_DIM. This is not the same field as
-			/// EXIF_TAG_BLACK_LEVEL_REPEAT_DIM, despite the similar suffix.
-			/// </summary>
-			static IntPtr EXIF_TAG_CFAREPEAT_PATTERN_DIM_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CFAREPEAT_PATTERN_DIM")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCfarepeatPatternDim {
@@ -384,10 +309,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CHROMA_BLUR_RADIUS. It is shared by the getter and setter.
-			/// </summary>
-			static IntPtr EXIF_TAG_CHROMA_BLUR_RADIUS_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CHROMA_BLUR_RADIUS")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagChromaBlurRadius {
@@ -406,11 +327,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_CLEAN_FAX_DATA. As with every tag here, zero means the ID is
-			/// still unresolved.
-			/// </summary>
-			static IntPtr EXIF_TAG_CLEAN_FAX_DATA_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CLEAN_FAX_DATA")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCleanFaxData {

@@ -11,12 +11,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 		public static partial class InterfaceConsts {
 			
 			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_CLIP_PATH. It stays IntPtr.Zero until the getter or
-			/// setter first resolves it. The getter and setter share it, so whichever runs first
-			/// pays for the lookup.
-			/// </summary>
-			static IntPtr EXIF_TAG_CLIP_PATH_jfieldId;
-			/// <summary>
 			/// The registered name must match the Java field name exactly. The name string and type
 			/// signature passed to GetStaticFieldID must also match, or the lookup fails at runtime
 			/// rather than at build time.
@@ -62,11 +56,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CODING_METHODS. It is resolved lazily in the same way
-			/// as the clip path entry above.
-			/// </summary>
-			static IntPtr EXIF_TAG_CODING_METHODS_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_CODING_METHODS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCodingMethods {
 				get {
@@ -84,11 +73,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_COLOR_CHARACTERIZATION. The name and signature strings
-			/// below must stay in step with the Register attribute.
-			/// </summary>
-			static IntPtr EXIF_TAG_COLOR_CHARACTERIZATION_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_CHARACTERIZATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorCharacterization {
 				get {
@@ -106,12 +90,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_COLOR_MAP. It works the same way as the other entries:
-			/// lazy lookup, a fresh read on every get, and the local reference is released after a
-			/// set.
-			/// </summary>
-			static IntPtr EXIF_TAG_COLOR_MAP_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_MAP")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorMap {
 				get {
@@ -129,11 +107,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_COLOR_MATRIX_1. The trailing digit is part of the Java
-			/// field name, and the managed name ExifTagColorMatrix1 drops the underscore before it.
-			/// </summary>
-			static IntPtr EXIF_TAG_COLOR_MATRIX_1_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_MATRIX_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorMatrix1 {
 				get {
@@ -151,11 +124,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_COLOR_MATRIX_2. It is kept separate from the _1 field,
-			/// and each needs its own lookup.
-			/// </summary>
-			static IntPtr EXIF_TAG_COLOR_MATRIX_2_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_MATRIX_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorMatrix2 {
 				get {
@@ -173,10 +141,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_COLOR_RESPONSE_UNIT.
-			/// </summary>
-			static IntPtr EXIF_TAG_COLOR_RESPONSE_UNIT_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_RESPONSE_UNIT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorResponseUnit {
 				get {
@@ -194,10 +158,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_COLOR_SEQUENCE.
-			/// </summary>
-			static IntPtr EXIF_TAG_COLOR_SEQUENCE_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_SEQUENCE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorSequence {
 				get {
@@ -215,11 +175,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_COLOR_SPACE. Assigning to this property changes the
-			/// colour space descriptor for the whole process.
-			/// </summary>
-			static IntPtr EXIF_TAG_COLOR_SPACE_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_SPACE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorSpace {
 				get {
@@ -237,10 +192,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_COLOR_TABLE.
-			/// </summary>
-			static IntPtr EXIF_TAG_COLOR_TABLE_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_TABLE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorTable {
 				get {
@@ -258,10 +209,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_COMPONENTS_CONFIGURATION.
-			/// </summary>
-			static IntPtr EXIF_TAG_COMPONENTS_CONFIGURATION_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_COMPONENTS_CONFIGURATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagComponentsConfiguration {
 				get {
@@ -279,10 +226,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_COMPRESSED_BITS_PER_PIXEL.
-			/// </summary>
-			static IntPtr EXIF_TAG_COMPRESSED_BITS_PER_PIXEL_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_COMPRESSED_BITS_PER_PIXEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCompressedBitsPerPixel {
 				get {
@@ -300,11 +243,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_COMPRESSION. Assigning to this property changes the
-			/// compression descriptor that every later caller reads.
-			/// </summary>
-			static IntPtr EXIF_TAG_COMPRESSION_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_COMPRESSION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCompression {
 				get {
@@ -322,10 +260,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES.
-			/// </summary>
-			static IntPtr EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagConsecutiveBadFaxLines {
 				get {
@@ -343,11 +277,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CONTRAST_1. The managed name ExifTagContrast1 drops the
-			/// underscore before the digit.
-			/// </summary>
-			static IntPtr EXIF_TAG_CONTRAST_1_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_CONTRAST_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagContrast1 {
 				get {
@@ -365,10 +294,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CONTRAST_2. It is separate from the _1 field.
-			/// </summary>
-			static IntPtr EXIF_TAG_CONTRAST_2_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_CONTRAST_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagContrast2 {
 				get {
@@ -386,11 +311,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 			
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_CONVERTER. It follows the same lazy lookup and
-			/// reference handling as every entry above.
-			/// </summary>
-			static IntPtr EXIF_TAG_CONVERTER_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_CONVERTER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagConverter {
 				get {

@@ -8,7 +8,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 	/// <java-name>
 	/// org/apache/sanselan/formats/tiff/write/TiffOutputField
 	/// </java-name>
-	[global::Android.Runtime.Register("org/apache/sanselan/formats/tiff/write/TiffOutputField", DoNotGenerateAcw = true)]
 	public partial class TiffOutputField : global::Java.Lang.Object
 	{
 		static IntPtr count_jfieldId;

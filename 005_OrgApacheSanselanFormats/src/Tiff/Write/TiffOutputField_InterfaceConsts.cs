@@ -5,14 +5,8 @@ using Java.Interop;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputField", DoNotGenerateAcw=true)]
 	public partial class TiffOutputField : global::Java.Lang.Object {
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// A zero value means the field ID has not been looked up yet. It is filled once by
-			/// whichever accessor of TiffTagStripByteCounts runs first.
-			/// </summary>
-			static IntPtr TIFF_TAG_STRIP_BYTE_COUNTS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_STRIP_BYTE_COUNTS']"
 			[Register ("TIFF_TAG_STRIP_BYTE_COUNTS")]
@@ -53,11 +47,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_STRIP_OFFSETS follows the same lazy,
-			/// zero-means-unset rule as the strip byte counts entry.
-			/// </summary>
-			static IntPtr TIFF_TAG_STRIP_OFFSETS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_STRIP_OFFSETS']"
 			[Register ("TIFF_TAG_STRIP_OFFSETS")]
@@ -81,11 +70,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_SUBFILE_TYPE is zero until the first get or set of
-			/// TiffTagSubfileType.
-			/// </summary>
-			static IntPtr TIFF_TAG_SUBFILE_TYPE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_SUBFILE_TYPE']"
 			[Register ("TIFF_TAG_SUBFILE_TYPE")]
@@ -105,10 +89,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_T4_OPTIONS is zero until the first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_T4_OPTIONS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_T4_OPTIONS']"
 			[Register ("TIFF_TAG_T4_OPTIONS")]
@@ -128,10 +108,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_T6_OPTIONS is zero until the first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_T6_OPTIONS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_T6_OPTIONS']"
 			[Register ("TIFF_TAG_T6_OPTIONS")]
@@ -151,10 +127,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_TARGET_PRINTER is zero until the first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_TARGET_PRINTER_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_TARGET_PRINTER']"
 			[Register ("TIFF_TAG_TARGET_PRINTER")]
@@ -176,12 +148,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_THRESHHOLDING is zero until the first get or set.
-			/// The spelling must stay as the Java field has it, since it is passed by name to the
-			/// lookup.
-			/// </summary>
-			static IntPtr TIFF_TAG_THRESHHOLDING_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_THRESHHOLDING']"
 			[Register ("TIFF_TAG_THRESHHOLDING")]
@@ -201,11 +167,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_TILE_BYTE_COUNTS is zero until the first get or
-			/// set.
-			/// </summary>
-			static IntPtr TIFF_TAG_TILE_BYTE_COUNTS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_TILE_BYTE_COUNTS']"
 			[Register ("TIFF_TAG_TILE_BYTE_COUNTS")]
@@ -225,10 +186,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_TILE_LENGTH is zero until the first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_TILE_LENGTH_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_TILE_LENGTH']"
 			[Register ("TIFF_TAG_TILE_LENGTH")]
@@ -248,10 +205,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_TILE_OFFSETS is zero until the first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_TILE_OFFSETS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_TILE_OFFSETS']"
 			[Register ("TIFF_TAG_TILE_OFFSETS")]
@@ -271,10 +224,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_TILE_WIDTH is zero until the first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_TILE_WIDTH_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_TILE_WIDTH']"
 			[Register ("TIFF_TAG_TILE_WIDTH")]
@@ -294,11 +243,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_TRANSFER_FUNCTION is zero until the first get or
-			/// set.
-			/// </summary>
-			static IntPtr TIFF_TAG_TRANSFER_FUNCTION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_TRANSFER_FUNCTION']"
 			[Register ("TIFF_TAG_TRANSFER_FUNCTION")]
@@ -318,10 +262,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_TRANSFER_RANGE is zero until the first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_TRANSFER_RANGE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_TRANSFER_RANGE']"
 			[Register ("TIFF_TAG_TRANSFER_RANGE")]
@@ -341,10 +281,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_UNKNOWN is zero until the first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_UNKNOWN_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_UNKNOWN']"
 			[Register ("TIFF_TAG_UNKNOWN")]
@@ -366,10 +302,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_WHITE_POINT is zero until the first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_WHITE_POINT_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_WHITE_POINT']"
 			[Register ("TIFF_TAG_WHITE_POINT")]
@@ -389,10 +321,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_XMP is zero until the first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_XMP_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_XMP']"
 			[Register ("TIFF_TAG_XMP")]
@@ -412,10 +340,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_XPOSITION is zero until the first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_XPOSITION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_XPOSITION']"
 			[Register ("TIFF_TAG_XPOSITION")]
@@ -435,10 +359,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The cached field ID for TIFF_TAG_XRESOLUTION is zero until the first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_XRESOLUTION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputField']/field[@name='TIFF_TAG_XRESOLUTION']"
 			[Register ("TIFF_TAG_XRESOLUTION")]

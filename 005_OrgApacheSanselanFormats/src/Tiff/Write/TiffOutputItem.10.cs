@@ -42,11 +42,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Holds the JNI field ID for EXIF_TAG_IMAGE_NUMBER; it stays zero until first use and
-			/// is shared by the getter and setter.
-			/// </summary>
-			static IntPtr EXIF_TAG_IMAGE_NUMBER_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_IMAGE_NUMBER_EXIF_IFD']"
 			[Register ("EXIF_TAG_IMAGE_NUMBER_EXIF_IFD")]
@@ -66,11 +61,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_IMAGE_NUMBER_EXIF_IFD, a separate Java field from
-			/// EXIF_TAG_IMAGE_NUMBER with its own ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_IMAGE_NUMBER_EXIF_IFD_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_IMAGE_OFFSET']"
 			[Register ("EXIF_TAG_IMAGE_OFFSET")]
@@ -90,10 +80,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_IMAGE_OFFSET; zero means not yet looked up.
-			/// </summary>
-			static IntPtr EXIF_TAG_IMAGE_OFFSET_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_IMAGE_SOURCE_DATA']"
 			[Register ("EXIF_TAG_IMAGE_SOURCE_DATA")]
@@ -113,10 +99,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_IMAGE_SOURCE_DATA; zero means not yet looked up.
-			/// </summary>
-			static IntPtr EXIF_TAG_IMAGE_SOURCE_DATA_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_IMAGE_TYPE']"
 			[Register ("EXIF_TAG_IMAGE_TYPE")]
@@ -136,10 +118,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_IMAGE_TYPE; zero means not yet looked up.
-			/// </summary>
-			static IntPtr EXIF_TAG_IMAGE_TYPE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_IMAGE_UNIQUE_ID']"
 			[Register ("EXIF_TAG_IMAGE_UNIQUE_ID")]
@@ -159,10 +137,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_IMAGE_UNIQUE_ID; zero means not yet looked up.
-			/// </summary>
-			static IntPtr EXIF_TAG_IMAGE_UNIQUE_ID_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_IMAGE_WIDTH']"
 			[Register ("EXIF_TAG_IMAGE_WIDTH")]
@@ -182,11 +156,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_IMAGE_WIDTH, kept apart from the IFD0 variant
-			/// below.
-			/// </summary>
-			static IntPtr EXIF_TAG_IMAGE_WIDTH_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_IMAGE_WIDTH_IFD0']"
 			[Register ("EXIF_TAG_IMAGE_WIDTH_IFD0")]
@@ -206,10 +175,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_IMAGE_WIDTH_IFD0; zero means not yet looked up.
-			/// </summary>
-			static IntPtr EXIF_TAG_IMAGE_WIDTH_IFD0_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_INDEXED']"
 			[Register ("EXIF_TAG_INDEXED")]
@@ -229,10 +194,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_INDEXED; zero means not yet looked up.
-			/// </summary>
-			static IntPtr EXIF_TAG_INDEXED_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_INK_NAMES']"
 			[Register ("EXIF_TAG_INK_NAMES")]
@@ -252,10 +213,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_INK_NAMES; zero means not yet looked up.
-			/// </summary>
-			static IntPtr EXIF_TAG_INK_NAMES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_INK_SET']"
 			[Register ("EXIF_TAG_INK_SET")]
@@ -275,10 +232,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_INK_SET; zero means not yet looked up.
-			/// </summary>
-			static IntPtr EXIF_TAG_INK_SET_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_INTERGRAPH_FLAG_REGISTERS']"
 			[Register ("EXIF_TAG_INTERGRAPH_FLAG_REGISTERS")]
@@ -298,11 +251,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_INTERGRAPH_FLAG_REGISTERS; zero means not yet
-			/// looked up.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTERGRAPH_FLAG_REGISTERS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_INTERGRAPH_MATRIX']"
 			[Register ("EXIF_TAG_INTERGRAPH_MATRIX")]
@@ -322,10 +270,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_INTERGRAPH_MATRIX; zero means not yet looked up.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTERGRAPH_MATRIX_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_INTERGRAPH_PACKET_DATA']"
 			[Register ("EXIF_TAG_INTERGRAPH_PACKET_DATA")]
@@ -345,11 +289,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_INTERGRAPH_PACKET_DATA; zero means not yet looked
-			/// up.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTERGRAPH_PACKET_DATA_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_INTERLACE']"
 			[Register ("EXIF_TAG_INTERLACE")]
@@ -369,10 +308,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_INTERLACE; zero means not yet looked up.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTERLACE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_INTEROP_INDEX']"
 			[Register ("EXIF_TAG_INTEROP_INDEX")]
@@ -392,10 +327,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_INTEROP_INDEX; zero means not yet looked up.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTEROP_INDEX_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/interface[@name='TiffOutputItem.Consts']/field[@name='EXIF_TAG_INTEROP_OFFSET']"
 			[Register ("EXIF_TAG_INTEROP_OFFSET")]
@@ -415,10 +346,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_INTEROP_OFFSET; zero means not yet looked up.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTEROP_OFFSET_jfieldId;
 		}
 	}
 }

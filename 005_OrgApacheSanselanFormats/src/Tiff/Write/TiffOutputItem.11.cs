@@ -48,11 +48,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// This cache stays valid as long as class_ref's class stays loaded. It is shared by
-			/// the getter and the setter of this property only.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTEROP_VERSION_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_IPTC_NAA</para>
@@ -83,11 +78,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// This ID is resolved on first use, not when the type loads, so an error in the field
-			/// name only appears when the property is first used.
-			/// </summary>
-			static IntPtr EXIF_TAG_IPTC_NAA_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_ISO</para>
@@ -115,11 +105,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// The field ID is cached per field. Sharing one cache between fields would return the
-			/// wrong field.
-			/// </summary>
-			static IntPtr EXIF_TAG_ISO_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_IT8HEADER</para>
@@ -144,10 +129,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// This ID is resolved lazily, the same way as the IDs above.
-			/// </summary>
-			static IntPtr EXIF_TAG_IT8HEADER_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_JPEGACTABLES</para>
@@ -174,10 +155,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// This field is only written inside the two accessors of ExifTagJpegactables.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGACTABLES_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_JPEGDCTABLES</para>
@@ -204,10 +181,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// This is the cached ID for EXIF_TAG_JPEGDCTABLES. It is zero until first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGDCTABLES_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_JPEGLOSSLESS_PREDICTORS</para>
@@ -233,11 +206,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// This is the cached ID for the lossless predictors field. The Java name contains no
-			/// underscore between JPEG and LOSSLESS, and the lookup string must keep it that way.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGLOSSLESS_PREDICTORS_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_JPEGPOINT_TRANSFORMS</para>
@@ -263,10 +231,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// This cache is filled on the first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGPOINT_TRANSFORMS_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_JPEGPROC</para>
@@ -291,10 +255,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// The ID is cached after the first lookup, as for the other fields.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGPROC_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_JPEGQTABLES</para>
@@ -319,10 +279,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// This is the lazily filled ID for EXIF_TAG_JPEGQTABLES.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGQTABLES_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_JPEGRESTART_INTERVAL</para>
@@ -348,10 +304,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// This ID is resolved on first use, like the others.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGRESTART_INTERVAL_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_JPEGTABLES</para>
@@ -375,10 +327,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// This is the cached ID for EXIF_TAG_JPEGTABLES.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGTABLES_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2</para>
@@ -405,10 +353,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// This cache belongs to the IFD2 length field alone.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD</para>
@@ -434,10 +378,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// This is the cached ID for the SUB_IFD length field.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2</para>
@@ -463,10 +403,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// This is the cached ID for the SUB_IFD2 length field.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_JPG_FROM_RAW_START_IFD2</para>
@@ -493,10 +429,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// This is the cached ID for the IFD2 start field.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_IFD2_jfieldId;
 
 			/// <summary>
 			/// <para>Public static final org.apache.sanselan.formats.tiff.constants.TagInfo EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD</para>
@@ -522,10 +454,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (__tmp);
 				}
 			}
-			/// <summary>
-			/// This is the cached ID for the SUB_IFD start field. It is zero until first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD_jfieldId;
 		}
 	}
 }

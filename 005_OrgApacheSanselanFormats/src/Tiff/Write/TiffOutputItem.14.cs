@@ -5,11 +5,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	public abstract partial class TiffOutputItem : global::Java.Lang.Object {
 
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Cached JNI field ID for the Java static field of the same name; it stays zero until
-			/// the first get or set resolves it.
-			/// </summary>
-			static IntPtr EXIF_TAG_OCE_APPLICATION_SELECTOR_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_OCE_APPLICATION_SELECTOR']"
 			[Register ("EXIF_TAG_OCE_APPLICATION_SELECTOR")]
@@ -53,10 +48,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID, resolved on first access in the same way as the one above.
-			/// </summary>
-			static IntPtr EXIF_TAG_OCE_IDNUMBER_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_OCE_IDNUMBER']"
 			[Register ("EXIF_TAG_OCE_IDNUMBER")]
@@ -82,10 +73,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Zero until the first get or set resolves it.
-			/// </summary>
-			static IntPtr EXIF_TAG_OCE_IMAGE_LOGIC_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_OCE_IMAGE_LOGIC']"
 			[Register ("EXIF_TAG_OCE_IMAGE_LOGIC")]
@@ -106,10 +93,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Zero until the first get or set resolves it.
-			/// </summary>
-			static IntPtr EXIF_TAG_OCE_SCANJOB_DESC_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_OCE_SCANJOB_DESC']"
 			[Register ("EXIF_TAG_OCE_SCANJOB_DESC")]
@@ -130,10 +113,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Zero until the first get or set resolves it.
-			/// </summary>
-			static IntPtr EXIF_TAG_OFFSET_SCHEMA_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_OFFSET_SCHEMA']"
 			[Register ("EXIF_TAG_OFFSET_SCHEMA")]
@@ -154,10 +133,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Zero until the first get or set resolves it.
-			/// </summary>
-			static IntPtr EXIF_TAG_OLD_SUBFILE_TYPE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_OLD_SUBFILE_TYPE']"
 			[Register ("EXIF_TAG_OLD_SUBFILE_TYPE")]
@@ -178,10 +153,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Zero until the first get or set resolves it.
-			/// </summary>
-			static IntPtr EXIF_TAG_OPIPROXY_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_OPIPROXY']"
 			[Register ("EXIF_TAG_OPIPROXY")]
@@ -202,11 +173,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The Java field name has a double underscore, so the lookup string keeps it as is
-			/// while the managed property name has none.
-			/// </summary>
-			static IntPtr EXIF_TAG_OPTO__ELECTRIC_CONV_FACTOR_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_OPTO__ELECTRIC_CONV_FACTOR']"
 			[Register ("EXIF_TAG_OPTO__ELECTRIC_CONV_FACTOR")]
@@ -228,10 +194,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Zero until the first get or set resolves it.
-			/// </summary>
-			static IntPtr EXIF_TAG_ORIENTATION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_ORIENTATION']"
 			[Register ("EXIF_TAG_ORIENTATION")]
@@ -253,10 +215,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Zero until the first get or set resolves it.
-			/// </summary>
-			static IntPtr EXIF_TAG_ORIGINAL_RAW_FILE_DATA_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_ORIGINAL_RAW_FILE_DATA']"
 			[Register ("EXIF_TAG_ORIGINAL_RAW_FILE_DATA")]
@@ -277,10 +235,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Zero until the first get or set resolves it.
-			/// </summary>
-			static IntPtr EXIF_TAG_ORIGINAL_RAW_FILE_NAME_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_ORIGINAL_RAW_FILE_NAME']"
 			[Register ("EXIF_TAG_ORIGINAL_RAW_FILE_NAME")]
@@ -300,10 +254,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Zero until the first get or set resolves it.
-			/// </summary>
-			static IntPtr EXIF_TAG_OTHER_IMAGE_LENGTH_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_OTHER_IMAGE_LENGTH']"
 			[Register ("EXIF_TAG_OTHER_IMAGE_LENGTH")]
@@ -323,10 +273,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Zero until the first get or set resolves it.
-			/// </summary>
-			static IntPtr EXIF_TAG_OTHER_IMAGE_START_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_OTHER_IMAGE_START']"
 			[Register ("EXIF_TAG_OTHER_IMAGE_START")]
@@ -346,10 +292,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Zero until the first get or set resolves it.
-			/// </summary>
-			static IntPtr EXIF_TAG_OWNER_NAME_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_OWNER_NAME']"
 			[Register ("EXIF_TAG_OWNER_NAME")]
@@ -369,10 +311,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Zero until the first get or set resolves it.
-			/// </summary>
-			static IntPtr EXIF_TAG_PAGE_NAME_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_PAGE_NAME']"
 			[Register ("EXIF_TAG_PAGE_NAME")]
@@ -392,10 +330,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Zero until the first get or set resolves it.
-			/// </summary>
-			static IntPtr EXIF_TAG_PAGE_NUMBER_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_PAGE_NUMBER']"
 			[Register ("EXIF_TAG_PAGE_NUMBER")]
@@ -415,10 +349,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Zero until the first get or set resolves it.
-			/// </summary>
-			static IntPtr EXIF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_PHOTOMETRIC_INTERPRETATION']"
 			[Register ("EXIF_TAG_PHOTOMETRIC_INTERPRETATION")]

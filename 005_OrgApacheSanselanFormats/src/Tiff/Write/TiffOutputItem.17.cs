@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <java-name>org/apache/sanselan/formats/tiff/write/TiffOutputItem</java-name>
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputItem", DoNotGenerateAcw=true)]
 	public abstract partial class TiffOutputItem : global::Java.Lang.Object {
 		
 		

@@ -8,11 +8,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 
         public static partial class InterfaceConsts {
 
-            /// <summary>
-            /// Cached JNI field ID for the Java static field; IntPtr.Zero means "not looked up
-            /// yet", so the first get or set resolves it once and later calls reuse it.
-            /// </summary>
-            static IntPtr EXIF_TAG_SMIN_SAMPLE_VALUE_jfieldId;
 
             /// <summary>
             /// Register ties this property to the Java field of the same name; renaming the Java
@@ -52,10 +47,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Same lazy-cached field ID scheme as above; zero means the lookup has not run yet.
-            /// </summary>
-            static IntPtr EXIF_TAG_SMOOTHNESS_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_SMOOTHNESS")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSmoothness {
@@ -82,11 +73,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Cached field ID; the descriptor string must match the Java field's declared type
-            /// exactly, or the lookup throws.
-            /// </summary>
-            static IntPtr EXIF_TAG_SOFTWARE_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_SOFTWARE")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSoftware {
@@ -110,10 +96,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Lazy field ID cache, the same pattern as the other tags.
-            /// </summary>
-            static IntPtr EXIF_TAG_SPATIAL_FREQUENCY_RESPONSE_1_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_SPATIAL_FREQUENCY_RESPONSE_1")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSpatialFrequencyResponse1 {
@@ -135,10 +117,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Lazy field ID cache; resolved once per process by the first get or set.
-            /// </summary>
-            static IntPtr EXIF_TAG_SPATIAL_FREQUENCY_RESPONSE_2_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_SPATIAL_FREQUENCY_RESPONSE_2")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSpatialFrequencyResponse2 {
@@ -158,10 +136,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Lazy field ID cache, the same pattern as the other tags.
-            /// </summary>
-            static IntPtr EXIF_TAG_SPECTRAL_SENSITIVITY_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_SPECTRAL_SENSITIVITY")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSpectralSensitivity {
@@ -183,11 +157,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Lazy field ID cache; the field name string must stay in step with the Register
-            /// attribute.
-            /// </summary>
-            static IntPtr EXIF_TAG_STO_NITS_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_STO_NITS")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagStoNits {
@@ -207,10 +176,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Lazy field ID cache for the strip row counts descriptor.
-            /// </summary>
-            static IntPtr EXIF_TAG_STRIP_ROW_COUNTS_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_STRIP_ROW_COUNTS")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagStripRowCounts {
@@ -233,10 +198,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Lazy field ID cache, the same pattern as the other tags.
-            /// </summary>
-            static IntPtr EXIF_TAG_SUBFILE_TYPE_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_SUBFILE_TYPE")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubfileType {
@@ -255,10 +216,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Lazy field ID cache, the same pattern as the other tags.
-            /// </summary>
-            static IntPtr EXIF_TAG_SUBJECT_DISTANCE_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_SUBJECT_DISTANCE")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubjectDistance {
@@ -277,10 +234,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Lazy field ID cache, the same pattern as the other tags.
-            /// </summary>
-            static IntPtr EXIF_TAG_SUBJECT_DISTANCE_RANGE_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_SUBJECT_DISTANCE_RANGE")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubjectDistanceRange {
@@ -299,11 +252,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Lazy field ID cache; the _1 and _2 suffixes are distinct Java fields, each with its
-            /// own cached ID.
-            /// </summary>
-            static IntPtr EXIF_TAG_SUBJECT_LOCATION_1_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_SUBJECT_LOCATION_1")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubjectLocation1 {
@@ -322,11 +270,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Separate cache from the _1 field; sharing one ID between the two would read the
-            /// wrong field.
-            /// </summary>
-            static IntPtr EXIF_TAG_SUBJECT_LOCATION_2_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_SUBJECT_LOCATION_2")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubjectLocation2 {
@@ -345,10 +288,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Lazy field ID cache, the same pattern as the other tags.
-            /// </summary>
-            static IntPtr EXIF_TAG_SUB_IFD_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_SUB_IFD")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubIfd {
@@ -367,10 +306,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Lazy field ID cache; each sub-second time field below has its own independent ID.
-            /// </summary>
-            static IntPtr EXIF_TAG_SUB_SEC_TIME_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_SUB_SEC_TIME")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubSecTime {
@@ -389,10 +324,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Lazy field ID cache, the same pattern as the other tags.
-            /// </summary>
-            static IntPtr EXIF_TAG_SUB_SEC_TIME_DIGITIZED_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_SUB_SEC_TIME_DIGITIZED")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubSecTimeDigitized {
@@ -411,10 +342,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
               }
             }
 
-            /// <summary>
-            /// Lazy field ID cache, the same pattern as the other tags.
-            /// </summary>
-            static IntPtr EXIF_TAG_SUB_SEC_TIME_ORIGINAL_jfieldId;
 
             [global::Android.Runtime.Register ("EXIF_TAG_SUB_SEC_TIME_ORIGINAL")]
             public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubSecTimeOriginal {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputItem", DoNotGenerateAcw=true)]
 	public abstract partial class TiffOutputItem : global::Java.Lang.Object {
 
 		// The class just needs to be public for us to expose the InterfaceConsts fields. It can't be constructed, or subclassed, in Java.

@@ -3,7 +3,6 @@ using Android.Runtime;
 using System.Collections.Generic;
 namespace Org.Apache.Sanselan.Formats.Tiff.Write
 {
-    [global::Android.Runtime.RegisterAttribute("org/apache/sanselan/formats/tiff/write/TiffOutputItem", DoNotGenerateAcw=true)]
     public abstract partial class TiffOutputItem : global::Java.Lang.Object
     {
         public static partial class InterfaceConsts

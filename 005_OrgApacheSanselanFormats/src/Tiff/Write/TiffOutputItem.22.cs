@@ -11,12 +11,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 	public abstract partial class TiffOutputItem : global::Java.Lang.Object {
 		public static partial class InterfaceConsts {
 
-			/// <summary>
-			/// Cached JNI field ID for the Java static field. It stays IntPtr.Zero until the first
-			/// get or set, so lookups happen lazily rather than at type load. Every property below
-			/// follows the same pattern, each with its own cache.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_LATITUDE_jfieldId;
 
 			/// <summary>
 			/// Binds this property to the Java field of the same name. The string must match the
@@ -53,10 +47,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The same lazy field-ID cache as above, for the latitude reference tag.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_LATITUDE_REF_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_LATITUDE_REF")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsLatitudeRef {
@@ -75,10 +65,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The same lazy field-ID cache pattern, for the longitude tag.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_LONGITUDE_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_LONGITUDE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsLongitude {
@@ -97,10 +83,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The same lazy field-ID cache pattern, for the longitude reference tag.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_LONGITUDE_REF_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_LONGITUDE_REF")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsLongitudeRef {
@@ -119,10 +101,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The same lazy field-ID cache pattern, for the map datum tag.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_MAP_DATUM_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_MAP_DATUM")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsMapDatum {
@@ -141,10 +119,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The same lazy field-ID cache pattern, for the measure mode tag.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_MEASURE_MODE_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_MEASURE_MODE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsMeasureMode {
@@ -163,10 +137,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The same lazy field-ID cache pattern, for the processing method tag.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_PROCESSING_METHOD_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_PROCESSING_METHOD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsProcessingMethod {
@@ -185,10 +155,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The same lazy field-ID cache pattern, for the satellites tag.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_SATELLITES_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_SATELLITES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsSatellites {
@@ -207,10 +173,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The same lazy field-ID cache pattern, for the speed tag.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_SPEED_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_SPEED")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsSpeed {
@@ -229,10 +191,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The same lazy field-ID cache pattern, for the speed reference tag.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_SPEED_REF_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_SPEED_REF")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsSpeedRef {
@@ -251,10 +209,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The same lazy field-ID cache pattern, for the status tag.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_STATUS_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_STATUS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsStatus {
@@ -273,10 +227,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The same lazy field-ID cache pattern, for the time stamp tag.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_TIME_STAMP_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_TIME_STAMP")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsTimeStamp {
@@ -295,10 +245,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The same lazy field-ID cache pattern, for the track tag.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_TRACK_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_TRACK")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsTrack {
@@ -317,10 +263,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The same lazy field-ID cache pattern, for the track reference tag.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_TRACK_REF_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_TRACK_REF")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsTrackRef {
@@ -339,10 +281,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The same lazy field-ID cache pattern, for the version ID tag.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_VERSION_ID_jfieldId;
 
 			[global::Android.Runtime.Register ("GPS_TAG_GPS_VERSION_ID")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsVersionId {
@@ -361,11 +299,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The field ID cache for the array field. Its JNI signature differs from the
-			/// single-tag fields, so it cannot share a lookup with them.
-			/// </summary>
-			static IntPtr ALL_TIFF_TAGS_jfieldId;
 
 			/// <summary>
 			/// This property is exposed as IList rather than TagInfo because the Java field is an
@@ -398,11 +331,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The artist tag uses the same lazy field-ID cache as the GPS tags, but lives under
-			/// the TIFF_ prefix in Java.
-			/// </summary>
-			static IntPtr TIFF_TAG_ARTIST_jfieldId;
 
 			/// <summary>
 			/// The Java constant name is TIFF_TAG_ARTIST, so the property is TiffTagArtist rather

@@ -8,11 +8,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 
 		public static partial class InterfaceConsts {
 
-			/// <summary>
-			/// Zero means the field ID has not been resolved yet. It stays cached for the rest of
-			/// the process once set.
-			/// </summary>
-			static IntPtr TIFF_TAG_SOFTWARE_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_SOFTWARE']"
@@ -56,11 +51,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_STRIP_BYTE_COUNTS. The same lazy lookup, ownership
-			/// transfer and release rules as TiffTagSoftware apply.
-			/// </summary>
-			static IntPtr TIFF_TAG_STRIP_BYTE_COUNTS_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_STRIP_BYTE_COUNTS']"
@@ -88,10 +78,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_STRIP_OFFSETS, resolved on first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_STRIP_OFFSETS_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_STRIP_OFFSETS']"
@@ -116,10 +102,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_SUBFILE_TYPE, resolved on first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_SUBFILE_TYPE_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_SUBFILE_TYPE']"
@@ -143,10 +125,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_T4_OPTIONS, resolved on first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_T4_OPTIONS_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_T4_OPTIONS']"
@@ -170,10 +148,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_T6_OPTIONS, resolved on first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_T6_OPTIONS_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_T6_OPTIONS']"
@@ -197,10 +171,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_TARGET_PRINTER, resolved on first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_TARGET_PRINTER_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_TARGET_PRINTER']"
@@ -224,11 +194,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The Java field name is spelled TIFF_TAG_THRESHHOLDING. The lookup strings below must
-			/// keep that exact spelling or GetStaticFieldID will not find the field.
-			/// </summary>
-			static IntPtr TIFF_TAG_THRESHHOLDING_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_THRESHHOLDING']"
@@ -252,10 +217,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_TILE_BYTE_COUNTS, resolved on first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_TILE_BYTE_COUNTS_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_TILE_BYTE_COUNTS']"
@@ -279,10 +240,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_TILE_LENGTH, resolved on first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_TILE_LENGTH_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_TILE_LENGTH']"
@@ -306,10 +263,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_TILE_OFFSETS, resolved on first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_TILE_OFFSETS_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_TILE_OFFSETS']"
@@ -334,10 +287,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_TILE_WIDTH, resolved on first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_TILE_WIDTH_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_TILE_WIDTH']"
@@ -361,10 +310,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_TRANSFER_FUNCTION, resolved on first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_TRANSFER_FUNCTION_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_TRANSFER_FUNCTION']"
@@ -388,10 +333,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_TRANSFER_RANGE, resolved on first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_TRANSFER_RANGE_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_TRANSFER_RANGE']"
@@ -415,10 +356,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_UNKNOWN, resolved on first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_UNKNOWN_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_UNKNOWN']"
@@ -444,10 +381,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_WHITE_POINT, resolved on first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_WHITE_POINT_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_WHITE_POINT']"
@@ -471,10 +404,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_XMP, resolved on first get or set.
-			/// </summary>
-			static IntPtr TIFF_TAG_XMP_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_XMP']"
@@ -498,11 +427,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for TIFF_TAG_XPOSITION. The managed name TiffTagXposition keeps this
-			/// casing, and the Java name in the lookup strings must stay TIFF_TAG_XPOSITION.
-			/// </summary>
-			static IntPtr TIFF_TAG_XPOSITION_jfieldId;
 
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='TIFF_TAG_XPOSITION']"

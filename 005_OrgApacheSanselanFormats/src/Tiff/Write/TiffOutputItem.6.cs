@@ -6,12 +6,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 	public abstract partial class TiffOutputItem : global::Java.Lang.Object {
 		public static partial class InterfaceConsts {
 			/// <summary>
-			/// The field ID is looked up once and cached here, because a JNI lookup by name and
-			/// signature costs far more than reading an IntPtr. Zero means the lookup has not run
-			/// yet. Every property in this class follows the same pattern.
-			/// </summary>
-			private static IntPtr EXIF_TAG_COPYRIGHT_jfieldId;
-			/// <summary>
 			/// The name given to Register must match the Java static field name exactly. The bridge
 			/// uses it to tie this member to the Java field.
 			/// </summary>
@@ -55,10 +49,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// This follows the same cache-then-read pattern as ExifTagCopyright.
-			/// </summary>
-			private static IntPtr EXIF_TAG_CREATE_DATE_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_CREATE_DATE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCreateDate {
 				get {
@@ -82,11 +72,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The Java field name in Register and in the lookup string must stay identical. If
-			/// they drift apart, the mapping breaks at run time, not at build time.
-			/// </summary>
-			private static IntPtr EXIF_TAG_CURRENT_ICCPROFILE_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_CURRENT_ICCPROFILE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCurrentIccprofile {
 				get {
@@ -106,10 +91,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// This uses the same cached field ID and JNI access pattern as the properties above.
-			/// </summary>
-			private static IntPtr EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCurrentPreProfileMatrix {
 				get {
@@ -129,11 +110,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// This uses the same cached field ID pattern. An ID of zero means the field has not
-			/// been resolved yet.
-			/// </summary>
-			private static IntPtr EXIF_TAG_CUSTOM_RENDERED_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_CUSTOM_RENDERED")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCustomRendered {
 				get {
@@ -153,10 +129,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// This uses the same JNI accessor pattern as ExifTagCopyright.
-			/// </summary>
-			private static IntPtr EXIF_TAG_DATA_TYPE_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_DATA_TYPE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDataType {
 				get {
@@ -176,10 +148,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// This uses the same JNI accessor pattern with a lazily cached ID.
-			/// </summary>
-			private static IntPtr EXIF_TAG_DATE_TIME_ORIGINAL_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_DATE_TIME_ORIGINAL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDateTimeOriginal {
 				get {
@@ -199,10 +167,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// This uses the same JNI accessor pattern.
-			/// </summary>
-			private static IntPtr EXIF_TAG_DECODE_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_DECODE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDecode {
 				get {
@@ -222,10 +186,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// This uses the same JNI accessor pattern.
-			/// </summary>
-			private static IntPtr EXIF_TAG_DEFAULT_CROP_ORIGIN_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_DEFAULT_CROP_ORIGIN")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDefaultCropOrigin {
 				get {
@@ -245,10 +205,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// This uses the same JNI accessor pattern.
-			/// </summary>
-			private static IntPtr EXIF_TAG_DEFAULT_CROP_SIZE_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_DEFAULT_CROP_SIZE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDefaultCropSize {
 				get {
@@ -268,10 +224,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// This uses the same JNI accessor pattern.
-			/// </summary>
-			private static IntPtr EXIF_TAG_DEFAULT_IMAGE_COLOR_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_DEFAULT_IMAGE_COLOR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDefaultImageColor {
 				get {
@@ -291,10 +243,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// This uses the same JNI accessor pattern.
-			/// </summary>
-			private static IntPtr EXIF_TAG_DEFAULT_SCALE_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_DEFAULT_SCALE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDefaultScale {
 				get {
@@ -314,10 +262,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// This uses the same JNI accessor pattern.
-			/// </summary>
-			private static IntPtr EXIF_TAG_DEVICE_SETTING_DESCRIPTION_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_DEVICE_SETTING_DESCRIPTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDeviceSettingDescription {
 				get {
@@ -337,10 +281,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// This uses the same JNI accessor pattern.
-			/// </summary>
-			private static IntPtr EXIF_TAG_DIGITAL_ZOOM_RATIO_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_DIGITAL_ZOOM_RATIO")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDigitalZoomRatio {
 				get {
@@ -360,10 +300,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// This uses the same JNI accessor pattern.
-			/// </summary>
-			private static IntPtr EXIF_TAG_DNG_ADOBE_DATA_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_DNG_ADOBE_DATA")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDngAdobeData {
 				get {
@@ -383,10 +319,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// This uses the same JNI accessor pattern.
-			/// </summary>
-			private static IntPtr EXIF_TAG_DNG_BACKWARD_VERSION_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_DNG_BACKWARD_VERSION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDngBackwardVersion {
 				get {
@@ -406,10 +338,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// This uses the same JNI accessor pattern.
-			/// </summary>
-			private static IntPtr EXIF_TAG_DNG_LENS_INFO_jfieldId;
 			[global::Android.Runtime.Register ("EXIF_TAG_DNG_LENS_INFO")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDngLensInfo {
 				get {

@@ -5,11 +5,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	public abstract partial class TiffOutputItem {
 		public static partial class InterfaceConsts {
 			/// <summary>
-			/// This holds the cached JNI field ID. It is shared by the getter and the setter, so
-			/// whichever runs first does the lookup for both.
-			/// </summary>
-			static IntPtr EXIF_TAG_UNIQUE_CAMERA_MODEL_jfieldId;
-			/// <summary>
 			/// The Register name ties this property to the Java field of the same name. Keep it
 			/// equal to the string passed to GetStaticFieldID.
 			/// </summary>
@@ -50,11 +45,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// User comment tag. Field ID caching and reference ownership follow the same rules as
-			/// ExifTagUniqueCameraModel above.
-			/// </summary>
-			static IntPtr EXIF_TAG_USER_COMMENT_jfieldId;
 			[Register ("EXIF_TAG_USER_COMMENT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagUserComment {
 				get {
@@ -75,11 +65,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Version year tag. This uses the same lazy field ID and the same reference handling
-			/// as the properties before it.
-			/// </summary>
-			static IntPtr EXIF_TAG_VERSION_YEAR_jfieldId;
 			[Register ("EXIF_TAG_VERSION_YEAR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagVersionYear {
 				get {
@@ -97,11 +82,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Annotation tag, bound by the exact Java field name EXIF_TAG_WANG_ANNOTATION. Do not
-			/// rename the string to match the C# property.
-			/// </summary>
-			static IntPtr EXIF_TAG_WANG_ANNOTATION_jfieldId;
 			[Register ("EXIF_TAG_WANG_ANNOTATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWangAnnotation {
 				get {
@@ -119,11 +99,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// White balance tags 1 and 2 are separate Java fields, each with its own cached ID.
-			/// Mixing up the two ID variables would read or write the wrong tag.
-			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_BALANCE_1_jfieldId;
 			[Register ("EXIF_TAG_WHITE_BALANCE_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWhiteBalance1 {
 				get {
@@ -141,11 +116,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the second white balance field. Its ID variable, Register name and lookup
-			/// string must all say _2.
-			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_BALANCE_2_jfieldId;
 			[Register ("EXIF_TAG_WHITE_BALANCE_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWhiteBalance2 {
 				get {
@@ -163,10 +133,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// White level tag, bound with the same pattern.
-			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_LEVEL_jfieldId;
 			[Register ("EXIF_TAG_WHITE_LEVEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWhiteLevel {
 				get {
@@ -184,10 +150,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// White point tag, bound with the same pattern.
-			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_POINT_jfieldId;
 			[Register ("EXIF_TAG_WHITE_POINT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWhitePoint {
 				get {
@@ -205,11 +167,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Width resolution tag. It is separate from ExifTagXresolution further down, and each
-			/// one is bound to its own Java field.
-			/// </summary>
-			static IntPtr EXIF_TAG_WIDTH_RESOLUTION_jfieldId;
 			[Register ("EXIF_TAG_WIDTH_RESOLUTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWidthResolution {
 				get {
@@ -227,11 +184,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The C# name ExifTagXclipPathUnits comes from the Java name
-			/// EXIF_TAG_XCLIP_PATH_UNITS. Only the Java string matters for the lookup.
-			/// </summary>
-			static IntPtr EXIF_TAG_XCLIP_PATH_UNITS_jfieldId;
 			[Register ("EXIF_TAG_XCLIP_PATH_UNITS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXclipPathUnits {
 				get {
@@ -249,11 +201,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// XP author tag. The XP* properties below differ only in the Java field name and the
-			/// ID variable.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPAUTHOR_jfieldId;
 			[Register ("EXIF_TAG_XPAUTHOR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXpauthor {
 				get {
@@ -271,11 +218,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// XP comment tag. It is separate from ExifTagUserComment, and each maps to a different
-			/// Java field.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPCOMMENT_jfieldId;
 			[Register ("EXIF_TAG_XPCOMMENT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXpcomment {
 				get {
@@ -293,10 +235,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// XP keywords tag, bound with the same pattern.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPKEYWORDS_jfieldId;
 			[Register ("EXIF_TAG_XPKEYWORDS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXpkeywords {
 				get {
@@ -314,10 +252,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// X position tag. It is not the same field as ExifTagXresolution.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPOSITION_jfieldId;
 			[Register ("EXIF_TAG_XPOSITION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXposition {
 				get {
@@ -335,10 +269,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// XP subject tag, bound with the same pattern.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPSUBJECT_jfieldId;
 			[Register ("EXIF_TAG_XPSUBJECT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXpsubject {
 				get {
@@ -356,10 +286,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// XP title tag, bound with the same pattern.
-			/// </summary>
-			static IntPtr EXIF_TAG_XPTITLE_jfieldId;
 			[Register ("EXIF_TAG_XPTITLE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXptitle {
 				get {
@@ -377,11 +303,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// X resolution tag. The cached ID and lookup string must stay paired with
-			/// EXIF_TAG_XRESOLUTION.
-			/// </summary>
-			static IntPtr EXIF_TAG_XRESOLUTION_jfieldId;
 			[Register ("EXIF_TAG_XRESOLUTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXresolution {
 				get {

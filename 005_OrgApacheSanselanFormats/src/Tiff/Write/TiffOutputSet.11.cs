@@ -10,11 +10,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 	{
 		public static partial class InterfaceConsts
 		{
-			/// <summary>
-			/// Holds the cached JNI field ID for EXIF_TAG_OCE_APPLICATION_SELECTOR. It is shared by
-			/// the getter and the setter, and it is zero until the first access.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_OCE_APPLICATION_SELECTOR_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_OCE_APPLICATION_SELECTOR']"
 			[global::Android.Runtime.Register ("EXIF_TAG_OCE_APPLICATION_SELECTOR")]
@@ -64,10 +59,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_OCE_IDNUMBER, zero until the first get or set.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_OCE_IDNUMBER_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_OCE_IDNUMBER']"
 			[global::Android.Runtime.Register ("EXIF_TAG_OCE_IDNUMBER")]
@@ -93,10 +84,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_OCE_IMAGE_LOGIC, resolved on first use.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_OCE_IMAGE_LOGIC_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_OCE_IMAGE_LOGIC']"
 			[global::Android.Runtime.Register ("EXIF_TAG_OCE_IMAGE_LOGIC")]
@@ -121,10 +108,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_OCE_SCANJOB_DESC, resolved on first use.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_OCE_SCANJOB_DESC_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_OCE_SCANJOB_DESC']"
 			[global::Android.Runtime.Register ("EXIF_TAG_OCE_SCANJOB_DESC")]
@@ -149,10 +132,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_OFFSET_SCHEMA, resolved on first use.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_OFFSET_SCHEMA_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_OFFSET_SCHEMA']"
 			[global::Android.Runtime.Register ("EXIF_TAG_OFFSET_SCHEMA")]
@@ -176,10 +155,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_OLD_SUBFILE_TYPE, resolved on first use.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_OLD_SUBFILE_TYPE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_OLD_SUBFILE_TYPE']"
 			[global::Android.Runtime.Register ("EXIF_TAG_OLD_SUBFILE_TYPE")]
@@ -202,10 +177,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_OPIPROXY, resolved on first use.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_OPIPROXY_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_OPIPROXY']"
 			[global::Android.Runtime.Register ("EXIF_TAG_OPIPROXY")]
@@ -228,12 +199,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for the Java field EXIF_TAG_OPTO__ELECTRIC_CONV_FACTOR. Its
-			/// double underscore must be kept in the lookup strings, even though the property name
-			/// drops it.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_OPTO__ELECTRIC_CONV_FACTOR_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_OPTO__ELECTRIC_CONV_FACTOR']"
 			[global::Android.Runtime.Register ("EXIF_TAG_OPTO__ELECTRIC_CONV_FACTOR")]
@@ -258,10 +223,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_ORIENTATION, resolved on first use.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_ORIENTATION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_ORIENTATION']"
 			[global::Android.Runtime.Register ("EXIF_TAG_ORIENTATION")]
@@ -286,10 +247,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_ORIGINAL_RAW_FILE_DATA, resolved on first use.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_ORIGINAL_RAW_FILE_DATA_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_ORIGINAL_RAW_FILE_DATA']"
 			[global::Android.Runtime.Register ("EXIF_TAG_ORIGINAL_RAW_FILE_DATA")]
@@ -312,10 +269,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_ORIGINAL_RAW_FILE_NAME, resolved on first use.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_ORIGINAL_RAW_FILE_NAME_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_ORIGINAL_RAW_FILE_NAME']"
 			[global::Android.Runtime.Register ("EXIF_TAG_ORIGINAL_RAW_FILE_NAME")]
@@ -338,10 +291,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_OTHER_IMAGE_LENGTH, resolved on first use.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_OTHER_IMAGE_LENGTH_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_OTHER_IMAGE_LENGTH']"
 			[global::Android.Runtime.Register ("EXIF_TAG_OTHER_IMAGE_LENGTH")]
@@ -364,10 +313,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_OTHER_IMAGE_START, resolved on first use.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_OTHER_IMAGE_START_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_OTHER_IMAGE_START']"
 			[global::Android.Runtime.Register ("EXIF_TAG_OTHER_IMAGE_START")]
@@ -390,10 +335,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_OWNER_NAME, resolved on first use.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_OWNER_NAME_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_OWNER_NAME']"
 			[global::Android.Runtime.Register ("EXIF_TAG_OWNER_NAME")]
@@ -416,10 +357,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_PAGE_NAME, resolved on first use.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_PAGE_NAME_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_PAGE_NAME']"
 			[global::Android.Runtime.Register ("EXIF_TAG_PAGE_NAME")]
@@ -442,10 +379,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_PAGE_NUMBER, resolved on first use.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_PAGE_NUMBER_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_PAGE_NUMBER']"
 			[global::Android.Runtime.Register ("EXIF_TAG_PAGE_NUMBER")]
@@ -468,10 +401,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 			
-			/// <summary>
-			/// Cached JNI field ID for EXIF_TAG_PHOTOMETRIC_INTERPRETATION, resolved on first use.
-			/// </summary>
-			static global::System.IntPtr EXIF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet.InterfaceConsts']/field[@name='EXIF_TAG_PHOTOMETRIC_INTERPRETATION']"
 			[global::Android.Runtime.Register ("EXIF_TAG_PHOTOMETRIC_INTERPRETATION")]

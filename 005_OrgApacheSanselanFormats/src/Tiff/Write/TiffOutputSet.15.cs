@@ -7,13 +7,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 	{
 		public static partial class InterfaceConsts
 		{
-			/// <summary>
-			/// Holds the JNI field ID, looked up on first use and then reused by both the getter
-			/// and the setter. IntPtr.Zero means the lookup has not run yet. A field ID stays valid
-			/// as long as its class is loaded, so it is never cleared. If two threads race here,
-			/// each looks up the same ID and writes the same value.
-			/// </summary>
-			static IntPtr EXIF_TAG_SMIN_SAMPLE_VALUE_jfieldId;
 
 			/// <summary>
 			/// The Register attribute ties this property to the Java static field of that exact
@@ -56,10 +49,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Same lazily cached field ID pattern as above, here for EXIF_TAG_SMOOTHNESS.
-			/// </summary>
-			static IntPtr EXIF_TAG_SMOOTHNESS_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_SMOOTHNESS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSmoothness {
@@ -81,10 +70,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SOFTWARE. Zero until the first access.
-			/// </summary>
-			static IntPtr EXIF_TAG_SOFTWARE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_SOFTWARE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSoftware {
@@ -103,11 +88,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The _1 and _2 suffixes are part of the Java field names and must be kept as written
-			/// in the lookups.
-			/// </summary>
-			static IntPtr EXIF_TAG_SPATIAL_FREQUENCY_RESPONSE_1_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_SPATIAL_FREQUENCY_RESPONSE_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSpatialFrequencyResponse1 {
@@ -126,10 +106,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Separate cache from the _1 field, because each Java field has its own ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_SPATIAL_FREQUENCY_RESPONSE_2_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_SPATIAL_FREQUENCY_RESPONSE_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSpatialFrequencyResponse2 {
@@ -148,11 +124,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SPECTRAL_SENSITIVITY, filled in by whichever accessor
-			/// runs first.
-			/// </summary>
-			static IntPtr EXIF_TAG_SPECTRAL_SENSITIVITY_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_SPECTRAL_SENSITIVITY")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSpectralSensitivity {
@@ -171,10 +142,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The field name is used exactly as the Java side declares it.
-			/// </summary>
-			static IntPtr EXIF_TAG_STO_NITS_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_STO_NITS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagStoNits {
@@ -193,10 +160,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID. It is reset only when the process ends.
-			/// </summary>
-			static IntPtr EXIF_TAG_STRIP_ROW_COUNTS_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_STRIP_ROW_COUNTS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagStripRowCounts {
@@ -215,11 +178,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Same get and set pattern. The getter transfers ownership of the reference, and the
-			/// setter deletes its temporary handle.
-			/// </summary>
-			static IntPtr EXIF_TAG_SUBFILE_TYPE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_SUBFILE_TYPE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubfileType {
@@ -238,11 +196,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Separate from the _RANGE field below. Each property must look up its own name, or it
-			/// would read the wrong descriptor.
-			/// </summary>
-			static IntPtr EXIF_TAG_SUBJECT_DISTANCE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_SUBJECT_DISTANCE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubjectDistance {
@@ -261,10 +214,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SUBJECT_DISTANCE_RANGE.
-			/// </summary>
-			static IntPtr EXIF_TAG_SUBJECT_DISTANCE_RANGE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_SUBJECT_DISTANCE_RANGE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubjectDistanceRange {
@@ -283,10 +232,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Suffix _1 is part of the Java name, as with the spatial frequency fields.
-			/// </summary>
-			static IntPtr EXIF_TAG_SUBJECT_LOCATION_1_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_SUBJECT_LOCATION_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubjectLocation1 {
@@ -305,10 +250,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Paired with the _1 field above. Each has its own cached ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_SUBJECT_LOCATION_2_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_SUBJECT_LOCATION_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubjectLocation2 {
@@ -327,11 +268,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SUB_IFD. Setting null through this property stores Java
-			/// null in the shared static field.
-			/// </summary>
-			static IntPtr EXIF_TAG_SUB_IFD_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_SUB_IFD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubIfd {
@@ -350,11 +286,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// The three SUB_SEC_TIME fields each keep their own cached ID. Copying one block to
-			/// add another means changing the name in all three places inside it.
-			/// </summary>
-			static IntPtr EXIF_TAG_SUB_SEC_TIME_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_SUB_SEC_TIME")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubSecTime {
@@ -373,10 +304,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SUB_SEC_TIME_DIGITIZED.
-			/// </summary>
-			static IntPtr EXIF_TAG_SUB_SEC_TIME_DIGITIZED_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_SUB_SEC_TIME_DIGITIZED")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubSecTimeDigitized {
@@ -395,11 +322,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 				}
 			}
 
-			/// <summary>
-			/// Cached field ID for EXIF_TAG_SUB_SEC_TIME_ORIGINAL. It follows the same ownership
-			/// rules as the other accessors.
-			/// </summary>
-			static IntPtr EXIF_TAG_SUB_SEC_TIME_ORIGINAL_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_SUB_SEC_TIME_ORIGINAL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubSecTimeOriginal {

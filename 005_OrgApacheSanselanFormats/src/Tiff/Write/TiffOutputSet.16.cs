@@ -4,17 +4,10 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputSet", DoNotGenerateAcw=true)]
 	public sealed partial class TiffOutputSet : global::Java.Lang.Object {
 
 		public static partial class InterfaceConsts {
 			
-			/// <summary>
-			/// The field ID for this static is cached per property and starts at zero. Each
-			/// property below keeps its own cache, so an ID resolved in one is never reused by
-			/// another.
-			/// </summary>
-			static IntPtr EXIF_TAG_T4OPTIONS_jfieldId;
 
 			/// <summary>
 			/// The registered name ties this property to the Java static field. It must stay
@@ -63,12 +56,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The same pattern repeats for every descriptor below: a cached field ID, a lazy
-			/// lookup in both accessors, a read that hands off the local reference, and a write
-			/// that deletes its own local reference.
-			/// </summary>
-			static IntPtr EXIF_TAG_T6OPTIONS_jfieldId;
 
 			[Register ("EXIF_TAG_T6OPTIONS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagT6options {
@@ -87,7 +74,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_TARGET_PRINTER_jfieldId;
 
 			[Register ("EXIF_TAG_TARGET_PRINTER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTargetPrinter {
@@ -106,7 +92,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_THRESHOLDING_jfieldId;
 
 			[Register ("EXIF_TAG_THRESHOLDING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagThresholding {
@@ -125,11 +110,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The Java field name ends in _1, and the one that follows ends in _2. These are two
-			/// separate static fields, each with its own cached ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_TIFF_EPSTANDARD_ID_1_jfieldId;
 
 			[Register ("EXIF_TAG_TIFF_EPSTANDARD_ID_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTiffEpstandardId1 {
@@ -148,7 +128,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_TIFF_EPSTANDARD_ID_2_jfieldId;
 
 			[Register ("EXIF_TAG_TIFF_EPSTANDARD_ID_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTiffEpstandardId2 {
@@ -167,7 +146,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_TILE_BYTE_COUNTS_jfieldId;
 
 			[Register ("EXIF_TAG_TILE_BYTE_COUNTS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileByteCounts {
@@ -186,7 +164,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_TILE_DEPTH_jfieldId;
 
 			[Register ("EXIF_TAG_TILE_DEPTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileDepth {
@@ -205,7 +182,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_TILE_LENGTH_jfieldId;
 
 			[Register ("EXIF_TAG_TILE_LENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileLength {
@@ -224,7 +200,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_TILE_OFFSETS_jfieldId;
 
 			[Register ("EXIF_TAG_TILE_OFFSETS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileOffsets {
@@ -243,7 +218,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_TILE_WIDTH_jfieldId;
 
 			[Register ("EXIF_TAG_TILE_WIDTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileWidth {
@@ -262,11 +236,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This ID cache follows the same rules as the others. The descriptor is only a TagInfo
-			/// reference, and no time arithmetic happens here.
-			/// </summary>
-			static IntPtr EXIF_TAG_TIME_ZONE_OFFSET_jfieldId;
 
 			[Register ("EXIF_TAG_TIME_ZONE_OFFSET")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTimeZoneOffset {
@@ -285,7 +254,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_TRANSFER_FUNCTION_jfieldId;
 
 			[Register ("EXIF_TAG_TRANSFER_FUNCTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransferFunction {
@@ -304,7 +272,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_TRANSFER_RANGE_jfieldId;
 
 			[Register ("EXIF_TAG_TRANSFER_RANGE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransferRange {
@@ -323,11 +290,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The Java field name is spelled this way, and the registered name and lookup string
-			/// must keep that exact spelling or the lookup fails.
-			/// </summary>
-			static IntPtr EXIF_TAG_TRANSFOMATION_jfieldId;
 
 			/// <summary>
 			/// The managed name follows the same spelling as the Java field it binds.
@@ -349,7 +311,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_TRANSPARENCY_INDICATOR_jfieldId;
 
 			[Register ("EXIF_TAG_TRANSPARENCY_INDICATOR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransparencyIndicator {
@@ -368,7 +329,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_UNCOMPRESSED_jfieldId;
 
 			[Register ("EXIF_TAG_UNCOMPRESSED")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagUncompressed {

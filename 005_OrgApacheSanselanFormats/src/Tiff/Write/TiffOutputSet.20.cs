@@ -9,11 +9,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	public sealed partial class TiffOutputSet : global::Java.Lang.Object {
 
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Field IDs stay valid for as long as the class is loaded, so each one is looked up
-			/// once and cached here. Zero means it has not been looked up yet.
-			/// </summary>
-			static IntPtr ALL_GPS_TAGS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='ALL_GPS_TAGS']"
 			[global::Android.Runtime.RegisterAttribute ("ALL_GPS_TAGS")]
@@ -50,11 +45,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached field ID for the altitude tag. The same lazy-lookup rule applies
-			/// to it as to the array above.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_ALTITUDE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_ALTITUDE']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_ALTITUDE")]
@@ -87,11 +77,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the altitude reference tag. Its ID is cached with the same
-			/// zero-means-unresolved rule as the other tags.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_ALTITUDE_REF_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_ALTITUDE_REF']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_ALTITUDE_REF")]
@@ -114,10 +99,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the area information tag. Its field ID is resolved lazily on first use.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_AREA_INFORMATION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_AREA_INFORMATION']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_AREA_INFORMATION")]
@@ -137,11 +118,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the date stamp tag. Its ID is cached the same way and is valid for as long
-			/// as the class stays loaded.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_DATE_STAMP_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_DATE_STAMP']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DATE_STAMP")]
@@ -163,11 +139,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the destination bearing tag. The name passed to GetStaticFieldID must match
-			/// the Java field name exactly.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_DEST_BEARING_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_DEST_BEARING']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_BEARING")]
@@ -187,10 +158,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the bearing reference tag. It uses the same lazy field-ID caching.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_DEST_BEARING_REF_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_DEST_BEARING_REF']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_BEARING_REF")]
@@ -210,10 +177,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the destination distance tag. Its field ID is cached on first access.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_DEST_DISTANCE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_DEST_DISTANCE']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_DISTANCE")]
@@ -235,11 +198,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the distance reference tag. It follows the same lookup and ownership
-			/// pattern.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_DEST_DISTANCE_REF_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_DEST_DISTANCE_REF']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_DISTANCE_REF")]
@@ -259,10 +217,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the destination latitude tag. Its field ID is resolved once and then reused.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_DEST_LATITUDE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_DEST_LATITUDE']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_LATITUDE")]
@@ -282,11 +236,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the latitude reference tag. It uses the same caching rule: zero means not
-			/// yet looked up.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_DEST_LATITUDE_REF_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_DEST_LATITUDE_REF']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_LATITUDE_REF")]
@@ -306,10 +255,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the destination longitude tag. It is lazily resolved like the others.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_DEST_LONGITUDE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_DEST_LONGITUDE']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_LONGITUDE")]
@@ -329,11 +274,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the longitude reference tag. The signature string must stay in step with the
-			/// Java field type.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_DEST_LONGITUDE_REF_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_DEST_LONGITUDE_REF']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_LONGITUDE_REF")]
@@ -353,11 +293,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the differential tag. Its field ID is cached after the first getter or
-			/// setter call.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_DIFFERENTIAL_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_DIFFERENTIAL']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DIFFERENTIAL")]
@@ -377,11 +312,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the DOP tag. It follows the same get/set and reference-ownership pattern as
-			/// the tags above.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_DOP_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_DOP']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DOP")]
@@ -401,10 +331,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the image direction tag. Its field ID is looked up lazily.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_IMG_DIRECTION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_IMG_DIRECTION']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_IMG_DIRECTION")]
@@ -426,11 +352,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the image direction reference tag. It is the last cached field ID in this
-			/// group and obeys the same rules.
-			/// </summary>
-			static IntPtr GPS_TAG_GPS_IMG_DIRECTION_REF_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputSet']/interface[@name='InterfaceConsts']/field[@name='GPS_TAG_GPS_IMG_DIRECTION_REF']"
 			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_IMG_DIRECTION_REF")]

@@ -7,12 +7,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
     public sealed unsafe partial class TiffOutputSet : global::Java.Lang.Object {
         public static partial class InterfaceConsts {
 
-            /// <summary>
-            /// Cached JNI field ID for TIFF_TAG_SOFTWARE. IntPtr.Zero means it has not been looked
-            /// up yet, so the first get or set resolves it and later calls reuse it. Every other
-            /// *_jfieldId field in this class follows the same rule.
-            /// </summary>
-            private static IntPtr TIFF_TAG_SOFTWARE_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_SOFTWARE']/type
             [global::Android.Runtime.Register ("TIFF_TAG_SOFTWARE")]
@@ -52,11 +46,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_STRIP_BYTE_COUNTS. Zero means not yet looked up. It is filled
-            /// on first use by either accessor.
-            /// </summary>
-            private static IntPtr TIFF_TAG_STRIP_BYTE_COUNTS_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_STRIP_BYTE_COUNTS']/type
             [global::Android.Runtime.Register ("TIFF_TAG_STRIP_BYTE_COUNTS")]
@@ -80,10 +69,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_STRIP_OFFSETS, resolved lazily on the first get or set.
-            /// </summary>
-            private static IntPtr TIFF_TAG_STRIP_OFFSETS_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_STRIP_OFFSETS']/type
             [global::Android.Runtime.Register ("TIFF_TAG_STRIP_OFFSETS")]
@@ -107,11 +92,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_SUBFILE_TYPE. It stays zero until the first access looks the
-            /// field up.
-            /// </summary>
-            private static IntPtr TIFF_TAG_SUBFILE_TYPE_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_SUBFILE_TYPE']/type
             [global::Android.Runtime.Register ("TIFF_TAG_SUBFILE_TYPE")]
@@ -134,10 +114,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_T4_OPTIONS, resolved on first use.
-            /// </summary>
-            private static IntPtr TIFF_TAG_T4_OPTIONS_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_T4_OPTIONS']/type
             [global::Android.Runtime.Register ("TIFF_TAG_T4_OPTIONS")]
@@ -161,10 +137,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_T6_OPTIONS, resolved on first use.
-            /// </summary>
-            private static IntPtr TIFF_TAG_T6_OPTIONS_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_T6_OPTIONS']/type
             [global::Android.Runtime.Register ("TIFF_TAG_T6_OPTIONS")]
@@ -187,10 +159,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_TARGET_PRINTER, resolved on first use.
-            /// </summary>
-            private static IntPtr TIFF_TAG_TARGET_PRINTER_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_TARGET_PRINTER']/type
             [global::Android.Runtime.Register ("TIFF_TAG_TARGET_PRINTER")]
@@ -214,11 +182,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_THRESHHOLDING. The field name keeps this spelling because it
-            /// must match the Java field exactly for the lookup to succeed.
-            /// </summary>
-            private static IntPtr TIFF_TAG_THRESHHOLDING_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_THRESHHOLDING']/type
             [global::Android.Runtime.Register ("TIFF_TAG_THRESHHOLDING")]
@@ -241,10 +204,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_TILE_BYTE_COUNTS, resolved on first use.
-            /// </summary>
-            private static IntPtr TIFF_TAG_TILE_BYTE_COUNTS_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_TILE_BYTE_COUNTS']/type
             [global::Android.Runtime.Register ("TIFF_TAG_TILE_BYTE_COUNTS")]
@@ -266,10 +225,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_TILE_LENGTH, resolved on first use.
-            /// </summary>
-            private static IntPtr TIFF_TAG_TILE_LENGTH_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_TILE_LENGTH']/type
             [global::Android.Runtime.Register ("TIFF_TAG_TILE_LENGTH")]
@@ -292,10 +247,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_TILE_OFFSETS, resolved on first use.
-            /// </summary>
-            private static IntPtr TIFF_TAG_TILE_OFFSETS_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_TILE_OFFSETS']/type
             [global::Android.Runtime.Register ("TIFF_TAG_TILE_OFFSETS")]
@@ -317,10 +268,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_TILE_WIDTH, resolved on first use.
-            /// </summary>
-            private static IntPtr TIFF_TAG_TILE_WIDTH_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_TILE_WIDTH']/type
             [global::Android.Runtime.Register ("TIFF_TAG_TILE_WIDTH")]
@@ -342,10 +289,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_TRANSFER_FUNCTION, resolved on first use.
-            /// </summary>
-            private static IntPtr TIFF_TAG_TRANSFER_FUNCTION_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_TRANSFER_FUNCTION']/type
             [global::Android.Runtime.Register ("TIFF_TAG_TRANSFER_FUNCTION")]
@@ -367,10 +310,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_TRANSFER_RANGE, resolved on first use.
-            /// </summary>
-            private static IntPtr TIFF_TAG_TRANSFER_RANGE_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_TRANSFER_RANGE']/type
             [global::Android.Runtime.Register ("TIFF_TAG_TRANSFER_RANGE")]
@@ -392,10 +331,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_UNKNOWN, resolved on first use.
-            /// </summary>
-            private static IntPtr TIFF_TAG_UNKNOWN_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_UNKNOWN']/type
             [global::Android.Runtime.Register ("TIFF_TAG_UNKNOWN")]
@@ -417,10 +352,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_WHITE_POINT, resolved on first use.
-            /// </summary>
-            private static IntPtr TIFF_TAG_WHITE_POINT_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_WHITE_POINT']/type
             [global::Android.Runtime.Register ("TIFF_TAG_WHITE_POINT")]
@@ -443,10 +374,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_XMP, resolved on first use.
-            /// </summary>
-            private static IntPtr TIFF_TAG_XMP_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_XMP']/type
             [global::Android.Runtime.Register ("TIFF_TAG_XMP")]
@@ -469,10 +396,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
                 }
             }
 
-            /// <summary>
-            /// ID cache for TIFF_TAG_XPOSITION, resolved on first use.
-            /// </summary>
-            private static IntPtr TIFF_TAG_XPOSITION_jfieldId;
 
             // Metadata.Xml.Path: field[@name='TIFF_TAG_XPOSITION']/type
             [global::Android.Runtime.Register ("TIFF_TAG_XPOSITION")]

@@ -7,13 +7,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 	{
 		public static partial class InterfaceConsts
 		{
-			/// <summary>
-			/// Lazily cached JNI field ID shared by the getter and setter below; IntPtr.Zero means
-			/// "not yet looked up". The ID stays valid while the class is loaded, so it is fetched
-			/// at most once per field unless two threads race on first use, in which case both
-			/// store the same ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_CLIP_PATH_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CLIP_PATH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagClipPath {
@@ -52,11 +45,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Same lazy-cache pattern as every tag constant in this class: one field ID per Java
-			/// static field, filled on first get or set.
-			/// </summary>
-			static IntPtr EXIF_TAG_CODING_METHODS_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CODING_METHODS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCodingMethods {
@@ -79,7 +67,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_CHARACTERIZATION_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_CHARACTERIZATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorCharacterization {
@@ -98,7 +85,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_MAP_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_MAP")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorMap {
@@ -117,7 +103,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_MATRIX_1_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_MATRIX_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorMatrix1 {
@@ -136,7 +121,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_MATRIX_2_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_MATRIX_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorMatrix2 {
@@ -155,7 +139,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_RESPONSE_UNIT_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_RESPONSE_UNIT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorResponseUnit {
@@ -174,7 +157,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_SEQUENCE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_SEQUENCE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorSequence {
@@ -193,11 +175,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Cache for the color space tag descriptor's field ID; the getter and setter below
-			/// follow the shared pattern exactly.
-			/// </summary>
-			static IntPtr EXIF_TAG_COLOR_SPACE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_SPACE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorSpace {
@@ -216,7 +193,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_TABLE_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_COLOR_TABLE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorTable {
@@ -235,7 +211,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COMPONENTS_CONFIGURATION_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_COMPONENTS_CONFIGURATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagComponentsConfiguration {
@@ -254,7 +229,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COMPRESSED_BITS_PER_PIXEL_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_COMPRESSED_BITS_PER_PIXEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCompressedBitsPerPixel {
@@ -273,7 +247,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_COMPRESSION_jfieldId;
 
 			/// <summary>
 			/// Cache for the compression tag descriptor's field ID; the string passed to
@@ -297,7 +270,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagConsecutiveBadFaxLines {
@@ -316,11 +288,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// The names ending in _1 and _2 are separate Java fields, each with its own cached ID;
-			/// they must not share one cache slot, or one property would read the other's value.
-			/// </summary>
-			static IntPtr EXIF_TAG_CONTRAST_1_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CONTRAST_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagContrast1 {
@@ -339,7 +306,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			static IntPtr EXIF_TAG_CONTRAST_2_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CONTRAST_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagContrast2 {
@@ -358,11 +324,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
-			/// <summary>
-			/// Last tag constant in this group; any new constant added here needs its own static ID
-			/// field, Register name, and matching name string in both accessors.
-			/// </summary>
-			static IntPtr EXIF_TAG_CONVERTER_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_CONVERTER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagConverter {

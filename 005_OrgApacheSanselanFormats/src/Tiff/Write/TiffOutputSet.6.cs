@@ -5,7 +5,6 @@ using Java.Interop;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <java-name>org/apache/sanselan/formats/tiff/write/TiffOutputSet</java-name>
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputSet", DoNotGenerateAcw=true)]
 	public sealed partial class TiffOutputSet : global::Java.Lang.Object {
 
 
@@ -14,13 +13,8 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 		/// or writes a static field of the Java class behind class_ref, so a value set here is seen
 		/// by every caller in the process.
 		/// </summary>
-		static public class InterfaceConsts {
+		static public partial class InterfaceConsts {
 
-			/// <summary>
-			/// Field ID cache for this property. IntPtr.Zero means "not looked up yet". Two threads
-			/// can race on the first lookup, but both store the same ID, so the race does no harm.
-			/// </summary>
-			static IntPtr EXIF_TAG_FAX_PROFILE_jfieldId;
 
 			/// <java-name>EXIF_TAG_FAX_PROFILE</java-name>
 			[Register ("EXIF_TAG_FAX_PROFILE")]
@@ -61,11 +55,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cache for the EXIF_TAG_FAX_RECV_PARAMS field ID. It follows the same lazy lookup and
-			/// ownership rules as the fax profile field above.
-			/// </summary>
-			static IntPtr EXIF_TAG_FAX_RECV_PARAMS_jfieldId;
 
 			/// <java-name>EXIF_TAG_FAX_RECV_PARAMS</java-name>
 			[Register ("EXIF_TAG_FAX_RECV_PARAMS")]
@@ -88,11 +77,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cache for the EXIF_TAG_FAX_RECV_TIME field ID. It stays zero until the first get or
-			/// set.
-			/// </summary>
-			static IntPtr EXIF_TAG_FAX_RECV_TIME_jfieldId;
 
 			/// <java-name>EXIF_TAG_FAX_RECV_TIME</java-name>
 			[Register ("EXIF_TAG_FAX_RECV_TIME")]
@@ -112,10 +96,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cache for the EXIF_TAG_FAX_SUB_ADDRESS field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_FAX_SUB_ADDRESS_jfieldId;
 
 			/// <java-name>EXIF_TAG_FAX_SUB_ADDRESS</java-name>
 			[Register ("EXIF_TAG_FAX_SUB_ADDRESS")]
@@ -135,10 +115,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cache for the EXIF_TAG_FILE_SOURCE field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_FILE_SOURCE_jfieldId;
 
 			/// <java-name>EXIF_TAG_FILE_SOURCE</java-name>
 			[Register ("EXIF_TAG_FILE_SOURCE")]
@@ -158,10 +134,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cache for the EXIF_TAG_FILL_ORDER field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_FILL_ORDER_jfieldId;
 
 			/// <java-name>EXIF_TAG_FILL_ORDER</java-name>
 			[Register ("EXIF_TAG_FILL_ORDER")]
@@ -181,12 +153,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cache for the EXIF_TAG_FLASH field ID. This is a different Java field from
-			/// FLASHPIX_VERSION and FLASH_ENERGY. Each has its own cache, so copying a block
-			/// without renaming every occurrence would read the wrong tag.
-			/// </summary>
-			static IntPtr EXIF_TAG_FLASH_jfieldId;
 
 			/// <java-name>EXIF_TAG_FLASH</java-name>
 			[Register ("EXIF_TAG_FLASH")]
@@ -206,10 +172,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cache for the EXIF_TAG_FLASHPIX_VERSION field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_FLASHPIX_VERSION_jfieldId;
 
 			/// <java-name>EXIF_TAG_FLASHPIX_VERSION</java-name>
 			[Register ("EXIF_TAG_FLASHPIX_VERSION")]
@@ -229,10 +191,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cache for the EXIF_TAG_FLASH_ENERGY field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_FLASH_ENERGY_jfieldId;
 
 			/// <java-name>EXIF_TAG_FLASH_ENERGY</java-name>
 			[Register ("EXIF_TAG_FLASH_ENERGY")]
@@ -252,12 +210,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// The _EXIF_IFD variant is its own Java field, separate from EXIF_TAG_FLASH_ENERGY,
-			/// and it needs its own cached ID. Sharing one ID between the two would silently return
-			/// the other definition.
-			/// </summary>
-			static IntPtr EXIF_TAG_FLASH_ENERGY_EXIF_IFD_jfieldId;
 
 			/// <java-name>EXIF_TAG_FLASH_ENERGY_EXIF_IFD</java-name>
 			[Register ("EXIF_TAG_FLASH_ENERGY_EXIF_IFD")]
@@ -277,10 +229,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cache for the EXIF_TAG_FNUMBER field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_FNUMBER_jfieldId;
 
 			/// <java-name>EXIF_TAG_FNUMBER</java-name>
 			[Register ("EXIF_TAG_FNUMBER")]
@@ -300,10 +248,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cache for the EXIF_TAG_FOCAL_LENGTH field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_FOCAL_LENGTH_jfieldId;
 
 			/// <java-name>EXIF_TAG_FOCAL_LENGTH</java-name>
 			[Register ("EXIF_TAG_FOCAL_LENGTH")]
@@ -323,12 +267,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cache for the EXIF_TAG_FOCAL_LENGTH_IN_35MM_FORMAT field ID. The C# name is
-			/// ExifTagFocalLengthIn35mmFormat, but the string passed to the lookup must stay in the
-			/// Java spelling.
-			/// </summary>
-			static IntPtr EXIF_TAG_FOCAL_LENGTH_IN_35MM_FORMAT_jfieldId;
 
 			/// <java-name>EXIF_TAG_FOCAL_LENGTH_IN_35MM_FORMAT</java-name>
 			[Register ("EXIF_TAG_FOCAL_LENGTH_IN_35MM_FORMAT")]
@@ -348,10 +286,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cache for the EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT_jfieldId;
 
 			/// <java-name>EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT</java-name>
 			[Register ("EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT")]
@@ -371,11 +305,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is separate from the plain FOCAL_PLANE_RESOLUTION_UNIT field and is looked up
-			/// under its own name.
-			/// </summary>
-			static IntPtr EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT_EXIF_IFD_jfieldId;
 
 			/// <java-name>EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT_EXIF_IFD</java-name>
 			[Register ("EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT_EXIF_IFD")]
@@ -395,10 +324,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cache for the EXIF_TAG_FOCAL_PLANE_XRESOLUTION field ID.
-			/// </summary>
-			static IntPtr EXIF_TAG_FOCAL_PLANE_XRESOLUTION_jfieldId;
 
 			/// <java-name>EXIF_TAG_FOCAL_PLANE_XRESOLUTION</java-name>
 			[Register ("EXIF_TAG_FOCAL_PLANE_XRESOLUTION")]

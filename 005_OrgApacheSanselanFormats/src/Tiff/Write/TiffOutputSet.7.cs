@@ -7,27 +7,6 @@ public sealed partial class TiffOutputSet
 {
 	public static partial class InterfaceConsts
 	{
-		/// <summary>
-		/// Each jfieldId caches the JNI field handle for one Java static field. Zero means it has
-		/// not been looked up yet. Two threads may both do the lookup, but they get the same
-		/// handle, so the race only repeats work.
-		/// </summary>
-		static nint EXIF_TAG_FOCAL_PLANE_XRESOLUTION_EXIF_IFD_jfieldId;
-		static nint EXIF_TAG_FOCAL_PLANE_YRESOLUTION_jfieldId;
-		static nint EXIF_TAG_FOCAL_PLANE_YRESOLUTION_EXIF_IFD_jfieldId;
-		static nint EXIF_TAG_FREE_BYTE_COUNTS_jfieldId;
-		static nint EXIF_TAG_FREE_OFFSETS_jfieldId;
-		static nint EXIF_TAG_GAIN_CONTROL_jfieldId;
-		static nint EXIF_TAG_GAMMA_jfieldId;
-		static nint EXIF_TAG_GDALMETADATA_jfieldId;
-		static nint EXIF_TAG_GDALNO_DATA_jfieldId;
-		static nint EXIF_TAG_GEO_TIFF_ASCII_PARAMS_jfieldId;
-		static nint EXIF_TAG_GEO_TIFF_DIRECTORY_jfieldId;
-		static nint EXIF_TAG_GEO_TIFF_DOUBLE_PARAMS_jfieldId;
-		static nint EXIF_TAG_GLOBAL_PARAMETERS_IFD_jfieldId;
-		static nint EXIF_TAG_GPSINFO_jfieldId;
-		static nint EXIF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
-		static nint EXIF_TAG_GRAY_RESPONSE_UNIT_jfieldId;
 
 		/// <summary>
 		/// The Register name ties this property to the Java static field of the same name. Renaming

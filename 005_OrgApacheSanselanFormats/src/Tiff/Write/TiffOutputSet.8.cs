@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/write/TiffOutputSet", DoNotGenerateAcw=true)]
 	public sealed partial class TiffOutputSet : global::Java.Lang.Object {
 
 		public static partial class InterfaceConsts {
@@ -45,11 +44,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// This is the cached JNI field ID for EXIF_TAG_HALFTONE_HINTS. It stays zero until
-			/// first access and is never reset.
-			/// </summary>
-			static IntPtr EXIF_TAG_HALFTONE_HINTS_jfieldId;
 
 			/// <summary>
 			/// Same pattern as above, with a lazily cached field ID and an owned local reference on
@@ -76,7 +70,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_HCUSAGE_jfieldId;
 
 			/// <summary>
 			/// The name and the signature "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;"
@@ -101,7 +94,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_HEIGHT_RESOLUTION_jfieldId;
 
 			/// <summary>
 			/// Assigning through this property changes the static field seen by all Java and .NET
@@ -124,7 +116,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_HOST_COMPUTER_jfieldId;
 
 			/// <summary>
 			/// Same lazy lookup and reference ownership rules as the other tag properties.
@@ -146,7 +137,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_ICC_PROFILE_jfieldId;
 
 			/// <summary>
 			/// Each property keeps its own cached ID, so a failed lookup affects only that tag.
@@ -168,7 +158,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_IMAGE_BYTE_COUNT_jfieldId;
 
 			/// <summary>
 			/// Getter ownership goes to the wrapper, and setter references are released after the
@@ -191,7 +180,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_IMAGE_COLOR_INDICATOR_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_IMAGE_COLOR_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagImageColorValue {
@@ -210,7 +198,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_IMAGE_COLOR_VALUE_jfieldId;
 
 			/// <summary>
 			/// Same JNI accessor pattern, and null assigns Java null.
@@ -232,7 +219,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_IMAGE_DATA_DISCARD_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_IMAGE_DEPTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagImageDepth {
@@ -251,7 +237,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_IMAGE_DEPTH_jfieldId;
 
 			/// <summary>
 			/// Same JNI accessor pattern. The cached ID field below must not be shared with another
@@ -274,7 +259,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_IMAGE_DESCRIPTION_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_IMAGE_HEIGHT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagImageHeight {
@@ -293,7 +277,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_IMAGE_HEIGHT_jfieldId;
 
 			/// <summary>
 			/// This field is distinct from EXIF_TAG_IMAGE_HEIGHT and has its own ID. Renaming
@@ -316,7 +299,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_IMAGE_HEIGHT_IFD0_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_IMAGE_HISTORY")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagImageHistory {
@@ -335,7 +317,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_IMAGE_HISTORY_jfieldId;
 
 			/// <summary>
 			/// This field is distinct from EXIF_TAG_IMAGE_HISTORY and is looked up and cached
@@ -358,7 +339,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_IMAGE_HISTORY_EXIF_IFD_jfieldId;
 
 			/// <summary>
 			/// Same lazy lookup and local reference handling as the other tags.
@@ -380,7 +360,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_IMAGE_ID_jfieldId;
 
 			/// <summary>
 			/// Same lazy lookup and local reference handling as the other tags.
@@ -402,7 +381,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr EXIF_TAG_IMAGE_LAYER_jfieldId;
 
 		}
 	}

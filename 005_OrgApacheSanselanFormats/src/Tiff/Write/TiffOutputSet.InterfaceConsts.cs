@@ -4,13 +4,6 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	public sealed partial class TiffOutputSet {
 		public static partial class InterfaceConsts {
-			/// <summary>
-			/// Each field holds a cached JNI field ID and starts as IntPtr.Zero; the getter and
-			/// setter both resolve it on first use, so either one may run first. The lookup is not
-			/// locked, so two threads can race to resolve it, and both write the same ID, which
-			/// leaves the cache consistent.
-			/// </summary>
-			static IntPtr EXIF_TAG_INTEROP_VERSION_jfieldId;
 
 			/// <summary>
 			/// The Register name must match the Java field name exactly, because the binding tools
@@ -50,11 +43,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_IPTC_NAA; it follows the same lazy lookup and reference
-			/// ownership rules as EXIF_TAG_INTEROP_VERSION.
-			/// </summary>
-			static IntPtr EXIF_TAG_IPTC_NAA_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_IPTC_NAA")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagIptcNaa {
@@ -76,10 +64,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_ISO; it is resolved on first use by either accessor.
-			/// </summary>
-			static IntPtr EXIF_TAG_ISO_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_ISO")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagIso {
@@ -100,10 +84,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_IT8HEADER; the same lazy lookup pattern applies.
-			/// </summary>
-			static IntPtr EXIF_TAG_IT8HEADER_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_IT8HEADER")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagIt8header {
@@ -122,10 +102,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_JPEGACTABLES.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGACTABLES_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGACTABLES")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegactables {
@@ -144,10 +120,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_JPEGDCTABLES.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGDCTABLES_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGDCTABLES")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegdctables {
@@ -166,10 +138,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_JPEGLOSSLESS_PREDICTORS.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGLOSSLESS_PREDICTORS_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGLOSSLESS_PREDICTORS")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpeglosslessPredictors {
@@ -188,10 +156,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_JPEGPOINT_TRANSFORMS.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGPOINT_TRANSFORMS_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGPOINT_TRANSFORMS")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegpointTransforms {
@@ -210,10 +174,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_JPEGPROC.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGPROC_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGPROC")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegproc {
@@ -232,10 +192,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_JPEGQTABLES.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGQTABLES_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGQTABLES")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegqtables {
@@ -254,10 +210,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_JPEGRESTART_INTERVAL.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGRESTART_INTERVAL_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGRESTART_INTERVAL")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegrestartInterval {
@@ -276,11 +228,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_JPEGTABLES. This name differs from the AC, DC and Q table
-			/// names only by its prefix, so check the string literal when editing.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPEGTABLES_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_JPEGTABLES")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegtables {
@@ -299,12 +246,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2. Several names in this group differ
-			/// only in their IFD suffix, and copying one block without changing every literal would
-			/// silently bind to the wrong Java field.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawLengthIfd2 {
@@ -323,11 +264,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD; keep it distinct from the
-			/// SUB_IFD2 variant below.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawLengthSubIfd {
@@ -346,10 +282,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawLengthSubIfd2 {
@@ -368,11 +300,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_JPG_FROM_RAW_START_IFD2; the START fields pair with the
-			/// LENGTH fields above, one per IFD suffix.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_IFD2_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_JPG_FROM_RAW_START_IFD2")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawStartIfd2 {
@@ -391,10 +318,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Cached ID for EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD.
-			/// </summary>
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD_jfieldId;
 
 			[global::Android.Runtime.Register ("EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD")]
 			public unsafe static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawStartSubIfd {

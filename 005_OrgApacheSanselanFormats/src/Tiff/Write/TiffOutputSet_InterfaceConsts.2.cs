@@ -9,8 +9,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 		/// writes the Java static field of the same name on class_ref, so a set here changes the
 		/// value every Java caller of that field sees, not a C# copy.
 		/// </summary>
-		public static class InterfaceConsts {
-			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD2_jfieldId;
+		public static partial class InterfaceConsts {
 
 			/// <summary>
 			/// The Register name ties this property to the Java field. Renaming the C# property is
@@ -53,11 +52,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same pattern as the property above: a lazily resolved ID, a fresh read on each get,
-			/// and a local reference freed after each set.
-			/// </summary>
-			static IntPtr EXIF_TAG_LEAF_DATA_jfieldId;
 
 			[Register ("EXIF_TAG_LEAF_DATA")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLeafData {
@@ -77,10 +71,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern, bound to the Java field EXIF_TAG_LEAF_SUB_IFD.
-			/// </summary>
-			static IntPtr EXIF_TAG_LEAF_SUB_IFD_jfieldId;
 
 			[Register ("EXIF_TAG_LEAF_SUB_IFD")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLeafSubIfd {
@@ -100,10 +90,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern, bound to the Java field EXIF_TAG_LENS.
-			/// </summary>
-			static IntPtr EXIF_TAG_LENS_jfieldId;
 
 			[Register ("EXIF_TAG_LENS")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLens {
@@ -123,10 +109,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern, bound to the Java field EXIF_TAG_LIGHT_SOURCE.
-			/// </summary>
-			static IntPtr EXIF_TAG_LIGHT_SOURCE_jfieldId;
 
 			[Register ("EXIF_TAG_LIGHT_SOURCE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLightSource {
@@ -146,10 +128,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern, bound to the Java field EXIF_TAG_LINEARIZATION_TABLE.
-			/// </summary>
-			static IntPtr EXIF_TAG_LINEARIZATION_TABLE_jfieldId;
 
 			[Register ("EXIF_TAG_LINEARIZATION_TABLE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLinearizationTable {
@@ -169,10 +147,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern, bound to the Java field EXIF_TAG_LINEAR_RESPONSE_LIMIT.
-			/// </summary>
-			static IntPtr EXIF_TAG_LINEAR_RESPONSE_LIMIT_jfieldId;
 
 			[Register ("EXIF_TAG_LINEAR_RESPONSE_LIMIT")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLinearResponseLimit {
@@ -192,10 +166,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern, bound to the Java field EXIF_TAG_LOCALIZED_CAMERA_MODEL.
-			/// </summary>
-			static IntPtr EXIF_TAG_LOCALIZED_CAMERA_MODEL_jfieldId;
 
 			[Register ("EXIF_TAG_LOCALIZED_CAMERA_MODEL")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLocalizedCameraModel {
@@ -215,10 +185,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern, bound to the Java field EXIF_TAG_MAKE.
-			/// </summary>
-			static IntPtr EXIF_TAG_MAKE_jfieldId;
 
 			[Register ("EXIF_TAG_MAKE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMake {
@@ -238,10 +204,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern, bound to the Java field EXIF_TAG_MAKER_NOTE.
-			/// </summary>
-			static IntPtr EXIF_TAG_MAKER_NOTE_jfieldId;
 
 			[Register ("EXIF_TAG_MAKER_NOTE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMakerNote {
@@ -261,10 +223,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern, bound to the Java field EXIF_TAG_MAKER_NOTE_SAFETY.
-			/// </summary>
-			static IntPtr EXIF_TAG_MAKER_NOTE_SAFETY_jfieldId;
 
 			[Register ("EXIF_TAG_MAKER_NOTE_SAFETY")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMakerNoteSafety {
@@ -284,10 +242,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern, bound to the Java field EXIF_TAG_MASKED_AREAS.
-			/// </summary>
-			static IntPtr EXIF_TAG_MASKED_AREAS_jfieldId;
 
 			[Register ("EXIF_TAG_MASKED_AREAS")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMaskedAreas {
@@ -307,10 +261,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern; the spelling MATTEING must match the Java field as written.
-			/// </summary>
-			static IntPtr EXIF_TAG_MATTEING_jfieldId;
 
 			[Register ("EXIF_TAG_MATTEING")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMatteing {
@@ -330,10 +280,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern, bound to the Java field EXIF_TAG_MAX_APERTURE_VALUE.
-			/// </summary>
-			static IntPtr EXIF_TAG_MAX_APERTURE_VALUE_jfieldId;
 
 			[Register ("EXIF_TAG_MAX_APERTURE_VALUE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMaxApertureValue {
@@ -353,10 +299,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern, bound to the Java field EXIF_TAG_MAX_SAMPLE_VALUE.
-			/// </summary>
-			static IntPtr EXIF_TAG_MAX_SAMPLE_VALUE_jfieldId;
 
 			[Register ("EXIF_TAG_MAX_SAMPLE_VALUE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMaxSampleValue {
@@ -376,11 +318,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern. The C# name ExifTagMdcolorTable differs in case from the Java
-			/// field, so only the quoted strings matter for binding.
-			/// </summary>
-			static IntPtr EXIF_TAG_MDCOLOR_TABLE_jfieldId;
 
 			[Register ("EXIF_TAG_MDCOLOR_TABLE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdcolorTable {
@@ -400,10 +337,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			/// <summary>
-			/// Same lazy-ID pattern, bound to the Java field EXIF_TAG_MDFILE_TAG.
-			/// </summary>
-			static IntPtr EXIF_TAG_MDFILE_TAG_jfieldId;
 
 			[Register ("EXIF_TAG_MDFILE_TAG")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdfileTag {

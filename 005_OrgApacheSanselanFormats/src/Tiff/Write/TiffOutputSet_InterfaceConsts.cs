@@ -7,29 +7,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 	{
 		public static partial class InterfaceConsts
 		{
-			/// <summary>
-			/// Field IDs from GetStaticFieldID are cached here, starting as IntPtr.Zero, so each
-			/// Java field is looked up at most once per lookup race. The check-then-assign is not
-			/// locked, so two threads may both resolve the same ID. That is harmless because both
-			/// store the same value, but it means nothing may depend on the lookup running exactly
-			/// once.
-			/// </summary>
-			static IntPtr EXIF_TAG_AS_SHOT_WHITE_XY_jfieldId;
-			static IntPtr EXIF_TAG_BACKGROUND_COLOR_INDICATOR_jfieldId;
-			static IntPtr EXIF_TAG_BACKGROUND_COLOR_VALUE_jfieldId;
-			static IntPtr EXIF_TAG_BAD_FAX_LINES_jfieldId;
-			static IntPtr EXIF_TAG_BASELINE_EXPOSURE_jfieldId;
-			static IntPtr EXIF_TAG_BASELINE_NOISE_jfieldId;
-			static IntPtr EXIF_TAG_BASELINE_SHARPNESS_jfieldId;
-			static IntPtr EXIF_TAG_BATTERY_LEVEL_jfieldId;
-			static IntPtr EXIF_TAG_BAYER_GREEN_SPLIT_jfieldId;
-			static IntPtr EXIF_TAG_BEST_QUALITY_SCALE_jfieldId;
-			static IntPtr EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH_jfieldId;
-			static IntPtr EXIF_TAG_BITS_PER_RUN_LENGTH_jfieldId;
-			static IntPtr EXIF_TAG_BITS_PER_SAMPLE_jfieldId;
-			static IntPtr EXIF_TAG_BLACK_LEVEL_jfieldId;
-			static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_H_jfieldId;
-			static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_V_jfieldId;
 
 			/// <summary>
 			/// The Register name ties this property to the Java static field of the same name. It
