@@ -5,9 +5,7 @@ using Org.Apache.Sanselan.Common;
 using Org.Apache.Sanselan.Formats;
 using Org.Apache.Sanselan.Formats.Jpeg;
 using Org.Apache.Sanselan.Formats.Jpeg.Segments;
-using Org.Apache.Sanselan.Formats.Xmp.Xml;
 using Org.Apache.Sanselan.Util;
-using Org.W3c.Dom;
 
 
 namespace Org.Apache.Sanselan.Formats.Jpeg

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Png
 {
 	[global::Android.Runtime.Register ("org/apache/sanselan/formats/png/PngImageInfo", DoNotGenerateAcw=true)]
-	public class PngImageInfo : global::Org.Apache.Sanselan.Formats.ImageInfo {
+	public class PngImageInfo : global::Org.Apache.Sanselan.ImageInfo {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {

@@ -8,7 +8,7 @@ namespace Org.Apache.Sanselan.Formats.Pnm {
 	/// forwards to the Java object behind Handle.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("org/apache/sanselan/formats/pnm/PPMFileInfo", DoNotGenerateAcw=true)]
-	public class PPMFileInfo : global::Org.Apache.Sanselan.Formats.FileInfo {
+	public class PPMFileInfo : global::Org.Apache.Sanselan.Formats.Pnm.FileInfo {
 
 		/// <summary>
 		/// Filled by the first read of class_ref and reused afterwards, so the class lookup happens

@@ -13,6 +13,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 		{
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_DIRECTORY_GPS']"
+			static IntPtr EXIF_DIRECTORY_GPS_jfieldId;
 			[Register ("EXIF_DIRECTORY_GPS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryGps {
 				get {
@@ -50,6 +51,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_DIRECTORY_IFD0']"
+			static IntPtr EXIF_DIRECTORY_IFD0_jfieldId;
 			[Register ("EXIF_DIRECTORY_IFD0")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd0 {
 				get {
@@ -74,6 +76,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_DIRECTORY_IFD1']"
+			static IntPtr EXIF_DIRECTORY_IFD1_jfieldId;
 			[Register ("EXIF_DIRECTORY_IFD1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd1 {
 				get {
@@ -96,6 +99,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_DIRECTORY_IFD2']"
+			static IntPtr EXIF_DIRECTORY_IFD2_jfieldId;
 			[Register ("EXIF_DIRECTORY_IFD2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd2 {
 				get {
@@ -117,6 +121,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_DIRECTORY_IFD3']"
+			static IntPtr EXIF_DIRECTORY_IFD3_jfieldId;
 			[Register ("EXIF_DIRECTORY_IFD3")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd3 {
 				get {
@@ -138,6 +143,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_DIRECTORY_INTEROP_IFD']"
+			static IntPtr EXIF_DIRECTORY_INTEROP_IFD_jfieldId;
 			[Register ("EXIF_DIRECTORY_INTEROP_IFD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryInteropIfd {
 				get {
@@ -160,6 +166,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_DIRECTORY_MAKER_NOTES']"
+			static IntPtr EXIF_DIRECTORY_MAKER_NOTES_jfieldId;
 			[Register ("EXIF_DIRECTORY_MAKER_NOTES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryMakerNotes {
 				get {
@@ -181,6 +188,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_DIRECTORY_SUB_IFD']"
+			static IntPtr EXIF_DIRECTORY_SUB_IFD_jfieldId;
 			[Register ("EXIF_DIRECTORY_SUB_IFD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectorySubIfd {
 				get {
@@ -202,6 +210,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_DIRECTORY_SUB_IFD1']"
+			static IntPtr EXIF_DIRECTORY_SUB_IFD1_jfieldId;
 			[Register ("EXIF_DIRECTORY_SUB_IFD1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectorySubIfd1 {
 				get {
@@ -223,6 +232,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_DIRECTORY_SUB_IFD2']"
+			static IntPtr EXIF_DIRECTORY_SUB_IFD2_jfieldId;
 			[Register ("EXIF_DIRECTORY_SUB_IFD2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectorySubIfd2 {
 				get {
@@ -244,6 +254,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_DIRECTORY_UNKNOWN']"
+			static IntPtr EXIF_DIRECTORY_UNKNOWN_jfieldId;
 			[Register ("EXIF_DIRECTORY_UNKNOWN")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryUnknown {
 				get {
@@ -265,6 +276,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='TIFF_DIRECTORY_IFD0']"
+			static IntPtr TIFF_DIRECTORY_IFD0_jfieldId;
 			[Register ("TIFF_DIRECTORY_IFD0")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType TiffDirectoryIfd0 {
 				get {
@@ -287,6 +299,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='TIFF_DIRECTORY_IFD1']"
+			static IntPtr TIFF_DIRECTORY_IFD1_jfieldId;
 			[Register ("TIFF_DIRECTORY_IFD1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType TiffDirectoryIfd1 {
 				get {
@@ -308,6 +321,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='TIFF_DIRECTORY_IFD2']"
+			static IntPtr TIFF_DIRECTORY_IFD2_jfieldId;
 			[Register ("TIFF_DIRECTORY_IFD2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType TiffDirectoryIfd2 {
 				get {
@@ -329,6 +343,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='TIFF_DIRECTORY_IFD3']"
+			static IntPtr TIFF_DIRECTORY_IFD3_jfieldId;
 			[Register ("TIFF_DIRECTORY_IFD3")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType TiffDirectoryIfd3 {
 				get {
@@ -350,6 +365,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='TIFF_DIRECTORY_ROOT']"
+			static IntPtr TIFF_DIRECTORY_ROOT_jfieldId;
 			[Register ("TIFF_DIRECTORY_ROOT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType TiffDirectoryRoot {
 				get {
@@ -371,6 +387,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='FIELD_TYPES']"
+			static IntPtr FIELD_TYPES_jfieldId;
 			[Register ("FIELD_TYPES")]
 			public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypes {
 				get {

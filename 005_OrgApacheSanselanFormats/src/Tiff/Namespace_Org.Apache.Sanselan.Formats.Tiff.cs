@@ -9,6 +9,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 
 		public static partial class InterfaceConsts {
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_STO_NITS']"
+			static IntPtr EXIF_TAG_STO_NITS_jfieldId;
 			[Register ("EXIF_TAG_STO_NITS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagStoNits {
 				// Each property here follows one pattern: resolve the JNI field ID on first use,
@@ -51,6 +52,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_STRIP_ROW_COUNTS']"
+			static IntPtr EXIF_TAG_STRIP_ROW_COUNTS_jfieldId;
 			[Register ("EXIF_TAG_STRIP_ROW_COUNTS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagStripRowCounts {
 				// Same lazy-ID get/set pattern as ExifTagStoNits, bound to
@@ -77,6 +79,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_SUBFILE_TYPE']"
+			static IntPtr EXIF_TAG_SUBFILE_TYPE_jfieldId;
 			[Register ("EXIF_TAG_SUBFILE_TYPE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubfileType {
 				// Same pattern, bound to EXIF_TAG_SUBFILE_TYPE.
@@ -97,6 +100,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_SUBJECT_DISTANCE']"
+			static IntPtr EXIF_TAG_SUBJECT_DISTANCE_jfieldId;
 			[Register ("EXIF_TAG_SUBJECT_DISTANCE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubjectDistance {
 				// Same pattern, bound to EXIF_TAG_SUBJECT_DISTANCE.
@@ -117,6 +121,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_SUBJECT_DISTANCE_RANGE']"
+			static IntPtr EXIF_TAG_SUBJECT_DISTANCE_RANGE_jfieldId;
 			[Register ("EXIF_TAG_SUBJECT_DISTANCE_RANGE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubjectDistanceRange {
 				// Same pattern, bound to EXIF_TAG_SUBJECT_DISTANCE_RANGE. Its field ID is separate
@@ -138,6 +143,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_SUBJECT_LOCATION_1']"
+			static IntPtr EXIF_TAG_SUBJECT_LOCATION_1_jfieldId;
 			[Register ("EXIF_TAG_SUBJECT_LOCATION_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubjectLocation1 {
 				// Same pattern, bound to EXIF_TAG_SUBJECT_LOCATION_1. The numeric suffix is part
@@ -159,6 +165,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_SUBJECT_LOCATION_2']"
+			static IntPtr EXIF_TAG_SUBJECT_LOCATION_2_jfieldId;
 			[Register ("EXIF_TAG_SUBJECT_LOCATION_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubjectLocation2 {
 				// Same pattern, bound to EXIF_TAG_SUBJECT_LOCATION_2. It is a distinct Java field
@@ -180,6 +187,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_SUB_IFD']"
+			static IntPtr EXIF_TAG_SUB_IFD_jfieldId;
 			[Register ("EXIF_TAG_SUB_IFD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubIfd {
 				// Same pattern, bound to EXIF_TAG_SUB_IFD.
@@ -200,6 +208,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_SUB_SEC_TIME']"
+			static IntPtr EXIF_TAG_SUB_SEC_TIME_jfieldId;
 			[Register ("EXIF_TAG_SUB_SEC_TIME")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubSecTime {
 				// Same pattern, bound to EXIF_TAG_SUB_SEC_TIME.
@@ -220,6 +229,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_SUB_SEC_TIME_DIGITIZED']"
+			static IntPtr EXIF_TAG_SUB_SEC_TIME_DIGITIZED_jfieldId;
 			[Register ("EXIF_TAG_SUB_SEC_TIME_DIGITIZED")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubSecTimeDigitized {
 				// Same pattern, bound to EXIF_TAG_SUB_SEC_TIME_DIGITIZED.
@@ -240,6 +250,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_SUB_SEC_TIME_ORIGINAL']"
+			static IntPtr EXIF_TAG_SUB_SEC_TIME_ORIGINAL_jfieldId;
 			[Register ("EXIF_TAG_SUB_SEC_TIME_ORIGINAL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSubSecTimeOriginal {
 				// Same pattern, bound to EXIF_TAG_SUB_SEC_TIME_ORIGINAL.
@@ -260,6 +271,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_T4OPTIONS']"
+			static IntPtr EXIF_TAG_T4OPTIONS_jfieldId;
 			[Register ("EXIF_TAG_T4OPTIONS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagT4options {
 				// Same pattern, bound to EXIF_TAG_T4OPTIONS. The managed name ExifTagT4options
@@ -282,6 +294,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_T6OPTIONS']"
+			static IntPtr EXIF_TAG_T6OPTIONS_jfieldId;
 			[Register ("EXIF_TAG_T6OPTIONS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagT6options {
 				// Same pattern, bound to EXIF_TAG_T6OPTIONS, with the same naming note as
@@ -303,6 +316,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_TARGET_PRINTER']"
+			static IntPtr EXIF_TAG_TARGET_PRINTER_jfieldId;
 			[Register ("EXIF_TAG_TARGET_PRINTER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTargetPrinter {
 				// Same pattern, bound to EXIF_TAG_TARGET_PRINTER.
@@ -323,6 +337,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_THRESHOLDING']"
+			static IntPtr EXIF_TAG_THRESHOLDING_jfieldId;
 			[Register ("EXIF_TAG_THRESHOLDING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagThresholding {
 				// Same pattern, bound to EXIF_TAG_THRESHOLDING.
@@ -343,6 +358,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_TIFF_EPSTANDARD_ID_1']"
+			static IntPtr EXIF_TAG_TIFF_EPSTANDARD_ID_1_jfieldId;
 			[Register ("EXIF_TAG_TIFF_EPSTANDARD_ID_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTiffEpstandardId1 {
 				// Same pattern, bound to EXIF_TAG_TIFF_EPSTANDARD_ID_1.
@@ -363,6 +379,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_TIFF_EPSTANDARD_ID_2']"
+			static IntPtr EXIF_TAG_TIFF_EPSTANDARD_ID_2_jfieldId;
 			[Register ("EXIF_TAG_TIFF_EPSTANDARD_ID_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTiffEpstandardId2 {
 				// Same pattern, bound to EXIF_TAG_TIFF_EPSTANDARD_ID_2. Keep its cached field ID

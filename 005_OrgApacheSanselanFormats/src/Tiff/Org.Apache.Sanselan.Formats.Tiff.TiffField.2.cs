@@ -7,6 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 
 		public static partial class InterfaceConsts {
 
+			static IntPtr EXIF_TAG_CURRENT_ICCPROFILE_jfieldId;
 			/// <summary>
 			/// The Register name must match the Java field name exactly, and the type signature
 			/// passed to GetStaticFieldID must match the field's declared Java type. A mismatch in
@@ -53,6 +54,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX_jfieldId;
 			/// <summary>
 			/// Every property below follows the same pattern as the one above: a cached field ID, a
 			/// getter that hands ownership of the returned reference to the wrapper, and a setter
@@ -78,6 +80,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_CUSTOM_RENDERED_jfieldId;
 			/// <summary>
 			/// The field name here and in both GetStaticFieldID calls must agree, or reads and
 			/// writes would reach different fields or fail.
@@ -102,6 +105,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_DATA_TYPE_jfieldId;
 			/// <summary>
 			/// The getter and setter share one cached ID, so whichever runs first fills it for
 			/// both.
@@ -126,6 +130,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_DATE_TIME_ORIGINAL_jfieldId;
 			/// <summary>
 			/// The getter creates a new wrapper on each call, so callers should not depend on two
 			/// reads returning the same .NET instance.
@@ -149,6 +154,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_DECODE_jfieldId;
 			/// <summary>
 			/// As above, the signature names TagInfo, so only a TagInfo, or null, can be stored
 			/// through this property.
@@ -172,6 +178,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_DEFAULT_CROP_ORIGIN_jfieldId;
 			/// <summary>
 			/// Replacing this definition affects every later read of the tag across the process.
 			/// </summary>
@@ -193,6 +200,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_DEFAULT_CROP_SIZE_jfieldId;
 			/// <summary>
 			/// Same pattern; the Java name string is repeated in both accessors and must change in
 			/// both places together.
@@ -215,6 +223,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_DEFAULT_IMAGE_COLOR_jfieldId;
 			/// <summary>
 			/// The field ID is cached per property, so each tag pays the lookup cost only once.
 			/// </summary>
@@ -236,6 +245,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_DEFAULT_SCALE_jfieldId;
 			/// <summary>
 			/// A null assignment clears the Java field, and later reads return null.
 			/// </summary>
@@ -257,6 +267,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_DEVICE_SETTING_DESCRIPTION_jfieldId;
 			/// <summary>
 			/// Ownership of the read reference passes to the wrapper, as in the other getters.
 			/// </summary>
@@ -278,6 +289,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_DIGITAL_ZOOM_RATIO_jfieldId;
 			/// <summary>
 			/// Same cached lookup and ownership rules as the properties above.
 			/// </summary>
@@ -299,6 +311,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_DNG_ADOBE_DATA_jfieldId;
 			/// <summary>
 			/// The Register name and the lookup string must stay identical.
 			/// </summary>
@@ -320,6 +333,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_DNG_BACKWARD_VERSION_jfieldId;
 			/// <summary>
 			/// The getter reads the live static value on every call, with no caching of the
 			/// wrapper.
@@ -342,6 +356,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_DNG_LENS_INFO_jfieldId;
 			/// <summary>
 			/// The setter's temporary reference is freed only after the store completes.
 			/// </summary>
@@ -363,6 +378,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_DNG_PENTAX_DATA_jfieldId;
 			/// <summary>
 			/// Same pattern; a type mismatch in the signature surfaces only at first use.
 			/// </summary>
@@ -384,6 +400,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_DNG_PRIVATE_DATA_jfieldId;
 			/// <summary>
 			/// Same pattern as the preceding properties; the rules on ownership and ordering apply
 			/// unchanged.

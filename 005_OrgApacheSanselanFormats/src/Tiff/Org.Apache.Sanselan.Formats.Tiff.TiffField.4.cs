@@ -7,6 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 	public partial class TiffField : global::Java.Lang.Object {
 		public static partial class InterfaceConsts {
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_MDSCALE_PIXEL']"
+			static IntPtr EXIF_TAG_MDSCALE_PIXEL_jfieldId;
 			[Register ("EXIF_TAG_MDSCALE_PIXEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdscalePixel {
 				// This getter reads the Java static field on every call and keeps no managed copy,
@@ -44,6 +45,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_METERING_MODE']"
+			static IntPtr EXIF_TAG_METERING_MODE_jfieldId;
 			[Register ("EXIF_TAG_METERING_MODE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMeteringMode {
 				// Same pattern as the tag above: a fresh read of the static field on each call.
@@ -66,6 +68,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_MIN_SAMPLE_VALUE']"
+			static IntPtr EXIF_TAG_MIN_SAMPLE_VALUE_jfieldId;
 			[Register ("EXIF_TAG_MIN_SAMPLE_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMinSampleValue {
 				// The value is read live from Java, not cached on the managed side.
@@ -87,6 +90,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_MODEL']"
+			static IntPtr EXIF_TAG_MODEL_jfieldId;
 			[Register ("EXIF_TAG_MODEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagModel {
 				// Each read crosses the native bridge, so callers in tight loops may want to keep
@@ -110,6 +114,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_MODEL_2']"
+			static IntPtr EXIF_TAG_MODEL_2_jfieldId;
 			[Register ("EXIF_TAG_MODEL_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagModel2 {
 				// This is a separate Java field from EXIF_TAG_MODEL, with its own cached ID.
@@ -130,6 +135,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_MODEL_TIE_POINT']"
+			static IntPtr EXIF_TAG_MODEL_TIE_POINT_jfieldId;
 			[Register ("EXIF_TAG_MODEL_TIE_POINT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagModelTiePoint {
 				// A live read of the Java static on each access.
@@ -149,6 +155,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_MODEL_TRANSFORM']"
+			static IntPtr EXIF_TAG_MODEL_TRANSFORM_jfieldId;
 			[Register ("EXIF_TAG_MODEL_TRANSFORM")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagModelTransform {
 				// A fresh JNI read each time, so no stale managed value is kept.
@@ -168,6 +175,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_MODE_NUMBER']"
+			static IntPtr EXIF_TAG_MODE_NUMBER_jfieldId;
 			[Register ("EXIF_TAG_MODE_NUMBER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagModeNumber {
 				// The ID lookup is deferred until first access of this property.
@@ -187,6 +195,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_MODIFY_DATE']"
+			static IntPtr EXIF_TAG_MODIFY_DATE_jfieldId;
 			[Register ("EXIF_TAG_MODIFY_DATE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagModifyDate {
 				// Each call reads whatever object the Java field holds at that moment.
@@ -207,6 +216,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_MOIRE_FILTER']"
+			static IntPtr EXIF_TAG_MOIRE_FILTER_jfieldId;
 			[Register ("EXIF_TAG_MOIRE_FILTER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMoireFilter {
 				// This getter follows the same lazy-lookup and live-read pattern.
@@ -225,6 +235,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_NOISE_1']"
+			static IntPtr EXIF_TAG_NOISE_1_jfieldId;
 			[Register ("EXIF_TAG_NOISE_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagNoise1 {
 				// This field and EXIF_TAG_NOISE_2 are distinct Java fields, each with its own
@@ -244,6 +255,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_NOISE_2']"
+			static IntPtr EXIF_TAG_NOISE_2_jfieldId;
 			[Register ("EXIF_TAG_NOISE_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagNoise2 {
 				// A separate lookup from EXIF_TAG_NOISE_1, cached in its own static.
@@ -263,6 +275,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_NUMBEROF_INKS']"
+			static IntPtr EXIF_TAG_NUMBEROF_INKS_jfieldId;
 			[Register ("EXIF_TAG_NUMBEROF_INKS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagNumberofInks {
 				// The Java field name, EXIF_TAG_NUMBEROF_INKS, is used verbatim in the lookup.
@@ -283,6 +296,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_OCE_APPLICATION_SELECTOR']"
+			static IntPtr EXIF_TAG_OCE_APPLICATION_SELECTOR_jfieldId;
 			[Register ("EXIF_TAG_OCE_APPLICATION_SELECTOR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOceApplicationSelector {
 				// This accessor reads the Java static afresh on each call.
@@ -301,6 +315,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_OCE_IDNUMBER']"
+			static IntPtr EXIF_TAG_OCE_IDNUMBER_jfieldId;
 			[Register ("EXIF_TAG_OCE_IDNUMBER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOceIdnumber {
 				// The ID is resolved once and shared with the setter.
@@ -319,6 +334,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_OCE_IMAGE_LOGIC']"
+			static IntPtr EXIF_TAG_OCE_IMAGE_LOGIC_jfieldId;
 			[Register ("EXIF_TAG_OCE_IMAGE_LOGIC")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOceImageLogic {
 				// A live read with lazy ID resolution.
@@ -337,6 +353,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_OCE_SCANJOB_DESC']"
+			static IntPtr EXIF_TAG_OCE_SCANJOB_DESC_jfieldId;
 			[Register ("EXIF_TAG_OCE_SCANJOB_DESC")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOceScanjobDesc {
 				// The field name string must match the Java constant, including its abbreviations.
@@ -355,6 +372,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/pmap/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_OFFSET_SCHEMA']"
+			static IntPtr EXIF_TAG_OFFSET_SCHEMA_jfieldId;
 			[Register ("EXIF_TAG_OFFSET_SCHEMA")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagOffsetSchema {
 				// This getter follows the same read-on-every-call pattern as the tags above.

@@ -7,6 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 	{
 		public static partial class InterfaceConsts
 		{
+			static IntPtr TIFF_TAG_TILE_WIDTH_jfieldId;
 			/// <summary>
 			/// Each property below mirrors a public static Java field of TiffField. The JNI field
 			/// ID is looked up on first use and cached, because an ID stays valid for as long as
@@ -41,6 +42,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_TRANSFER_FUNCTION_jfieldId;
 			[Register ("TIFF_TAG_TRANSFER_FUNCTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTransferFunction {
 				get {
@@ -58,6 +60,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_TRANSFER_RANGE_jfieldId;
 			[Register ("TIFF_TAG_TRANSFER_RANGE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTransferRange {
 				get {
@@ -75,6 +78,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_UNKNOWN_jfieldId;
 			[Register ("TIFF_TAG_UNKNOWN")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagUnknown {
 				get {
@@ -92,6 +96,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_WHITE_POINT_jfieldId;
 			[Register ("TIFF_TAG_WHITE_POINT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagWhitePoint {
 				get {
@@ -109,6 +114,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_XMP_jfieldId;
 			[Register ("TIFF_TAG_XMP")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagXmp {
 				get {
@@ -126,6 +132,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_XPOSITION_jfieldId;
 			[Register ("TIFF_TAG_XPOSITION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagXposition {
 				get {
@@ -143,6 +150,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_XRESOLUTION_jfieldId;
 			[Register ("TIFF_TAG_XRESOLUTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagXresolution {
 				get {
@@ -160,6 +168,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_YCBCR_COEFFICIENTS_jfieldId;
 			[Register ("TIFF_TAG_YCBCR_COEFFICIENTS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagYcbcrCoefficients {
 				get {
@@ -177,6 +186,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_YCBCR_POSITIONING_jfieldId;
 			[Register ("TIFF_TAG_YCBCR_POSITIONING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagYcbcrPositioning {
 				get {
@@ -194,6 +204,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_YCBCR_SUB_SAMPLING_jfieldId;
 			[Register ("TIFF_TAG_YCBCR_SUB_SAMPLING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagYcbcrSubSampling {
 				get {
@@ -211,6 +222,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_YPOSITION_jfieldId;
 			[Register ("TIFF_TAG_YPOSITION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagYposition {
 				get {
@@ -228,6 +240,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_YRESOLUTION_jfieldId;
 			[Register ("TIFF_TAG_YRESOLUTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagYresolution {
 				get {

@@ -939,18 +939,18 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getOversizeValueElement;
+		static IntPtr id_getOversizeValueElement_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/method[@name='getOversizeValueElement' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.RegisterAttribute ("getOversizeValueElement", "(I)B", "GetGetOversizeValueElementHandler")]
 		public virtual unsafe byte GetOversizeValueElement (int p0)
 		{
-			if (id_getOversizeValueElement == IntPtr.Zero)
-				id_getOversizeValueElement = JNIEnv.GetMethodID (class_ref, "getOversizeValueElement", "(I)B");
+			if (id_getOversizeValueElement_I == IntPtr.Zero)
+				id_getOversizeValueElement_I = JNIEnv.GetMethodID (class_ref, "getOversizeValueElement", "(I)B");
 			try {
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallByteMethod  (Handle, id_getOversizeValueElement, new JValue (p0));
+					return (byte) JNIEnv.CallByteMethod  (Handle, id_getOversizeValueElement_I, new JValue (p0));
 				else
-					return JNIEnv.CallNonvirtualByteMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOversizeValueElement", "(I)B"), new JValue (p0));
+					return (byte) JNIEnv.CallNonvirtualByteMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOversizeValueElement", "(I)B"), new JValue (p0));
 			} finally {
 			}
 		}

@@ -7,6 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
     {
         public static partial class InterfaceConsts
         {
+		    static IntPtr TIFF_TAG_JPEG_PROC_jfieldId;
 		    /// <summary>
 		    /// Each property here is one static TagInfo field on the Java side, reached through JNI
 		    /// by field name and type signature. The getter asks Java for the field's current value
@@ -55,6 +56,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_JPEG_QTABLES_jfieldId;
 		    /// <summary>
 		    /// Same pattern as TiffTagJpegProc, for the TIFF_TAG_JPEG_QTABLES field. The name
 		    /// string in the lookup has to match the Java field name exactly, or the lookup fails
@@ -77,6 +79,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_JPEG_RESTART_INTERVAL_jfieldId;
 		    /// <summary>
 		    /// Same pattern, for TIFF_TAG_JPEG_RESTART_INTERVAL. The type signature
 		    /// "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;" has to match the Java field's
@@ -99,6 +102,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_MAKE_jfieldId;
 		    /// <summary>
 		    /// Same pattern, for TIFF_TAG_MAKE. Each property keeps its own cached ID field;
 		    /// sharing one ID field between two properties would read the wrong Java field.
@@ -120,6 +124,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_MAX_SAMPLE_VALUE_jfieldId;
 		    /// <summary>
 		    /// Same pattern, for TIFF_TAG_MAX_SAMPLE_VALUE.
 		    /// </summary>
@@ -140,6 +145,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_MIN_SAMPLE_VALUE_jfieldId;
 		    /// <summary>
 		    /// Same pattern, for TIFF_TAG_MIN_SAMPLE_VALUE.
 		    /// </summary>
@@ -160,6 +166,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_MODEL_jfieldId;
 		    /// <summary>
 		    /// Same pattern, for TIFF_TAG_MODEL.
 		    /// </summary>
@@ -180,6 +187,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_NEW_SUBFILE_TYPE_jfieldId;
 		    /// <summary>
 		    /// Same pattern, for TIFF_TAG_NEW_SUBFILE_TYPE.
 		    /// </summary>
@@ -200,6 +208,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_NUMBER_OF_INKS_jfieldId;
 		    /// <summary>
 		    /// Same pattern, for TIFF_TAG_NUMBER_OF_INKS.
 		    /// </summary>
@@ -220,6 +229,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_ORIENTATION_jfieldId;
 		    /// <summary>
 		    /// Same pattern, for TIFF_TAG_ORIENTATION.
 		    /// </summary>
@@ -240,6 +250,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_PAGE_NAME_jfieldId;
 		    /// <summary>
 		    /// Same pattern, for TIFF_TAG_PAGE_NAME.
 		    /// </summary>
@@ -260,6 +271,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_PAGE_NUMBER_jfieldId;
 		    /// <summary>
 		    /// Same pattern, for TIFF_TAG_PAGE_NUMBER.
 		    /// </summary>
@@ -280,6 +292,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
 		    /// <summary>
 		    /// Same pattern, for TIFF_TAG_PHOTOMETRIC_INTERPRETATION.
 		    /// </summary>
@@ -300,6 +313,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_PLANAR_CONFIGURATION_jfieldId;
 		    /// <summary>
 		    /// Same pattern, for TIFF_TAG_PLANAR_CONFIGURATION.
 		    /// </summary>
@@ -320,6 +334,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_PREDICTOR_jfieldId;
 		    /// <summary>
 		    /// Same pattern, for TIFF_TAG_PREDICTOR.
 		    /// </summary>
@@ -340,6 +355,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_PRIMARY_CHROMATICITIES_jfieldId;
 		    /// <summary>
 		    /// Same pattern, for TIFF_TAG_PRIMARY_CHROMATICITIES.
 		    /// </summary>
@@ -360,6 +376,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+		    static IntPtr TIFF_TAG_REFERENCE_BLACK_WHITE_jfieldId;
 		    /// <summary>
 		    /// Same pattern, for TIFF_TAG_REFERENCE_BLACK_WHITE. Any new property added here needs
 		    /// all three parts in step: the Register name, the GetStaticFieldID name, and its own

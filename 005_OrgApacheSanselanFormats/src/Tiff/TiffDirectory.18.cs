@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 
-using Java.Nio;
 using Java.Lang;
 
 using Org.Apache.Sanselan.Common;

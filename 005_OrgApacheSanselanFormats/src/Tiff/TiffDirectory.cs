@@ -645,7 +645,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 #pragma warning restore 0169
 
 		static IntPtr id_getElementDescription_Z;
-		public virtual unsafe string GetElementDescription (bool p0)
+		public override unsafe string GetElementDescription (bool p0)
 		{
 			if (id_getElementDescription_Z == IntPtr.Zero)
 				id_getElementDescription_Z = JNIEnv.GetMethodID (class_ref, "getElementDescription", "(Z)Ljava/lang/String;");

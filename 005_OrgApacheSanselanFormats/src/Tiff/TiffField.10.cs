@@ -10,6 +10,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_JPEGACTABLES']"
 
+			static IntPtr EXIF_TAG_JPEGACTABLES_jfieldId;
 			[Register ("EXIF_TAG_JPEGACTABLES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegactables {
 				// The field ID is looked up once and cached in EXIF_TAG_JPEGACTABLES_jfieldId, and
@@ -52,6 +53,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_JPEGDCTABLES']"
+			static IntPtr EXIF_TAG_JPEGDCTABLES_jfieldId;
 			[Register ("EXIF_TAG_JPEGDCTABLES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegdctables {
 				// The pattern matches ExifTagJpegactables: a lazily cached field ID, a getter that
@@ -76,6 +78,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_JPEGLOSSLESS_PREDICTORS']"
+			static IntPtr EXIF_TAG_JPEGLOSSLESS_PREDICTORS_jfieldId;
 			[Register ("EXIF_TAG_JPEGLOSSLESS_PREDICTORS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpeglosslessPredictors {
 				// The pattern matches the properties above. The Java field name string must stay
@@ -97,6 +100,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_JPEGPOINT_TRANSFORMS']"
+			static IntPtr EXIF_TAG_JPEGPOINT_TRANSFORMS_jfieldId;
 			[Register ("EXIF_TAG_JPEGPOINT_TRANSFORMS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegpointTransforms {
 				// The pattern matches the properties above, with its own cached ID for
@@ -117,6 +121,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_JPEGPROC']"
+			static IntPtr EXIF_TAG_JPEGPROC_jfieldId;
 			[Register ("EXIF_TAG_JPEGPROC")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegproc {
 				// The pattern matches the properties above, with its own cached ID for
@@ -137,6 +142,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_JPEGQTABLES']"
+			static IntPtr EXIF_TAG_JPEGQTABLES_jfieldId;
 			[Register ("EXIF_TAG_JPEGQTABLES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegqtables {
 				// The pattern matches the properties above, with its own cached ID for
@@ -157,6 +163,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_JPEGRESTART_INTERVAL']"
+			static IntPtr EXIF_TAG_JPEGRESTART_INTERVAL_jfieldId;
 			[Register ("EXIF_TAG_JPEGRESTART_INTERVAL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegrestartInterval {
 				// The pattern matches the properties above, with its own cached ID for
@@ -177,6 +184,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_JPEGTABLES']"
+			static IntPtr EXIF_TAG_JPEGTABLES_jfieldId;
 			[Register ("EXIF_TAG_JPEGTABLES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegtables {
 				// The pattern matches the properties above, with its own cached ID for
@@ -197,6 +205,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2']"
+			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2_jfieldId;
 			[Register ("EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawLengthIfd2 {
 				// The pattern matches the properties above. Each IFD variant of the raw length and
@@ -218,6 +227,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD']"
+			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD_jfieldId;
 			[Register ("EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawLengthSubIfd {
 				// The pattern matches the properties above, with its own cached ID for
@@ -238,6 +248,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2']"
+			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2_jfieldId;
 			[Register ("EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawLengthSubIfd2 {
 				// The pattern matches the properties above, with its own cached ID for
@@ -258,6 +269,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_JPG_FROM_RAW_START_IFD2']"
+			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_IFD2_jfieldId;
 			[Register ("EXIF_TAG_JPG_FROM_RAW_START_IFD2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawStartIfd2 {
 				// The pattern matches the properties above, with its own cached ID for
@@ -278,6 +290,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD']"
+			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD_jfieldId;
 			[Register ("EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawStartSubIfd {
 				// The pattern matches the properties above, with its own cached ID for
@@ -298,6 +311,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD2']"
+			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD2_jfieldId;
 			[Register ("EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawStartSubIfd2 {
 				// The pattern matches the properties above, with its own cached ID for
@@ -318,6 +332,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_LEAF_DATA']"
+			static IntPtr EXIF_TAG_LEAF_DATA_jfieldId;
 			[Register ("EXIF_TAG_LEAF_DATA")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLeafData {
 				// The pattern matches the properties above, with its own cached ID for
@@ -338,6 +353,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_LEAF_SUB_IFD']"
+			static IntPtr EXIF_TAG_LEAF_SUB_IFD_jfieldId;
 			[Register ("EXIF_TAG_LEAF_SUB_IFD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLeafSubIfd {
 				// The pattern matches the properties above, with its own cached ID for
@@ -358,6 +374,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_LENS']"
+			static IntPtr EXIF_TAG_LENS_jfieldId;
 			[Register ("EXIF_TAG_LENS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLens {
 				// The pattern matches the properties above, with its own cached ID for

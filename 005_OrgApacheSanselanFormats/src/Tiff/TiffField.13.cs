@@ -7,6 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
     public partial class TiffField
 	{
 		public static partial class InterfaceConsts {
+			static IntPtr EXIF_TAG_REDUCTION_MATRIX_2_jfieldId;
 			/// <summary>
 			/// The Register name ties this property to the Java static field of the same name.
 			/// Renaming the string breaks the binding, while the C# property name can change
@@ -55,6 +56,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_REFERENCE_BLACK_WHITE_jfieldId;
 			[Register ("EXIF_TAG_REFERENCE_BLACK_WHITE")]
 			public static TagInfo ExifTagReferenceBlackWhite {
 				get {
@@ -79,6 +81,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_RELATED_IMAGE_FILE_FORMAT_jfieldId;
 			[Register ("EXIF_TAG_RELATED_IMAGE_FILE_FORMAT")]
 			public static TagInfo ExifTagRelatedImageFileFormat {
 				get {
@@ -99,6 +102,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_RELATED_IMAGE_LENGTH_jfieldId;
 			[Register ("EXIF_TAG_RELATED_IMAGE_LENGTH")]
 			public static TagInfo ExifTagRelatedImageLength {
 				get {
@@ -117,6 +121,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_RELATED_IMAGE_WIDTH_jfieldId;
 			[Register ("EXIF_TAG_RELATED_IMAGE_WIDTH")]
 			public static TagInfo ExifTagRelatedImageWidth {
 				get {
@@ -135,6 +140,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_RELATED_SOUND_FILE_jfieldId;
 			[Register ("EXIF_TAG_RELATED_SOUND_FILE")]
 			public static TagInfo ExifTagRelatedSoundFile {
 				get {
@@ -156,6 +162,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_RESOLUTION_UNIT_jfieldId;
 			[Register ("EXIF_TAG_RESOLUTION_UNIT")]
 			public static TagInfo ExifTagResolutionUnit {
 				get {
@@ -174,6 +181,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_ROWS_PER_STRIP_jfieldId;
 			[Register ("EXIF_TAG_ROWS_PER_STRIP")]
 			public static TagInfo ExifTagRowsPerStrip {
 				get {
@@ -196,6 +204,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_SAMPLES_PER_PIXEL_jfieldId;
 			[Register ("EXIF_TAG_SAMPLES_PER_PIXEL")]
 			public static TagInfo ExifTagSamplesPerPixel {
 				get {
@@ -214,6 +223,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_SAMPLE_FORMAT_jfieldId;
 			[Register ("EXIF_TAG_SAMPLE_FORMAT")]
 			public static TagInfo ExifTagSampleFormat {
 				get {
@@ -232,6 +242,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_SATURATION_1_jfieldId;
 			[Register ("EXIF_TAG_SATURATION_1")]
 			public static TagInfo ExifTagSaturation1 {
 				get {
@@ -252,6 +263,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_SATURATION_2_jfieldId;
 			[Register ("EXIF_TAG_SATURATION_2")]
 			public static TagInfo ExifTagSaturation2 {
 				get {
@@ -272,6 +284,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_SCENE_CAPTURE_TYPE_jfieldId;
 			[Register ("EXIF_TAG_SCENE_CAPTURE_TYPE")]
 			public static TagInfo ExifTagSceneCaptureType {
 				get {
@@ -290,6 +303,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_SCENE_TYPE_jfieldId;
 			[Register ("EXIF_TAG_SCENE_TYPE")]
 			public static TagInfo ExifTagSceneType {
 				get {
@@ -308,6 +322,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_SECURITY_CLASSIFICATION_jfieldId;
 			[Register ("EXIF_TAG_SECURITY_CLASSIFICATION")]
 			public static TagInfo ExifTagSecurityClassification {
 				get {
@@ -326,6 +341,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_SECURITY_CLASSIFICATION_EXIF_IFD_jfieldId;
 			[Register ("EXIF_TAG_SECURITY_CLASSIFICATION_EXIF_IFD")]
 			public static TagInfo ExifTagSecurityClassificationExifIfd {
 				get {
@@ -349,6 +365,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_SELF_TIMER_MODE_jfieldId;
 			[Register ("EXIF_TAG_SELF_TIMER_MODE")]
 			public static TagInfo ExifTagSelfTimerMode {
 				get {

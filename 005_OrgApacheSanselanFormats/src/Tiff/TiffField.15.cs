@@ -13,6 +13,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
     {
         public static partial class InterfaceConsts
         {
+            static IntPtr EXIF_TAG_WHITE_POINT_jfieldId;
             /// <summary>
             /// The Register name ties this property to the Java field of the same name. Renaming
             /// the managed property is fine, but the string has to stay equal to the Java field
@@ -51,6 +52,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_TAG_WIDTH_RESOLUTION_jfieldId;
             /// <summary>
             /// This follows the same lazy field-ID pattern as the white point property above. Only
             /// the field name differs, and it must match the Java constant.
@@ -76,6 +78,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_TAG_XCLIP_PATH_UNITS_jfieldId;
             /// <summary>
             /// The X and Y clip path unit properties share one layout but keep separate cached IDs.
             /// Copying one to make the other means changing both the cache variable and the field
@@ -102,6 +105,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_TAG_XPAUTHOR_jfieldId;
             /// <summary>
             /// The XP text tags that follow use the same pattern. Each one keeps its own cached ID,
             /// so an ID is never shared between two field names.
@@ -127,6 +131,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_TAG_XPCOMMENT_jfieldId;
             [Register ("EXIF_TAG_XPCOMMENT")]
             public static TagInfo ExifTagXpcomment
             {
@@ -148,6 +153,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_TAG_XPKEYWORDS_jfieldId;
             [Register ("EXIF_TAG_XPKEYWORDS")]
             public static TagInfo ExifTagXpkeywords
             {
@@ -169,6 +175,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_TAG_XPOSITION_jfieldId;
             /// <summary>
             /// EXIF_TAG_XPOSITION is a separate Java field from the XP text tags above, even though
             /// the names look alike. Its lookup string must keep this exact spelling.
@@ -194,6 +201,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_TAG_XPSUBJECT_jfieldId;
             [Register ("EXIF_TAG_XPSUBJECT")]
             public static TagInfo ExifTagXpsubject
             {
@@ -215,6 +223,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_TAG_XPTITLE_jfieldId;
             [Register ("EXIF_TAG_XPTITLE")]
             public static TagInfo ExifTagXptitle
             {
@@ -236,6 +245,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_TAG_XRESOLUTION_jfieldId;
             /// <summary>
             /// The X and Y resolution properties must each name their own Java field. Swapping the
             /// strings would silently return the other axis.
@@ -261,6 +271,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_TAG_YCBCR_COEFFICIENTS_jfieldId;
             /// <summary>
             /// The YCbCr properties differ only in the field name string. The descriptor is the
             /// same TagInfo type for all three.
@@ -286,6 +297,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_TAG_YCBCR_POSITIONING_jfieldId;
             [Register ("EXIF_TAG_YCBCR_POSITIONING")]
             public static TagInfo ExifTagYcbcrPositioning
             {
@@ -307,6 +319,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_TAG_YCBCR_SUB_SAMPLING_jfieldId;
             [Register ("EXIF_TAG_YCBCR_SUB_SAMPLING")]
             public static TagInfo ExifTagYcbcrSubSampling
             {
@@ -328,6 +341,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_TAG_YCLIP_PATH_UNITS_jfieldId;
             [Register ("EXIF_TAG_YCLIP_PATH_UNITS")]
             public static TagInfo ExifTagYclipPathUnits
             {
@@ -349,6 +363,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_TAG_YPOSITION_jfieldId;
             [Register ("EXIF_TAG_YPOSITION")]
             public static TagInfo ExifTagYposition
             {
@@ -370,6 +385,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_TAG_YRESOLUTION_jfieldId;
             [Register ("EXIF_TAG_YRESOLUTION")]
             public static TagInfo ExifTagYresolution
             {
@@ -391,6 +407,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_DIRECTORIES_jfieldId;
             [Register ("EXIF_DIRECTORIES")]
             public static IList<TiffDirectoryConstantsExifDirectoryType> ExifDirectories
             {
@@ -427,6 +444,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                 }
             }
 
+            static IntPtr EXIF_DIRECTORY_EXIF_IFD_jfieldId;
             /// <summary>
             /// Unlike the TagInfo properties, this one uses the nested directory type in both the
             /// lookup and the wrapper. The generic type and the descriptor must change together.

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Android.OS;
-using Android.Util;
 using Android.Runtime;
 using Java.Interop;
 

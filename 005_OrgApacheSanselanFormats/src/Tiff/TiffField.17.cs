@@ -9,6 +9,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 
 		public static partial class InterfaceConsts {
 
+			static IntPtr FIELD_TYPE_RATIONAL_jfieldId;
 			/// <summary>
 			/// Each property here maps one Java static field of this interface by name and JNI type
 			/// signature; the signature string must match the Java declaration exactly, or the
@@ -43,6 +44,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr FIELD_TYPE_SBYTE_jfieldId;
 			/// <summary>
 			/// The Java field is declared with the base type FieldType, so this property returns
 			/// the base wrapper type rather than a more specific subclass.
@@ -63,6 +65,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr FIELD_TYPE_SHORT_jfieldId;
 			[Register ("FIELD_TYPE_SHORT")]
 			public static FieldTypeShort FieldTypeShort {
 				get {
@@ -79,6 +82,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr FIELD_TYPE_SLONG_jfieldId;
 			[Register ("FIELD_TYPE_SLONG")]
 			public static FieldType FieldTypeSlong {
 				get {
@@ -95,6 +99,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr FIELD_TYPE_SRATIONAL_jfieldId;
 			[Register ("FIELD_TYPE_SRATIONAL")]
 			public static FieldType FieldTypeSrational {
 				get {
@@ -111,6 +116,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr FIELD_TYPE_SSHORT_jfieldId;
 			[Register ("FIELD_TYPE_SSHORT")]
 			public static FieldType FieldTypeSshort {
 				get {
@@ -127,6 +133,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr FIELD_TYPE_UNDEFINED_jfieldId;
 			[Register ("FIELD_TYPE_UNDEFINED")]
 			public static FieldType FieldTypeUndefined {
 				get {
@@ -143,6 +150,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr FIELD_TYPE_UNKNOWN_jfieldId;
 			[Register ("FIELD_TYPE_UNKNOWN")]
 			public static FieldType FieldTypeUnknown {
 				get {
@@ -159,6 +167,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr ALL_GPS_TAGS_jfieldId;
 			/// <summary>
 			/// This array property differs from the others. Reading it marshals a Java TagInfo
 			/// array, and writing it replaces the whole array rather than changing single elements.
@@ -190,6 +199,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr GPS_TAG_GPS_ALTITUDE_jfieldId;
 			/// <summary>
 			/// The GPS tag properties below share the same pattern. Each returns the TagInfo stored
 			/// in the named Java static, and assigning one replaces that entry for all code in the
@@ -213,6 +223,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr GPS_TAG_GPS_ALTITUDE_REF_jfieldId;
 			[Register ("GPS_TAG_GPS_ALTITUDE_REF")]
 			public static TagInfo GpsTagGpsAltitudeRef {
 				get {
@@ -229,6 +240,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr GPS_TAG_GPS_AREA_INFORMATION_jfieldId;
 			[Register ("GPS_TAG_GPS_AREA_INFORMATION")]
 			public static TagInfo GpsTagGpsAreaInformation {
 				get {
@@ -245,6 +257,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr GPS_TAG_GPS_DATE_STAMP_jfieldId;
 			[Register ("GPS_TAG_GPS_DATE_STAMP")]
 			public static TagInfo GpsTagGpsDateStamp {
 				get {
@@ -261,6 +274,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr GPS_TAG_GPS_DEST_BEARING_jfieldId;
 			[Register ("GPS_TAG_GPS_DEST_BEARING")]
 			public static TagInfo GpsTagGpsDestBearing {
 				get {
@@ -277,6 +291,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr GPS_TAG_GPS_DEST_BEARING_REF_jfieldId;
 			[Register ("GPS_TAG_GPS_DEST_BEARING_REF")]
 			public static TagInfo GpsTagGpsDestBearingRef {
 				get {
@@ -293,6 +308,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr GPS_TAG_GPS_DEST_DISTANCE_jfieldId;
 			[Register ("GPS_TAG_GPS_DEST_DISTANCE")]
 			public static TagInfo GpsTagGpsDestDistance {
 				get {
@@ -309,6 +325,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr GPS_TAG_GPS_DEST_DISTANCE_REF_jfieldId;
 			[Register ("GPS_TAG_GPS_DEST_DISTANCE_REF")]
 			public static TagInfo GpsTagGpsDestDistanceRef {
 				get {
@@ -325,6 +342,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 					JNIEnv.DeleteLocalRef (local_ref);
 				}
 			}
+			static IntPtr GPS_TAG_GPS_DEST_LATITUDE_jfieldId;
 			[Register ("GPS_TAG_GPS_DEST_LATITUDE")]
 			public static TagInfo GpsTagGpsDestLatitude {
 				get {

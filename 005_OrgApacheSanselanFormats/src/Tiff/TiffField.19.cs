@@ -8,6 +8,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 	public partial class TiffField : global::Java.Lang.Object
 	{
 		public static partial class InterfaceConsts {
+			static IntPtr GPS_TAG_GPS_STATUS_jfieldId;
 			/// <summary>
 			/// The Register name ties this property to the Java static field. The C# property name
 			/// can change freely, but this string must stay equal to the Java field name.
@@ -46,6 +47,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr GPS_TAG_GPS_TIME_STAMP_jfieldId;
 			/// <summary>
 			/// Same lazy-ID pattern as GpsTagGpsStatus, bound to a different Java field name.
 			/// </summary>
@@ -66,6 +68,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr GPS_TAG_GPS_TRACK_jfieldId;
 			/// <summary>
 			/// Same pattern, bound to GPS_TAG_GPS_TRACK. Keep this separate from GpsTagGpsTrackRef,
 			/// whose Java name only adds a suffix.
@@ -87,6 +90,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr GPS_TAG_GPS_TRACK_REF_jfieldId;
 			/// <summary>
 			/// Same pattern, bound to GPS_TAG_GPS_TRACK_REF. Each property keeps its own cached ID,
 			/// so a mismatch between a Register name and the lookup string affects only that
@@ -109,6 +113,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr GPS_TAG_GPS_VERSION_ID_jfieldId;
 			/// <summary>
 			/// Same pattern, bound to GPS_TAG_GPS_VERSION_ID.
 			/// </summary>
@@ -129,6 +134,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr ALL_TIFF_TAGS_jfieldId;
 			/// <summary>
 			/// This is the only array-typed field in the class. Its getter and setter go through
 			/// JavaArray instead of GetObject and JNIEnv.ToLocalJniHandle.
@@ -155,6 +161,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_ARTIST_jfieldId;
 			/// <summary>
 			/// Same pattern as the GPS tags. Each TIFF tag below reads or replaces one static
 			/// TagInfo field on the Java side.
@@ -176,6 +183,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_BITS_PER_SAMPLE_jfieldId;
 			/// <summary>
 			/// Same pattern, bound to TIFF_TAG_BITS_PER_SAMPLE.
 			/// </summary>
@@ -196,6 +204,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_CELL_LENGTH_jfieldId;
 			/// <summary>
 			/// Same pattern, bound to TIFF_TAG_CELL_LENGTH.
 			/// </summary>
@@ -216,6 +225,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_CELL_WIDTH_jfieldId;
 			/// <summary>
 			/// Same pattern, bound to TIFF_TAG_CELL_WIDTH.
 			/// </summary>
@@ -236,6 +246,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_COLOR_MAP_jfieldId;
 			/// <summary>
 			/// Same pattern, bound to TIFF_TAG_COLOR_MAP.
 			/// </summary>
@@ -256,6 +267,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_COMPRESSION_jfieldId;
 			/// <summary>
 			/// Same pattern, bound to TIFF_TAG_COMPRESSION.
 			/// </summary>
@@ -276,6 +288,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_COPYRIGHT_jfieldId;
 			/// <summary>
 			/// Same pattern, bound to TIFF_TAG_COPYRIGHT.
 			/// </summary>
@@ -296,6 +309,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_DATE_TIME_jfieldId;
 			/// <summary>
 			/// Same pattern, bound to TIFF_TAG_DATE_TIME.
 			/// </summary>
@@ -316,6 +330,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_DOCUMENT_NAME_jfieldId;
 			/// <summary>
 			/// Same pattern, bound to TIFF_TAG_DOCUMENT_NAME.
 			/// </summary>
@@ -336,6 +351,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_DOT_RANGE_jfieldId;
 			/// <summary>
 			/// Same pattern, bound to TIFF_TAG_DOT_RANGE.
 			/// </summary>
@@ -356,6 +372,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_EXTRA_SAMPLES_jfieldId;
 			/// <summary>
 			/// Same pattern, bound to TIFF_TAG_EXTRA_SAMPLES.
 			/// </summary>
@@ -376,6 +393,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr TIFF_TAG_FILL_ORDER_jfieldId;
 			/// <summary>
 			/// Same pattern, bound to TIFF_TAG_FILL_ORDER.
 			/// </summary>

@@ -5,6 +5,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 	public partial class TiffField : global::Java.Lang.Object {
 
 		public static partial class InterfaceConsts {
+			static IntPtr ALL_TAGS_jfieldId;
 			/// <summary>
 			/// The registered name must equal the Java static field name, because both accessors
 			/// pass that name to the field lookup.
@@ -42,6 +43,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr ALL_EXIF_TAGS_jfieldId;
 			[Register ("ALL_EXIF_TAGS")]
 			public static global::System.Collections.Generic.IList<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> AllExifTags {
 				// Works the same way as AllTags, but reads the ALL_EXIF_TAGS field instead.
@@ -63,6 +65,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_ACTIVE_AREA_jfieldId;
 			/// <summary>
 			/// Every single-tag property below follows one pattern: a lazily cached field ID, a
 			/// getter that transfers the local reference, and a setter that releases its local
@@ -97,6 +100,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_AFCP_IPTC_jfieldId;
 			/// <summary>
 			/// Same pattern as ExifTagActiveArea. Only the field name differs, and it must match
 			/// the Java field exactly.
@@ -119,6 +123,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_ALIAS_LAYER_METADATA_jfieldId;
 			/// <summary>
 			/// Same pattern as ExifTagActiveArea. The registered name and the lookup string must
 			/// stay identical.
@@ -141,6 +146,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_ALPHA_BYTE_COUNT_jfieldId;
 			/// <summary>
 			/// Same pattern as ExifTagActiveArea, applied to the EXIF_TAG_ALPHA_BYTE_COUNT field.
 			/// </summary>
@@ -162,6 +168,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_ALPHA_DATA_DISCARD_jfieldId;
 			[Register ("EXIF_TAG_ALPHA_DATA_DISCARD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAlphaDataDiscard {
 				get {
@@ -180,6 +187,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_ALPHA_OFFSET_jfieldId;
 			[Register ("EXIF_TAG_ALPHA_OFFSET")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAlphaOffset {
 				get {
@@ -198,6 +206,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_ANALOG_BALANCE_jfieldId;
 			[Register ("EXIF_TAG_ANALOG_BALANCE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAnalogBalance {
 				get {
@@ -216,6 +225,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_ANNOTATIONS_jfieldId;
 			[Register ("EXIF_TAG_ANNOTATIONS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAnnotations {
 				get {
@@ -234,6 +244,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_ANTI_ALIAS_STRENGTH_jfieldId;
 			[Register ("EXIF_TAG_ANTI_ALIAS_STRENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAntiAliasStrength {
 				get {
@@ -252,6 +263,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_APERTURE_VALUE_jfieldId;
 			/// <summary>
 			/// Same pattern as ExifTagActiveArea. If the name were misspelled, the lookup would
 			/// fail only when this property is first used.
@@ -274,6 +286,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_APPLICATION_NOTES_jfieldId;
 			[Register ("EXIF_TAG_APPLICATION_NOTES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagApplicationNotes {
 				get {
@@ -292,6 +305,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_ARTIST_jfieldId;
 			/// <summary>
 			/// Same pattern as ExifTagActiveArea. The cached ID belongs to this field alone and
 			/// must not be shared with another property.
@@ -314,6 +328,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_AS_SHOT_ICCPROFILE_jfieldId;
 			[Register ("EXIF_TAG_AS_SHOT_ICCPROFILE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAsShotIccprofile {
 				get {
@@ -332,6 +347,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_AS_SHOT_NEUTRAL_jfieldId;
 			[Register ("EXIF_TAG_AS_SHOT_NEUTRAL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAsShotNeutral {
 				get {
@@ -350,6 +366,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
+			static IntPtr EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX_jfieldId;
 			/// <summary>
 			/// Same pattern as ExifTagActiveArea. Long field names still have to match the Java
 			/// declaration character for character.

@@ -9,6 +9,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 		public static partial class InterfaceConsts {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_FREE_BYTE_COUNTS']"
+			static IntPtr TIFF_TAG_FREE_BYTE_COUNTS_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_FREE_BYTE_COUNTS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagFreeByteCounts {
 				// Each read goes to the Java static field again, and nothing is cached on the C#
@@ -50,6 +51,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_FREE_OFFSETS']"
+			static IntPtr TIFF_TAG_FREE_OFFSETS_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_FREE_OFFSETS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagFreeOffsets {
 				// This getter and setter follow the same rules as TiffTagFreeByteCounts. The field
@@ -76,6 +78,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_GRAY_RESPONSE_CURVE']"
+			static IntPtr TIFF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_GRAY_RESPONSE_CURVE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagGrayResponseCurve {
 				// The name and signature strings here must stay identical to those in the setter.
@@ -99,6 +102,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_GRAY_RESPONSE_UNIT']"
+			static IntPtr TIFF_TAG_GRAY_RESPONSE_UNIT_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_GRAY_RESPONSE_UNIT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagGrayResponseUnit {
 				get {
@@ -121,6 +125,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_HALFTONE_HINTS']"
+			static IntPtr TIFF_TAG_HALFTONE_HINTS_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_HALFTONE_HINTS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagHalftoneHints {
 				get {
@@ -141,6 +146,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_HOST_COMPUTER']"
+			static IntPtr TIFF_TAG_HOST_COMPUTER_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_HOST_COMPUTER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagHostComputer {
 				get {
@@ -162,6 +168,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_IMAGE_DESCRIPTION']"
+			static IntPtr TIFF_TAG_IMAGE_DESCRIPTION_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_IMAGE_DESCRIPTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagImageDescription {
 				get {
@@ -183,6 +190,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_IMAGE_LENGTH']"
+			static IntPtr TIFF_TAG_IMAGE_LENGTH_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_IMAGE_LENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagImageLength {
 				get {
@@ -203,6 +211,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_IMAGE_WIDTH']"
+			static IntPtr TIFF_TAG_IMAGE_WIDTH_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_IMAGE_WIDTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagImageWidth {
 				get {
@@ -223,6 +232,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_INK_NAMES']"
+			static IntPtr TIFF_TAG_INK_NAMES_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_INK_NAMES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagInkNames {
 				get {
@@ -243,6 +253,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_INK_SET']"
+			static IntPtr TIFF_TAG_INK_SET_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_INK_SET")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagInkSet {
 				get {
@@ -263,6 +274,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_JPEG_ACTABLES']"
+			static IntPtr TIFF_TAG_JPEG_ACTABLES_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_JPEG_ACTABLES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegActables {
 				get {
@@ -282,6 +294,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_JPEG_DCTABLES']"
+			static IntPtr TIFF_TAG_JPEG_DCTABLES_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_JPEG_DCTABLES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegDctables {
 				get {
@@ -300,6 +313,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_JPEG_INTERCHANGE_FORMAT']"
+			static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_JPEG_INTERCHANGE_FORMAT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegInterchangeFormat {
 				get {
@@ -321,6 +335,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH']"
+			static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegInterchangeFormatLength {
 				get {
@@ -341,6 +356,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_JPEG_LOSSLESS_PREDICTORS']"
+			static IntPtr TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_JPEG_LOSSLESS_PREDICTORS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegLosslessPredictors {
 				get {
@@ -359,6 +375,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_JPEG_POINT_TRANSFORMS']"
+			static IntPtr TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId;
 			[global::Android.Runtime.Register ("TIFF_TAG_JPEG_POINT_TRANSFORMS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegPointTransforms {
 				get {

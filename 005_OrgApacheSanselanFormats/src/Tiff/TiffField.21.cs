@@ -9,6 +9,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 		public static partial class InterfaceConsts {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_RESOLUTION_UNIT']"
+			static IntPtr TIFF_TAG_RESOLUTION_UNIT_jfieldId;
 			[Register ("TIFF_TAG_RESOLUTION_UNIT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagResolutionUnit {
 				// Each getter reads the Java static field afresh on every call, so a value
@@ -48,6 +49,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_ROWS_PER_STRIP']"
+			static IntPtr TIFF_TAG_ROWS_PER_STRIP_jfieldId;
 			[Register ("TIFF_TAG_ROWS_PER_STRIP")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagRowsPerStrip {
 				// Same pattern as the resolution unit descriptor: lazy field ID, fresh read on
@@ -72,6 +74,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_SAMPLES_PER_PIXEL']"
+			static IntPtr TIFF_TAG_SAMPLES_PER_PIXEL_jfieldId;
 			[Register ("TIFF_TAG_SAMPLES_PER_PIXEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSamplesPerPixel {
 				// Same pattern as the resolution unit descriptor: lazy field ID, fresh read on
@@ -96,6 +99,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_SAMPLE_FORMAT']"
+			static IntPtr TIFF_TAG_SAMPLE_FORMAT_jfieldId;
 			[Register ("TIFF_TAG_SAMPLE_FORMAT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSampleFormat {
 				// Same pattern as the resolution unit descriptor: lazy field ID, fresh read on
@@ -120,6 +124,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_SMAX_SAMPLE_VALUE']"
+			static IntPtr TIFF_TAG_SMAX_SAMPLE_VALUE_jfieldId;
 			[Register ("TIFF_TAG_SMAX_SAMPLE_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSmaxSampleValue {
 				// The Java field name uses SMAX, and the lookup string must keep that exact
@@ -144,6 +149,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_SMIN_SAMPLE_VALUE']"
+			static IntPtr TIFF_TAG_SMIN_SAMPLE_VALUE_jfieldId;
 			[Register ("TIFF_TAG_SMIN_SAMPLE_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSminSampleValue {
 				// The Java field name uses SMIN, and the lookup string must keep that exact
@@ -168,6 +174,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_SOFTWARE']"
+			static IntPtr TIFF_TAG_SOFTWARE_jfieldId;
 			[Register ("TIFF_TAG_SOFTWARE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSoftware {
 				// Same pattern as the resolution unit descriptor: lazy field ID, fresh read on
@@ -192,6 +199,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_STRIP_BYTE_COUNTS']"
+			static IntPtr TIFF_TAG_STRIP_BYTE_COUNTS_jfieldId;
 			[Register ("TIFF_TAG_STRIP_BYTE_COUNTS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagStripByteCounts {
 				// Same pattern as the resolution unit descriptor: lazy field ID, fresh read on
@@ -216,6 +224,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_STRIP_OFFSETS']"
+			static IntPtr TIFF_TAG_STRIP_OFFSETS_jfieldId;
 			[Register ("TIFF_TAG_STRIP_OFFSETS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagStripOffsets {
 				// Same pattern as the resolution unit descriptor: lazy field ID, fresh read on
@@ -240,6 +249,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_SUBFILE_TYPE']"
+			static IntPtr TIFF_TAG_SUBFILE_TYPE_jfieldId;
 			[Register ("TIFF_TAG_SUBFILE_TYPE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSubfileType {
 				// Same pattern as the resolution unit descriptor: lazy field ID, fresh read on
@@ -264,6 +274,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_T4_OPTIONS']"
+			static IntPtr TIFF_TAG_T4_OPTIONS_jfieldId;
 			[Register ("TIFF_TAG_T4_OPTIONS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagT4Options {
 				// Same pattern as the resolution unit descriptor: lazy field ID, fresh read on
@@ -288,6 +299,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_T6_OPTIONS']"
+			static IntPtr TIFF_TAG_T6_OPTIONS_jfieldId;
 			[Register ("TIFF_TAG_T6_OPTIONS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagT6Options {
 				// Same pattern as the resolution unit descriptor: lazy field ID, fresh read on
@@ -312,6 +324,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_TARGET_PRINTER']"
+			static IntPtr TIFF_TAG_TARGET_PRINTER_jfieldId;
 			[Register ("TIFF_TAG_TARGET_PRINTER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTargetPrinter {
 				// Same pattern as the resolution unit descriptor: lazy field ID, fresh read on
@@ -336,6 +349,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_THRESHHOLDING']"
+			static IntPtr TIFF_TAG_THRESHHOLDING_jfieldId;
 			[Register ("TIFF_TAG_THRESHHOLDING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagThreshholding {
 				// The Java field is spelled THRESHHOLDING, and the lookup string has to match it
@@ -360,6 +374,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_TILE_BYTE_COUNTS']"
+			static IntPtr TIFF_TAG_TILE_BYTE_COUNTS_jfieldId;
 			[Register ("TIFF_TAG_TILE_BYTE_COUNTS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTileByteCounts {
 				// Same pattern as the resolution unit descriptor: lazy field ID, fresh read on
@@ -384,6 +399,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_TILE_LENGTH']"
+			static IntPtr TIFF_TAG_TILE_LENGTH_jfieldId;
 			[Register ("TIFF_TAG_TILE_LENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTileLength {
 				// Same pattern as the resolution unit descriptor: lazy field ID, fresh read on
@@ -408,6 +424,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='TIFF_TAG_TILE_OFFSETS']"
+			static IntPtr TIFF_TAG_TILE_OFFSETS_jfieldId;
 			[Register ("TIFF_TAG_TILE_OFFSETS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTileOffsets {
 				// Same pattern as the resolution unit descriptor: lazy field ID, fresh read on

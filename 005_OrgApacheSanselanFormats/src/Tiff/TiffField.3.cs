@@ -1,10 +1,5 @@
 using System;
-using Android.App;
-using Android.Content;
-using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Org.Apache.Sanselan.Formats.Tiff;
 using Org.Apache.Sanselan.Formats.Tiff.Constants;
 
@@ -13,6 +8,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 		public static partial class InterfaceConsts {
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_AS_SHOT_WHITE_XY_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_AS_SHOT_WHITE_XY")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAsShotWhiteXy {
 				get {
@@ -51,6 +47,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BACKGROUND_COLOR_INDICATOR_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BACKGROUND_COLOR_INDICATOR")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBackgroundColorIndicator {
 				get {
@@ -76,6 +73,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BACKGROUND_COLOR_VALUE_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BACKGROUND_COLOR_VALUE")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBackgroundColorValue {
 				get {
@@ -99,6 +97,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BAD_FAX_LINES_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BAD_FAX_LINES")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBadFaxLines {
 				get {
@@ -123,6 +122,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BASELINE_EXPOSURE_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BASELINE_EXPOSURE")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBaselineExposure {
 				get {
@@ -146,6 +146,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BASELINE_NOISE_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BASELINE_NOISE")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBaselineNoise {
 				get {
@@ -167,6 +168,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BASELINE_SHARPNESS_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BASELINE_SHARPNESS")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBaselineSharpness {
 				get {
@@ -188,6 +190,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BATTERY_LEVEL_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BATTERY_LEVEL")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBatteryLevel {
 				get {
@@ -210,6 +213,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BAYER_GREEN_SPLIT_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BAYER_GREEN_SPLIT")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBayerGreenSplit {
 				get {
@@ -231,6 +235,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BEST_QUALITY_SCALE_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BEST_QUALITY_SCALE")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBestQualityScale {
 				get {
@@ -252,6 +257,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBitsPerExtendedRunLength {
 				get {
@@ -274,6 +280,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BITS_PER_RUN_LENGTH_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BITS_PER_RUN_LENGTH")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBitsPerRunLength {
 				get {
@@ -295,6 +302,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BITS_PER_SAMPLE_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BITS_PER_SAMPLE")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBitsPerSample {
 				get {
@@ -316,6 +324,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BLACK_LEVEL_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BLACK_LEVEL")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevel {
 				get {
@@ -337,6 +346,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_H_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BLACK_LEVEL_DELTA_H")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevelDeltaH {
 				get {
@@ -358,6 +368,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_V_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BLACK_LEVEL_DELTA_V")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevelDeltaV {
 				get {
@@ -379,6 +390,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// This field is public on the Java interface
+			static IntPtr EXIF_TAG_BLACK_LEVEL_REPEAT_DIM_jfieldId;
 			[global::Android.Runtime.RegisterAttribute ("EXIF_TAG_BLACK_LEVEL_REPEAT_DIM")]
 			public static  Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevelRepeatDim {
 				get {

@@ -7,6 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 	public partial class TiffField : global::Java.Lang.Object {
 		public static partial class InterfaceConsts {
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_BRIGHTNESS']"
+			static IntPtr EXIF_TAG_BRIGHTNESS_jfieldId;
 			[Register ("EXIF_TAG_BRIGHTNESS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBrightness {
 				// The field ID is looked up lazily and cached in the static
@@ -44,6 +45,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_BRIGHTNESS_VALUE']"
+			static IntPtr EXIF_TAG_BRIGHTNESS_VALUE_jfieldId;
 			[Register ("EXIF_TAG_BRIGHTNESS_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBrightnessValue {
 				// Same lazy, shared field-ID cache as ExifTagBrightness, keyed on
@@ -66,6 +68,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_CALIBRATION_ILLUMINANT_1']"
+			static IntPtr EXIF_TAG_CALIBRATION_ILLUMINANT_1_jfieldId;
 			[Register ("EXIF_TAG_CALIBRATION_ILLUMINANT_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCalibrationIlluminant1 {
 				// Resolves EXIF_TAG_CALIBRATION_ILLUMINANT_1 once and reuses the cached ID for
@@ -87,6 +90,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_CALIBRATION_ILLUMINANT_2']"
+			static IntPtr EXIF_TAG_CALIBRATION_ILLUMINANT_2_jfieldId;
 			[Register ("EXIF_TAG_CALIBRATION_ILLUMINANT_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCalibrationIlluminant2 {
 				// Has its own cache slot, separate from the _1 field, because each static field
@@ -108,6 +112,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_CAMERA_CALIBRATION_1']"
+			static IntPtr EXIF_TAG_CAMERA_CALIBRATION_1_jfieldId;
 			[Register ("EXIF_TAG_CAMERA_CALIBRATION_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCameraCalibration1 {
 				// Lazy lookup of EXIF_TAG_CAMERA_CALIBRATION_1, shared between getter and setter.
@@ -127,6 +132,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_CAMERA_CALIBRATION_2']"
+			static IntPtr EXIF_TAG_CAMERA_CALIBRATION_2_jfieldId;
 			[Register ("EXIF_TAG_CAMERA_CALIBRATION_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCameraCalibration2 {
 				// Lazy lookup of EXIF_TAG_CAMERA_CALIBRATION_2 into its own cache slot.
@@ -146,6 +152,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_CAMERA_SERIAL_NUMBER']"
+			static IntPtr EXIF_TAG_CAMERA_SERIAL_NUMBER_jfieldId;
 			[Register ("EXIF_TAG_CAMERA_SERIAL_NUMBER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCameraSerialNumber {
 				// Lazy lookup of EXIF_TAG_CAMERA_SERIAL_NUMBER, reused by both accessors.
@@ -165,6 +172,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_CELL_LENGTH']"
+			static IntPtr EXIF_TAG_CELL_LENGTH_jfieldId;
 			[Register ("EXIF_TAG_CELL_LENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCellLength {
 				// Lazy lookup of EXIF_TAG_CELL_LENGTH; a zero ID means not yet resolved.
@@ -184,6 +192,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_CELL_WIDTH']"
+			static IntPtr EXIF_TAG_CELL_WIDTH_jfieldId;
 			[Register ("EXIF_TAG_CELL_WIDTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCellWidth {
 				// Lazy lookup of EXIF_TAG_CELL_WIDTH, cached separately from CELL_LENGTH.
@@ -203,6 +212,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_CFALAYOUT']"
+			static IntPtr EXIF_TAG_CFALAYOUT_jfieldId;
 			[Register ("EXIF_TAG_CFALAYOUT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCfalayout {
 				// The managed name ExifTagCfalayout maps to the Java field EXIF_TAG_CFALAYOUT; the
@@ -223,6 +233,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_CFAPATTERN']"
+			static IntPtr EXIF_TAG_CFAPATTERN_jfieldId;
 			[Register ("EXIF_TAG_CFAPATTERN")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCfapattern {
 				// Lazy lookup of EXIF_TAG_CFAPATTERN. It is a separate field from
@@ -243,6 +254,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_CFAPATTERN_2']"
+			static IntPtr EXIF_TAG_CFAPATTERN_2_jfieldId;
 			[Register ("EXIF_TAG_CFAPATTERN_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCfapattern2 {
 				// Lazy lookup of EXIF_TAG_CFAPATTERN_2. Mixing up its cache slot with
@@ -263,6 +275,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_CFAPLANE_COLOR']"
+			static IntPtr EXIF_TAG_CFAPLANE_COLOR_jfieldId;
 			[Register ("EXIF_TAG_CFAPLANE_COLOR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCfaplaneColor {
 				// Lazy lookup of EXIF_TAG_CFAPLANE_COLOR, shared by get and set.
@@ -282,6 +295,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_CFAREPEAT_PATTERN_DIM']"
+			static IntPtr EXIF_TAG_CFAREPEAT_PATTERN_DIM_jfieldId;
 			[Register ("EXIF_TAG_CFAREPEAT_PATTERN_DIM")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCfarepeatPatternDim {
 				// Lazy lookup of EXIF_TAG_CFAREPEAT_PATTERN_DIM, shared by get and set.
@@ -301,6 +315,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_CHROMA_BLUR_RADIUS']"
+			static IntPtr EXIF_TAG_CHROMA_BLUR_RADIUS_jfieldId;
 			[Register ("EXIF_TAG_CHROMA_BLUR_RADIUS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagChromaBlurRadius {
 				// Lazy lookup of EXIF_TAG_CHROMA_BLUR_RADIUS, shared by get and set.
@@ -320,6 +335,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_CLEAN_FAX_DATA']"
+			static IntPtr EXIF_TAG_CLEAN_FAX_DATA_jfieldId;
 			[Register ("EXIF_TAG_CLEAN_FAX_DATA")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCleanFaxData {
 				// Lazy lookup of EXIF_TAG_CLEAN_FAX_DATA, shared by get and set.
@@ -339,6 +355,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/field[@name='EXIF_TAG_CLIP_PATH']"
+			static IntPtr EXIF_TAG_CLIP_PATH_jfieldId;
 			[Register ("EXIF_TAG_CLIP_PATH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagClipPath {
 				// Lazy lookup of EXIF_TAG_CLIP_PATH, shared by get and set.

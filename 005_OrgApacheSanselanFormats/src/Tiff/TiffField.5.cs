@@ -11,6 +11,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 		public static partial class InterfaceConsts {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_CODING_METHODS']"
+			static IntPtr EXIF_TAG_CODING_METHODS_jfieldId;
 			[Register ("EXIF_TAG_CODING_METHODS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCodingMethods {
 				get {
@@ -50,6 +51,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_COLOR_CHARACTERIZATION']"
+			static IntPtr EXIF_TAG_COLOR_CHARACTERIZATION_jfieldId;
 			[Register ("EXIF_TAG_COLOR_CHARACTERIZATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorCharacterization {
 				// The getter follows the same rules as the one above: a lazy field ID, a fresh
@@ -76,6 +78,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_COLOR_MAP']"
+			static IntPtr EXIF_TAG_COLOR_MAP_jfieldId;
 			[Register ("EXIF_TAG_COLOR_MAP")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorMap {
 				// The cached ID stays valid while the class is loaded, so it is looked up once.
@@ -99,6 +102,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_COLOR_MATRIX_1']"
+			static IntPtr EXIF_TAG_COLOR_MATRIX_1_jfieldId;
 			[Register ("EXIF_TAG_COLOR_MATRIX_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorMatrix1 {
 				// This uses the same lazy field-ID cache; a zero handle means the field has not
@@ -125,6 +129,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_COLOR_MATRIX_2']"
+			static IntPtr EXIF_TAG_COLOR_MATRIX_2_jfieldId;
 			[Register ("EXIF_TAG_COLOR_MATRIX_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorMatrix2 {
 				// This getter and the setter below share one cached field ID.
@@ -147,6 +152,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_COLOR_RESPONSE_UNIT']"
+			static IntPtr EXIF_TAG_COLOR_RESPONSE_UNIT_jfieldId;
 			[Register ("EXIF_TAG_COLOR_RESPONSE_UNIT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorResponseUnit {
 				// The lookup runs only on first use; later calls reuse the ID.
@@ -169,6 +175,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_COLOR_SEQUENCE']"
+			static IntPtr EXIF_TAG_COLOR_SEQUENCE_jfieldId;
 			[Register ("EXIF_TAG_COLOR_SEQUENCE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorSequence {
 				// The field ID is cached on first access by either accessor.
@@ -190,6 +197,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_COLOR_SPACE']"
+			static IntPtr EXIF_TAG_COLOR_SPACE_jfieldId;
 			[Register ("EXIF_TAG_COLOR_SPACE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorSpace {
 				// Zero means the field has not been resolved yet.
@@ -212,6 +220,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_COLOR_TABLE']"
+			static IntPtr EXIF_TAG_COLOR_TABLE_jfieldId;
 			[Register ("EXIF_TAG_COLOR_TABLE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorTable {
 				// The lookup is done once and reused by both accessors.
@@ -233,6 +242,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_COMPONENTS_CONFIGURATION']"
+			static IntPtr EXIF_TAG_COMPONENTS_CONFIGURATION_jfieldId;
 			[Register ("EXIF_TAG_COMPONENTS_CONFIGURATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagComponentsConfiguration {
 				// The field ID is resolved lazily on first access.
@@ -254,6 +264,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_COMPRESSED_BITS_PER_PIXEL']"
+			static IntPtr EXIF_TAG_COMPRESSED_BITS_PER_PIXEL_jfieldId;
 			[Register ("EXIF_TAG_COMPRESSED_BITS_PER_PIXEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCompressedBitsPerPixel {
 				// The ID is cached after the first lookup.
@@ -275,6 +286,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_COMPRESSION']"
+			static IntPtr EXIF_TAG_COMPRESSION_jfieldId;
 			[Register ("EXIF_TAG_COMPRESSION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCompression {
 				// The field ID is resolved lazily and then kept.
@@ -296,6 +308,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES']"
+			static IntPtr EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES_jfieldId;
 			[Register ("EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagConsecutiveBadFaxLines {
 				// The lookup happens only while the cached ID is still zero.
@@ -317,6 +330,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_CONTRAST_1']"
+			static IntPtr EXIF_TAG_CONTRAST_1_jfieldId;
 			[Register ("EXIF_TAG_CONTRAST_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagContrast1 {
 				// This uses the shared lazy field-ID cache.
@@ -338,6 +352,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_CONTRAST_2']"
+			static IntPtr EXIF_TAG_CONTRAST_2_jfieldId;
 			[Register ("EXIF_TAG_CONTRAST_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagContrast2 {
 				// The field is resolved on first use by either accessor.
@@ -359,6 +374,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_CONVERTER']"
+			static IntPtr EXIF_TAG_CONVERTER_jfieldId;
 			[Register ("EXIF_TAG_CONVERTER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagConverter {
 				// The field ID is cached after the first lookup.
@@ -381,6 +397,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_COPYRIGHT']"
+			static IntPtr EXIF_TAG_COPYRIGHT_jfieldId;
 			[Register ("EXIF_TAG_COPYRIGHT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCopyright {
 				// The ID is looked up once and reused.
@@ -402,6 +419,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='InterfaceConsts']/field[@name='EXIF_TAG_CREATE_DATE']"
+			static IntPtr EXIF_TAG_CREATE_DATE_jfieldId;
 			[Register ("EXIF_TAG_CREATE_DATE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCreateDate {
 				// The lazy lookup is shared with the setter.

@@ -7,6 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 	{
 		public static partial class InterfaceConsts 
 		{
+			static IntPtr EXIF_TAG_DNG_VERSION_jfieldId;
 			/// <summary>
 			/// The name in this attribute has to match the Java static field name exactly, because
 			/// it ties this property to EXIF_TAG_DNG_VERSION on the Java side. Each property below
@@ -54,6 +55,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_DOCUMENT_NAME_jfieldId;
 			/// <summary>
 			/// This is bound to the Java field EXIF_TAG_DOCUMENT_NAME and uses the same lookup,
 			/// ownership and cleanup rules as ExifTagDngVersion.
@@ -78,6 +80,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_DOT_RANGE_jfieldId;
 			/// <summary>
 			/// This is bound to the Java field EXIF_TAG_DOT_RANGE, with the same rules as above.
 			/// </summary>
@@ -98,6 +101,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_EXIF_IMAGE_LENGTH_jfieldId;
 			/// <summary>
 			/// This is bound to EXIF_TAG_EXIF_IMAGE_LENGTH. Its cached ID is separate from the
 			/// width tag, so a mistake in one does not affect the other.
@@ -119,6 +123,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_EXIF_IMAGE_WIDTH_jfieldId;
 			/// <summary>
 			/// This is bound to EXIF_TAG_EXIF_IMAGE_WIDTH, with the same pattern as the length tag
 			/// above.
@@ -140,6 +145,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_EXIF_OFFSET_jfieldId;
 			/// <summary>
 			/// This is bound to EXIF_TAG_EXIF_OFFSET. Replacing it swaps the shared tag definition
 			/// for everyone in the process.
@@ -161,6 +167,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_EXIF_VERSION_jfieldId;
 			/// <summary>
 			/// This is bound to EXIF_TAG_EXIF_VERSION, with the same get and set rules as above.
 			/// </summary>
@@ -181,6 +188,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_EXPOSURE_jfieldId;
 			/// <summary>
 			/// This is bound to EXIF_TAG_EXPOSURE. It is separate from the other exposure tags
 			/// below, each of which has its own field ID.
@@ -202,6 +210,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_EXPOSURE_COMPENSATION_jfieldId;
 			/// <summary>
 			/// This is bound to EXIF_TAG_EXPOSURE_COMPENSATION, with the same pattern.
 			/// </summary>
@@ -222,6 +231,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_EXPOSURE_INDEX_jfieldId;
 			/// <summary>
 			/// This is bound to EXIF_TAG_EXPOSURE_INDEX. It is a different Java field from
 			/// EXIF_TAG_EXPOSURE_INDEX_EXIF_IFD, so keep the two names apart when editing.
@@ -243,6 +253,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_EXPOSURE_INDEX_EXIF_IFD_jfieldId;
 			/// <summary>
 			/// This is bound to EXIF_TAG_EXPOSURE_INDEX_EXIF_IFD. Its registered name and both
 			/// lookup strings must all say the same thing.
@@ -264,6 +275,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_EXPOSURE_MODE_jfieldId;
 			/// <summary>
 			/// This is bound to EXIF_TAG_EXPOSURE_MODE, with the same pattern.
 			/// </summary>
@@ -284,6 +296,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_EXPOSURE_PROGRAM_jfieldId;
 			/// <summary>
 			/// This is bound to EXIF_TAG_EXPOSURE_PROGRAM, with the same pattern.
 			/// </summary>
@@ -304,6 +317,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_EXPOSURE_TIME_jfieldId;
 			/// <summary>
 			/// This is bound to EXIF_TAG_EXPOSURE_TIME, with the same pattern.
 			/// </summary>
@@ -324,6 +338,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_EXTRA_SAMPLES_jfieldId;
 			/// <summary>
 			/// This is bound to EXIF_TAG_EXTRA_SAMPLES, with the same pattern.
 			/// </summary>
@@ -344,6 +359,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FAX_PROFILE_jfieldId;
 			/// <summary>
 			/// This is bound to EXIF_TAG_FAX_PROFILE, with the same pattern.
 			/// </summary>
@@ -364,6 +380,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FAX_RECV_PARAMS_jfieldId;
 			/// <summary>
 			/// This is bound to EXIF_TAG_FAX_RECV_PARAMS. When copying this block for a new tag,
 			/// change the name in all five places: the attribute, the ID field, and the strings in

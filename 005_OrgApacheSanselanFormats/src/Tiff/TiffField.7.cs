@@ -7,6 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 	{
 		public static partial class InterfaceConsts {
 			
+			static IntPtr EXIF_TAG_FAX_RECV_TIME_jfieldId;
 			/// <summary>
 			/// The name in RegisterAttribute must match the Java constant exactly. The string
 			/// passed to GetStaticFieldID below must match too, together with its type signature.
@@ -61,6 +62,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FAX_SUB_ADDRESS_jfieldId;
 			/// <summary>
 			/// This follows the same pattern as ExifTagFaxRecvTime. The field ID is cached on first
 			/// use, the getter passes ownership of the local reference to the wrapper, and the
@@ -89,6 +91,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FILE_SOURCE_jfieldId;
 			/// <summary>
 			/// This uses the same lazy field-ID cache and reference handling as the properties
 			/// above. Only the Java field name differs.
@@ -116,6 +119,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FILL_ORDER_jfieldId;
 			/// <summary>
 			/// The Java field name and the cache variable must stay paired. Copying this block with
 			/// a mismatched name would read or write a different constant without any error.
@@ -143,6 +147,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FLASH_jfieldId;
 			/// <summary>
 			/// EXIF_TAG_FLASH has its own cache variable, separate from EXIF_TAG_FLASH_ENERGY and
 			/// EXIF_TAG_FLASHPIX_VERSION. The similar names do not mean they share an ID.
@@ -170,6 +175,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FLASHPIX_VERSION_jfieldId;
 			/// <summary>
 			/// This is the same accessor pattern. The Java name here is EXIF_TAG_FLASHPIX_VERSION,
 			/// without an underscore between FLASH and PIX, so keep that spelling if the block is
@@ -198,6 +204,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FLASH_ENERGY_jfieldId;
 			/// <summary>
 			/// This and the _EXIF_IFD variant below are two distinct Java constants, each with its
 			/// own field ID. Setting one leaves the other unchanged.
@@ -225,6 +232,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FLASH_ENERGY_EXIF_IFD_jfieldId;
 			/// <summary>
 			/// This is the Exif-IFD counterpart of EXIF_TAG_FLASH_ENERGY. It is a separate static
 			/// field, looked up and cached independently.
@@ -252,6 +260,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FNUMBER_jfieldId;
 			/// <summary>
 			/// The Java name is EXIF_TAG_FNUMBER and the C# name is ExifTagFnumber. The lookup uses
 			/// the Java spelling, not the C# one.
@@ -279,6 +288,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FOCAL_LENGTH_jfieldId;
 			/// <summary>
 			/// This uses the same lazy lookup, local reference ownership, and shared getter/setter
 			/// cache as the other tag properties.
@@ -306,6 +316,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FOCAL_LENGTH_IN_35MM_FORMAT_jfieldId;
 			/// <summary>
 			/// Here the Java name contains 35MM in upper case while the C# name uses 35mm. The
 			/// lookup string must keep the Java form.
@@ -333,6 +344,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT_jfieldId;
 			/// <summary>
 			/// This and the _EXIF_IFD variant below are distinct constants with separate caches.
 			/// Changing one never affects the other.
@@ -360,6 +372,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT_EXIF_IFD_jfieldId;
 			/// <summary>
 			/// This is the Exif-IFD counterpart of EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT, with its
 			/// own field ID.
@@ -387,6 +400,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FOCAL_PLANE_XRESOLUTION_jfieldId;
 			/// <summary>
 			/// The X and Y resolution tags below follow the same pattern. Each one, and each
 			/// _EXIF_IFD variant, caches its own field ID.
@@ -414,6 +428,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FOCAL_PLANE_XRESOLUTION_EXIF_IFD_jfieldId;
 			/// <summary>
 			/// This is the Exif-IFD counterpart of EXIF_TAG_FOCAL_PLANE_XRESOLUTION. It is a
 			/// separate Java static field.
@@ -441,6 +456,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				}
 			}
 
+			static IntPtr EXIF_TAG_FOCAL_PLANE_YRESOLUTION_jfieldId;
 			/// <summary>
 			/// This uses the same accessor pattern as the X resolution tag. The getter passes
 			/// reference ownership to the wrapper, and the setter deletes its local handle after

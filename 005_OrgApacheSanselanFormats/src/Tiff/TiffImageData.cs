@@ -1,7 +1,6 @@
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Java.Util;
 using Org.Apache.Sanselan.Formats.Tiff;
 using Org.Apache.Sanselan.Formats.Tiff.Datareaders;
 using Org.Apache.Sanselan.Formats.Tiff.Photometricinterpreters;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
-using Java.Io;
 using Org.Apache.Sanselan.Formats.Tiff;
 using Org.Apache.Sanselan.Formats.Tiff.Fieldtypes;
 

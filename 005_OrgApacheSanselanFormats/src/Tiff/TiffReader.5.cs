@@ -1,9 +1,5 @@
 using System;
 using Android.Runtime;
-using Android.Util;
-using Android.Graphics;
-using Android.Views;
-using Android.Widget;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
 	public partial class TiffReader : global::Org.Apache.Sanselan.Common.BinaryFileParser {

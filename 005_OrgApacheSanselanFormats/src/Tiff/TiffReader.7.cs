@@ -1,12 +1,8 @@
 using System;
-using Java.Util;
 using Java.IO;
-using Java.Util.Zip;
-using Java.Util.Regex;
 using Android.Runtime;
 using Org.Apache.Sanselan.Common;
 using Org.Apache.Sanselan.Formats.Tiff.Constants;
-using Android.Content;
 
 namespace Org.Apache.Sanselan.Formats.Tiff
 {

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 using Java.IO;
 using Java.Lang;
-using Java.Util;
 using Org.Apache.Sanselan;
 using Org.Apache.Sanselan.Common;
 using Org.Apache.Sanselan.Formats.Tiff;

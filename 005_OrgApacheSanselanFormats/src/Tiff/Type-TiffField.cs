@@ -10,6 +10,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 		public static partial class InterfaceConsts {
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_LIGHT_SOURCE']"
+			static IntPtr EXIF_TAG_LIGHT_SOURCE_jfieldId;
 			[Register("EXIF_TAG_LIGHT_SOURCE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLightSource {
 				get {
@@ -49,6 +50,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_LINEARIZATION_TABLE']"
+			static IntPtr EXIF_TAG_LINEARIZATION_TABLE_jfieldId;
 			[Register("EXIF_TAG_LINEARIZATION_TABLE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLinearizationTable {
 				get {
@@ -77,6 +79,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_LINEAR_RESPONSE_LIMIT']"
+			static IntPtr EXIF_TAG_LINEAR_RESPONSE_LIMIT_jfieldId;
 			[Register("EXIF_TAG_LINEAR_RESPONSE_LIMIT")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLinearResponseLimit {
 				get {
@@ -103,6 +106,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_LOCALIZED_CAMERA_MODEL']"
+			static IntPtr EXIF_TAG_LOCALIZED_CAMERA_MODEL_jfieldId;
 			[Register("EXIF_TAG_LOCALIZED_CAMERA_MODEL")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLocalizedCameraModel {
 				get {
@@ -128,6 +132,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MAKE']"
+			static IntPtr EXIF_TAG_MAKE_jfieldId;
 			[Register("EXIF_TAG_MAKE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMake {
 				get {
@@ -153,6 +158,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MAKER_NOTE']"
+			static IntPtr EXIF_TAG_MAKER_NOTE_jfieldId;
 			[Register("EXIF_TAG_MAKER_NOTE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMakerNote {
 				get {
@@ -178,6 +184,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MAKER_NOTE_SAFETY']"
+			static IntPtr EXIF_TAG_MAKER_NOTE_SAFETY_jfieldId;
 			[Register("EXIF_TAG_MAKER_NOTE_SAFETY")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMakerNoteSafety {
 				get {
@@ -203,6 +210,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MASKED_AREAS']"
+			static IntPtr EXIF_TAG_MASKED_AREAS_jfieldId;
 			[Register("EXIF_TAG_MASKED_AREAS")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMaskedAreas {
 				get {
@@ -228,6 +236,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MATTEING']"
+			static IntPtr EXIF_TAG_MATTEING_jfieldId;
 			[Register("EXIF_TAG_MATTEING")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMatteing {
 				get {
@@ -254,6 +263,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MAX_APERTURE_VALUE']"
+			static IntPtr EXIF_TAG_MAX_APERTURE_VALUE_jfieldId;
 			[Register("EXIF_TAG_MAX_APERTURE_VALUE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMaxApertureValue {
 				get {
@@ -279,6 +289,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MAX_SAMPLE_VALUE']"
+			static IntPtr EXIF_TAG_MAX_SAMPLE_VALUE_jfieldId;
 			[Register("EXIF_TAG_MAX_SAMPLE_VALUE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMaxSampleValue {
 				get {
@@ -304,6 +315,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MDCOLOR_TABLE']"
+			static IntPtr EXIF_TAG_MDCOLOR_TABLE_jfieldId;
 			[Register("EXIF_TAG_MDCOLOR_TABLE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdcolorTable {
 				get {
@@ -329,6 +341,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MDFILE_TAG']"
+			static IntPtr EXIF_TAG_MDFILE_TAG_jfieldId;
 			[Register("EXIF_TAG_MDFILE_TAG")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdfileTag {
 				get {
@@ -354,6 +367,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MDFILE_UNITS']"
+			static IntPtr EXIF_TAG_MDFILE_UNITS_jfieldId;
 			[Register("EXIF_TAG_MDFILE_UNITS")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdfileUnits {
 				get {
@@ -379,6 +393,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MDLAB_NAME']"
+			static IntPtr EXIF_TAG_MDLAB_NAME_jfieldId;
 			[Register("EXIF_TAG_MDLAB_NAME")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdlabName {
 				get {
@@ -404,6 +419,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MDPREP_DATE']"
+			static IntPtr EXIF_TAG_MDPREP_DATE_jfieldId;
 			[Register("EXIF_TAG_MDPREP_DATE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdprepDate {
 				get {
@@ -429,6 +445,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MDPREP_TIME']"
+			static IntPtr EXIF_TAG_MDPREP_TIME_jfieldId;
 			[Register("EXIF_TAG_MDPREP_TIME")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdprepTime {
 				get {
@@ -454,6 +471,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MDSAMPLE_INFO']"
+			static IntPtr EXIF_TAG_MDSAMPLE_INFO_jfieldId;
 			[Register("EXIF_TAG_MDSAMPLE_INFO")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdsampleInfo {
 				get {

@@ -6,8 +6,6 @@ using System.IO;
 using Android.Runtime;
 
 using Java.IO;
-using Java.Text;
-using Java.Util;
 
 namespace Org.Apache.Sanselan.Formats.Jpeg.Segments
 {

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Jpeg.Xmp
 {
     [Android.Runtime.Register ("org/apache/sanselan/formats/jpeg/xmp/JpegXmpRewriter", DoNotGenerateAcw=true)]
-    public class JpegXmpRewriter : global::Org.Apache.Sanselan.Formats.Jpeg.JpegRewriter {
+    public class JpegXmpRewriter : global::Org.Apache.Sanselan.Formats.Jpeg.Xmp.JpegRewriter {
         /// <summary>
         /// Cached class handle filled on first use by FindClass. "new" hides the base class cache
         /// so that this type resolves its own Java class.

@@ -46,16 +46,16 @@ namespace Org.Apache.Sanselan.Formats.Psd.Dataparsers {
 			// constructor ID.
 			if (((object) this).GetType () != typeof (DataParserCMYK)) {
 				SetHandle (
-						global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), __id, null),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), __id, (JValue*) null),
 						JniHandleOwnership.TransferLocalRef);
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, __id, null);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, __id, (JValue*) null);
 				return;
 			}
 
 			if (id_ctor == IntPtr.Zero)
 				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 			SetHandle (
-					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor, null),
+					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor, (JValue*) null),
 					JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
 		}

@@ -5,6 +5,7 @@ using Org.Apache.Sanselan.Formats.Tiff.Constants;
 namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
     public abstract partial class AllTagConstants {
 
+		static IntPtr EXIF_TAG_MODE_NUMBER_jfieldId;
 		/// <summary>
 		/// Each property mirrors a static Java field of the same name on the class behind
 		/// class_ref; the string in RegisterAttribute and in GetStaticFieldID must match that field
@@ -46,6 +47,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_MODIFY_DATE_jfieldId;
 		/// <summary>
 		/// Same lazy-lookup, read-through getter and local-reference setter pattern as
 		/// ExifTagModeNumber, for the EXIF_TAG_MODIFY_DATE field.
@@ -67,6 +69,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_MOIRE_FILTER_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_MOIRE_FILTER field.
 		/// </summary>
@@ -87,6 +90,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_NOISE_1_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_NOISE_1 field; the managed name drops the underscore
 		/// before the digit.
@@ -108,6 +112,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_NOISE_2_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_NOISE_2 field; the managed name drops the underscore
 		/// before the digit.
@@ -129,6 +134,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_NUMBEROF_INKS_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_NUMBEROF_INKS field; the managed casing splits only at
 		/// the underscores, hence "Numberof".
@@ -150,6 +156,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_OCE_APPLICATION_SELECTOR_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_OCE_APPLICATION_SELECTOR field.
 		/// </summary>
@@ -170,6 +177,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_OCE_IDNUMBER_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_OCE_IDNUMBER field; "IDNUMBER" has no underscore, so it
 		/// becomes "Idnumber".
@@ -191,6 +199,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_OCE_IMAGE_LOGIC_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_OCE_IMAGE_LOGIC field.
 		/// </summary>
@@ -211,6 +220,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_OCE_SCANJOB_DESC_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_OCE_SCANJOB_DESC field.
 		/// </summary>
@@ -231,6 +241,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_OFFSET_SCHEMA_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_OFFSET_SCHEMA field.
 		/// </summary>
@@ -251,6 +262,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_OLD_SUBFILE_TYPE_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_OLD_SUBFILE_TYPE field.
 		/// </summary>
@@ -271,6 +283,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_OPIPROXY_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_OPIPROXY field.
 		/// </summary>
@@ -291,6 +304,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_OPTO__ELECTRIC_CONV_FACTOR_jfieldId;
 		/// <summary>
 		/// The Java field name has a double underscore after OPTO; the managed name collapses it,
 		/// but the lookup strings must keep both underscores to match.
@@ -312,6 +326,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_ORIENTATION_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_ORIENTATION field. Because the setter replaces the shared
 		/// Java definition, assigning here affects every part of the library that reads this tag.
@@ -333,6 +348,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_ORIGINAL_RAW_FILE_DATA_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_ORIGINAL_RAW_FILE_DATA field.
 		/// </summary>
@@ -353,6 +369,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_ORIGINAL_RAW_FILE_NAME_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_ORIGINAL_RAW_FILE_NAME field.
 		/// </summary>
@@ -373,6 +390,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_OTHER_IMAGE_LENGTH_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_OTHER_IMAGE_LENGTH field.
 		/// </summary>
@@ -393,6 +411,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_OTHER_IMAGE_START_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_OTHER_IMAGE_START field.
 		/// </summary>
@@ -413,6 +432,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_OWNER_NAME_jfieldId;
 		/// <summary>
 		/// Same pattern, for the EXIF_TAG_OWNER_NAME field.
 		/// </summary>

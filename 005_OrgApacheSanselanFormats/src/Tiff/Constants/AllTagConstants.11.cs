@@ -6,6 +6,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 {
     public abstract partial class AllTagConstants
     {
+        static IntPtr EXIF_TAG_PAGE_NAME_jfieldId;
         /// <summary>
         /// Register ties this property to the Java static field EXIF_TAG_PAGE_NAME. The string must
         /// stay equal to the Java field name used in the lookups below.
@@ -58,6 +59,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PAGE_NUMBER_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PAGE_NUMBER")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPageNumber
         {
@@ -91,6 +93,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PHOTOMETRIC_INTERPRETATION")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPhotometricInterpretation
         {
@@ -121,6 +124,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PHOTOSHOP_SETTINGS_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PHOTOSHOP_SETTINGS")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPhotoshopSettings
         {
@@ -150,6 +154,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PIXEL_FORMAT_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PIXEL_FORMAT")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPixelFormat
         {
@@ -179,6 +184,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PIXEL_INTENSITY_RANGE_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PIXEL_INTENSITY_RANGE")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPixelIntensityRange
         {
@@ -208,6 +214,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PIXEL_SCALE_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PIXEL_SCALE")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPixelScale
         {
@@ -233,6 +240,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PLANAR_CONFIGURATION_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PLANAR_CONFIGURATION")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPlanarConfiguration
         {
@@ -263,6 +271,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PREDICTOR_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PREDICTOR")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPredictor
         {
@@ -291,6 +300,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PREVIEW_IMAGE_LENGTH_IFD0_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PREVIEW_IMAGE_LENGTH_IFD0")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPreviewImageLengthIfd0
         {
@@ -318,6 +328,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PREVIEW_IMAGE_LENGTH_MAKER_NOTES_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PREVIEW_IMAGE_LENGTH_MAKER_NOTES")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPreviewImageLengthMakerNotes
         {
@@ -343,6 +354,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PREVIEW_IMAGE_LENGTH_SUB_IFD1_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PREVIEW_IMAGE_LENGTH_SUB_IFD1")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPreviewImageLengthSubIfd1
         {
@@ -370,6 +382,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PREVIEW_IMAGE_START_IFD0_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PREVIEW_IMAGE_START_IFD0")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPreviewImageStartIfd0
         {
@@ -397,6 +410,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PREVIEW_IMAGE_START_MAKER_NOTES_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PREVIEW_IMAGE_START_MAKER_NOTES")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPreviewImageStartMakerNotes
         {
@@ -422,6 +436,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PREVIEW_IMAGE_START_SUB_IFD1_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PREVIEW_IMAGE_START_SUB_IFD1")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPreviewImageStartSubIfd1
         {
@@ -449,6 +464,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PRIMARY_CHROMATICITIES_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PRIMARY_CHROMATICITIES")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPrimaryChromaticities
         {
@@ -474,6 +490,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PRINT_IM_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PRINT_IM")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPrintIm
         {
@@ -503,6 +520,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PROCESSING_SOFTWARE_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PROCESSING_SOFTWARE")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagProcessingSoftware
         {
@@ -530,6 +548,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
             }
         }
 
+        static IntPtr EXIF_TAG_PROFILE_TYPE_jfieldId;
         [global::Android.Runtime.Register("EXIF_TAG_PROFILE_TYPE")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagProfileType
         {

@@ -5,6 +5,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 {
 	public abstract partial class AllTagConstants {
 
+		static IntPtr EXIF_TAG_SECURITY_CLASSIFICATION_jfieldId;
 		/// <summary>
 		/// The Register name must stay identical to the Java static field name, because the same
 		/// string is passed to GetStaticFieldID below and the binding layer matches members by it.
@@ -47,6 +48,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SECURITY_CLASSIFICATION_EXIF_IFD_jfieldId;
 		/// <summary>
 		/// This is a separate Java field from ExifTagSecurityClassification, with its own cached
 		/// ID, so each one must be read and written on its own.
@@ -72,6 +74,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SELF_TIMER_MODE_jfieldId;
 		/// <summary>
 		/// The wrapped field is typed as TagInfo. The signature string in each lookup must name
 		/// that same class in JNI form.
@@ -95,6 +98,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SEMINFO_jfieldId;
 		/// <summary>
 		/// The property name is derived from the Java name. The string literals, not the C# name,
 		/// are what identify the field on the Java side.
@@ -116,6 +120,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SENSING_METHOD_jfieldId;
 		/// <summary>
 		/// Each property keeps its own field ID variable, so renaming one ID variable requires
 		/// updating both accessors of that property.
@@ -137,6 +142,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SENSING_METHOD_EXIF_IFD_jfieldId;
 		/// <summary>
 		/// This is distinct from ExifTagSensingMethod and has its own Java field and cached ID.
 		/// </summary>
@@ -157,6 +163,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SERIAL_NUMBER_jfieldId;
 		/// <summary>
 		/// Reads return whatever the Java field currently holds; nothing is cached on the managed
 		/// side except the field ID.
@@ -180,6 +187,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SHADOWS_jfieldId;
 		/// <summary>
 		/// The pattern is identical to the other tags. Only the field name literal and the ID
 		/// variable differ.
@@ -201,6 +209,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SHADOW_SCALE_jfieldId;
 		/// <summary>
 		/// The lookup key is the full literal, including the underscores, and it must stay exactly
 		/// as the Java field is spelled.
@@ -222,6 +231,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SHARPNESS_1_jfieldId;
 		/// <summary>
 		/// The numeric suffix is part of the Java field name, so _1 and _2 are separate fields.
 		/// </summary>
@@ -242,6 +252,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SHARPNESS_2_jfieldId;
 		/// <summary>
 		/// This is a companion to ExifTagSharpness1, backed by its own field and its own cached ID.
 		/// </summary>
@@ -262,6 +273,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SHUTTER_SPEED_VALUE_jfieldId;
 		/// <summary>
 		/// Reading this yields the tag definition object, not a shutter speed value taken from an
 		/// image.
@@ -283,6 +295,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SITE_jfieldId;
 		/// <summary>
 		/// The cached ID stays valid for as long as the Java class stays loaded.
 		/// </summary>
@@ -303,6 +316,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SMAX_SAMPLE_VALUE_jfieldId;
 		/// <summary>
 		/// The getter returns null if the Java field has been set to null through the setter.
 		/// </summary>
@@ -323,6 +337,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SMIN_SAMPLE_VALUE_jfieldId;
 		/// <summary>
 		/// The field ID cache is per property, so the first access to each tag pays for one lookup.
 		/// </summary>
@@ -343,6 +358,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SMOOTHNESS_jfieldId;
 		/// <summary>
 		/// The local reference obtained in the getter is owned by the returned wrapper and is never
 		/// deleted here.
@@ -364,6 +380,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SOFTWARE_jfieldId;
 		/// <summary>
 		/// A write here changes the definition that the Java library uses for this tag from then
 		/// on.
@@ -385,6 +402,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SPATIAL_FREQUENCY_RESPONSE_1_jfieldId;
 		/// <summary>
 		/// The suffixed variants are separate Java fields, each with its own ID.
 		/// </summary>
@@ -405,6 +423,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_SPATIAL_FREQUENCY_RESPONSE_2_jfieldId;
 		/// <summary>
 		/// Keep the name literals in both accessors identical. If they diverge, the getter and
 		/// setter would address different fields while sharing one cached ID.

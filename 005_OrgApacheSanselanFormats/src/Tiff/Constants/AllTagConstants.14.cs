@@ -7,6 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 	public abstract partial class AllTagConstants {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_TILE_DEPTH']"
+		static IntPtr EXIF_TAG_TILE_DEPTH_jfieldId;
 		[Register ("EXIF_TAG_TILE_DEPTH")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileDepth {
 			// The field ID is looked up on first use and cached in the static slot. IntPtr.Zero
@@ -53,6 +54,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_TILE_LENGTH']"
+		static IntPtr EXIF_TAG_TILE_LENGTH_jfieldId;
 		[Register ("EXIF_TAG_TILE_LENGTH")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileLength {
 			// This follows the same cached-ID, local-reference pattern as ExifTagTileDepth.
@@ -76,6 +78,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_TILE_OFFSETS']"
+		static IntPtr EXIF_TAG_TILE_OFFSETS_jfieldId;
 		[Register ("EXIF_TAG_TILE_OFFSETS")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileOffsets {
 			// This uses the same pattern; it reads the EXIF_TAG_TILE_OFFSETS static field.
@@ -97,6 +100,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_TILE_WIDTH']"
+		static IntPtr EXIF_TAG_TILE_WIDTH_jfieldId;
 		[Register ("EXIF_TAG_TILE_WIDTH")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileWidth {
 			// This uses the same pattern for EXIF_TAG_TILE_WIDTH.
@@ -119,6 +123,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_TIME_ZONE_OFFSET']"
+		static IntPtr EXIF_TAG_TIME_ZONE_OFFSET_jfieldId;
 		[Register ("EXIF_TAG_TIME_ZONE_OFFSET")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTimeZoneOffset {
 			// This uses the same pattern for EXIF_TAG_TIME_ZONE_OFFSET.
@@ -141,6 +146,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_TRANSFER_FUNCTION']"
+		static IntPtr EXIF_TAG_TRANSFER_FUNCTION_jfieldId;
 		[Register ("EXIF_TAG_TRANSFER_FUNCTION")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransferFunction {
 			// This uses the same pattern for EXIF_TAG_TRANSFER_FUNCTION.
@@ -162,6 +168,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_TRANSFER_RANGE']"
+		static IntPtr EXIF_TAG_TRANSFER_RANGE_jfieldId;
 		[Register ("EXIF_TAG_TRANSFER_RANGE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransferRange {
 			// This uses the same pattern for EXIF_TAG_TRANSFER_RANGE.
@@ -183,6 +190,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_TRANSFOMATION']"
+		static IntPtr EXIF_TAG_TRANSFOMATION_jfieldId;
 		[Register ("EXIF_TAG_TRANSFOMATION")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransfomation {
 			// The field name string below must stay exactly as the Java class declares it.
@@ -207,6 +215,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_TRANSPARENCY_INDICATOR']"
+		static IntPtr EXIF_TAG_TRANSPARENCY_INDICATOR_jfieldId;
 		[Register ("EXIF_TAG_TRANSPARENCY_INDICATOR")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransparencyIndicator {
 			// This uses the same pattern for EXIF_TAG_TRANSPARENCY_INDICATOR.
@@ -229,6 +238,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_UNCOMPRESSED']"
+		static IntPtr EXIF_TAG_UNCOMPRESSED_jfieldId;
 		[Register ("EXIF_TAG_UNCOMPRESSED")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagUncompressed {
 			// This uses the same pattern for EXIF_TAG_UNCOMPRESSED.
@@ -250,6 +260,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_UNIQUE_CAMERA_MODEL']"
+		static IntPtr EXIF_TAG_UNIQUE_CAMERA_MODEL_jfieldId;
 		[Register ("EXIF_TAG_UNIQUE_CAMERA_MODEL")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagUniqueCameraModel {
 			// This uses the same pattern for EXIF_TAG_UNIQUE_CAMERA_MODEL.
@@ -271,6 +282,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_USER_COMMENT']"
+		static IntPtr EXIF_TAG_USER_COMMENT_jfieldId;
 		[Register ("EXIF_TAG_USER_COMMENT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagUserComment {
 			// This uses the same pattern for EXIF_TAG_USER_COMMENT.
@@ -292,6 +304,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_VERSION_YEAR']"
+		static IntPtr EXIF_TAG_VERSION_YEAR_jfieldId;
 		[Register ("EXIF_TAG_VERSION_YEAR")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagVersionYear {
 			// This uses the same pattern for EXIF_TAG_VERSION_YEAR.
@@ -313,6 +326,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_WANG_ANNOTATION']"
+		static IntPtr EXIF_TAG_WANG_ANNOTATION_jfieldId;
 		[Register ("EXIF_TAG_WANG_ANNOTATION")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWangAnnotation {
 			// This uses the same pattern for EXIF_TAG_WANG_ANNOTATION.
@@ -334,6 +348,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_WHITE_BALANCE_1']"
+		static IntPtr EXIF_TAG_WHITE_BALANCE_1_jfieldId;
 		[Register ("EXIF_TAG_WHITE_BALANCE_1")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWhiteBalance1 {
 			// This uses the same pattern for EXIF_TAG_WHITE_BALANCE_1. The _1 suffix is part of
@@ -356,6 +371,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_WHITE_BALANCE_2']"
+		static IntPtr EXIF_TAG_WHITE_BALANCE_2_jfieldId;
 		[Register ("EXIF_TAG_WHITE_BALANCE_2")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWhiteBalance2 {
 			// This uses the same pattern for EXIF_TAG_WHITE_BALANCE_2. It has its own cached ID,
@@ -378,6 +394,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_WHITE_LEVEL']"
+		static IntPtr EXIF_TAG_WHITE_LEVEL_jfieldId;
 		[Register ("EXIF_TAG_WHITE_LEVEL")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWhiteLevel {
 			// This uses the same pattern for EXIF_TAG_WHITE_LEVEL.
@@ -399,6 +416,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_WHITE_POINT']"
+		static IntPtr EXIF_TAG_WHITE_POINT_jfieldId;
 		[Register ("EXIF_TAG_WHITE_POINT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWhitePoint {
 			// This uses the same pattern for EXIF_TAG_WHITE_POINT.
@@ -420,6 +438,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_WIDTH_RESOLUTION']"
+		static IntPtr EXIF_TAG_WIDTH_RESOLUTION_jfieldId;
 		[Register ("EXIF_TAG_WIDTH_RESOLUTION")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWidthResolution {
 			// This uses the same pattern for EXIF_TAG_WIDTH_RESOLUTION.
@@ -441,6 +460,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_XCLIP_PATH_UNITS']"
+		static IntPtr EXIF_TAG_XCLIP_PATH_UNITS_jfieldId;
 		[Register ("EXIF_TAG_XCLIP_PATH_UNITS")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXclipPathUnits {
 			// This uses the same pattern for EXIF_TAG_XCLIP_PATH_UNITS. The descriptor string must

@@ -6,6 +6,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']"
 	public abstract partial class AllTagConstants {
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_XPAUTHOR']"
+		static IntPtr EXIF_TAG_XPAUTHOR_jfieldId;
 		[Register ("EXIF_TAG_XPAUTHOR")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXpauthor {
@@ -43,6 +44,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_XPCOMMENT']"
+		static IntPtr EXIF_TAG_XPCOMMENT_jfieldId;
 		[Register ("EXIF_TAG_XPCOMMENT")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXpcomment {
@@ -64,6 +66,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_XPKEYWORDS']"
+		static IntPtr EXIF_TAG_XPKEYWORDS_jfieldId;
 		[Register ("EXIF_TAG_XPKEYWORDS")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXpkeywords {
@@ -83,6 +86,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_XPOSITION']"
+		static IntPtr EXIF_TAG_XPOSITION_jfieldId;
 		[Register ("EXIF_TAG_XPOSITION")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXposition {
@@ -102,6 +106,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_XPSUBJECT']"
+		static IntPtr EXIF_TAG_XPSUBJECT_jfieldId;
 		[Register ("EXIF_TAG_XPSUBJECT")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXpsubject {
@@ -121,6 +126,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_XPTITLE']"
+		static IntPtr EXIF_TAG_XPTITLE_jfieldId;
 		[Register ("EXIF_TAG_XPTITLE")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXptitle {
@@ -140,6 +146,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_XRESOLUTION']"
+		static IntPtr EXIF_TAG_XRESOLUTION_jfieldId;
 		[Register ("EXIF_TAG_XRESOLUTION")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXresolution {
@@ -159,6 +166,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_YCBCR_COEFFICIENTS']"
+		static IntPtr EXIF_TAG_YCBCR_COEFFICIENTS_jfieldId;
 		[Register ("EXIF_TAG_YCBCR_COEFFICIENTS")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYcbcrCoefficients {
@@ -180,6 +188,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_YCBCR_POSITIONING']"
+		static IntPtr EXIF_TAG_YCBCR_POSITIONING_jfieldId;
 		[Register ("EXIF_TAG_YCBCR_POSITIONING")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYcbcrPositioning {
@@ -199,6 +208,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_YCBCR_SUB_SAMPLING']"
+		static IntPtr EXIF_TAG_YCBCR_SUB_SAMPLING_jfieldId;
 		[Register ("EXIF_TAG_YCBCR_SUB_SAMPLING")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYcbcrSubSampling {
@@ -218,6 +228,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_YCLIP_PATH_UNITS']"
+		static IntPtr EXIF_TAG_YCLIP_PATH_UNITS_jfieldId;
 		[Register ("EXIF_TAG_YCLIP_PATH_UNITS")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYclipPathUnits {
@@ -237,6 +248,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_YPOSITION']"
+		static IntPtr EXIF_TAG_YPOSITION_jfieldId;
 		[Register ("EXIF_TAG_YPOSITION")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYposition {
@@ -256,6 +268,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_YRESOLUTION']"
+		static IntPtr EXIF_TAG_YRESOLUTION_jfieldId;
 		[Register ("EXIF_TAG_YRESOLUTION")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYresolution {
@@ -275,6 +288,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_DIRECTORIES']"
+		static IntPtr EXIF_DIRECTORIES_jfieldId;
 		[Register ("EXIF_DIRECTORIES")]
 		
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType> ExifDirectories {
@@ -306,6 +320,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_DIRECTORY_EXIF_IFD']"
+		static IntPtr EXIF_DIRECTORY_EXIF_IFD_jfieldId;
 		[Register ("EXIF_DIRECTORY_EXIF_IFD")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryExifIfd {
@@ -331,6 +346,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_DIRECTORY_GPS']"
+		static IntPtr EXIF_DIRECTORY_GPS_jfieldId;
 		[Register ("EXIF_DIRECTORY_GPS")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryGps {
@@ -350,6 +366,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_DIRECTORY_IFD0']"
+		static IntPtr EXIF_DIRECTORY_IFD0_jfieldId;
 		[Register ("EXIF_DIRECTORY_IFD0")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd0 {
@@ -369,6 +386,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_DIRECTORY_IFD1']"
+		static IntPtr EXIF_DIRECTORY_IFD1_jfieldId;
 		[Register ("EXIF_DIRECTORY_IFD1")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd1 {
@@ -388,6 +406,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_DIRECTORY_IFD2']"
+		static IntPtr EXIF_DIRECTORY_IFD2_jfieldId;
 		[Register ("EXIF_DIRECTORY_IFD2")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd2 {
@@ -407,6 +426,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_DIRECTORY_IFD3']"
+		static IntPtr EXIF_DIRECTORY_IFD3_jfieldId;
 		[Register ("EXIF_DIRECTORY_IFD3")]
 		
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd3 {

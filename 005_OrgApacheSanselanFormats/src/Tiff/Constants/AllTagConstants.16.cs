@@ -7,6 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	public abstract partial class AllTagConstants {
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_DIRECTORY_INTEROP_IFD']"
+		static IntPtr EXIF_DIRECTORY_INTEROP_IFD_jfieldId;
 		[Register ("EXIF_DIRECTORY_INTEROP_IFD")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryInteropIfd {
 			// Each read goes through JNI to the Java static field, so callers that need the value
@@ -44,6 +45,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_DIRECTORY_MAKER_NOTES']"
+		static IntPtr EXIF_DIRECTORY_MAKER_NOTES_jfieldId;
 		[Register ("EXIF_DIRECTORY_MAKER_NOTES")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryMakerNotes {
 			// This getter follows the same pattern as the other directory-type getters: a cached
@@ -67,6 +69,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_DIRECTORY_SUB_IFD']"
+		static IntPtr EXIF_DIRECTORY_SUB_IFD_jfieldId;
 		[Register ("EXIF_DIRECTORY_SUB_IFD")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectorySubIfd {
 			// The signature string names the nested Java type with a dollar sign, which is how JNI
@@ -90,6 +93,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_DIRECTORY_SUB_IFD1']"
+		static IntPtr EXIF_DIRECTORY_SUB_IFD1_jfieldId;
 		[Register ("EXIF_DIRECTORY_SUB_IFD1")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectorySubIfd1 {
 			// Each member has its own cached field ID. Copying a block without renaming the ID
@@ -110,6 +114,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_DIRECTORY_SUB_IFD2']"
+		static IntPtr EXIF_DIRECTORY_SUB_IFD2_jfieldId;
 		[Register ("EXIF_DIRECTORY_SUB_IFD2")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectorySubIfd2 {
 			get {
@@ -127,6 +132,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_DIRECTORY_UNKNOWN']"
+		static IntPtr EXIF_DIRECTORY_UNKNOWN_jfieldId;
 		[Register ("EXIF_DIRECTORY_UNKNOWN")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryUnknown {
 			get {
@@ -146,6 +152,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_DIRECTORY_IFD0']"
+		static IntPtr TIFF_DIRECTORY_IFD0_jfieldId;
 		[Register ("TIFF_DIRECTORY_IFD0")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType TiffDirectoryIfd0 {
 			// The TIFF directory constants are declared with the same Java type as the EXIF ones,
@@ -166,6 +173,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_DIRECTORY_IFD1']"
+		static IntPtr TIFF_DIRECTORY_IFD1_jfieldId;
 		[Register ("TIFF_DIRECTORY_IFD1")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType TiffDirectoryIfd1 {
 			get {
@@ -183,6 +191,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_DIRECTORY_IFD2']"
+		static IntPtr TIFF_DIRECTORY_IFD2_jfieldId;
 		[Register ("TIFF_DIRECTORY_IFD2")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType TiffDirectoryIfd2 {
 			get {
@@ -200,6 +209,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_DIRECTORY_IFD3']"
+		static IntPtr TIFF_DIRECTORY_IFD3_jfieldId;
 		[Register ("TIFF_DIRECTORY_IFD3")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType TiffDirectoryIfd3 {
 			get {
@@ -217,6 +227,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_DIRECTORY_ROOT']"
+		static IntPtr TIFF_DIRECTORY_ROOT_jfieldId;
 		[Register ("TIFF_DIRECTORY_ROOT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType TiffDirectoryRoot {
 			// The root-directory constant uses the same caching and ownership rules as the
@@ -236,6 +247,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='FIELD_TYPES']"
+		static IntPtr FIELD_TYPES_jfieldId;
 		[Register ("FIELD_TYPES")]
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypes {
 			// This getter returns the array of field types wrapped as a .NET list that is backed
@@ -266,6 +278,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='FIELD_TYPE_ANY']"
+		static IntPtr FIELD_TYPE_ANY_jfieldId;
 		[Register ("FIELD_TYPE_ANY")]
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypeAny {
 			// This member shares its element type and signature with the other FieldType array
@@ -285,6 +298,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='FIELD_TYPE_ASCII']"
+		static IntPtr FIELD_TYPE_ASCII_jfieldId;
 		[Register ("FIELD_TYPE_ASCII")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeASCII FieldTypeAscii {
 			// This property uses the concrete ASCII field-type class in its signature, so it is
@@ -305,6 +319,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='FIELD_TYPE_BYTE']"
+		static IntPtr FIELD_TYPE_BYTE_jfieldId;
 		[Register ("FIELD_TYPE_BYTE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeByte FieldTypeByte {
 			// The signature here names the byte field-type class. It must match the declared Java
@@ -324,6 +339,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='FIELD_TYPE_DESCRIPTION_ANY']"
+		static IntPtr FIELD_TYPE_DESCRIPTION_ANY_jfieldId;
 		[Register ("FIELD_TYPE_DESCRIPTION_ANY")]
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypeDescriptionAny {
 			// The description constants are arrays of field types, so they go through JavaArray in
@@ -343,6 +359,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='FIELD_TYPE_DESCRIPTION_ASCII']"
+		static IntPtr FIELD_TYPE_DESCRIPTION_ASCII_jfieldId;
 		[Register ("FIELD_TYPE_DESCRIPTION_ASCII")]
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypeDescriptionAscii {
 			get {
@@ -361,6 +378,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='FIELD_TYPE_DESCRIPTION_BYTE']"
+		static IntPtr FIELD_TYPE_DESCRIPTION_BYTE_jfieldId;
 		[Register ("FIELD_TYPE_DESCRIPTION_BYTE")]
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypeDescriptionByte {
 			get {

@@ -7,6 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	public abstract partial class AllTagConstants {
 
 		// [signature=[Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldType;, type=field, field_name=FIELD_TYPE_DESCRIPTION_BYTE_OR_SHORT]]
+		static IntPtr FIELD_TYPE_DESCRIPTION_BYTE_OR_SHORT_jfieldId;
 		[Register ("FIELD_TYPE_DESCRIPTION_BYTE_OR_SHORT")]
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypeDescriptionByteOrShort {
 			get {
@@ -39,6 +40,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=[Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldType;, type=field, field_name=FIELD_TYPE_DESCRIPTION_LONG]]
+		static IntPtr FIELD_TYPE_DESCRIPTION_LONG_jfieldId;
 		[Register ("FIELD_TYPE_DESCRIPTION_LONG")]
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypeDescriptionLong {
 			get {
@@ -64,6 +66,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=[Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldType;, type=field, field_name=FIELD_TYPE_DESCRIPTION_LONG_OR_SHORT]]
+		static IntPtr FIELD_TYPE_DESCRIPTION_LONG_OR_SHORT_jfieldId;
 		[Register ("FIELD_TYPE_DESCRIPTION_LONG_OR_SHORT")]
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypeDescriptionLongOrShort {
 			get {
@@ -86,6 +89,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=[Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldType;, type=field, field_name=FIELD_TYPE_DESCRIPTION_RATIONAL]]
+		static IntPtr FIELD_TYPE_DESCRIPTION_RATIONAL_jfieldId;
 		[Register ("FIELD_TYPE_DESCRIPTION_RATIONAL")]
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypeDescriptionRational {
 			get {
@@ -106,6 +110,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=[Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldType;, type=field, field_name=FIELD_TYPE_DESCRIPTION_SHORT]]
+		static IntPtr FIELD_TYPE_DESCRIPTION_SHORT_jfieldId;
 		[Register ("FIELD_TYPE_DESCRIPTION_SHORT")]
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypeDescriptionShort {
 			get {
@@ -126,6 +131,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=[Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldType;, type=field, field_name=FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG]]
+		static IntPtr FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG_jfieldId;
 		[Register ("FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG")]
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypeDescriptionShortOrLong {
 			get {
@@ -147,6 +153,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=[Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldType;, type=field, field_name=FIELD_TYPE_DESCRIPTION_UNKNOWN]]
+		static IntPtr FIELD_TYPE_DESCRIPTION_UNKNOWN_jfieldId;
 		[Register ("FIELD_TYPE_DESCRIPTION_UNKNOWN")]
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypeDescriptionUnknown {
 			get {
@@ -167,6 +174,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldType;, type=field, field_name=FIELD_TYPE_DOUBLE]
+		static IntPtr FIELD_TYPE_DOUBLE_jfieldId;
 		[Register ("FIELD_TYPE_DOUBLE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeDouble {
 			get {
@@ -192,6 +200,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldType;, type=field, field_name=FIELD_TYPE_FLOAT]
+		static IntPtr FIELD_TYPE_FLOAT_jfieldId;
 		[Register ("FIELD_TYPE_FLOAT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeFloat {
 			get {
@@ -210,6 +219,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldTypeLong;, type=field, field_name=FIELD_TYPE_LONG]
+		static IntPtr FIELD_TYPE_LONG_jfieldId;
 		[Register ("FIELD_TYPE_LONG")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeLong FieldTypeLong {
 			get {
@@ -234,6 +244,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldTypeRational;, type=field, field_name=FIELD_TYPE_RATIONAL]
+		static IntPtr FIELD_TYPE_RATIONAL_jfieldId;
 		[Register ("FIELD_TYPE_RATIONAL")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeRational FieldTypeRational {
 			get {
@@ -256,6 +267,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldType;, type=field, field_name=FIELD_TYPE_SBYTE]
+		static IntPtr FIELD_TYPE_SBYTE_jfieldId;
 		[Register ("FIELD_TYPE_SBYTE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeSbyte {
 			get {
@@ -274,6 +286,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldTypeShort;, type=field, field_name=FIELD_TYPE_SHORT]
+		static IntPtr FIELD_TYPE_SHORT_jfieldId;
 		[Register ("FIELD_TYPE_SHORT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeShort FieldTypeShort {
 			get {
@@ -296,6 +309,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldType;, type=field, field_name=FIELD_TYPE_SLONG]
+		static IntPtr FIELD_TYPE_SLONG_jfieldId;
 		[Register ("FIELD_TYPE_SLONG")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeSlong {
 			get {
@@ -316,6 +330,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldType;, type=field, field_name=FIELD_TYPE_SRATIONAL]
+		static IntPtr FIELD_TYPE_SRATIONAL_jfieldId;
 		[Register ("FIELD_TYPE_SRATIONAL")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeSrational {
 			get {
@@ -336,6 +351,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldType;, type=field, field_name=FIELD_TYPE_SSHORT]
+		static IntPtr FIELD_TYPE_SSHORT_jfieldId;
 		[Register ("FIELD_TYPE_SSHORT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeSshort {
 			get {
@@ -356,6 +372,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldType;, type=field, field_name=FIELD_TYPE_UNDEFINED]
+		static IntPtr FIELD_TYPE_UNDEFINED_jfieldId;
 		[Register ("FIELD_TYPE_UNDEFINED")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeUndefined {
 			get {
@@ -375,6 +392,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// [signature=Lorg / apache/sanselan/formats/tiff/fieldtypes/FieldType;, type=field, field_name=FIELD_TYPE_UNKNOWN]
+		static IntPtr FIELD_TYPE_UNKNOWN_jfieldId;
 		[Register ("FIELD_TYPE_UNKNOWN")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeUnknown {
 			get {

@@ -5,6 +5,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']"
 	public abstract partial class AllTagConstants {
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='ALL_GPS_TAGS']"
+		static IntPtr ALL_GPS_TAGS_jfieldId;
 		[Register ("ALL_GPS_TAGS")]
 		public static global::System.Collections.Generic.IList<TagInfo> AllGpsTags {
 			// Each read fetches the Java static field again rather than caching the array. A
@@ -42,6 +43,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_ALTITUDE']"
+		static IntPtr GPS_TAG_GPS_ALTITUDE_jfieldId;
 		[Register ("GPS_TAG_GPS_ALTITUDE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsAltitude {
 			// Reads the TagInfo held in the Java static field on every call. A reassignment made
@@ -75,6 +77,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_ALTITUDE_REF']"
+		static IntPtr GPS_TAG_GPS_ALTITUDE_REF_jfieldId;
 		[Register ("GPS_TAG_GPS_ALTITUDE_REF")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsAltitudeRef {
 			// Same pattern as the altitude getter: the field ID is fetched lazily, and ownership
@@ -97,6 +100,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_AREA_INFORMATION']"
+		static IntPtr GPS_TAG_GPS_AREA_INFORMATION_jfieldId;
 		[Register ("GPS_TAG_GPS_AREA_INFORMATION")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsAreaInformation {
 			// Same getter pattern. Only the Java field name differs, and it must stay equal to the
@@ -118,6 +122,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_DATE_STAMP']"
+		static IntPtr GPS_TAG_GPS_DATE_STAMP_jfieldId;
 		[Register ("GPS_TAG_GPS_DATE_STAMP")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDateStamp {
 			// Same getter pattern, reading the field fresh on each call.
@@ -138,6 +143,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_DEST_BEARING']"
+		static IntPtr GPS_TAG_GPS_DEST_BEARING_jfieldId;
 		[Register ("GPS_TAG_GPS_DEST_BEARING")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDestBearing {
 			// Same getter pattern. The field ID is cached in its own static, separate from the
@@ -159,6 +165,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_DEST_BEARING_REF']"
+		static IntPtr GPS_TAG_GPS_DEST_BEARING_REF_jfieldId;
 		[Register ("GPS_TAG_GPS_DEST_BEARING_REF")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDestBearingRef {
 			// Same getter pattern, with ownership of the local reference transferred to GetObject.
@@ -179,6 +186,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_DEST_DISTANCE']"
+		static IntPtr GPS_TAG_GPS_DEST_DISTANCE_jfieldId;
 		[Register ("GPS_TAG_GPS_DEST_DISTANCE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDestDistance {
 			// Same getter pattern. The field name string must match the Java field exactly.
@@ -199,6 +207,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_DEST_DISTANCE_REF']"
+		static IntPtr GPS_TAG_GPS_DEST_DISTANCE_REF_jfieldId;
 		[Register ("GPS_TAG_GPS_DEST_DISTANCE_REF")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDestDistanceRef {
 			// Same getter pattern.
@@ -219,6 +228,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_DEST_LATITUDE']"
+		static IntPtr GPS_TAG_GPS_DEST_LATITUDE_jfieldId;
 		[Register ("GPS_TAG_GPS_DEST_LATITUDE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDestLatitude {
 			// Same getter pattern.
@@ -239,6 +249,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_DEST_LATITUDE_REF']"
+		static IntPtr GPS_TAG_GPS_DEST_LATITUDE_REF_jfieldId;
 		[Register ("GPS_TAG_GPS_DEST_LATITUDE_REF")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDestLatitudeRef {
 			// Same getter pattern.
@@ -259,6 +270,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_DEST_LONGITUDE']"
+		static IntPtr GPS_TAG_GPS_DEST_LONGITUDE_jfieldId;
 		[Register ("GPS_TAG_GPS_DEST_LONGITUDE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDestLongitude {
 			// Same getter pattern.
@@ -279,6 +291,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_DEST_LONGITUDE_REF']"
+		static IntPtr GPS_TAG_GPS_DEST_LONGITUDE_REF_jfieldId;
 		[Register ("GPS_TAG_GPS_DEST_LONGITUDE_REF")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDestLongitudeRef {
 			// Same getter pattern.
@@ -299,6 +312,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_DIFFERENTIAL']"
+		static IntPtr GPS_TAG_GPS_DIFFERENTIAL_jfieldId;
 		[Register ("GPS_TAG_GPS_DIFFERENTIAL")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDifferential {
 			// Same getter pattern.
@@ -319,6 +333,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_DOP']"
+		static IntPtr GPS_TAG_GPS_DOP_jfieldId;
 		[Register ("GPS_TAG_GPS_DOP")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsDop {
 			// Same getter pattern.
@@ -339,6 +354,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_IMG_DIRECTION']"
+		static IntPtr GPS_TAG_GPS_IMG_DIRECTION_jfieldId;
 		[Register ("GPS_TAG_GPS_IMG_DIRECTION")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsImgDirection {
 			// Same getter pattern.
@@ -359,6 +375,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_IMG_DIRECTION_REF']"
+		static IntPtr GPS_TAG_GPS_IMG_DIRECTION_REF_jfieldId;
 		[Register ("GPS_TAG_GPS_IMG_DIRECTION_REF")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsImgDirectionRef {
 			// Same getter pattern.
@@ -379,6 +396,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_LATITUDE']"
+		static IntPtr GPS_TAG_GPS_LATITUDE_jfieldId;
 		[Register ("GPS_TAG_GPS_LATITUDE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsLatitude {
 			// Same getter pattern. The field is read fresh on every call.
@@ -399,6 +417,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_LATITUDE_REF']"
+		static IntPtr GPS_TAG_GPS_LATITUDE_REF_jfieldId;
 		[Register ("GPS_TAG_GPS_LATITUDE_REF")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsLatitudeRef {
 			// Same getter pattern, with ownership of the local reference transferred to the

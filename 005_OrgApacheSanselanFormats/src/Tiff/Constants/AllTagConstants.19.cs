@@ -8,6 +8,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	public abstract partial class AllTagConstants {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_LONGITUDE']"
+		static IntPtr GPS_TAG_GPS_LONGITUDE_jfieldId;
 		[Register ("GPS_TAG_GPS_LONGITUDE")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsLongitude {
 			// Each getter resolves its JNI field ID on first use and keeps it in the matching
@@ -41,6 +42,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_LONGITUDE_REF']"
+		static IntPtr GPS_TAG_GPS_LONGITUDE_REF_jfieldId;
 		[Register ("GPS_TAG_GPS_LONGITUDE_REF")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsLongitudeRef {
 			// Same pattern as GpsTagGpsLongitude: a lazily cached field ID, a fresh read of the
@@ -63,6 +65,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_MAP_DATUM']"
+		static IntPtr GPS_TAG_GPS_MAP_DATUM_jfieldId;
 		[Register ("GPS_TAG_GPS_MAP_DATUM")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsMapDatum {
 			// The name string and the signature
@@ -87,6 +90,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_MEASURE_MODE']"
+		static IntPtr GPS_TAG_GPS_MEASURE_MODE_jfieldId;
 		[Register ("GPS_TAG_GPS_MEASURE_MODE")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsMeasureMode {
 			// Same lazy field-ID caching as the other TagInfo properties. Each property has its
@@ -109,6 +113,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_PROCESSING_METHOD']"
+		static IntPtr GPS_TAG_GPS_PROCESSING_METHOD_jfieldId;
 		[Register ("GPS_TAG_GPS_PROCESSING_METHOD")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsProcessingMethod {
 			// This getter returns a wrapper that owns the JNI local reference it was given.
@@ -130,6 +135,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_SATELLITES']"
+		static IntPtr GPS_TAG_GPS_SATELLITES_jfieldId;
 		[Register ("GPS_TAG_GPS_SATELLITES")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsSatellites {
 			// This getter reads the field on every call, after the one-time field-ID lookup.
@@ -150,6 +156,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_SPEED']"
+		static IntPtr GPS_TAG_GPS_SPEED_jfieldId;
 		[Register ("GPS_TAG_GPS_SPEED")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsSpeed {
 			// The getter uses the same ownership rule: the wrapper takes the local reference, so
@@ -171,6 +178,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_SPEED_REF']"
+		static IntPtr GPS_TAG_GPS_SPEED_REF_jfieldId;
 		[Register ("GPS_TAG_GPS_SPEED_REF")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsSpeedRef {
 			// The pattern here is identical to the other TagInfo getters. Only the field name and
@@ -193,6 +201,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_STATUS']"
+		static IntPtr GPS_TAG_GPS_STATUS_jfieldId;
 		[Register ("GPS_TAG_GPS_STATUS")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsStatus {
 			// The field ID is resolved once and reused, and the field value is read fresh each
@@ -214,6 +223,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_TIME_STAMP']"
+		static IntPtr GPS_TAG_GPS_TIME_STAMP_jfieldId;
 		[Register ("GPS_TAG_GPS_TIME_STAMP")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsTimeStamp {
 			// The wrapper takes ownership of __ret through TransferLocalRef.
@@ -235,6 +245,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_TRACK']"
+		static IntPtr GPS_TAG_GPS_TRACK_jfieldId;
 		[Register ("GPS_TAG_GPS_TRACK")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsTrack {
 			// Same lazy ID lookup and ownership transfer as the other TagInfo getters.
@@ -256,6 +267,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_TRACK_REF']"
+		static IntPtr GPS_TAG_GPS_TRACK_REF_jfieldId;
 		[Register ("GPS_TAG_GPS_TRACK_REF")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsTrackRef {
 			// The field ID is cached after the first lookup, and the field is read on each call.
@@ -277,6 +289,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='GPS_TAG_GPS_VERSION_ID']"
+		static IntPtr GPS_TAG_GPS_VERSION_ID_jfieldId;
 		[Register ("GPS_TAG_GPS_VERSION_ID")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo GpsTagGpsVersionId {
 			// Same getter pattern: one lookup per field, then a fresh read with ownership moved to
@@ -298,6 +311,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='ALL_TIFF_TAGS']"
+		static IntPtr ALL_TIFF_TAGS_jfieldId;
 		[Register ("ALL_TIFF_TAGS")]
 		public static System.Collections.Generic.IList<Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> AllTiffTags {
 			// This field is a Java array, so its signature starts with "[" before the element
@@ -327,6 +341,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_ARTIST']"
+		static IntPtr TIFF_TAG_ARTIST_jfieldId;
 		[Register ("TIFF_TAG_ARTIST")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagArtist {
 			// Same single-object pattern as the GPS tag properties, with its own cached field ID.
@@ -347,6 +362,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_BITS_PER_SAMPLE']"
+		static IntPtr TIFF_TAG_BITS_PER_SAMPLE_jfieldId;
 		[Register ("TIFF_TAG_BITS_PER_SAMPLE")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagBitsPerSample {
 			// The field ID is resolved lazily and the value is read fresh, with ownership passed
@@ -368,6 +384,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_CELL_LENGTH']"
+		static IntPtr TIFF_TAG_CELL_LENGTH_jfieldId;
 		[Register ("TIFF_TAG_CELL_LENGTH")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagCellLength {
 			// This getter follows the shared pattern: cached ID, fresh read, TransferLocalRef.
@@ -388,6 +405,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_CELL_WIDTH']"
+		static IntPtr TIFF_TAG_CELL_WIDTH_jfieldId;
 		[Register ("TIFF_TAG_CELL_WIDTH")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagCellWidth {
 			// The field ID is looked up once by name and TagInfo signature, then reused.
@@ -408,6 +426,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_COLOR_MAP']"
+		static IntPtr TIFF_TAG_COLOR_MAP_jfieldId;
 		[Register ("TIFF_TAG_COLOR_MAP")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagColorMap {
 			// Same lazy-lookup getter. The returned wrapper owns the local reference.
@@ -429,6 +448,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_COMPRESSION']"
+		static IntPtr TIFF_TAG_COMPRESSION_jfieldId;
 		[Register ("TIFF_TAG_COMPRESSION")]
 		public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagCompression {
 			// The cached field ID is shared by this getter and its setter.

@@ -6,6 +6,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']"
 	public abstract partial class AllTagConstants {
 		
+		static IntPtr TIFF_TAG_COPYRIGHT_jfieldId;
 		/// <summary>
 		/// The registered name must match the Java static field exactly. The getter and setter pass
 		/// that name to GetStaticFieldID, and a mismatch only fails at runtime on first access.
@@ -49,6 +50,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_DATE_TIME_jfieldId;
 		[Register ("TIFF_TAG_DATE_TIME")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagDateTime {
 			get {
@@ -70,6 +72,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_DOCUMENT_NAME_jfieldId;
 		/// <summary>
 		/// Same cached-ID lookup. The name and signature strings must stay in step with the Java
 		/// field.
@@ -91,6 +94,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_DOT_RANGE_jfieldId;
 		/// <summary>
 		/// Same pattern. Replacing this value affects every user of the shared definition.
 		/// </summary>
@@ -111,6 +115,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_EXTRA_SAMPLES_jfieldId;
 		/// <summary>
 		/// Same cached-ID getter and setter pair over a Java static field.
 		/// </summary>
@@ -131,6 +136,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_FILL_ORDER_jfieldId;
 		/// <summary>
 		/// Same pattern. A null assignment stores Java null.
 		/// </summary>
@@ -151,6 +157,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_FREE_BYTE_COUNTS_jfieldId;
 		/// <summary>
 		/// Same pattern. The ID lookup is lazy and happens once per field.
 		/// </summary>
@@ -171,6 +178,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_FREE_OFFSETS_jfieldId;
 		/// <summary>
 		/// Same pattern as the other tag properties in this class.
 		/// </summary>
@@ -191,6 +199,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
 		/// <summary>
 		/// Same pattern. Each read returns a wrapper around the current Java value.
 		/// </summary>
@@ -211,6 +220,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_GRAY_RESPONSE_UNIT_jfieldId;
 		/// <summary>
 		/// Same cached-ID getter and setter pattern.
 		/// </summary>
@@ -231,6 +241,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_HALFTONE_HINTS_jfieldId;
 		/// <summary>
 		/// Same pattern. The setter frees its local handle after the store.
 		/// </summary>
@@ -251,6 +262,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_HOST_COMPUTER_jfieldId;
 		[Register ("TIFF_TAG_HOST_COMPUTER")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagHostComputer {
 			get {
@@ -268,6 +280,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_IMAGE_DESCRIPTION_jfieldId;
 		/// <summary>
 		/// Same pattern. The registered name must match the Java field.
 		/// </summary>
@@ -288,6 +301,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_IMAGE_LENGTH_jfieldId;
 		/// <summary>
 		/// Same pattern. This tag and the image width tag are separate Java fields with separate
 		/// cached IDs.
@@ -309,6 +323,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_IMAGE_WIDTH_jfieldId;
 		/// <summary>
 		/// Same pattern as the image length tag.
 		/// </summary>
@@ -329,6 +344,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_INK_NAMES_jfieldId;
 		/// <summary>
 		/// Same pattern. This tag and the ink set tag each keep their own cached ID.
 		/// </summary>
@@ -349,6 +365,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_INK_SET_jfieldId;
 		/// <summary>
 		/// Same pattern as the ink names tag.
 		/// </summary>
@@ -369,6 +386,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_JPEG_ACTABLES_jfieldId;
 		/// <summary>
 		/// Same pattern. The C# name keeps "Actables" as the casing derived from the Java field
 		/// name.
@@ -390,6 +408,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_JPEG_DCTABLES_jfieldId;
 		/// <summary>
 		/// Same pattern as the AC tables tag.
 		/// </summary>
@@ -410,6 +429,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_jfieldId;
 		/// <summary>
 		/// Same pattern as the other tag properties.
 		/// </summary>

@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Android.Content;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 {
@@ -9,6 +8,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 	public abstract partial class AllTagConstants
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH']"
+		static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId;
 		[Register ("TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH")]
 		public static TagInfo TiffTagJpegInterchangeFormatLength {
 			get {
@@ -49,6 +49,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_JPEG_LOSSLESS_PREDICTORS']"
+		static IntPtr TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId;
 		[Register ("TIFF_TAG_JPEG_LOSSLESS_PREDICTORS")]
 		public static TagInfo TiffTagJpegLosslessPredictors {
 			get {
@@ -75,6 +76,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_JPEG_POINT_TRANSFORMS']"
+		static IntPtr TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId;
 		[Register ("TIFF_TAG_JPEG_POINT_TRANSFORMS")]
 		public static TagInfo TiffTagJpegPointTransforms {
 			get {
@@ -100,6 +102,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_JPEG_PROC']"
+		static IntPtr TIFF_TAG_JPEG_PROC_jfieldId;
 		[Register ("TIFF_TAG_JPEG_PROC")]
 		public static TagInfo TiffTagJpegProc {
 			get {
@@ -122,6 +125,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_JPEG_QTABLES']"
+		static IntPtr TIFF_TAG_JPEG_QTABLES_jfieldId;
 		[Register ("TIFF_TAG_JPEG_QTABLES")]
 		public static TagInfo TiffTagJpegQtables {
 			get {
@@ -144,6 +148,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_JPEG_RESTART_INTERVAL']"
+		static IntPtr TIFF_TAG_JPEG_RESTART_INTERVAL_jfieldId;
 		[Register ("TIFF_TAG_JPEG_RESTART_INTERVAL")]
 		public static TagInfo TiffTagJpegRestartInterval {
 			get {
@@ -166,6 +171,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_MAKE']"
+		static IntPtr TIFF_TAG_MAKE_jfieldId;
 		[Register ("TIFF_TAG_MAKE")]
 		public static TagInfo TiffTagMake {
 			get {
@@ -188,6 +194,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_MAX_SAMPLE_VALUE']"
+		static IntPtr TIFF_TAG_MAX_SAMPLE_VALUE_jfieldId;
 		[Register ("TIFF_TAG_MAX_SAMPLE_VALUE")]
 		public static TagInfo TiffTagMaxSampleValue {
 			get {
@@ -210,6 +217,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_MIN_SAMPLE_VALUE']"
+		static IntPtr TIFF_TAG_MIN_SAMPLE_VALUE_jfieldId;
 		[Register ("TIFF_TAG_MIN_SAMPLE_VALUE")]
 		public static TagInfo TiffTagMinSampleValue {
 			get {
@@ -230,6 +238,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_MODEL']"
+		static IntPtr TIFF_TAG_MODEL_jfieldId;
 		[Register ("TIFF_TAG_MODEL")]
 		public static TagInfo TiffTagModel {
 			get {
@@ -250,6 +259,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_NEW_SUBFILE_TYPE']"
+		static IntPtr TIFF_TAG_NEW_SUBFILE_TYPE_jfieldId;
 		[Register ("TIFF_TAG_NEW_SUBFILE_TYPE")]
 		public static TagInfo TiffTagNewSubfileType {
 			get {
@@ -270,6 +280,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_NUMBER_OF_INKS']"
+		static IntPtr TIFF_TAG_NUMBER_OF_INKS_jfieldId;
 		[Register ("TIFF_TAG_NUMBER_OF_INKS")]
 		public static TagInfo TiffTagNumberOfInks {
 			get {
@@ -289,6 +300,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_ORIENTATION']"
+		static IntPtr TIFF_TAG_ORIENTATION_jfieldId;
 		[Register ("TIFF_TAG_ORIENTATION")]
 		public static TagInfo TiffTagOrientation {
 			get {
@@ -309,6 +321,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_PAGE_NAME']"
+		static IntPtr TIFF_TAG_PAGE_NAME_jfieldId;
 		[Register ("TIFF_TAG_PAGE_NAME")]
 		public static TagInfo TiffTagPageName {
 			get {
@@ -329,6 +342,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_PAGE_NUMBER']"
+		static IntPtr TIFF_TAG_PAGE_NUMBER_jfieldId;
 		[Register ("TIFF_TAG_PAGE_NUMBER")]
 		public static TagInfo TiffTagPageNumber {
 			get {
@@ -349,6 +363,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_PHOTOMETRIC_INTERPRETATION']"
+		static IntPtr TIFF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
 		[Register ("TIFF_TAG_PHOTOMETRIC_INTERPRETATION")]
 		public static TagInfo TiffTagPhotometricInterpretation {
 			get {
@@ -369,6 +384,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_PLANAR_CONFIGURATION']"
+		static IntPtr TIFF_TAG_PLANAR_CONFIGURATION_jfieldId;
 		[Register ("TIFF_TAG_PLANAR_CONFIGURATION")]
 		public static TagInfo TiffTagPlanarConfiguration {
 			get {
@@ -389,6 +405,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_PREDICTOR']"
+		static IntPtr TIFF_TAG_PREDICTOR_jfieldId;
 		[Register ("TIFF_TAG_PREDICTOR")]
 		public static TagInfo TiffTagPredictor {
 			get {
@@ -409,6 +426,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='TIFF_TAG_PRIMARY_CHROMATICITIES']"
+		static IntPtr TIFF_TAG_PRIMARY_CHROMATICITIES_jfieldId;
 		[Register ("TIFF_TAG_PRIMARY_CHROMATICITIES")]
 		public static TagInfo TiffTagPrimaryChromaticities {
 			get {

@@ -4,6 +4,7 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	public abstract partial class AllTagConstants : Java.Lang.Object {
 
+		static IntPtr TIFF_TAG_REFERENCE_BLACK_WHITE_jfieldId;
 		/// <summary>
 		/// Each property below wraps a static field of the Java class and reads or writes it on
 		/// every access. The Register name must match the Java field name exactly, since it is the
@@ -46,6 +47,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_RESOLUTION_UNIT_jfieldId;
 		/// <summary>
 		/// The type descriptor passed in the lookup below must match the Java field's declared
 		/// type. A mismatch makes the lookup fail with a Java error, not return zero.
@@ -71,6 +73,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_ROWS_PER_STRIP_jfieldId;
 		/// <summary>
 		/// This property has the same pattern as the ones above: lazy ID lookup, then a read
 		/// through a transferred local reference, or a write through a temporary local reference
@@ -97,6 +100,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_SAMPLES_PER_PIXEL_jfieldId;
 		/// <summary>
 		/// The field name string appears twice in each property. Both copies must be changed
 		/// together, or the getter and setter would bind different fields depending on which ran
@@ -121,6 +125,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_SAMPLE_FORMAT_jfieldId;
 		/// <summary>
 		/// The returned wrapper refers to the same Java TagInfo held in the field. Changes made
 		/// through it are visible to every holder of that object.
@@ -142,6 +147,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_SMAX_SAMPLE_VALUE_jfieldId;
 		/// <summary>
 		/// This binds TIFF_TAG_SMAX_SAMPLE_VALUE under the managed name TiffTagSmaxSampleValue. The
 		/// two names differ only in casing and underscores.
@@ -163,6 +169,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_SMIN_SAMPLE_VALUE_jfieldId;
 		/// <summary>
 		/// This binds TIFF_TAG_SMIN_SAMPLE_VALUE. It is the counterpart of the property above,
 		/// using the same access pattern.
@@ -184,6 +191,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_SOFTWARE_jfieldId;
 		/// <summary>
 		/// The Java field read here holds the TagInfo definition object, not the software name
 		/// stored in an image.
@@ -205,6 +213,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_STRIP_BYTE_COUNTS_jfieldId;
 		/// <summary>
 		/// Strip byte counts and strip offsets are separate Java fields. Each has its own cached
 		/// ID, so one lookup never serves both.
@@ -226,6 +235,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_STRIP_OFFSETS_jfieldId;
 		/// <summary>
 		/// Like every property here, it fails on first access rather than at load time if the Java
 		/// field is absent.
@@ -247,6 +257,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_SUBFILE_TYPE_jfieldId;
 		[Register ("TIFF_TAG_SUBFILE_TYPE")]
 		public static unsafe Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSubfileType {
 			get {
@@ -264,6 +275,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_T4_OPTIONS_jfieldId;
 		/// <summary>
 		/// The Java field name here contains a digit, which is kept as-is in both the name string
 		/// and the Register attribute.
@@ -285,6 +297,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_T6_OPTIONS_jfieldId;
 		[Register ("TIFF_TAG_T6_OPTIONS")]
 		public static unsafe Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagT6Options {
 			get {
@@ -302,6 +315,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_TARGET_PRINTER_jfieldId;
 		[Register ("TIFF_TAG_TARGET_PRINTER")]
 		public static unsafe Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTargetPrinter {
 			get {
@@ -319,6 +333,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_THRESHHOLDING_jfieldId;
 		/// <summary>
 		/// The spelling THRESHHOLDING follows the Java field name. Correcting it in the string
 		/// would make the lookup fail.
@@ -340,6 +355,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_TILE_BYTE_COUNTS_jfieldId;
 		/// <summary>
 		/// Tile byte counts, length, offsets and width each bind their own Java field through
 		/// separate cached IDs.
@@ -361,6 +377,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_TILE_LENGTH_jfieldId;
 		[Register ("TIFF_TAG_TILE_LENGTH")]
 		public static unsafe Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTileLength {
 			get {
@@ -378,6 +395,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_TILE_OFFSETS_jfieldId;
 		[Register ("TIFF_TAG_TILE_OFFSETS")]
 		public static unsafe Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTileOffsets {
 			get {
@@ -395,6 +413,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_TILE_WIDTH_jfieldId;
 		[Register ("TIFF_TAG_TILE_WIDTH")]
 		public static unsafe Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTileWidth {
 			get {
@@ -412,6 +431,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr TIFF_TAG_TRANSFER_FUNCTION_jfieldId;
 		/// <summary>
 		/// This is the last bound field of the class. Properties for further fields would follow
 		/// the same getter and setter pattern.

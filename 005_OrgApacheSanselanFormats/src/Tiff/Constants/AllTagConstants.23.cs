@@ -5,6 +5,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 {
 	public abstract partial class AllTagConstants {
 
+        static IntPtr TIFF_TAG_TRANSFER_RANGE_jfieldId;
         /// <summary>
         /// The name in Register and in the field lookup must match the Java field name exactly. The
         /// type signature must be the JNI form of TagInfo, or GetStaticFieldID fails at run time.
@@ -42,6 +43,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+        static IntPtr TIFF_TAG_UNKNOWN_jfieldId;
         /// <summary>
         /// Same pattern as above: lazy field ID, local reference handed over on read, and a
         /// temporary local reference deleted after write.
@@ -63,6 +65,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+        static IntPtr TIFF_TAG_WHITE_POINT_jfieldId;
         /// <summary>
         /// Same accessor pattern. Only the Java field name differs.
         /// </summary>
@@ -83,6 +86,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+        static IntPtr TIFF_TAG_XMP_jfieldId;
         /// <summary>
         /// Same accessor pattern. Only the Java field name differs.
         /// </summary>
@@ -103,6 +107,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+        static IntPtr TIFF_TAG_XPOSITION_jfieldId;
         /// <summary>
         /// Same accessor pattern. Only the Java field name differs.
         /// </summary>
@@ -123,6 +128,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+        static IntPtr TIFF_TAG_XRESOLUTION_jfieldId;
         /// <summary>
         /// Same accessor pattern. Only the Java field name differs.
         /// </summary>
@@ -143,6 +149,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+        static IntPtr TIFF_TAG_YCBCR_COEFFICIENTS_jfieldId;
         /// <summary>
         /// Same accessor pattern. Only the Java field name differs.
         /// </summary>
@@ -163,6 +170,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+        static IntPtr TIFF_TAG_YCBCR_POSITIONING_jfieldId;
         /// <summary>
         /// Same accessor pattern. Only the Java field name differs.
         /// </summary>
@@ -183,6 +191,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+        static IntPtr TIFF_TAG_YCBCR_SUB_SAMPLING_jfieldId;
         /// <summary>
         /// Same accessor pattern. Only the Java field name differs.
         /// </summary>
@@ -203,6 +212,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+        static IntPtr TIFF_TAG_YPOSITION_jfieldId;
         /// <summary>
         /// Same accessor pattern. Only the Java field name differs.
         /// </summary>
@@ -223,6 +233,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+        static IntPtr TIFF_TAG_YRESOLUTION_jfieldId;
         /// <summary>
         /// Same accessor pattern. Only the Java field name differs.
         /// </summary>

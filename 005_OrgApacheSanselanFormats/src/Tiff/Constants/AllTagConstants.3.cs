@@ -4,6 +4,7 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	public abstract partial class AllTagConstants {
 
+		static IntPtr EXIF_TAG_CAMERA_CALIBRATION_1_jfieldId;
 		/// <summary>
 		/// Each property mirrors one public static field of the bundled Java constants class; the
 		/// Register name must match the Java field name exactly or the binding cannot be resolved
@@ -45,6 +46,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CAMERA_CALIBRATION_2_jfieldId;
 		/// <summary>
 		/// Same pattern as ExifTagCameraCalibration1: cached field ID, owned local reference on
 		/// read, temporary local reference on write.
@@ -67,6 +69,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CAMERA_SERIAL_NUMBER_jfieldId;
 		/// <summary>
 		/// Getter and setter each resolve the ID independently, so either may run first.
 		/// </summary>
@@ -88,6 +91,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CELL_LENGTH_jfieldId;
 		/// <summary>
 		/// The JNI type signature string must match the Java field's declared type, or
 		/// GetStaticFieldID fails with NoSuchFieldError.
@@ -110,6 +114,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CELL_WIDTH_jfieldId;
 		/// <summary>
 		/// Read returns a wrapper whose lifetime is managed by the runtime; write leaves the
 		/// caller's object untouched.
@@ -132,6 +137,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CFALAYOUT_jfieldId;
 		/// <summary>
 		/// The managed name keeps the Java field's casing as it stands; only the Register string
 		/// ties it to the Java field.
@@ -154,6 +160,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CFAPATTERN_jfieldId;
 		/// <summary>
 		/// A separate cached ID per field is required, since IDs are not shared between fields.
 		/// </summary>
@@ -175,6 +182,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CFAPATTERN_2_jfieldId;
 		/// <summary>
 		/// Distinct from ExifTagCfapattern; each maps to its own Java field and ID.
 		/// </summary>
@@ -196,6 +204,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CFAPLANE_COLOR_jfieldId;
 		/// <summary>
 		/// Same lookup and ownership rules as the properties above.
 		/// </summary>
@@ -217,6 +226,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CFAREPEAT_PATTERN_DIM_jfieldId;
 		/// <summary>
 		/// Same lookup and ownership rules as the properties above.
 		/// </summary>
@@ -238,6 +248,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CHROMA_BLUR_RADIUS_jfieldId;
 		/// <summary>
 		/// Same lookup and ownership rules as the properties above.
 		/// </summary>
@@ -259,6 +270,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CLEAN_FAX_DATA_jfieldId;
 		/// <summary>
 		/// Same lookup and ownership rules as the properties above.
 		/// </summary>
@@ -280,6 +292,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CLIP_PATH_jfieldId;
 		/// <summary>
 		/// Same lookup and ownership rules as the properties above.
 		/// </summary>
@@ -301,6 +314,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CODING_METHODS_jfieldId;
 		/// <summary>
 		/// Same lookup and ownership rules as the properties above.
 		/// </summary>
@@ -322,6 +336,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_COLOR_CHARACTERIZATION_jfieldId;
 		/// <summary>
 		/// Same lookup and ownership rules as the properties above.
 		/// </summary>
@@ -343,6 +358,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_COLOR_MAP_jfieldId;
 		/// <summary>
 		/// Same lookup and ownership rules as the properties above.
 		/// </summary>
@@ -364,6 +380,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_COLOR_MATRIX_1_jfieldId;
 		/// <summary>
 		/// Paired with ExifTagColorMatrix2; each is its own Java field and cached ID.
 		/// </summary>
@@ -385,6 +402,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_COLOR_MATRIX_2_jfieldId;
 		[global::Android.Runtime.Register ("EXIF_TAG_COLOR_MATRIX_2")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorMatrix2 {
 			get {
@@ -403,6 +421,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_COLOR_RESPONSE_UNIT_jfieldId;
 		/// <summary>
 		/// Same lookup and ownership rules as the properties above.
 		/// </summary>
@@ -424,6 +443,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_COLOR_SEQUENCE_jfieldId;
 		/// <summary>
 		/// Same lookup and ownership rules as the properties above.
 		/// </summary>

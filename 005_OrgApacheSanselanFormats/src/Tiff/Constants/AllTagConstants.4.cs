@@ -4,6 +4,7 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	public abstract partial class AllTagConstants {
 
+		static IntPtr EXIF_TAG_COLOR_SPACE_jfieldId;
 		/// <summary>
 		/// Each property in this class maps one Java static field, named in the Register attribute,
 		/// onto a C# static property. The Java name here must match the name passed to
@@ -47,6 +48,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_COLOR_TABLE_jfieldId;
 		/// <summary>
 		/// Same getter and setter pattern as ExifTagColorSpace, bound to the Java field
 		/// EXIF_TAG_COLOR_TABLE.
@@ -73,6 +75,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_COMPONENTS_CONFIGURATION_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_COMPONENTS_CONFIGURATION. The name appears three times in this property,
 		/// and all three must match.
@@ -96,6 +99,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_COMPRESSED_BITS_PER_PIXEL_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_COMPRESSED_BITS_PER_PIXEL with the same cached-ID access.
 		/// </summary>
@@ -116,6 +120,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_COMPRESSION_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_COMPRESSION with the same cached-ID access.
 		/// </summary>
@@ -138,6 +143,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES with the same cached-ID access.
 		/// </summary>
@@ -158,6 +164,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CONTRAST_1_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_CONTRAST_1. The numeric suffix is part of the Java name, and the C# name
 		/// drops the underscore.
@@ -179,6 +186,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CONTRAST_2_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_CONTRAST_2, the second of the two contrast fields, which are looked up
 		/// separately.
@@ -200,6 +208,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CONVERTER_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_CONVERTER with the same cached-ID access.
 		/// </summary>
@@ -220,6 +229,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_COPYRIGHT_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_COPYRIGHT with the same cached-ID access.
 		/// </summary>
@@ -240,6 +250,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CREATE_DATE_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_CREATE_DATE. This is a separate Java field from
 		/// EXIF_TAG_DATE_TIME_ORIGINAL below, with its own cached ID.
@@ -261,6 +272,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CURRENT_ICCPROFILE_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_CURRENT_ICCPROFILE. The C# name keeps the Java spelling as a single word,
 		/// Iccprofile.
@@ -282,6 +294,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX with the same cached-ID access.
 		/// </summary>
@@ -302,6 +315,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_CUSTOM_RENDERED_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_CUSTOM_RENDERED with the same cached-ID access.
 		/// </summary>
@@ -322,6 +336,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DATA_TYPE_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_DATA_TYPE with the same cached-ID access.
 		/// </summary>
@@ -342,6 +357,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DATE_TIME_ORIGINAL_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_DATE_TIME_ORIGINAL with the same cached-ID access.
 		/// </summary>
@@ -362,6 +378,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DECODE_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_DECODE with the same cached-ID access.
 		/// </summary>
@@ -382,6 +399,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DEFAULT_CROP_ORIGIN_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_DEFAULT_CROP_ORIGIN, which is paired by name with the crop size field
 		/// below. Each still has its own field ID.
@@ -403,6 +421,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DEFAULT_CROP_SIZE_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_DEFAULT_CROP_SIZE with the same cached-ID access.
 		/// </summary>
@@ -423,6 +442,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DEFAULT_IMAGE_COLOR_jfieldId;
 		/// <summary>
 		/// Binds EXIF_TAG_DEFAULT_IMAGE_COLOR with the same cached-ID access.
 		/// </summary>

@@ -3,6 +3,7 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	public abstract partial class AllTagConstants {
+    static IntPtr EXIF_TAG_EXPOSURE_MODE_jfieldId;
     /// <summary>
     /// Each property here follows one pattern: a lazily cached field ID, a read through a
     /// transferred local reference, and a write through a temporary local reference that is deleted
@@ -46,6 +47,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_EXPOSURE_PROGRAM_jfieldId;
     /// <summary>
     /// This property follows the same pattern as ExifTagExposureMode. Only the Java field name and
     /// its cached ID differ.
@@ -73,6 +75,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_EXPOSURE_TIME_jfieldId;
     /// <summary>
     /// The cached ID variable must belong to this field alone. If one is reused from another
     /// property, the read silently returns the wrong descriptor.
@@ -96,6 +99,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_EXTRA_SAMPLES_jfieldId;
     [Register ("EXIF_TAG_EXTRA_SAMPLES")]
     public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExtraSamples {
       get {
@@ -115,6 +119,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_FAX_PROFILE_jfieldId;
     /// <summary>
     /// Fax tags are exposed through the same TagInfo type as the camera tags, so the same signature
     /// string applies.
@@ -138,6 +143,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_FAX_RECV_PARAMS_jfieldId;
     [Register ("EXIF_TAG_FAX_RECV_PARAMS")]
     public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFaxRecvParams {
       get {
@@ -157,6 +163,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_FAX_RECV_TIME_jfieldId;
     [Register ("EXIF_TAG_FAX_RECV_TIME")]
     public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFaxRecvTime {
       get {
@@ -176,6 +183,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_FAX_SUB_ADDRESS_jfieldId;
     [Register ("EXIF_TAG_FAX_SUB_ADDRESS")]
     public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFaxSubAddress {
       get {
@@ -195,6 +203,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_FILE_SOURCE_jfieldId;
     /// <summary>
     /// This property follows the same read and write pattern. Only the field name differs.
     /// </summary>
@@ -217,6 +226,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_FILL_ORDER_jfieldId;
     [Register ("EXIF_TAG_FILL_ORDER")]
     public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFillOrder {
       get {
@@ -236,6 +246,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_FLASH_jfieldId;
     /// <summary>
     /// EXIF_TAG_FLASH and EXIF_TAG_FLASHPIX_VERSION are separate Java fields with separate cached
     /// IDs. Keep the names distinct when editing.
@@ -259,6 +270,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_FLASHPIX_VERSION_jfieldId;
     [Register ("EXIF_TAG_FLASHPIX_VERSION")]
     public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFlashpixVersion {
       get {
@@ -278,6 +290,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_FLASH_ENERGY_jfieldId;
     [Register ("EXIF_TAG_FLASH_ENERGY")]
     public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFlashEnergy {
       get {
@@ -297,6 +310,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_FLASH_ENERGY_EXIF_IFD_jfieldId;
     /// <summary>
     /// This descriptor and ExifTagFlashEnergy are two distinct Java fields. Replacing one leaves
     /// the other unchanged.
@@ -320,6 +334,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_FNUMBER_jfieldId;
     /// <summary>
     /// The managed name FNUMBER is kept as a single word, matching the Java field name as it
     /// stands.
@@ -343,6 +358,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_FOCAL_LENGTH_jfieldId;
     [Register ("EXIF_TAG_FOCAL_LENGTH")]
     public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFocalLength {
       get {
@@ -362,6 +378,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_FOCAL_LENGTH_IN_35MM_FORMAT_jfieldId;
     /// <summary>
     /// The Java name contains the digits 35MM. The managed name keeps them as 35mm, and the string
     /// passed to JNI must stay in upper case.
@@ -385,6 +402,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT_jfieldId;
     [Register ("EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT")]
     public static Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagFocalPlaneResolutionUnit {
       get {
@@ -404,6 +422,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
       }
     }
     
+    static IntPtr EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT_EXIF_IFD_jfieldId;
     /// <summary>
     /// This descriptor pairs with ExifTagFocalPlaneResolutionUnit but lives in its own field. A
     /// write to one does not change the other.

@@ -6,6 +6,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/constants/AllTagConstants")]
 	public abstract partial class AllTagConstants {
 
+		static IntPtr EXIF_TAG_FOCAL_PLANE_XRESOLUTION_jfieldId;
 		/// <summary>
 		/// Each property below follows one pattern: it reads or writes a public static field of the
 		/// Java class, and every call goes to the Java side. No value is cached here, so a change
@@ -52,6 +53,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_FOCAL_PLANE_XRESOLUTION_EXIF_IFD_jfieldId;
 		/// <summary>
 		/// This entry follows the same get and set pattern as ExifTagFocalPlaneXresolution. It is a
 		/// separate Java field with its own cached ID, so the two never share a lookup.
@@ -76,6 +78,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_FOCAL_PLANE_YRESOLUTION_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern. The Java field name in Register and in the lookup
 		/// strings must stay identical.
@@ -97,6 +100,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_FOCAL_PLANE_YRESOLUTION_EXIF_IFD_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern. It is a different Java field from
 		/// ExifTagFocalPlaneYresolution, even though it shares the prefix.
@@ -118,6 +122,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_FREE_BYTE_COUNTS_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern. Get returns a fresh wrapper lookup each time, and
 		/// set changes the value for the whole process.
@@ -139,6 +144,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_FREE_OFFSETS_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern and caches its own field ID.
 		/// </summary>
@@ -159,6 +165,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_GAIN_CONTROL_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern and caches its own field ID.
 		/// </summary>
@@ -179,6 +186,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_GAMMA_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern and caches its own field ID.
 		/// </summary>
@@ -199,6 +207,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_GDALMETADATA_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern. The Java field name is used exactly as it stands.
 		/// </summary>
@@ -219,6 +228,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_GDALNO_DATA_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern. The Java field name is used exactly as it stands.
 		/// </summary>
@@ -239,6 +249,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_GEO_TIFF_ASCII_PARAMS_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern and caches its own field ID.
 		/// </summary>
@@ -259,6 +270,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_GEO_TIFF_DIRECTORY_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern and caches its own field ID.
 		/// </summary>
@@ -279,6 +291,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_GEO_TIFF_DOUBLE_PARAMS_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern and caches its own field ID.
 		/// </summary>
@@ -299,6 +312,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_GLOBAL_PARAMETERS_IFD_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern and caches its own field ID.
 		/// </summary>
@@ -319,6 +333,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_GPSINFO_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern. The Java field name is used exactly as it stands.
 		/// </summary>
@@ -339,6 +354,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern and caches its own field ID.
 		/// </summary>
@@ -359,6 +375,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_GRAY_RESPONSE_UNIT_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern and caches its own field ID.
 		/// </summary>
@@ -379,6 +396,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_HALFTONE_HINTS_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern and caches its own field ID.
 		/// </summary>
@@ -399,6 +417,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_HCUSAGE_jfieldId;
 		/// <summary>
 		/// This entry follows the same pattern. The Java field name is used exactly as it stands.
 		/// </summary>

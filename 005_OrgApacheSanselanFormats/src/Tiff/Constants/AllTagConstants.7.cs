@@ -7,6 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 {
 	public abstract partial class AllTagConstants
 	{
+		static IntPtr EXIF_TAG_HEIGHT_RESOLUTION_jfieldId;
 		/// <summary>
 		/// The Register name must stay identical to the Java field name used in the lookups below.
 		/// The binding matches the property to the Java member by this string.
@@ -47,6 +48,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_HOST_COMPUTER_jfieldId;
 		/// <summary>
 		/// This property follows the same pattern as the height resolution tag. It uses a cached
 		/// field ID, a getter that owns the returned local reference, and a setter that frees its
@@ -69,6 +71,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_ICC_PROFILE_jfieldId;
 		/// <summary>
 		/// Same access pattern as above. Any change to the field name must be made in both the
 		/// getter and setter lookups and in the Register name together.
@@ -90,6 +93,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_BYTE_COUNT_jfieldId;
 		/// <summary>
 		/// Same pattern. The signature string names TagInfo as the field type, so this accessor
 		/// works only while the Java field keeps that declared type.
@@ -111,6 +115,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_COLOR_INDICATOR_jfieldId;
 		/// <summary>
 		/// Same pattern, with one cached field ID per Java field. IDs are never shared between
 		/// properties, because each one names a different field.
@@ -132,6 +137,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_COLOR_VALUE_jfieldId;
 		/// <summary>
 		/// Same pattern as the properties above.
 		/// </summary>
@@ -152,6 +158,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_DATA_DISCARD_jfieldId;
 		/// <summary>
 		/// Same pattern. Assigning here changes the shared Java constant for the whole process.
 		/// </summary>
@@ -172,6 +179,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_DEPTH_jfieldId;
 		/// <summary>
 		/// Same pattern as the properties above.
 		/// </summary>
@@ -192,6 +200,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_DESCRIPTION_jfieldId;
 		/// <summary>
 		/// Same pattern. The getter may return a new wrapper on each read, so compare the returned
 		/// values by their Java identity, not by wrapper reference.
@@ -213,6 +222,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_HEIGHT_jfieldId;
 		/// <summary>
 		/// Same pattern. This field and the IFD0 variant below are separate Java fields with
 		/// separate cached IDs.
@@ -234,6 +244,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_HEIGHT_IFD0_jfieldId;
 		/// <summary>
 		/// Same pattern, with its own field ID kept apart from the plain image height entry.
 		/// </summary>
@@ -254,6 +265,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_HISTORY_jfieldId;
 		/// <summary>
 		/// Same pattern. This and the Exif IFD variant below are separate Java fields.
 		/// </summary>
@@ -274,6 +286,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_HISTORY_EXIF_IFD_jfieldId;
 		/// <summary>
 		/// Same pattern, with its own cached field ID.
 		/// </summary>
@@ -294,6 +307,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_ID_jfieldId;
 		/// <summary>
 		/// Same pattern as the properties above.
 		/// </summary>
@@ -314,6 +328,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_LAYER_jfieldId;
 		/// <summary>
 		/// Same pattern as the properties above.
 		/// </summary>
@@ -334,6 +349,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_NUMBER_jfieldId;
 		/// <summary>
 		/// Same pattern. This and the Exif IFD variant below are separate Java fields.
 		/// </summary>
@@ -354,6 +370,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_NUMBER_EXIF_IFD_jfieldId;
 		/// <summary>
 		/// Same pattern, with its own cached field ID.
 		/// </summary>
@@ -374,6 +391,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_OFFSET_jfieldId;
 		/// <summary>
 		/// Same pattern as the properties above.
 		/// </summary>
@@ -394,6 +412,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static IntPtr EXIF_TAG_IMAGE_SOURCE_DATA_jfieldId;
 		/// <summary>
 		/// Same pattern. As with every setter in this class, the temporary local reference is
 		/// deleted once the store is done.

@@ -4,6 +4,7 @@ using Java.Lang;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	public abstract partial class AllTagConstants {
+		static IntPtr EXIF_TAG_IMAGE_TYPE_jfieldId;
 		/// <summary>
 		/// The Register name must match the Java field name, and so must the string passed to
 		/// GetStaticFieldID. If a name or the type signature does not match the Java class, the
@@ -42,6 +43,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_IMAGE_UNIQUE_ID_jfieldId;
 		/// <summary>
 		/// This property follows the same pattern as ExifTagImageType: a lazily cached field ID, a
 		/// getter that hands off the local reference, and a setter that frees its own local
@@ -65,6 +67,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_IMAGE_WIDTH_jfieldId;
 		/// <summary>
 		/// This binds the width tag. A separate IFD0 variant is bound below under its own Java
 		/// field name, so each name has its own cached ID.
@@ -85,6 +88,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_IMAGE_WIDTH_IFD0_jfieldId;
 		/// <summary>
 		/// The field name ends in _IFD0 and must stay distinct from EXIF_TAG_IMAGE_WIDTH. Sharing
 		/// one cached ID between the two would read the wrong field.
@@ -108,6 +112,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_INDEXED_jfieldId;
 		[Register ("EXIF_TAG_INDEXED")]
 		public static TagInfo ExifTagIndexed	{
 			get {
@@ -124,6 +129,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_INK_NAMES_jfieldId;
 		/// <summary>
 		/// This uses the same lazy lookup and reference handling as the properties above.
 		/// </summary>
@@ -143,6 +149,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_INK_SET_jfieldId;
 		[Register ("EXIF_TAG_INK_SET")]
 		public static TagInfo ExifTagInkSet	{
 			get {
@@ -159,6 +166,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_INTERGRAPH_FLAG_REGISTERS_jfieldId;
 		/// <summary>
 		/// The Java field name is used exactly as the Java class spells it. The managed name is
 		/// derived from it, so renaming either side alone breaks the binding.
@@ -179,6 +187,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_INTERGRAPH_MATRIX_jfieldId;
 		[Register ("EXIF_TAG_INTERGRAPH_MATRIX")]
 		public static TagInfo ExifTagIntergraphMatrix	{
 			get {
@@ -195,6 +204,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_INTERGRAPH_PACKET_DATA_jfieldId;
 		[Register ("EXIF_TAG_INTERGRAPH_PACKET_DATA")]
 		public static TagInfo ExifTagIntergraphPacketData	{
 			get {
@@ -211,6 +221,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_INTERLACE_jfieldId;
 		/// <summary>
 		/// Assigning this property replaces the tag definition for the whole process, not only for
 		/// one image.
@@ -231,6 +242,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_INTEROP_INDEX_jfieldId;
 		/// <summary>
 		/// The getter and setter share one cached field ID, as for every tag here.
 		/// </summary>
@@ -250,6 +262,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_INTEROP_OFFSET_jfieldId;
 		[Register ("EXIF_TAG_INTEROP_OFFSET")]
 		public static TagInfo ExifTagInteropOffset	{
 			get {
@@ -266,6 +279,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_INTEROP_VERSION_jfieldId;
 		[Register ("EXIF_TAG_INTEROP_VERSION")]
 		public static TagInfo ExifTagInteropVersion	{
 			get {
@@ -282,6 +296,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_IPTC_NAA_jfieldId;
 		/// <summary>
 		/// This uses the same pattern as the other tags. A null assignment stores a Java null, and
 		/// later reads then return null.
@@ -302,6 +317,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_ISO_jfieldId;
 		/// <summary>
 		/// The field ID slot starts at zero and is filled on the first get or set.
 		/// </summary>
@@ -321,6 +337,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_IT8HEADER_jfieldId;
 		/// <summary>
 		/// The managed name keeps the Java spelling "IT8HEADER" as one word, so Register and the
 		/// lookup string must both use it unchanged.
@@ -341,6 +358,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_JPEGACTABLES_jfieldId;
 		/// <summary>
 		/// The Java name has no separator inside "JPEGACTABLES", and the lookup string must match
 		/// it exactly.
@@ -361,6 +379,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_JPEGDCTABLES_jfieldId;
 		/// <summary>
 		/// As with the AC tables, the lookup string copies the Java field name letter for letter.
 		/// </summary>
@@ -380,6 +399,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 				JNIEnv.DeleteLocalRef (__value);
 			}
 		}
+		static IntPtr EXIF_TAG_JPEGLOSSLESS_PREDICTORS_jfieldId;
 		/// <summary>
 		/// This is the last tag in this part of the class. It caches its field ID and handles
 		/// references like every other property here.

@@ -6,6 +6,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	public abstract partial class AllTagConstants {
 	
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_JPEGPOINT_TRANSFORMS']"
+		static IntPtr EXIF_TAG_JPEGPOINT_TRANSFORMS_jfieldId;
 		[Register ("EXIF_TAG_JPEGPOINT_TRANSFORMS")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegpointTransforms {
 			get {
@@ -42,6 +43,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_JPEGPROC']"
+		static IntPtr EXIF_TAG_JPEGPROC_jfieldId;
 		[Register ("EXIF_TAG_JPEGPROC")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegproc {
 			// The same lazy lookup as above. The name and the type signature must match the Java
@@ -70,6 +72,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_JPEGQTABLES']"
+		static IntPtr EXIF_TAG_JPEGQTABLES_jfieldId;
 		[Register ("EXIF_TAG_JPEGQTABLES")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegqtables {
 			// Each property keeps its own cached field ID. IDs are never shared between fields,
@@ -99,6 +102,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_JPEGRESTART_INTERVAL']"
+		static IntPtr EXIF_TAG_JPEGRESTART_INTERVAL_jfieldId;
 		[Register ("EXIF_TAG_JPEGRESTART_INTERVAL")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegrestartInterval {
 			// The check compares against IntPtr.Zero because a valid field ID is never zero.
@@ -123,6 +127,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_JPEGTABLES']"
+		static IntPtr EXIF_TAG_JPEGTABLES_jfieldId;
 		[Register ("EXIF_TAG_JPEGTABLES")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpegtables {
 			// The field name string is the Java name, not the .NET property name. Renaming the
@@ -149,6 +154,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2']"
+		static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2_jfieldId;
 		[Register ("EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawLengthIfd2 {
 			// The same lookup-once pattern applies to every property in this class.
@@ -171,6 +177,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD']"
+		static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD_jfieldId;
 		[Register ("EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawLengthSubIfd {
 			// The signature names the Java TagInfo type. It must change if the Java field type
@@ -193,6 +200,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2']"
+		static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2_jfieldId;
 		[Register ("EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawLengthSubIfd2 {
 			// The ID is cached in a static field, so it lives as long as the class.
@@ -214,6 +222,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_JPG_FROM_RAW_START_IFD2']"
+		static IntPtr EXIF_TAG_JPG_FROM_RAW_START_IFD2_jfieldId;
 		[Register ("EXIF_TAG_JPG_FROM_RAW_START_IFD2")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawStartIfd2 {
 			// The lookup happens on first use only.
@@ -235,6 +244,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD']"
+		static IntPtr EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD_jfieldId;
 		[Register ("EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawStartSubIfd {
 			// The field ID is resolved lazily.
@@ -256,6 +266,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD2']"
+		static IntPtr EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD2_jfieldId;
 		[Register ("EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD2")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagJpgFromRawStartSubIfd2 {
 			// The cached ID is reused after the first lookup.
@@ -277,6 +288,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_LEAF_DATA']"
+		static IntPtr EXIF_TAG_LEAF_DATA_jfieldId;
 		[Register ("EXIF_TAG_LEAF_DATA")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLeafData {
 			// The lookup runs once per field.
@@ -298,6 +310,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_LEAF_SUB_IFD']"
+		static IntPtr EXIF_TAG_LEAF_SUB_IFD_jfieldId;
 		[Register ("EXIF_TAG_LEAF_SUB_IFD")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLeafSubIfd {
 			// The field ID is cached lazily.
@@ -319,6 +332,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_LENS']"
+		static IntPtr EXIF_TAG_LENS_jfieldId;
 		[Register ("EXIF_TAG_LENS")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLens {
 			// The field is looked up by its exact Java name and type.
@@ -340,6 +354,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_LIGHT_SOURCE']"
+		static IntPtr EXIF_TAG_LIGHT_SOURCE_jfieldId;
 		[Register ("EXIF_TAG_LIGHT_SOURCE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLightSource {
 			// The ID lookup happens on first access.
@@ -361,6 +376,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_LINEARIZATION_TABLE']"
+		static IntPtr EXIF_TAG_LINEARIZATION_TABLE_jfieldId;
 		[Register ("EXIF_TAG_LINEARIZATION_TABLE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLinearizationTable {
 			// The field ID is cached for later calls.
@@ -382,6 +398,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_LINEAR_RESPONSE_LIMIT']"
+		static IntPtr EXIF_TAG_LINEAR_RESPONSE_LIMIT_jfieldId;
 		[Register ("EXIF_TAG_LINEAR_RESPONSE_LIMIT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLinearResponseLimit {
 			// The field is resolved once and then reused.
@@ -403,6 +420,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_LOCALIZED_CAMERA_MODEL']"
+		static IntPtr EXIF_TAG_LOCALIZED_CAMERA_MODEL_jfieldId;
 		[Register ("EXIF_TAG_LOCALIZED_CAMERA_MODEL")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLocalizedCameraModel {
 			// The field ID is looked up lazily.
@@ -424,6 +442,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MAKE']"
+		static IntPtr EXIF_TAG_MAKE_jfieldId;
 		[Register ("EXIF_TAG_MAKE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMake {
 			// The cached ID spares a lookup on each access.

@@ -15,6 +15,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='ALL_TAGS']"
+		static IntPtr ALL_TAGS_jfieldId;
 		[Register ("ALL_TAGS")]
 		public static unsafe global::System.Collections.Generic.IList<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> AllTags {
 			// Each read fetches the Java array again, so a caller holding the returned list does
@@ -49,6 +50,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='ALL_EXIF_TAGS']"
+		static IntPtr ALL_EXIF_TAGS_jfieldId;
 		[Register ("ALL_EXIF_TAGS")]
 		public static unsafe global::System.Collections.Generic.IList<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> AllExifTags {
 			// This works like AllTags but reads the ALL_EXIF_TAGS field, and each read returns a
@@ -81,6 +83,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_ACTIVE_AREA']"
+		static IntPtr EXIF_TAG_ACTIVE_AREA_jfieldId;
 		[Register ("EXIF_TAG_ACTIVE_AREA")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagActiveArea {
 			// Each single-tag property follows one pattern: cache the field ID, read the static
@@ -114,6 +117,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_AFCP_IPTC']"
+		static IntPtr EXIF_TAG_AFCP_IPTC_jfieldId;
 		[Register ("EXIF_TAG_AFCP_IPTC")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAfcpIptc {
 			// The getter wraps the EXIF_TAG_AFCP_IPTC field in the same way as ExifTagActiveArea,
@@ -136,6 +140,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_ALIAS_LAYER_METADATA']"
+		static IntPtr EXIF_TAG_ALIAS_LAYER_METADATA_jfieldId;
 		[Register ("EXIF_TAG_ALIAS_LAYER_METADATA")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAliasLayerMetadata {
 			// The ID for EXIF_TAG_ALIAS_LAYER_METADATA is cached on the first read or write,
@@ -158,6 +163,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_ALPHA_BYTE_COUNT']"
+		static IntPtr EXIF_TAG_ALPHA_BYTE_COUNT_jfieldId;
 		[Register ("EXIF_TAG_ALPHA_BYTE_COUNT")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAlphaByteCount {
 			// The getter reads EXIF_TAG_ALPHA_BYTE_COUNT on every call, so it reflects any earlier
@@ -180,6 +186,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_ALPHA_DATA_DISCARD']"
+		static IntPtr EXIF_TAG_ALPHA_DATA_DISCARD_jfieldId;
 		[Register ("EXIF_TAG_ALPHA_DATA_DISCARD")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAlphaDataDiscard {
 			// EXIF_TAG_ALPHA_DATA_DISCARD is read with the same single-object signature and
@@ -201,6 +208,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_ALPHA_OFFSET']"
+		static IntPtr EXIF_TAG_ALPHA_OFFSET_jfieldId;
 		[Register ("EXIF_TAG_ALPHA_OFFSET")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAlphaOffset {
 			// The cached field ID for EXIF_TAG_ALPHA_OFFSET stays valid while the Java class stays
@@ -221,6 +229,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_ANALOG_BALANCE']"
+		static IntPtr EXIF_TAG_ANALOG_BALANCE_jfieldId;
 		[Register ("EXIF_TAG_ANALOG_BALANCE")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAnalogBalance {
 			// The getter fetches the current EXIF_TAG_ANALOG_BALANCE object, and the wrapper takes
@@ -242,6 +251,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_ANNOTATIONS']"
+		static IntPtr EXIF_TAG_ANNOTATIONS_jfieldId;
 		[Register ("EXIF_TAG_ANNOTATIONS")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAnnotations {
 			// EXIF_TAG_ANNOTATIONS uses its own cached ID, separate from the IDs of the other
@@ -262,6 +272,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_ANTI_ALIAS_STRENGTH']"
+		static IntPtr EXIF_TAG_ANTI_ALIAS_STRENGTH_jfieldId;
 		[Register ("EXIF_TAG_ANTI_ALIAS_STRENGTH")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAntiAliasStrength {
 			// The getter reads EXIF_TAG_ANTI_ALIAS_STRENGTH again on every access rather than
@@ -282,6 +293,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_APERTURE_VALUE']"
+		static IntPtr EXIF_TAG_APERTURE_VALUE_jfieldId;
 		[Register ("EXIF_TAG_APERTURE_VALUE")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagApertureValue {
 			// The field ID for EXIF_TAG_APERTURE_VALUE is looked up lazily and then reused for
@@ -303,6 +315,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_APPLICATION_NOTES']"
+		static IntPtr EXIF_TAG_APPLICATION_NOTES_jfieldId;
 		[Register ("EXIF_TAG_APPLICATION_NOTES")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagApplicationNotes {
 			// EXIF_TAG_APPLICATION_NOTES is wrapped with ownership transfer, so the getter does
@@ -323,6 +336,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_ARTIST']"
+		static IntPtr EXIF_TAG_ARTIST_jfieldId;
 		[Register ("EXIF_TAG_ARTIST")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagArtist {
 			// The getter returns the TagInfo currently stored in EXIF_TAG_ARTIST. A write through
@@ -345,6 +359,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_AS_SHOT_ICCPROFILE']"
+		static IntPtr EXIF_TAG_AS_SHOT_ICCPROFILE_jfieldId;
 		[Register ("EXIF_TAG_AS_SHOT_ICCPROFILE")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAsShotIccprofile {
 			// The Java field name EXIF_TAG_AS_SHOT_ICCPROFILE must match exactly, or the ID lookup
@@ -365,6 +380,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_AS_SHOT_NEUTRAL']"
+		static IntPtr EXIF_TAG_AS_SHOT_NEUTRAL_jfieldId;
 		[Register ("EXIF_TAG_AS_SHOT_NEUTRAL")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAsShotNeutral {
 			// EXIF_TAG_AS_SHOT_NEUTRAL is cached, read and wrapped like the other single-tag
@@ -385,6 +401,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX']"
+		static IntPtr EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX_jfieldId;
 		[Register ("EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAsShotPreProfileMatrix {
 			// The lookup uses the name EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX and the TagInfo object
@@ -407,6 +424,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_AS_SHOT_WHITE_XY']"
+		static IntPtr EXIF_TAG_AS_SHOT_WHITE_XY_jfieldId;
 		[Register ("EXIF_TAG_AS_SHOT_WHITE_XY")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAsShotWhiteXy {
 			// EXIF_TAG_AS_SHOT_WHITE_XY has its own cached ID, resolved on the first read or
@@ -427,6 +445,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_BACKGROUND_COLOR_INDICATOR']"
+		static IntPtr EXIF_TAG_BACKGROUND_COLOR_INDICATOR_jfieldId;
 		[Register ("EXIF_TAG_BACKGROUND_COLOR_INDICATOR")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBackgroundColorIndicator {
 			// The getter reads EXIF_TAG_BACKGROUND_COLOR_INDICATOR fresh each time and wraps it

@@ -9,6 +9,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
     {
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MAKER_NOTE']"
+        static IntPtr EXIF_TAG_MAKER_NOTE_jfieldId;
         [Register ("EXIF_TAG_MAKER_NOTE")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMakerNote {
             // Getter for the Java static field EXIF_TAG_MAKER_NOTE. Each read builds a managed
@@ -50,6 +51,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MAKER_NOTE_SAFETY']"
+        static IntPtr EXIF_TAG_MAKER_NOTE_SAFETY_jfieldId;
         [Register ("EXIF_TAG_MAKER_NOTE_SAFETY")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMakerNoteSafety {
             // Reads EXIF_TAG_MAKER_NOTE_SAFETY with the same cached-ID and ownership-transfer
@@ -75,6 +77,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MASKED_AREAS']"
+        static IntPtr EXIF_TAG_MASKED_AREAS_jfieldId;
         [Register ("EXIF_TAG_MASKED_AREAS")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMaskedAreas {
             // Reads EXIF_TAG_MASKED_AREAS; a fresh lookup happens only while the cached ID is
@@ -98,6 +101,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MATTEING']"
+        static IntPtr EXIF_TAG_MATTEING_jfieldId;
         [Register ("EXIF_TAG_MATTEING")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMatteing {
             // Reads EXIF_TAG_MATTEING. The spelling must match the Java field name as it stands.
@@ -122,6 +126,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MAX_APERTURE_VALUE']"
+        static IntPtr EXIF_TAG_MAX_APERTURE_VALUE_jfieldId;
         [Register ("EXIF_TAG_MAX_APERTURE_VALUE")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMaxApertureValue {
             // Reads EXIF_TAG_MAX_APERTURE_VALUE through the lazily cached field ID.
@@ -144,6 +149,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MAX_SAMPLE_VALUE']"
+        static IntPtr EXIF_TAG_MAX_SAMPLE_VALUE_jfieldId;
         [Register ("EXIF_TAG_MAX_SAMPLE_VALUE")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMaxSampleValue {
             // Reads EXIF_TAG_MAX_SAMPLE_VALUE; it pairs with ExifTagMinSampleValue below.
@@ -166,6 +172,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MDCOLOR_TABLE']"
+        static IntPtr EXIF_TAG_MDCOLOR_TABLE_jfieldId;
         [Register ("EXIF_TAG_MDCOLOR_TABLE")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdcolorTable {
             // Reads EXIF_TAG_MDCOLOR_TABLE with the same lazy field-ID caching.
@@ -188,6 +195,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MDFILE_TAG']"
+        static IntPtr EXIF_TAG_MDFILE_TAG_jfieldId;
         [Register ("EXIF_TAG_MDFILE_TAG")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdfileTag {
             // Reads EXIF_TAG_MDFILE_TAG.
@@ -210,6 +218,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MDFILE_UNITS']"
+        static IntPtr EXIF_TAG_MDFILE_UNITS_jfieldId;
         [Register ("EXIF_TAG_MDFILE_UNITS")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdfileUnits {
             // Reads EXIF_TAG_MDFILE_UNITS.
@@ -232,6 +241,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MDLAB_NAME']"
+        static IntPtr EXIF_TAG_MDLAB_NAME_jfieldId;
         [Register ("EXIF_TAG_MDLAB_NAME")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdlabName {
             // Reads EXIF_TAG_MDLAB_NAME.
@@ -254,6 +264,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MDPREP_DATE']"
+        static IntPtr EXIF_TAG_MDPREP_DATE_jfieldId;
         [Register ("EXIF_TAG_MDPREP_DATE")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdprepDate {
             // Reads EXIF_TAG_MDPREP_DATE.
@@ -276,6 +287,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MDPREP_TIME']"
+        static IntPtr EXIF_TAG_MDPREP_TIME_jfieldId;
         [Register ("EXIF_TAG_MDPREP_TIME")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdprepTime {
             // Reads EXIF_TAG_MDPREP_TIME.
@@ -298,6 +310,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MDSAMPLE_INFO']"
+        static IntPtr EXIF_TAG_MDSAMPLE_INFO_jfieldId;
         [Register ("EXIF_TAG_MDSAMPLE_INFO")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdsampleInfo {
             // Reads EXIF_TAG_MDSAMPLE_INFO.
@@ -320,6 +333,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MDSCALE_PIXEL']"
+        static IntPtr EXIF_TAG_MDSCALE_PIXEL_jfieldId;
         [Register ("EXIF_TAG_MDSCALE_PIXEL")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdscalePixel {
             // Reads EXIF_TAG_MDSCALE_PIXEL.
@@ -342,6 +356,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_METERING_MODE']"
+        static IntPtr EXIF_TAG_METERING_MODE_jfieldId;
         [Register ("EXIF_TAG_METERING_MODE")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMeteringMode {
             // Reads EXIF_TAG_METERING_MODE, using the lazily cached field ID.
@@ -364,6 +379,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MIN_SAMPLE_VALUE']"
+        static IntPtr EXIF_TAG_MIN_SAMPLE_VALUE_jfieldId;
         [Register ("EXIF_TAG_MIN_SAMPLE_VALUE")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMinSampleValue {
             // Reads EXIF_TAG_MIN_SAMPLE_VALUE, the counterpart of ExifTagMaxSampleValue.
@@ -386,6 +402,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MODEL']"
+        static IntPtr EXIF_TAG_MODEL_jfieldId;
         [Register ("EXIF_TAG_MODEL")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagModel {
             // Reads EXIF_TAG_MODEL. It is a separate Java field from EXIF_TAG_MODEL_2, with its
@@ -409,6 +426,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MODEL_2']"
+        static IntPtr EXIF_TAG_MODEL_2_jfieldId;
         [Register ("EXIF_TAG_MODEL_2")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagModel2 {
             // Reads EXIF_TAG_MODEL_2. The "_2" suffix is part of the Java name and must stay in
@@ -432,6 +450,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MODEL_TIE_POINT']"
+        static IntPtr EXIF_TAG_MODEL_TIE_POINT_jfieldId;
         [Register ("EXIF_TAG_MODEL_TIE_POINT")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagModelTiePoint {
             // Reads EXIF_TAG_MODEL_TIE_POINT.
@@ -454,6 +473,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
         }
 
         // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_MODEL_TRANSFORM']"
+        static IntPtr EXIF_TAG_MODEL_TRANSFORM_jfieldId;
         [Register ("EXIF_TAG_MODEL_TRANSFORM")]
         public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagModelTransform {
             // Reads EXIF_TAG_MODEL_TRANSFORM.

@@ -1,6 +1,4 @@
-using Android.Graphics;
 using Android.Runtime;
-using Java.Io;
 using System;
 namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	public abstract partial class ExifTagConstants

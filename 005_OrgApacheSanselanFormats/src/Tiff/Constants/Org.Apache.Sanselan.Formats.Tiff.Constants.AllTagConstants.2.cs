@@ -7,6 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	public abstract partial class AllTagConstants {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_RASTER_PADDING']"
+		static IntPtr EXIF_TAG_RASTER_PADDING_jfieldId;
 		[Register ("EXIF_TAG_RASTER_PADDING")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRasterPadding {
 			// Each read goes back to the Java static field rather than caching the returned
@@ -49,6 +50,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_RATING']"
+		static IntPtr EXIF_TAG_RATING_jfieldId;
 		[Register ("EXIF_TAG_RATING")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRating {
 			get {
@@ -77,6 +79,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_RATING_PERCENT']"
+		static IntPtr EXIF_TAG_RATING_PERCENT_jfieldId;
 		[Register ("EXIF_TAG_RATING_PERCENT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRatingPercent {
 			get {
@@ -103,6 +106,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_RAW_DATA_UNIQUE_ID']"
+		static IntPtr EXIF_TAG_RAW_DATA_UNIQUE_ID_jfieldId;
 		[Register ("EXIF_TAG_RAW_DATA_UNIQUE_ID")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRawDataUniqueId {
 			get {
@@ -128,6 +132,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_RAW_FILE']"
+		static IntPtr EXIF_TAG_RAW_FILE_jfieldId;
 		[Register ("EXIF_TAG_RAW_FILE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRawFile {
 			get {
@@ -153,6 +158,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_REDUCTION_MATRIX_1']"
+		static IntPtr EXIF_TAG_REDUCTION_MATRIX_1_jfieldId;
 		[Register ("EXIF_TAG_REDUCTION_MATRIX_1")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagReductionMatrix1 {
 			get {
@@ -175,6 +181,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_REDUCTION_MATRIX_2']"
+		static IntPtr EXIF_TAG_REDUCTION_MATRIX_2_jfieldId;
 		[Register ("EXIF_TAG_REDUCTION_MATRIX_2")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagReductionMatrix2 {
 			get {
@@ -195,6 +202,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_REFERENCE_BLACK_WHITE']"
+		static IntPtr EXIF_TAG_REFERENCE_BLACK_WHITE_jfieldId;
 		[Register ("EXIF_TAG_REFERENCE_BLACK_WHITE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagReferenceBlackWhite {
 			get {
@@ -217,6 +225,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_RELATED_IMAGE_FILE_FORMAT']"
+		static IntPtr EXIF_TAG_RELATED_IMAGE_FILE_FORMAT_jfieldId;
 		[Register ("EXIF_TAG_RELATED_IMAGE_FILE_FORMAT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRelatedImageFileFormat {
 			get {
@@ -237,6 +246,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_RELATED_IMAGE_LENGTH']"
+		static IntPtr EXIF_TAG_RELATED_IMAGE_LENGTH_jfieldId;
 		[Register ("EXIF_TAG_RELATED_IMAGE_LENGTH")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRelatedImageLength {
 			get {
@@ -259,6 +269,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_RELATED_IMAGE_WIDTH']"
+		static IntPtr EXIF_TAG_RELATED_IMAGE_WIDTH_jfieldId;
 		[Register ("EXIF_TAG_RELATED_IMAGE_WIDTH")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRelatedImageWidth {
 			get {
@@ -277,6 +288,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_RELATED_SOUND_FILE']"
+		static IntPtr EXIF_TAG_RELATED_SOUND_FILE_jfieldId;
 		[Register ("EXIF_TAG_RELATED_SOUND_FILE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRelatedSoundFile {
 			get {
@@ -295,6 +307,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_RESOLUTION_UNIT']"
+		static IntPtr EXIF_TAG_RESOLUTION_UNIT_jfieldId;
 		[Register ("EXIF_TAG_RESOLUTION_UNIT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagResolutionUnit {
 			get {
@@ -315,6 +328,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_ROWS_PER_STRIP']"
+		static IntPtr EXIF_TAG_ROWS_PER_STRIP_jfieldId;
 		[Register ("EXIF_TAG_ROWS_PER_STRIP")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRowsPerStrip {
 			get {
@@ -335,6 +349,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_SAMPLES_PER_PIXEL']"
+		static IntPtr EXIF_TAG_SAMPLES_PER_PIXEL_jfieldId;
 		[Register ("EXIF_TAG_SAMPLES_PER_PIXEL")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSamplesPerPixel {
 			get {
@@ -355,6 +370,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_SAMPLE_FORMAT']"
+		static IntPtr EXIF_TAG_SAMPLE_FORMAT_jfieldId;
 		[Register ("EXIF_TAG_SAMPLE_FORMAT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSampleFormat {
 			get {
@@ -373,6 +389,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_SATURATION_1']"
+		static IntPtr EXIF_TAG_SATURATION_1_jfieldId;
 		[Register ("EXIF_TAG_SATURATION_1")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSaturation1 {
 			get {
@@ -393,6 +410,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_SATURATION_2']"
+		static IntPtr EXIF_TAG_SATURATION_2_jfieldId;
 		[Register ("EXIF_TAG_SATURATION_2")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSaturation2 {
 			get {
@@ -411,6 +429,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_SCENE_CAPTURE_TYPE']"
+		static IntPtr EXIF_TAG_SCENE_CAPTURE_TYPE_jfieldId;
 		[Register ("EXIF_TAG_SCENE_CAPTURE_TYPE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSceneCaptureType {
 			get {
@@ -431,6 +450,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='AllTagConstants']/field[@name='EXIF_TAG_SCENE_TYPE']"
+		static IntPtr EXIF_TAG_SCENE_TYPE_jfieldId;
 		[Register ("EXIF_TAG_SCENE_TYPE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSceneType {
 			get {

@@ -4,6 +4,7 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 	public abstract partial class AllTagConstants {
 
+		static IntPtr EXIF_TAG_DEFAULT_SCALE_jfieldId;
 		/// <summary>
 		/// The Register name must match the Java static field exactly, because the binding layer
 		/// maps this property to that field by name. The C# property name can change freely, but
@@ -49,6 +50,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DEVICE_SETTING_DESCRIPTION_jfieldId;
 		/// <summary>
 		/// This property and all those below repeat the same pattern as the default scale tag
 		/// above. Only the Java field name and the cached ID field differ, and both must stay
@@ -74,6 +76,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DIGITAL_ZOOM_RATIO_jfieldId;
 		/// <summary>
 		/// The Java field name, the name in the lookup string and the cached ID field must all
 		/// agree. This holds for the getter and the setter alike.
@@ -95,6 +98,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DNG_ADOBE_DATA_jfieldId;
 		/// <summary>
 		/// Same pattern as the other tags. The setter stores Java null when given null, and the
 		/// getter then returns null.
@@ -116,6 +120,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DNG_BACKWARD_VERSION_jfieldId;
 		[Register ("EXIF_TAG_DNG_BACKWARD_VERSION")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDngBackwardVersion {
 			get {
@@ -133,6 +138,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DNG_LENS_INFO_jfieldId;
 		[Register ("EXIF_TAG_DNG_LENS_INFO")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDngLensInfo {
 			get {
@@ -150,6 +156,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DNG_PENTAX_DATA_jfieldId;
 		[Register ("EXIF_TAG_DNG_PENTAX_DATA")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDngPentaxData {
 			get {
@@ -167,6 +174,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DNG_PRIVATE_DATA_jfieldId;
 		[Register ("EXIF_TAG_DNG_PRIVATE_DATA")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDngPrivateData {
 			get {
@@ -184,6 +192,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DNG_VERSION_jfieldId;
 		[Register ("EXIF_TAG_DNG_VERSION")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDngVersion {
 			get {
@@ -201,6 +210,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DOCUMENT_NAME_jfieldId;
 		[Register ("EXIF_TAG_DOCUMENT_NAME")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDocumentName {
 			get {
@@ -218,6 +228,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_DOT_RANGE_jfieldId;
 		[Register ("EXIF_TAG_DOT_RANGE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagDotRange {
 			get {
@@ -235,6 +246,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_EXIF_IMAGE_LENGTH_jfieldId;
 		/// <summary>
 		/// Length and width are separate Java fields with separate cached IDs. Swapping the strings
 		/// between them would swap the tags silently.
@@ -256,6 +268,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_EXIF_IMAGE_WIDTH_jfieldId;
 		[Register ("EXIF_TAG_EXIF_IMAGE_WIDTH")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExifImageWidth {
 			get {
@@ -273,6 +286,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_EXIF_OFFSET_jfieldId;
 		/// <summary>
 		/// Same pattern as the other tags. The value returned is a tag definition object, not an
 		/// offset read from any image.
@@ -294,6 +308,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_EXIF_VERSION_jfieldId;
 		[Register ("EXIF_TAG_EXIF_VERSION")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExifVersion {
 			get {
@@ -311,6 +326,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_EXPOSURE_jfieldId;
 		[Register ("EXIF_TAG_EXPOSURE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExposure {
 			get {
@@ -328,6 +344,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_EXPOSURE_COMPENSATION_jfieldId;
 		[Register ("EXIF_TAG_EXPOSURE_COMPENSATION")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagExposureCompensation {
 			get {
@@ -345,6 +362,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_EXPOSURE_INDEX_jfieldId;
 		/// <summary>
 		/// This field and the Exif IFD variant below are distinct Java fields. Each has its own
 		/// name string and its own cached ID, and they must not be merged.
@@ -366,6 +384,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
+		static IntPtr EXIF_TAG_EXPOSURE_INDEX_EXIF_IFD_jfieldId;
 		/// <summary>
 		/// The name ends in _EXIF_IFD on both the Java and the C# side. The lookup string must keep
 		/// that suffix, or it resolves to the plain exposure index field or fails.

@@ -13,6 +13,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		/// </summary>
 		static IntPtr class_ref = JNIEnv.FindClass ("org/apache/sanselan/formats/tiff/constants/TiffTagConstants");
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG']"
+		static IntPtr FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG_jfieldId;
 		[Register ("FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG")]
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypeDescriptionShortOrLong {
 			get {
@@ -48,6 +49,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_DESCRIPTION_UNKNOWN']"
+		static IntPtr FIELD_TYPE_DESCRIPTION_UNKNOWN_jfieldId;
 		[Register ("FIELD_TYPE_DESCRIPTION_UNKNOWN")]
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypeDescriptionUnknown {
 			get {
@@ -72,6 +74,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_DOUBLE']"
+		static IntPtr FIELD_TYPE_DOUBLE_jfieldId;
 		[Register ("FIELD_TYPE_DOUBLE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeDouble {
 			get {
@@ -97,6 +100,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_FLOAT']"
+		static IntPtr FIELD_TYPE_FLOAT_jfieldId;
 		[Register ("FIELD_TYPE_FLOAT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeFloat {
 			get {
@@ -115,6 +119,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_LONG']"
+		static IntPtr FIELD_TYPE_LONG_jfieldId;
 		[Register ("FIELD_TYPE_LONG")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeLong FieldTypeLong {
 			get {
@@ -138,6 +143,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_RATIONAL']"
+		static IntPtr FIELD_TYPE_RATIONAL_jfieldId;
 		[Register ("FIELD_TYPE_RATIONAL")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeRational FieldTypeRational {
 			get {
@@ -158,6 +164,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_SBYTE']"
+		static IntPtr FIELD_TYPE_SBYTE_jfieldId;
 		[Register ("FIELD_TYPE_SBYTE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeSbyte {
 			get {
@@ -176,6 +183,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_SHORT']"
+		static IntPtr FIELD_TYPE_SHORT_jfieldId;
 		[Register ("FIELD_TYPE_SHORT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeShort FieldTypeShort {
 			get {
@@ -198,6 +206,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_SLONG']"
+		static IntPtr FIELD_TYPE_SLONG_jfieldId;
 		[Register ("FIELD_TYPE_SLONG")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeSlong {
 			get {
@@ -216,6 +225,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_SRATIONAL']"
+		static IntPtr FIELD_TYPE_SRATIONAL_jfieldId;
 		[Register ("FIELD_TYPE_SRATIONAL")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeSrational {
 			get {
@@ -234,6 +244,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_SSHORT']"
+		static IntPtr FIELD_TYPE_SSHORT_jfieldId;
 		[Register ("FIELD_TYPE_SSHORT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeSshort {
 			get {
@@ -252,6 +263,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_UNDEFINED']"
+		static IntPtr FIELD_TYPE_UNDEFINED_jfieldId;
 		[Register ("FIELD_TYPE_UNDEFINED")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeUndefined {
 			get {
@@ -270,6 +282,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_UNKNOWN']"
+		static IntPtr FIELD_TYPE_UNKNOWN_jfieldId;
 		[Register ("FIELD_TYPE_UNKNOWN")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeUnknown {
 			get {

@@ -1,8 +1,5 @@
 using System;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.OS;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 {

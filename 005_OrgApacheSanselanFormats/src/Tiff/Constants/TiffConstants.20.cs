@@ -23,7 +23,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 				// tags, build a new list and assign it through the setter. Because of the copy, a
 				// loop should read this property once and keep the result rather than read it on
 				// every pass.
-				global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo[] __ret = global::Android.Runtime.JavaArray<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo>.FromJniHandle (JNIEnv.GetStaticObjectField (class_ref, ALL_GPS_TAGS_jfieldId), JniHandleOwnership.TransferLocalRef);
+				global::System.Collections.Generic.IList<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> __ret = global::Android.Runtime.JavaArray<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo>.FromJniHandle (JNIEnv.GetStaticObjectField (class_ref, ALL_GPS_TAGS_jfieldId), JniHandleOwnership.TransferLocalRef);
 				// The array object and its elements are separate peers. Holding the returned list
 				// does not keep the Java static field fixed, since any later assignment through
 				// the setter replaces it.

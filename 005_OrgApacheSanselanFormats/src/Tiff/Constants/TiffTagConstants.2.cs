@@ -6,6 +6,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 	public abstract partial class TiffTagConstants {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_QTABLES']"
+		static IntPtr TIFF_TAG_JPEG_QTABLES_jfieldId;
 		[Register ("TIFF_TAG_JPEG_QTABLES")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegQtables {
 			get {
@@ -46,6 +47,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_RESTART_INTERVAL']"
+		static IntPtr TIFF_TAG_JPEG_RESTART_INTERVAL_jfieldId;
 		[Register ("TIFF_TAG_JPEG_RESTART_INTERVAL")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegRestartInterval {
 			// The same pattern follows for every tag below: a lazily cached field ID, a read that
@@ -69,6 +71,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_MAKE']"
+		static IntPtr TIFF_TAG_MAKE_jfieldId;
 		[Register ("TIFF_TAG_MAKE")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagMake {
 			// This reads TIFF_TAG_MAKE live from Java on every access, so callers that need a
@@ -92,6 +95,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_MAX_SAMPLE_VALUE']"
+		static IntPtr TIFF_TAG_MAX_SAMPLE_VALUE_jfieldId;
 		[Register ("TIFF_TAG_MAX_SAMPLE_VALUE")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagMaxSampleValue {
 			// The getter and setter share one cached field ID, so whichever runs first does the
@@ -114,6 +118,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_MIN_SAMPLE_VALUE']"
+		static IntPtr TIFF_TAG_MIN_SAMPLE_VALUE_jfieldId;
 		[Register ("TIFF_TAG_MIN_SAMPLE_VALUE")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagMinSampleValue {
 			get {
@@ -134,6 +139,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_MODEL']"
+		static IntPtr TIFF_TAG_MODEL_jfieldId;
 		[Register ("TIFF_TAG_MODEL")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagModel {
 			// The field name here must match the Java field exactly. A typo only shows up when the
@@ -156,6 +162,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_NEW_SUBFILE_TYPE']"
+		static IntPtr TIFF_TAG_NEW_SUBFILE_TYPE_jfieldId;
 		[Register ("TIFF_TAG_NEW_SUBFILE_TYPE")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagNewSubfileType {
 			get {
@@ -176,6 +183,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_NUMBER_OF_INKS']"
+		static IntPtr TIFF_TAG_NUMBER_OF_INKS_jfieldId;
 		[Register ("TIFF_TAG_NUMBER_OF_INKS")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagNumberOfInks {
 			get {
@@ -196,6 +204,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_ORIENTATION']"
+		static IntPtr TIFF_TAG_ORIENTATION_jfieldId;
 		[Register ("TIFF_TAG_ORIENTATION")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagOrientation {
 			// A write here replaces the orientation tag definition for all Java callers, not just
@@ -218,6 +227,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_PAGE_NAME']"
+		static IntPtr TIFF_TAG_PAGE_NAME_jfieldId;
 		[Register ("TIFF_TAG_PAGE_NAME")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPageName {
 			get {
@@ -238,6 +248,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_PAGE_NUMBER']"
+		static IntPtr TIFF_TAG_PAGE_NUMBER_jfieldId;
 		[Register ("TIFF_TAG_PAGE_NUMBER")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPageNumber {
 			// Each read yields a new local reference that the wrapper owns, so the read needs no
@@ -260,6 +271,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_PHOTOMETRIC_INTERPRETATION']"
+		static IntPtr TIFF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
 		[Register ("TIFF_TAG_PHOTOMETRIC_INTERPRETATION")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPhotometricInterpretation {
 			get {
@@ -280,6 +292,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_PLANAR_CONFIGURATION']"
+		static IntPtr TIFF_TAG_PLANAR_CONFIGURATION_jfieldId;
 		[Register ("TIFF_TAG_PLANAR_CONFIGURATION")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPlanarConfiguration {
 			// The setter frees its local reference right after the store, because the static field
@@ -302,6 +315,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_PREDICTOR']"
+		static IntPtr TIFF_TAG_PREDICTOR_jfieldId;
 		[Register ("TIFF_TAG_PREDICTOR")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPredictor {
 			get {
@@ -322,6 +336,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_PRIMARY_CHROMATICITIES']"
+		static IntPtr TIFF_TAG_PRIMARY_CHROMATICITIES_jfieldId;
 		[Register ("TIFF_TAG_PRIMARY_CHROMATICITIES")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagPrimaryChromaticities {
 			get {
@@ -342,6 +357,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_REFERENCE_BLACK_WHITE']"
+		static IntPtr TIFF_TAG_REFERENCE_BLACK_WHITE_jfieldId;
 		[Register ("TIFF_TAG_REFERENCE_BLACK_WHITE")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagReferenceBlackWhite {
 			get {
@@ -362,6 +378,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_RESOLUTION_UNIT']"
+		static IntPtr TIFF_TAG_RESOLUTION_UNIT_jfieldId;
 		[Register ("TIFF_TAG_RESOLUTION_UNIT")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagResolutionUnit {
 			// A write here replaces the resolution unit tag definition for all Java callers, not
@@ -384,6 +401,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_ROWS_PER_STRIP']"
+		static IntPtr TIFF_TAG_ROWS_PER_STRIP_jfieldId;
 		[Register ("TIFF_TAG_ROWS_PER_STRIP")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagRowsPerStrip {
 			get {
@@ -404,6 +422,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_SAMPLES_PER_PIXEL']"
+		static IntPtr TIFF_TAG_SAMPLES_PER_PIXEL_jfieldId;
 		[Register ("TIFF_TAG_SAMPLES_PER_PIXEL")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSamplesPerPixel {
 			get {
@@ -424,6 +443,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_SAMPLE_FORMAT']"
+		static IntPtr TIFF_TAG_SAMPLE_FORMAT_jfieldId;
 		[Register ("TIFF_TAG_SAMPLE_FORMAT")]
 		public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSampleFormat {
 			// This is the last binding in this part of the class, and it follows the same

@@ -2,6 +2,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 {
 	public abstract partial class TiffTagConstants
 	{
+		static System.IntPtr TIFF_TAG_SMAX_SAMPLE_VALUE_jfieldId;
 		/// <summary>
 		/// Register ties this property to the Java static field of the same name. The name string
 		/// here, the one in GetStaticFieldID and the cached-ID field must all change together.
@@ -40,6 +41,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_SMIN_SAMPLE_VALUE_jfieldId;
 		/// <summary>
 		/// Same binding pattern as TiffTagSmaxSampleValue. The attribute name, the lookup string
 		/// and the cached-ID field must stay in step.
@@ -63,6 +65,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_SOFTWARE_jfieldId;
 		/// <summary>
 		/// Binds the Java static TagInfo field TIFF_TAG_SOFTWARE. Reads and writes go straight to
 		/// the Java field each time, and only the field ID is cached.
@@ -86,6 +89,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_STRIP_BYTE_COUNTS_jfieldId;
 		/// <summary>
 		/// Same get/set pattern. Writing here changes the TagInfo that the Java library itself sees
 		/// under this name.
@@ -108,6 +112,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_STRIP_OFFSETS_jfieldId;
 		/// <summary>
 		/// Same pattern; the cached ID stays zero until first use, then is reused.
 		/// </summary>
@@ -128,6 +133,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_SUBFILE_TYPE_jfieldId;
 		/// <summary>
 		/// Same pattern. A wrong signature string fails only when this property is first touched.
 		/// </summary>
@@ -148,6 +154,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_T4_OPTIONS_jfieldId;
 		/// <summary>
 		/// Same pattern; an assigned null clears the Java constant for all readers.
 		/// </summary>
@@ -168,6 +175,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_T6_OPTIONS_jfieldId;
 		/// <summary>
 		/// Same pattern; the getter's local reference is owned by the returned wrapper.
 		/// </summary>
@@ -188,6 +196,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_TARGET_PRINTER_jfieldId;
 		/// <summary>
 		/// Same pattern, bound to TIFF_TAG_TARGET_PRINTER.
 		/// </summary>
@@ -208,6 +217,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_THRESHHOLDING_jfieldId;
 		/// <summary>
 		/// The field name spelling THRESHHOLDING must stay exactly as the Java field declares it,
 		/// or the lookup fails.
@@ -229,6 +239,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_TILE_BYTE_COUNTS_jfieldId;
 		/// <summary>
 		/// Same pattern, bound to TIFF_TAG_TILE_BYTE_COUNTS.
 		/// </summary>
@@ -249,6 +260,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_TILE_LENGTH_jfieldId;
 		/// <summary>
 		/// Same pattern, bound to TIFF_TAG_TILE_LENGTH.
 		/// </summary>
@@ -269,6 +281,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_TILE_OFFSETS_jfieldId;
 		/// <summary>
 		/// Same pattern, bound to TIFF_TAG_TILE_OFFSETS.
 		/// </summary>
@@ -289,6 +302,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_TILE_WIDTH_jfieldId;
 		/// <summary>
 		/// Same pattern, bound to TIFF_TAG_TILE_WIDTH.
 		/// </summary>
@@ -309,6 +323,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_TRANSFER_FUNCTION_jfieldId;
 		/// <summary>
 		/// Same pattern, bound to TIFF_TAG_TRANSFER_FUNCTION.
 		/// </summary>
@@ -329,6 +344,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_TRANSFER_RANGE_jfieldId;
 		/// <summary>
 		/// Same pattern, bound to TIFF_TAG_TRANSFER_RANGE.
 		/// </summary>
@@ -349,6 +365,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_UNKNOWN_jfieldId;
 		/// <summary>
 		/// Same pattern, bound to TIFF_TAG_UNKNOWN. Replacing it changes the TagInfo the Java side
 		/// gets under that name.
@@ -370,6 +387,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_WHITE_POINT_jfieldId;
 		/// <summary>
 		/// Same pattern, bound to TIFF_TAG_WHITE_POINT.
 		/// </summary>
@@ -390,6 +408,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_XMP_jfieldId;
 		/// <summary>
 		/// Same pattern, bound to TIFF_TAG_XMP.
 		/// </summary>
@@ -410,6 +429,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 
+		static System.IntPtr TIFF_TAG_XPOSITION_jfieldId;
 		/// <summary>
 		/// Same pattern, bound to TIFF_TAG_XPOSITION. The attribute name, lookup string and
 		/// cached-ID field must match.

@@ -7,6 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 	public abstract partial class TiffTagConstants : global::Java.Lang.Object {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_XRESOLUTION']"
+		static IntPtr TIFF_TAG_XRESOLUTION_jfieldId;
 		[Register ("TIFF_TAG_XRESOLUTION")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagXresolution {
 			get {
@@ -44,6 +45,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_YCBCR_COEFFICIENTS']"
+		static IntPtr TIFF_TAG_YCBCR_COEFFICIENTS_jfieldId;
 		[Register ("TIFF_TAG_YCBCR_COEFFICIENTS")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagYcbcrCoefficients {
 			// Every accessor in this class follows the same steps: resolve and cache the field ID,
@@ -72,6 +74,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_YCBCR_POSITIONING']"
+		static IntPtr TIFF_TAG_YCBCR_POSITIONING_jfieldId;
 		[Register ("TIFF_TAG_YCBCR_POSITIONING")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagYcbcrPositioning {
 			// The getter and the setter both check the cache, because either one may be the first
@@ -92,6 +95,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_YCBCR_SUB_SAMPLING']"
+		static IntPtr TIFF_TAG_YCBCR_SUB_SAMPLING_jfieldId;
 		[Register ("TIFF_TAG_YCBCR_SUB_SAMPLING")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagYcbcrSubSampling {
 			// The field name and the signature string are repeated in the getter and the setter,
@@ -112,6 +116,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_YPOSITION']"
+		static IntPtr TIFF_TAG_YPOSITION_jfieldId;
 		[Register ("TIFF_TAG_YPOSITION")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagYposition {
 			// A null result from the Java field comes back to .NET as a null TagInfo.
@@ -131,6 +136,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_YRESOLUTION']"
+		static IntPtr TIFF_TAG_YRESOLUTION_jfieldId;
 		[Register ("TIFF_TAG_YRESOLUTION")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagYresolution {
 			// The cache variable for this field is set the first time either accessor runs, and it
@@ -151,6 +157,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='EXIF_DIRECTORIES']"
+		static IntPtr EXIF_DIRECTORIES_jfieldId;
 		[Register ("EXIF_DIRECTORIES")]
 		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType> ExifDirectories {
 			// The array signature starts with "[" and uses "$" for the nested ExifDirectoryType.
@@ -184,6 +191,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='EXIF_DIRECTORY_EXIF_IFD']"
+		static IntPtr EXIF_DIRECTORY_EXIF_IFD_jfieldId;
 		[Register ("EXIF_DIRECTORY_EXIF_IFD")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryExifIfd {
 			// The signature uses "$" because ExifDirectoryType is a nested Java class. The same
@@ -208,6 +216,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='EXIF_DIRECTORY_GPS']"
+		static IntPtr EXIF_DIRECTORY_GPS_jfieldId;
 		[Register ("EXIF_DIRECTORY_GPS")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryGps {
 			// This accessor is the same as the one above, with the Java field EXIF_DIRECTORY_GPS.
@@ -227,6 +236,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='EXIF_DIRECTORY_IFD0']"
+		static IntPtr EXIF_DIRECTORY_IFD0_jfieldId;
 		[Register ("EXIF_DIRECTORY_IFD0")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd0 {
 			// This accessor reads or writes EXIF_DIRECTORY_IFD0 with the same reference handling
@@ -247,6 +257,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='EXIF_DIRECTORY_IFD1']"
+		static IntPtr EXIF_DIRECTORY_IFD1_jfieldId;
 		[Register ("EXIF_DIRECTORY_IFD1")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd1 {
 			// This accessor reads or writes EXIF_DIRECTORY_IFD1 with the same reference handling.
@@ -266,6 +277,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='EXIF_DIRECTORY_IFD2']"
+		static IntPtr EXIF_DIRECTORY_IFD2_jfieldId;
 		[Register ("EXIF_DIRECTORY_IFD2")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd2 {
 			// This accessor reads or writes EXIF_DIRECTORY_IFD2 with the same reference handling.
@@ -285,6 +297,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='EXIF_DIRECTORY_IFD3']"
+		static IntPtr EXIF_DIRECTORY_IFD3_jfieldId;
 		[Register ("EXIF_DIRECTORY_IFD3")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryIfd3 {
 			// This accessor reads or writes EXIF_DIRECTORY_IFD3 with the same reference handling.
@@ -304,6 +317,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='EXIF_DIRECTORY_INTEROP_IFD']"
+		static IntPtr EXIF_DIRECTORY_INTEROP_IFD_jfieldId;
 		[Register ("EXIF_DIRECTORY_INTEROP_IFD")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryInteropIfd {
 			// This accessor reads or writes EXIF_DIRECTORY_INTEROP_IFD with the same reference
@@ -324,6 +338,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='EXIF_DIRECTORY_MAKER_NOTES']"
+		static IntPtr EXIF_DIRECTORY_MAKER_NOTES_jfieldId;
 		[Register ("EXIF_DIRECTORY_MAKER_NOTES")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryMakerNotes {
 			// This accessor reads or writes EXIF_DIRECTORY_MAKER_NOTES with the same reference
@@ -344,6 +359,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='EXIF_DIRECTORY_SUB_IFD']"
+		static IntPtr EXIF_DIRECTORY_SUB_IFD_jfieldId;
 		[Register ("EXIF_DIRECTORY_SUB_IFD")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectorySubIfd {
 			// This accessor reads or writes EXIF_DIRECTORY_SUB_IFD with the same reference
@@ -364,6 +380,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='EXIF_DIRECTORY_SUB_IFD1']"
+		static IntPtr EXIF_DIRECTORY_SUB_IFD1_jfieldId;
 		[Register ("EXIF_DIRECTORY_SUB_IFD1")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectorySubIfd1 {
 			// This accessor reads or writes EXIF_DIRECTORY_SUB_IFD1 with the same reference
@@ -384,6 +401,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='EXIF_DIRECTORY_SUB_IFD2']"
+		static IntPtr EXIF_DIRECTORY_SUB_IFD2_jfieldId;
 		[Register ("EXIF_DIRECTORY_SUB_IFD2")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectorySubIfd2 {
 			// This accessor reads or writes EXIF_DIRECTORY_SUB_IFD2 with the same reference
@@ -404,6 +422,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='EXIF_DIRECTORY_UNKNOWN']"
+		static IntPtr EXIF_DIRECTORY_UNKNOWN_jfieldId;
 		[Register ("EXIF_DIRECTORY_UNKNOWN")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TiffDirectoryConstantsExifDirectoryType ExifDirectoryUnknown {
 			// This accessor reads or writes EXIF_DIRECTORY_UNKNOWN with the same reference

@@ -5,6 +5,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 {
 	public abstract partial class TiffTagConstants
 	{
+		static IntPtr TIFF_DIRECTORY_IFD0_jfieldId;
 		/// <summary>
 		/// Register ties this property to the Java static field TIFF_DIRECTORY_IFD0. The name here,
 		/// the name passed to GetStaticFieldID and the Java field itself must all agree, or the
@@ -48,6 +49,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr TIFF_DIRECTORY_IFD1_jfieldId;
 		/// <summary>
 		/// This accessor follows the same lazy-id pattern as TiffDirectoryIfd0, bound to
 		/// TIFF_DIRECTORY_IFD1.
@@ -70,6 +72,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr TIFF_DIRECTORY_IFD2_jfieldId;
 		/// <summary>
 		/// This accessor follows the same lazy-id pattern, bound to TIFF_DIRECTORY_IFD2.
 		/// </summary>
@@ -91,6 +94,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr TIFF_DIRECTORY_IFD3_jfieldId;
 		/// <summary>
 		/// This accessor follows the same lazy-id pattern, bound to TIFF_DIRECTORY_IFD3.
 		/// </summary>
@@ -112,6 +116,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr TIFF_DIRECTORY_ROOT_jfieldId;
 		/// <summary>
 		/// This accessor follows the same lazy-id pattern, bound to TIFF_DIRECTORY_ROOT. Like the
 		/// IFD fields, it is typed as TiffDirectoryConstantsExifDirectoryType.
@@ -134,6 +139,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr FIELD_TYPES_jfieldId;
 		/// <summary>
 		/// The Java field is an array of FieldType, so the descriptor starts with '['. It is
 		/// surfaced as an IList through JavaArray instead of a single wrapped object.
@@ -166,6 +172,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr FIELD_TYPE_ANY_jfieldId;
 		/// <summary>
 		/// This field has the same array shape and handling as FieldTypes, bound to FIELD_TYPE_ANY.
 		/// </summary>
@@ -187,6 +194,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr FIELD_TYPE_ASCII_jfieldId;
 		/// <summary>
 		/// This field holds a single FieldTypeASCII object, not an array. Its descriptor names that
 		/// concrete class, so the property type must stay FieldTypeASCII for the lookup to match.
@@ -211,6 +219,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr FIELD_TYPE_BYTE_jfieldId;
 		/// <summary>
 		/// Like FieldTypeAscii, this field holds a single object whose descriptor names
 		/// FieldTypeByte, so the property type must stay FieldTypeByte.
@@ -233,6 +242,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr FIELD_TYPE_DESCRIPTION_ANY_jfieldId;
 		/// <summary>
 		/// The FIELD_TYPE_DESCRIPTION_* fields below are all FieldType arrays, the lists of allowed
 		/// field types used when describing tags. Each has its own cached id and the same get and
@@ -256,6 +266,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr FIELD_TYPE_DESCRIPTION_ASCII_jfieldId;
 		/// <summary>
 		/// This array property is bound to FIELD_TYPE_DESCRIPTION_ASCII.
 		/// </summary>
@@ -277,6 +288,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr FIELD_TYPE_DESCRIPTION_BYTE_jfieldId;
 		/// <summary>
 		/// This array property is bound to FIELD_TYPE_DESCRIPTION_BYTE.
 		/// </summary>
@@ -298,6 +310,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr FIELD_TYPE_DESCRIPTION_BYTE_OR_SHORT_jfieldId;
 		/// <summary>
 		/// This array property is bound to FIELD_TYPE_DESCRIPTION_BYTE_OR_SHORT. Both the getter
 		/// and the setter must use this full name, or they will bind to a different field.
@@ -320,6 +333,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr FIELD_TYPE_DESCRIPTION_LONG_jfieldId;
 		/// <summary>
 		/// This array property is bound to FIELD_TYPE_DESCRIPTION_LONG.
 		/// </summary>
@@ -341,6 +355,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr FIELD_TYPE_DESCRIPTION_LONG_OR_SHORT_jfieldId;
 		/// <summary>
 		/// This array property is bound to FIELD_TYPE_DESCRIPTION_LONG_OR_SHORT.
 		/// </summary>
@@ -362,6 +377,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr FIELD_TYPE_DESCRIPTION_RATIONAL_jfieldId;
 		/// <summary>
 		/// This array property is bound to FIELD_TYPE_DESCRIPTION_RATIONAL.
 		/// </summary>
@@ -383,6 +399,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 			}
 		}
 		
+		static IntPtr FIELD_TYPE_DESCRIPTION_SHORT_jfieldId;
 		/// <summary>
 		/// This array property is bound to FIELD_TYPE_DESCRIPTION_SHORT.
 		/// </summary>

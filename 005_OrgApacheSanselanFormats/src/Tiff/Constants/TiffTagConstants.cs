@@ -7,6 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 	public abstract partial class TiffTagConstants
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_FILL_ORDER']"
+		static IntPtr TIFF_TAG_FILL_ORDER_jfieldId;
 		[Register ("TIFF_TAG_FILL_ORDER")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagFillOrder {
 			// The getter reads the Java static field on every call rather than caching the
@@ -43,6 +44,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_FREE_BYTE_COUNTS']"
+		static IntPtr TIFF_TAG_FREE_BYTE_COUNTS_jfieldId;
 		[Register ("TIFF_TAG_FREE_BYTE_COUNTS")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagFreeByteCounts {
 			// Same lazily cached field ID and per-call read as the fill-order getter, for the
@@ -68,6 +70,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_FREE_OFFSETS']"
+		static IntPtr TIFF_TAG_FREE_OFFSETS_jfieldId;
 		[Register ("TIFF_TAG_FREE_OFFSETS")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagFreeOffsets {
 			// Looks up and caches the TIFF_TAG_FREE_OFFSETS field ID only while it is still
@@ -91,6 +94,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_GRAY_RESPONSE_CURVE']"
+		static IntPtr TIFF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
 		[Register ("TIFF_TAG_GRAY_RESPONSE_CURVE")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagGrayResponseCurve {
 			// Same lookup-once, read-every-time pattern for TIFF_TAG_GRAY_RESPONSE_CURVE.
@@ -115,6 +119,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_GRAY_RESPONSE_UNIT']"
+		static IntPtr TIFF_TAG_GRAY_RESPONSE_UNIT_jfieldId;
 		[Register ("TIFF_TAG_GRAY_RESPONSE_UNIT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagGrayResponseUnit {
 			// Field ID for TIFF_TAG_GRAY_RESPONSE_UNIT is fetched on first use and then reused.
@@ -138,6 +143,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_HALFTONE_HINTS']"
+		static IntPtr TIFF_TAG_HALFTONE_HINTS_jfieldId;
 		[Register ("TIFF_TAG_HALFTONE_HINTS")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagHalftoneHints {
 			// The TIFF_TAG_HALFTONE_HINTS field ID is cached after the first successful lookup.
@@ -161,6 +167,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_HOST_COMPUTER']"
+		static IntPtr TIFF_TAG_HOST_COMPUTER_jfieldId;
 		[Register ("TIFF_TAG_HOST_COMPUTER")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagHostComputer {
 			// Lazily fetches and caches the TIFF_TAG_HOST_COMPUTER field ID.
@@ -183,6 +190,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_IMAGE_DESCRIPTION']"
+		static IntPtr TIFF_TAG_IMAGE_DESCRIPTION_jfieldId;
 		[Register ("TIFF_TAG_IMAGE_DESCRIPTION")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagImageDescription {
 			// The field ID for TIFF_TAG_IMAGE_DESCRIPTION is looked up only while still zero.
@@ -205,6 +213,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_IMAGE_LENGTH']"
+		static IntPtr TIFF_TAG_IMAGE_LENGTH_jfieldId;
 		[Register ("TIFF_TAG_IMAGE_LENGTH")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagImageLength {
 			// Same cached lookup for TIFF_TAG_IMAGE_LENGTH; the signature must match the Java
@@ -228,6 +237,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_IMAGE_WIDTH']"
+		static IntPtr TIFF_TAG_IMAGE_WIDTH_jfieldId;
 		[Register ("TIFF_TAG_IMAGE_WIDTH")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagImageWidth {
 			// Caches the TIFF_TAG_IMAGE_WIDTH field ID on first access.
@@ -250,6 +260,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_INK_NAMES']"
+		static IntPtr TIFF_TAG_INK_NAMES_jfieldId;
 		[Register ("TIFF_TAG_INK_NAMES")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagInkNames {
 			// Field ID for TIFF_TAG_INK_NAMES is looked up once and reused by getter and setter.
@@ -272,6 +283,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_INK_SET']"
+		static IntPtr TIFF_TAG_INK_SET_jfieldId;
 		[Register ("TIFF_TAG_INK_SET")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagInkSet {
 			// Lazily caches the TIFF_TAG_INK_SET field ID.
@@ -294,6 +306,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_ACTABLES']"
+		static IntPtr TIFF_TAG_JPEG_ACTABLES_jfieldId;
 		[Register ("TIFF_TAG_JPEG_ACTABLES")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegActables {
 			// Cached lookup for TIFF_TAG_JPEG_ACTABLES; zero means not yet fetched.
@@ -316,6 +329,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_DCTABLES']"
+		static IntPtr TIFF_TAG_JPEG_DCTABLES_jfieldId;
 		[Register ("TIFF_TAG_JPEG_DCTABLES")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegDctables {
 			// Cached lookup for TIFF_TAG_JPEG_DCTABLES.
@@ -338,6 +352,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_INTERCHANGE_FORMAT']"
+		static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_jfieldId;
 		[Register ("TIFF_TAG_JPEG_INTERCHANGE_FORMAT")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegInterchangeFormat {
 			// Cached lookup for TIFF_TAG_JPEG_INTERCHANGE_FORMAT.
@@ -360,6 +375,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH']"
+		static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId;
 		[Register ("TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegInterchangeFormatLength {
 			// Cached lookup for TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH; the name must match the
@@ -383,6 +399,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_LOSSLESS_PREDICTORS']"
+		static IntPtr TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId;
 		[Register ("TIFF_TAG_JPEG_LOSSLESS_PREDICTORS")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegLosslessPredictors {
 			// Cached lookup for TIFF_TAG_JPEG_LOSSLESS_PREDICTORS.
@@ -405,6 +422,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_POINT_TRANSFORMS']"
+		static IntPtr TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId;
 		[Register ("TIFF_TAG_JPEG_POINT_TRANSFORMS")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegPointTransforms {
 			// Cached lookup for TIFF_TAG_JPEG_POINT_TRANSFORMS.
@@ -427,6 +445,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_PROC']"
+		static IntPtr TIFF_TAG_JPEG_PROC_jfieldId;
 		[Register ("TIFF_TAG_JPEG_PROC")]
 		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegProc {
 			// Cached lookup for TIFF_TAG_JPEG_PROC.

@@ -1,15 +1,7 @@
 using System;
-using Android.Content;
-using Android.Graphics;
-using Android.Media;
-using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Java.IO;
 using Java.Lang;
-using Java.Lang.Reflect;
-using Org.Xmlpull.V1;
 using Org.Apache.Sanselan.Common;
 using Org.Apache.Sanselan.Formats.Tiff.Constants;
 

@@ -1,20 +1,11 @@
 using System;
 using Android;
 using Java;
-using Android.App;
-using Android.Content;
-using Android.Graphics;
-using Android.Graphics.Drawables;
-using Android.OS;
 using Android.Runtime;
-using Android.Text;
-using Android.Views;
-using Android.Widget;
 using Java.Interop;
 
 using System.Collections.Generic;
 using System.Collections;
-using Android.Content.Res;
 namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
 {
 	public abstract partial class FieldType : Org.Apache.Sanselan.Common.BinaryFileFunctions

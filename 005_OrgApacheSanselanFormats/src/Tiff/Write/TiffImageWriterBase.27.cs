@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.Contracts;
 using Android.Runtime;
 using Java.Lang;
-using Java.Util;
 using Org.Apache.Sanselan.Formats.Tiff;
 using Org.Apache.Sanselan.Formats.Tiff.Constants;
 using Org.Apache.Sanselan.Formats.Tiff.Photometricinterpreters;

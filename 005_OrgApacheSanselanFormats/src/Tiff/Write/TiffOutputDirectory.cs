@@ -1,8 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.IO;
-using Java.Nio;
-using Java.Util;
 using Java.Lang;
 using System.Collections;
 using System.Collections.Generic;

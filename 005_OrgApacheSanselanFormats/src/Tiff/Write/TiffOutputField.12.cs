@@ -2,9 +2,6 @@ using System;
 using System.Linq;
 
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.OS;
 using Java.Interop;
 
 

@@ -9,6 +9,7 @@ namespace Java.Lang
     public partial class Throwable : System.Exception, IJavaObject
     {
         IntPtr handle;
+        bool boundByReference;
 
         public Throwable()
         {
@@ -27,19 +28,33 @@ namespace Java.Lang
         }
 
         protected Throwable(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(JavaVm.GetState<string>(javaReference))
+            : base(javaReference == IntPtr.Zero ? null : JavaVm.GetState<string>(javaReference))
         {
-            if (javaReference != IntPtr.Zero)
-                handle = (transfer & (JniHandleOwnership.TransferLocalRef | JniHandleOwnership.TransferGlobalRef)) != 0 ? javaReference : JavaVm.NewRef(javaReference);
+            SetHandle(javaReference, transfer);
         }
 
+        /// <summary>The reference to the Java-side exception; one made in managed code gets its own on first use.</summary>
         public IntPtr Handle {
             get {
-                if (handle == IntPtr.Zero)
+                if (handle == IntPtr.Zero && !boundByReference)
                     handle = JavaVm.NewLocalRef(new JavaInstance(JNIEnv.GetJniName(GetType()), Message) { Peer = this });
                 return handle;
             }
         }
+
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
+        {
+            boundByReference = true;
+            if (value == IntPtr.Zero) {
+                handle = IntPtr.Zero;
+                return;
+            }
+            handle = (transfer & (JniHandleOwnership.TransferLocalRef | JniHandleOwnership.TransferGlobalRef)) != 0 ? value : JavaVm.NewRef(value);
+            if ((transfer & JniHandleOwnership.DoNotRegister) == 0)
+                JavaVm.Deref(handle).Peer = this;
+        }
+
+        public override string Message => (handle != IntPtr.Zero ? JavaVm.Deref(handle)?.State as string : null) ?? base.Message;
 
         public Throwable Cause => InnerException as Throwable;
 

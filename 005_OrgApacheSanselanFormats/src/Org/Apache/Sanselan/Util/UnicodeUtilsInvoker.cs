@@ -1,7 +1,6 @@
 using Android.Runtime;
 using Java.Interop;
 using Org.Apache.Sanselan.Common;
-using Org.Apache.Sanselan.Common.Byteobjects;
 using Org.Apache.Sanselan.Formats.Psd;
 using Org.Apache.Sanselan.Formats.Psd.Datareaders;
 using Org.Apache.Sanselan.Util;
