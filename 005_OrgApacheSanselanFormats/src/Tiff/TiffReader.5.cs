@@ -1,12 +1,7 @@
 using System;
 using Android.Runtime;
-using Android.Util;
-using Android.Graphics;
-using Android.Views;
-using Android.Widget;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	[global::Android.Runtime.RegisterAttribute ("org/apache/sanselan/formats/tiff/TiffReader", DoNotGenerateAcw=true)]
 	public partial class TiffReader : global::Org.Apache.Sanselan.Common.BinaryFileParser {
 
 		public static partial class InterfaceConsts {
