@@ -7,6 +7,21 @@ namespace Braverix.CoreUi
 {
 	public static class CommonExtensionMethods
 	{
+		public delegate void FilterSelectedHandler(object sender, FilterSelectedEventArgs e);
+
+		/// <summary>
+		/// Raised when the filter pop-up applies its selection; each raise clears the subscribers,
+		/// so a page subscribes again each time it opens the pop-up.
+		/// </summary>
+		public static event FilterSelectedHandler FilterSelectedEvent;
+
+		public static void RaiseFilterSelected(object sender, FilterSelectedEventArgs e)
+		{
+			var handler = FilterSelectedEvent;
+			FilterSelectedEvent = null;
+			handler?.Invoke(sender, e);
+		}
+
 		/// <summary>
 		/// Matches the translated names, plus the English "Hybrid"; anything unrecognised,
 		/// including null, falls back to Hybrid.

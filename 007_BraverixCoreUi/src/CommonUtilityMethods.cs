@@ -11,7 +11,7 @@ namespace Braverix.CoreUi
 		/// True when any filter other than Season has at least one value. Season selections never
 		/// count, and a null or empty dictionary gives false.
 		/// </summary>
-		public static bool IsFilterEnabled (Dictionary<FilterType,List<string>> selectedValues)
+		public static bool IsFilterEnabled (this Dictionary<FilterType,List<string>> selectedValues)
 		{
 
 			var isFilterEnabled = false;

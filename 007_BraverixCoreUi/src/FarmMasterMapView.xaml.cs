@@ -40,6 +40,9 @@ namespace Braverix.CoreUi
 		private bool ShowAssets { get; set; }
 
 		private bool ShowWeather { get; set; }
+		private bool ShowPremiumWeatherAlerts { get; set; }
+		private bool ShowVoiceAlerts { get; set; }
+		private bool ShowMoistureSensors { get; set; }
 
 		private AssetSettingsViewModel assetSettings { get; set; }
 
