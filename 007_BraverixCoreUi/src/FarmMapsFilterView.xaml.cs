@@ -1,9 +1,6 @@
 using System;
-using LegacyMitevexMaps;
-using Braverix.CoreUi.Model;
 using Xamarin.Forms;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.Model.Domain;
 using Mitevex.Core;
 
 

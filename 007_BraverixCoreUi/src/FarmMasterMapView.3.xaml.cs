@@ -35,7 +35,7 @@ namespace Braverix.CoreUi
 		/// <param name="e">e.</param>
 		protected async void OnMapTypeClicked(object sender, EventArgs e){
 			if (!ShowAllFarms) {
-				var settingsView = new Braverix.CoreUi.FarmMapSettingsTabbedPage (assetSettings, showSaveSettings: false, showContractView: false, mapType: _mapType);
+				var settingsView = new Braverix.CoreUi.FarmMapSettingsTabbedPage (assetSettings, false, false, _mapType);
 				settingsView.Closed += OnFilterUpdated;
 				PushFormsPage(settingsView);
 			}

@@ -10,10 +10,8 @@ using Mitevex.Core.ViewModel;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Mitevex.Core.LocationEngine;
 using System.Windows.Input;
 
-using Mitevex.Core.Resources;
 
 namespace Braverix.CoreUi
 {
