@@ -16,8 +16,8 @@ namespace Braverix.CoreUi
 		{
 			var settings = value as DeviceSyncSettingsViewModel;
 			if (settings == null || !settings.CanAutoSync)
-				return CommonExtensions.CoreTranslate("assetSyncNotAvailableHelpText");
-			return CommonExtensions.CoreTranslate(settings.SyncEnabled ? "assetSyncEnabledHelpText" : "assetSyncDisabledHelpText");
+				return TranslateHelper.Instance.Translate("assetSyncNotAvailableHelpText");
+			return TranslateHelper.Instance.Translate(settings.SyncEnabled ? "assetSyncEnabledHelpText" : "assetSyncDisabledHelpText");
 		}
 
 		public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -14,7 +14,7 @@ namespace Braverix.CoreUi
 		public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
 		{
 			var settings = value as DeviceSyncSettingsViewModel;
-			return CommonExtensions.CoreTranslate(settings != null && settings.SyncEnabled ? "on" : "off");
+			return TranslateHelper.Instance.Translate(settings != null && settings.SyncEnabled ? "on" : "off");
 		}
 
 		public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -75,7 +75,7 @@ namespace Braverix.CoreUi
 	{
 		public bool GroupVisible { get; set; }
 		public string Header { get; set; }
-		public FilterPopupItem AllGroupItem { get; } = new FilterPopupItem { Name = CommonExtensions.CoreTranslate("all") };
+		public FilterPopupItem AllGroupItem { get; } = new FilterPopupItem { Name = TranslateHelper.Instance.Translate("all") };
 		public List<FilterPopupItem> ItemGroups { get; private set; } = new List<FilterPopupItem>();
 		public List<FilterPopupItem> ItemTypes { get; private set; } = new List<FilterPopupItem>();
 		public Dictionary<FilterType, List<FilterPopupItem>> OtherFilters { get; } = new Dictionary<FilterType, List<FilterPopupItem>>();
@@ -121,11 +121,11 @@ namespace Braverix.CoreUi
 		public FilterPopUpPage(FilterPopupPageParameters parameters)
 		{
 			Parameters = parameters;
-			Title = CommonExtensions.CoreTranslate("action_filter");
-			var apply = new MitevexToolbarItem { Text = CommonExtensions.CoreTranslate("ok"), Order = ToolbarItemOrder.Primary, Priority = 1 };
+			Title = TranslateHelper.Instance.Translate("action_filter");
+			var apply = new MitevexToolbarItem { Text = TranslateHelper.Instance.Translate("ok"), Order = ToolbarItemOrder.Primary, Priority = 1 };
 			apply.Clicked += (sender, e) => Apply();
 			ToolbarItems.Add(apply);
-			var cancel = new MitevexToolbarItem { Text = CommonExtensions.CoreTranslate("action_cancel"), Order = ToolbarItemOrder.Primary, Priority = 2 };
+			var cancel = new MitevexToolbarItem { Text = TranslateHelper.Instance.Translate("action_cancel"), Order = ToolbarItemOrder.Primary, Priority = 2 };
 			cancel.Clicked += (sender, e) => Navigation.PopModalAsync();
 			ToolbarItems.Add(cancel);
 		}
@@ -150,10 +150,10 @@ namespace Braverix.CoreUi
 			if (ViewModel.GroupVisible)
 			{
 				AddSection(sections, ViewModel.Header, new[] { ViewModel.AllGroupItem }.Concat(ViewModel.ItemGroups));
-				AddSection(sections, CommonExtensions.CoreTranslate("asset_filter_by_type"), ViewModel.ItemTypes);
+				AddSection(sections, TranslateHelper.Instance.Translate("asset_filter_by_type"), ViewModel.ItemTypes);
 			}
 			foreach (var filter in ViewModel.OtherFilters)
-				AddSection(sections, CommonExtensions.CoreTranslate(filter.Key.ToString()), filter.Value);
+				AddSection(sections, TranslateHelper.Instance.Translate(filter.Key.ToString()), filter.Value);
 			Content = new ScrollView { Content = sections };
 		}
 

@@ -22,11 +22,11 @@ namespace Braverix.CoreUi
 			switch (type)
 			{
 				case MapType.Street:
-					return CommonExtensions.CoreTranslate("terrain");
+					return TranslateHelper.Instance.Translate("terrain");
 				case MapType.Satellite:
-					return CommonExtensions.CoreTranslate("satellite");
+					return TranslateHelper.Instance.Translate("satellite");
 				default:
-					return CommonExtensions.CoreTranslate("hybrid");
+					return TranslateHelper.Instance.Translate("hybrid");
 			}
 		}
 

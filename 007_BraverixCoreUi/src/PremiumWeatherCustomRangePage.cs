@@ -21,7 +21,7 @@ namespace Braverix.CoreUi
 
 		public PremiumWeatherCustomRangePage()
 		{
-			Title = CommonExtensions.CoreTranslate("customRange");
+			Title = TranslateHelper.Instance.Translate("customRange");
 			var start = ViewModelBag.PremiumWeatherPolygonStartDate ?? DateTime.Now.AddHours(-25);
 			var end = ViewModelBag.PremiumWeatherPolygonEndDate ?? DateTime.Now.AddHours(-1);
 			startDatePicker = new DatePicker { Date = start.Date, MaximumDate = DateTime.Now, Format = "MM/dd/yyyy" };
@@ -33,9 +33,9 @@ namespace Braverix.CoreUi
 				Padding = new Thickness(10, 20, 10, 10),
 				Children =
 				{
-					new MitevexLabel { Text = CommonExtensions.CoreTranslate("startDate") },
+					new MitevexLabel { Text = TranslateHelper.Instance.Translate("startDate") },
 					new StackLayout { Orientation = StackOrientation.Horizontal, Children = { startDatePicker, startTimePicker } },
-					new MitevexLabel { Text = CommonExtensions.CoreTranslate("endDate") },
+					new MitevexLabel { Text = TranslateHelper.Instance.Translate("endDate") },
 					new StackLayout { Orientation = StackOrientation.Horizontal, Children = { endDatePicker, endTimePicker } }
 				}
 			};

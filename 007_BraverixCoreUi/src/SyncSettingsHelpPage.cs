@@ -10,7 +10,7 @@ namespace Braverix.CoreUi
 	{
 		public SyncSettingsHelpPage()
 		{
-			Title = CommonExtensions.CoreTranslate("dataTransfer");
+			Title = TranslateHelper.Instance.Translate("dataTransfer");
 			Content = new ScrollView
 			{
 				Content = new StackLayout
@@ -18,9 +18,9 @@ namespace Braverix.CoreUi
 					Padding = new Thickness(10),
 					Children =
 					{
-						new MitevexLabel { Text = CommonExtensions.CoreTranslate("syncing"), FontAttributes = FontAttributes.Bold },
-						new MitevexLabel { Text = CommonExtensions.CoreTranslate("dataTransferHelpText"), LineBreakMode = LineBreakMode.WordWrap },
-						new MitevexLabel { Text = CommonExtensions.CoreTranslate("assetSyncEnabledHelpText"), LineBreakMode = LineBreakMode.WordWrap }
+						new MitevexLabel { Text = TranslateHelper.Instance.Translate("syncing"), FontAttributes = FontAttributes.Bold },
+						new MitevexLabel { Text = TranslateHelper.Instance.Translate("dataTransferHelpText"), LineBreakMode = LineBreakMode.WordWrap },
+						new MitevexLabel { Text = TranslateHelper.Instance.Translate("assetSyncEnabledHelpText"), LineBreakMode = LineBreakMode.WordWrap }
 					}
 				}
 			};

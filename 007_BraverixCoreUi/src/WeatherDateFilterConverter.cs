@@ -17,7 +17,7 @@ namespace Braverix.CoreUi
 		public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
 		{
 			var key = value as string;
-			return key == null ? value : CommonExtensions.CoreTranslate(key);
+			return key == null ? value : TranslateHelper.Instance.Translate(key);
 		}
 
 		public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
@@ -25,7 +25,7 @@ namespace Braverix.CoreUi
 			if (value is CheckedItem<string> row)
 				return row.Item;
 			var text = value as string;
-			return Constants.PremiumWeatherDateFilters.FirstOrDefault(key => key == text || CommonExtensions.CoreTranslate(key) == text) ?? text;
+			return Constants.PremiumWeatherDateFilters.FirstOrDefault(key => key == text || TranslateHelper.Instance.Translate(key) == text) ?? text;
 		}
 
 		public object ProvideValue(IServiceProvider serviceProvider)

@@ -7,7 +7,7 @@ namespace Extensions
 {
 	/// <summary>
 	/// XAML markup extension {Translate Text=key}: the text of the string resource named key, through
-	/// the app's translation (CommonExtensions.CoreTranslate). Used as
+	/// the app's translation (TranslateHelper, as CoreTranslate). Used as
 	/// xmlns:e="clr-namespace:Extensions;assembly=Mitevex.Core".
 	/// </summary>
 	[ContentProperty("Text")]
@@ -19,7 +19,7 @@ namespace Extensions
 		{
 			if (Text == null)
 				return null;
-			return CommonExtensions.CoreTranslate(Text);
+			return TranslateHelper.Instance.Translate(Text);
 		}
 	}
 }
