@@ -4,8 +4,8 @@ using System.Collections.Generic;
 namespace Mitevex.Core.DataModel
 {
     /// <summary>
-    /// One session of a multi-session work order, read with the first material, asset, implement
-    /// and operator of the session for the summary list.
+    /// One work session with its task and, joined by name, its materials, vehicles, implements
+    /// and operators (several of one kind are listed with ", "). Rows bind by column name.
     /// </summary>
     public class MultiSessionSummaryModel
     {
@@ -21,36 +21,27 @@ namespace Mitevex.Core.DataModel
         public string oper_name { get; set; }
         public decimal ssn_area { get; set; }
 
-        private const string SelectSessions = @"select s.ssn_id, t.tsk_id, t.tsk_type, t.tsk_sts_id, s.ssn_start_utc, s.ssn_end_utc, s.ssn_area,
-                (select m.Name from SessionMaterial sm join Material m on m.ID = sm.snm_cf_material_id where sm.snm_ssn_id = s.ssn_id order by sm.snm_mix_order limit 1) as mat_name,
-                (select a.as_name from SessionAsset sa join Asset a on a.as_id = sa.sna_cf_asset_id where sa.sna_ssn_id = s.ssn_id limit 1) as as_name,
-                (select i.impl_name from SessionImplement si join FarmImplement i on i.impl_id = si.sni_cf_implement_id where si.sni_ssn_id = s.ssn_id limit 1) as impl_name,
-                (select trim(ifnull(c.fcn_fname, '') || ' ' || ifnull(c.fcn_lname, '')) from SessionOperator so join FarmContact c on c.fcn_id = so.sno_fcn_id where so.sno_ssn_id = s.ssn_id limit 1) as oper_name
-                from Session s
-                join SessionTask t on t.tsk_id = s.ssn_tsk_id ";
+        const string SessionQuery = @"select ssn_id, tsk_id, tsk_type, tsk_sts_id, ssn_start_utc, ssn_end_utc, ssn_area,
+                (select group_concat(Name, ', ') from SessionMaterial join Material on snm_cf_material_id = ID where snm_ssn_id = ssn_id) as mat_name,
+                (select group_concat(as_name, ', ') from SessionAsset join Asset on sna_cf_asset_id = as_id where sna_ssn_id = ssn_id) as as_name,
+                (select group_concat(impl_name, ', ') from SessionImplement join FarmImplement on sni_cf_implement_id = impl_id where sni_ssn_id = ssn_id) as impl_name,
+                (select group_concat(fcn_fname || ' ' || fcn_lname, ', ') from SessionOperator join FarmContact on sno_fcn_id = fcn_id where sno_ssn_id = ssn_id) as oper_name
+                from Session join SessionTask on ssn_tsk_id = tsk_id ";
 
         /// <summary>
-        /// The sessions of the operation group's tasks of one type ("I" in progress, "A" done),
-        /// newest first.
+        /// The sessions of every task of the given type in the operation group, oldest first.
         /// </summary>
         public static List<MultiSessionSummaryModel> GetAllSessions(Guid? operationGroupId, string workOrderType)
         {
-            if (operationGroupId == null)
-            {
-                return new List<MultiSessionSummaryModel>();
-            }
-            return Database.Instance.Query<MultiSessionSummaryModel>(SelectSessions +
-                "where t.tsk_operation_group_id = ? and t.tsk_type = ? order by s.ssn_start_utc desc",
-                operationGroupId, workOrderType) ?? new List<MultiSessionSummaryModel>();
+            return Database.Instance.Query<MultiSessionSummaryModel>(SessionQuery + "where tsk_operation_group_id = ? and tsk_type = ? order by ssn_start_utc", operationGroupId, workOrderType);
         }
 
         /// <summary>
-        /// The sessions recorded on one task, newest first.
+        /// The sessions recorded for one task, oldest first.
         /// </summary>
-        public static List<MultiSessionSummaryModel> GetAllActualSessions(long taskId)
+        public static List<MultiSessionSummaryModel> GetAllActualSessions(long tskId)
         {
-            return Database.Instance.Query<MultiSessionSummaryModel>(SelectSessions +
-                "where t.tsk_id = ? order by s.ssn_start_utc desc", taskId) ?? new List<MultiSessionSummaryModel>();
+            return Database.Instance.Query<MultiSessionSummaryModel>(SessionQuery + "where tsk_id = ? order by ssn_start_utc", tskId);
         }
     }
 }
