@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.Util;
-using Mitevex.Core.ViewBag;
-using Mitevex.Core.ViewModel.ServiceProvider;
 
 namespace Mitevex.Core.ViewModel
 {
@@ -337,7 +335,7 @@ namespace Mitevex.Core.ViewModel
         /// </summary>
         private void DeleteAllSessions(int? creatorId = null)
         {
-            var groupSessions = this.GetByOperationGroupId(this.OperationGroupId);
+            var groupSessions = GetByOperationGroupId(this.OperationGroupId);
             
             if (creatorId != null)
             {
