@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Linq.Expressions;
 using Mitevex.Core.DataModel;
 using SQLite.Net;
@@ -26,15 +27,57 @@ namespace Mitevex.Droid
 
          private string _dbFilePath;
 
+        // Open from BeginTransaction to Commit: while it is, every member works on it.
+        SQLiteConnection _transactionConnection;
+
+        /// <summary>
+        /// A connection for one call: the transaction's, or a new one from the path. Each member
+        /// disposes only a connection of its own, so the transaction's stays open until Commit.
+        /// </summary>
+        SQLiteConnection OpenConnection()
+        {
+            return _transactionConnection ?? new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath);
+        }
+
+        public void BeginTransaction()
+        {
+            if (_transactionConnection != null)
+                return;
+            _transactionConnection = new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath);
+            _transactionConnection.BeginTransaction();
+        }
+
+        public void Commit()
+        {
+            var connection = _transactionConnection;
+            if (connection == null)
+                return;
+            _transactionConnection = null;
+            using (connection)
+            {
+                connection.Commit();
+            }
+        }
+
+        public List<T> Table<T>()
+        {
+            var db = OpenConnection();
+            using (db == _transactionConnection ? null : db)
+            {
+                return db.Query(db.GetMapping(typeof(T)), "select * from " + QuoteIdentifier(db.GetMapping(typeof(T)).TableName)).Cast<T>().ToList();
+            }
+        }
+
         #region ISystemDatabase implementation
 
         /// <summary>
-        /// Every member opens and disposes a connection per call, so no connection or transaction
-        /// spans two calls.
+        /// Every member opens and disposes a connection per call, unless a transaction is open:
+        /// from BeginTransaction to Commit every call runs on the transaction's connection.
         /// </summary>
         public int CreateTable<T>()
         {
-            using (var db = new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath))
+            var db = OpenConnection();
+            using (db == _transactionConnection ? null : db)
             {
                 return db.CreateTable<T>();
             }
@@ -42,7 +85,8 @@ namespace Mitevex.Droid
 
         public int CreateTable (Type type)
         {
-            using (var db = new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath))
+            var db = OpenConnection();
+            using (db == _transactionConnection ? null : db)
             {
                 return db.CreateTable (type);
             }
@@ -51,7 +95,8 @@ namespace Mitevex.Droid
 		public List<T> Query<T>(string query, params object[] args)
 			where T : class, new()
 		{
-            using (var db = new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath))
+            var db = OpenConnection();
+            using (db == _transactionConnection ? null : db)
 			{
 				return db.Query<T>(query, args);
 			}
@@ -59,7 +104,8 @@ namespace Mitevex.Droid
 
 		public int Execute(string query, params object[] args)
 		{
-            using (var db = new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath))
+            var db = OpenConnection();
+            using (db == _transactionConnection ? null : db)
 			{
 				return db.Execute(query, args);
 			}
@@ -67,21 +113,24 @@ namespace Mitevex.Droid
 
 		public int Insert(ISystemModel obj)
 		{
-            using (var db = new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath))
+            var db = OpenConnection();
+            using (db == _transactionConnection ? null : db)
 			{
 				return db.Insert(obj);
 			}
 		}
 		public int InsertAll(IEnumerable objs)
 		{
-            using (var db = new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath))
+            var db = OpenConnection();
+            using (db == _transactionConnection ? null : db)
 			{
 				return db.InsertAll(objs);
 			}
 		}
 		public int Update(ISystemModel obj)
 		{
-            using (var db = new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath))
+            var db = OpenConnection();
+            using (db == _transactionConnection ? null : db)
 			{
 				return db.Update(obj);
 			}
@@ -89,7 +138,8 @@ namespace Mitevex.Droid
 
 		public int Delete(ISystemModel obj)
 		{
-			using (var db = new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath))
+			var db = OpenConnection();
+			using (db == _transactionConnection ? null : db)
 			{
 				return db.Delete(obj);
 			}
@@ -97,7 +147,8 @@ namespace Mitevex.Droid
 
 		public int Delete<T>(object pk)
 		{
-			using (var db = new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath))
+			var db = OpenConnection();
+			using (db == _transactionConnection ? null : db)
 			{
 				return db.Delete<T>(pk);
 			}
@@ -109,7 +160,8 @@ namespace Mitevex.Droid
         /// </summary>
         public int GetNextId(string table, string column)
         {
-            using (var db = new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath))
+            var db = OpenConnection();
+            using (db == _transactionConnection ? null : db)
             {		            
                 var idQuery = "Select ifnull(max(" + QuoteIdentifier(column) + "), 0) from " + QuoteIdentifier(table);
 
@@ -127,7 +179,8 @@ namespace Mitevex.Droid
         /// </summary>
         public int GetNextNegativeId(string table, string column)
         {
-            using (var db = new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath))
+            var db = OpenConnection();
+            using (db == _transactionConnection ? null : db)
             {		            
                 var idQuery = "Select ifnull(min(" + QuoteIdentifier(column) + "), 0) from " + QuoteIdentifier(table);
 
@@ -155,7 +208,8 @@ namespace Mitevex.Droid
 
         public T Find<T>(Expression<Func<T, bool>> predicate) where T : class, new()
         {
-            using (var db = new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath))
+            var db = OpenConnection();
+            using (db == _transactionConnection ? null : db)
             {
                 return db.Find<T>(predicate);
             }
