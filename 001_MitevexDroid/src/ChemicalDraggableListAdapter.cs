@@ -13,7 +13,6 @@ using Android.Views;
 using AndroidX.Legacy.Widget;
 using View = Android.Views.View;
 using AndroidX.Core.Content;
-using Mitevex.Core.Domain;
 using Mitevex.Droid.Util;
 
 namespace Mitevex.Droid

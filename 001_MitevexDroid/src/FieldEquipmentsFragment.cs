@@ -11,7 +11,6 @@ using Android.Graphics;
 
 using Mitevex.Droid.Util;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.Diagnostics;
 using Mitevex.Droid.Activities.Field;
 using Mitevex.Core;
 using Mitevex.Droid.Activities;

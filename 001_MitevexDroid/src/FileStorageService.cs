@@ -23,7 +23,6 @@ using Xamarin.Forms.Platform.Android;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.ViewModel.LayerManager;
 using Mitevex.Sync;
 using Android.Gms.Maps.Utils.Clustering;
 using Naxam.MapboxSdkGeojson.Droid.FeatureCollection;

@@ -5,11 +5,8 @@ using System.Text;
 using Mitevex.Core;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities;
-using Mitevex.Droid.Activities.ChemicalOrder;
 using Mitevex.Droid.Activities.Field;
-using Mitevex.Droid.Activities.CRM;
 using Mitevex.Droid.Activities.WorkOrder;
-using Mitevex.Droid.Fragments.WorkOrder;
 using Mitevex.Droid.Util;
 using Android.App;
 using Android.Content;
@@ -23,8 +20,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using View = Android.Views.View;
 using Braverix.CoreUi;
-using Mitevex.Core.Model.ResponseEntity;
-using Mitevex.Droid.Fragments.FieldDetail;
 
 namespace Mitevex.Droid
 {

@@ -1,5 +1,4 @@
 using System;
-using Mitevex.Core.Model.Drawing;
 using Mitevex.Droid.Util;
 using Android.Content;
 using Android.Content.Res;

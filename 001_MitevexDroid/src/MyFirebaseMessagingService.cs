@@ -7,7 +7,6 @@ using Android.Util;
 using Firebase.Messaging;
 using Mitevex.Core;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.Data;
 using Mitevex.Droid.Activities.Notifications;
 using System.Collections.Generic;
 

@@ -11,7 +11,6 @@ using Android.Content;
 using Android.Text;
 using Android.Graphics;
 using Square.Picasso;
-using Mitevex.Droid.Activties;
 using AndroidX.RecyclerView.Widget;
 
 namespace Mitevex.Droid

@@ -2,7 +2,6 @@ using Mitevex.Core.ViewModel;
 using Newtonsoft.Json.Linq;
 using Android.Widget;
 using Android.Content;
-using Mitevex.Core.Manager;
 using Mitevex.Core.DataModel;
 using Mitevex.Core;
 using Mitevex.Core.Util;

@@ -21,7 +21,6 @@ using Mitevex.Core.DataModel;
 using Android.Locations;
 using Java.IO;
 using Mitevex.Droid.Util;
-using Mitevex.Core.BraverixLogger;
 
 namespace Mitevex.Droid.Activities
 {

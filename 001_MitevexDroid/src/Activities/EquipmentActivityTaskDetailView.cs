@@ -13,7 +13,6 @@ using Android.Widget;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
 using System.Collections.Generic;
-using Mitevex.Core.ViewModel.SummaryViewModel;
 using System.Linq;
 using Mitevex.Droid.Util;
 using Newtonsoft.Json;

@@ -13,8 +13,6 @@ using Mitevex.Core;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
-using Mitevex.Core.DataProvider;
-using Mitevex.Core.Model.JsonModel;
 using Gms.Analytics.Data;
 using Mitevex.Droid.Activities.Field;
 using Application = Android.App.Application;

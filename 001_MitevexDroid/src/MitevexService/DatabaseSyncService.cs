@@ -6,12 +6,9 @@ using Android.Runtime;
 using Mitevex.Sync;
 using System.Threading.Tasks;
 using Mitevex.Core;
-using Mitevex.Core.Helpers;
-using Mitevex.Core.DependencyServices;
 using Mitevex.Droid.Util;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.Constants;
 
 namespace Mitevex.Droid.MitevexService
 {

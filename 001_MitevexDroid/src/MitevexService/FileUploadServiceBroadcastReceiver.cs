@@ -2,7 +2,6 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using System;
-using Mitevex.Core.Constants;
 using Mitevex.Core.DataModel;
 using Mitevex.Core;
 

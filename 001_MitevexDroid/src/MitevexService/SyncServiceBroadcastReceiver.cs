@@ -1,5 +1,4 @@
 using Mitevex.Core;
-using Mitevex.Core.Constants;
 using Mitevex.Core.DataModel;
 using Mitevex.Sync;
 using Android.App;

@@ -11,20 +11,15 @@ using Android.Widget;
 using Android.Gms.Maps.Model;
 using Android.Gms.Maps;
 using Android.Graphics;
-using Mitevex.Droid.Activities.Settings;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core;
 using Mitevex.Droid.Activities.Field.Dialogs;
 using Mitevex.Core.Util;
-using Mitevex.Core.BraverixLogger;
+using static Mitevex.Core.BraverixLogger;
 using Android.Graphics.Drawables;
 using Android.Util;
-using Mitevex.Core.Repo;
 using Mitevex.Droid.Activities.GenericDialogs;
-using Mitevex.Core.Repo.Sql;
 using Mitevex.Droid.Activities;
-using Mitevex.Core.Repo.Contract;
-using Mitevex.Core.ViewModel.Db;
 
 namespace Mitevex.Droid.Util
 {

@@ -1,7 +1,7 @@
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.SoilSampling;
-using Mitevex.Core.BraverixLogger;
+using static Mitevex.Core.BraverixLogger;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.WorkOrder;

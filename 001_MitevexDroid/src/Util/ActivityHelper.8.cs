@@ -2,7 +2,6 @@ using Mitevex.Core;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.Model;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.Views;
 using Mitevex.Sync;
 using Mitevex.Sync.Models;
 using Android.App;

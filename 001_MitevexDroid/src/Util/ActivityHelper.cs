@@ -13,7 +13,6 @@ using Android.Content;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.Sync;
 using Mitevex.Droid.Validation;
 using Mitevex.Droid.Activities.GenericDialogs;
 

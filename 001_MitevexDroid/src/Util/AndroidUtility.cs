@@ -1,4 +1,4 @@
-using Mitevex.Core.BraverixLogger;
+using static Mitevex.Core.BraverixLogger;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;

@@ -25,7 +25,6 @@ using Org.Apache.Sanselan.Formats.Jpeg.ExifRewrite;
 using System.Net;
 using Braverix.CoreUi;
 using AndroidX.Core.Widget;
-using Mitevex.Droid.Widgets;
 using Android.Net;
 using Java.Nio.FileNio;
 

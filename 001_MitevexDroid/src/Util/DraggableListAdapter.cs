@@ -3,7 +3,6 @@ using Mitevex.Core.DataModel;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities;
-using Mitevex.Droid.Activities.Farm;
 using Android.App;
 using Android.Content;
 using Android.Graphics;

@@ -1,4 +1,4 @@
-using Mitevex.Core.BraverixLogger;
+using static Mitevex.Core.BraverixLogger;
 using Android.Text;
 using System;
 using JavaObject = Java.Lang.Object;

@@ -13,16 +13,12 @@ using Android.Util;
 
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.DataModel.Setup;
-using Mitevex.Core.EventArg;
-using Mitevex.Core.Service;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.MitevexService;
 using Mitevex.Sync;
 using Mitevex.AutoSync.API;
 using Mitevex.AutoSync.Model;
-using Mitevex.Core.ViewModel.Breeding;
 using Mitevex.Droid.Activities;
 
 namespace Mitevex.Droid.Util

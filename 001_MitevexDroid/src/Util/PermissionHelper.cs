@@ -8,7 +8,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Widget;
 using Mitevex.Core.Util;
-using Mitevex.Droid.DataServices;
 using Java.Lang;
 using ActivityCompat = AndroidX.Core.App.ActivityCompat;
 using AlertDialog = Android.App.AlertDialog;

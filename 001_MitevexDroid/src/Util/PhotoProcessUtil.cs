@@ -1,5 +1,5 @@
 using Mitevex.Core.DataModel;
-using Mitevex.Core.BraverixLogger;
+using static Mitevex.Core.BraverixLogger;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
 using Android.App;

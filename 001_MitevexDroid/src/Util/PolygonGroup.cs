@@ -1,6 +1,5 @@
 using Mitevex.Core.DataModel;
 using Mitevex.Core.Util;
-using Mitevex.Core.Util.Extension;
 using Mitevex.Core.ViewModel;
 using Android.Content;
 using Android.Gms.Maps;
@@ -18,7 +17,6 @@ using System.Linq;
 using Android.Views;
 using Java.Util.Functions;
 using Android.Gms.Maps.Utils;
-using Mitevex.Core.BraverixLogger;
 using Android.App;
 
 namespace Mitevex.Droid.Util {

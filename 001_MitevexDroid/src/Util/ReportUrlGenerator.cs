@@ -1,8 +1,6 @@
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.BraverixLogger;
 using Mitevex.Core.Util;
-using Mitevex.Core.Util.Extension;
 using Mitevex.Core.ViewModel;
 using Mitevex.Sync.Models;
 using Android.App;

@@ -5,12 +5,8 @@ using System.Collections.Generic;
 using System.Text;
 using System.Threading.Tasks;
 using System.Timers;
-using Mitevex.AntaresAPI;
-using Mitevex.AntaresAPI.Model;
-using Mitevex.AntaresAPI.Model.Search;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Helpers.DependencyServices;
 using Mitevex.Core.Model;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.Notifications;
@@ -25,7 +21,6 @@ using Android.Graphics;
 using Android.Graphics.Drawables.Shapes;
 using Android.Graphics.Drawables;
 using Mitevex.Droid.Activities;
-using Mitevex.AutoSync.Param;
 using Android.Widget;
 
 namespace Mitevex.Droid.Util

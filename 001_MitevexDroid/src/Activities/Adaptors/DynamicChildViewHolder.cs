@@ -2,7 +2,6 @@ using Mitevex.Core;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.Field;
 using Mitevex.Droid.Activities.Field.QuestionTypeControllers;
-using Mitevex.Droid.Components.Spinner;
 using Mitevex.Droid.Util;
 using Android.App;
 using Android.Content;
@@ -13,7 +12,6 @@ using Java.Lang;
 using AndroidX.Core.Content;
 using static Mitevex.Droid.Activities.Adaptors.DynamicChildViewHolder;
 using Mitevex.Core.Util;
-using Mitevex.Core.Enum;
 using System;
 using System.Linq;
 

@@ -1,5 +1,3 @@
-using Mitevex.Core.App;
-using Mitevex.Core.Logic;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
 using System;

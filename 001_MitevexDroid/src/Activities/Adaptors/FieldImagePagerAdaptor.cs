@@ -13,7 +13,6 @@ using Mitevex.Core;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
-using Mitevex.Sync.DataTransferService;
 using AndroidX.ViewPager.Widget;
 using Mitevex.Droid.Activities.Field;
 using Android.Webkit;

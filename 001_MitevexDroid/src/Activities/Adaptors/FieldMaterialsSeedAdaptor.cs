@@ -1,6 +1,4 @@
 using System;
-using Mitevex.Core.App;
-using Mitevex.Core.DataModels;
 using Mitevex.Core.ViewModel;
 using Android.App;
 using Android.Content;

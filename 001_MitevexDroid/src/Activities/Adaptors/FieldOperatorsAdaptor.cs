@@ -10,7 +10,6 @@ using Android.Widget;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.App;
 using AndroidX.Core.Content;
 using AndroidX.Core.Content.Resources;
 

@@ -5,7 +5,6 @@ using Android.Views;
 using Android.Widget;
 using System;
 using Mitevex.Core.ViewModel;
-using Mitevex.Droid.Activities.Plant;
 using Drawing = System.Drawing;
 using Mitevex.Droid.Util;
 

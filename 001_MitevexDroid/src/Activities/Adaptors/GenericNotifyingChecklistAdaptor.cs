@@ -6,7 +6,6 @@ using Android.Views;
 using Android.Widget;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.DataAccess;
 using static Android.Widget.CompoundButton;
 using Mitevex.Droid.Util;
 using Android.Graphics;

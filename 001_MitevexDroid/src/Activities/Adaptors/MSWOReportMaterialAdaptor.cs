@@ -8,7 +8,6 @@ using Mitevex.Core.ViewModel;
 using Android.App;
 using Mitevex.Core;
 using Mitevex.Droid.Util;
-using Mitevex.Core.ViewModel.SummaryViewModel;
 
 namespace Mitevex.Droid.Activities.Adaptors
 {

@@ -9,12 +9,9 @@ using Android.Widget;
 using Mitevex.Core.ViewModel;
 using Android.App;
 using Mitevex.Core;
-using static Mitevex.Core.AppConstants;
 using Mitevex.Droid.Activities.GenericDialogs;
 using Mitevex.Droid.Util;
 using Mitevex.Core.Util;
-using Mitevex.Core.Constants;
-using Mitevex.Core.ViewModel.SummaryViewModel;
 
 namespace Mitevex.Droid.Activities.Adaptors
 {

@@ -9,7 +9,6 @@ using Android.Content;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
 using Java.Util;
-using Mitevex.Core.Edit;
 using Java.Lang;
 using Mitevex.Droid.Util;
 

@@ -8,11 +8,8 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.Constants;
 using Mitevex.Droid.Util;
-using Mitevex.Droid.Models;
 using Mitevex.Core;
-using Mitevex.Core.Data;
 using Square.Picasso;
 
 namespace Mitevex.Droid.Activities.Adaptors

@@ -17,10 +17,7 @@ using Square.Picasso;
 
 using Mitevex.Core;
 using Mitevex.Core.ViewModel;
-using Mitevex.Droid.Models;
 using Mitevex.Droid.Util;
-using Mitevex.Core.Constants;
-using Mitevex.Core.Data;
 
 namespace Mitevex.Droid.Activities.Adaptors
 {

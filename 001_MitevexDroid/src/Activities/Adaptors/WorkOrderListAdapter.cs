@@ -10,7 +10,6 @@ using Android.Views;
 using Android.Widget;
 using Mitevex.Core;
 using Mitevex.Core.ViewModel;
-using Mitevex.Droid.Controls.Buttons;
 using Mitevex.Droid.Util;
 using Java.Lang;
 

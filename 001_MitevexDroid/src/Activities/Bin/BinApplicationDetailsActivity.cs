@@ -10,11 +10,9 @@ using Android.Widget;
 
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Sync;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.Util;
 
-using Mitevex.Droid.Builders;
 using Mitevex.Droid.Validation;
 using Mitevex.Droid.Util;
 using Braverix.CoreUi;

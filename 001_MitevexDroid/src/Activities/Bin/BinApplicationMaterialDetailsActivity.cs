@@ -13,7 +13,6 @@ using Braverix.CoreUi;
 using Mitevex.Core.Util;
 using Mitevex.Core.DataModel;
 using Mitevex.Core;
-using Mitevex.Core.DataModel.FarmManagment;
 
 namespace Mitevex.Droid.Activities.Bin
 {

@@ -17,12 +17,9 @@ using Newtonsoft.Json;
 
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Service;
-using Mitevex.Core.Sync;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.Util;
 
-using Mitevex.Droid.Builders;
 using Mitevex.Droid.Util;
 using Mitevex.Droid.Validation;
 

@@ -1,4 +1,3 @@
-using Mitevex.Core.DataModel.Constants;
 using Mitevex.Core.ViewModel;
 
 using System;
@@ -15,8 +14,6 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 
-using Mitevex.Core.ViewModel.BinTransaction;
-using Mitevex.Droid.Services.Interfaces;
 using Mitevex.Droid.Util;
 using Mitevex.Core;
 

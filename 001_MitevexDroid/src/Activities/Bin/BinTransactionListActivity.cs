@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Mitevex.Core.Log;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.Adaptors;
 using Mitevex.Droid.Activities.GenericDialogs;

@@ -1,6 +1,5 @@
 using System;
 using Mitevex.Core.ViewModel;
-using Mitevex.Droid.Activities.FarmMaster;
 using Mitevex.Droid.Util;
 using static Mitevex.Droid.Util.AndroidUtility;
 using Android.App;

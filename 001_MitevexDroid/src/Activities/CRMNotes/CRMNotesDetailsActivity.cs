@@ -4,7 +4,6 @@ using Android.OS;
 using Android.Views;
 using Android.Content.PM;
 using AndroidX.RecyclerView.Widget;
-using Mitevex.Core.Db;
 using Mitevex.Droid.Util;
 using Braverix.CoreUi;
 using Mitevex.Core.ViewModel;

@@ -8,7 +8,6 @@ using FragmentTransaction = AndroidX.Fragment.App.FragmentTransaction;
 using Fragment = AndroidX.Fragment.App.Fragment;
 
 using Mitevex.Core.ViewModel;
-using Mitevex.Droid.Activities.FarmMaster;
 using static Mitevex.Droid.Util.ActivityHelper;
 using DialogFragment = AndroidX.Fragment.App.DialogFragment;
 using Android.Runtime;

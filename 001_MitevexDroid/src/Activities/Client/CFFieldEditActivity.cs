@@ -23,7 +23,6 @@ using Mitevex.AutoSync;
 using Android.Views.Animations;
 using System;
 using Mitevex.Droid.Util;
-using Mitevex.Droid.Widgets;
 
 namespace Mitevex.Droid.Activities.Client
 {

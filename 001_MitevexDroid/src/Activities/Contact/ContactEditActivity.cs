@@ -17,7 +17,6 @@ using Square.Picasso;
 using Braverix.CoreUi;
 using AndroidX.Core.Content;
 using Mitevex.Core;
-using Mitevex.Core.Enum;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
 using static Mitevex.Core.Constants;

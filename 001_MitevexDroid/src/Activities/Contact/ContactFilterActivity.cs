@@ -7,7 +7,6 @@ using System;
 using static Android.Widget.AdapterView;
 using Mitevex.Core;
 using Mitevex.Core.ViewModel;
-using Mitevex.Droid.Actionbarsherlock;
 using Square.Picasso;
 using Mitevex.Droid.Activities.Adaptors;
 using View = Android.Views.View;

@@ -14,7 +14,6 @@ using Mitevex.Core;
 using Mitevex.Droid.Util;
 using Mitevex.Core.ViewModel;
 using Android.Graphics;
-using Mitevex.Core.Crm;
 using System.Net.Http;
 using Mitevex.Droid.Validation;
 using Newtonsoft.Json;

@@ -13,7 +13,6 @@ using Mitevex.Core.ViewModel;
 using AlertDialog = Android.App.AlertDialog;
 using Mitevex.Droid.Util;
 using Android.Preferences;
-using Mitevex.Core.Sql;
 using Braverix.CoreUi;
 
 namespace Mitevex.Droid.Activities.CropInput

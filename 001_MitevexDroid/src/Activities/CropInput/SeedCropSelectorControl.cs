@@ -9,7 +9,6 @@ using Android.Views;
 using Android.Runtime;
 using Android.Content;
 using Android.Graphics;
-using Mitevex.Columbia2Gartarex.Mobile;
 using System.Collections.Generic;
 using Mitevex.Droid.Activities.GenericDialogs;
 

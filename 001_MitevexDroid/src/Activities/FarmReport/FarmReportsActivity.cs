@@ -5,13 +5,10 @@ using Android.OS;
 using Android.Widget;
 using System.Collections.Generic;
 using Mitevex.Core;
-using Mitevex.Core.Services.Services;
 using System;
 using Android.Views;
 using Mitevex.Core.DataModel;
 using System.Linq;
-using Mitevex.Core.Repository;
-using Mitevex.Core.Helpers;
 using Mitevex.Core.ViewModel;
 
 namespace Mitevex.Droid.Activities.FarmReport

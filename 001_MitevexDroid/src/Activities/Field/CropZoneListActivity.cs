@@ -8,8 +8,6 @@ using Android.Text;
 using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
-using Mitevex.Core.Commands;
-using Mitevex.Core.Services;
 using Mitevex.Droid.Activities.Adaptors;
 using Mitevex.Droid.Activities.Client;
 using Mitevex.Droid.Util;

@@ -14,7 +14,6 @@ using Mitevex.Core.DataModel;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.GenericDialogs;
-using Mitevex.Droid.Events;
 using Mitevex.Droid.Util;
 using Braverix.CoreUi;
 using Android.Content.PM;

@@ -5,7 +5,6 @@ using Android.Views;
 using AndroidX.Fragment.App;
 using Mitevex.Droid.Activities.Adaptors;
 using Mitevex.Core;
-using Mitevex.Core.Result;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
 using Android.Content;

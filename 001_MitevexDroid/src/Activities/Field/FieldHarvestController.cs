@@ -9,14 +9,12 @@ using Android.OS;
 using AndroidX.Fragment.App;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.BraverixLogger;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
 using Environment = System.Environment;
 
 using Mitevex.Droid.Activities.Field;
-using Mitevex.Droid.Fragments;
 using AlertDialog = Android.App.AlertDialog;
 using Fragment = AndroidX.Fragment.App.Fragment;
 using Spinner = Android.Widget.Spinner;

@@ -10,7 +10,6 @@ using Mitevex.Core.Util;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core;
-using Mitevex.Core.Enums;
 using System.Collections.Generic;
 using System;
 using System.Linq;

@@ -11,7 +11,6 @@ using Android.Widget;
 using Mitevex.Core;
 using Mitevex.Droid.Activities.Adaptors;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Serializable;
 using Mitevex.Core.ViewModel;
 using AndroidX.Fragment.App;
 using Mitevex.Droid.Util;

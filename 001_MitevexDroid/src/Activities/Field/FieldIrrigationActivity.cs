@@ -16,7 +16,6 @@ using Mitevex.Droid.Util;
 using Mitevex.Droid.Validation;
 using Mitevex.Core.Util;
 using Mitevex.Core;
-using Mitevex.Core.DataModel.Analytics;
 using Braverix.CoreUi;
 
 namespace Mitevex.Droid.Activities.Field

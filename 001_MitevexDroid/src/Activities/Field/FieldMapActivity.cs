@@ -1,7 +1,6 @@
 using Android.App;
 using Android.OS;
 using Mitevex.Core;
-using Mitevex.Core.Result;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
 using Android.Content;

@@ -16,7 +16,6 @@ using NetTopologySuite.Geometries;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.LogicController;
 using Mitevex.Core.Model;
 using Mitevex.Core.Util;
 using Mitevex.Droid.Util;

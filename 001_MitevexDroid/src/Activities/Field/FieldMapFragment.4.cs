@@ -1,7 +1,6 @@
 using Mitevex.Core;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.GenericDialogs;
-using Mitevex.Droid.Activities.Heading;
 using Mitevex.Droid.Activities.Layers;
 using Mitevex.Droid.Util;
 using Android.App;

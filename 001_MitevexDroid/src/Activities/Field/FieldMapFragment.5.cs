@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading;
 using Mitevex.Core;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.ViewModel.FieldReportPathData;
 using Mitevex.Droid.Activities.Layers;
 using GeoJSON.Net;
 using GeoJSON.Net.Feature;

@@ -10,12 +10,8 @@ using NetTopologySuite.Geometries;
 using Mitevex.Core.SoilSampling;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.ViewModel.ManagementZones;
-using Mitevex.Droid.Activities.FieldZoneDelineation;
-using Mitevex.Droid.Activities.MachineField;
 using Mitevex.Droid.Util;
 using Mitevex.Droid.DependencyServices;
-using Mitevex.Droid.Fragments;
-using Mitevex.Droid.Map;
 using Point = NetTopologySuite.Geometries.Point;
 using Polygon = Android.Gms.Maps.Model.Polygon;
 

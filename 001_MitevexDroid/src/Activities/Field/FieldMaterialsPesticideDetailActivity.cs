@@ -16,9 +16,6 @@ using Android.Widget;
 using Mitevex.Droid.Activities.GenericDialogs;
 using Mitevex.Droid.Util;
 using Unit = Mitevex.Core.Util.Unit;
-using Mitevex.Core.Analytics;
-using Mitevex.Core.ModuleSecurity;
-using Mitevex.Droid.FASupport;
 using Braverix.CoreUi;
 
 namespace Mitevex.Droid.Activities.Field

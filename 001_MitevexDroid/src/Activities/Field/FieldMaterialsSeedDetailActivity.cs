@@ -12,7 +12,6 @@ using Mitevex.Core.DataModel;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Controls;
-using Mitevex.Droid.Listeners;
 using Mitevex.Droid.Util;
 using Mitevex.Droid.Validation;
 using AndroidX.Core.Content;

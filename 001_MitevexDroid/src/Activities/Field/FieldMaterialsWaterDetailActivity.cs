@@ -11,8 +11,6 @@ using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.Util;
 using Braverix.CoreUi;
-using Mitevex.Droid.Adapters.Util;
-using Mitevex.Droid.Adapters.Field;
 using Mitevex.Droid.Util;
 using System.Collections.Generic;
 using System.Linq;

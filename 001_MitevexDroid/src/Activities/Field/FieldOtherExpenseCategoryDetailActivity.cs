@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Mitevex.Core;
-using Mitevex.Core.Integration;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
 using Android.App;

@@ -8,7 +8,6 @@ using Android.Text;
 using Android.Views;
 using Android.Widget;
 using Mitevex.Core;
-using Mitevex.Core.Analytics;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;

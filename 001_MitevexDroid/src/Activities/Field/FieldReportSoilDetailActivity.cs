@@ -15,7 +15,6 @@ using Android.Views.InputMethods;
 using Android.Widget;
 using Braverix.CoreUi;
 using Mitevex.Core;
-using Mitevex.Core.Repository;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Mitevex.Core;
 using Mitevex.Core.ViewModel;
-using Mitevex.Droid.Fragments.Account;
-using Mitevex.Droid.Fragments.Field;
 using Mitevex.Droid.Util;
 using Android.App;
 using Android.Content;

@@ -9,9 +9,7 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Mitevex.Core;
-using Mitevex.Droid.Enums;
 using Mitevex.Droid.Util;
-using Mitevex.Droid.Views;
 
 
 namespace Mitevex.Droid.Activities.Field

@@ -14,7 +14,6 @@ using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
 using AndroidX.Fragment.App;
 using Fragment = AndroidX.Fragment.App.Fragment;
-using Mitevex.Droid.Activities.Farm;
 using Mitevex.Droid.Controls;
 using Mitevex.Droid.Util;
 using AndroidX.Core.Content;

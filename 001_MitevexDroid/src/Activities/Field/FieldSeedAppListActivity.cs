@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.DataModel.Values;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.Adaptors;
 using Mitevex.Droid.Util;
@@ -19,8 +18,6 @@ using AndroidX.SwipeRefreshLayout.Widget;
 using Android.Graphics;
 using Android.Locations;
 using AndroidX.ViewPager.Widget;
-using Mitevex.Core.DataModel.LinkedOperation;
-using Mitevex.Core.Service;
 using Braverix.CoreUi;
 using Braverix.CoreUi.Controls.Seasons;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Mitevex.Core;
-using Mitevex.Core.Service;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Controls;
 using Mitevex.Droid.Util;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Helper;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.Util;
 using Mitevex.Droid.Util;

@@ -9,11 +9,8 @@ using Android.Widget;
 using Newtonsoft.Json;
 using Braverix.CoreUi;
 using Mitevex.Core;
-using Mitevex.Core.Constants;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.ViewModel.SummaryViewModel;
-using Mitevex.Core.BorgMap;
 using Mitevex.Droid.Activities.Adaptors;
 using Mitevex.Droid.Util;
 

@@ -12,7 +12,6 @@ using Mitevex.Core;
 using Mitevex.Core.Model;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
-using Mitevex.Droid.Fragments;
 
 namespace Mitevex.Droid.Activities.Field
 {

@@ -21,7 +21,6 @@ using Mitevex.Core;
 using Android.Runtime;
 using Mitevex.Droid.Activities.Layers;
 using Newtonsoft.Json;
-using Mitevex.Worker.Sync;
 using Android.Locations;
 using Android.Gms.Maps.Utils;
 

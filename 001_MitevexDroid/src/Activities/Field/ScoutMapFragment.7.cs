@@ -35,7 +35,6 @@ using Android.App.Assist;
 using LinkOS.Plugin;
 using Android.Media;
 using Java.Util;
-using Mitevex.Core.ViewModel.FieldLegacy;
 
 using Newtonsoft.Json;
 

@@ -10,7 +10,6 @@ using Android.Widget;
 using Java.Lang;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Task;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;

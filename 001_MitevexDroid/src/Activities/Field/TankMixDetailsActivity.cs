@@ -12,16 +12,11 @@ using Android.Views;
 using Android.Widget;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Services;
-using Mitevex.Core.Util.Extensions;
 using Mitevex.Core.ViewModel;
-using Mitevex.Droid.ListAdaptors;
 using Mitevex.Droid.Activities.Adaptors;
 using Mitevex.Droid.Util;
 using Mitevex.Droid.Activities.GenericDialogs;
 using AndroidX.Fragment.App;
-using Mitevex.Core.Sync.Entities.SyncChanges;
-using Mitevex.Core.TriggerData;
 using Mitevex.Core.Util;
 using Braverix.CoreUi;
 

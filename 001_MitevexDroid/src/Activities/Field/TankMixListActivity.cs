@@ -15,7 +15,6 @@ using Mitevex.Core;
 using Mitevex.Core.Interfaces;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.Adaptors;
-using Mitevex.Droid.Activities.Widgets;
 using Mitevex.Droid.Util;
 using AndroidX.AppCompat.Widget;
 using AndroidX.Core.Content;

@@ -4,19 +4,14 @@ using Android.Graphics;
 using Android.Views;
 using Android.Widget;
 using System;
-using Mitevex.Core.Views;
-using Mitevex.Reports.Util;
-using Mitevex.Droid.Controls.Util;
 using Java.Interop;
 using Mitevex.Core;
 using Mitevex.Droid.Util;
 using Mitevex.Core.Util;
-using Mitevex.Core.Repositories;
 using Mitevex.Droid.Activities.Field.Dialogs;
 using Android.Locations;
 using Android.OS;
 using System.Text.RegularExpressions;
-using Mitevex.Core.DAL;
 using Android.Content;
 
 namespace Mitevex.Droid.Activities.Field

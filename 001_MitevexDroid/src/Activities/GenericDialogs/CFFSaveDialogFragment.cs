@@ -1,5 +1,4 @@
 using Mitevex.Core;
-using Mitevex.Core.Logging;
 using Mitevex.Droid.Util;
 using Android.App;
 using Android.Gms.Common.Apis;

@@ -9,7 +9,6 @@ using Android.Widget;
 using Mitevex.Core;
 using Mitevex.Droid.Util;
 using Activity = Android.App.Activity;
-using Mitevex.Droid.Enums;
 using static AndroidX.Core.Widget.TextViewCompat;
 
 namespace Mitevex.Droid.Activities.GenericDialogs

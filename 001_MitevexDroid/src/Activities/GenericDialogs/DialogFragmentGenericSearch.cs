@@ -12,7 +12,6 @@ using Android.Content;
 using System.Runtime.CompilerServices;
 using Android.Views.InputMethods;
 using Mitevex.Droid.Controls;
-using Mitevex.Droid.Controls.Filters;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.Misc;
 using Android.Util;

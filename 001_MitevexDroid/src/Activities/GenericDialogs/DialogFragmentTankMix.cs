@@ -12,7 +12,6 @@ using System.Threading.Tasks;
 using AndroidX.RecyclerView.Widget;
 using Xamarin.Forms.Platform.Android;
 using Android.Views.InputMethods;
-using Mitevex.Pages.TodoActivities;
 using Mitevex.Droid.Activities.CRMNotes;
 
 namespace Mitevex.Droid.Activities.GenericDialogs

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.BraverixLogger;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.Bin;

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.OperationModel;
-using Mitevex.Core.Service;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
 using Android.App;

@@ -14,9 +14,7 @@ using Mitevex.Core;
 using Mitevex.Core.TileServer;
 using Android.Net;
 using Mitevex.Sync;
-using Mitevex.Droid.Application;
 using Mitevex.Droid.Util;
-using Mitevex.Core.DataAccess;
 
 namespace Mitevex.Droid.Activities.Layers
 {

@@ -11,7 +11,6 @@ using Android.Graphics.Drawables;
 using Android.Widget;
 using Android.Util;
 using Mitevex.Core.ViewModel;
-using Mitevex.Droid.Fragments;
 using Mitevex.Droid.Activities;
 using Mitevex.Droid.Util;
 

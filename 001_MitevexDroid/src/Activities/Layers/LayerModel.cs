@@ -1,6 +1,5 @@
 using Android.OS;
-using Mitevex.Core.BraverixLogger;
-using Mitevex.Core.Utils;
+using static Mitevex.Core.BraverixLogger;
 using Mitevex.Droid.Util;
 
 namespace Mitevex.Droid.Activities.Layers

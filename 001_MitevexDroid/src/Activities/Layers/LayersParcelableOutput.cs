@@ -1,4 +1,4 @@
-using Mitevex.Core.BraverixLogger;
+using static Mitevex.Core.BraverixLogger;
 using Android.OS;
 using Java.Interop;
 using System.Collections.Generic;

@@ -16,14 +16,12 @@ using Mitevex.Core.TileServer;
 using Android.Net;
 using System.Threading.Tasks;
 using Mitevex.Sync;
-using Mitevex.Droid.Application;
 using Android.Graphics.Fonts;
 using Braverix.CoreUi;
 using Mitevex.Droid.Util;
 using Mitevex.Core.ViewModel.ManagementZones;
 using NetTopologySuite.Geometries;
 using System.Collections.Concurrent;
-using Mitevex.Sync.Utilities;
 using NetTopologySuite.Algorithm;
 using static AndroidX.RecyclerView.Widget.RecyclerView;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Mitevex.Core.DataModel;
 using Mitevex.Droid.Activities.Adaptors;
-using Mitevex.Droid.Models;
 using Mitevex.Droid.Util;
 using Mitevex.Sync.Models;
 using Android.App;

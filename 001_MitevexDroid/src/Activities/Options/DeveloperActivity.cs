@@ -5,7 +5,6 @@ using Mitevex.Core;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
-using Mitevex.Droid.Views;
 using Mitevex.Sync;
 using Android.App;
 using Android.Content;

@@ -9,7 +9,6 @@ using Android.Content;
 using Mitevex.Sync;
 using System.Linq;
 using System;
-using Mitevex.Core.Resources;
 using Mitevex.Core;
 using Braverix.CoreUi;
 using Android.Text;

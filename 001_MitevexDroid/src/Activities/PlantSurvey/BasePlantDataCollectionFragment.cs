@@ -23,7 +23,6 @@ using Mitevex.Core;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.Field;
 using Mitevex.Droid.Activities.Field.Dialogs;
-using Mitevex.Droid.Collections;
 using Mitevex.Droid.Controls;
 using Mitevex.Droid.Util;
 using Color = Android.Graphics.Color;

@@ -6,12 +6,10 @@ using Android.Widget;
 using Mitevex.Core;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.DataModel;
-using Mitevex.Droid.A_Orm;
 using Mitevex.Droid.Util;
 using Braverix.CoreUi;
 using TextView = Android.Widget.TextView;
 using Android.App;
-using Mitevex.Droid.R_Orm;
 
 namespace Mitevex.Droid.Activities.PlantSurvey
 {

@@ -2,8 +2,6 @@ using Mitevex.Core;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.ViewModel.Plant;
 using Mitevex.Droid.Activities.Adaptors;
-using Mitevex.Droid.DataExport;
-using Mitevex.Droid.DomainServices;
 using Mitevex.Droid.Util;
 using Android.App;
 using Android.Content;

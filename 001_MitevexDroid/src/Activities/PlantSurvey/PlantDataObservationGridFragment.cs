@@ -3,7 +3,6 @@ using Mitevex.Core.ViewModel;
 using Mitevex.Core.ViewModel.Plant;
 using Mitevex.Droid.Activities.Adaptors;
 using Mitevex.Droid.Controls;
-using Mitevex.Droid.DataSync.BatchDownload;
 using Mitevex.Droid.Util;
 using Android.Content;
 using Android.OS;
@@ -13,10 +12,7 @@ using GeoAPI.Geometries;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Mitevex.Core.ViewModel.ComputerAssistedDesign;
-using Mitevex.Droid.ComputerAssistedDesign;
 using Android.Runtime;
-using static Mitevex.Core.Constant.AccountSetting;
 
 namespace Mitevex.Droid.Activities.PlantSurvey
 {

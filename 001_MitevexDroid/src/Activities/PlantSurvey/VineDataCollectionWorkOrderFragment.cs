@@ -4,11 +4,8 @@ using Android.Views;
 using System.Collections.Generic;
 using Mitevex.Droid.Activities.PlantSurvey;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.ViewModel.ComputerAssistedDesign;
-using Mitevex.Droid.ViewModels;
 using Android.OS;
 using System;
-using Mitevex.Core.ViewModel.Account;
 using Mitevex.Core;
 
 namespace Mitevex.Droid.Activities.PlantSurvey

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Android.OS;
 using Android.Views;
-using Mitevex.Core.Services;
 using Mitevex.Core.ViewModel;
 using Android.Content;
 using Android.Gms.Maps;

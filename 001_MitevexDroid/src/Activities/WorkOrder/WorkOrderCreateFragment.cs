@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
-using Mitevex.Core.Resource;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.Field;

@@ -7,7 +7,6 @@ using Android.OS;
 using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
-using Mitevex.Core.Enums;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
 using Mitevex.Core;

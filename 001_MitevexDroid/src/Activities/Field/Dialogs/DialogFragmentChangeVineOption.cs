@@ -3,7 +3,6 @@ using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using Mitevex.Core.Objects;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
 using Mitevex.Core;

@@ -7,7 +7,6 @@ using Android.Widget;
 
 using Mitevex.Core;
 using Mitevex.Core.ViewModel;
-using Mitevex.Droid.Activities.Dialogs;
 using Mitevex.Droid.Util;
 using Android.Views.InputMethods;
 

@@ -10,7 +10,6 @@ using System;
 using Mitevex.Core;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.ViewModel.ManagementZones;
-using Mitevex.Droid.BroadcastReceivers;
 using Mitevex.Droid.Util;
 using Mitevex.Droid.Activities.Adaptors;
 using Android.Graphics;

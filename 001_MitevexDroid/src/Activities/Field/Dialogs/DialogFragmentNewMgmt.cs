@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Mitevex.Core.Util;
-using Mitevex.Core.ViewModel.FieldMap;
 using Mitevex.Core.ViewModel.ManagementZones;
 using Mitevex.Droid.Activities.GenericDialogs;
 using Mitevex.Droid.Util;

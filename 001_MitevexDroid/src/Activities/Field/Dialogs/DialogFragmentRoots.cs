@@ -5,7 +5,6 @@ using Android.Views;
 using Android.Widget;
 using Mitevex.Core;
 using Mitevex.Core.ViewModel;
-using Mitevex.Core.ViewModel.CustomExceptions;
 using Mitevex.Droid.Util;
 
 namespace Mitevex.Droid.Activities.Field.Dialogs

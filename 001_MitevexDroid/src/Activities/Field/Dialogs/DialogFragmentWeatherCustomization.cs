@@ -8,7 +8,6 @@ using Android.Widget;
 using Mitevex.Core;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
-using Mitevex.Droid.Activities.Dialogs;
 using Mitevex.Droid.Util;
 using Android.Views.InputMethods;
 using Math = System.Math;

@@ -21,7 +21,6 @@ using Option = Android.Resource;
 using Resource = Mitevex.Droid.Resource;
 using Mitevex.Droid.Controls;
 using System.Threading;
-using static Mitevex.Core.CropbotColors;
 using Mitevex.Core.Util;
 using static Mitevex.Core.ViewModel.StatusColor;
 using Android.Graphics;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Mitevex.Core.AmSoilSample;
 using Mitevex.Core.ViewModel;
 using Android.App;
 using Android.Content;

@@ -16,7 +16,6 @@ using Android.Widget;
 
 using Braverix.CoreUi;
 
-using Mitevex.Core.Logger;
 using Mitevex.Core.SoilSampling;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.KML;

@@ -12,7 +12,6 @@ using AndroidX.ViewPager.Widget;
 using Mitevex.Core;
 using Mitevex.Core.SoilSampling;
 using Mitevex.Core.ViewModel;
-using Mitevex.Droid.CustomViews;
 using Mitevex.Droid.Util;
 
 namespace Mitevex.Droid.Activities.Field.SoilSampling

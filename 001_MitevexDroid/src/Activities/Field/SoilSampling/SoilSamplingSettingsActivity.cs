@@ -3,7 +3,6 @@ using Android.App;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
-using Mitevex.Core.Constants;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.SoilSampling;
 using Mitevex.Droid.Util;
