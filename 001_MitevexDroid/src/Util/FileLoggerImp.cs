@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.IO;
-using Braverix.CoreUi.Logging;
 using Mitevex.Core.ViewModel;
 
 namespace Mitevex.Droid.Util {
