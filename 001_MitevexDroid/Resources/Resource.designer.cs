@@ -817,6 +817,7 @@ namespace Mitevex.Droid
             public const int btnExpandExtra = 0x7f090c61;
             public const int btnImpersonateUser = 0x7f090d48;
             public const int btnLogout = 0x7f090d47;
+            public const int btnNoFarmSync = 0x7f0913bc;
             public const int btnOk = 0x7f09111a;
             public const int btnPickColor = 0x7f0900dc;
             public const int btnPickImageFromCamera = 0x7f090b35;
@@ -830,6 +831,8 @@ namespace Mitevex.Droid
             public const int btnStart = 0x7f090eab;
             public const int btnSubtract = 0x7f090b70;
             public const int btnTakePhoto = 0x7f090c6f;
+            public const int btnTermsOfUseAccept = 0x7f0913bd;
+            public const int btnTermsOfUseDecline = 0x7f0913be;
             public const int btnTimePicker = 0x7f090e1b;
             public const int btnUpdateLocation = 0x7f091038;
             public const int btnViewLink = 0x7f09117a;
@@ -1242,6 +1245,7 @@ namespace Mitevex.Droid
             public const int gridview = 0x7f0912d1;
             public const int group_header_row = 0x7f0912a8;
             public const int growthStageEditText = 0x7f090cee;
+            public const int gvFarmMasterTiles = 0x7f0913bf;
             public const int headerLayout = 0x7f09131f;
             public const int header_concentration = 0x7f091026;
             public const int header_contextmenu = 0x7f090bbe;
@@ -1391,6 +1395,7 @@ namespace Mitevex.Droid
             public const int ivEpsilon = 0x7f091301;
             public const int ivEquipments = 0x7f090fe0;
             public const int ivFarmFileImage = 0x7f0912c4;
+            public const int ivFarmMasterTileImage = 0x7f0913c0;
             public const int ivFarmTile = 0x7f091300;
             public const int ivFieldLock = 0x7f09107f;
             public const int ivFieldThumbnail = 0x7f091009;
@@ -1853,6 +1858,7 @@ namespace Mitevex.Droid
             public const int lvDisplayTMIngrediants = 0x7f090a3b;
             public const int lvDisplayTankMix = 0x7f090a3a;
             public const int lvDoneSessionList = 0x7f090a5a;
+            public const int lvEmployeeEntries = 0x7f0913c1;
             public const int lvErrorLog = 0x7f090d11;
             public const int lvFarms = 0x7f090d49;
             public const int lvFertlizer = 0x7f090f17;
@@ -1866,6 +1872,7 @@ namespace Mitevex.Droid
             public const int lvMarkComplete = 0x7f090bf5;
             public const int lvMaterials = 0x7f090a86;
             public const int lvNoTankFertilizer = 0x7f090a37;
+            public const int lvOrganizations = 0x7f0913c2;
             public const int lvQuestions = 0x7f091190;
             public const int lvRecievedTrans = 0x7f090bc9;
             public const int lvSearchResults = 0x7f0911d8;
@@ -1933,6 +1940,9 @@ namespace Mitevex.Droid
             public const int menu_editList = 0x7f091332;
             public const int menu_email_reports = 0x7f09137c;
             public const int menu_exit = 0x7f091333;
+            public const int menu_farm_master_add_crop_year = 0x7f0913c3;
+            public const int menu_farm_master_sort = 0x7f0913c4;
+            public const int menu_farm_master_sync = 0x7f0913c5;
             public const int menu_filter = 0x7f091340;
             public const int menu_frequent = 0x7f091357;
             public const int menu_map = 0x7f09135a;
@@ -2301,6 +2311,7 @@ namespace Mitevex.Droid
             public const int soilSamplingll = 0x7f091171;
             public const int soilType = 0x7f090a71;
             public const int soilTypeLayout = 0x7f090a6d;
+            public const int spFarmMasterCropYear = 0x7f0913c6;
             public const int spHillShape = 0x7f090f59;
             public const int spIcon = 0x7f090e3b;
             public const int spMoisturePercentage = 0x7f090fa0;
@@ -2434,9 +2445,13 @@ namespace Mitevex.Droid
             public const int tvDescription = 0x7f090ddc;
             public const int tvDisplayTankMixTitle = 0x7f090a4c;
             public const int tvDistance = 0x7f090e38;
+            public const int tvEmployeeAccountName = 0x7f0913c7;
             public const int tvError = 0x7f0909f1;
             public const int tvExistingAssignees = 0x7f090bf4;
             public const int tvExpenseType = 0x7f090dda;
+            public const int tvFarmMasterName = 0x7f0913c8;
+            public const int tvFarmMasterNoTiles = 0x7f0913c9;
+            public const int tvFarmMasterTileName = 0x7f0913ca;
             public const int tvFarmTitle = 0x7f0912c5;
             public const int tvFieldError = 0x7f0909a4;
             public const int tvFieldTitle = 0x7f090a48;
@@ -2455,6 +2470,7 @@ namespace Mitevex.Droid
             public const int tvMaterialsValue = 0x7f090f18;
             public const int tvName = 0x7f090dbc;
             public const int tvNoComments = 0x7f0910d4;
+            public const int tvNoFarmMessage = 0x7f0913cb;
             public const int tvNoFiles = 0x7f09105d;
             public const int tvNoNotifications = 0x7f09117e;
             public const int tvOperation = 0x7f09130c;
@@ -3148,6 +3164,7 @@ namespace Mitevex.Droid
             public const int weightLayout = 0x7f090b22;
             public const int workOrderStatus = 0x7f09100a;
             public const int workorder_email = 0x7f0913ae;
+            public const int wvTermsOfUse = 0x7f0913cc;
             public const int zgperacreInput = 0x7f090d8f;
             public const int zon_code = 0x7f0910c5;
             public const int zoneList = 0x7f090d08;
@@ -3275,6 +3292,7 @@ namespace Mitevex.Droid
             public const int DocumentListItem = 0x7f0c0073;
             public const int edit_grid = 0x7f0c0074;
             public const int edit_gridid = 0x7f0c0075;
+            public const int EmployeeScreen = 0x7f0c01c0;
             public const int equipment_data_item = 0x7f0c0076;
             public const int ErrorLogListActivity = 0x7f0c0077;
             public const int evaluation_list_child_item = 0x7f0c0078;
@@ -3286,7 +3304,9 @@ namespace Mitevex.Droid
             public const int farm_document_row = 0x7f0c007e;
             public const int FarmActivityBinMaterialApplication = 0x7f0c007f;
             public const int FarmListActivity = 0x7f0c0080;
+            public const int FarmMaster = 0x7f0c01c1;
             public const int FarmMasterSort = 0x7f0c0081;
+            public const int FarmMasterTile = 0x7f0c01c2;
             public const int FarmMasterViewPager = 0x7f0c0082;
             public const int FarmOtherExpenseDetailsMechanicalDetail = 0x7f0c0083;
             public const int FarmReports = 0x7f0c0084;
@@ -3429,10 +3449,12 @@ namespace Mitevex.Droid
             public const int MultiSessionWOSessionListItem = 0x7f0c010b;
             public const int NewCropyearForm = 0x7f0c010c;
             public const int NewReportAnswerRow = 0x7f0c010d;
+            public const int NoFarmList = 0x7f0c01c3;
             public const int NotificationDetail = 0x7f0c010e;
             public const int NotificationListLayout = 0x7f0c010f;
             public const int NotificationsList = 0x7f0c0110;
             public const int OldFarmMasterSortActivity = 0x7f0c0111;
+            public const int OrganizationList = 0x7f0c01c4;
             public const int other_expense_category_detail = 0x7f0c0112;
             public const int other_expense_category_list = 0x7f0c0113;
             public const int OverlayListFragment = 0x7f0c0114;
@@ -3492,6 +3514,7 @@ namespace Mitevex.Droid
             public const int TankMixDetails = 0x7f0c014a;
             public const int TargetYield = 0x7f0c014b;
             public const int TaskDetailView = 0x7f0c014c;
+            public const int TermsOfUse = 0x7f0c01c5;
             public const int time_tracker_cell = 0x7f0c014d;
             public const int time_tracker_groupheader = 0x7f0c014e;
             public const int time_tracker_list_item = 0x7f0c014f;
@@ -3548,6 +3571,7 @@ namespace Mitevex.Droid
             public const int editgrid = 0x7f0d001a;
             public const int EquiActivityDetail_Menu = 0x7f0d001b;
             public const int farm_file_menu = 0x7f0d001c;
+            public const int farm_master_menu = 0x7f0d005b;
             public const int FarmDetail = 0x7f0d001d;
             public const int FarmerMasterSettingsMenu = 0x7f0d001e;
             public const int field_insect_back_menu = 0x7f0d001f;
@@ -4297,6 +4321,8 @@ namespace Mitevex.Droid
             public const int edit_product_application = 0x7f0e0298;
             public const int edit_work_order_permission = 0x7f0e0299;
             public const int elevation = 0x7f0e029a;
+            public const int employeeScreenNotifications = 0x7f0e0afa;
+            public const int employeeScreenTitle = 0x7f0e0afb;
             public const int enableOperatorDisplaySignInDescription = 0x7f0e029b;
             public const int enabled = 0x7f0e029c;
             public const int end = 0x7f0e029d;
@@ -4344,7 +4370,10 @@ namespace Mitevex.Droid
             public const int farm = 0x7f0e02c8;
             public const int farmBinListTitle = 0x7f0e02c9;
             public const int farmContact = 0x7f0e02ca;
+            public const int farmDashboard = 0x7f0e0afc;
             public const int farmList = 0x7f0e02cb;
+            public const int farmMasterTileNoAccess = 0x7f0e0afd;
+            public const int farmMasterTileNotAvailable = 0x7f0e0afe;
             public const int farmName = 0x7f0e02cc;
             public const int farmReport = 0x7f0e02cd;
             public const int farmTitle = 0x7f0e02ce;
@@ -4730,6 +4759,8 @@ namespace Mitevex.Droid
             public const int noCommoditiesForThisYear = 0x7f0e043f;
             public const int noCrop = 0x7f0e0440;
             public const int noCropInCrop = 0x7f0e0441;
+            public const int noFarmListMessage = 0x7f0e0aff;
+            public const int noFarmListTitle = 0x7f0e0b00;
             public const int noInternet = 0x7f0e0442;
             public const int noInternetConnection = 0x7f0e0443;
             public const int noInternetMessage = 0x7f0e0444;
@@ -5102,6 +5133,8 @@ namespace Mitevex.Droid
             public const int task_in_progress = 0x7f0e05b0;
             public const int tasks_title = 0x7f0e05b2;
             public const int tempUnit = 0x7f0e05b3;
+            public const int termsOfUseAccept = 0x7f0e0b01;
+            public const int termsOfUseDecline = 0x7f0e0b02;
             public const int terms_of_service = 0x7f0e05b4;
             public const int text_allow = 0x7f0e05b5;
             public const int text_business_services = 0x7f0e05b6;
@@ -5117,6 +5150,9 @@ namespace Mitevex.Droid
             public const int theme = 0x7f0e05c0;
             public const int there_are_unsaved_changes = 0x7f0e05c1;
             public const int ticketValidatorMessage = 0x7f0e05c2;
+            public const int tile_data_transfer = 0x7f0e0b03;
+            public const int tile_farm_map = 0x7f0e0b04;
+            public const int tile_scan = 0x7f0e0b05;
             public const int timeEnd = 0x7f0e05c3;
             public const int timeStart = 0x7f0e05c4;
             public const int timeTracker = 0x7f0e05c5;
@@ -5241,6 +5277,7 @@ namespace Mitevex.Droid
             public const int wo_in_progress = 0x7f0e063b;
             public const int workOrder = 0x7f0e063c;
             public const int workOrderDetails = 0x7f0e063d;
+            public const int workOrderDisclaimer = 0x7f0e0b06;
             public const int workOrderSkipHelper = 0x7f0e063e;
             public const int workOrderSummary = 0x7f0e063f;
             public const int workOrder_scheduled = 0x7f0e0640;

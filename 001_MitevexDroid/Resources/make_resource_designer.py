@@ -12,6 +12,8 @@ and turns the R.java it writes into C#:
                                         with the app's numbers, as Android gives a library's R.
 File-based resources have lower-case file names (aapt needs that); ResourceNames.txt gives the
 names the code uses for them.
+A resource already in Resource.designer.cs keeps its number there; a new one gets the next free
+number of its kind, so that adding resources only adds lines.
 """
 import os, re, shutil, subprocess, sys, tempfile
 
@@ -127,10 +129,59 @@ def library_names(files):
     return keep
 
 
+def existing_values():
+    """class name -> {name: value} of the committed Resource.designer.cs."""
+    out = {}
+    path = os.path.join(HERE, 'Resource.designer.cs')
+    if not os.path.exists(path):
+        return out
+    cls = None
+    for line in open(path):
+        m = re.match(r'\s*public partial class (\w+)$', line.rstrip())
+        if m and m.group(1) != 'Resource':
+            cls = m.group(1)
+            continue
+        m = re.match(r'\s*public const int @?(\w+) = (0x[0-9a-fA-F]+);', line)
+        if m and cls:
+            out.setdefault(cls, {})[m.group(1)] = int(m.group(2), 16)
+    return out
+
+
+def keep_numbers(r):
+    """Gives each resource its committed number and each new one the next free number of its kind;
+    styleable arrays follow the attribute numbers."""
+    old = existing_values()
+    names = code_names()
+    attr_map = {}
+    for kind, items in r.items():
+        if kind == 'styleable':
+            continue
+        committed = old.get(KINDS.get(kind, kind.capitalize()), {})
+        following = max(committed.values()) + 1 if committed else None
+        kept = []
+        for name, value in items:
+            aliases = names.get('%s/%s' % (kind, name), [name]) if kind in FILE_KINDS else [name]
+            number = next((committed[a] for a in aliases if a in committed), None)
+            if number is None:
+                if following is None:
+                    number = value
+                else:
+                    number = following
+                    following += 1
+            if kind == 'attr':
+                attr_map[value] = number
+            kept.append((name, number))
+        r[kind] = kept
+    if 'styleable' in r:
+        r['styleable'] = [(name, [attr_map.get(x, x) for x in value] if isinstance(value, list) else value)
+                          for name, value in r['styleable']]
+    return r
+
+
 def main():
     tmp = tempfile.mkdtemp()
     try:
-        r = parse_r(run_aapt(tmp))
+        r = keep_numbers(parse_r(run_aapt(tmp)))
     finally:
         shutil.rmtree(tmp)
     open(os.path.join(HERE, 'Resource.designer.cs'), 'w').write(emit('Mitevex.Droid', r))
