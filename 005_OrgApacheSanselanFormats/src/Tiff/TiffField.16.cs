@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Android.OS;
-using Android.Util;
 using Android.Runtime;
 using Java.Interop;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
-	[Register ("org/apache/sanselan/formats/tiff/TiffField", DoNotGenerateAcw=true)]
 	public partial class TiffField : global::Java.Lang.Object {
 		public static partial class InterfaceConsts {
 
