@@ -160,9 +160,9 @@ namespace Mitevex.Core.DataModel
 
 
             // The query has five placeholders, so only the first five arguments bind and the
-            // trailing fieldId, cropYear and "A" go unused. TYPE sorts by sed_order then newest
+            // trailing fieldId, cropYear and "A" go unused. SeedOrder sorts by sed_order then newest
             // date; any other value sorts by newest date, then sed_order.
-            return Database.Instance.Query<SeedDetail>(string.Format(query, sortBy == SeedListSortBy.TYPE ? "sed_order, sed_date desc" : "sed_date desc, sed_order"),
+            return Database.Instance.Query<SeedDetail>(string.Format(query, sortBy == SeedListSortBy.SeedOrder ? "sed_order, sed_date desc" : "sed_date desc, sed_order"),
 
                 fieldId, cropYear, "A", "W", 2, 3, fieldId, cropYear, "A");
         }

@@ -548,9 +548,9 @@ namespace Mitevex.Core.DatabasePatches
 
             Patches.Add(new DBPatch(178, 178, new DateTime(2017, 03, 31), () =>
             {
-                // The class name is qualified with DataModel because Action on its own would clash
-                // with System.Action from the System namespace.
-                ApplicationDatabase.DatabaseHelperService.CreateTable<DataModel.Action>();
+                // The Action table's class is ActionItem: a class named Action would clash with
+                // System.Action.
+                ApplicationDatabase.DatabaseHelperService.CreateTable<ActionItem>();
             }));
 
             Patches.Add(new DBPatch(179, 179, new DateTime(2017, 03, 31), () =>

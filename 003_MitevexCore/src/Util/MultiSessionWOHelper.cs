@@ -460,7 +460,7 @@ namespace Mitevex.Core.Util
         private static Tuple<decimal, List<SummaryViewModel.MaterialDetails>> GetWaterSummary(List<long> sessionIds, Dictionary<long, decimal> sessionAreas)
         {
             var waters = new List<SummaryViewModel.MaterialDetails>();
-            var getWaterSummary = SessionMaterialViewModel.GetByMaterialTypeAndSessionIDs(WorkOrderMaterials.Water, sessionIds);
+            var getWaterSummary = SessionMaterialViewModel.GetByMaterialTypeAndSessionIDs(MaterialType.Water, sessionIds);
             var totalTaskCost = 0.0M;
             foreach (var water in getWaterSummary)
             {
@@ -525,7 +525,7 @@ namespace Mitevex.Core.Util
 
                 var quantityUsedPlant = SummaryViewModel.CalculateQuantityUsed(seed.UnitString, seed.Rate, seed.CostPerUnitUnits,
                                            seed.CostPerUnit, seed.DisplayArea, (varietyId.HasValue ? varietyId.Value : 0),
-                                           WorkOrderMaterials.Seed);
+                                           MaterialType.Seed);
                 if (seedSummary != null && seedSummary.CostPerUnitUnits == seed.CostPerUnitUnits && seedSummary.RateUnit == seed.UnitString)
                     SummaryViewModel.UpdateMaterialDetailItem(seedSummary, seed.DisplayRate, seed.CostPerUnit, quantityUsedPlant, seed.Cost, seed.DisplayArea);
                 else
@@ -597,7 +597,7 @@ namespace Mitevex.Core.Util
                 var fertSummary = (fertilizerSummary.Find(obj => obj.ProductId == fertilizer.ActualApplications[0].PrdId));
                 var quantityUsedFert = SummaryViewModel.CalculateQuantityUsed(fertilizer.AcutalUnitOfMeasureString, Convert.ToDouble(fertilizer.ConvertedRate), purchaseUnit,
                                        fertilizer.ActualApplications[0].Price, fertilizer.DisplayArea, (fertilizer.ActualApplications[0].PrdId.HasValue
-                                         ? fertilizer.ActualApplications[0].PrdId.Value : 0), WorkOrderMaterials.Fertilizer, Convert.ToDouble(fertilizer.ActualApplications[0].Density));
+                                         ? fertilizer.ActualApplications[0].PrdId.Value : 0), MaterialType.Fertilizer, Convert.ToDouble(fertilizer.ActualApplications[0].Density));
                 if (fertSummary != null && fertSummary.CostPerUnitUnits == purchaseUnit && fertSummary.RateUnit == fertilizer.AcutalUnitOfMeasureString)
                 {
                     double? targetRate = null;
@@ -675,7 +675,7 @@ namespace Mitevex.Core.Util
 
                     var quantityUsedPesticide = SummaryViewModel.CalculateQuantityUsed(pestApp.Units, pestApp.Rate, pestApp.CostUnits,
                                            pestApp.CostPerUnit, pestApp.DisplayArea, (pestApp.PstId.HasValue
-                                             ? pestApp.PstId.Value : 0), WorkOrderMaterials.Pesticide, null, sprayVolume, sprayUnits);
+                                             ? pestApp.PstId.Value : 0), MaterialType.Chemical, null, sprayVolume, sprayUnits);
                     if (pesticideSummary != null && pesticideSummary.CostPerUnitUnits == pestApp.CostUnits && pesticideSummary.RateUnit == pestApp.DisplayRateUnits)
                     {
                         SummaryViewModel.UpdateMaterialDetailItem(pesticideSummary, pestApp.DisplayRate, pestApp.CostPerUnit, quantityUsedPesticide, pestApp.Cost, pestApp.DisplayArea);

@@ -1,0 +1,42 @@
+using System;
+using System.Linq;
+using SQLite.Net.Attributes;
+
+namespace Mitevex.Core.DataModel
+{
+    /// <summary>
+    /// A row of the Action table as the server syncs it; the farm database patches create the
+    /// table. The class is not named Action, which would hide System.Action from every file that
+    /// uses this namespace.
+    /// </summary>
+    [Table("Action")]
+    public class ActionItem : IDataModel
+    {
+        [PrimaryKey]
+        public Guid sys_row_id { get; set; }
+        public byte[] sys_row_version { get; set; }
+
+        /// <summary>
+        /// The row with the given SQLite row id.
+        /// </summary>
+        public IDataModel Get(int id)
+        {
+            return Database.Instance.Query<ActionItem>("select * from \"Action\" where rowid = ?", id).FirstOrDefault();
+        }
+
+        public void Insert()
+        {
+            Database.Instance.Insert(this);
+        }
+
+        public void Update()
+        {
+            Database.Instance.Update(this);
+        }
+
+        public void Delete()
+        {
+            Database.Instance.Delete(this);
+        }
+    }
+}
