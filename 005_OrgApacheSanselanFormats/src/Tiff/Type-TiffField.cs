@@ -4,13 +4,13 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']"
-	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffField", DoNotGenerateAcw=true)]
 	public partial class TiffField : global::Java.Lang.Object {
 		
 		// Metadata.xml XPath interface reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']"
 		public static partial class InterfaceConsts {
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_LIGHT_SOURCE']"
+			static IntPtr EXIF_TAG_LIGHT_SOURCE_jfieldId;
 			[Register("EXIF_TAG_LIGHT_SOURCE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLightSource {
 				get {
@@ -50,6 +50,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_LINEARIZATION_TABLE']"
+			static IntPtr EXIF_TAG_LINEARIZATION_TABLE_jfieldId;
 			[Register("EXIF_TAG_LINEARIZATION_TABLE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLinearizationTable {
 				get {
@@ -78,6 +79,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_LINEAR_RESPONSE_LIMIT']"
+			static IntPtr EXIF_TAG_LINEAR_RESPONSE_LIMIT_jfieldId;
 			[Register("EXIF_TAG_LINEAR_RESPONSE_LIMIT")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLinearResponseLimit {
 				get {
@@ -104,6 +106,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_LOCALIZED_CAMERA_MODEL']"
+			static IntPtr EXIF_TAG_LOCALIZED_CAMERA_MODEL_jfieldId;
 			[Register("EXIF_TAG_LOCALIZED_CAMERA_MODEL")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagLocalizedCameraModel {
 				get {
@@ -129,6 +132,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MAKE']"
+			static IntPtr EXIF_TAG_MAKE_jfieldId;
 			[Register("EXIF_TAG_MAKE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMake {
 				get {
@@ -154,6 +158,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MAKER_NOTE']"
+			static IntPtr EXIF_TAG_MAKER_NOTE_jfieldId;
 			[Register("EXIF_TAG_MAKER_NOTE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMakerNote {
 				get {
@@ -179,6 +184,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MAKER_NOTE_SAFETY']"
+			static IntPtr EXIF_TAG_MAKER_NOTE_SAFETY_jfieldId;
 			[Register("EXIF_TAG_MAKER_NOTE_SAFETY")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMakerNoteSafety {
 				get {
@@ -204,6 +210,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MASKED_AREAS']"
+			static IntPtr EXIF_TAG_MASKED_AREAS_jfieldId;
 			[Register("EXIF_TAG_MASKED_AREAS")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMaskedAreas {
 				get {
@@ -229,6 +236,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MATTEING']"
+			static IntPtr EXIF_TAG_MATTEING_jfieldId;
 			[Register("EXIF_TAG_MATTEING")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMatteing {
 				get {
@@ -255,6 +263,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MAX_APERTURE_VALUE']"
+			static IntPtr EXIF_TAG_MAX_APERTURE_VALUE_jfieldId;
 			[Register("EXIF_TAG_MAX_APERTURE_VALUE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMaxApertureValue {
 				get {
@@ -280,6 +289,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MAX_SAMPLE_VALUE']"
+			static IntPtr EXIF_TAG_MAX_SAMPLE_VALUE_jfieldId;
 			[Register("EXIF_TAG_MAX_SAMPLE_VALUE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMaxSampleValue {
 				get {
@@ -305,6 +315,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MDCOLOR_TABLE']"
+			static IntPtr EXIF_TAG_MDCOLOR_TABLE_jfieldId;
 			[Register("EXIF_TAG_MDCOLOR_TABLE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdcolorTable {
 				get {
@@ -330,6 +341,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MDFILE_TAG']"
+			static IntPtr EXIF_TAG_MDFILE_TAG_jfieldId;
 			[Register("EXIF_TAG_MDFILE_TAG")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdfileTag {
 				get {
@@ -355,6 +367,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MDFILE_UNITS']"
+			static IntPtr EXIF_TAG_MDFILE_UNITS_jfieldId;
 			[Register("EXIF_TAG_MDFILE_UNITS")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdfileUnits {
 				get {
@@ -380,6 +393,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MDLAB_NAME']"
+			static IntPtr EXIF_TAG_MDLAB_NAME_jfieldId;
 			[Register("EXIF_TAG_MDLAB_NAME")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdlabName {
 				get {
@@ -405,6 +419,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MDPREP_DATE']"
+			static IntPtr EXIF_TAG_MDPREP_DATE_jfieldId;
 			[Register("EXIF_TAG_MDPREP_DATE")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdprepDate {
 				get {
@@ -430,6 +445,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MDPREP_TIME']"
+			static IntPtr EXIF_TAG_MDPREP_TIME_jfieldId;
 			[Register("EXIF_TAG_MDPREP_TIME")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdprepTime {
 				get {
@@ -455,6 +471,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			}
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffField']/interface[@name='TiffField.InterfaceConsts']/field[@name='EXIF_TAG_MDSAMPLE_INFO']"
+			static IntPtr EXIF_TAG_MDSAMPLE_INFO_jfieldId;
 			[Register("EXIF_TAG_MDSAMPLE_INFO")]
 			public static unsafe global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagMdsampleInfo {
 				get {
