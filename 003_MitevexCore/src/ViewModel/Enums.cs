@@ -119,7 +119,8 @@ namespace Mitevex.Core.ViewModel
     public enum SeedListSortBy
     {
         Date,
-        SeedOrder
+        SeedOrder,
+        TYPE = SeedOrder
     }
     public enum FilterGroupType
     {
