@@ -54,13 +54,6 @@ namespace GeoJSON.Net.Geometry
         public double Longitude { get; private set; }
 
         public double? Altitude { get; private set; }
-
-        public override string ToString()
-        {
-            return Altitude.HasValue
-                ? string.Format(System.Globalization.CultureInfo.InvariantCulture, "Latitude: {0}, Longitude: {1}, Altitude: {2}", Latitude, Longitude, Altitude)
-                : string.Format(System.Globalization.CultureInfo.InvariantCulture, "Latitude: {0}, Longitude: {1}", Latitude, Longitude);
-        }
     }
 
     [JsonConverter(typeof(GeometryConverter))]

@@ -19,15 +19,12 @@ namespace LinkOS.Plugin.Abstractions
     /// <summary>A printer found by discovery.</summary>
     public interface IDiscoveredPrinter
     {
-        string Address { get; }
-
         IConnection Connection { get; }
     }
 
     /// <summary>A printer found over Bluetooth.</summary>
     public interface IDiscoveredPrinterBluetooth : IDiscoveredPrinter
     {
-        string FriendlyName { get; }
     }
 
     /// <summary>Receives the results of a discovery run.</summary>

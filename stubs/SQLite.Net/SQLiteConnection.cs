@@ -99,11 +99,6 @@ namespace SQLite.Net
             return 0;
         }
 
-        public int DropTable<T>()
-        {
-            return Execute("drop table if exists " + Quote(GetMapping<T>().TableName));
-        }
-
         HashSet<string> GetColumnNames(string tableName)
         {
             var names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
@@ -433,11 +428,6 @@ namespace SQLite.Net
             return Insert(obj, "", obj.GetType());
         }
 
-        public int Insert(object obj, Type objType)
-        {
-            return Insert(obj, "", objType);
-        }
-
         /// <summary>Inserts the row, or replaces the row with the same key.</summary>
         public int InsertOrReplace(object obj)
         {
@@ -535,11 +525,6 @@ namespace SQLite.Net
             if (map.PK == null)
                 throw new NotSupportedException("Cannot delete " + map.TableName + ": it has no PK");
             return Execute("delete from " + Quote(map.TableName) + " where " + Quote(map.PK.Name) + " = ?", primaryKey);
-        }
-
-        public int DeleteAll<T>()
-        {
-            return Execute("delete from " + Quote(GetMapping<T>().TableName));
         }
 
         public TableQuery<T> Table<T>() where T : class

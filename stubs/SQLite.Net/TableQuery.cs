@@ -108,11 +108,6 @@ namespace SQLite.Net
             return Run();
         }
 
-        public T[] ToArray()
-        {
-            return Run().ToArray();
-        }
-
         public T FirstOrDefault()
         {
             return Take(1).Run().FirstOrDefault();
