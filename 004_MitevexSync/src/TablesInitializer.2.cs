@@ -71,7 +71,7 @@ namespace Mitevex.Sync
 			Tables.AddLookupTable(new Table<ObservationTypeCrop>("ObservationTypeCrops", e => e.obc_id));
 			Tables.AddLookupTable(new Table<ObservationTypeOption>("ObservationTypeOptions", e => e.obo_id));
 			Tables.AddLookupTable(new Table<ObservationType>("ObservationTypes", e => e.obt_id));
-			Tables.AddLookupTable(new Table<ObservationTypeLock>("ObservationTypeLocks"));
+			Tables.AddLookupTable(new Table<ObservationTypeLock>("ObservationTypeLocks", e => e.otl_id));
 			Tables.AddLookupTable(new Table<ObservationTypeGroup>("ObservationTypeGroups", e => e.obg_id));
 			Tables.AddLookupTable(new Table<CollectionFormType>("CollectionFormTypes", e => e.cft_id));
 			Tables.AddLookupTable(new Table<CollectionQuestionType>("CollectionQuestionTypes", e => e.cqt_id));
@@ -123,11 +123,11 @@ namespace Mitevex.Sync
 			Tables.AddLookupTable(new Table<FieldPlan>("FieldPlans", e => e.flp_id));
 
 			//Translation Tables
-			Tables.AddLookupTable(new Table<CollectionQuestionLanguage>("CollectionQuestionLanguages"));
-			Tables.AddLookupTable(new Table<CollectionQuestionOptionLanguage>("CollectionQuestionOptionLanguages"));
-			Tables.AddLookupTable(new Table<ObservationTypeLanguage>("ObservationTypeLanguages"));
-			Tables.AddLookupTable(new Table<ObservationTypeOptionLanguage>("ObservationTypeOptionLanguages"));
-			Tables.AddLookupTable(new Table<CollectionQuestionGroupLanguage>("CollectionQuestionGroupLanguages"));
+			Tables.AddLookupTable(new Table<CollectionQuestionLanguage>("CollectionQuestionLanguages", e => e.cql_id));
+			Tables.AddLookupTable(new Table<CollectionQuestionOptionLanguage>("CollectionQuestionOptionLanguages", e => e.col_id));
+			Tables.AddLookupTable(new Table<ObservationTypeLanguage>("ObservationTypeLanguages", e => e.otg_id));
+			Tables.AddLookupTable(new Table<ObservationTypeOptionLanguage>("ObservationTypeOptionLanguages", e => e.ool_id));
+			Tables.AddLookupTable(new Table<CollectionQuestionGroupLanguage>("CollectionQuestionGroupLanguages", e => e.cgl_id));
 			
 			Tables.AddLookupTable(new Table<MaterialIngredient>("MaterialIngredients", e => e.ID));
 		}

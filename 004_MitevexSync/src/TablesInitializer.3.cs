@@ -214,9 +214,9 @@ namespace Mitevex.Sync
                 .LinkedTable<FieldDetail>((x, y) => x.gfm_id == y.fld_gfm_id)
                 .LinkedTable<FarmContract>((x, y) => x.gfm_id == y.fcn_gfm_id)
                 .LinkedTable<Field>((x, y) => x.gfm_id == y.GfmId));
-            Tables.AddDataTable(new Table<NoteComment>("NoteComments"));
-            Tables.AddDataTable(new Table<NoteFarm>("NoteFarms"));
-            Tables.AddDataTable(new Table<NoteFollowUp>("NoteFollowUps"));
+            Tables.AddDataTable(new Table<NoteComment>("NoteComments", x => x.ntc_id));
+            Tables.AddDataTable(new Table<NoteFarm>("NoteFarms", x => x.ntf_id));
+            Tables.AddDataTable(new Table<NoteFollowUp>("NoteFollowUps", x => x.nfu_id));
             // From Permanent crop
             Tables.AddDataTable(new Table<ObservationResponse>("ObservationResponses", x => x.obr_id)
                 .LinkedTable<PermanentCropFarmFile>((x, y) => x.obr_id == y.pcf_obr_id));

@@ -56,7 +56,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 3,
 				UploadOrder = 3
 			};
-			Func<NoteComment, int?> noteCommentId = ( x => x.cno_note_comment_id);
+			Func<NoteComment, int?> noteCommentId = ( x => x.ntc_id);
 			// The three note tables sort 331, 332 and 333 (farm, comment, follow-up), so they keep
 			// that relative order but fall far behind most other tables.
 			TablesInitializer.tables["CropPlan_notecomment"] = new UpdateTable<NoteComment>("NoteComments", "/api/NoteComments", noteCommentId)
@@ -66,7 +66,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 332,
 				UploadOrder = 332
 			};
-			Func<NoteFarm, int?> noteFarmId = ( x => x.hnf_note_farm_id);
+			Func<NoteFarm, int?> noteFarmId = ( x => x.ntf_id);
 			TablesInitializer.tables["CropPlan_notefarm"] = new UpdateTable<NoteFarm>("NoteFarms", "/api/NoteFarms", noteFarmId)
 			{ 
 				TableGroup = Table.TableGroupName.Update,
@@ -74,7 +74,7 @@ namespace Mitevex.Sync
 				DownloadOrder = 331,
 				UploadOrder = 331
 			};
-			Func<NoteFollowUp, int?> noteFollowUpId = ( x => x.fnv_note_follow_up_id);
+			Func<NoteFollowUp, int?> noteFollowUpId = ( x => x.nfu_id);
 			TablesInitializer.tables["CropPlan_notefollowup"] = new UpdateTable<NoteFollowUp>("NoteFollowUps", "/api/NoteFollowUps", noteFollowUpId)
 			{ 
 				TableGroup = Table.TableGroupName.Update,
