@@ -6,10 +6,10 @@ using Newtonsoft.Json;
 namespace Mitevex.Core.ViewModel
 {
     /// <summary>
-    /// The plants (vines) a permanent-crop work order covers, kept as the FieldGeoFeature its
-    /// sessions point at: the data holds the verification status of each plant by its id, the
-    /// meta data how the plants are verified and the observation status set on completion (with
-    /// the one before, so deleting the work order can put it back).
+    /// The plants (vines) a permanent-crop work order covers, kept as the FieldGeoFeature (type 5)
+    /// its sessions point at: the data lists the plants ({"permanentCropId":id,...}) with their
+    /// verification status, the meta data how the plants are verified and the observation status
+    /// set on completion (with the one before, so deleting the work order can put it back).
     /// </summary>
     public class PermanentCropGeoFeatureViewModel
     {
@@ -34,9 +34,15 @@ namespace Mitevex.Core.ViewModel
             public int? PreviousObservationStatus { get; set; }
         }
 
+        private class PlantStatus
+        {
+            public long permanentCropId { get; set; }
+            public int? verificationStatus { get; set; }
+        }
+
         private FieldGeoFeature model;
         private MetaData meta = new MetaData();
-        private Dictionary<long, int?> plants = new Dictionary<long, int?>();
+        private List<PlantStatus> plants = new List<PlantStatus>();
 
         public int Id { get; set; }
 
@@ -56,7 +62,7 @@ namespace Mitevex.Core.ViewModel
             model = new FieldGeoFeature().Get(id) as FieldGeoFeature;
             Id = id;
             meta = Read<MetaData>(model?.fgf_meta_data) ?? new MetaData();
-            plants = Read<Dictionary<long, int?>>(model?.fgf_data) ?? new Dictionary<long, int?>();
+            plants = Read<List<PlantStatus>>(model?.fgf_data) ?? new List<PlantStatus>();
         }
 
         private static T Read<T>(string json) where T : class
@@ -91,7 +97,7 @@ namespace Mitevex.Core.ViewModel
         /// </summary>
         public Dictionary<long, int?> GetPermanentCropDataVerificationStatus()
         {
-            return new Dictionary<long, int?>(plants);
+            return ToDictionary(plants);
         }
 
         /// <summary>
@@ -103,7 +109,7 @@ namespace Mitevex.Core.ViewModel
             switch (VerificationType)
             {
                 case PermanentCropVerificationType.VerifyAllPlants:
-                    return plants.Count > 0 && plants.Values.All(x => x.HasValue);
+                    return plants.Count > 0 && plants.All(x => x.verificationStatus.HasValue);
                 case PermanentCropVerificationType.UponCompletion:
                     return meta.ObservationStatus.HasValue;
                 default:
@@ -119,9 +125,9 @@ namespace Mitevex.Core.ViewModel
         {
             meta.PreviousObservationStatus = meta.ObservationStatus;
             meta.ObservationStatus = status ?? (int)PermanentCropObservationStatus.Unknown;
-            foreach (var plantId in plants.Keys.ToList())
+            foreach (var plant in plants)
             {
-                plants[plantId] = meta.ObservationStatus;
+                plant.verificationStatus = meta.ObservationStatus;
             }
             Save();
         }
@@ -133,11 +139,21 @@ namespace Mitevex.Core.ViewModel
         {
             meta.ObservationStatus = meta.PreviousObservationStatus;
             meta.PreviousObservationStatus = null;
-            foreach (var plantId in plants.Keys.ToList())
+            foreach (var plant in plants)
             {
-                plants[plantId] = meta.ObservationStatus;
+                plant.verificationStatus = meta.ObservationStatus;
             }
             Save();
+        }
+
+        private static Dictionary<long, int?> ToDictionary(List<PlantStatus> list)
+        {
+            var result = new Dictionary<long, int?>();
+            foreach (var plant in list)
+            {
+                result[plant.permanentCropId] = plant.verificationStatus;
+            }
+            return result;
         }
 
         public void Delete()
@@ -165,7 +181,7 @@ namespace Mitevex.Core.ViewModel
                 {
                     continue;
                 }
-                foreach (var plant in Read<Dictionary<long, int?>>(feature.fgf_data) ?? new Dictionary<long, int?>())
+                foreach (var plant in ToDictionary(Read<List<PlantStatus>>(feature.fgf_data) ?? new List<PlantStatus>()))
                 {
                     result[plant.Key] = plant.Value;
                 }
