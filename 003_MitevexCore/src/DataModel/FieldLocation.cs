@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Mitevex.Core.Util;
-using SqlLiteDataModel.Upgrade;
 using SQLite.Net.Attributes;
 using System;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SqlLiteDataModel.Upgrade;
 using SQLite.Net.Attributes;
 using System;
 using Mitevex.Core.Util;

@@ -5,7 +5,6 @@ namespace Mitevex.Core.DataModel
 	using System.Collections.Generic;
 	using SQLite.Net.Attributes;
 	using System.Linq;
-	using SqlLiteDataModel.Upgrade;
 
 	/// <summary>
 	/// Row type for one disease observation in a field report, linked to the report by frp_id.
