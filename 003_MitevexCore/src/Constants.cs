@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
+using Newtonsoft.Json.Linq;
 
 namespace Mitevex.Core
 {
@@ -140,7 +142,200 @@ namespace Mitevex.Core
         /// </summary>
         public static readonly Dictionary<int, string> WorkOrderOperationTypeNameDic = new Dictionary<int, string>();
 
-        static readonly string[] WindDirections = { "N", "NNE", "NE", "ENE", "E", "ESE", "SE", "SSE", "S", "SSW", "SW", "WSW", "W", "WNW", "NW", "NNW" };
+        /// <summary>
+        /// The screens of a field task (the bundle value under CurrentState).
+        /// </summary>
+        public const string SeedState = "SeedState";
+        public const string FertilizerState = "FertilizerState";
+        public const string PesticideState = "PesticideState";
+        public const string ProductAppState = "ProductAppState";
+        public const string WaterState = "WaterState";
+        public const string HarvestState = "HarvestState";
+        public const string OtherExpenseState = "OtherExpenseState";
+
+        /// <summary>
+        /// Bundle and intent keys.
+        /// </summary>
+        public const string CurrentState = "CurrentState";
+        public const string ChangeOperationTypeTag = "ChangeOperationType";
+        public const string AllowActualToAddFields = "AllowActualToAddFields";
+        public const string ShouldStopReceiverConnectionKey = "ShouldStopReceiverConnection";
+
+        /// <summary>
+        /// The module code of permanent crops (ModuleAccessView.mod_code).
+        /// </summary>
+        public const string PERMANENT_CROP_MODULE = "MDL-PERMANENT-CROP";
+
+        /// <summary>
+        /// The zoom levels the premium weather tiles exist for.
+        /// </summary>
+        public const int PremiumWeatherMinZ = 3;
+        public const int PremiumWeatherMaxZ = 12;
+
+        /// <summary>
+        /// Temperature units: index 0 Fahrenheit, 1 Celsius.
+        /// </summary>
+        public static readonly string[] TemperatureUnits = { "°F", "°C" };
+        public static readonly string[] WindSpeedUnits = { "mph", "km/h", "m/s" };
+        public static readonly string[] SoilTypes = { "Sand", "Loamy Sand", "Sandy Loam", "Loam", "Silt Loam", "Silt", "Clay Loam", "Silty Clay", "Clay" };
+        public static readonly string[] SoilMoisturePercentages = { "0%", "10%", "20%", "30%", "40%", "50%", "60%", "70%", "80%", "90%", "100%" };
+
+        /// <summary>
+        /// String keys of the crop condition labels.
+        /// </summary>
+        public static readonly string[] CropConditionTags = { "cropConditionExcellent", "cropConditionGood", "cropConditionFair", "cropConditionPoor", "cropConditionVeryPoor" };
+
+        /// <summary>
+        /// Plant survey choices (potato fields).
+        /// </summary>
+        public static readonly string[] TuberAppearances = { "Hooks", "Tuber Initiation", "Bulking", "Maturity" };
+        public static readonly string[] VineLengths = { "6", "12", "18", "24", "30", "36" };
+        public static readonly string[] HillShapes = { "Flat", "Round", "Peaked" };
+        public static readonly string[] GroundCover = { "0%", "25%", "50%", "75%", "100%" };
+
+        /// <summary>
+        /// How a seeding went into the ground.
+        /// </summary>
+        public static readonly string[] SeededOnto = { "Stubble", "Summerfallow", "Tilled", "Sod" };
+
+        /// <summary>
+        /// Units of the seeding details.
+        /// </summary>
+        public static readonly string[] SeedIssuedOutUnits = { "lb", "kg", "bu", "bags", "units" };
+        public static readonly string[] SeedSpacingUnits = { "in", "cm" };
+        public static readonly string[] SeedTkwUnits = { "g" };
+        public static readonly string[] SeedPlantsSqrFootUnits = { "plants/ft2", "plants/m2" };
+
+        /// <summary>
+        /// Rate units of potato storage products.
+        /// </summary>
+        public static readonly string[] PotatoStorageProductRateUnits = { "oz/ton", "lb/ton", "fl oz/ton", "ml/tonne", "g/tonne", "l/tonne" };
+
+        /// <summary>
+        /// Spray application types of display work orders.
+        /// </summary>
+        public static readonly string[] ApplicationTypesForDisplayWorkOrders = { "Ground", "Aerial", "Chemigation" };
+
+        /// <summary>
+        /// Irrigation kinds (FieldIrrigation detail): the stored key and its label.
+        /// </summary>
+        public enum IrrigationType
+        {
+            Rain = 0,
+            Irrigation = 1
+        }
+
+        public static readonly Dictionary<string, string> IrrigationDetails = new Dictionary<string, string>
+        {
+            { "Rain", "Rain" },
+            { "Irrigation", "Irrigation" }
+        };
+
+        public static readonly string[] IrrigationSource = { "Well", "River", "Canal", "Reservoir", "Municipal" };
+
+        /// <summary>
+        /// Quarter (the compass points of a legal land location), section, township, range and
+        /// meridian choices of a bin's land location.
+        /// </summary>
+        public static readonly string[] WindDirections = { "N", "NNE", "NE", "ENE", "E", "ESE", "SE", "SSE", "S", "SSW", "SW", "WSW", "W", "WNW", "NW", "NNW" };
+        public static readonly string[] SecList = Enumerable.Range(1, 36).Select(x => x.ToString()).ToArray();
+        public static readonly string[] TwpList = Enumerable.Range(1, 126).Select(x => x.ToString()).ToArray();
+        public static readonly string[] RngList = Enumerable.Range(1, 34).Select(x => x.ToString()).ToArray();
+        public static readonly string[] MerList = { "W1", "W2", "W3", "W4", "W5", "W6" };
+
+        /// <summary>
+        /// Where a bin transaction comes from (label and stored type) and goes to.
+        /// </summary>
+        public static readonly string[] TransactionOriginDisplays = { "Field", "Bin", "Contract" };
+        public static readonly Dictionary<string, string> TransactionOrigins = new Dictionary<string, string>
+        {
+            { "Field", "Field" },
+            { "Bin", "Bin" },
+            { "Contract", "Contract" }
+        };
+        public static readonly string[] TransactionDestinations = { "Bin", "Contract" };
+
+        /// <summary>
+        /// String keys of the filter sections of the storage, farm file and work order lists.
+        /// </summary>
+        public static readonly string[] StorageFilterStringTags = { "cropYear", "crop", "binType" };
+        public static readonly string[] FarmFileFilterStringTags = { "folder", "fileType" };
+        public static readonly Dictionary<string, string> WorkOrderFilterStringTags = new Dictionary<string, string>
+        {
+            { "Status", "status" },
+            { "OperationType", "operationType" },
+            { "Vehicle", "vehicle" },
+            { "Implement", "implement" },
+            { "Operator", "operator" }
+        };
+
+        /// <summary>
+        /// Weather condition names and their codes (WeatherCodes).
+        /// </summary>
+        public static readonly Dictionary<string, int> WeatherConditionsDictionary = Enum.GetNames(typeof(WeatherCodes))
+            .ToDictionary(x => x, x => (int)Enum.Parse(typeof(WeatherCodes), x));
+
+        /// <summary>
+        /// Path colour names and the annotation drawable of each.
+        /// </summary>
+        public static readonly Dictionary<string, string> ColorDictionary = new Dictionary<string, string>
+        {
+            { "blue", "annotation_blue" },
+            { "red", "annotation_red" },
+            { "green", "annotation_green" },
+            { "yellow", "annotation_yellow" },
+            { "orange", "annotation_orange" },
+            { "purple", "annotation_purple" }
+        };
+
+        /// <summary>
+        /// The notification types the app subscribes to, by RemoteNotificationType name.
+        /// </summary>
+        public static readonly Dictionary<string, JObject> RemoteNotificationTypeDic = new[]
+            { RemoteNotificationType.Grower, RemoteNotificationType.PurchaseOrder, RemoteNotificationType.User, RemoteNotificationType.YearImport }
+            .ToDictionary(x => x, x => new JObject { ["NotificationType"] = x });
+
+        /// <summary>
+        /// The statuses a contract of the farm can have; the first is a new contract's.
+        /// </summary>
+        public static string[] GetContractStatus(int farmId, int? cmpId)
+        {
+            return new[] { "Open", "Closed" };
+        }
+
+        /// <summary>
+        /// Spray volume units in the account's volume unit per the area unit.
+        /// </summary>
+        public static List<string> GetSprayVolumeUnits(Mitevex.Core.ViewModel.AccountSettingsViewModel accountSettings, string areaUnit)
+        {
+            bool metric = accountSettings != null && accountSettings.VolumeMetric.GetValueOrDefault(false);
+            return metric ? new List<string> { "l/" + areaUnit } : new List<string> { "gal/" + areaUnit };
+        }
+
+        /// <summary>
+        /// Application types offered on a farm: with the "Foliar" labels of Canadian farms.
+        /// </summary>
+        public static string[] DisplayApplicationType(int cmpId)
+        {
+            if (cmpId == (int)CountryCode.Canada)
+                return ApplicationType.Select((x, i) => i < 2 ? "Foliar " + x : x).ToArray();
+            return ApplicationType;
+        }
+
+        /// <summary>
+        /// Date ranges to filter by: the crop year, the last 7 and 30 days, and all time.
+        /// </summary>
+        public static Dictionary<string, Tuple<DateTime, DateTime>> GetTimeFilterValue(int cropYear)
+        {
+            var today = DateTime.Today;
+            return new Dictionary<string, Tuple<DateTime, DateTime>>
+            {
+                { cropYear.ToString(), Tuple.Create(new DateTime(cropYear, 1, 1), new DateTime(cropYear, 12, 31, 23, 59, 59)) },
+                { "last7Days".CoreTranslate(), Tuple.Create(today.AddDays(-7), today.AddDays(1).AddTicks(-1)) },
+                { "last30Days".CoreTranslate(), Tuple.Create(today.AddDays(-30), today.AddDays(1).AddTicks(-1)) },
+                { "all".CoreTranslate(), Tuple.Create(DateTime.MinValue, DateTime.MaxValue) }
+            };
+        }
 
         static Constants()
         {

@@ -140,6 +140,9 @@ namespace Mitevex.Core
         public const int Other = 7;
         public const int Crop = Seed;
         public const int FERTILIZER = Fertilizer;
+        public const int Fertiliser = Fertilizer;
+        public const int PlantVariety = Seed;
+        public const int WaterSource = Water;
     }
 
     /// <summary>
