@@ -260,6 +260,13 @@ namespace Mitevex.Core
         /// </summary>
         public static readonly string[] StorageFilterStringTags = { "cropYear", "crop", "binType" };
         public static readonly string[] FarmFileFilterStringTags = { "folder", "fileType" };
+        public static readonly Dictionary<string, string> ContractFilterStringTags = new Dictionary<string, string>
+        {
+            { "CropYear", "cropYear" },
+            { "Crop", "crop" },
+            { "Status", "status" },
+            { "ContractType", "contractType" }
+        };
         public static readonly Dictionary<string, string> WorkOrderFilterStringTags = new Dictionary<string, string>
         {
             { "Status", "status" },

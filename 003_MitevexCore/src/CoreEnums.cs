@@ -340,4 +340,16 @@ namespace Mitevex.Core
             OperatingSession = WorkOrderStatus.InProgress
         }
     }
+
+    public static class AppConstants
+    {
+        /// <summary>
+        /// Access resource ids of the time tracker, as AccessResources.
+        /// </summary>
+        public enum AgriDataManagement_ResourceIds
+        {
+            TIME_TRACKING = AccessResources.TimeTracker,
+            TIME_TRACKING_ADMIN = AccessResources.TimeTrackerAdmin
+        }
+    }
 }
