@@ -164,6 +164,7 @@ namespace Mitevex.Core
         Fields = AccessResources.Fields,
         Field = AccessResources.Fields,
         FIELD = AccessResources.Fields,
+        FIELD_MAP = AccessResources.Fields,
         Bins = AccessResources.Bins,
         StorageBin = AccessResources.Bins,
         Contracts = AccessResources.Contracts,

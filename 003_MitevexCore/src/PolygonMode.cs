@@ -5,6 +5,6 @@ namespace Mitevex.Core
     /// </summary>
     public enum PolygonMode
     {
-        Boundary, Polygon, Path, Zone
+        Boundary, Polygon, Path, Zone, Normal, PostProcess
     }
 }
