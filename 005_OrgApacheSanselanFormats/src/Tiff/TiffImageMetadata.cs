@@ -25,5 +25,18 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 		protected TiffImageMetadata (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		static IntPtr id_getOutputSet;
+		public virtual unsafe global::Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputSet OutputSet {
+			// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageMetadata']/method[@name='getOutputSet' and count(parameter)=0]"
+			[Register ("getOutputSet", "()Lorg/apache/sanselan/formats/tiff/write/TiffOutputSet;", "GetGetOutputSetHandler")]
+			get {
+				if (id_getOutputSet == IntPtr.Zero)
+					id_getOutputSet = JNIEnv.GetMethodID (class_ref, "getOutputSet", "()Lorg/apache/sanselan/formats/tiff/write/TiffOutputSet;");
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputSet> (JNIEnv.CallObjectMethod (Handle, id_getOutputSet), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Write.TiffOutputSet> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOutputSet", "()Lorg/apache/sanselan/formats/tiff/write/TiffOutputSet;")), JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

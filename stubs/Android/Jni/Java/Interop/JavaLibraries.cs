@@ -7,6 +7,7 @@ namespace Java.Interop
         internal static void RegisterAll()
         {
             CalsatoQrScanner.Register();
+            SanselanJpegExif.Register();
         }
     }
 }
