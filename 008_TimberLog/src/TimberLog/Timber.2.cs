@@ -1,10 +1,4 @@
-using Android.App;
-using Android.Content;
-using Android.OS;
 using Android.Runtime;
-using Android.Util;
-using Android.Views;
-using Android.Widget;
 
 namespace TimberLog
 {
