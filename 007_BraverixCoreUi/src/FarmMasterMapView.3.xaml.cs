@@ -7,6 +7,7 @@ using Mitevex.Core.ViewModel;
 using Xamarin.Forms;
 using System.ComponentModel;
 using Xamarin.Forms.Maps;
+using Device = Xamarin.Forms.Device;
 
 #if __IOS__
 using PremiumWeatherView = CoreUi.iOS.PremiumWeatherView;
@@ -34,7 +35,7 @@ namespace Braverix.CoreUi
 		/// <param name="e">e.</param>
 		protected async void OnMapTypeClicked(object sender, EventArgs e){
 			if (!ShowAllFarms) {
-				var settingsView = new Braverix.CoreUi.FarmMapSettingsTabbedPage (assetSettings, showSaveSettings: false, showContractView: false, mapType: _mapType);
+				var settingsView = new Braverix.CoreUi.FarmMapSettingsTabbedPage (assetSettings, false, false, _mapType);
 				settingsView.Closed += OnFilterUpdated;
 				PushFormsPage(settingsView);
 			}

@@ -40,6 +40,9 @@ namespace Braverix.CoreUi
 		private bool ShowAssets { get; set; }
 
 		private bool ShowWeather { get; set; }
+		private bool ShowPremiumWeatherAlerts { get; set; }
+		private bool ShowVoiceAlerts { get; set; }
+		private bool ShowMoistureSensors { get; set; }
 
 		private AssetSettingsViewModel assetSettings { get; set; }
 
@@ -298,7 +301,7 @@ namespace Braverix.CoreUi
 				model = new PremiumWeatherDateFilterViewModel ();
 				model.PropertyChanged += model_PropertyChanged;
 				lvDateFilters.BindingContext = model;
-				lvDateFilters.ItemTapped += dg;
+				lvDateFilters.ItemTapped += OnDateFilterItemTapped;
 			}
 
 			// Location update stuff

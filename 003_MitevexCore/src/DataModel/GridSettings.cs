@@ -1,5 +1,4 @@
 using System;
-using Mitevex.Core.Common;
 using SQLite.Net.Attributes;
 using Mitevex.Core.SoilSampling;
 
@@ -46,6 +45,11 @@ namespace Mitevex.Core.DataModel
         public void Update()
         {
             Database.Instance.Update(this);
+        }
+
+        public void Delete()
+        {
+            Database.Instance.Delete(this);
         }
 
         public IDataModel Get(int Id)
