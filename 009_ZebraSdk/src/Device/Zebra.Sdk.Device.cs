@@ -6,7 +6,7 @@ namespace Zebra.Sdk.Device {
 	/// DoNotGenerateAcw stops the build from generating a Java wrapper class for this type. It only
 	/// wraps Java objects that already implement the interface.
 	/// </summary>
-	[Android.Runtime.Register ("com/zebra/sdk/device/Device", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/zebra/sdk/device/Device", DoNotGenerateAcw=true)]
 	internal class IDeviceInvoker : Java.Lang.Object, IDevice {
 		/// <summary>
 		/// Looked up once per type and used only by Validate for the instance check. Per-instance
@@ -32,7 +32,7 @@ namespace Zebra.Sdk.Device {
 		/// transfer tells the runtime who owns the handle: whether the caller's reference is
 		/// adopted, copied or left alone.
 		/// </summary>
-		public static IDevice GetObject (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		public static IDevice GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<Zebra.Sdk.Device.IDevice> (handle, transfer);
 		}
@@ -43,9 +43,9 @@ namespace Zebra.Sdk.Device {
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.zebra.sdk.device.Device"));
+						global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.zebra.sdk.device.Device"));
 			return handle;
 		}
 
@@ -56,7 +56,7 @@ namespace Zebra.Sdk.Device {
 		protected override void Dispose (bool disposing)
 		{
 			if (this.class_ref != IntPtr.Zero)
-				Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
 			this.class_ref = IntPtr.Zero;
 			base.Dispose (disposing);
 		}
@@ -71,12 +71,12 @@ namespace Zebra.Sdk.Device {
 		/// is then deleted at once so repeated construction does not fill the JNI local reference
 		/// table.
 		/// </summary>
-		public IDeviceInvoker (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		public IDeviceInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 			: base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = Android.Runtime.JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
-			this.class_ref = Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
-			Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+			IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate cb_getAllSettingValues;
@@ -97,7 +97,7 @@ namespace Zebra.Sdk.Device {
 		{
 			// Fetched as IDevice but used through ISettingsProvider, which IDevice extends and
 			// which declares these members.
-			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (__this.AllSettingValues);
 		}
 #pragma warning restore 0169
@@ -128,7 +128,7 @@ namespace Zebra.Sdk.Device {
 
 		static IntPtr n_GetAllSettings (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JavaDictionary<string, global::Zebra.Sdk.Settings.Setting>.ToLocalJniHandle (__this.AllSettings);
 		}
 #pragma warning restore 0169
@@ -153,7 +153,7 @@ namespace Zebra.Sdk.Device {
 
 		static IntPtr n_GetAvailableSettings (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (__this.AvailableSettings);
 		}
 #pragma warning restore 0169
@@ -180,7 +180,7 @@ namespace Zebra.Sdk.Device {
 
 		static IntPtr n_GetSettingRange_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The incoming string reference belongs to the JNI caller and is only read here, hence
 			// DoNotTransfer.
 			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -220,7 +220,7 @@ namespace Zebra.Sdk.Device {
 
 		static IntPtr n_GetSettingType_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JNIEnv.NewString (__this.GetSettingType (p0));
 		}
@@ -250,7 +250,7 @@ namespace Zebra.Sdk.Device {
 
 		static IntPtr n_GetSettingValue_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JNIEnv.NewString (__this.GetSettingValue (p0));
 		}
@@ -280,7 +280,7 @@ namespace Zebra.Sdk.Device {
 
 		static IntPtr n_GetSettingsValues_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The list wraps the caller's Java list without taking ownership of its reference.
 			global::System.Collections.Generic.IList<string> p0 = global::Android.Runtime.JavaList<string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (__this.GetSettingsValues (p0));
@@ -315,7 +315,7 @@ namespace Zebra.Sdk.Device {
 
 		static bool n_IsSettingReadOnly_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.IsSettingReadOnly (p0);
 		}
@@ -346,7 +346,7 @@ namespace Zebra.Sdk.Device {
 
 		static bool n_IsSettingValid_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = global::Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			return __this.IsSettingValid (p0, p1);
@@ -384,7 +384,7 @@ namespace Zebra.Sdk.Device {
 
 		static bool n_IsSettingWriteOnly_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.IsSettingWriteOnly (p0);
 		}
@@ -414,7 +414,7 @@ namespace Zebra.Sdk.Device {
 
 		static IntPtr n_ProcessSettingsViaMap_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The argument map wraps the Java caller's reference without owning it. The result is
 			// sent back as a fresh local reference.
 			global::System.Collections.Generic.IDictionary<string, string> p0 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -448,7 +448,7 @@ namespace Zebra.Sdk.Device {
 
 		static void n_SetSetting_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = global::Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			// Void callback, so nothing is returned to Java. Both strings are copied into managed
@@ -487,7 +487,7 @@ namespace Zebra.Sdk.Device {
 
 		static void n_SetSettings_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Zebra.Sdk.Settings.ISettingsProvider __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Device.IDevice> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// As with the other map callbacks, the incoming map is read through a non-owning
 			// wrapper.
 			global::System.Collections.Generic.IDictionary<string, string> p0 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);

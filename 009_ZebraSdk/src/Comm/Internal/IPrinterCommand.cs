@@ -268,7 +268,7 @@ namespace Zebra.Sdk.Comm.Internal {
 	}
 
 	[global::Android.Runtime.Register ("com/zebra/sdk/comm/internal/PrinterCommand", DoNotGenerateAcw=true)]
-	internal partial interface IPrinterCommand : global::Java.Lang.IJavaObject {
+	internal partial interface IPrinterCommand : global::Android.Runtime.IJavaObject {
 
 		/// <java-name>
 		/// sendAndWaitForResponse

@@ -5,7 +5,7 @@ namespace Zebra.Sdk.Comm.Internal {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.zebra.sdk.comm.internal']/class[@name='MultichannelTcpConnectionReestablisher']"
 	[global::Android.Runtime.Register ("com/zebra/sdk/comm/internal/MultichannelTcpConnectionReestablisher", DoNotGenerateAcw=true)]
-	public class MultichannelTcpConnectionReestablisher : global::Zebra.Sdk.Comm.Internal.TcpConnectionReestablisher, global::Zebra.Sdk.Comm.Internal.IConnectionReestablisher {
+	public class MultichannelTcpConnectionReestablisher : global::Zebra.Sdk.Comm.Internal.TcpConnectionReestablisher, global::Zebra.Sdk.Comm.IConnectionReestablisher {
 		/// <summary>
 		/// Hides the base class fields so that lookups resolve against this class rather than
 		/// TcpConnectionReestablisher.

@@ -6,7 +6,7 @@ namespace Zebra.Sdk.Comm.Internal {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.zebra.sdk.comm.internal']/class[@name='TcpConnectionReestablisher']"
 	[global::Android.Runtime.Register ("com/zebra/sdk/comm/internal/TcpConnectionReestablisher", DoNotGenerateAcw=true)]
-	public class TcpConnectionReestablisher : global::Zebra.Sdk.Comm.Internal.ConnectionReestablisherBase, global::Zebra.Sdk.Comm.Internal.IConnectionReestablisher {
+	public class TcpConnectionReestablisher : global::Zebra.Sdk.Comm.Internal.ConnectionReestablisherBase, global::Zebra.Sdk.Comm.IConnectionReestablisher {
 
 		/// <summary>
 		/// Filled lazily by FindClass on first use and reused after that; the new modifier hides

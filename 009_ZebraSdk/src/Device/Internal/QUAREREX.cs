@@ -273,7 +273,7 @@ namespace Zebra.Sdk.Device.Internal
 	/// subclasses may override UpdateProgress to receive them.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/zebra/sdk/device/internal/NullProgressMonitor", DoNotGenerateAcw=true)]
-	public class NullProgressMonitor : global::Java.Lang.Object, global::Zebra.Sdk.Device.Internal.IProgressMonitor {
+	public class NullProgressMonitor : global::Java.Lang.Object, global::Zebra.Sdk.Device.IProgressMonitor {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

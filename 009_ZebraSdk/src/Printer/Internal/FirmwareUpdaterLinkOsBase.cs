@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Zebra.Sdk.Printer.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.zebra.sdk.printer.internal']/class[@name='FirmwareUpdaterLinkOsBase']"
 	[global::Android.Runtime.Register ("com/zebra/sdk/printer/internal/FirmwareUpdaterLinkOsBase", DoNotGenerateAcw=true)]
-	public class FirmwareUpdaterLinkOsBase : global::Java.Lang.Object, global::Zebra.Sdk.Printer.Internal.IFirmwareUpdaterLinkOs {
+	public class FirmwareUpdaterLinkOsBase : global::Java.Lang.Object, global::Zebra.Sdk.Printer.IFirmwareUpdaterLinkOs {
 		/// <summary>
 		/// Cached JNI field id for zebraPrinterConnection, shared by every instance and resolved on
 		/// first use.

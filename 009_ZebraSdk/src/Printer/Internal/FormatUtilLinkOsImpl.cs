@@ -12,7 +12,7 @@ namespace Zebra.Sdk.Printer.Internal
     /// class already exists in the printer library and is bound as it stands.
     /// </summary>
     [global::Android.Runtime.Register("com/zebra/sdk/printer/internal/FormatUtilLinkOsImpl", DoNotGenerateAcw = true)]
-    public class FormatUtilLinkOsImpl : global::Java.Lang.Object, global::Zebra.Sdk.Printer.Internal.IFormatUtilLinkOs
+    public class FormatUtilLinkOsImpl : global::Java.Lang.Object, global::Zebra.Sdk.Printer.IFormatUtilLinkOs
     {
         /// <summary>
         /// Holds the Java class reference after the first lookup, so FindClass runs only once for

@@ -28,7 +28,7 @@ namespace Zebra.Sdk.Printer.Internal
 					Sgds_jfieldId = global::Android.Runtime.JNIEnv.GetFieldID (class_ref, "Sgds", "Ljava/lang/String;");
 				// TransferLocalRef lets GetString free the local reference once the text is
 				// copied.
-				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.GetObjectField (Handle, Sgds_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.GetObjectField (Handle, Sgds_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			[global::Android.Runtime.Register ("Sgds", "Ljava/lang/String;", "")]
 			set {
@@ -57,7 +57,7 @@ namespace Zebra.Sdk.Printer.Internal
 			get {
 				if (errors_jfieldId == IntPtr.Zero)
 					errors_jfieldId = global::Android.Runtime.JNIEnv.GetFieldID (class_ref, "errors", "Ljava/util/List;");
-				return global::Android.Runtime.JavaList.FromJniHandle (global::Android.Runtime.JNIEnv.GetObjectField (Handle, errors_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList.FromJniHandle (global::Android.Runtime.JNIEnv.GetObjectField (Handle, errors_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			[global::Android.Runtime.Register ("errors", "Ljava/util/List;", "")]
 			set {
@@ -130,7 +130,7 @@ namespace Zebra.Sdk.Printer.Internal
 				if (GetType () != typeof (SgdFromProfileResult)) {
 					SetHandle (
 							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;Ljava/util/List;)V", __args),
-							Android.Runtime.JniHandleOwnership.TransferLocalRef);
+							global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					// StartCreateInstance only allocates and SetHandle binds it to this peer; the
 					// Java constructor runs afterwards, so any virtual call it makes back into
 					// managed code finds this object.
@@ -142,7 +142,7 @@ namespace Zebra.Sdk.Printer.Internal
 					id_ctor_Ljava_lang_String_Ljava_util_List_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;Ljava/util/List;)V");
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_Ljava_util_List_, __args),
-						Android.Runtime.JniHandleOwnership.TransferLocalRef);
+						global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_Ljava_util_List_, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -184,7 +184,7 @@ namespace Zebra.Sdk.Printer.Internal
 			get {
 				if (printerConnection_jfieldId == IntPtr.Zero)
 					printerConnection_jfieldId = global::Android.Runtime.JNIEnv.GetFieldID (class_ref, "printerConnection", "Lcom/zebra/sdk/comm/Connection;");
-				return global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Comm.IConnection> (global::Android.Runtime.JNIEnv.GetObjectField (Handle, printerConnection_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Comm.IConnection> (global::Android.Runtime.JNIEnv.GetObjectField (Handle, printerConnection_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			[global::Android.Runtime.Register ("printerConnection", "Lcom/zebra/sdk/comm/Connection;", "")]
 			set {
@@ -239,7 +239,7 @@ namespace Zebra.Sdk.Printer.Internal
 			if (GetType () != typeof (SmartcardReaderImpl)) {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/zebra/sdk/printer/ZebraPrinter;)V", __args),
-						Android.Runtime.JniHandleOwnership.TransferLocalRef);
+						global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/zebra/sdk/printer/ZebraPrinter;)V", __args);
 				return;
 			}
@@ -248,7 +248,7 @@ namespace Zebra.Sdk.Printer.Internal
 				id_ctor_Lcom_zebra_sdk_printer_ZebraPrinter_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/zebra/sdk/printer/ZebraPrinter;)V");
 			SetHandle (
 					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_zebra_sdk_printer_ZebraPrinter_, __args),
-					Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_zebra_sdk_printer_ZebraPrinter_, __args);
 			// Keeps p0 reachable until the Java constructor has returned, because __args holds
 			// only its raw handle.

@@ -31,7 +31,7 @@ namespace Zebra.Sdk.Printer.Internal {
 
 		static IntPtr id_getPortStatus_Lcom_zebra_sdk_comm_Connection_Ljava_lang_String_;
 		[Register ("getPortStatus", "(Lcom/zebra/sdk/comm/Connection;Ljava/lang/String;)Ljava/util/List;", "")]
-		public static unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Device.TcpPortStatus> GetPortStatus (global::Zebra.Sdk.Comm.IConnection p0, string p1)
+		public static unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.TcpPortStatus> GetPortStatus (global::Zebra.Sdk.Comm.IConnection p0, string p1)
 		{
 			if (id_getPortStatus_Lcom_zebra_sdk_comm_Connection_Ljava_lang_String_ == IntPtr.Zero)
 				id_getPortStatus_Lcom_zebra_sdk_comm_Connection_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "getPortStatus", "(Lcom/zebra/sdk/comm/Connection;Ljava/lang/String;)Ljava/util/List;");
@@ -44,7 +44,7 @@ namespace Zebra.Sdk.Printer.Internal {
 				__args [1] = new JValue (native_p1);
 				// The returned list takes over the local reference, so it is not deleted here; it
 				// wraps the Java list rather than copying it.
-				global::System.Collections.Generic.IList<global::Zebra.Sdk.Device.TcpPortStatus> __ret = global::Android.Runtime.JavaList<global::Zebra.Sdk.Device.TcpPortStatus>.FromJniHandle (JNIEnv.CallStaticObjectMethod  (class_ref, id_getPortStatus_Lcom_zebra_sdk_comm_Connection_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.TcpPortStatus> __ret = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.TcpPortStatus>.FromJniHandle (JNIEnv.CallStaticObjectMethod  (class_ref, id_getPortStatus_Lcom_zebra_sdk_comm_Connection_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);

@@ -422,7 +422,7 @@ namespace Zebra.Sdk.Printer.Internal {
 			System.Collections.Generic.IList<PrinterObjectProperties> __ret = __this.RetrieveObjectsProperties ();
 			// The list is handed to Java as a java.util.List. JavaList converts it to a local
 			// handle that the Java caller receives.
-			return Android.Runtime.JavaList<PrinterObjectProperties>.ToLocalJniHandle (__ret);
+			return global::Android.Runtime.JavaList<PrinterObjectProperties>.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 
@@ -499,13 +499,13 @@ namespace Zebra.Sdk.Printer.Internal {
 #pragma warning disable 0169
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.sdk.printer.internal']/class[@name='FileUtilA']/method[@name='retrieveObjectsProperties' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("retrieveObjectsProperties", "()Ljava/util/List;", "GetRetrieveObjectsPropertiesHandler")]
-		public override global::System.Collections.Generic.IList<Zebra.Sdk.Printer.Internal.PrinterObjectProperties> RetrieveObjectsProperties ()
+		public override global::System.Collections.Generic.IList<Zebra.Sdk.Printer.PrinterObjectProperties> RetrieveObjectsProperties ()
 		{
 			if (id_retrieveObjectsProperties == IntPtr.Zero)
 				id_retrieveObjectsProperties = JNIEnv.GetMethodID (class_ref, "retrieveObjectsProperties", "()Ljava/util/List;");
 			// FromJniHandle takes over the local reference and returns a managed view of the Java
 			// list.
-			return global::Android.Runtime.JavaList<Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_retrieveObjectsProperties), JniHandleOwnership.TransferLocalRef);
+			return global::Android.Runtime.JavaList<Zebra.Sdk.Printer.PrinterObjectProperties>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_retrieveObjectsProperties), JniHandleOwnership.TransferLocalRef);
 		}
 #pragma warning restore 0169
 

@@ -101,12 +101,12 @@ public class FileUtilZpl : global::Zebra.Sdk.Printer.Internal.FileUtilA
 	static IntPtr n_GetStorageInfo (IntPtr jnienv, IntPtr native__this)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Printer.Internal.FileUtilZpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.ToLocalJniHandle (__this.StorageInfo);
+		return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.StorageInfo>.ToLocalJniHandle (__this.StorageInfo);
 	}
 #pragma warning restore 0169
 
 	static IntPtr id_getStorageInfo;
-	public virtual unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.StorageInfo> StorageInfo {
+	public virtual unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.StorageInfo> StorageInfo {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.sdk.printer.internal']/class[@name='FileUtilZpl']/method[@name='getStorageInfo' and count(parameter)=0]"
 		[Register ("getStorageInfo", "()Ljava/util/List;", "GetGetStorageInfoHandler")]
 		get {
@@ -119,9 +119,9 @@ public class FileUtilZpl : global::Zebra.Sdk.Printer.Internal.FileUtilA
 				// implementation non-virtually on ThresholdClass; a virtual call there would
 				// dispatch back into the managed override and recurse without end.
 				if (((object) this).GetType () == ThresholdType)
-					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getStorageInfo), JniHandleOwnership.TransferLocalRef)!;
+					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.StorageInfo>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getStorageInfo), JniHandleOwnership.TransferLocalRef)!;
 				else
-					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getStorageInfo", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef)!;
+					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.StorageInfo>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getStorageInfo", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 			}
 		}
@@ -142,7 +142,7 @@ public class FileUtilZpl : global::Zebra.Sdk.Printer.Internal.FileUtilA
 	static IntPtr n_GetStorageInfoViaJsonChannel (IntPtr jnienv, IntPtr native__this)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Printer.Internal.FileUtilZpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.ToLocalJniHandle (__this.StorageInfoViaJsonChannel);
+		return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.StorageInfo>.ToLocalJniHandle (__this.StorageInfoViaJsonChannel);
 	}
 #pragma warning restore 0169
 
@@ -150,7 +150,7 @@ public class FileUtilZpl : global::Zebra.Sdk.Printer.Internal.FileUtilA
 	/// Cached ID for getStorageInfoViaJsonChannel. It is resolved on first use.
 	/// </summary>
 	static IntPtr id_getStorageInfoViaJsonChannel;
-	public virtual unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.StorageInfo> StorageInfoViaJsonChannel {
+	public virtual unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.StorageInfo> StorageInfoViaJsonChannel {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.sdk.printer.internal']/class[@name='FileUtilZpl']/method[@name='getStorageInfoViaJsonChannel' and count(parameter)=0]"
 		[Register ("getStorageInfoViaJsonChannel", "()Ljava/util/List;", "GetGetStorageInfoViaJsonChannelHandler")]
 		get {
@@ -161,9 +161,9 @@ public class FileUtilZpl : global::Zebra.Sdk.Printer.Internal.FileUtilA
 				// Same dispatch rule as StorageInfo: virtual call for an exact instance,
 				// non-virtual call for a subclass.
 				if (((object) this).GetType () == ThresholdType)
-					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getStorageInfoViaJsonChannel), JniHandleOwnership.TransferLocalRef)!;
+					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.StorageInfo>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getStorageInfoViaJsonChannel), JniHandleOwnership.TransferLocalRef)!;
 				else
-					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getStorageInfoViaJsonChannel", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef)!;
+					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.StorageInfo>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getStorageInfoViaJsonChannel", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 			}
 		}
@@ -181,7 +181,7 @@ public class FileUtilZpl : global::Zebra.Sdk.Printer.Internal.FileUtilA
 	static IntPtr n_GetStorageInfoViaSgd (IntPtr jnienv, IntPtr native__this)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Printer.Internal.FileUtilZpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.ToLocalJniHandle (__this.StorageInfoViaSgd);
+		return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.StorageInfo>.ToLocalJniHandle (__this.StorageInfoViaSgd);
 	}
 #pragma warning restore 0169
 
@@ -189,7 +189,7 @@ public class FileUtilZpl : global::Zebra.Sdk.Printer.Internal.FileUtilA
 	/// Cached ID for getStorageInfoViaSgd. It is resolved on first use.
 	/// </summary>
 	static IntPtr id_getStorageInfoViaSgd;
-	public virtual unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.StorageInfo> StorageInfoViaSgd {
+	public virtual unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.StorageInfo> StorageInfoViaSgd {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.sdk.printer.internal']/class[@name='FileUtilZpl']/method[@name='getStorageInfoViaSgd' and count(parameter)=0]"
 		[Register ("getStorageInfoViaSgd", "()Ljava/util/List;", "GetGetStorageInfoViaSgdHandler")]
 		get {
@@ -200,9 +200,9 @@ public class FileUtilZpl : global::Zebra.Sdk.Printer.Internal.FileUtilA
 				// Same dispatch rule as StorageInfo: virtual call for an exact instance,
 				// non-virtual call for a subclass.
 				if (((object) this).GetType () == ThresholdType)
-					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getStorageInfoViaSgd), JniHandleOwnership.TransferLocalRef)!;
+					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.StorageInfo>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getStorageInfoViaSgd), JniHandleOwnership.TransferLocalRef)!;
 				else
-					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getStorageInfoViaSgd", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef)!;
+					return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.StorageInfo>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getStorageInfoViaSgd", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 			}
 		}
@@ -318,14 +318,14 @@ public class FileUtilZpl : global::Zebra.Sdk.Printer.Internal.FileUtilA
 	static IntPtr n_RetrieveObjectsProperties (IntPtr jnienv, IntPtr native__this)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Printer.Internal.FileUtilZpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.ToLocalJniHandle (__this.RetrieveObjectsProperties ());
+		return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.ToLocalJniHandle (__this.RetrieveObjectsProperties ());
 	}
 #pragma warning restore 0169
 
 	static IntPtr id_retrieveObjectsProperties;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.sdk.printer.internal']/class[@name='FileUtilZpl']/method[@name='retrieveObjectsProperties' and count(parameter)=0]"
 	[Register ("retrieveObjectsProperties", "()Ljava/util/List;", "GetRetrieveObjectsPropertiesHandler")]
-	public override unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties> RetrieveObjectsProperties ()
+	public override unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.PrinterObjectProperties> RetrieveObjectsProperties ()
 	{
 		if (id_retrieveObjectsProperties == IntPtr.Zero)
 			id_retrieveObjectsProperties = JNIEnv.GetMethodID (class_ref, "retrieveObjectsProperties", "()Ljava/util/List;");
@@ -334,9 +334,9 @@ public class FileUtilZpl : global::Zebra.Sdk.Printer.Internal.FileUtilA
 			// Same dispatch rule as StorageInfo: virtual call for an exact instance, non-virtual
 			// call for a subclass.
 			if (((object) this).GetType () == ThresholdType)
-				return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_retrieveObjectsProperties), JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_retrieveObjectsProperties), JniHandleOwnership.TransferLocalRef)!;
 			else
-				return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "retrieveObjectsProperties", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "retrieveObjectsProperties", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef)!;
 		} finally {
 		}
 	}
@@ -357,32 +357,32 @@ public class FileUtilZpl : global::Zebra.Sdk.Printer.Internal.FileUtilA
 	static IntPtr n_RetrieveObjectsProperties_Ljava_util_List_Ljava_util_Set_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Printer.Internal.FileUtilZpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.StorageInfo>? p0 = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
-		global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.Internal.DriveType>? p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.Internal.DriveType>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer)!;
-		return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.ToLocalJniHandle (__this.RetrieveObjectsProperties (p0, p1));
+		global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.StorageInfo>? p0 = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.StorageInfo>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.DriveType>? p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.DriveType>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer)!;
+		return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.ToLocalJniHandle (__this.RetrieveObjectsProperties (p0, p1));
 	}
 #pragma warning restore 0169
 
 	static IntPtr id_retrieveObjectsProperties_Ljava_util_List_Ljava_util_Set_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.sdk.printer.internal']/class[@name='FileUtilZpl']/method[@name='retrieveObjectsProperties' and count(parameter)=2 and parameter[1][@type='java.util.List&lt;com.zebra.sdk.printer.internal.StorageInfo&gt;'] and parameter[2][@type='java.util.Set&lt;com.zebra.sdk.printer.internal.DriveType&gt;']]"
 	[Register ("retrieveObjectsProperties", "(Ljava/util/List;Ljava/util/Set;)Ljava/util/List;", "GetRetrieveObjectsProperties_Ljava_util_List_Ljava_util_Set_Handler")]
-	public virtual unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties> RetrieveObjectsProperties (global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.StorageInfo>? p0, global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.Internal.DriveType>? p1)
+	public virtual unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.PrinterObjectProperties> RetrieveObjectsProperties (global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.StorageInfo>? p0, global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.DriveType>? p1)
 	{
 		if (id_retrieveObjectsProperties_Ljava_util_List_Ljava_util_Set_ == IntPtr.Zero)
 			id_retrieveObjectsProperties_Ljava_util_List_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "retrieveObjectsProperties", "(Ljava/util/List;Ljava/util/Set;)Ljava/util/List;");
 		// Both collections are converted into Java-side local references before the call. They are
 		// released in the finally block, even when the call throws.
-		IntPtr native_p0 = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.ToLocalJniHandle (p0);
-		IntPtr native_p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.Internal.DriveType>.ToLocalJniHandle (p1);
+		IntPtr native_p0 = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.StorageInfo>.ToLocalJniHandle (p0);
+		IntPtr native_p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.DriveType>.ToLocalJniHandle (p1);
 		try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
 
 			if (((object) this).GetType () == ThresholdType)
-				return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_retrieveObjectsProperties_Ljava_util_List_Ljava_util_Set_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_retrieveObjectsProperties_Ljava_util_List_Ljava_util_Set_, __args), JniHandleOwnership.TransferLocalRef)!;
 			else
-				return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "retrieveObjectsProperties", "(Ljava/util/List;Ljava/util/Set;)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "retrieveObjectsProperties", "(Ljava/util/List;Ljava/util/Set;)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef)!;
 		} finally {
 			// Each call creates two local references, and they must be freed here. Without this,
 			// repeated calls would fill the JNI local reference table.
@@ -407,24 +407,24 @@ public class FileUtilZpl : global::Zebra.Sdk.Printer.Internal.FileUtilA
 	static IntPtr n_RetrieveObjectsPropertiesWithCrc32_Ljava_util_List_Ljava_util_Set_Lcom_zebra_sdk_printer_PrinterLanguage_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Printer.Internal.FileUtilZpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.StorageInfo>? p0 = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
-		global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.Internal.DriveType>? p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.Internal.DriveType>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer)!;
+		global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.StorageInfo>? p0 = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.StorageInfo>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.DriveType>? p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.DriveType>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer)!;
 		// The PrinterLanguage argument is wrapped without taking ownership of Java's reference.
 		global::Zebra.Sdk.Printer.PrinterLanguage? p2 = global::Java.Lang.Object.GetObject<global::Zebra.Sdk.Printer.PrinterLanguage> (native_p2, JniHandleOwnership.DoNotTransfer)!;
-		return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.ToLocalJniHandle (__this.RetrieveObjectsPropertiesWithCrc32 (p0, p1, p2));
+		return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.ToLocalJniHandle (__this.RetrieveObjectsPropertiesWithCrc32 (p0, p1, p2));
 	}
 #pragma warning restore 0169
 
 	static IntPtr id_retrieveObjectsPropertiesWithCrc32_Ljava_util_List_Ljava_util_Set_Lcom_zebra_sdk_printer_PrinterLanguage_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.sdk.printer.internal']/class[@name='FileUtilZpl']/method[@name='retrieveObjectsPropertiesWithCrc32' and count(parameter)=3 and parameter[1][@type='java.util.List&lt;com.zebra.sdk.printer.internal.StorageInfo&gt;'] and parameter[2][@type='java.util.Set&lt;com.zebra.sdk.printer.internal.DriveType&gt;'] and parameter[3][@type='com.zebra.sdk.printer.PrinterLanguage']]"
 	[Register ("retrieveObjectsPropertiesWithCrc32", "(Ljava/util/List;Ljava/util/Set;Lcom/zebra/sdk/printer/PrinterLanguage;)Ljava/util/List;", "GetRetrieveObjectsPropertiesWithCrc32_Ljava_util_List_Ljava_util_Set_Lcom_zebra_sdk_printer_PrinterLanguage_Handler")]
-	public virtual unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties> RetrieveObjectsPropertiesWithCrc32 (global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.Internal.StorageInfo>? p0, global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.Internal.DriveType>? p1, global::Zebra.Sdk.Printer.PrinterLanguage? p2)
+	public virtual unsafe global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.PrinterObjectProperties> RetrieveObjectsPropertiesWithCrc32 (global::System.Collections.Generic.IList<global::Zebra.Sdk.Printer.StorageInfo>? p0, global::System.Collections.Generic.ICollection<global::Zebra.Sdk.Printer.DriveType>? p1, global::Zebra.Sdk.Printer.PrinterLanguage? p2)
 	{
 		if (id_retrieveObjectsPropertiesWithCrc32_Ljava_util_List_Ljava_util_Set_Lcom_zebra_sdk_printer_PrinterLanguage_ == IntPtr.Zero)
 			id_retrieveObjectsPropertiesWithCrc32_Ljava_util_List_Ljava_util_Set_Lcom_zebra_sdk_printer_PrinterLanguage_ = JNIEnv.GetMethodID (class_ref, "retrieveObjectsPropertiesWithCrc32", "(Ljava/util/List;Ljava/util/Set;Lcom/zebra/sdk/printer/PrinterLanguage;)Ljava/util/List;");
 		// Same conversion and cleanup rules as the two-argument RetrieveObjectsProperties.
-		IntPtr native_p0 = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.StorageInfo>.ToLocalJniHandle (p0);
-		IntPtr native_p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.Internal.DriveType>.ToLocalJniHandle (p1);
+		IntPtr native_p0 = global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.StorageInfo>.ToLocalJniHandle (p0);
+		IntPtr native_p1 = global::Android.Runtime.JavaSet<global::Zebra.Sdk.Printer.DriveType>.ToLocalJniHandle (p1);
 		try {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_p0);
@@ -434,9 +434,9 @@ public class FileUtilZpl : global::Zebra.Sdk.Printer.Internal.FileUtilA
 			__args [2] = new JValue (p2);
 
 			if (((object) this).GetType () == ThresholdType)
-				return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_retrieveObjectsPropertiesWithCrc32_Ljava_util_List_Ljava_util_Set_Lcom_zebra_sdk_printer_PrinterLanguage_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_retrieveObjectsPropertiesWithCrc32_Ljava_util_List_Ljava_util_Set_Lcom_zebra_sdk_printer_PrinterLanguage_, __args), JniHandleOwnership.TransferLocalRef)!;
 			else
-				return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.Internal.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "retrieveObjectsPropertiesWithCrc32", "(Ljava/util/List;Ljava/util/Set;Lcom/zebra/sdk/printer/PrinterLanguage;)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.JavaList<global::Zebra.Sdk.Printer.PrinterObjectProperties>.FromJniHandle (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "retrieveObjectsPropertiesWithCrc32", "(Ljava/util/List;Ljava/util/Set;Lcom/zebra/sdk/printer/PrinterLanguage;)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef)!;
 		} finally {
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p1);

@@ -5,44 +5,6 @@ namespace Zebra.Sdk.Printer.Internal
 {
 	public partial class ZebraPrinterLinkOsImpl
 	{
-		/// <summary>
-		/// Method IDs start at IntPtr.Zero and are looked up once on first use against class_ref,
-		/// then reused for every later call on any instance.
-		/// </summary>
-		static IntPtr id_getAllSettingValues;
-		/// <summary>
-		/// Callback delegates are kept in static fields so the runtime does not collect them while
-		/// the Java side still holds them as registered native methods.
-		/// </summary>
-		static Delegate cb_getAllSettings;
-		static IntPtr id_getAllSettings;
-		static Delegate cb_getAvailableSettings;
-		static IntPtr id_getAvailableSettings;
-		static Delegate cb_getConfiguredAlerts;
-		static IntPtr id_getConfiguredAlerts;
-		static Delegate cb_getConnection;
-		static Delegate cb_setConnection_Lcom_zebra_sdk_comm_Connection_;
-		static IntPtr id_getConnection;
-		static IntPtr id_setConnection_Lcom_zebra_sdk_comm_Connection_;
-		static Delegate cb_getCurrentStatus;
-		static IntPtr id_getCurrentStatus;
-		static Delegate cb_getGetCommunityName;
-		static Delegate cb_setGetCommunityName_Ljava_lang_String_;
-		static IntPtr id_getGetCommunityName;
-		static IntPtr id_setGetCommunityName_Ljava_lang_String_;
-		static Delegate cb_getLinkOsInformation;
-		static IntPtr id_getLinkOsInformation;
-		static Delegate cb_getPortStatus;
-		static IntPtr id_getPortStatus;
-		static Delegate cb_getPrinterControlLanguage;
-		static IntPtr id_getPrinterControlLanguage;
-		static Delegate cb_getStorageInfo;
-		static IntPtr id_getStorageInfo;
-		static Delegate cb_calibrate;
-		static IntPtr id_calibrate;
-		static Delegate cb_configureAlert_Lcom_zebra_sdk_printer_PrinterAlert_;
-		static IntPtr id_configureAlert_Lcom_zebra_sdk_printer_PrinterAlert_;
-		static Delegate cb_configureAlerts_Ljava_util_List_;
 
 		/// <summary>
 		/// Called from Java when a managed subclass overrides AllSettingValues. The instance handle

@@ -7,20 +7,12 @@ using Android.Graphics;
 using Android.Views;
 using Java.Net;
 using Java.IO;
-using Java.Lang.Ref;
 using Java.Security.Cert;
-using Java.Nio;
 using Java.Util;
-using Java.Util.Concurrent;
-using Java.Util.Concurrent.Locks;
 using Java.Util.Regex;
 using Java.Text;
 using Java.Lang;
 using Java.Security;
-using Java.Lang.Annotation;
-using Javax.Net.Ssl;
-using Javax.Net;
-using Javax.Security.Auth.X500;
 
 namespace Zebra.Sdk.Util.Internal
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 using _Jpp = Java.Interop.JniPeerMembers;
-using _Jm = Java.Interop.JniMemberSignature;
 using _Jt = Java.Interop.TypeManager;
 using _Ral = Android.Runtime.JNINativeWrapper;
 using Java.Interop;

@@ -476,6 +476,11 @@ namespace Android.Runtime
             return (T[])GetArray(array_ptr, JniHandleOwnership.DoNotTransfer, typeof(T));
         }
 
+        public static T[] GetArray<T>(IntPtr array_ptr, JniHandleOwnership transfer)
+        {
+            return (T[])GetArray(array_ptr, transfer, typeof(T));
+        }
+
         public static int GetArrayLength(IntPtr array_ptr)
         {
             return array_ptr == IntPtr.Zero ? 0 : JavaVm.GetState<Array>(array_ptr).Length;

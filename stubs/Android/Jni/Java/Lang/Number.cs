@@ -14,6 +14,8 @@ namespace Java.Lang
 
         object Value => JavaVm.GetState<object>(Handle);
 
+        public override object ToNetObject() => JavaVm.GetState<object>(Handle);
+
         public virtual int IntValue() { return Convert.ToInt32(Value); }
 
         public virtual long LongValue() { return Convert.ToInt64(Value); }

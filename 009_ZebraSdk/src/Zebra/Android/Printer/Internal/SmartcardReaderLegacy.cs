@@ -7,7 +7,7 @@ namespace Zebra.Android.Printer.Internal {
 	/// construction; card operations are forwarded through JNI.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/zebra/android/printer/internal/SmartcardReaderLegacy", DoNotGenerateAcw=true)]
-	public class SmartcardReaderLegacy : Java.Lang.Object, global::Zebra.Android.Printer.Internal.ISmartcardReader {
+	public class SmartcardReaderLegacy : Java.Lang.Object, global::Zebra.Sdk.Device.ISmartcardReader {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

@@ -7,7 +7,7 @@ namespace Zebra.Android.Printer.Internal {
 	/// is a single void JNI call with no managed state.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/zebra/android/printer/internal/ToolsUtilLegacy", DoNotGenerateAcw=true)]
-	public class ToolsUtilLegacy : Java.Lang.Object, global::Zebra.Android.Printer.Internal.IToolsUtil {
+	public class ToolsUtilLegacy : Java.Lang.Object, global::Zebra.Sdk.Printer.IToolsUtil {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

@@ -1,0 +1,29 @@
+using System;
+
+using Android.Runtime;
+
+namespace Zebra.Sdk.Util.Internal {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.zebra.sdk.util.internal']/class[@name='CertificateSigningRequestInfo']"
+	[global::Android.Runtime.Register ("com/zebra/sdk/util/internal/CertificateSigningRequestInfo", DoNotGenerateAcw=true)]
+	public partial class CertificateSigningRequestInfo : global::Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/zebra/sdk/util/internal/CertificateSigningRequestInfo", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (CertificateSigningRequestInfo); }
+		}
+
+		protected CertificateSigningRequestInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
