@@ -93,7 +93,12 @@ namespace Android.StandIn
                 if (next == null) break;
                 n++;
                 try { next(); }
-                catch (Exception ex) { Log.Add("Uncaught on UI thread: " + ex); UncaughtException?.Invoke(ex); }
+                catch (Exception ex)
+                {
+                    lock (Log) Log.Add("Uncaught on UI thread: " + ex);
+                    try { Android.Runtime.AndroidEnvironment.RaiseThrowable(ex); } catch (Exception) { }
+                    UncaughtException?.Invoke(ex);
+                }
             }
             return n;
         }
@@ -178,7 +183,7 @@ namespace Android.StandIn
             var type = intent.ComponentType;
             if (type == null || !typeof(Activity).IsAssignableFrom(type))
             {
-                lock (gate) OutgoingIntents.Add(intent);
+                lock (gate) { OutgoingIntents.Add(intent); pendingReplies[intent] = (from as Activity, requestCode); }
                 return;
             }
             var caller = from as Activity;
@@ -219,6 +224,31 @@ namespace Android.StandIn
             activity.CallStartResume();
             if (below != null && below != TopActivity) below.CallStop();
             DrainFinishing();
+        }
+
+        static readonly Dictionary<Intent, (Activity caller, int requestCode)> pendingReplies = new Dictionary<Intent, (Activity, int)>();
+
+        /// <summary>Answers an intent that left the app (a picked picture, a taken photo, a chosen file): the
+        /// activity that started it for a result gets OnActivityResult with the host's result and data.</summary>
+        public static bool Reply(Intent outgoing, Result result, Intent data)
+        {
+            (Activity caller, int requestCode) r;
+            lock (gate) { if (!pendingReplies.TryGetValue(outgoing, out r)) return false; pendingReplies.Remove(outgoing); }
+            if (r.caller == null || r.requestCode < 0 || r.caller.destroyed) return false;
+            Post(() => r.caller.CallActivityResult(r.requestCode, result, data));
+            return true;
+        }
+
+        /// <summary>The host taps a notification: its pending intent runs.</summary>
+        public static void TapNotification(Notification n) { n?.ContentIntent?.Send(); Pump(); }
+
+        /// <summary>The views shown now (dialog or top activity), after the layout pass, depth first.</summary>
+        public static List<View> ShownViews()
+        {
+            var root = ScreenRoot;
+            if (root == null) return new List<View>();
+            root.Layout();
+            return root.DescendantsAndSelf().Where(v => v.IsShown).ToList();
         }
 
         internal static void ActivityFinished(Activity a)
