@@ -52,7 +52,7 @@ namespace AndroidX.Fragment.App
         public bool IsResumed => state == FragmentState.Resumed;
         public bool IsStateSaved => false;
         public bool RetainInstance { get; set; }
-        public bool HasOptionsMenu { get; private set; }
+        public bool HasOptionsMenu { get; set; }
         public virtual bool UserVisibleHint { get; set; } = true;
         public bool MenuVisibility { get; private set; } = true;
         public LayoutInflater LayoutInflater => LayoutInflater.From(Context);
@@ -187,7 +187,6 @@ namespace AndroidX.Fragment.App
         public FragmentActivity() { }
         public FragmentActivity(int contentLayoutId) { }
         protected FragmentActivity(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public FragmentManager SupportFragmentManager => FragmentManager;
         public void SupportInvalidateOptionsMenu() => InvalidateOptionsMenu();
         public void SupportFinishAfterTransition() => Finish();
         public AndroidX.Lifecycle.Lifecycle Lifecycle { get; } = new AndroidX.Lifecycle.Lifecycle();

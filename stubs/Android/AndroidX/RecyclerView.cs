@@ -34,7 +34,7 @@ namespace AndroidX.RecyclerView.Widget
         public LayoutManager GetLayoutManager() => layoutManager;
         public void SetLayoutManager(LayoutManager lm) { layoutManager = lm; if (lm != null) lm.recycler = this; }
         LayoutManager layoutManager;
-        public bool HasFixedSize { get; private set; }
+        public bool HasFixedSize { get; set; }
         public void SetHasFixedSize(bool b) { HasFixedSize = b; }
         public ItemAnimator GetItemAnimator() => itemAnimator;
         public void SetItemAnimator(ItemAnimator a) { itemAnimator = a; }
@@ -46,6 +46,8 @@ namespace AndroidX.RecyclerView.Widget
         public void ClearOnScrollListeners() { scrollListeners.Clear(); }
         public void AddOnItemTouchListener(IOnItemTouchListener l) { }
         public void ScrollToPosition(int position) { }
+        public void SetItemViewCacheSize(int size) { }
+        public void OffsetDescendantRectToMyCoords(Android.Views.View descendant, Rect rect) { }
         public void SmoothScrollToPosition(int position) { }
         public int ScrollState => 0;
         public bool IsComputingLayout => false;
@@ -245,7 +247,8 @@ namespace AndroidX.RecyclerView.Widget
     {
         public const int Horizontal = 0, Vertical = 1;
         public DividerItemDecoration(Context context, int orientation) { }
-        public void SetDrawable(Android.Graphics.Drawables.Drawable d) { }
+        public void SetDrawable(Android.Graphics.Drawables.Drawable d) { Drawable = d; }
+        public Android.Graphics.Drawables.Drawable Drawable { get; set; }
     }
 
     public class LinearSnapHelper : Java.Lang.Object { public void AttachToRecyclerView(RecyclerView r) { } }

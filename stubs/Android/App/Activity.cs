@@ -205,6 +205,7 @@ namespace Android.App
         public Java.Lang.ICharSequence TitleFormatted { get => new Java.Lang.String(Title ?? ""); set => Title = value?.ToString(); }
         public void SetTitle(int titleId) { Title = GetString(titleId); }
         public ScreenOrientation RequestedOrientation { get; set; }
+        public AndroidX.Fragment.App.FragmentManager SupportFragmentManager => FragmentManager;
         public virtual AndroidX.Fragment.App.FragmentManager FragmentManager => fragmentManager ?? (fragmentManager = new AndroidX.Fragment.App.FragmentManager(this));
         public Intent ParentActivityIntent
         {

@@ -137,6 +137,9 @@ namespace Android.App
         public void SetIcon(int resId) { }
         public void SetIcon(Drawable d) { }
         public void SetButton(int whichButton, string text, EventHandler<DialogClickEventArgs> handler) => SetButton((DialogButtonType)whichButton, text, handler);
+        public void SetButton(string text, EventHandler<DialogClickEventArgs> handler) => SetButton(DialogButtonType.Positive, text, handler);
+        public void SetButton2(string text, EventHandler<DialogClickEventArgs> handler) => SetButton(DialogButtonType.Negative, text, handler);
+        public void SetButton3(string text, EventHandler<DialogClickEventArgs> handler) => SetButton(DialogButtonType.Neutral, text, handler);
         public void SetButton(DialogButtonType which, string text, EventHandler<DialogClickEventArgs> handler) { buttons[which] = (text, handler); }
         public void SetButton(int whichButton, Java.Lang.ICharSequence text, IDialogInterfaceOnClickListener l) => SetButton((DialogButtonType)whichButton, text?.ToString(), l == null ? null : (EventHandler<DialogClickEventArgs>)((s, e) => l.OnClick((IDialogInterface)s, e.Which)));
         public Button GetButton(int whichButton) => GetButton((DialogButtonType)whichButton);
@@ -324,6 +327,7 @@ namespace Android.App
             : this(context, (s, e) => listener?.OnDateSet(e.View, e.Year, e.MonthOfYear, e.DayOfMonth), year, month, dayOfMonth) { }
         public DatePicker DatePicker { get; }
         public void UpdateDate(int year, int monthOfYear, int dayOfMonth) => DatePicker.UpdateDate(year, monthOfYear, dayOfMonth);
+        public void UpdateDate(DateTime date) => DatePicker.UpdateDate(date.Year, date.Month - 1, date.Day);
         public override string Describe() => base.Describe() + " date: " + DatePicker.DateTime.ToString("yyyy-MM-dd");
 
         public class DateSetEventArgs : EventArgs
@@ -332,6 +336,7 @@ namespace Android.App
             public DatePicker View { get; }
             public int Year { get; }
             public int MonthOfYear { get; }
+            public int Month => MonthOfYear;
             public int DayOfMonth { get; }
             public DateTime Date => new DateTime(Year, MonthOfYear + 1, DayOfMonth);
         }
@@ -359,6 +364,7 @@ namespace Android.App
         public class TimeSetEventArgs : EventArgs
         {
             public TimeSetEventArgs(TimePicker view, int hourOfDay, int minute) { View = view; HourOfDay = hourOfDay; Minute = minute; }
+            public TimeSetEventArgs(int hourOfDay, int minute) { HourOfDay = hourOfDay; Minute = minute; }
             public TimePicker View { get; }
             public int HourOfDay { get; }
             public int Minute { get; }

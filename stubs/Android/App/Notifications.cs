@@ -55,6 +55,7 @@ namespace Android.App
         public void SetStackedBackgroundDrawable(Drawable d) { }
         public void SetListNavigationCallbacks(Android.Widget.ISpinnerAdapter adapter, IOnNavigationListener callback) { }
         public int SelectedNavigationIndex { get; set; }
+        public void SetSelectedNavigationItem(int position) { SelectedNavigationIndex = position; }
         public interface IOnNavigationListener { bool OnNavigationItemSelected(int itemPosition, long itemId); }
         public class LayoutParams : ViewGroup.MarginLayoutParams
         {
@@ -271,7 +272,7 @@ namespace Android.App
         public int MemoryClass => 256;
         public bool IsLowRamDevice => false;
         public class RunningAppProcessInfo : Java.Lang.Object { public string ProcessName { get; set; } public Importance Importance { get; set; } public int Pid { get; set; } }
-        public class RunningServiceInfo : Java.Lang.Object { public ComponentName Service { get; set; } public bool Foreground { get; set; } = true; public bool Started { get; set; } = true; }
+        public class RunningServiceInfo : Java.Lang.Object { public string Process { get; set; } = Host.PackageName; public ComponentName Service { get; set; } public bool Foreground { get; set; } = true; public bool Started { get; set; } = true; }
         public class RunningTaskInfo : Java.Lang.Object { public ComponentName TopActivity { get; set; } public ComponentName BaseActivity { get; set; } public int NumActivities { get; set; } }
         public class MemoryInfo : Java.Lang.Object { public long AvailMem { get; set; } public long TotalMem { get; set; } public bool LowMemory { get; set; } }
     }

@@ -175,6 +175,8 @@ namespace Android.Content
         }
         public Intent SetClipData(ClipData c) { ClipData = c; return this; }
 
+        public string ToURI() => Data?.ToString() ?? ToString();
+        public string ToUri(int flags) => ToURI();
         public int DescribeContents() => 0;
         public void WriteToParcel(Parcel dest, ParcelableWriteFlags flags) { dest.WriteValue(this); }
 

@@ -558,6 +558,8 @@ namespace Android.Gms.Maps.Model
         public PolygonOptions Add(params LatLng[] p) { points.AddRange(p); return this; }
         public PolygonOptions AddAll(IEnumerable<LatLng> p) { points.AddRange(p); return this; }
         public PolygonOptions AddHole(IEnumerable<LatLng> p) { holes.Add(p.ToList()); return this; }
+        public PolygonOptions AddAll(Java.Util.ArrayList p) { points.AddRange(p.Cast<object>().OfType<LatLng>()); return this; }
+        public PolygonOptions AddHole(Java.Util.ArrayList p) { holes.Add(p.Cast<object>().OfType<LatLng>().ToList()); return this; }
         public PolygonOptions InvokeFillColor(int c) { FillColor = c; return this; }
         public PolygonOptions InvokeStrokeColor(int c) { StrokeColor = c; return this; }
         public PolygonOptions InvokeStrokeWidth(float w) { StrokeWidth = w; return this; }
@@ -609,6 +611,7 @@ namespace Android.Gms.Maps.Model
         public PolylineOptions Add(LatLng p) { points.Add(p); return this; }
         public PolylineOptions Add(params LatLng[] p) { points.AddRange(p); return this; }
         public PolylineOptions AddAll(IEnumerable<LatLng> p) { points.AddRange(p); return this; }
+        public PolylineOptions AddAll(Java.Util.ArrayList p) { points.AddRange(p.Cast<object>().OfType<LatLng>()); return this; }
         public PolylineOptions InvokeColor(int c) { Color = c; return this; }
         public PolylineOptions InvokeWidth(float w) { Width = w; return this; }
         public PolylineOptions InvokeZIndex(float z) { ZIndex = z; return this; }

@@ -86,6 +86,7 @@ namespace Google.Android.Material.Tabs
             public int Position => parent.tabs.IndexOf(this);
             public bool IsSelected => parent.selected == this;
             public TabLayout Parent => parent;
+            public View View => CustomView ?? new TextView(parent.Context) { Text = Text };
             public Tab SetText(string t) { Text = t; return this; }
             public Tab SetText(int resId) { Text = parent.Context.GetString(resId); return this; }
             public Tab SetText(Java.Lang.ICharSequence t) { Text = t?.ToString(); return this; }
@@ -135,6 +136,7 @@ namespace Google.Android.Material.Chip
         public float ChipStrokeWidth { get; set; }
         public float ChipCornerRadius { get; set; }
         public Drawable ChipIcon { get; set; }
+        public Drawable CloseIcon { get; set; }
         public void SetChipBackgroundColorResource(int id) { }
         public void SetChipStrokeColorResource(int id) { }
         public void SetChipIconResource(int id) { }

@@ -6,17 +6,17 @@ namespace Android.Graphics
 {
     public struct Color : IEquatable<Color>
     {
-        readonly int argb;
+        int argb;
         public Color(int argb) { this.argb = argb; }
         public Color(uint argb) { this.argb = unchecked((int)argb); }
         public Color(byte r, byte g, byte b) : this(r, g, b, (byte)255) { }
         public Color(byte r, byte g, byte b, byte a) { argb = (a << 24) | (r << 16) | (g << 8) | b; }
         public Color(int r, int g, int b) : this(r, g, b, 255) { }
         public Color(int r, int g, int b, int a) { argb = ((a & 255) << 24) | ((r & 255) << 16) | ((g & 255) << 8) | (b & 255); }
-        public byte A { get => (byte)((argb >> 24) & 255); }
-        public byte R { get => (byte)((argb >> 16) & 255); }
-        public byte G { get => (byte)((argb >> 8) & 255); }
-        public byte B { get => (byte)(argb & 255); }
+        public byte A { get => (byte)((argb >> 24) & 255); set => argb = (argb & 0x00FFFFFF) | (value << 24); }
+        public byte R { get => (byte)((argb >> 16) & 255); set => argb = (int)((uint)argb & 0xFF00FFFF) | (value << 16); }
+        public byte G { get => (byte)((argb >> 8) & 255); set => argb = (int)((uint)argb & 0xFFFF00FF) | (value << 8); }
+        public byte B { get => (byte)(argb & 255); set => argb = (int)((uint)argb & 0xFFFFFF00) | value; }
         public int ToArgb() => argb;
         public float GetBrightness() { float r = R / 255f, g = G / 255f, b = B / 255f; return (Math.Max(r, Math.Max(g, b)) + Math.Min(r, Math.Min(g, b))) / 2; }
         public float GetHue() => System.Drawing.Color.FromArgb(argb).GetHue();

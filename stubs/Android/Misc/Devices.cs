@@ -140,6 +140,7 @@ namespace Android.Provider
                 public static Android.Graphics.Bitmap GetBitmap(ContentResolver cr, Android.Net.Uri url) { using var s = cr.OpenInputStream(url); return Android.Graphics.BitmapFactory.DecodeStream(s); }
                 public static string InsertImage(ContentResolver cr, string imagePath, string name, string description) => Android.Net.Uri.FromFile(new Java.IO.File(imagePath)).ToString();
                 public const string ContentType = "vnd.android.cursor.dir/image";
+                public static class InterfaceConsts { public const string Data = "_data"; public const string DisplayName = "_display_name"; public const string MimeType = "mime_type"; public const string Title = "title"; public const string Size = "_size"; public const string DateTaken = "datetaken"; public const string RelativePath = "relative_path"; public const string Id = "_id"; }
             }
             public static class ImageColumns { public const string Data = "_data"; public const string DisplayName = "_display_name"; }
         }

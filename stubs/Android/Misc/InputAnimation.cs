@@ -111,6 +111,8 @@ namespace Android.Animation
         public static ValueAnimator OfFloat(params float[] values) => new ValueAnimator { floats = values };
         public static ValueAnimator OfInt(params int[] values) => new ValueAnimator { ints = values };
         public static ValueAnimator OfArgb(params int[] values) => new ValueAnimator { ints = values };
+        public void SetIntValues(params int[] values) { ints = values; }
+        public void SetFloatValues(params float[] values) { floats = values; }
         public Java.Lang.Object AnimatedValue { get; private set; }
         public float AnimatedFraction { get; private set; }
         public int RepeatCount { get; set; }

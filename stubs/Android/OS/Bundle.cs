@@ -140,6 +140,7 @@ namespace Android.OS
         public IList<string> CreateStringArrayList() => Next() as List<string>;
         public void ReadStringList(IList<string> into) { if (Next() is List<string> l) foreach (var s in l) into.Add(s); }
         public int[] CreateIntArray() => Next() as int[];
+        public void ReadIntArray(int[] into) { var a = Next() as int[]; a?.CopyTo(into, 0); }
         public double[] CreateDoubleArray() => Next() as double[];
         public byte[] CreateByteArray() => Next() as byte[];
         public bool[] CreateBooleanArray() => Next() as bool[];

@@ -278,6 +278,8 @@ namespace Com.Mapbox.Mapboxsdk.Location
             public Builder AccuracyColor(int c) => this;
             public Builder ForegroundTintColor(Java.Lang.Integer c) => this;
             public Builder ElevationPx(float e) => this;
+            public Builder LayerAbove(string layerId) => this;
+            public Builder LayerBelow(string layerId) => this;
             public LocationComponentOptions Build() => new LocationComponentOptions();
         }
     }
@@ -305,6 +307,7 @@ namespace Com.Mapbox.Mapboxsdk.Location
         public void ActivateLocationComponent(LocationComponentActivationOptions options) { IsLocationComponentActivated = true; }
         public void SetCameraMode(int mode) => SetCameraMode(mode, null);
         public void SetCameraMode(int mode, IOnLocationCameraTransitionListener listener) { CameraMode = mode; Host.Post(() => listener?.OnLocationCameraTransitionFinished(mode)); }
+        public void ZoomWhileTracking(double zoom, long animationDuration, Com.Mapbox.Mapboxsdk.Maps.MapboxMap.ICancelableCallback callback) { ZoomWhileTracking(zoom); Host.Post(() => callback?.OnFinish()); }
         public void ZoomWhileTracking(double zoom) { map?.MoveCamera(Com.Mapbox.Mapboxsdk.Camera.CameraUpdateFactory.ZoomTo(zoom)); }
         public void TiltWhileTracking(double tilt) { map?.MoveCamera(Com.Mapbox.Mapboxsdk.Camera.CameraUpdateFactory.TiltTo(tilt)); }
         public void ForceLocationUpdate(global::Android.Locations.Location location)
@@ -434,7 +437,7 @@ namespace Com.Mapbox.Mapboxsdk.Maps
         public interface ICancelableCallback { void OnCancel(); void OnFinish(); }
         public interface IOnMapClickListener { bool OnMapClick(Com.Mapbox.Mapboxsdk.Geometry.LatLng point); }
         public void AddOnMapClickListener(IOnMapClickListener l) { MapClick += (s, e) => e.Handled = l.OnMapClick(e.Point); }
-        public class MapClickEventArgs : EventArgs { public MapClickEventArgs(bool handled, Com.Mapbox.Mapboxsdk.Geometry.LatLng point) { Handled = handled; Point = point; } public bool Handled { get; set; } public Com.Mapbox.Mapboxsdk.Geometry.LatLng Point { get; } }
+        public class MapClickEventArgs : EventArgs { public MapClickEventArgs(bool handled, Com.Mapbox.Mapboxsdk.Geometry.LatLng point) { Handled = handled; Point = point; } public bool Handled { get; set; } public Com.Mapbox.Mapboxsdk.Geometry.LatLng Point { get; } public Com.Mapbox.Mapboxsdk.Geometry.LatLng P0 => Point; }
     }
 
     public class MapView : global::Android.Widget.FrameLayout

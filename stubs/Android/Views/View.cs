@@ -313,6 +313,11 @@ namespace Android.Views
         public void GetHitRect(Rect r) { r.Set(Left, Top, Right, Bottom); }
         public void GetDrawingRect(Rect r) { r.Set(ScrollX, ScrollY, ScrollX + Width, ScrollY + Height); }
         public void BringToFront() { }
+        public void GetWindowVisibleDisplayFrame(Rect outRect) { outRect.Set(0, 0, 1080, 1920); }
+        public void DestroyDrawingCache() { }
+        readonly List<IOnLayoutChangeListener> layoutListeners = new List<IOnLayoutChangeListener>();
+        public void AddOnLayoutChangeListener(IOnLayoutChangeListener l) { layoutListeners.Add(l); }
+        public void RemoveOnLayoutChangeListener(IOnLayoutChangeListener l) { layoutListeners.Remove(l); }
         public void PerformHapticFeedback(FeedbackConstants f) { }
         public void PlaySoundEffect(SoundEffects e) { }
         public void BuildDrawingCache() { }

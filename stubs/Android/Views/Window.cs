@@ -16,7 +16,7 @@ namespace Android.Views
     public enum GravityFlags
     {
         NoGravity = 0, Left = 3, Right = 5, Top = 48, Bottom = 80, CenterHorizontal = 1, CenterVertical = 16, Center = 17,
-        FillHorizontal = 7, FillVertical = 112, Fill = 119, Start = 8388611, End = 8388613, ClipHorizontal = 8, ClipVertical = 128,
+        FillHorizontal = 7, FillVertical = 112, Fill = 119, Start = 8388611, End = 8388613, ClipHorizontal = 8, ClipVertical = 128, AxisPullBefore = 2, AxisPullAfter = 4,
         AxisSpecified = 1, RelativeLayoutDirection = 8388608
     }
 
@@ -91,6 +91,7 @@ namespace Android.Views
         public float RawY => y;
         public int GetPointerId(int index) => 0;
         public void SetLocation(float x, float y) { this.x = x; this.y = y; }
+        public void OffsetLocation(float dx, float dy) { x += dx; y += dy; }
         public void Recycle() { }
     }
 
@@ -142,6 +143,7 @@ namespace Android.Views
         ISubMenu SubMenu { get; }
         bool HasSubMenu { get; }
         Intent Intent { get; }
+        IContextMenuContextMenuInfo MenuInfo { get; }
         IMenuItem SetVisible(bool visible);
         IMenuItem SetEnabled(bool enabled);
         IMenuItem SetChecked(bool isChecked);
@@ -201,6 +203,7 @@ namespace Android.Views
     public interface IContextMenu : IMenu
     {
         IContextMenu SetHeaderTitle(Java.Lang.ICharSequence title);
+        IContextMenu SetHeaderView(View view);
     }
 
     public interface IContextMenuContextMenuInfo : Android.Runtime.IJavaObject { }
@@ -233,6 +236,7 @@ namespace Android.Views
         public ISubMenu SubMenu => subMenu as ISubMenu;
         public bool HasSubMenu => subMenu != null;
         public Intent Intent { get; private set; }
+        public IContextMenuContextMenuInfo MenuInfo { get; internal set; }
         public ShowAsAction ShowAsAction { get; private set; }
         public IMenuItem SetVisible(bool v) { IsVisible = v; return this; }
         public IMenuItem SetEnabled(bool v) { IsEnabled = v; return this; }
@@ -300,6 +304,7 @@ namespace Android.Views
         public ISubMenu SetHeaderTitle(int titleRes) => this;
         public ISubMenu SetIcon(int iconRes) { owner?.SetIcon(iconRes); return this; }
         public IContextMenu SetHeaderTitle(Java.Lang.ICharSequence title) => this;
+        public IContextMenu SetHeaderView(View view) => this;
     }
 
     public class MenuInflater : Java.Lang.Object

@@ -183,6 +183,7 @@ namespace Android.Widget
         void UnregisterDataSetObserver(DataSetObserver observer);
         void OnGroupExpanded(int groupPosition);
         void OnGroupCollapsed(int groupPosition);
+        bool IsEmpty { get; }
     }
 
     public abstract class BaseExpandableListAdapter : Java.Lang.Object, IExpandableListAdapter
@@ -307,6 +308,13 @@ namespace Android.Widget
         }
 
         public interface IOnItemClickListener { void OnItemClick(AdapterView parent, View view, int position, long id); }
+        public class AdapterContextMenuInfo : Java.Lang.Object, IContextMenuContextMenuInfo
+        {
+            public AdapterContextMenuInfo(View targetView, int position, long id) { TargetView = targetView; Position = position; Id = id; }
+            public View TargetView { get; set; }
+            public int Position { get; set; }
+            public long Id { get; set; }
+        }
         public interface IOnItemLongClickListener { bool OnItemLongClick(AdapterView parent, View view, int position, long id); }
         public interface IOnItemSelectedListener { void OnItemSelected(AdapterView parent, View view, int position, long id); void OnNothingSelected(AdapterView parent); }
         public class ItemClickEventArgs : EventArgs
@@ -422,6 +430,7 @@ namespace Android.Widget
         public ListView(Context context) : base(context) { }
         public ListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public ListView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs) { }
+        public ListView(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base(context, attrs) { }
         protected ListView(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public Android.Graphics.Drawables.Drawable Divider { get; set; }
         public int DividerHeight { get; set; }
@@ -470,6 +479,7 @@ namespace Android.Widget
         public ExpandableListView(Context context) : base(context) { }
         public ExpandableListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public ExpandableListView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs) { }
+        public ExpandableListView(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base(context, attrs) { }
         protected ExpandableListView(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public IExpandableListAdapter ExpandableListAdapter => expandable;
         public void SetAdapter(IExpandableListAdapter adapter)

@@ -44,6 +44,7 @@ namespace Android.Widget
         public LinearLayout(Context context) : base(context) { }
         public LinearLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public LinearLayout(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs) { }
+        public LinearLayout(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base(context, attrs) { }
         protected LinearLayout(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public Orientation Orientation { get; set; } = Orientation.Horizontal;
         public float WeightSum { get; set; }
@@ -120,6 +121,18 @@ namespace Android.Widget
     {
         public GridLayout(Context context) : base(context) { }
         public GridLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
+        public GridLayout(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs) { }
+        public new class LayoutParams : MarginLayoutParams
+        {
+            public LayoutParams() : base(WrapContent, WrapContent) { }
+            public LayoutParams(Spec rowSpec, Spec columnSpec) : base(WrapContent, WrapContent) { RowSpec = rowSpec; ColumnSpec = columnSpec; }
+            public LayoutParams(ViewGroup.LayoutParams p) : base(p) { }
+            public Spec RowSpec { get; set; } = new Spec();
+            public Spec ColumnSpec { get; set; } = new Spec();
+        }
+        public class Spec : Java.Lang.Object { public int Start { get; set; } public int Span { get; set; } = 1; }
+        public static Spec InvokeSpec(int start) => new Spec { Start = start };
+        public static Spec InvokeSpec(int start, int size) => new Spec { Start = start, Span = size };
         public int ColumnCount { get; set; }
         public int RowCount { get; set; }
     }
@@ -188,6 +201,7 @@ namespace Android.Widget
         public int Month { get; private set; }
         public int DayOfMonth { get; private set; }
         public DateTime DateTime { get => new DateTime(Year, Month + 1, DayOfMonth); set => UpdateDate(value.Year, value.Month - 1, value.Day); }
+        public void UpdateDate(DateTime date) => UpdateDate(date.Year, date.Month - 1, date.Day);
         public long MinDate { get; set; }
         public long MaxDate { get; set; }
         public bool CalendarViewShown { get; set; }
@@ -262,7 +276,8 @@ namespace Android.Widget
         readonly View anchor;
         IOnMenuItemClickListener listener;
         public PopupMenu(Context context, View anchor) { this.context = context; this.anchor = anchor; }
-        public PopupMenu(Context context, View anchor, GravityFlags gravity) : this(context, anchor) { }
+        public PopupMenu(Context context, View anchor, GravityFlags gravity) : this(context, anchor) { Gravity = gravity; }
+        public PopupMenu(Context context, View anchor, GravityFlags gravity, int popupStyleAttr, int popupStyleRes) : this(context, anchor) { Gravity = gravity; }
         public IMenu Menu { get; } = new MenuImpl();
         public MenuInflater MenuInflater => new MenuInflater(context);
         public void Inflate(int menuRes) => MenuInflater.Inflate(menuRes, Menu);

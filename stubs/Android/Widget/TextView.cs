@@ -169,7 +169,7 @@ namespace Android.Widget
         public void SetCompoundDrawableTintList(ColorStateList t) { }
 
         /// <summary>The error shown on the field (null when none).</summary>
-        public string Error { get; private set; }
+        public string Error { get; set; }
         public Java.Lang.ICharSequence ErrorFormatted { get => Error == null ? null : new Java.Lang.String(Error); set => Error = value?.ToString(); }
         public void SetError(string error) { Error = error; }
         public void SetError(string error, Drawable icon) { Error = error; }

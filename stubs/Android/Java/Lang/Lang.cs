@@ -38,6 +38,8 @@ namespace Java.Lang
         public int CompareTo(Object another) => string.CompareOrdinal(value, another?.ToString());
         public System.Collections.Generic.IEnumerator<char> GetEnumerator() => value.GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => value.GetEnumerator();
+        public byte[] GetBytes() => System.Text.Encoding.UTF8.GetBytes(value);
+        public byte[] GetBytes(string charset) => System.Text.Encoding.GetEncoding(charset).GetBytes(value);
         public static string ValueOf(object o) => o == null ? "null" : o is bool b ? (b ? "true" : "false") : Convert.ToString(o, System.Globalization.CultureInfo.InvariantCulture);
         public static string ValueOf(double d) => d.ToString(System.Globalization.CultureInfo.InvariantCulture);
         public static string ValueOf(int i) => i.ToString(System.Globalization.CultureInfo.InvariantCulture);

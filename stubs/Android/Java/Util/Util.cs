@@ -72,7 +72,7 @@ namespace Java.Util
         public IEnumerator GetEnumerator() => items.GetEnumerator();
     }
 
-    public class Date : Java.Lang.Object, Java.Lang.IComparable
+    public class Date : Java.Lang.Object, Java.Lang.IComparable, Java.IO.ISerializable
     {
         public Date() { Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(); }
         public Date(long milliseconds) { Time = milliseconds; }
@@ -250,6 +250,7 @@ namespace Java.Net
         public virtual System.IO.Stream InputStream => null;
         public virtual System.IO.Stream OutputStream => null;
         public virtual int ContentLength => -1;
+        public Java.Lang.Object Content => new Java.Lang.NetValue(InputStream);
         public virtual string ContentType => null;
     }
 
