@@ -41,6 +41,23 @@ namespace Android.App
         }
     }
 
+    /// <summary>The old tabbed activity: a tab host whose tabs start their content activities.</summary>
+    public class TabActivity : ActivityGroup
+    {
+        public TabActivity() { }
+        protected TabActivity(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public Android.Widget.TabHost TabHost => tabHost ?? (tabHost = FindViewById<Android.Widget.TabHost>(Android.Resource.Id.Tabhost) ?? new Android.Widget.TabHost(this));
+        Android.Widget.TabHost tabHost;
+        public Android.Widget.TabWidget TabWidget => TabHost.TabWidget;
+    }
+
+    public class ActivityGroup : Activity
+    {
+        public ActivityGroup() { }
+        protected ActivityGroup(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public Activity CurrentActivity => null;
+    }
+
     public enum StartCommandResult { StickyCompatibility = 0, Sticky = 1, NotSticky = 2, RedeliverIntent = 3, ContinuationMask = 15 }
 
     [Flags]

@@ -323,6 +323,7 @@ namespace Android.App
             buttons[DialogButtonType.Negative] = ("Cancel", null);
         }
         public DatePickerDialog(Context context, int theme, EventHandler<DateSetEventArgs> callBack, int year, int monthOfYear, int dayOfMonth) : this(context, callBack, year, monthOfYear, dayOfMonth) { }
+        public DatePickerDialog(Context context, int theme, IOnDateSetListener listener, int year, int month, int dayOfMonth) : this(context, listener, year, month, dayOfMonth) { }
         public DatePickerDialog(Context context, IOnDateSetListener listener, int year, int month, int dayOfMonth)
             : this(context, (s, e) => listener?.OnDateSet(e.View, e.Year, e.MonthOfYear, e.DayOfMonth), year, month, dayOfMonth) { }
         public DatePicker DatePicker { get; }
@@ -355,6 +356,7 @@ namespace Android.App
             buttons[DialogButtonType.Negative] = ("Cancel", null);
         }
         public TimePickerDialog(Context context, int theme, EventHandler<TimeSetEventArgs> callBack, int hourOfDay, int minute, bool is24HourView) : this(context, callBack, hourOfDay, minute, is24HourView) { }
+        public TimePickerDialog(Context context, int theme, IOnTimeSetListener listener, int hourOfDay, int minute, bool is24HourView) : this(context, listener, hourOfDay, minute, is24HourView) { }
         public TimePickerDialog(Context context, IOnTimeSetListener listener, int hourOfDay, int minute, bool is24HourView)
             : this(context, (s, e) => listener?.OnTimeSet(e.View, e.HourOfDay, e.Minute), hourOfDay, minute, is24HourView) { }
         public TimePicker TimePicker { get; }

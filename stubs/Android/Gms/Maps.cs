@@ -369,8 +369,8 @@ namespace Android.Gms.Maps.Model
             Latitude = Math.Max(-90, Math.Min(90, latitude));
             Longitude = longitude >= -180 && longitude < 180 ? longitude : ((longitude - 180) % 360 + 360) % 360 - 180;
         }
-        public double Latitude { get; }
-        public double Longitude { get; }
+        public double Latitude { get; set; }
+        public double Longitude { get; set; }
         public override bool Equals(object obj) => obj is LatLng o && o.Latitude == Latitude && o.Longitude == Longitude;
         public override int GetHashCode() => Latitude.GetHashCode() * 31 + Longitude.GetHashCode();
         public override string ToString() => $"lat/lng: ({Latitude.ToString(System.Globalization.CultureInfo.InvariantCulture)},{Longitude.ToString(System.Globalization.CultureInfo.InvariantCulture)})";

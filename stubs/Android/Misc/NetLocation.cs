@@ -137,7 +137,7 @@ namespace Android.Locations
     public enum Accuracy { NoRequirement = 0, Fine = 1, Coarse = 2, Low = 1, Medium = 2, High = 3 }
     public enum Power { NoRequirement = 0, Low = 1, Medium = 2, High = 3 }
 
-    public class Location : Java.Lang.Object
+    public class Location : Java.Lang.Object, IParcelable
     {
         public Location(string provider) { Provider = provider; Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(); }
         public Location(Location l) { Provider = l.Provider; Latitude = l.Latitude; Longitude = l.Longitude; Altitude = l.Altitude; Accuracy = l.Accuracy; Bearing = l.Bearing; Speed = l.Speed; Time = l.Time; HasAccuracy = l.HasAccuracy; HasAltitude = l.HasAltitude; HasBearing = l.HasBearing; HasSpeed = l.HasSpeed; }
@@ -171,6 +171,8 @@ namespace Android.Locations
             results[0] = (float)(R * 2 * Math.Atan2(Math.Sqrt(a), Math.Sqrt(1 - a)));
             if (results.Length > 1) results[1] = (float)(Math.Atan2(Math.Sin(dl) * Math.Cos(f2), Math.Cos(f1) * Math.Sin(f2) - Math.Sin(f1) * Math.Cos(f2) * Math.Cos(dl)) * 180 / Math.PI);
         }
+        public int DescribeContents() => 0;
+        public void WriteToParcel(Parcel dest, ParcelableWriteFlags flags) { dest.WriteValue(this); }
         public override string ToString() => $"Location[{Provider} {Latitude:F6},{Longitude:F6} acc={Accuracy}]";
     }
 

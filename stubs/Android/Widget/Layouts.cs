@@ -120,6 +120,7 @@ namespace Android.Widget
     public class GridLayout : ViewGroup
     {
         public GridLayout(Context context) : base(context) { }
+        protected GridLayout(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public GridLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public GridLayout(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs) { }
         public new class LayoutParams : MarginLayoutParams
@@ -140,6 +141,7 @@ namespace Android.Widget
     public class TableLayout : LinearLayout
     {
         public TableLayout(Context context) : base(context) { Orientation = Orientation.Vertical; }
+        protected TableLayout(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public TableLayout(Context context, IAttributeSet attrs) : base(context, attrs) { Orientation = Orientation.Vertical; }
         public void SetColumnStretchable(int column, bool stretch) { }
         public bool StretchAllColumns { get; set; }
@@ -148,12 +150,14 @@ namespace Android.Widget
     public class TableRow : LinearLayout
     {
         public TableRow(Context context) : base(context) { }
+        protected TableRow(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public TableRow(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public class Space : View
     {
         public Space(Context context) : base(context) { }
+        protected Space(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public Space(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
@@ -196,6 +200,7 @@ namespace Android.Widget
     public class DatePicker : FrameLayout
     {
         public DatePicker(Context context) : base(context) { var n = DateTime.Now; UpdateDate(n.Year, n.Month - 1, n.Day); }
+        protected DatePicker(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public DatePicker(Context context, IAttributeSet attrs) : this(context) { }
         public int Year { get; private set; }
         public int Month { get; private set; }
@@ -221,6 +226,7 @@ namespace Android.Widget
     public class TimePicker : FrameLayout
     {
         public TimePicker(Context context) : base(context) { }
+        protected TimePicker(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public TimePicker(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public int Hour { get; set; }
         public int Minute { get; set; }
@@ -235,6 +241,7 @@ namespace Android.Widget
     {
         int value;
         public NumberPicker(Context context) : base(context) { }
+        protected NumberPicker(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public NumberPicker(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public int MinValue { get; set; }
         public int MaxValue { get; set; }
@@ -251,6 +258,7 @@ namespace Android.Widget
     public class SearchView : LinearLayout
     {
         public SearchView(Context context) : base(context) { }
+        protected SearchView(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public SearchView(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public string Query { get; private set; } = "";
         public string QueryHint { get; set; }
@@ -346,9 +354,63 @@ namespace Android.Widget
     public class ViewFlipper : FrameLayout
     {
         public ViewFlipper(Context context) : base(context) { }
+        protected ViewFlipper(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public ViewFlipper(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public int DisplayedChild { get; set; }
         public void ShowNext() { if (ChildCount > 0) DisplayedChild = (DisplayedChild + 1) % ChildCount; }
         public void ShowPrevious() { if (ChildCount > 0) DisplayedChild = (DisplayedChild + ChildCount - 1) % ChildCount; }
+    }
+}
+
+namespace Android.Widget
+{
+    /// <summary>Tabs: each tab's indicator and content (a view, or an activity started when the tab is picked).</summary>
+    public class TabHost : FrameLayout
+    {
+        readonly List<TabSpec> specs = new List<TabSpec>();
+        int current = -1;
+        public TabHost(Context context) : base(context) { }
+        public TabHost(Context context, IAttributeSet attrs) : base(context, attrs) { }
+        public TabWidget TabWidget { get; } = null;
+        public int CurrentTab { get => current; set => SetCurrentTab(value); }
+        public string CurrentTabTag => current >= 0 ? specs[current].Tag : null;
+        public event EventHandler<TabChangeEventArgs> TabChanged;
+        public TabSpec NewTabSpec(string tag) => new TabSpec(this, tag);
+        public void AddTab(TabSpec spec) { specs.Add(spec); if (current < 0) SetCurrentTab(0); }
+        public void Setup() { }
+        public void ClearAllTabs() { specs.Clear(); current = -1; }
+        public void SetCurrentTab(int index)
+        {
+            if (index < 0 || index >= specs.Count || index == current) return;
+            current = index;
+            var s = specs[index];
+            if (s.Intent != null) Context.StartActivity(s.Intent);
+            TabChanged?.Invoke(this, new TabChangeEventArgs(s.Tag));
+        }
+        public void SetCurrentTabByTag(string tag) => SetCurrentTab(specs.FindIndex(s => s.Tag == tag));
+        public class TabChangeEventArgs : EventArgs { public TabChangeEventArgs(string tabId) { TabId = tabId; } public string TabId { get; } }
+        public class TabSpec : Java.Lang.Object
+        {
+            readonly TabHost host;
+            internal TabSpec(TabHost h, string tag) { host = h; Tag = tag; }
+            public string Tag { get; }
+            public string Label { get; private set; }
+            internal Android.Content.Intent Intent { get; private set; }
+            internal View Content { get; private set; }
+            public TabSpec SetIndicator(string label) { Label = label; return this; }
+            public TabSpec SetIndicator(string label, Android.Graphics.Drawables.Drawable icon) { Label = label; return this; }
+            public TabSpec SetIndicator(View view) { return this; }
+            public TabSpec SetContent(Android.Content.Intent intent) { Intent = intent; return this; }
+            public TabSpec SetContent(int viewId) { Content = host.FindViewById(viewId); return this; }
+        }
+    }
+
+    public class TabWidget : LinearLayout
+    {
+        public TabWidget(Context context) : base(context) { }
+        public TabWidget(Context context, IAttributeSet attrs) : base(context, attrs) { }
+        public int TabCount => ChildCount;
+        public View GetChildTabViewAt(int index) => GetChildAt(index);
+        public bool StripEnabled { get; set; }
     }
 }

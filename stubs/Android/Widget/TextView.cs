@@ -484,6 +484,7 @@ namespace Android.Widget
     public class RatingBar : AbsSeekBar
     {
         public RatingBar(Context context) : base(context) { }
+        protected RatingBar(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public RatingBar(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public float Rating { get; set; }
         public int NumStars { get; set; } = 5;
