@@ -251,6 +251,26 @@ namespace Android.StandIn
             return root.DescendantsAndSelf().Where(v => v.IsShown).ToList();
         }
 
+        /// <summary>The screen as text lines: the top activity, its shown views (id name, type, text or
+        /// state), and an open dialog.</summary>
+        public static List<string> DescribeScreen()
+        {
+            var lines = new List<string>();
+            var top = TopActivity;
+            lines.Add("activity: " + (top == null ? "(none)" : top.GetType().FullName + (top.Title != null ? " \"" + top.Title + "\"" : "")));
+            var d = TopDialog;
+            if (d != null) lines.Add("dialog: " + d.Describe());
+            foreach (var v in ShownViews())
+            {
+                if (v.GetType() == typeof(Android.Widget.FrameLayout) || v.GetType() == typeof(Android.Widget.LinearLayout) || v.GetType() == typeof(Android.Widget.RelativeLayout)) continue;
+                var name = ResourceTable.NameOf(v.Id) ?? (v.Id == -1 ? "-" : v.Id.ToString());
+                var state = v.ToString();
+                var i = state.IndexOf(' ');
+                lines.Add("  " + name + " " + v.GetType().Name + (i > 0 ? state.Substring(i) : "") + (v.Enabled ? "" : " (disabled)"));
+            }
+            return lines;
+        }
+
         internal static void ActivityFinished(Activity a)
         {
             Post(DrainFinishing);
