@@ -193,6 +193,11 @@ namespace Android.StandIn
         static void DoLaunch(Activity caller, Intent intent, Type type, int requestCode)
         {
             var flags = intent.Flags;
+            var attr = (ActivityAttribute)Attribute.GetCustomAttribute(type, typeof(ActivityAttribute));
+            // The manifest's launch mode acts as the matching intent flags (singleTop, singleTask brings the existing one forward).
+            if (attr != null && attr.LaunchMode == Android.Content.PM.LaunchMode.SingleTop) flags |= ActivityFlags.SingleTop;
+            if (attr != null && (attr.LaunchMode == Android.Content.PM.LaunchMode.SingleTask || attr.LaunchMode == Android.Content.PM.LaunchMode.SingleInstance)
+                && Activities.Any(a => a.GetType() == type && !a.destroyed)) flags |= ActivityFlags.ClearTop | ActivityFlags.SingleTop;
             if ((flags & ActivityFlags.ClearTask) != 0)
             {
                 foreach (var a in Activities.ToList()) a.Finish();
@@ -222,7 +227,13 @@ namespace Android.StandIn
             activity.CallCreate();
             if (activity.IsFinishing) { DrainFinishing(); if (below != null && !below.IsFinishing && TopActivity == below) below.CallStartResume(); return; }
             activity.CallStartResume();
-            if (below != null && below != TopActivity) below.CallStop();
+            if (below != null && below != TopActivity)
+            {
+                below.CallStop();
+                // A no-history activity leaves the stack once another is on top of it.
+                var belowAttr = (ActivityAttribute)Attribute.GetCustomAttribute(below.GetType(), typeof(ActivityAttribute));
+                if ((belowAttr != null && belowAttr.NoHistory) || (below.Intent != null && (below.Intent.Flags & ActivityFlags.NoHistory) != 0)) below.Finish();
+            }
             DrainFinishing();
         }
 
