@@ -137,6 +137,9 @@ namespace Android.App
         public void SetIcon(int resId) { }
         public void SetIcon(Drawable d) { }
         public void SetButton(int whichButton, string text, EventHandler<DialogClickEventArgs> handler) => SetButton((DialogButtonType)whichButton, text, handler);
+        public void SetButton(string text, EventHandler<DialogClickEventArgs> handler) => SetButton(DialogButtonType.Positive, text, handler);
+        public void SetButton2(string text, EventHandler<DialogClickEventArgs> handler) => SetButton(DialogButtonType.Negative, text, handler);
+        public void SetButton3(string text, EventHandler<DialogClickEventArgs> handler) => SetButton(DialogButtonType.Neutral, text, handler);
         public void SetButton(DialogButtonType which, string text, EventHandler<DialogClickEventArgs> handler) { buttons[which] = (text, handler); }
         public void SetButton(int whichButton, Java.Lang.ICharSequence text, IDialogInterfaceOnClickListener l) => SetButton((DialogButtonType)whichButton, text?.ToString(), l == null ? null : (EventHandler<DialogClickEventArgs>)((s, e) => l.OnClick((IDialogInterface)s, e.Which)));
         public Button GetButton(int whichButton) => GetButton((DialogButtonType)whichButton);
@@ -320,10 +323,12 @@ namespace Android.App
             buttons[DialogButtonType.Negative] = ("Cancel", null);
         }
         public DatePickerDialog(Context context, int theme, EventHandler<DateSetEventArgs> callBack, int year, int monthOfYear, int dayOfMonth) : this(context, callBack, year, monthOfYear, dayOfMonth) { }
+        public DatePickerDialog(Context context, int theme, IOnDateSetListener listener, int year, int month, int dayOfMonth) : this(context, listener, year, month, dayOfMonth) { }
         public DatePickerDialog(Context context, IOnDateSetListener listener, int year, int month, int dayOfMonth)
             : this(context, (s, e) => listener?.OnDateSet(e.View, e.Year, e.MonthOfYear, e.DayOfMonth), year, month, dayOfMonth) { }
         public DatePicker DatePicker { get; }
         public void UpdateDate(int year, int monthOfYear, int dayOfMonth) => DatePicker.UpdateDate(year, monthOfYear, dayOfMonth);
+        public void UpdateDate(DateTime date) => DatePicker.UpdateDate(date.Year, date.Month - 1, date.Day);
         public override string Describe() => base.Describe() + " date: " + DatePicker.DateTime.ToString("yyyy-MM-dd");
 
         public class DateSetEventArgs : EventArgs
@@ -332,6 +337,7 @@ namespace Android.App
             public DatePicker View { get; }
             public int Year { get; }
             public int MonthOfYear { get; }
+            public int Month => MonthOfYear;
             public int DayOfMonth { get; }
             public DateTime Date => new DateTime(Year, MonthOfYear + 1, DayOfMonth);
         }
@@ -350,6 +356,7 @@ namespace Android.App
             buttons[DialogButtonType.Negative] = ("Cancel", null);
         }
         public TimePickerDialog(Context context, int theme, EventHandler<TimeSetEventArgs> callBack, int hourOfDay, int minute, bool is24HourView) : this(context, callBack, hourOfDay, minute, is24HourView) { }
+        public TimePickerDialog(Context context, int theme, IOnTimeSetListener listener, int hourOfDay, int minute, bool is24HourView) : this(context, listener, hourOfDay, minute, is24HourView) { }
         public TimePickerDialog(Context context, IOnTimeSetListener listener, int hourOfDay, int minute, bool is24HourView)
             : this(context, (s, e) => listener?.OnTimeSet(e.View, e.HourOfDay, e.Minute), hourOfDay, minute, is24HourView) { }
         public TimePicker TimePicker { get; }
@@ -359,6 +366,7 @@ namespace Android.App
         public class TimeSetEventArgs : EventArgs
         {
             public TimeSetEventArgs(TimePicker view, int hourOfDay, int minute) { View = view; HourOfDay = hourOfDay; Minute = minute; }
+            public TimeSetEventArgs(int hourOfDay, int minute) { HourOfDay = hourOfDay; Minute = minute; }
             public TimePicker View { get; }
             public int HourOfDay { get; }
             public int Minute { get; }
