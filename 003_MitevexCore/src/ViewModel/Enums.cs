@@ -115,6 +115,7 @@ namespace Mitevex.Core.ViewModel
         TankMix,
         Water,
         None,
+        Pesticide = Chemical,
     }
     public enum SeedListSortBy
     {
