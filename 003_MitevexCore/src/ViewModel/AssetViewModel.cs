@@ -38,6 +38,11 @@ namespace Mitevex.Core.ViewModel
         public AssetStatusViewModel AssetStatus { get; set; }
         public bool IsSelected { get; set; }
 
+        /// <summary>
+        /// The names of the asset's profiles, comma separated.
+        /// </summary>
+        public string Profiles { get; set; }
+
         public string DisplayValue1 => Name;
         public string DisplayValue2 => GroupName;
         public string DisplayValue3 => Type;
@@ -81,6 +86,7 @@ namespace Mitevex.Core.ViewModel
             {
                 AssetIcon.LocalPath = Asset.GetLocalFileName(ExternalStorageKey);
             }
+            Profiles = string.Join(", ", (AssetProfile.GetAllAssetProfilesByAssetId(Id) ?? new List<AssetProfile>()).Select(x => x.Name));
             var status = AssetStatus_GetForAsset(Id, FrmId);
             AssetStatus = status != null ? new AssetStatusViewModel(status) : null;
         }
@@ -279,6 +285,18 @@ namespace Mitevex.Core.ViewModel
                 Id = group.ag_id;
                 Name = group.ag_name;
                 FrmId = group.ag_frm_id;
+            }
+        }
+
+        /// <summary>
+        /// The group's assets that are not retired (of the group's farm, else the current one).
+        /// </summary>
+        public List<AssetViewModel> SelectableAssets
+        {
+            get
+            {
+                var farmId = FrmId != 0 ? FrmId : ViewModelBag.FarmMasterId;
+                return (Asset.GetByGroupId(Id, farmId) ?? new List<Asset>()).Select(x => new AssetViewModel(x)).ToList();
             }
         }
 
