@@ -42,6 +42,7 @@ namespace Mitevex.Core.ViewModel
         /// The names of the asset's profiles, comma separated.
         /// </summary>
         public string Profiles { get; set; }
+        public int NumOfProfiles { get; set; }
 
         public string DisplayValue1 => Name;
         public string DisplayValue2 => GroupName;
@@ -86,7 +87,9 @@ namespace Mitevex.Core.ViewModel
             {
                 AssetIcon.LocalPath = Asset.GetLocalFileName(ExternalStorageKey);
             }
-            Profiles = string.Join(", ", (AssetProfile.GetAllAssetProfilesByAssetId(Id) ?? new List<AssetProfile>()).Select(x => x.Name));
+            var profiles = AssetProfile.GetAllAssetProfilesByAssetId(Id) ?? new List<AssetProfile>();
+            Profiles = string.Join(", ", profiles.Select(x => x.Name));
+            NumOfProfiles = profiles.Count;
             var status = AssetStatus_GetForAsset(Id, FrmId);
             AssetStatus = status != null ? new AssetStatusViewModel(status) : null;
         }
