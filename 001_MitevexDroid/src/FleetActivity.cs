@@ -7,7 +7,6 @@ using Android.Views;
 using Android.Widget;
 using Xamarin.Forms;
 using APP = Xamarin.Forms.Application;
-using Nautiz.Core;
 using Mitevex.Droid.Activities;
 using Mitevex.Droid.Util;
 

@@ -32,7 +32,6 @@ using Mitevex.Droid.Util;
 using Mitevex.Sync.Models;
 using Android.Views.InputMethods;
 using Android.Views.Accessibility;
-using Braverix.CoreUi.Droid.Helpers;
 
 
 namespace Mitevex.Droid.Activities

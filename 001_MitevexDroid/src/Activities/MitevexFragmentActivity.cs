@@ -13,7 +13,6 @@ using Mitevex.Core;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
-using Gms.Analytics.Data;
 using Mitevex.Droid.Activities.Field;
 using Application = Android.App.Application;
 using Double = Java.Lang.Double;

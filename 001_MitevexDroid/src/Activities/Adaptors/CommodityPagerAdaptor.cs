@@ -14,7 +14,6 @@ using Mitevex.Core;
 using System.Linq;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.Model;
-using Braverix.CoreUI.Enum;
 using AndroidX.Core.Content;
 
 namespace Mitevex.Droid.Activities.Adaptors

@@ -7,13 +7,10 @@ using Android.Widget;
 using Mitevex.Core.ViewModel;
 using String = System.String;
 using System.Linq;
-using BraverixFiles;
-using Xiamarin.Droid.Activities;
 using Android.Graphics;
 using Mitevex.Droid.Util;
 using static Mitevex.Core.BraverixLogger;
 using Mitevex.Core.Util;
-using Braverix.AndroidCoreUi.Controls;
 using Braverix.CoreUi;
 
 namespace Mitevex.Droid.Activities.Adaptors

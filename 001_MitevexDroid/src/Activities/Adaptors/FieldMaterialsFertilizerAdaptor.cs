@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using Mitevex.Core.DataModel;
-using BRAVERIX.Core.Models;
 using Android.Graphics;
 using Android.Media;
 using Android.Views;

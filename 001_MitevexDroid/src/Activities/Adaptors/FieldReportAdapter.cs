@@ -2,7 +2,6 @@ using Android.App;
 using Android.Widget;
 using Android.Views;
 using System.Collections.Generic;
-using CustomUI.Activities.Adaptors;
 using Mitevex.Core.ViewModel;
 using System;
 using Android.Util;

@@ -10,7 +10,6 @@ using AndroidX.Fragment.App;
 using Android.Views;
 using Android.Widget;
 using Mitevex.Droid.Util;
-using ApkfuAdmobile.Model;
 using Mitevex.Core;
 
 namespace Mitevex.Droid.Activities.CRMNotes

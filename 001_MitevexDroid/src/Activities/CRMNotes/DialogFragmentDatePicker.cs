@@ -5,7 +5,6 @@ using Android.Views;
 using Android.Widget;
 using Mitevex.Core.Util;
 using Mitevex.Droid.Util;
-using GrowerMobile.Mitevex.Droid.Activities.TeamDistribution.Chart;
 
 namespace Mitevex.Droid.Activities.CRMNotes
 {

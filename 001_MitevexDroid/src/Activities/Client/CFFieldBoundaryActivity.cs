@@ -25,7 +25,6 @@ using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
 using Java.Util;
-using MapUtilBinding;
 using NetTopologySuite.Features;
 using Newtonsoft.Json;
 using Braverix.CoreUi;

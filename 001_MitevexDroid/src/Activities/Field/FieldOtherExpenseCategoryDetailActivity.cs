@@ -11,7 +11,6 @@ using Android.Content.PM;
 using Android.Views;
 using Android.Widget;
 using Braverix.CoreUi;
-using Braverix.Models;
 
 namespace Mitevex.Droid.Activities.Field
 {

@@ -19,7 +19,6 @@ using Android.Graphics;
 using Android.Locations;
 using AndroidX.ViewPager.Widget;
 using Braverix.CoreUi;
-using Braverix.CoreUi.Controls.Seasons;
 
 namespace Mitevex.Droid.Activities.Field
 {

@@ -4,7 +4,6 @@ using Mitevex.Core.TileServer;
 using Android.Gms.Maps.Model;
 using Java.IO;
 using Java.Net;
-using Braverix.Maps;
 
 namespace Mitevex.Droid.Activities.Layers
 {

@@ -15,8 +15,6 @@ using Braverix.CoreUi;
 using Uri = Android.Net.Uri;
 using View = Android.Views.View;
 using AndroidX.Core.Content;
-using Braverix.Util;
-using Braverix.Exceptions;
 using System.Threading;
 using Square.Picasso;
 using Android.Content.PM;

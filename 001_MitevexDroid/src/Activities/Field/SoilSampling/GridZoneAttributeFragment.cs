@@ -11,7 +11,6 @@ using Android.Graphics;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using Braverix.CoreUi.Util;
 using Android.Gms.Maps.Utils;
 
 namespace Mitevex.Droid.Activities.Field.SoilSampling

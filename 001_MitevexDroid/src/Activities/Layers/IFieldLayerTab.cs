@@ -1,0 +1,18 @@
+namespace Mitevex.Droid.Activities.Layers
+{
+    /// <summary>
+    /// A tab (fragment) of the field layer screen: its list, its selection and saving it.
+    /// </summary>
+    public interface IFieldLayerTab
+    {
+        FieldLayerActivityNew.LayersTab Tab { get; }
+
+        void InitializeItems();
+
+        void SetUpListViewAdaptor();
+
+        void UpdateSelectedItem();
+
+        void Save();
+    }
+}
