@@ -14,6 +14,7 @@ using Mitevex.Core.Util;
 using Newtonsoft.Json.Linq;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core;
+using Activity = Android.App.Activity;
 
 namespace Mitevex.Droid
 {

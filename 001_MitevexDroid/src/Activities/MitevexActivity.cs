@@ -518,7 +518,7 @@ namespace Mitevex.Droid.Activities
                 // with RunOnUiThread.
                 new Thread(() => 
                 {
-                    var result = ActivityHelper.SendFieldRecordApprovalRequest(this, true).Result;
+                    var result = ActivityHelper.ApplyStateTransistion(true, this).Result;
 
                     // A null result means no usable response arrived. The dialog offers Retry,
                     // which starts the whole check again, and returns without touching the stored

@@ -374,7 +374,7 @@ namespace Mitevex.Droid.Activities
             {
                 // A null result means the request itself failed, and the user is offered a retry.
                 // A non-null result may still carry per-record errors.
-                var result = ActivityHelper.SendFieldRecordApprovalRequest(this, false).Result;
+                var result = ActivityHelper.ApplyStateTransistion(false, this).Result;
                 if (result == null)
                 {
                     // The dialog is built on the worker thread but only shown on the UI thread.
@@ -450,7 +450,7 @@ namespace Mitevex.Droid.Activities
             {
                 new System.Threading.Thread(new System.Threading.ThreadStart(() =>
                 {
-                    var result = ActivityHelper.SendFieldRecordApprovalRequest(this, true).Result;
+                    var result = ActivityHelper.ApplyStateTransistion(true, this).Result;
                     if (result == null)
                     {
                         AlertDialog.Builder alert = new AlertDialog.Builder(this);

@@ -18,6 +18,7 @@ using Android.Util;
 using AndroidX.Core.App;
 using Braverix.CoreUi;
 using Uri = Android.Net.Uri;
+using Activity = Android.App.Activity;
 
 namespace Mitevex.Droid.Activities
 {

@@ -31,6 +31,8 @@ using PackageManager = Android.Content.PM.PackageManager;
 using Color = Android.Graphics.Color;
 using Rect = Android.Graphics.Rect;
 using SyncResult = Mitevex.Sync.SyncResult;
+using Activity = Android.App.Activity;
+using Location = Android.Locations.Location;
 
 namespace Mitevex.Droid.Util
 {

@@ -22,6 +22,7 @@ using System.IO;
 using System.Net;
 using System.Threading.Tasks;
 using Braverix.CoreUi;
+using Stream = System.IO.Stream;
 
 namespace Mitevex.Droid.Util
 {
@@ -31,6 +32,13 @@ namespace Mitevex.Droid.Util
     /// </summary>
     class PhotoProcessUtil
     {
+        /// <summary>
+        /// Request codes of the two ways to add a photo: the camera (the code every camera launch
+        /// here uses) and a gallery pick (as MitevexFragmentActivity's).
+        /// </summary>
+        public const int TAKE_PHOTO_FROM_CAMERA_CODE = 0;
+        public const int SELECT_PHOTO_FROM_GALLERY_CODE = 2001;
+
         public static string CacheDir
         {
             get

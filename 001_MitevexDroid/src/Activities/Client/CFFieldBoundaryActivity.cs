@@ -33,6 +33,7 @@ using Android.Text;
 using Android.Runtime;
 using Square.Picasso;
 using Android.Text.Style;
+using Location = Android.Locations.Location;
 
 
 namespace Mitevex.Droid.Activities.Client

@@ -32,6 +32,7 @@ using Color = Android.Graphics.Color;
 using Exception = System.Exception;
 using String = System.String;
 using Timer = System.Timers.Timer;
+using Location = Android.Locations.Location;
 
 namespace Mitevex.Droid.Activities.Field
 {

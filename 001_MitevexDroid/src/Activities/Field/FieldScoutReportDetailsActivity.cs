@@ -28,6 +28,7 @@ using AndroidX.Core.Content;
 using AndroidX.Fragment.App;
 using Newtonsoft.Json;
 using Braverix.CoreUi;
+using Location = Android.Locations.Location;
 
 namespace Mitevex.Droid.Activities.Field
 {

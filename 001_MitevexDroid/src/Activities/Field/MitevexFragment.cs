@@ -94,7 +94,7 @@ namespace Mitevex.Droid.Activities.Field
                 // RunOnUiThread.
                 ThreadStart runUnlockingField = () =>
                   {
-                      var result = ActivityHelper.SendFieldRecordApprovalRequest(Activity, true).Result;
+                      var result = ActivityHelper.ApplyStateTransistion(true, Activity).Result;
                       // A null result means the server could not be reached; the user can retry,
                       // which starts the whole flow again.
                       if (result == null)

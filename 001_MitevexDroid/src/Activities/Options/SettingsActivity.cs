@@ -19,6 +19,7 @@ using Mitevex.Droid.Activities.GenericDialogs;
 using System.Diagnostics;
 using System.Globalization;
 using Android.Net;
+using Activity = Android.App.Activity;
 
 namespace Mitevex.Droid.Activities.Options
 {

@@ -10,6 +10,7 @@ using Mitevex.Droid.Util;
 using Braverix.CoreUi;
 using TextView = Android.Widget.TextView;
 using Android.App;
+using Location = Android.Locations.Location;
 
 namespace Mitevex.Droid.Activities.PlantSurvey
 {
