@@ -281,7 +281,7 @@ namespace Mitevex.Droid.Util
         {
             var cameraFolder = Path.Combine(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryDcim).AbsolutePath, "Camera");
             CheckAndCreateDir(cameraFolder);
-            File.Copy(file.AbsolutePath, Path.Combine(cameraFolder, file.Name), true);
+            File.Copy(file.AbsolutePath, Path.Combine(cameraFolder, Path.GetFileName(file.AbsolutePath)), true);
         }
     }
 }

@@ -3,7 +3,7 @@ namespace Mitevex.Droid.Activities.Layers
     /// <summary>
     /// A tab (fragment) of the field layer screen: its list, its selection and saving it.
     /// </summary>
-    public interface IFieldLayerTab
+    interface IFieldLayerTab
     {
         FieldLayerActivityNew.LayersTab Tab { get; }
 
