@@ -31,8 +31,8 @@ namespace Mitevex.Droid
         readonly string _dbFilePath;
         readonly object _connectionLock = new object();
         // Held from a sync database's BeginTransaction to its Commit or Rollback (across awaits),
-        // and around each local write with its event, so the two never share a transaction by
-        // accident.
+        // and around a local write made while no transaction is open, so that one never begins
+        // inside the other; a local write made while a transaction is open joins it.
         readonly SemaphoreSlim _transactionGate = new SemaphoreSlim(1, 1);
         SQLiteConnection _connection;
 
@@ -435,6 +435,12 @@ namespace Mitevex.Droid
                 try
                 {
                     Connection.Commit();
+                }
+                catch
+                {
+                    // A commit that fails leaves nothing half-written for the next transaction.
+                    Connection.Rollback();
+                    throw;
                 }
                 finally
                 {
