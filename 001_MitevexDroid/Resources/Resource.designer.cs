@@ -1037,6 +1037,7 @@ namespace Mitevex.Droid
             public const int edtTxtCostPerArea = 0x7f090f07;
             public const int edtTxtCrew = 0x7f090ee9;
             public const int edtTxtQtyUsed = 0x7f090f08;
+            public const int elvFieldList = 0x7f0913cd;
             public const int emailReport = 0x7f091379;
             public const int entryMenu = 0x7f091351;
             public const int equipmentActivityFilterExpListView = 0x7f091019;
@@ -1078,6 +1079,7 @@ namespace Mitevex.Droid
             public const int etElevation = 0x7f0901a6;
             public const int etEstYield = 0x7f090f41;
             public const int etEstYieldStandard = 0x7f090f3c;
+            public const int etFieldListSearch = 0x7f0913ce;
             public const int etFrom = 0x7f090b08;
             public const int etGeneralInformationDesc = 0x7f090bdd;
             public const int etGerm = 0x7f090eec;
@@ -1246,6 +1248,7 @@ namespace Mitevex.Droid
             public const int group_header_row = 0x7f0912a8;
             public const int growthStageEditText = 0x7f090cee;
             public const int gvFarmMasterTiles = 0x7f0913bf;
+            public const int gvFieldDetailsTiles = 0x7f0913cf;
             public const int headerLayout = 0x7f09131f;
             public const int header_concentration = 0x7f091026;
             public const int header_contextmenu = 0x7f090bbe;
@@ -1943,6 +1946,7 @@ namespace Mitevex.Droid
             public const int menu_farm_master_add_crop_year = 0x7f0913c3;
             public const int menu_farm_master_sort = 0x7f0913c4;
             public const int menu_farm_master_sync = 0x7f0913c5;
+            public const int menu_field_list_add = 0x7f0913d0;
             public const int menu_filter = 0x7f091340;
             public const int menu_frequent = 0x7f091357;
             public const int menu_map = 0x7f09135a;
@@ -2453,7 +2457,10 @@ namespace Mitevex.Droid
             public const int tvFarmMasterNoTiles = 0x7f0913c9;
             public const int tvFarmMasterTileName = 0x7f0913ca;
             public const int tvFarmTitle = 0x7f0912c5;
+            public const int tvFieldDetailsCrop = 0x7f0913d1;
+            public const int tvFieldDetailsName = 0x7f0913d2;
             public const int tvFieldError = 0x7f0909a4;
+            public const int tvFieldListEmpty = 0x7f0913d3;
             public const int tvFieldTitle = 0x7f090a48;
             public const int tvFieldZoneName = 0x7f0912ce;
             public const int tvGpsAccuracy = 0x7f090e39;
@@ -3329,6 +3336,7 @@ namespace Mitevex.Droid
             public const int field_scouting_report_layout = 0x7f0c0095;
             public const int FieldCropData = 0x7f0c0096;
             public const int FieldDateAdaptorLayout = 0x7f0c0097;
+            public const int FieldDetails = 0x7f0c01c6;
             public const int FieldDiseaseList = 0x7f0c0098;
             public const int FieldEquipmentsImplementDetailLayout = 0x7f0c0099;
             public const int FieldGuidanceLines = 0x7f0c009a;
@@ -3337,6 +3345,7 @@ namespace Mitevex.Droid
             public const int FieldInformation = 0x7f0c009d;
             public const int fieldIrrigationDetail = 0x7f0c009e;
             public const int FieldLayerScreenNew = 0x7f0c009f;
+            public const int FieldList = 0x7f0c01c7;
             public const int FieldManagementZonesMapActivityView = 0x7f0c00a0;
             public const int FieldMapFragment = 0x7f0c00a1;
             public const int FieldMaterial_Row = 0x7f0c00a2;
@@ -3576,6 +3585,7 @@ namespace Mitevex.Droid
             public const int FarmerMasterSettingsMenu = 0x7f0d001e;
             public const int field_insect_back_menu = 0x7f0d001f;
             public const int field_insect_select_search = 0x7f0d0020;
+            public const int field_list_menu = 0x7f0d005c;
             public const int field_note_menu = 0x7f0d0021;
             public const int field_orders_products_menu = 0x7f0d0022;
             public const int fieldcontactsmenu = 0x7f0d0023;
@@ -4394,7 +4404,11 @@ namespace Mitevex.Droid
             public const int fieldAreaValidation1 = 0x7f0e02dd;
             public const int fieldDetailTitle = 0x7f0e02de;
             public const int fieldDetailTitle_crop_zone = 0x7f0e02df;
+            public const int fieldDetailsTitle = 0x7f0e0b07;
             public const int fieldInfoTitle = 0x7f0e02e0;
+            public const int fieldListAdd = 0x7f0e0b08;
+            public const int fieldListSelectOne = 0x7f0e0b09;
+            public const int fieldListSelectTitle = 0x7f0e0b0a;
             public const int fieldListTitle_crop_zone = 0x7f0e02e1;
             public const int fieldLockedError_crop_zone = 0x7f0e02e2;
             public const int fieldLockedWarningShort_crop_zone = 0x7f0e02e3;
@@ -5150,9 +5164,19 @@ namespace Mitevex.Droid
             public const int theme = 0x7f0e05c0;
             public const int there_are_unsaved_changes = 0x7f0e05c1;
             public const int ticketValidatorMessage = 0x7f0e05c2;
+            public const int tile_crop_protection = 0x7f0e0b0b;
             public const int tile_data_transfer = 0x7f0e0b03;
             public const int tile_farm_map = 0x7f0e0b04;
+            public const int tile_fertility = 0x7f0e0b0c;
+            public const int tile_field_scout = 0x7f0e0b0d;
+            public const int tile_harvest = 0x7f0e0b0e;
+            public const int tile_irrigation = 0x7f0e0b0f;
+            public const int tile_other_expense = 0x7f0e0b10;
+            public const int tile_permanent_crop_survey = 0x7f0e0b11;
+            public const int tile_premium_weather = 0x7f0e0b12;
             public const int tile_scan = 0x7f0e0b05;
+            public const int tile_seeding = 0x7f0e0b13;
+            public const int tile_soil_sampling = 0x7f0e0b14;
             public const int timeEnd = 0x7f0e05c3;
             public const int timeStart = 0x7f0e05c4;
             public const int timeTracker = 0x7f0e05c5;

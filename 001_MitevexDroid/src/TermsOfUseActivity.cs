@@ -31,7 +31,7 @@ namespace Mitevex.Droid
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            SetTheme(ActivityHelper.CurrentTheme);
+            SetTheme((int)ActivityHelper.CurrentTheme);
             SetContentView(Resource.Layout.TermsOfUse);
             ActionBar?.SetDisplayHomeAsUpEnabled(true);
 

@@ -34,7 +34,7 @@ namespace Mitevex.Droid.Activities
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            SetTheme(ActivityHelper.CurrentTheme);
+            SetTheme((int)ActivityHelper.CurrentTheme);
             SetContentView(Resource.Layout.OrganizationList);
 
             organizations = (ViewModelBag.Organizations ?? new List<Organization>()).OrderBy(x => x.name).ToList();
