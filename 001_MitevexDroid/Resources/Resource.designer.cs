@@ -1037,6 +1037,7 @@ namespace Mitevex.Droid
             public const int edtTxtCostPerArea = 0x7f090f07;
             public const int edtTxtCrew = 0x7f090ee9;
             public const int edtTxtQtyUsed = 0x7f090f08;
+            public const int elvClientList = 0x7f0913d4;
             public const int elvFieldList = 0x7f0913cd;
             public const int emailReport = 0x7f091379;
             public const int entryMenu = 0x7f091351;
@@ -1865,6 +1866,8 @@ namespace Mitevex.Droid
             public const int lvErrorLog = 0x7f090d11;
             public const int lvFarms = 0x7f090d49;
             public const int lvFertlizer = 0x7f090f17;
+            public const int lvFieldIrrigationList = 0x7f0913d9;
+            public const int lvFieldOtherExpensesList = 0x7f0913da;
             public const int lvFields = 0x7f090a38;
             public const int lvImplements = 0x7f091081;
             public const int lvInProgressSessionsList = 0x7f090a59;
@@ -1932,6 +1935,7 @@ namespace Mitevex.Droid
             public const int menu_cancel = 0x7f09138f;
             public const int menu_changeMap = 0x7f090012;
             public const int menu_check = 0x7f0913ab;
+            public const int menu_client_list_retired = 0x7f0913d5;
             public const int menu_complete = 0x7f091356;
             public const int menu_custom_save = 0x7f0913a4;
             public const int menu_custom_undo = 0x7f0913a5;
@@ -1942,11 +1946,16 @@ namespace Mitevex.Droid
             public const int menu_edit = 0x7f09135b;
             public const int menu_editList = 0x7f091332;
             public const int menu_email_reports = 0x7f09137c;
+            public const int menu_equipment_summary_filter = 0x7f0913db;
             public const int menu_exit = 0x7f091333;
             public const int menu_farm_master_add_crop_year = 0x7f0913c3;
             public const int menu_farm_master_sort = 0x7f0913c4;
             public const int menu_farm_master_sync = 0x7f0913c5;
+            public const int menu_field_irrigation_add_irrigation = 0x7f0913dc;
+            public const int menu_field_irrigation_add_rain = 0x7f0913dd;
             public const int menu_field_list_add = 0x7f0913d0;
+            public const int menu_field_other_expenses_add_expense = 0x7f0913de;
+            public const int menu_field_other_expenses_add_revenue = 0x7f0913df;
             public const int menu_filter = 0x7f091340;
             public const int menu_frequent = 0x7f091357;
             public const int menu_map = 0x7f09135a;
@@ -2228,6 +2237,7 @@ namespace Mitevex.Droid
             public const int rotate_grid_button = 0x7f090d06;
             public const int rpbProgress = 0x7f090aaa;
             public const int rpb_progress = 0x7f09126e;
+            public const int rvEquipmentSummaryList = 0x7f0913e0;
             public const int rvFileList = 0x7f09105c;
             public const int rvListView = 0x7f090cc5;
             public const int rvReport = 0x7f090c2c;
@@ -2437,6 +2447,9 @@ namespace Mitevex.Droid
             public const int tvAreaUnit = 0x7f090ddd;
             public const int tvAssigneeName = 0x7f090c10;
             public const int tvCarrierVolume = 0x7f090a2e;
+            public const int tvClientListEmpty = 0x7f0913d6;
+            public const int tvClientName = 0x7f0913d7;
+            public const int tvClientRetired = 0x7f0913d8;
             public const int tvClientTitle = 0x7f0912c6;
             public const int tvComment = 0x7f090ddb;
             public const int tvComments = 0x7f090c1b;
@@ -2450,6 +2463,7 @@ namespace Mitevex.Droid
             public const int tvDisplayTankMixTitle = 0x7f090a4c;
             public const int tvDistance = 0x7f090e38;
             public const int tvEmployeeAccountName = 0x7f0913c7;
+            public const int tvEquipmentSummaryListEmpty = 0x7f0913e1;
             public const int tvError = 0x7f0909f1;
             public const int tvExistingAssignees = 0x7f090bf4;
             public const int tvExpenseType = 0x7f090dda;
@@ -2460,7 +2474,9 @@ namespace Mitevex.Droid
             public const int tvFieldDetailsCrop = 0x7f0913d1;
             public const int tvFieldDetailsName = 0x7f0913d2;
             public const int tvFieldError = 0x7f0909a4;
+            public const int tvFieldIrrigationListEmpty = 0x7f0913e2;
             public const int tvFieldListEmpty = 0x7f0913d3;
+            public const int tvFieldOtherExpensesListEmpty = 0x7f0913e3;
             public const int tvFieldTitle = 0x7f090a48;
             public const int tvFieldZoneName = 0x7f0912ce;
             public const int tvGpsAccuracy = 0x7f090e39;
@@ -3223,6 +3239,8 @@ namespace Mitevex.Droid
             public const int checklist_item = 0x7f0c0027;
             public const int checklist_item_date = 0x7f0c0028;
             public const int checklist_item_pesticide = 0x7f0c0029;
+            public const int ClientList = 0x7f0c01c8;
+            public const int ClientListGroup = 0x7f0c01c9;
             public const int CommodityItem = 0x7f0c002a;
             public const int ContactEditLayout = 0x7f0c002b;
             public const int ContactsViewListLayout = 0x7f0c002c;
@@ -3301,6 +3319,7 @@ namespace Mitevex.Droid
             public const int edit_gridid = 0x7f0c0075;
             public const int EmployeeScreen = 0x7f0c01c0;
             public const int equipment_data_item = 0x7f0c0076;
+            public const int EquipmentSummaryList = 0x7f0c01ca;
             public const int ErrorLogListActivity = 0x7f0c0077;
             public const int evaluation_list_child_item = 0x7f0c0078;
             public const int evaluation_list_child_item_vertical = 0x7f0c0079;
@@ -3344,6 +3363,7 @@ namespace Mitevex.Droid
             public const int FieldHarvestDetails = 0x7f0c009c;
             public const int FieldInformation = 0x7f0c009d;
             public const int fieldIrrigationDetail = 0x7f0c009e;
+            public const int FieldIrrigationList = 0x7f0c01cb;
             public const int FieldLayerScreenNew = 0x7f0c009f;
             public const int FieldList = 0x7f0c01c7;
             public const int FieldManagementZonesMapActivityView = 0x7f0c00a0;
@@ -3352,6 +3372,7 @@ namespace Mitevex.Droid
             public const int FieldMaterialSeedDetail = 0x7f0c00a3;
             public const int FieldMaterialsFragment = 0x7f0c00a4;
             public const int fieldNematodeListFragment = 0x7f0c00a5;
+            public const int FieldOtherExpensesList = 0x7f0c01cc;
             public const int FieldPhotosFragment = 0x7f0c00a6;
             public const int FieldPlantPopup = 0x7f0c00a7;
             public const int fieldProductApp = 0x7f0c00a8;
@@ -3562,6 +3583,7 @@ namespace Mitevex.Droid
             public const int BinListMenu = 0x7f0d0008;
             public const int breadcrumb_popup_menu = 0x7f0d0009;
             public const int category_management_menu = 0x7f0d000a;
+            public const int client_list_menu = 0x7f0d005d;
             public const int commodity_menu = 0x7f0d000b;
             public const int common_menu_save = 0x7f0d000c;
             public const int confirm_select_all_menu = 0x7f0d000d;
@@ -3579,15 +3601,18 @@ namespace Mitevex.Droid
             public const int EditDeleteMenu = 0x7f0d0019;
             public const int editgrid = 0x7f0d001a;
             public const int EquiActivityDetail_Menu = 0x7f0d001b;
+            public const int equipment_summary_list_menu = 0x7f0d005e;
             public const int farm_file_menu = 0x7f0d001c;
             public const int farm_master_menu = 0x7f0d005b;
             public const int FarmDetail = 0x7f0d001d;
             public const int FarmerMasterSettingsMenu = 0x7f0d001e;
             public const int field_insect_back_menu = 0x7f0d001f;
             public const int field_insect_select_search = 0x7f0d0020;
+            public const int field_irrigation_list_menu = 0x7f0d005f;
             public const int field_list_menu = 0x7f0d005c;
             public const int field_note_menu = 0x7f0d0021;
             public const int field_orders_products_menu = 0x7f0d0022;
+            public const int field_other_expenses_list_menu = 0x7f0d0060;
             public const int fieldcontactsmenu = 0x7f0d0023;
             public const int FieldManagemenetZoneDetailsMenu = 0x7f0d0024;
             public const int FieldMenu = 0x7f0d0025;
@@ -4161,6 +4186,9 @@ namespace Mitevex.Droid
             public const int choose_transaction_title = 0x7f0e01f3;
             public const int clear = 0x7f0e01f4;
             public const int client = 0x7f0e01f5;
+            public const int clientListHideRetired = 0x7f0e0b15;
+            public const int clientListShowRetired = 0x7f0e0b16;
+            public const int clientListTitle = 0x7f0e0b17;
             public const int close_title = 0x7f0e01f6;
             public const int close_yes = 0x7f0e01f7;
             public const int cluster_onclick_message = 0x7f0e01f8;
@@ -4348,6 +4376,10 @@ namespace Mitevex.Droid
             public const int enterTheDisplayPin = 0x7f0e02a7;
             public const int equipment = 0x7f0e02a8;
             public const int equipmentActivityTitle = 0x7f0e02a9;
+            public const int equipmentSummaryFilterCrop = 0x7f0e0b18;
+            public const int equipmentSummaryFilterField = 0x7f0e0b19;
+            public const int equipmentSummaryFilterVehicle = 0x7f0e0b1a;
+            public const int equipmentSummaryFilterVerified = 0x7f0e0b1b;
             public const int errBinCapacityNotZero = 0x7f0e02aa;
             public const int errRequiredBin = 0x7f0e02ab;
             public const int errRequiredCode = 0x7f0e02ac;
@@ -4406,6 +4438,8 @@ namespace Mitevex.Droid
             public const int fieldDetailTitle_crop_zone = 0x7f0e02df;
             public const int fieldDetailsTitle = 0x7f0e0b07;
             public const int fieldInfoTitle = 0x7f0e02e0;
+            public const int fieldIrrigationAddIrrigation = 0x7f0e0b1c;
+            public const int fieldIrrigationAddRain = 0x7f0e0b1d;
             public const int fieldListAdd = 0x7f0e0b08;
             public const int fieldListSelectOne = 0x7f0e0b09;
             public const int fieldListSelectTitle = 0x7f0e0b0a;
@@ -4416,6 +4450,8 @@ namespace Mitevex.Droid
             public const int fieldLocked_crop_zone = 0x7f0e02e5;
             public const int fieldNematodeCommentTitle_txt = 0x7f0e02e6;
             public const int fieldOperatorListTitle = 0x7f0e02e7;
+            public const int fieldOtherExpensesAddExpense = 0x7f0e0b1e;
+            public const int fieldOtherExpensesAddRevenue = 0x7f0e0b1f;
             public const int fieldPaths_crop_zone = 0x7f0e02e8;
             public const int fieldPhoto = 0x7f0e02e9;
             public const int fieldPhotos = 0x7f0e02ea;
