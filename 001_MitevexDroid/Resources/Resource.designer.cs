@@ -834,6 +834,8 @@ namespace Mitevex.Droid
             public const int btnTermsOfUseAccept = 0x7f0913bd;
             public const int btnTermsOfUseDecline = 0x7f0913be;
             public const int btnTimePicker = 0x7f090e1b;
+            public const int btnTwoButtonListDismiss = 0x7f0913e4;
+            public const int btnTwoButtonListOther = 0x7f0913e5;
             public const int btnUpdateLocation = 0x7f091038;
             public const int btnViewLink = 0x7f09117a;
             public const int btnZipAndUpload = 0x7f091243;
@@ -1039,6 +1041,7 @@ namespace Mitevex.Droid
             public const int edtTxtQtyUsed = 0x7f090f08;
             public const int elvClientList = 0x7f0913d4;
             public const int elvFieldList = 0x7f0913cd;
+            public const int elvFieldOperatorsList = 0x7f0913eb;
             public const int emailReport = 0x7f091379;
             public const int entryMenu = 0x7f091351;
             public const int equipmentActivityFilterExpListView = 0x7f091019;
@@ -1080,6 +1083,9 @@ namespace Mitevex.Droid
             public const int etElevation = 0x7f0901a6;
             public const int etEstYield = 0x7f090f41;
             public const int etEstYieldStandard = 0x7f090f3c;
+            public const int etFieldEquipmentsVehicleArea = 0x7f0913ec;
+            public const int etFieldEquipmentsVehicleDuration = 0x7f0913ed;
+            public const int etFieldEquipmentsVehicleUnitCost = 0x7f0913ee;
             public const int etFieldListSearch = 0x7f0913ce;
             public const int etFrom = 0x7f090b08;
             public const int etGeneralInformationDesc = 0x7f090bdd;
@@ -1143,6 +1149,8 @@ namespace Mitevex.Droid
             public const int etTotalInvoiced = 0x7f0909c8;
             public const int etTotalYield = 0x7f090e74;
             public const int etTruck = 0x7f090b0e;
+            public const int etTwoTextEntryFirst = 0x7f0913e6;
+            public const int etTwoTextEntrySecond = 0x7f0913e7;
             public const int etUnitCost = 0x7f090a0b;
             public const int etValue = 0x7f090ccc;
             public const int etVineLength = 0x7f090f47;
@@ -1623,6 +1631,7 @@ namespace Mitevex.Droid
             public const int llExtraInformation = 0x7f0909e4;
             public const int llFarm = 0x7f090c4f;
             public const int llFertilizer = 0x7f0909b1;
+            public const int llFieldEquipmentsVehicleDetail = 0x7f0913ef;
             public const int llFieldHeader = 0x7f090e1c;
             public const int llFieldHeaderWorkOrder = 0x7f090fd7;
             public const int llFieldImageLargeCommentsArea = 0x7f0911ec;
@@ -1866,6 +1875,7 @@ namespace Mitevex.Droid
             public const int lvErrorLog = 0x7f090d11;
             public const int lvFarms = 0x7f090d49;
             public const int lvFertlizer = 0x7f090f17;
+            public const int lvFieldEquipmentsList = 0x7f0913f0;
             public const int lvFieldIrrigationList = 0x7f0913d9;
             public const int lvFieldOtherExpensesList = 0x7f0913da;
             public const int lvFields = 0x7f090a38;
@@ -1888,6 +1898,7 @@ namespace Mitevex.Droid
             public const int lvTankFertilizer = 0x7f090a39;
             public const int lvTankMixIngrediants = 0x7f09128f;
             public const int lvTrackSheetDetail = 0x7f0912be;
+            public const int lvTwoButtonListSelection = 0x7f0913e8;
             public const int lvUsers = 0x7f0910b7;
             public const int lvVehicles = 0x7f091080;
             public const int lvWOMaterials = 0x7f09131e;
@@ -2473,9 +2484,14 @@ namespace Mitevex.Droid
             public const int tvFarmTitle = 0x7f0912c5;
             public const int tvFieldDetailsCrop = 0x7f0913d1;
             public const int tvFieldDetailsName = 0x7f0913d2;
+            public const int tvFieldEquipmentsListEmpty = 0x7f0913f1;
+            public const int tvFieldEquipmentsVehicleAreaUnit = 0x7f0913f2;
+            public const int tvFieldEquipmentsVehicleCurrency = 0x7f0913f3;
+            public const int tvFieldEquipmentsVehicleName = 0x7f0913f4;
             public const int tvFieldError = 0x7f0909a4;
             public const int tvFieldIrrigationListEmpty = 0x7f0913e2;
             public const int tvFieldListEmpty = 0x7f0913d3;
+            public const int tvFieldOperatorsListEmpty = 0x7f0913f5;
             public const int tvFieldOtherExpensesListEmpty = 0x7f0913e3;
             public const int tvFieldTitle = 0x7f090a48;
             public const int tvFieldZoneName = 0x7f0912ce;
@@ -3103,6 +3119,8 @@ namespace Mitevex.Droid
             public const int txt_end_date_month = 0x7f090fad;
             public const int txt_end_date_week_day = 0x7f090fae;
             public const int txt_end_time = 0x7f09113b;
+            public const int txt_generic_simple_double_text_additional = 0x7f0913e9;
+            public const int txt_generic_simple_double_text_main = 0x7f0913ea;
             public const int txt_generic_simple_single_text = 0x7f09109a;
             public const int txt_groupName = 0x7f090b9a;
             public const int txt_growerName = 0x7f090bfc;
@@ -3306,11 +3324,13 @@ namespace Mitevex.Droid
             public const int DialogFragmentGenericSpinner = 0x7f0c0068;
             public const int DialogFragmentGenericTextEntry = 0x7f0c0069;
             public const int DialogFragmentGenericTextEntryWithDescription = 0x7f0c006a;
+            public const int DialogFragmentGenericTwoTextEntry = 0x7f0c01cd;
             public const int DialogFragmentNematodeComment = 0x7f0c006b;
             public const int DialogFragmentNewMgmtZone = 0x7f0c006c;
             public const int DialogFragmentRoots = 0x7f0c006d;
             public const int DialogFragmentSoil = 0x7f0c006e;
             public const int DialogFragmentSoilSampling = 0x7f0c006f;
+            public const int DialogFragmentTwoButtonGenericList = 0x7f0c01ce;
             public const int DialogFragmentWeedComment = 0x7f0c0070;
             public const int DialogViewFieldPaths = 0x7f0c0071;
             public const int Display_TimeSheetTrackDetailPage = 0x7f0c0072;
@@ -3358,6 +3378,8 @@ namespace Mitevex.Droid
             public const int FieldDetails = 0x7f0c01c6;
             public const int FieldDiseaseList = 0x7f0c0098;
             public const int FieldEquipmentsImplementDetailLayout = 0x7f0c0099;
+            public const int FieldEquipmentsList = 0x7f0c01d0;
+            public const int FieldEquipmentsVehicleDetail = 0x7f0c01d1;
             public const int FieldGuidanceLines = 0x7f0c009a;
             public const int FieldGuidanceLinesList = 0x7f0c009b;
             public const int FieldHarvestDetails = 0x7f0c009c;
@@ -3372,6 +3394,7 @@ namespace Mitevex.Droid
             public const int FieldMaterialSeedDetail = 0x7f0c00a3;
             public const int FieldMaterialsFragment = 0x7f0c00a4;
             public const int fieldNematodeListFragment = 0x7f0c00a5;
+            public const int FieldOperatorsList = 0x7f0c01d2;
             public const int FieldOtherExpensesList = 0x7f0c01cc;
             public const int FieldPhotosFragment = 0x7f0c00a6;
             public const int FieldPlantPopup = 0x7f0c00a7;
@@ -3417,6 +3440,7 @@ namespace Mitevex.Droid
             public const int generic_filter_list_layout = 0x7f0c00ce;
             public const int GenericDependencySearchView = 0x7f0c00cf;
             public const int GenericListHeaderLayout = 0x7f0c00d0;
+            public const int GenericSimpleDoubleText = 0x7f0c01cf;
             public const int GenericSimpleSingleText = 0x7f0c00d1;
             public const int GenericSimpleSingleTextWithAddress = 0x7f0c00d2;
             public const int GenericSimpleSingleTextWithSubtext = 0x7f0c00d3;
@@ -4437,6 +4461,8 @@ namespace Mitevex.Droid
             public const int fieldDetailTitle = 0x7f0e02de;
             public const int fieldDetailTitle_crop_zone = 0x7f0e02df;
             public const int fieldDetailsTitle = 0x7f0e0b07;
+            public const int fieldEquipmentsListTitle = 0x7f0e0b20;
+            public const int fieldEquipmentsVehicleTitle = 0x7f0e0b21;
             public const int fieldInfoTitle = 0x7f0e02e0;
             public const int fieldIrrigationAddIrrigation = 0x7f0e0b1c;
             public const int fieldIrrigationAddRain = 0x7f0e0b1d;
@@ -4450,6 +4476,7 @@ namespace Mitevex.Droid
             public const int fieldLocked_crop_zone = 0x7f0e02e5;
             public const int fieldNematodeCommentTitle_txt = 0x7f0e02e6;
             public const int fieldOperatorListTitle = 0x7f0e02e7;
+            public const int fieldOperatorsListTitle = 0x7f0e0b22;
             public const int fieldOtherExpensesAddExpense = 0x7f0e0b1e;
             public const int fieldOtherExpensesAddRevenue = 0x7f0e0b1f;
             public const int fieldPaths_crop_zone = 0x7f0e02e8;
