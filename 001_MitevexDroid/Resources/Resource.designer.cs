@@ -873,6 +873,7 @@ namespace Mitevex.Droid
             public const int cbDelete = 0x7f090e6c;
             public const int cbField = 0x7f090a47;
             public const int cbFilter = 0x7f091092;
+            public const int cbGenericMultiSearch = 0x7f0913f6;
             public const int cbGrid = 0x7f090ce9;
             public const int cbOption = 0x7f0909a2;
             public const int cbReport = 0x7f090e51;
@@ -2753,6 +2754,10 @@ namespace Mitevex.Droid
             public const int txtFirstName = 0x7f090e4e;
             public const int txtFrom = 0x7f090b14;
             public const int txtFutures = 0x7f090bd3;
+            public const int txtGenericMultiSearchBalance = 0x7f0913f7;
+            public const int txtGenericMultiSearchMain = 0x7f0913f8;
+            public const int txtGenericMultiSearchSub = 0x7f0913f9;
+            public const int txtGenericMultiSearchTankMix = 0x7f0913fa;
             public const int txtGpsAccuracy = 0x7f090b5c;
             public const int txtGpsDetection = 0x7f09123d;
             public const int txtGpsDetectionUnit = 0x7f09123f;
@@ -3388,6 +3393,7 @@ namespace Mitevex.Droid
             public const int FieldIrrigationList = 0x7f0c01cb;
             public const int FieldLayerScreenNew = 0x7f0c009f;
             public const int FieldList = 0x7f0c01c7;
+            public const int FieldListPagerItem = 0x7f0c01d3;
             public const int FieldManagementZonesMapActivityView = 0x7f0c00a0;
             public const int FieldMapFragment = 0x7f0c00a1;
             public const int FieldMaterial_Row = 0x7f0c00a2;
@@ -3440,6 +3446,7 @@ namespace Mitevex.Droid
             public const int generic_filter_list_layout = 0x7f0c00ce;
             public const int GenericDependencySearchView = 0x7f0c00cf;
             public const int GenericListHeaderLayout = 0x7f0c00d0;
+            public const int GenericMultiSearchItem = 0x7f0c01d4;
             public const int GenericSimpleDoubleText = 0x7f0c01cf;
             public const int GenericSimpleSingleText = 0x7f0c00d1;
             public const int GenericSimpleSingleTextWithAddress = 0x7f0c00d2;
@@ -4553,6 +4560,7 @@ namespace Mitevex.Droid
             public const int generalNo = 0x7f0e032f;
             public const int generalYes = 0x7f0e0330;
             public const int generateReportHeader = 0x7f0e0331;
+            public const int genericMultiSearchTankMix = 0x7f0e0b23;
             public const int generic_boundary = 0x7f0e0332;
             public const int generic_confirm = 0x7f0e0333;
             public const int generic_confirmation = 0x7f0e0334;
