@@ -873,6 +873,7 @@ namespace Mitevex.Droid
             public const int cbDelete = 0x7f090e6c;
             public const int cbField = 0x7f090a47;
             public const int cbFilter = 0x7f091092;
+            public const int cbGenericDateGrouped = 0x7f0913fb;
             public const int cbGenericMultiSearch = 0x7f0913f6;
             public const int cbGrid = 0x7f090ce9;
             public const int cbOption = 0x7f0909a2;
@@ -2754,6 +2755,9 @@ namespace Mitevex.Droid
             public const int txtFirstName = 0x7f090e4e;
             public const int txtFrom = 0x7f090b14;
             public const int txtFutures = 0x7f090bd3;
+            public const int txtGenericDateGroupedHeader = 0x7f0913fc;
+            public const int txtGenericDateGroupedMain = 0x7f0913fd;
+            public const int txtGenericDateGroupedSub = 0x7f0913fe;
             public const int txtGenericMultiSearchBalance = 0x7f0913f7;
             public const int txtGenericMultiSearchMain = 0x7f0913f8;
             public const int txtGenericMultiSearchSub = 0x7f0913f9;
@@ -3444,6 +3448,8 @@ namespace Mitevex.Droid
             public const int FragmentProductAppPriceSchedulePesticide = 0x7f0c00cc;
             public const int frg_field_equipments = 0x7f0c00cd;
             public const int generic_filter_list_layout = 0x7f0c00ce;
+            public const int GenericDateGroupedHeader = 0x7f0c01d5;
+            public const int GenericDateGroupedItem = 0x7f0c01d6;
             public const int GenericDependencySearchView = 0x7f0c00cf;
             public const int GenericListHeaderLayout = 0x7f0c00d0;
             public const int GenericMultiSearchItem = 0x7f0c01d4;
@@ -4677,6 +4683,7 @@ namespace Mitevex.Droid
             public const int label_today = 0x7f0e039a;
             public const int label_totalcost = 0x7f0e039b;
             public const int label_update = 0x7f0e039c;
+            public const int label_yesterday = 0x7f0e0b24;
             public const int lastSyncedNotificationTime = 0x7f0e039d;
             public const int layers = 0x7f0e039e;
             public const int layers_none = 0x7f0e039f;
