@@ -884,6 +884,7 @@ namespace Mitevex.Droid
             public const int cbSprayVolumeUnits = 0x7f091044;
             public const int cbTrans = 0x7f09001a;
             public const int cbViewDetails = 0x7f091067;
+            public const int cbWorkOrderSummaryField = 0x7f0913ff;
             public const int cbZone = 0x7f090cea;
             public const int cb_Done_All_Options = 0x7f090a5c;
             public const int cb_In_Progress_All_Option = 0x7f090a5b;
@@ -2544,6 +2545,15 @@ namespace Mitevex.Droid
             public const int tvWeedCommentName = 0x7f090cec;
             public const int tvWokedToday = 0x7f0912ab;
             public const int tvWorkDate = 0x7f0912ae;
+            public const int tvWorkOrderSummaryFieldArea = 0x7f091400;
+            public const int tvWorkOrderSummaryFieldCrop = 0x7f091401;
+            public const int tvWorkOrderSummaryFieldName = 0x7f091402;
+            public const int tvWorkOrderSummaryGroupName = 0x7f091403;
+            public const int tvWorkOrderSummaryGroupTotal = 0x7f091404;
+            public const int tvWorkOrderSummaryItemCost = 0x7f091405;
+            public const int tvWorkOrderSummaryItemName = 0x7f091406;
+            public const int tvWorkOrderSummaryItemQuantity = 0x7f091407;
+            public const int tvWorkOrderSummaryItemRate = 0x7f091408;
             public const int tv_LinearLayout = 0x7f090dbf;
             public const int tv_Message = 0x7f0909d7;
             public const int tv_Tag = 0x7f0912c1;
@@ -3604,6 +3614,9 @@ namespace Mitevex.Droid
             public const int WorkOrderDetailsActivity = 0x7f0c0160;
             public const int WorkOrderExceptionList = 0x7f0c0161;
             public const int WorkOrderListItem = 0x7f0c0162;
+            public const int WorkOrderSummaryFieldItem = 0x7f0c01d7;
+            public const int WorkOrderSummaryGroup = 0x7f0c01d8;
+            public const int WorkOrderSummaryItem = 0x7f0c01d9;
             public const int WorkOrerListOption = 0x7f0c0163;
             public const int yield_mapmarker = 0x7f0c0164;
         }
