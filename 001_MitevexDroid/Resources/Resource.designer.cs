@@ -817,6 +817,9 @@ namespace Mitevex.Droid
             public const int btnExpandExtra = 0x7f090c61;
             public const int btnImpersonateUser = 0x7f090d48;
             public const int btnLogout = 0x7f090d47;
+            public const int btnMultipleChoiceCancel = 0x7f091409;
+            public const int btnMultipleChoiceClear = 0x7f09140a;
+            public const int btnMultipleChoiceDone = 0x7f09140b;
             public const int btnNoFarmSync = 0x7f0913bc;
             public const int btnOk = 0x7f09111a;
             public const int btnPickColor = 0x7f0900dc;
@@ -1381,6 +1384,7 @@ namespace Mitevex.Droid
             public const int ivAssigneeContact = 0x7f090c0f;
             public const int ivBackSpace = 0x7f091060;
             public const int ivBackspace = 0x7f091091;
+            public const int ivBenchmarkIcon = 0x7f09140c;
             public const int ivCall = 0x7f090bb2;
             public const int ivCancel = 0x7f0911da;
             public const int ivCancelled = 0x7f090ff2;
@@ -1890,6 +1894,7 @@ namespace Mitevex.Droid
             public const int lvLogbookNotifications = 0x7f09117c;
             public const int lvMarkComplete = 0x7f090bf5;
             public const int lvMaterials = 0x7f090a86;
+            public const int lvMultipleChoiceList = 0x7f09140d;
             public const int lvNoTankFertilizer = 0x7f090a37;
             public const int lvOrganizations = 0x7f0913c2;
             public const int lvQuestions = 0x7f091190;
@@ -2460,6 +2465,7 @@ namespace Mitevex.Droid
             public const int tvActivityArea = 0x7f090a2a;
             public const int tvAreaUnit = 0x7f090ddd;
             public const int tvAssigneeName = 0x7f090c10;
+            public const int tvBenchmarkIconName = 0x7f09140e;
             public const int tvCarrierVolume = 0x7f090a2e;
             public const int tvClientListEmpty = 0x7f0913d6;
             public const int tvClientName = 0x7f0913d7;
@@ -2502,6 +2508,9 @@ namespace Mitevex.Droid
             public const int tvGroupTitle = 0x7f091271;
             public const int tvIcon = 0x7f0910c9;
             public const int tvImageryTitle = 0x7f0910df;
+            public const int tvIngredientConcentration = 0x7f09140f;
+            public const int tvIngredientName = 0x7f091410;
+            public const int tvIngredientPercent = 0x7f091411;
             public const int tvInstruction = 0x7f090d17;
             public const int tvLastSyncedTime = 0x7f09117d;
             public const int tvLayerDate = 0x7f090e3c;
@@ -2545,6 +2554,9 @@ namespace Mitevex.Droid
             public const int tvWeedCommentName = 0x7f090cec;
             public const int tvWokedToday = 0x7f0912ab;
             public const int tvWorkDate = 0x7f0912ae;
+            public const int tvWorkOrderExceptionDate = 0x7f091412;
+            public const int tvWorkOrderExceptionError = 0x7f091413;
+            public const int tvWorkOrderExceptionField = 0x7f091414;
             public const int tvWorkOrderSummaryFieldArea = 0x7f091400;
             public const int tvWorkOrderSummaryFieldCrop = 0x7f091401;
             public const int tvWorkOrderSummaryFieldName = 0x7f091402;
@@ -3255,6 +3267,7 @@ namespace Mitevex.Droid
             public const int Adaptor_Track_Note = 0x7f0c0012;
             public const int AddTargetPointView = 0x7f0c0013;
             public const int AdvancedFieldDetails = 0x7f0c0014;
+            public const int BenchmarkIconItem = 0x7f0c01da;
             public const int Bin_App_Main_Custom = 0x7f0c0015;
             public const int Bin_Edit = 0x7f0c0016;
             public const int bin_group_item = 0x7f0c0017;
@@ -3344,6 +3357,7 @@ namespace Mitevex.Droid
             public const int DialogFragmentGenericTextEntry = 0x7f0c0069;
             public const int DialogFragmentGenericTextEntryWithDescription = 0x7f0c006a;
             public const int DialogFragmentGenericTwoTextEntry = 0x7f0c01cd;
+            public const int DialogFragmentMultipleChoiceGenericList = 0x7f0c01db;
             public const int DialogFragmentNematodeComment = 0x7f0c006b;
             public const int DialogFragmentNewMgmtZone = 0x7f0c006c;
             public const int DialogFragmentRoots = 0x7f0c006d;
@@ -3474,6 +3488,7 @@ namespace Mitevex.Droid
             public const int group_item_layout = 0x7f0c00d8;
             public const int header_layout = 0x7f0c00d9;
             public const int impersonate_user_activity = 0x7f0c00da;
+            public const int IngredientListItem = 0x7f0c01dc;
             public const int item_app_content = 0x7f0c00db;
             public const int item_date_3_column = 0x7f0c00dc;
             public const int item_seed_treatment = 0x7f0c00dd;
@@ -3612,6 +3627,7 @@ namespace Mitevex.Droid
             public const int worklistitem = 0x7f0c015e;
             public const int WorkOrderCreateParent = 0x7f0c015f;
             public const int WorkOrderDetailsActivity = 0x7f0c0160;
+            public const int WorkOrderExceptionItem = 0x7f0c01dd;
             public const int WorkOrderExceptionList = 0x7f0c0161;
             public const int WorkOrderListItem = 0x7f0c0162;
             public const int WorkOrderSummaryFieldItem = 0x7f0c01d7;
@@ -5393,6 +5409,7 @@ namespace Mitevex.Droid
             public const int workOrder = 0x7f0e063c;
             public const int workOrderDetails = 0x7f0e063d;
             public const int workOrderDisclaimer = 0x7f0e0b06;
+            public const int workOrderExceptionMaterials = 0x7f0e0b25;
             public const int workOrderSkipHelper = 0x7f0e063e;
             public const int workOrderSummary = 0x7f0e063f;
             public const int workOrder_scheduled = 0x7f0e0640;
