@@ -8,11 +8,12 @@ namespace Braverix.CoreUi
 {
 	public partial class AssetSyncSettingsPage : MitevexContentPage
 	{
-		public DeviceSyncSettingsViewModel SyncSettings { get; set; }
+		public AssetSyncSettingsViewModel SyncSettings { get; set; }
 
 		public AssetSyncSettingsPage(AssetViewModel anAsset, int farmId)
 		{
-			SyncSettings = DeviceSyncSettingsViewModel.GetByDeviceSerialNumberAndFarmId(DeviceViewModel.GetDeviceSerialNumberByAssetId(anAsset.Id), farmId);
+			SyncSettings = new AssetSyncSettingsViewModel { FrmId = farmId };
+			SyncSettings.Get(anAsset.Id, farmId);
 
 			InitializeComponent ();
 			BindingContext = SyncSettings;
