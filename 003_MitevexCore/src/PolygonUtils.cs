@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Mitevex.Core.ViewModel;
 using NetTopologySuite.Geometries;
 
@@ -75,6 +76,262 @@ namespace Mitevex.Core
                         Align(hole, false);
                 }
             }
+        }
+
+        /// <summary>
+        /// Places the offset position (iOffsetX, iOffsetY) of a recorded boundary point: iOffset
+        /// metres to the right of the direction of travel (left when negative), along the bisector
+        /// of the corner between the previous and the next point (either may be missing). Returns
+        /// true when the flag given is set or the path turns back on itself at this point, which
+        /// puts the offset on the wrong side.
+        /// </summary>
+        public static bool CalculateOffset(PolygonPoint previous, PolygonPoint current, PolygonPoint next, bool bInCorrectOffset)
+        {
+            if (current == null)
+                return bInCorrectOffset;
+
+            var normalIn = previous != null ? RightNormal(previous, current) : null;
+            var normalOut = next != null ? RightNormal(current, next) : null;
+            double nx = 0, ny = 0, mitre = 1;
+            bool turnsBack = false;
+            if (normalIn != null && normalOut != null)
+            {
+                nx = normalIn.Item1 + normalOut.Item1;
+                ny = normalIn.Item2 + normalOut.Item2;
+                double length = Math.Sqrt(nx * nx + ny * ny);
+                double cosTurn = normalIn.Item1 * normalOut.Item1 + normalIn.Item2 * normalOut.Item2;
+                turnsBack = cosTurn < -0.9;
+                if (length < 1e-9)
+                {
+                    nx = normalOut.Item1;
+                    ny = normalOut.Item2;
+                }
+                else
+                {
+                    nx /= length;
+                    ny /= length;
+                    double cosHalf = nx * normalIn.Item1 + ny * normalIn.Item2;
+                    mitre = cosHalf > 0.25 ? 1 / cosHalf : 4;
+                }
+            }
+            else if (normalIn != null || normalOut != null)
+            {
+                var normal = normalIn ?? normalOut;
+                nx = normal.Item1;
+                ny = normal.Item2;
+            }
+
+            // World units are Mercator metres times 50 (GeoUtils), stretched by 1/cos(latitude).
+            double latitude = GeoUtils.yToLat(current.iY);
+            double unitsPerMetre = 50.0 / Math.Cos(latitude * Math.PI / 180.0);
+            double distance = current.iOffset * unitsPerMetre * mitre;
+            current.iOffsetX = (int)Math.Round(current.iX + nx * distance);
+            current.iOffsetY = (int)Math.Round(current.iY + ny * distance);
+            return bInCorrectOffset || turnsBack;
+        }
+
+        /// <summary>
+        /// Cleans a recorded ring whose offsets went the wrong way: points where the path turns
+        /// back on itself are dropped, and every offset is placed again with the ring closed
+        /// (the first point follows the last), offsetLat and offsetLon included.
+        /// </summary>
+        public static void PostProcessingPoints(List<PolygonPoint> points)
+        {
+            if (points == null || points.Count < 3)
+                return;
+            bool removed = true;
+            while (removed && points.Count > 3)
+            {
+                removed = false;
+                for (int i = 0; i < points.Count; i++)
+                {
+                    var normalIn = RightNormal(points[(i + points.Count - 1) % points.Count], points[i]);
+                    var normalOut = RightNormal(points[i], points[(i + 1) % points.Count]);
+                    if (normalIn == null || normalOut == null || normalIn.Item1 * normalOut.Item1 + normalIn.Item2 * normalOut.Item2 < -0.9)
+                    {
+                        points.RemoveAt(i);
+                        removed = true;
+                        break;
+                    }
+                }
+            }
+            for (int i = 0; i < points.Count; i++)
+            {
+                var point = points[i];
+                CalculateOffset(points[(i + points.Count - 1) % points.Count], point, points[(i + 1) % points.Count], false);
+                point.offsetLat = GeoUtils.yToLat(point.iOffsetY);
+                point.offsetLon = GeoUtils.xToLon(point.iOffsetX);
+            }
+        }
+
+        /// <summary>
+        /// Item1 tells whether the ring crossed itself; Item2 is the ring to keep: the same points
+        /// when it did not, else the outline of the largest part of the repaired shape. The mode
+        /// is the drawing step the ring comes from; with runInBackground the work leaves the
+        /// calling thread.
+        /// </summary>
+        public static Task<Tuple<bool, List<PolygonPoint>>> CorrectSelfIntersectingPolygon(List<PolygonPoint> points, PolygonMode mode, bool runInBackground)
+        {
+            Func<Tuple<bool, List<PolygonPoint>>> work = () =>
+            {
+                if (points == null || points.Count < 3)
+                    return Tuple.Create(false, points);
+                var polygon = ToPolygon(points);
+                if (polygon == null || polygon.IsValid)
+                    return Tuple.Create(false, points);
+                var repaired = NetTopologySuite.Geometries.Utilities.GeometryFixer.Fix(polygon);
+                var largest = Polygons(repaired).OrderByDescending(x => x.Area).FirstOrDefault();
+                if (largest == null)
+                    return Tuple.Create(true, points);
+                return Tuple.Create(true, ToPoints(largest.ExteriorRing.Coordinates));
+            };
+            return runInBackground ? Task.Run(work) : Task.FromResult(work());
+        }
+
+        /// <summary>
+        /// Adds a drawn outer shape to the boundary: it is merged with the polygons it overlaps.
+        /// A shape that is not a valid polygon is refused (isAdded false, the list unchanged).
+        /// </summary>
+        public static List<PolygonProperties> PolygonAdd(PolygonProperties newPolygon, List<PolygonProperties> polygons, ref bool isAdded)
+        {
+            polygons = polygons ?? new List<PolygonProperties>();
+            var added = newPolygon == null ? null : ToPolygon(newPolygon.OuterPolygonPoints, newPolygon.InnerPolygonList);
+            if (added == null || !added.IsValid)
+            {
+                isAdded = false;
+                return polygons;
+            }
+            Geometry merged = added;
+            var result = new List<PolygonProperties>();
+            foreach (var existing in polygons)
+            {
+                var shape = ToPolygon(existing.OuterPolygonPoints, existing.InnerPolygonList);
+                if (shape != null && shape.IsValid && shape.Intersects(merged))
+                    merged = merged.Union(shape);
+                else
+                    result.Add(existing);
+            }
+            foreach (var part in Polygons(merged))
+                result.Add(ToProperties(part, newPolygon));
+            isAdded = true;
+            return result;
+        }
+
+        /// <summary>
+        /// Cuts a drawn hole out of the boundary polygons it overlaps. A hole that is not a valid
+        /// polygon or overlaps none of them is refused (isAdded false, the list unchanged).
+        /// </summary>
+        public static List<PolygonProperties> PolygonEditing(List<PolygonPoint> hole, List<PolygonProperties> polygons, ref bool isAdded)
+        {
+            polygons = polygons ?? new List<PolygonProperties>();
+            var cut = ToPolygon(hole);
+            if (cut == null || !cut.IsValid)
+            {
+                isAdded = false;
+                return polygons;
+            }
+            bool changed = false;
+            var result = new List<PolygonProperties>();
+            foreach (var existing in polygons)
+            {
+                var shape = ToPolygon(existing.OuterPolygonPoints, existing.InnerPolygonList);
+                if (shape == null || !shape.IsValid || !shape.Intersects(cut))
+                {
+                    result.Add(existing);
+                    continue;
+                }
+                changed = true;
+                foreach (var part in Polygons(shape.Difference(cut)))
+                    result.Add(ToProperties(part, existing));
+            }
+            isAdded = changed;
+            return changed ? result : polygons;
+        }
+
+        /// <summary>
+        /// The unit normal to the right of travel from a to b, in world coordinates (x east,
+        /// y south); null when the points coincide.
+        /// </summary>
+        static Tuple<double, double> RightNormal(PolygonPoint a, PolygonPoint b)
+        {
+            double dx = b.iX - a.iX;
+            double dyNorth = a.iY - b.iY;
+            double length = Math.Sqrt(dx * dx + dyNorth * dyNorth);
+            if (length < 1e-9)
+                return null;
+            // Right of (dx, dyNorth) is (dyNorth, -dx) north-up, which is (dyNorth, dx) with y south.
+            return Tuple.Create(dyNorth / length, dx / length);
+        }
+
+        /// <summary>
+        /// The point's position on the ground: its offset position when it has one.
+        /// </summary>
+        static Coordinate PositionOf(PolygonPoint point)
+        {
+            if (point.offsetLat != 0 || point.offsetLon != 0)
+                return new Coordinate(point.offsetLon, point.offsetLat);
+            return new Coordinate(point.lon, point.lat);
+        }
+
+        static Polygon ToPolygon(List<PolygonPoint> outer, List<List<PolygonPoint>> holes = null)
+        {
+            var shell = ToRing(outer);
+            if (shell == null)
+                return null;
+            var factory = new GeometryFactory();
+            var holeRings = (holes ?? new List<List<PolygonPoint>>()).Select(ToRing).Where(x => x != null).Select(x => factory.CreateLinearRing(x)).ToArray();
+            return factory.CreatePolygon(factory.CreateLinearRing(shell), holeRings);
+        }
+
+        static Coordinate[] ToRing(List<PolygonPoint> points)
+        {
+            if (points == null)
+                return null;
+            var coordinates = points.Select(PositionOf).ToList();
+            if (coordinates.Distinct().Count() < 3)
+                return null;
+            if (!coordinates[0].Equals2D(coordinates[coordinates.Count - 1]))
+                coordinates.Add(coordinates[0].Copy());
+            return coordinates.ToArray();
+        }
+
+        static IEnumerable<Polygon> Polygons(Geometry geometry)
+        {
+            for (int i = 0; geometry != null && i < geometry.NumGeometries; i++)
+            {
+                if (geometry.GetGeometryN(i) is Polygon polygon && !polygon.IsEmpty)
+                    yield return polygon;
+            }
+        }
+
+        static List<PolygonPoint> ToPoints(Coordinate[] coordinates)
+        {
+            var points = new List<PolygonPoint>();
+            // A ring repeats its first point at the end; the drawn lists do not.
+            int count = coordinates.Length > 1 && coordinates[0].Equals2D(coordinates[coordinates.Length - 1]) ? coordinates.Length - 1 : coordinates.Length;
+            for (int i = 0; i < count; i++)
+            {
+                var point = new PolygonPoint(coordinates[i].Y, coordinates[i].X);
+                point.offsetLat = point.lat;
+                point.offsetLon = point.lon;
+                point.iX = point.iOffsetX = (int)GeoUtils.lonToX(point.lon);
+                point.iY = point.iOffsetY = (int)GeoUtils.latToY(point.lat);
+                points.Add(point);
+            }
+            return points;
+        }
+
+        static PolygonProperties ToProperties(Polygon polygon, PolygonProperties style)
+        {
+            var properties = new PolygonProperties();
+            properties.OuterPolygonPoints = ToPoints(polygon.ExteriorRing.Coordinates);
+            properties.InnerPolygonList = polygon.InteriorRings.Select(x => ToPoints(x.Coordinates)).ToList();
+            if (style != null)
+            {
+                properties.LineColor = style.LineColor;
+                properties.FillColor = style.FillColor;
+            }
+            return properties;
         }
 
         static void Align(List<PolygonPoint> ring, bool counterClockwise)
