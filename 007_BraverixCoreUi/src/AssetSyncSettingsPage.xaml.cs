@@ -8,11 +8,11 @@ namespace Braverix.CoreUi
 {
 	public partial class AssetSyncSettingsPage : MitevexContentPage
 	{
-		public AssetSyncSettingsViewModel SyncSettings { get; set; }
+		public Mitevex.Core.AssetSyncSettingsViewModel SyncSettings { get; set; }
 
 		public AssetSyncSettingsPage(AssetViewModel anAsset, int farmId)
 		{
-			SyncSettings = new AssetSyncSettingsViewModel { FrmId = farmId };
+			SyncSettings = new Mitevex.Core.AssetSyncSettingsViewModel { FrmId = farmId };
 			SyncSettings.Get(anAsset.Id, farmId);
 
 			InitializeComponent ();

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using Mitevex.Core;
-using Mitevex.Core.DataModel;
-using Mitevex.Core.ViewModel;
 
-namespace Braverix.CoreUi.ViewModel
+namespace Mitevex.Core.ViewModel
 {
     /// <summary>
     /// The filter page of the farm map settings: the farm's asset groups and asset types (the
