@@ -325,6 +325,101 @@ namespace Mitevex.Sync
             }
         }
 
+        /// <summary>
+        /// The farm-data (ADS) token of the impersonated user for the organisation: the user's
+        /// connected-farm token exchanged at the account service as a sign-in token is.
+        /// </summary>
+        public async Task<SyncResult<string>> ImpersonationUserGetADSToken(string cfToken, int orgId)
+        {
+            try
+            {
+                var account = await new TIDLoginHelper(_configuration).GetAccessTokenAsync(cfToken, orgId);
+                var result = new SyncResult<string> { ResultCode = account.ResultCode, ErrorMessage = account.ErrorMessage, Value = account.Value?.AccessToken };
+                if (account.ResultCode == SyncResultCode.UserNotFound || (account.Value == null && account.ResultCode == SyncResultCode.None))
+                    result.ResultCode = SyncResultCode.NotAuthorizedToAccessAccount;
+                return result;
+            }
+            catch (Exception ex)
+            {
+                var failure = Failure(ex, "ImpersonationUserGetADSToken");
+                return new SyncResult<string> { ResultCode = failure.ResultCode, ErrorMessage = failure.ErrorMessage };
+            }
+        }
+
+        /// <summary>
+        /// Asks the sync server to start the farm's next crop year from the payload's crop year;
+        /// true when the server took the request.
+        /// </summary>
+        public async Task<bool> CreateNewCropYear(CreateCropYearPayLoad payLoad, int farmId, string token)
+        {
+            try
+            {
+                using (var client = CreateSyncClient(token))
+                using (var content = new StringContent(JsonConvert.SerializeObject(payLoad), Encoding.UTF8, "application/json"))
+                using (var response = await client.PostAsync("NewCropYear/" + farmId, content))
+                {
+                    if (!response.IsSuccessStatusCode)
+                        BraverixLogger.DefaultLogger.Error("CreateNewCropYear: " + (int)response.StatusCode + " " + await response.Content.ReadAsStringAsync());
+                    return response.IsSuccessStatusCode;
+                }
+            }
+            catch (Exception ex)
+            {
+                Failure(ex, "CreateNewCropYear");
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Reads an equipment-activity call of the farm from the account service with the farm's
+        /// kept connected-farm token (RefreshADSToken); the answer's text is the ResponseMessage.
+        /// </summary>
+        async Task<SyncResult> GetEquipmentActivityAsync(int farmId, string path, string name)
+        {
+            try
+            {
+                var settings = new Core.ViewModel.AssetSettingsViewModel();
+                settings.GetByFarmId(farmId);
+                using (var client = CreateClient(_configuration.ServiceUrl, settings.BearerToken, "Bearer"))
+                using (var response = await client.GetAsync(path))
+                {
+                    var content = await response.Content.ReadAsStringAsync();
+                    if (response.IsSuccessStatusCode)
+                        return new SyncResult { ResultCode = SyncResultCode.Success, ResponseMessage = content };
+                    return new SyncResult
+                    {
+                        ResultCode = response.StatusCode == System.Net.HttpStatusCode.Unauthorized ? SyncResultCode.Unauthorized : SyncResultCode.Error,
+                        ErrorMessage = content
+                    };
+                }
+            }
+            catch (Exception ex)
+            {
+                return Failure(ex, name);
+            }
+        }
+
+        /// <summary>The equipment activity's extent, sensors and sessions as JSON (ResponseMessage).</summary>
+        public async Task<SyncResult> SynchronizeEquipmenActivityDetailsAsyncWithADSToken(int farmId, Guid equipmentActivityId)
+        {
+            return await GetEquipmentActivityAsync(farmId, "EquipmentActivity/" + equipmentActivityId.ToString("D") + "?farmId=" + farmId, "SynchronizeEquipmenActivityDetailsAsyncWithADSToken");
+        }
+
+        /// <summary>
+        /// The choices of one equipment-activity filter for the organisation's farm, as an
+        /// EquipmentActivityFilterSyncResult.
+        /// </summary>
+        public async Task<SyncResult> SynchronizeEquipmenActivityFilterAsyncWithADSToken(FilterType filterType, int orgFarmId, int farmId)
+        {
+            var result = await GetEquipmentActivityAsync(farmId, "EquipmentActivity/Filter/" + filterType + "?orgId=" + orgFarmId + "&farmId=" + farmId, "SynchronizeEquipmenActivityFilterAsyncWithADSToken");
+            if (!result.IsSuccess || string.IsNullOrEmpty(result.ResponseMessage))
+                return result;
+            var filter = JsonConvert.DeserializeObject<EquipmentActivityFilterSyncResult>(result.ResponseMessage) ?? new EquipmentActivityFilterSyncResult();
+            filter.ResultCode = result.ResultCode;
+            filter.ResponseMessage = result.ResponseMessage;
+            return filter;
+        }
+
         static SyncResult Failure(Exception ex, string name)
         {
             BraverixLogger.DefaultLogger.LogException(ex);

@@ -27,13 +27,13 @@ namespace SyncServer
     {
         const string Usage = "usage: SyncServer [--port N] [--user NAME] [--email ADDRESS] [--account-id N] [--password P]\n" +
                              "                  [--org-id N] [--org-name NAME] [--db PATH] [--seed PATH] [--files DIR]\n" +
-                             "                  [--page-size N] [--device-key KEY]";
+                             "                  [--page-size N] [--device-key KEY] [--impersonator true|false]";
 
         static readonly Dictionary<string, string> Options = new Dictionary<string, string>
         {
             ["port"] = "5080", ["user"] = "grower", ["email"] = "grower@farm.test", ["account-id"] = "1", ["password"] = "password",
             ["org-id"] = "1", ["org-name"] = "Stand-in Farms", ["db"] = null, ["seed"] = null, ["files"] = null,
-            ["page-size"] = "500", ["device-key"] = null,
+            ["page-size"] = "500", ["device-key"] = null, ["impersonator"] = "false",
         };
 
         static Store Db;
@@ -45,6 +45,8 @@ namespace SyncServer
         static string Email => Options["email"];
         static int AccountId => int.Parse(Options["account-id"]);
         static int OrgId => int.Parse(Options["org-id"]);
+        // The organization's name as last saved through OrgAdministration, else the command line's.
+        static string OrgName => Db.Meta("org-name") ?? Options["org-name"];
 
         public static int Main(string[] args)
         {
@@ -126,6 +128,19 @@ namespace SyncServer
             Route("GET", "OrgAdministration/v2/User/Organizations", (c, m) => Organizations(c));
             Route("POST", "ClientApplication/v1/UserSessions", (c, m) => UserSessions(c));
             Route("GET", "AgriData/Exchange/ConnectedFarm/Mobile", (c, m) => ConnectedFarmExchange(c));
+            Route("GET", "OrgAdministration/v2/User", (c, m) => CurrentUser(c));
+            Route("GET", "OrgAdministration/v2/Impersonation/Users", (c, m) => ImpersonationUsers(c));
+            Route("POST", "OrgAdministration/v2/Impersonation/Users/([^/]+)", (c, m) => Impersonate(c, Uri.UnescapeDataString(m.Groups[1].Value)));
+            Route("PUT", "OrgAdministration/v2/Organizations/([^/]+)", (c, m) => UpdateOrganization(c, m.Groups[1].Value));
+            Route("POST", "ClientApplication/v1/NotificationRegistrations", (c, m) => NotificationRegistrations(c));
+            Route("DELETE", "ClientApplication/v1/NotificationRegistrations", (c, m) => NotificationRegistrations(c));
+            Route("POST", "ClientApplication/v1/LogStorage", (c, m) => LogStorage(c));
+            Route("POST", "Account/deleterequest", (c, m) => AccountDeleteRequest(c));
+            // connected-farm data (ServiceUrl) and farm commands (SyncServerUrl)
+            Route("GET", "EquipmentActivity/Filter/([^/]+)", (c, m) => EquipmentActivityFilter(c, m.Groups[1].Value));
+            Route("GET", "EquipmentActivity/([^/]+)", (c, m) => EquipmentActivity(c, m.Groups[1].Value));
+            Route("POST", "NewCropYear/(-?[0-9]+)", (c, m) => NewCropYear(c, int.Parse(m.Groups[1].Value)));
+            Route("POST", "Notification/([^/]+)", (c, m) => TriggerNotification(c, m.Groups[1].Value));
             // device identity (DeviceSyncUrl, DeviceCertificateUrl is the "token" route above)
             Route("POST", "Certificate", (c, m) => Certificate(c));
             // commands and files
@@ -135,6 +150,7 @@ namespace SyncServer
             Route("GET", "File/([^/]+)/([^/]+)/([^/]+)/([^/]+)/([^/]*)", (c, m) => SendFile(c, "File", m.Groups[1].Value, m.Groups[2].Value, m.Groups[3].Value, m.Groups[4].Value, Segment(m.Groups[5].Value), c.Request.Query["file"]));
             Route("POST", "File/([^/]+)/([^/]+)/([^/]+)/([^/]+)/([^/]*)/([^/]*)", UploadReportFile);
             Route("GET", "ContactImage/([^/]+)/([^/]+)", (c, m) => SendFile(c, "ContactImage", m.Groups[1].Value, m.Groups[2].Value));
+            Route("POST", "ContactImage/([^/]+)/([^/]+)", UploadContactImage);
             // AutoSync blobs, under DeviceSyncUrl
             Route("PUT", "device-sync(/.*)?", (c, m) => PutBlob(c));
             Route("POST", "device-sync(/.*)?", (c, m) => PutBlob(c));
@@ -221,8 +237,8 @@ namespace SyncServer
             return new JObject
             {
                 ["AccountId"] = AccountId, ["AccountName"] = User, ["AccountEmail"] = Email, ["access_token"] = accessToken,
-                ["organizations"] = new JObject { [Options["org-id"]] = Options["org-name"] }, ["primaryOrgID"] = OrgId,
-                ["CurrentOrganizationName"] = Options["org-name"], ["CurrentOrganizationId"] = OrgId,
+                ["organizations"] = new JObject { [Options["org-id"]] = OrgName }, ["primaryOrgID"] = OrgId,
+                ["CurrentOrganizationName"] = OrgName, ["CurrentOrganizationId"] = OrgId,
             };
         }
 
@@ -296,7 +312,7 @@ namespace SyncServer
                 ["iss"] = c.Request.Scheme + "://" + c.Request.Host + c.Request.PathBase, ["sub"] = AccountId.ToString(), ["aud"] = clientId,
                 ["email"] = Email, ["name"] = User, ["iat"] = now, ["exp"] = now + 3600, ["jti"] = Store.NewSecret(),
             };
-            var idToken = Base64Url(Encoding.UTF8.GetBytes("{\"alg\":\"none\",\"typ\":\"JWT\"}")) + "." + Base64Url(Encoding.UTF8.GetBytes(claims.ToString(Formatting.None))) + ".";
+            var idToken = Jwt(claims);
             Db.Issue("tid", null, idToken);
             var accessToken = Db.Issue("tid");
             return Json(c, new { access_token = accessToken, id_token = idToken, token_type = "Bearer", expires_in = 3600, scope = (string)grant["scope"] });
@@ -350,8 +366,8 @@ namespace SyncServer
 
         static Task Organizations(HttpContext c)
         {
-            if (!Authorized(c, "datacenter", "api")) return Text(c, 401, "Unauthorized");
-            return Json(c, new[] { new { id = OrgId, loginCapability = (string)null, name = Options["org-name"], isPrimary = true, organizationType = 0, mfaExceptionUtc = (string)null } });
+            if (!Authorized(c, "datacenter", "api", "tid")) return Text(c, 401, "Unauthorized");
+            return Json(c, new[] { new { id = OrgId, loginCapability = (string)null, name = OrgName, isPrimary = true, organizationType = 0, mfaExceptionUtc = (string)null } });
         }
 
         /// <summary>
@@ -390,7 +406,214 @@ namespace SyncServer
             var farms = FarmAccess().Select(x => x.FrmId).ToList();
             if (farms.Count == 0 || (farmId > 0 && !farms.Contains(farmId)))
                 return Text(c, 500, "No active farms");
-            return Json(c, CFAccountInfo(Db.Issue("api")));
+            // The connected-farm token is a JWT, as the app reads its expiry (CFDataSynchronizer.IsValidToken).
+            return Json(c, CFAccountInfo(Db.Issue("api", null, Jwt(c, "AgriDataMobile"))));
+        }
+
+        /// <summary>An unsigned JWT of the claims.</summary>
+        static string Jwt(JObject claims)
+        {
+            return Base64Url(Encoding.UTF8.GetBytes("{\"alg\":\"none\",\"typ\":\"JWT\"}")) + "." + Base64Url(Encoding.UTF8.GetBytes(claims.ToString(Formatting.None))) + ".";
+        }
+
+        /// <summary>An unsigned JWT for a user of this server, valid for an hour and unique.</summary>
+        static string Jwt(HttpContext c, string audience, string subject = null)
+        {
+            var now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            return Jwt(new JObject
+            {
+                ["iss"] = c.Request.Scheme + "://" + c.Request.Host + c.Request.PathBase, ["sub"] = subject ?? AccountId.ToString(), ["aud"] = audience,
+                ["iat"] = now, ["exp"] = now + 3600, ["jti"] = Store.NewSecret(),
+            });
+        }
+
+        /// <summary>The signed-in user, as the data center's user service describes it.</summary>
+        static Task CurrentUser(HttpContext c)
+        {
+            if (!Authorized(c, "datacenter", "api", "tid")) return Text(c, 401, "Unauthorized");
+            var names = User.Split(' ', 2);
+            return Json(c, new { id = AccountId, uuid = new Guid(MD5.HashData(Encoding.UTF8.GetBytes(Email))).ToString(), firstName = names[0],
+                lastName = names.Length > 1 ? names[1] : "", email = Email, country = (string)null, contactId = AccountId.ToString() });
+        }
+
+        /// <summary>
+        /// The users the signed-in user may impersonate (the stored Users rows, {ID, Username,
+        /// FirstName, LastName, ContactID}) whose names hold the search text; only a server started
+        /// with --impersonator true lets its user impersonate.
+        /// </summary>
+        static Task ImpersonationUsers(HttpContext c)
+        {
+            if (!Authorized(c)) return Text(c, 401, "Unauthorized");
+            if (Options["impersonator"] != "true") return Text(c, 403, "The user may not impersonate.");
+            string search = c.Request.Query["search"];
+            var users = Db.All(Collections.Collection("Users")).Where(x => string.IsNullOrEmpty(search)
+                || new[] { "Username", "FirstName", "LastName" }.Any(n => ((string)x[n] ?? "").Contains(search, StringComparison.OrdinalIgnoreCase)));
+            return Json(c, new JArray(users.Select(x => new JObject { ["ID"] = x["ID"], ["Username"] = x["Username"], ["FirstName"] = x["FirstName"], ["LastName"] = x["LastName"], ["ContactID"] = x["ContactID"] })));
+        }
+
+        /// <summary>
+        /// A connected-farm token of the impersonated user, good for the token exchange
+        /// (Account/exchangetoken) and the organization list.
+        /// </summary>
+        static Task Impersonate(HttpContext c, string userId)
+        {
+            if (!Authorized(c)) return Text(c, 401, "Unauthorized");
+            if (Options["impersonator"] != "true") return Text(c, 403, "The user may not impersonate.");
+            var user = Db.All(Collections.Collection("Users")).FirstOrDefault(x => (string)x["ID"] == userId);
+            if (user == null) return Text(c, 404, "No user " + userId);
+            var token = Db.Issue("tid", userId, Jwt(c, "AgriDataMobile", userId));
+            return Json(c, new { PrimaryOrgID = OrgId.ToString(), ExternalOrgIdentifier = OrgId.ToString(), Access_Token = token, BrandName = "brimetoag", ResultCode = "Ok" });
+        }
+
+        /// <summary>The organization's details as the app saves them; its name is the one served from then on.</summary>
+        static async Task UpdateOrganization(HttpContext c, string orgId)
+        {
+            if (!Authorized(c, "datacenter", "api")) { await Text(c, 401, "Unauthorized"); return; }
+            if (orgId != OrgId.ToString()) { await Text(c, 404, "Unknown organization " + orgId); return; }
+            var details = JsonText.ParseObject(await Body(c)) ?? new JObject();
+            if (!string.IsNullOrEmpty((string)details["name"])) Db.SetMeta("org-name", (string)details["name"]);
+            Db.SetMeta("org-details", details.ToString(Formatting.None));
+            await Json(c, details);
+        }
+
+        /// <summary>A device's push registration for notification types, kept per account; DELETE removes the account's registrations of that device token.</summary>
+        static async Task NotificationRegistrations(HttpContext c)
+        {
+            if (!Authorized(c)) { await Text(c, 401, "Unauthorized"); return; }
+            var collection = Collections.Collection("NotificationRegistrations");
+            if (c.Request.Method == "POST")
+            {
+                var registration = JsonText.ParseObject(await Body(c)) ?? new JObject();
+                if (string.IsNullOrEmpty((string)registration["deviceToken"])) { await Text(c, 400, "deviceToken is required"); return; }
+                registration["accountId"] = AccountId;
+                await Json(c, Db.Put(collection, registration));
+                return;
+            }
+            var q = c.Request.Query;
+            var removed = 0;
+            foreach (var row in Db.All(collection).Where(x => (string)x["deviceToken"] == q["deviceToken"] && (string)x["deviceType"] == q["deviceType"]
+                && (string)x["applicationName"] == q["applicationName"] && x.Value<int?>("accountId") == AccountId))
+            {
+                if (Db.Delete(collection, Guid.Parse((string)row["sys_row_id"]))) removed++;
+            }
+            await Json(c, new { removed });
+        }
+
+        /// <summary>
+        /// Where a log upload goes: a storage key under logs/{applicationId}/ and temporary
+        /// credentials issued for it; the request is kept. Served without sign-in, as the app asks.
+        /// </summary>
+        static async Task LogStorage(HttpContext c)
+        {
+            var device = JsonText.ParseObject(await Body(c)) ?? new JObject();
+            var applicationId = (string)device["applicationId"];
+            if (string.IsNullOrEmpty(applicationId) || applicationId.IndexOfAny(new[] { '/', '\\' }) >= 0) { await Text(c, 400, "applicationId is required"); return; }
+            var fileId = Guid.NewGuid().ToString();
+            var info = new JObject
+            {
+                ["FileID"] = fileId, ["StorageKey"] = "logs/" + applicationId + "/" + fileId + ".zip", ["EndpointName"] = "USEast1", ["Region"] = "us-east-1",
+                ["BucketName"] = "syncserver-logs", ["Expiration"] = DateTime.UtcNow.AddHours(1).ToString("o"),
+                ["SecretAccessKey"] = Store.NewSecret(), ["SessionToken"] = Db.Issue("storage", fileId), ["AccessKey"] = Db.Issue("storage", fileId),
+            };
+            device["FileID"] = fileId;
+            device["StorageKey"] = info["StorageKey"];
+            Db.Put(Collections.Collection("LogStorageRequests"), device);
+            await Json(c, info);
+        }
+
+        /// <summary>The account's request to be deleted, kept for the service's staff.</summary>
+        static async Task AccountDeleteRequest(HttpContext c)
+        {
+            if (!Authorized(c)) { await Text(c, 401, "Unauthorized"); return; }
+            var request = Db.Put(Collections.Collection("AccountDeleteRequests"), new JObject
+            {
+                ["accountId"] = AccountId, ["email"] = Email, ["permanent"] = c.Request.Query["permanent"] == "true", ["requestedUtc"] = DateTime.UtcNow.ToString("o"),
+            });
+            await Json(c, request);
+        }
+
+        /// <summary>
+        /// Starts the farm's new crop year from the import year: the farm's crop plan and the
+        /// field details of that year (of the fieldIds given, else all) are copied to the new year
+        /// where it has none yet; the app downloads them on its next sync.
+        /// </summary>
+        static async Task NewCropYear(HttpContext c, int farmId)
+        {
+            if (!Authorized(c)) { await Text(c, 401, "Unauthorized"); return; }
+            if (!FarmAccess().Any(x => x.FrmId == farmId)) { await Text(c, 403, "The account has no access to farm " + farmId + "."); return; }
+            var request = JsonText.ParseObject(await Body(c)) ?? new JObject();
+            int from = request.Value<int>("importCropYear"), to = request.Value<int>("newCropYear");
+            var fieldIds = (request["fieldIds"] as JArray)?.Select(x => x.Value<int>()).ToList() ?? new List<int>();
+            if (to <= from) { await Text(c, 400, "newCropYear must follow importCropYear"); return; }
+            string plans = Collections.Collection("StrategicCropPlan"), details = Collections.Collection("FieldDetail");
+            var plan = Db.All(plans).FirstOrDefault(x => x.Value<int?>("scp_frm_id") == farmId && x.Value<int?>("scp_year") == to);
+            if (plan == null)
+            {
+                plan = (JObject)(Db.All(plans).FirstOrDefault(x => x.Value<int?>("scp_frm_id") == farmId && x.Value<int?>("scp_year") == from)?.DeepClone() ?? new JObject { ["scp_frm_id"] = farmId });
+                plan["sys_row_id"] = Guid.NewGuid().ToString();
+                plan["scp_id"] = Db.NextKeyOf(plans, "scp_id");
+                plan["scp_year"] = to;
+                plan = Db.Put(plans, plan);
+            }
+            var copied = 0;
+            var existing = Db.All(details).Where(x => x.Value<int?>("fld_frm_id") == farmId && x.Value<int?>("fld_crop_year") == to).Select(x => x.Value<int>("fld_id")).ToHashSet();
+            foreach (var field in Db.All(details).Where(x => x.Value<int?>("fld_frm_id") == farmId && x.Value<int?>("fld_crop_year") == from
+                && (fieldIds.Count == 0 || fieldIds.Contains(x.Value<int>("fld_id"))) && !existing.Contains(x.Value<int>("fld_id"))))
+            {
+                var copy = (JObject)field.DeepClone();
+                copy["sys_row_id"] = Guid.NewGuid().ToString();
+                copy["fld_crop_year"] = to;
+                copy["fld_scp_id"] = plan["scp_id"];
+                Db.Put(details, copy);
+                copied++;
+            }
+            await Json(c, new { farmId, importCropYear = from, newCropYear = to, fields = copied });
+        }
+
+        /// <summary>
+        /// An equipment activity's details (extent, sensors, sessions): the stored
+        /// EquipmentActivities row whose "id" is the activity.
+        /// </summary>
+        static Task EquipmentActivity(HttpContext c, string id)
+        {
+            if (!Authorized(c)) return Text(c, 401, "Unauthorized");
+            var row = Db.All(Collections.Collection("EquipmentActivities")).FirstOrDefault(x => string.Equals((string)x["id"], id, StringComparison.OrdinalIgnoreCase));
+            return row == null ? Text(c, 404, "No equipment activity " + id) : Json(c, row);
+        }
+
+        /// <summary>
+        /// The choices of an equipment-activity filter: the stored EquipmentActivityFilters row of
+        /// that FilterType ({GroupNames, Options, ...}), else none.
+        /// </summary>
+        static Task EquipmentActivityFilter(HttpContext c, string filterType)
+        {
+            if (!Authorized(c)) return Text(c, 401, "Unauthorized");
+            var row = Db.All(Collections.Collection("EquipmentActivityFilters")).FirstOrDefault(x => string.Equals((string)x["FilterType"], filterType, StringComparison.OrdinalIgnoreCase));
+            return Json(c, row ?? new JObject { ["FilterType"] = filterType });
+        }
+
+        /// <summary>A notification the app triggers, kept with its type name.</summary>
+        static async Task TriggerNotification(HttpContext c, string typeName)
+        {
+            if (!Authorized(c)) { await Text(c, 401, "Unauthorized"); return; }
+            var notification = JsonText.ParseObject(await Body(c));
+            if (notification == null) { await Json(c, new { IsSuccess = false, ErrorMessage = "JSON object expected" }, 400); return; }
+            notification["notification_type"] = typeName;
+            Db.Put(Collections.Collection("NotificationMessages"), notification);
+            await Json(c, new { IsSuccess = true, ErrorMessage = (string)null });
+        }
+
+        /// <summary>A contact's picture, kept where GET ContactImage/{farm}/{id} serves it.</summary>
+        static async Task UploadContactImage(HttpContext c, Match m)
+        {
+            if (!Authorized(c)) { await Text(c, 401, "Unauthorized"); return; }
+            if (!c.Request.HasFormContentType) { await Text(c, 400, "multipart/form-data expected"); return; }
+            var file = (await c.Request.ReadFormAsync()).Files.GetFile("file");
+            if (file == null) { await Text(c, 400, "part 'file' missing"); return; }
+            Directory.CreateDirectory(FilePath("ContactImage", m.Groups[1].Value));
+            using (var target = File.Create(FilePath("ContactImage", m.Groups[1].Value, m.Groups[2].Value)))
+                await file.CopyToAsync(target);
+            c.Response.StatusCode = 201;
         }
 
         // ---- device identity ----
