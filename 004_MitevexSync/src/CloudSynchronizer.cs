@@ -64,12 +64,12 @@ namespace Mitevex.Sync
             }
         }
 
-        /// <summary>Sets up the sync tables when needed, then downloads every table of the group.</summary>
+        /// <summary>Sets up the registered tables when needed, then downloads every table of the group.</summary>
         public async Task<SyncResult> InitializeDatabaseAsync(string token, IProgress<int> progress = null, SyncTableGroup tableGroup = SyncTableGroup.All)
         {
             try
             {
-                DatabaseInitializer.CheckInitialize(_db, new Type[0]);
+                DatabaseInitializer.CheckInitialize(_db, Tables.Types);
                 using (var client = CreateSyncClient(token))
                 {
                     return await new DatabaseSynchronizer(_db, client, tableGroup).InitializeAsync(progress);

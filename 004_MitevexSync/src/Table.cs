@@ -183,6 +183,12 @@ namespace Mitevex.Sync
             }
         }
 
+        /// <summary>The model types of the registered tables (the company database's synced tables).</summary>
+        public static List<Type> Types
+        {
+            get { lock (_tables) return new List<Type>(_tables.Keys); }
+        }
+
         /// <summary>The registered table of T; throws when TablesInitializer has not registered it.</summary>
         public static Table<T> Table<T>() where T : IDataModel
         {
