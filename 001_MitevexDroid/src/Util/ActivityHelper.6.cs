@@ -10,7 +10,6 @@ using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities;
 using Mitevex.Droid.MitevexLocationService;
 using Mitevex.Droid.AutoSync;
-using Android.AccessibilityServices;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;

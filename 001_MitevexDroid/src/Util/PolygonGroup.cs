@@ -15,7 +15,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using Android.Views;
-using Java.Util.Functions;
 using Android.Gms.Maps.Utils;
 using Android.App;
 
