@@ -1875,6 +1875,7 @@ namespace Mitevex.Droid
             public const int lvContactList = 0x7f0909a6;
             public const int lvCropInputDetails = 0x7f090c37;
             public const int lvCropInputSummaries = 0x7f090c38;
+            public const int lvCropInputSummaryList = 0x7f091415;
             public const int lvDisplayTMIngrediants = 0x7f090a3b;
             public const int lvDisplayTankMix = 0x7f090a3a;
             public const int lvDoneSessionList = 0x7f090a5a;
@@ -2478,6 +2479,7 @@ namespace Mitevex.Droid
             public const int tvCoverageDate = 0x7f0910ee;
             public const int tvCoverageName = 0x7f0910ed;
             public const int tvCreationDate = 0x7f090beb;
+            public const int tvCropInputSummaryListEmpty = 0x7f091416;
             public const int tvDate = 0x7f090dc2;
             public const int tvDescription = 0x7f090ddc;
             public const int tvDisplayTankMixTitle = 0x7f090a4c;
@@ -3319,6 +3321,7 @@ namespace Mitevex.Droid
             public const int CropContractLayout = 0x7f0c0043;
             public const int CropCountTotalLayout = 0x7f0c0044;
             public const int CropInputSummary = 0x7f0c0045;
+            public const int CropInputSummaryList = 0x7f0c01de;
             public const int CropInputSummaryV2 = 0x7f0c0046;
             public const int CropListsSummaryHolder = 0x7f0c0047;
             public const int cropzone_item_child = 0x7f0c0048;
@@ -4325,7 +4328,10 @@ namespace Mitevex.Droid
             public const int cropData = 0x7f0e0239;
             public const int cropDescTitle = 0x7f0e023a;
             public const int cropIdNotValid = 0x7f0e023b;
+            public const int cropInputFertilizers = 0x7f0e0b26;
             public const int cropInputList = 0x7f0e023c;
+            public const int cropInputPesticides = 0x7f0e0b27;
+            public const int cropInputSeeds = 0x7f0e0b28;
             public const int cropNameRequiredError_Message = 0x7f0e023d;
             public const int cropOperation = 0x7f0e023e;
             public const int cropStage = 0x7f0e023f;

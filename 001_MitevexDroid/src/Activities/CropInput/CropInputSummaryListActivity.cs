@@ -1,0 +1,90 @@
+using System.Collections.Generic;
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using Mitevex.Core.ViewModel;
+using Mitevex.Droid.Activities.Adaptors;
+using Mitevex.Droid.Util;
+
+namespace Mitevex.Droid.Activities.CropInput
+{
+    /// <summary>
+    /// The crop inputs of one kind (ViewModelBag.FarmExpenseTypeId: 1 fertilizer, 2 seed, 3
+    /// pesticide) bought for the farm in the crop year, one row per product with its totals. A tap
+    /// opens the product's purchases (CropInputSubListActivity, ViewModelBag.FarmExpenseProductId).
+    /// </summary>
+    [Activity(Label = "@string/cropInputList", ParentActivity = typeof(CropInputSummaryActivity), ConfigurationChanges = ConfigChanges.FontScale | ConfigChanges.ScreenSize)]
+    public class CropInputSummaryListActivity : MitevexActivity
+    {
+        private ListView lvSummaries;
+        private TextView tvEmpty;
+        private List<FarmExpenseSummaryViewModel> summaries = new List<FarmExpenseSummaryViewModel>();
+
+        public override void FindViews()
+        {
+            view = ActivityHelper.PerformDefaultActivityFunctions(this, Resource.Layout.CropInputSummaryList);
+            lvSummaries = ActivityHelper.HookUpListView(view, Summary_ItemClick, null, Resource.Id.lvCropInputSummaryList);
+            tvEmpty = view.FindViewById<TextView>(Resource.Id.tvCropInputSummaryListEmpty);
+            listView = lvSummaries;
+        }
+
+        public override void GetData()
+        {
+            switch (ViewModelBag.FarmExpenseTypeId)
+            {
+                case 1:
+                    Title = GetString(Resource.String.cropInputFertilizers);
+                    summaries = FarmExpenseSummaryViewModel.GetFertilizerSummaries(ViewModelBag.FarmMasterId, ViewModelBag.CropYear);
+                    break;
+                case 2:
+                    Title = GetString(Resource.String.cropInputSeeds);
+                    summaries = FarmExpenseSummaryViewModel.GetSeedSummaries(ViewModelBag.FarmMasterId, ViewModelBag.CropYear);
+                    break;
+                case 3:
+                    Title = GetString(Resource.String.cropInputPesticides);
+                    summaries = FarmExpenseSummaryViewModel.GetPesticideSummaries(ViewModelBag.FarmMasterId, ViewModelBag.CropYear);
+                    break;
+            }
+            summaries = summaries ?? new List<FarmExpenseSummaryViewModel>();
+        }
+
+        public override void GetRefreshableData()
+        {
+            GetData();
+        }
+
+        public override void Bind()
+        {
+            lvSummaries.Adapter = new CropInputSummaryAdaptor(this, summaries, null, false);
+            tvEmpty.Visibility = summaries.Count == 0 ? ViewStates.Visible : ViewStates.Gone;
+        }
+
+        public override void ReBind()
+        {
+            Bind();
+        }
+
+        public override void Refresh()
+        {
+        }
+
+        private void Summary_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
+        {
+            ViewModelBag.FarmExpenseProductId = summaries[e.Position].ProductId;
+            StartActivity(new Intent(this, typeof(CropInputSubListActivity)));
+        }
+
+        public override bool OnOptionsItemSelected(IMenuItem item)
+        {
+            if (item.ItemId == Android.Resource.Id.Home)
+            {
+                OnBackPressed();
+                return true;
+            }
+            return base.OnOptionsItemSelected(item);
+        }
+    }
+}
