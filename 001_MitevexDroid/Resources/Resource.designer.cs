@@ -1048,6 +1048,7 @@ namespace Mitevex.Droid
             public const int elvClientList = 0x7f0913d4;
             public const int elvFieldList = 0x7f0913cd;
             public const int elvFieldOperatorsList = 0x7f0913eb;
+            public const int elvSubOperationList = 0x7f091417;
             public const int emailReport = 0x7f091379;
             public const int entryMenu = 0x7f091351;
             public const int equipmentActivityFilterExpListView = 0x7f091019;
@@ -1391,6 +1392,7 @@ namespace Mitevex.Droid
             public const int ivClear = 0x7f0902c4;
             public const int ivClientFileImage = 0x7f0912c3;
             public const int ivCondition = 0x7f090d62;
+            public const int ivContactDetailMessage = 0x7f091418;
             public const int ivContactPic = 0x7f090baf;
             public const int ivContactRoundPic = 0x7f0912af;
             public const int ivContactRoundStatus = 0x7f090cf9;
@@ -1884,6 +1886,7 @@ namespace Mitevex.Droid
             public const int lvFarms = 0x7f090d49;
             public const int lvFertlizer = 0x7f090f17;
             public const int lvFieldEquipmentsList = 0x7f0913f0;
+            public const int lvFieldGuidanceLinesDetail = 0x7f091419;
             public const int lvFieldIrrigationList = 0x7f0913d9;
             public const int lvFieldOtherExpensesList = 0x7f0913da;
             public const int lvFields = 0x7f090a38;
@@ -1957,6 +1960,7 @@ namespace Mitevex.Droid
             public const int menu_check = 0x7f0913ab;
             public const int menu_client_list_retired = 0x7f0913d5;
             public const int menu_complete = 0x7f091356;
+            public const int menu_contact_detail_edit = 0x7f09141a;
             public const int menu_custom_save = 0x7f0913a4;
             public const int menu_custom_undo = 0x7f0913a5;
             public const int menu_delete = 0x7f091355;
@@ -2474,6 +2478,12 @@ namespace Mitevex.Droid
             public const int tvClientTitle = 0x7f0912c6;
             public const int tvComment = 0x7f090ddb;
             public const int tvComments = 0x7f090c1b;
+            public const int tvContactDetailCellPhone = 0x7f09141b;
+            public const int tvContactDetailEmail = 0x7f09141c;
+            public const int tvContactDetailHomePhone = 0x7f09141d;
+            public const int tvContactDetailName = 0x7f09141e;
+            public const int tvContactDetailRelationship = 0x7f09141f;
+            public const int tvContactDetailWorkPhone = 0x7f091420;
             public const int tvCostAreaUnit = 0x7f090ddf;
             public const int tvCostUnit = 0x7f090dde;
             public const int tvCoverageDate = 0x7f0910ee;
@@ -2500,6 +2510,7 @@ namespace Mitevex.Droid
             public const int tvFieldEquipmentsVehicleCurrency = 0x7f0913f3;
             public const int tvFieldEquipmentsVehicleName = 0x7f0913f4;
             public const int tvFieldError = 0x7f0909a4;
+            public const int tvFieldGuidanceLinesDetailEmpty = 0x7f091421;
             public const int tvFieldIrrigationListEmpty = 0x7f0913e2;
             public const int tvFieldListEmpty = 0x7f0913d3;
             public const int tvFieldOperatorsListEmpty = 0x7f0913f5;
@@ -3294,6 +3305,7 @@ namespace Mitevex.Droid
             public const int ClientList = 0x7f0c01c8;
             public const int ClientListGroup = 0x7f0c01c9;
             public const int CommodityItem = 0x7f0c002a;
+            public const int ContactDetail = 0x7f0c01df;
             public const int ContactEditLayout = 0x7f0c002b;
             public const int ContactsViewListLayout = 0x7f0c002c;
             public const int content_pager_list = 0x7f0c002d;
@@ -3417,6 +3429,7 @@ namespace Mitevex.Droid
             public const int FieldEquipmentsList = 0x7f0c01d0;
             public const int FieldEquipmentsVehicleDetail = 0x7f0c01d1;
             public const int FieldGuidanceLines = 0x7f0c009a;
+            public const int FieldGuidanceLinesDetail = 0x7f0c01e0;
             public const int FieldGuidanceLinesList = 0x7f0c009b;
             public const int FieldHarvestDetails = 0x7f0c009c;
             public const int FieldInformation = 0x7f0c009d;
@@ -3603,6 +3616,7 @@ namespace Mitevex.Droid
             public const int StorageEvaluationList = 0x7f0c0144;
             public const int SubOperationChildItem = 0x7f0c0145;
             public const int SubOperationGroupItem = 0x7f0c0146;
+            public const int SubOperationList = 0x7f0c01e1;
             public const int tank_mix_list = 0x7f0c0147;
             public const int tankmix_header = 0x7f0c0148;
             public const int tankmix_material_single_item = 0x7f0c0149;
@@ -3657,6 +3671,7 @@ namespace Mitevex.Droid
             public const int common_menu_save = 0x7f0d000c;
             public const int confirm_select_all_menu = 0x7f0d000d;
             public const int ConfirmCheckMenu = 0x7f0d000e;
+            public const int contact_detail_menu = 0x7f0d0061;
             public const int crm_details_menu = 0x7f0d000f;
             public const int crop_product_menu = 0x7f0d0010;
             public const int crop_protection_app_product_menu = 0x7f0d0011;
@@ -4283,6 +4298,8 @@ namespace Mitevex.Droid
             public const int confirm_pending_sync_request_email_link = 0x7f0e020c;
             public const int confirm_text_request_email_link = 0x7f0e020d;
             public const int contactDetail = 0x7f0e020e;
+            public const int contactDetailEdit = 0x7f0e0b29;
+            public const int contactDetailSendEmail = 0x7f0e0b2a;
             public const int contactKeyNumber = 0x7f0e020f;
             public const int contigus = 0x7f0e0210;
             public const int continueOn = 0x7f0e0211;
@@ -4511,6 +4528,7 @@ namespace Mitevex.Droid
             public const int fieldDetailsTitle = 0x7f0e0b07;
             public const int fieldEquipmentsListTitle = 0x7f0e0b20;
             public const int fieldEquipmentsVehicleTitle = 0x7f0e0b21;
+            public const int fieldGuidanceLinesTitle = 0x7f0e0b2b;
             public const int fieldInfoTitle = 0x7f0e02e0;
             public const int fieldIrrigationAddIrrigation = 0x7f0e0b1c;
             public const int fieldIrrigationAddRain = 0x7f0e0b1d;

@@ -8,16 +8,6 @@ using Android.Widget;
 namespace Mitevex.Droid.Controls
 {
     /// <summary>
-    /// The adapter of a DraggableListView: the row being dragged (hidden while it moves) and the
-    /// swap of two rows.
-    /// </summary>
-    public interface IDraggableListAdapter
-    {
-        int mMobileCellPosition { get; set; }
-        void SwapItems(int indexOne, int indexTwo);
-    }
-
-    /// <summary>
     /// A list whose rows are reordered by a long press and a drag: while the finger moves over
     /// another row, the dragged row swaps places with it (IDraggableListAdapter.SwapItems).
     /// </summary>
