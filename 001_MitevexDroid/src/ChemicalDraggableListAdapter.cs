@@ -10,7 +10,6 @@ using Android.Graphics.Drawables;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using Android.Views;
-using AndroidX.Legacy.Widget;
 using View = Android.Views.View;
 using AndroidX.Core.Content;
 using Mitevex.Droid.Util;

@@ -11,7 +11,6 @@ using Android.Content.PM;
 using Android.Gms.Maps;
 using Android.Gms.Maps.Model;
 using Android.Graphics;
-using Android.Icu.Text;
 using Android.OS;
 using Android.Util;
 using Android.Views;

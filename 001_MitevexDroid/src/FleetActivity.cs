@@ -1,4 +1,5 @@
 using Android.App;
+using AndroidX.Fragment.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.OS;

@@ -2,7 +2,6 @@ using Mitevex.Core.TileServer;
 using Android.Gms.Maps.Model;
 using Java.IO;
 using Java.Net;
-using Java.Nio;
 
 namespace Mitevex.Droid
 {

@@ -25,7 +25,6 @@ using AndroidX.Core.Content;
 using AndroidX.Fragment.App;
 using AndroidX.Core.App;
 using System.IO;
-using Android.GoogleMaps.Utilities;
 using Mitevex.Sync.Models;
 using Newtonsoft.Json;
 using Color = Android.Graphics.Color;

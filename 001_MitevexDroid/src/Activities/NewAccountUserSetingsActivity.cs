@@ -14,7 +14,6 @@ using Android.Content.Res;
 using Mitevex.Core.DataModel;
 using Mitevex.Sync;
 using System.Threading.Tasks;
-using Android.Preferences;
 using Mitevex.Core.ViewModel;
 using Console = System.Diagnostics.Debug;
 using Activity = Android.App.Activity;

@@ -11,7 +11,6 @@ using Android.Graphics;
 using Java.Security;
 using Java.Util;
 using Android.Hardware;
-using Android.Nfc;
 using Android.Content.Res;
 using ZXing;
 using PCLStorage;

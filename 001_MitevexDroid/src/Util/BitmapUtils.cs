@@ -26,7 +26,6 @@ using System.Net;
 using Braverix.CoreUi;
 using AndroidX.Core.Widget;
 using Android.Net;
-using Java.Nio.FileNio;
 
 namespace Mitevex.Droid.Util
 {

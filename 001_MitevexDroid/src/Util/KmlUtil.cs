@@ -18,6 +18,7 @@ using GeoAPI.Geometries;
 using NetTopologySuite.Algorithm;
 using System.Diagnostics;
 using Android.App;
+using Activity = Android.App.Activity;
 
 namespace Mitevex.Droid.Util
 {

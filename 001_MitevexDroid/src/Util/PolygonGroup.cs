@@ -15,9 +15,9 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using Android.Views;
-using Java.Util.Functions;
 using Android.Gms.Maps.Utils;
 using Android.App;
+using Activity = Android.App.Activity;
 
 namespace Mitevex.Droid.Util {
     public class PolygonGroup {

@@ -16,7 +16,6 @@ using Android.OS;
 using Mitevex.Core;
 using AndroidX.Core.Content;
 using AndroidX.RecyclerView.Widget;
-using Javax.Xml.Transform;
 
 namespace Mitevex.Droid.Activities.Adaptors
 {

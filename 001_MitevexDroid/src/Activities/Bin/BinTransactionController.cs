@@ -9,7 +9,6 @@ using Android.App;
 using Android.Graphics;
 using Android.Net;
 using Android.OS;
-using Android.Preferences;
 using Android.Util;
 using Android.Views;
 using Android.Widget;

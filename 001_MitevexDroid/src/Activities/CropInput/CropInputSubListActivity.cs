@@ -12,7 +12,6 @@ using Mitevex.Core;
 using Mitevex.Core.ViewModel;
 using AlertDialog = Android.App.AlertDialog;
 using Mitevex.Droid.Util;
-using Android.Preferences;
 using Braverix.CoreUi;
 
 namespace Mitevex.Droid.Activities.CropInput

@@ -13,7 +13,6 @@ using AndroidX.ViewPager.Widget;
 using Mitevex.Droid.Util;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
-using Android.Preferences;
 using Android.Text;
 using Android.Graphics;
 

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Linq;
 using Mitevex.Core;
 using Android.App;
+using Activity = Android.App.Activity;
 using Android.Content;
 using Android.OS;
 using Android.Text;

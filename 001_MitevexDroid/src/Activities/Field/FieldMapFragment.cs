@@ -15,7 +15,6 @@ using Android.Content.PM;
 using Mitevex.Droid.Util;
 using Mitevex.Core.DataModel;
 using Android.Graphics;
-using Java.Util.Concurrent;
 using Environment = global::System.Environment;
 using System.Collections.Concurrent;
 using Android.Content.Res;

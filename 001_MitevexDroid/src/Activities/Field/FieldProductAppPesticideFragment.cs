@@ -13,7 +13,6 @@ using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.GenericDialogs;
 using Mitevex.Droid.Util;
-using Org.Json;
 using Braverix.CoreUi;
 using ILogger = Mitevex.Core.ILogger;
 

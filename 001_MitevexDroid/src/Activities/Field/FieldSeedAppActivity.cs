@@ -22,7 +22,6 @@ using Mitevex.Droid.Validation;
 using Android.Graphics.Drawables;
 using Android.Animation;
 using Android.Graphics;
-using Android.Preferences;
 using Braverix.CoreUi;
 
 namespace Mitevex.Droid.Activities.Field

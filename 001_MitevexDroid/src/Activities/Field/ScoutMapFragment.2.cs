@@ -25,7 +25,6 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.Core.App;
 using Java.Util;
-using Java.Math;
 using Android.Gms.Maps.Utils.Clustering.View;
 using AndroidX.RecyclerView.Widget;
 using Newtonsoft.Json.Linq;

@@ -31,7 +31,6 @@ using Android.Runtime;
 using LinkOS.Plugin.Abstractions;
 using Android.Views;
 using Android.Graphics.Drawables;
-using Android.App.Assist;
 using LinkOS.Plugin;
 using Android.Media;
 using Java.Util;

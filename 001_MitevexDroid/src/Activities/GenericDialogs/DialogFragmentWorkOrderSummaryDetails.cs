@@ -20,7 +20,6 @@ using Android.Locations;
 using Android.Runtime;
 using Android.Graphics;
 using Android.Graphics.Drawables;
-using AndroidX.Legacy.Widget;
 using AndroidX.DrawerLayout.Widget;
 using System.Timers;
 using System.Linq.Expressions;

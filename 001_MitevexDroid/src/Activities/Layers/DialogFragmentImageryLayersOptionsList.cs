@@ -5,6 +5,7 @@ using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
 using Android.App;
+using AndroidX.Fragment.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;

@@ -16,7 +16,6 @@ using Mitevex.Core.TileServer;
 using Android.Net;
 using System.Threading.Tasks;
 using Mitevex.Sync;
-using Android.Graphics.Fonts;
 using Braverix.CoreUi;
 using Mitevex.Droid.Util;
 using Mitevex.Core.ViewModel.ManagementZones;

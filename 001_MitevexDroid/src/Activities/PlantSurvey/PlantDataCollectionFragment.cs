@@ -10,7 +10,6 @@ using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Util;
 using Braverix.CoreUi;
 using Android.Content;
-using Android.Preferences;
 using String = Java.Lang.String;
 
 
