@@ -115,11 +115,13 @@ namespace Mitevex.Core.ViewModel
         TankMix,
         Water,
         None,
+        Pesticide = Chemical,
     }
     public enum SeedListSortBy
     {
         Date,
-        SeedOrder
+        SeedOrder,
+        TYPE = SeedOrder
     }
     public enum FilterGroupType
     {

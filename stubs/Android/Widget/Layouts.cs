@@ -44,6 +44,7 @@ namespace Android.Widget
         public LinearLayout(Context context) : base(context) { }
         public LinearLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public LinearLayout(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs) { }
+        public LinearLayout(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base(context, attrs) { }
         protected LinearLayout(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public Orientation Orientation { get; set; } = Orientation.Horizontal;
         public float WeightSum { get; set; }
@@ -119,7 +120,20 @@ namespace Android.Widget
     public class GridLayout : ViewGroup
     {
         public GridLayout(Context context) : base(context) { }
+        protected GridLayout(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public GridLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
+        public GridLayout(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs) { }
+        public new class LayoutParams : MarginLayoutParams
+        {
+            public LayoutParams() : base(WrapContent, WrapContent) { }
+            public LayoutParams(Spec rowSpec, Spec columnSpec) : base(WrapContent, WrapContent) { RowSpec = rowSpec; ColumnSpec = columnSpec; }
+            public LayoutParams(ViewGroup.LayoutParams p) : base(p) { }
+            public Spec RowSpec { get; set; } = new Spec();
+            public Spec ColumnSpec { get; set; } = new Spec();
+        }
+        public class Spec : Java.Lang.Object { public int Start { get; set; } public int Span { get; set; } = 1; }
+        public static Spec InvokeSpec(int start) => new Spec { Start = start };
+        public static Spec InvokeSpec(int start, int size) => new Spec { Start = start, Span = size };
         public int ColumnCount { get; set; }
         public int RowCount { get; set; }
     }
@@ -127,6 +141,7 @@ namespace Android.Widget
     public class TableLayout : LinearLayout
     {
         public TableLayout(Context context) : base(context) { Orientation = Orientation.Vertical; }
+        protected TableLayout(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public TableLayout(Context context, IAttributeSet attrs) : base(context, attrs) { Orientation = Orientation.Vertical; }
         public void SetColumnStretchable(int column, bool stretch) { }
         public bool StretchAllColumns { get; set; }
@@ -135,12 +150,14 @@ namespace Android.Widget
     public class TableRow : LinearLayout
     {
         public TableRow(Context context) : base(context) { }
+        protected TableRow(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public TableRow(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public class Space : View
     {
         public Space(Context context) : base(context) { }
+        protected Space(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public Space(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
@@ -183,11 +200,13 @@ namespace Android.Widget
     public class DatePicker : FrameLayout
     {
         public DatePicker(Context context) : base(context) { var n = DateTime.Now; UpdateDate(n.Year, n.Month - 1, n.Day); }
+        protected DatePicker(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public DatePicker(Context context, IAttributeSet attrs) : this(context) { }
         public int Year { get; private set; }
         public int Month { get; private set; }
         public int DayOfMonth { get; private set; }
         public DateTime DateTime { get => new DateTime(Year, Month + 1, DayOfMonth); set => UpdateDate(value.Year, value.Month - 1, value.Day); }
+        public void UpdateDate(DateTime date) => UpdateDate(date.Year, date.Month - 1, date.Day);
         public long MinDate { get; set; }
         public long MaxDate { get; set; }
         public bool CalendarViewShown { get; set; }
@@ -207,6 +226,7 @@ namespace Android.Widget
     public class TimePicker : FrameLayout
     {
         public TimePicker(Context context) : base(context) { }
+        protected TimePicker(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public TimePicker(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public int Hour { get; set; }
         public int Minute { get; set; }
@@ -221,6 +241,7 @@ namespace Android.Widget
     {
         int value;
         public NumberPicker(Context context) : base(context) { }
+        protected NumberPicker(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public NumberPicker(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public int MinValue { get; set; }
         public int MaxValue { get; set; }
@@ -237,6 +258,7 @@ namespace Android.Widget
     public class SearchView : LinearLayout
     {
         public SearchView(Context context) : base(context) { }
+        protected SearchView(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public SearchView(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public string Query { get; private set; } = "";
         public string QueryHint { get; set; }
@@ -262,7 +284,8 @@ namespace Android.Widget
         readonly View anchor;
         IOnMenuItemClickListener listener;
         public PopupMenu(Context context, View anchor) { this.context = context; this.anchor = anchor; }
-        public PopupMenu(Context context, View anchor, GravityFlags gravity) : this(context, anchor) { }
+        public PopupMenu(Context context, View anchor, GravityFlags gravity) : this(context, anchor) { Gravity = gravity; }
+        public PopupMenu(Context context, View anchor, GravityFlags gravity, int popupStyleAttr, int popupStyleRes) : this(context, anchor) { Gravity = gravity; }
         public IMenu Menu { get; } = new MenuImpl();
         public MenuInflater MenuInflater => new MenuInflater(context);
         public void Inflate(int menuRes) => MenuInflater.Inflate(menuRes, Menu);
@@ -331,9 +354,63 @@ namespace Android.Widget
     public class ViewFlipper : FrameLayout
     {
         public ViewFlipper(Context context) : base(context) { }
+        protected ViewFlipper(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public ViewFlipper(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public int DisplayedChild { get; set; }
         public void ShowNext() { if (ChildCount > 0) DisplayedChild = (DisplayedChild + 1) % ChildCount; }
         public void ShowPrevious() { if (ChildCount > 0) DisplayedChild = (DisplayedChild + ChildCount - 1) % ChildCount; }
+    }
+}
+
+namespace Android.Widget
+{
+    /// <summary>Tabs: each tab's indicator and content (a view, or an activity started when the tab is picked).</summary>
+    public class TabHost : FrameLayout
+    {
+        readonly List<TabSpec> specs = new List<TabSpec>();
+        int current = -1;
+        public TabHost(Context context) : base(context) { }
+        public TabHost(Context context, IAttributeSet attrs) : base(context, attrs) { }
+        public TabWidget TabWidget { get; } = null;
+        public int CurrentTab { get => current; set => SetCurrentTab(value); }
+        public string CurrentTabTag => current >= 0 ? specs[current].Tag : null;
+        public event EventHandler<TabChangeEventArgs> TabChanged;
+        public TabSpec NewTabSpec(string tag) => new TabSpec(this, tag);
+        public void AddTab(TabSpec spec) { specs.Add(spec); if (current < 0) SetCurrentTab(0); }
+        public void Setup() { }
+        public void ClearAllTabs() { specs.Clear(); current = -1; }
+        public void SetCurrentTab(int index)
+        {
+            if (index < 0 || index >= specs.Count || index == current) return;
+            current = index;
+            var s = specs[index];
+            if (s.Intent != null) Context.StartActivity(s.Intent);
+            TabChanged?.Invoke(this, new TabChangeEventArgs(s.Tag));
+        }
+        public void SetCurrentTabByTag(string tag) => SetCurrentTab(specs.FindIndex(s => s.Tag == tag));
+        public class TabChangeEventArgs : EventArgs { public TabChangeEventArgs(string tabId) { TabId = tabId; } public string TabId { get; } }
+        public class TabSpec : Java.Lang.Object
+        {
+            readonly TabHost host;
+            internal TabSpec(TabHost h, string tag) { host = h; Tag = tag; }
+            public string Tag { get; }
+            public string Label { get; private set; }
+            internal Android.Content.Intent Intent { get; private set; }
+            internal View Content { get; private set; }
+            public TabSpec SetIndicator(string label) { Label = label; return this; }
+            public TabSpec SetIndicator(string label, Android.Graphics.Drawables.Drawable icon) { Label = label; return this; }
+            public TabSpec SetIndicator(View view) { return this; }
+            public TabSpec SetContent(Android.Content.Intent intent) { Intent = intent; return this; }
+            public TabSpec SetContent(int viewId) { Content = host.FindViewById(viewId); return this; }
+        }
+    }
+
+    public class TabWidget : LinearLayout
+    {
+        public TabWidget(Context context) : base(context) { }
+        public TabWidget(Context context, IAttributeSet attrs) : base(context, attrs) { }
+        public int TabCount => ChildCount;
+        public View GetChildTabViewAt(int index) => GetChildAt(index);
+        public bool StripEnabled { get; set; }
     }
 }
