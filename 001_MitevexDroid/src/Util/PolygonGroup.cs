@@ -17,6 +17,7 @@ using System.Linq;
 using Android.Views;
 using Android.Gms.Maps.Utils;
 using Android.App;
+using Activity = Android.App.Activity;
 
 namespace Mitevex.Droid.Util {
     public class PolygonGroup {
