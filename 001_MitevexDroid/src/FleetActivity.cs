@@ -1,4 +1,5 @@
 using Android.App;
+using AndroidX.Fragment.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.OS;
@@ -7,7 +8,6 @@ using Android.Views;
 using Android.Widget;
 using Xamarin.Forms;
 using APP = Xamarin.Forms.Application;
-using Nautiz.Core;
 using Mitevex.Droid.Activities;
 using Mitevex.Droid.Util;
 

@@ -9,11 +9,13 @@ using Android.Gms.Maps.Model;
 using Android.Content;
 using Android.OS;
 using Android.App;
+using Activity = Android.App.Activity;
 
 using Mitevex.Core.Util;
 using Newtonsoft.Json.Linq;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core;
+using Activity = Android.App.Activity;
 
 namespace Mitevex.Droid
 {

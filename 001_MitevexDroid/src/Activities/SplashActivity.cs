@@ -12,12 +12,14 @@ using Mitevex.Core.ViewModel;
 using Mitevex.Droid.DependencyServices;
 using Mitevex.Droid.Util;
 using Android.App;
+using Activity = Android.App.Activity;
 using Android.Content.PM;
 using Android.Net;
 using Android.Util;
 using AndroidX.Core.App;
 using Braverix.CoreUi;
 using Uri = Android.Net.Uri;
+using Activity = Android.App.Activity;
 
 namespace Mitevex.Droid.Activities
 {

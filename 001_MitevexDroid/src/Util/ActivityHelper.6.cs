@@ -10,8 +10,8 @@ using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities;
 using Mitevex.Droid.MitevexLocationService;
 using Mitevex.Droid.AutoSync;
-using Android.AccessibilityServices;
 using Android.App;
+using Activity = Android.App.Activity;
 using Android.Content;
 using Android.Content.PM;
 using Android.Graphics;
@@ -31,6 +31,8 @@ using PackageManager = Android.Content.PM.PackageManager;
 using Color = Android.Graphics.Color;
 using Rect = Android.Graphics.Rect;
 using SyncResult = Mitevex.Sync.SyncResult;
+using Activity = Android.App.Activity;
+using Location = Android.Locations.Location;
 
 namespace Mitevex.Droid.Util
 {

@@ -93,7 +93,12 @@ namespace Android.StandIn
                 if (next == null) break;
                 n++;
                 try { next(); }
-                catch (Exception ex) { Log.Add("Uncaught on UI thread: " + ex); UncaughtException?.Invoke(ex); }
+                catch (Exception ex)
+                {
+                    lock (Log) Log.Add("Uncaught on UI thread: " + ex);
+                    try { Android.Runtime.AndroidEnvironment.RaiseThrowable(ex); } catch (Exception) { }
+                    UncaughtException?.Invoke(ex);
+                }
             }
             return n;
         }
@@ -178,7 +183,7 @@ namespace Android.StandIn
             var type = intent.ComponentType;
             if (type == null || !typeof(Activity).IsAssignableFrom(type))
             {
-                lock (gate) OutgoingIntents.Add(intent);
+                lock (gate) { OutgoingIntents.Add(intent); pendingReplies[intent] = (from as Activity, requestCode); }
                 return;
             }
             var caller = from as Activity;
@@ -188,6 +193,11 @@ namespace Android.StandIn
         static void DoLaunch(Activity caller, Intent intent, Type type, int requestCode)
         {
             var flags = intent.Flags;
+            var attr = (ActivityAttribute)Attribute.GetCustomAttribute(type, typeof(ActivityAttribute));
+            // The manifest's launch mode acts as the matching intent flags (singleTop, singleTask brings the existing one forward).
+            if (attr != null && attr.LaunchMode == Android.Content.PM.LaunchMode.SingleTop) flags |= ActivityFlags.SingleTop;
+            if (attr != null && (attr.LaunchMode == Android.Content.PM.LaunchMode.SingleTask || attr.LaunchMode == Android.Content.PM.LaunchMode.SingleInstance)
+                && Activities.Any(a => a.GetType() == type && !a.destroyed)) flags |= ActivityFlags.ClearTop | ActivityFlags.SingleTop;
             if ((flags & ActivityFlags.ClearTask) != 0)
             {
                 foreach (var a in Activities.ToList()) a.Finish();
@@ -217,8 +227,59 @@ namespace Android.StandIn
             activity.CallCreate();
             if (activity.IsFinishing) { DrainFinishing(); if (below != null && !below.IsFinishing && TopActivity == below) below.CallStartResume(); return; }
             activity.CallStartResume();
-            if (below != null && below != TopActivity) below.CallStop();
+            if (below != null && below != TopActivity)
+            {
+                below.CallStop();
+                // A no-history activity leaves the stack once another is on top of it.
+                var belowAttr = (ActivityAttribute)Attribute.GetCustomAttribute(below.GetType(), typeof(ActivityAttribute));
+                if ((belowAttr != null && belowAttr.NoHistory) || (below.Intent != null && (below.Intent.Flags & ActivityFlags.NoHistory) != 0)) below.Finish();
+            }
             DrainFinishing();
+        }
+
+        static readonly Dictionary<Intent, (Activity caller, int requestCode)> pendingReplies = new Dictionary<Intent, (Activity, int)>();
+
+        /// <summary>Answers an intent that left the app (a picked picture, a taken photo, a chosen file): the
+        /// activity that started it for a result gets OnActivityResult with the host's result and data.</summary>
+        public static bool Reply(Intent outgoing, Result result, Intent data)
+        {
+            (Activity caller, int requestCode) r;
+            lock (gate) { if (!pendingReplies.TryGetValue(outgoing, out r)) return false; pendingReplies.Remove(outgoing); }
+            if (r.caller == null || r.requestCode < 0 || r.caller.destroyed) return false;
+            Post(() => r.caller.CallActivityResult(r.requestCode, result, data));
+            return true;
+        }
+
+        /// <summary>The host taps a notification: its pending intent runs.</summary>
+        public static void TapNotification(Notification n) { n?.ContentIntent?.Send(); Pump(); }
+
+        /// <summary>The views shown now (dialog or top activity), after the layout pass, depth first.</summary>
+        public static List<View> ShownViews()
+        {
+            var root = ScreenRoot;
+            if (root == null) return new List<View>();
+            root.Layout();
+            return root.DescendantsAndSelf().Where(v => v.IsShown).ToList();
+        }
+
+        /// <summary>The screen as text lines: the top activity, its shown views (id name, type, text or
+        /// state), and an open dialog.</summary>
+        public static List<string> DescribeScreen()
+        {
+            var lines = new List<string>();
+            var top = TopActivity;
+            lines.Add("activity: " + (top == null ? "(none)" : top.GetType().FullName + (top.Title != null ? " \"" + top.Title + "\"" : "")));
+            var d = TopDialog;
+            if (d != null) lines.Add("dialog: " + d.Describe());
+            foreach (var v in ShownViews())
+            {
+                if (v.GetType() == typeof(Android.Widget.FrameLayout) || v.GetType() == typeof(Android.Widget.LinearLayout) || v.GetType() == typeof(Android.Widget.RelativeLayout)) continue;
+                var name = ResourceTable.NameOf(v.Id) ?? (v.Id == -1 ? "-" : v.Id.ToString());
+                var state = v.ToString();
+                var i = state.IndexOf(' ');
+                lines.Add("  " + name + " " + v.GetType().Name + (i > 0 ? state.Substring(i) : "") + (v.Enabled ? "" : " (disabled)"));
+            }
+            return lines;
         }
 
         internal static void ActivityFinished(Activity a)

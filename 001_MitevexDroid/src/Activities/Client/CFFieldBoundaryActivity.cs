@@ -25,7 +25,6 @@ using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
 using Java.Util;
-using MapUtilBinding;
 using NetTopologySuite.Features;
 using Newtonsoft.Json;
 using Braverix.CoreUi;
@@ -34,6 +33,7 @@ using Android.Text;
 using Android.Runtime;
 using Square.Picasso;
 using Android.Text.Style;
+using Location = Android.Locations.Location;
 
 
 namespace Mitevex.Droid.Activities.Client

@@ -1,4 +1,5 @@
 using Android.App;
+using Activity = Android.App.Activity;
 using Android.OS;
 using Android.Widget;
 using Android.Views;
@@ -19,6 +20,7 @@ using Mitevex.Droid.Activities.GenericDialogs;
 using System.Diagnostics;
 using System.Globalization;
 using Android.Net;
+using Activity = Android.App.Activity;
 
 namespace Mitevex.Droid.Activities.Options
 {
