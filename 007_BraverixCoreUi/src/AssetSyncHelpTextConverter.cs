@@ -14,7 +14,7 @@ namespace Braverix.CoreUi
 	{
 		public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
 		{
-			var settings = value as DeviceSyncSettingsViewModel;
+			var settings = value as AssetSyncSettingsViewModel;
 			if (settings == null || !settings.CanAutoSync)
 				return TranslateHelper.Instance.Translate("assetSyncNotAvailableHelpText");
 			return TranslateHelper.Instance.Translate(settings.SyncEnabled ? "assetSyncEnabledHelpText" : "assetSyncDisabledHelpText");

@@ -13,7 +13,7 @@ namespace Braverix.CoreUi
 	{
 		public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
 		{
-			var settings = value as DeviceSyncSettingsViewModel;
+			var settings = value as AssetSyncSettingsViewModel;
 			return TranslateHelper.Instance.Translate(settings != null && settings.SyncEnabled ? "on" : "off");
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Mitevex.Core;
 using Mitevex.Core.ViewModel;
 using Xamarin.Forms;

@@ -181,7 +181,7 @@ namespace Braverix.CoreUi
         void HandleFilterSelectionCommand()
         {
             if (HasAssetGroups) {
-                var filterPage = new FarmMapSettingsTabbedPage (AssetSettings,showAssetGroupSettings:false,showMapTypeSettings:false,parentScreen:AnalyticsManager.FarmMapScreen.List);
+                var filterPage = new FarmMapSettingsTabbedPage (AssetSettings,false,false,AnalyticsManager.FarmMapScreen.List);
                 filterPage.ShowOnlyFilterViews = true;
                 filterPage.Closed += FarmMapSettingsPage_Closed;
                 _page.PushFormsPage (filterPage);
