@@ -802,17 +802,17 @@ namespace Mitevex.Droid
                                     var title = GetString(Resource.String.OrgSelectTitle);
                                     RunOnUiThread(() =>
                                     {
-                                        ActivityHelper.ShowYesNoAlertDialog(this, action1: () =>
+                                        ActivityHelper.ShowYesNoAlertDialog(this, PositiveAction: () =>
                                         {
                                             userShouldLogout = true;
                                             SetTaskResult(organizationList[0].id);
                                             isMigrationInProgress = true;
                                         },
-                                        action2: () =>
+                                        NoAction: () =>
                                         {
                                             userShouldLogout = false;
                                             SetTaskResult(organizationList[0].id);
-                                        }, title: title, msg: msg);
+                                        }, Title: title, Message: msg);
                                     });
                                     // Returns without completing tcs. ReSyncData stays waiting
                                     // until the user answers the dialog.

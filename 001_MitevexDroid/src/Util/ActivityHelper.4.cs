@@ -255,7 +255,7 @@ namespace Mitevex.Droid.Util
         }
 
 
-        public static AlertDialog ShowYesNoAlertDialog(Activity activity, Action PositiveAction, Action NoAction, string Title, string Message, string YesTxt = null, string NoText = null, bool isCancellable = true)
+        public static AlertDialog ShowYesNoAlertDialog(this Activity activity, Action PositiveAction, Action NoAction, string Title, string Message, string YesTxt = null, string NoText = null, bool isCancellable = true)
         {
             var dialog = new AlertDialog.Builder(activity);
             dialog.SetTitle(Title);
