@@ -1049,6 +1049,7 @@ namespace Mitevex.Droid
             public const int elvFieldList = 0x7f0913cd;
             public const int elvFieldOperatorsList = 0x7f0913eb;
             public const int elvSubOperationList = 0x7f091417;
+            public const int elvTimeSheetList = 0x7f091422;
             public const int emailReport = 0x7f091379;
             public const int entryMenu = 0x7f091351;
             public const int equipmentActivityFilterExpListView = 0x7f091019;
@@ -1874,6 +1875,7 @@ namespace Mitevex.Droid
             public const int lvCategoryList = 0x7f091182;
             public const int lvChemical = 0x7f090a35;
             public const int lvChemicals = 0x7f090f16;
+            public const int lvCommodityList = 0x7f091423;
             public const int lvContactList = 0x7f0909a6;
             public const int lvCropInputDetails = 0x7f090c37;
             public const int lvCropInputSummaries = 0x7f090c38;
@@ -2478,6 +2480,7 @@ namespace Mitevex.Droid
             public const int tvClientTitle = 0x7f0912c6;
             public const int tvComment = 0x7f090ddb;
             public const int tvComments = 0x7f090c1b;
+            public const int tvCommodityListEmpty = 0x7f091424;
             public const int tvContactDetailCellPhone = 0x7f09141b;
             public const int tvContactDetailEmail = 0x7f09141c;
             public const int tvContactDetailHomePhone = 0x7f09141d;
@@ -2552,6 +2555,8 @@ namespace Mitevex.Droid
             public const int tvTaskCostsUnit = 0x7f091003;
             public const int tvTaskCostsValue = 0x7f091002;
             public const int tvText = 0x7f090dc8;
+            public const int tvTimeSheetListEmpty = 0x7f091425;
+            public const int tvTimeSheetListName = 0x7f091426;
             public const int tvTitle = 0x7f09104e;
             public const int tvTotalArea = 0x7f090a29;
             public const int tvTotalChemical = 0x7f090a2f;
@@ -3235,6 +3240,7 @@ namespace Mitevex.Droid
             public const int vineData_txtYieldValue = 0x7f0912d7;
             public const int vine_health_grid = 0x7f091191;
             public const int vp = 0x7f090a0f;
+            public const int vpCommodityListYears = 0x7f091427;
             public const int vpCropInput = 0x7f090c40;
             public const int vpScreenPager = 0x7f090a56;
             public const int vpYear = 0x7f090f92;
@@ -3305,6 +3311,7 @@ namespace Mitevex.Droid
             public const int ClientList = 0x7f0c01c8;
             public const int ClientListGroup = 0x7f0c01c9;
             public const int CommodityItem = 0x7f0c002a;
+            public const int CommodityList = 0x7f0c01e2;
             public const int ContactDetail = 0x7f0c01df;
             public const int ContactEditLayout = 0x7f0c002b;
             public const int ContactsViewListLayout = 0x7f0c002c;
@@ -3627,6 +3634,7 @@ namespace Mitevex.Droid
             public const int time_tracker_cell = 0x7f0c014d;
             public const int time_tracker_groupheader = 0x7f0c014e;
             public const int time_tracker_list_item = 0x7f0c014f;
+            public const int TimeSheetList = 0x7f0c01e3;
             public const int TimeTrack = 0x7f0c0150;
             public const int TimeTrackCategory = 0x7f0c0151;
             public const int TimeTrackCategoryItem = 0x7f0c0152;
@@ -4283,6 +4291,7 @@ namespace Mitevex.Droid
             public const int comments = 0x7f0e01fd;
             public const int commentsTitle = 0x7f0e01fe;
             public const int commodity = 0x7f0e01ff;
+            public const int commodityListTitle = 0x7f0e0b2c;
             public const int common_generic_no_internet_connection_alert = 0x7f0e0200;
             public const int complete = 0x7f0e0201;
             public const int completed = 0x7f0e0202;
@@ -5309,6 +5318,7 @@ namespace Mitevex.Droid
             public const int tile_seeding = 0x7f0e0b13;
             public const int tile_soil_sampling = 0x7f0e0b14;
             public const int timeEnd = 0x7f0e05c3;
+            public const int timeSheetListTitle = 0x7f0e0b2d;
             public const int timeStart = 0x7f0e05c4;
             public const int timeTracker = 0x7f0e05c5;
             public const int timeTrackerMap = 0x7f0e05c6;

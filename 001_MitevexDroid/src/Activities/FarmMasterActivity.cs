@@ -308,7 +308,7 @@ namespace Mitevex.Droid.Activities
                     area = typeof(FarmDocumentsActivity);
                     break;
                 case TileResource.Commodities:
-                    area = typeof(MarketPositionSheet);
+                    area = typeof(CommodityListActivity);
                     break;
                 case TileResource.Bins:
                     area = typeof(BinListActivity);
