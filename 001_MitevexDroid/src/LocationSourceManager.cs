@@ -9,7 +9,6 @@ using Android.Gms.Maps.Model;
 using Android.Content;
 using Android.OS;
 using Android.App;
-using Activity = Android.App.Activity;
 
 using Mitevex.Core.Util;
 using Newtonsoft.Json.Linq;

@@ -151,6 +151,7 @@ namespace DroidHost
             try
             {
                 Host.StartApplication(applicationType);
+                RegisterManifestReceivers(types);
                 Host.Pump();
                 if (options.Server != null) AppSettings.PointAt(AppAssembly, options.Server, output);
                 Host.StartLauncher(launcher);
@@ -163,6 +164,22 @@ namespace DroidHost
             WaitIdle(TimeSpan.FromSeconds(60));
             PrintScreen();
             return true;
+        }
+
+        /// <summary>The receivers the manifest declares ([BroadcastReceiver] with [IntentFilter]) get the phone's
+        /// broadcasts of their actions, as the system delivers them to an installed app.</summary>
+        static void RegisterManifestReceivers(Type[] types)
+        {
+            foreach (var t in types.Where(t => typeof(Android.Content.BroadcastReceiver).IsAssignableFrom(t) && !t.IsAbstract
+                                               && t.GetCustomAttributes(typeof(Android.Content.BroadcastReceiverAttribute), false).Length > 0))
+            {
+                foreach (Android.App.IntentFilterAttribute f in t.GetCustomAttributes(typeof(Android.App.IntentFilterAttribute), false))
+                {
+                    var filter = new Android.Content.IntentFilter();
+                    foreach (var action in f.Actions ?? new string[0]) filter.AddAction(action);
+                    Host.Application.RegisterReceiver((Android.Content.BroadcastReceiver)Activator.CreateInstance(t, true), filter);
+                }
+            }
         }
 
         public void Stop()

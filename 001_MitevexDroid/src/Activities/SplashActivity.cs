@@ -12,7 +12,6 @@ using Mitevex.Core.ViewModel;
 using Mitevex.Droid.DependencyServices;
 using Mitevex.Droid.Util;
 using Android.App;
-using Activity = Android.App.Activity;
 using Android.Content.PM;
 using Android.Net;
 using Android.Util;

@@ -11,7 +11,6 @@ using Mitevex.Droid.Activities;
 using Mitevex.Droid.MitevexLocationService;
 using Mitevex.Droid.AutoSync;
 using Android.App;
-using Activity = Android.App.Activity;
 using Android.Content;
 using Android.Content.PM;
 using Android.Graphics;

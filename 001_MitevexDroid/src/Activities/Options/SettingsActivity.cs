@@ -1,5 +1,4 @@
 using Android.App;
-using Activity = Android.App.Activity;
 using Android.OS;
 using Android.Widget;
 using Android.Views;
