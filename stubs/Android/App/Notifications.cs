@@ -42,6 +42,7 @@ namespace Android.App
         public void SetDisplayUseLogoEnabled(bool b) { Set(ActionBarDisplayOptions.UseLogo, b); }
         void Set(ActionBarDisplayOptions o, bool b) { DisplayOptions = b ? DisplayOptions | o : DisplayOptions & ~o; }
         public void SetDisplayOptions(ActionBarDisplayOptions o) { DisplayOptions = o; }
+        public void SetDisplayOptions(ActionBarDisplayOptions o, ActionBarDisplayOptions mask) { DisplayOptions = (DisplayOptions & ~mask) | (o & mask); }
         public void SetCustomView(View v) { CustomView = v; activity.Window.DecorView.As<ViewGroup>()?.AddView(v, 0); }
         public void SetCustomView(View v, LayoutParams p) { v.LayoutParameters = p; SetCustomView(v); }
         public void SetCustomView(int resId) { SetCustomView(LayoutInflater.From(activity).Inflate(resId, null)); }

@@ -204,9 +204,16 @@ namespace Android.OS
 
     public interface IBinder : Android.Runtime.IJavaObject { }
 
+    /// <summary>An interface a binder hands out (what an AIDL interface extends).</summary>
+    public interface IInterface : Android.Runtime.IJavaObject
+    {
+        IBinder AsBinder();
+    }
+
     public class Binder : Java.Lang.Object, IBinder
     {
         public Binder() { }
+        protected Binder(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public static int CallingUid => 10000;
         public static int CallingPid => System.Environment.ProcessId;
     }

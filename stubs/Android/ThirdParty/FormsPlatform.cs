@@ -301,6 +301,12 @@ namespace Xamarin.Forms.Platform.Android
             if (application.MainPage != null) Show(application.MainPage);
             application.PropertyChanged += (s, e) => { if (e.PropertyName == "MainPage" && application.MainPage != null) Show(application.MainPage); };
         }
+        /// <summary>Shows the page as the main page of a plain application (the older way to LoadApplication).</summary>
+        public void SetPage(Page page)
+        {
+            if (application == null) LoadApplication(new Xamarin.Forms.Application { MainPage = page });
+            else application.MainPage = page;
+        }
         void Show(Page page)
         {
             var r = Platform.CreateRendererWithContext(page, this);

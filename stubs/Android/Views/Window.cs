@@ -59,6 +59,8 @@ namespace Android.Views
         public void SetNavigationBarColor(Android.Graphics.Color c) { NavigationBarColor = c; }
         public bool RequestFeature(WindowFeatures f) => true;
         public void SetTitle(string t) { }
+        public Android.Graphics.Color TitleColor { get; private set; }
+        public void SetTitleColor(Android.Graphics.Color c) { TitleColor = c; }
         public void SetDimAmount(float a) { Attributes.DimAmount = a; }
         public void SetWindowAnimations(int resId) { }
         public void SetContentView(View v) { Content.RemoveAllViews(); Content.AddView(v); }

@@ -392,6 +392,17 @@ namespace Android.Widget
             else if (GetChildAt(position)?.FindViewById(Android.Resource.Id.Text1) is ICheckable c1) c1.Checked = value;
         }
         public void ClearChoices() { checkedItems.Clear(); }
+        /// <summary>The row whose bounds hold the point, or InvalidPosition.</summary>
+        public int PointToPosition(int x, int y)
+        {
+            LayoutSelf();
+            for (int i = ChildCount - 1; i >= 0; i--)
+            {
+                var c = GetChildAt(i);
+                if (c.Visibility == Android.Views.ViewStates.Visible && x >= c.Left && x < c.Right && y >= c.Top && y < c.Bottom) return FirstVisiblePosition + i;
+            }
+            return InvalidPosition;
+        }
         public override bool PerformItemClick(View view, int position, long id)
         {
             if (ChoiceMode == ChoiceMode.Single) SetItemChecked(position, true);

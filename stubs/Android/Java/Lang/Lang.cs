@@ -45,7 +45,6 @@ namespace Java.Lang
         public static string ValueOf(int i) => i.ToString(System.Globalization.CultureInfo.InvariantCulture);
         public static string ValueOf(long l) => l.ToString(System.Globalization.CultureInfo.InvariantCulture);
         public static string Format(string format, params Object[] args) => Android.StandIn.JavaFormat.Format(format, args?.Select(a => a?.ToNetObject()).ToArray());
-        public static implicit operator string(String s) => s?.value;
     }
 
     public sealed class Long : Number, IComparable

@@ -97,8 +97,13 @@ namespace Java.Util
         public bool InDaylightTime(Date d) => tz.IsDaylightSavingTime(d.ToDateTime());
     }
 
+    public enum CalendarField { Era = 0, Year = 1, Month = 2, WeekOfYear = 3, WeekOfMonth = 4, Date = 5, DayOfMonth = 5, DayOfYear = 6, DayOfWeek = 7, AmPm = 9, Hour = 10, HourOfDay = 11, Minute = 12, Second = 13, Millisecond = 14 }
+
     public class Calendar : Java.Lang.Object
     {
+        public int Get(CalendarField field) => Get((int)field);
+        public void Set(CalendarField field, int v) => Set((int)field, v);
+        public void Add(CalendarField field, int amount) => Add((int)field, amount);
         DateTime value = DateTime.Now;
         public const int Year = 1, Month = 2, WeekOfYear = 3, DayOfMonth = 5, Date_ = 5, DayOfYear = 6, DayOfWeek = 7, HourOfDay = 11, Hour = 10, Minute = 12, Second = 13, Millisecond = 14;
         public static Calendar Instance => new Calendar();
