@@ -1,0 +1,60 @@
+using System;
+using System.IO;
+using System.Linq;
+using Mitevex.Core.DataModel;
+using Mitevex.Core.Util;
+using Mitevex.Core.ViewModel;
+using Mitevex.Sync;
+using Mitevex.Sync.Models;
+using Xunit;
+
+// The app keeps its databases and settings in statics (Database.Instance, ViewModelBag), as one
+// phone runs one app: the tests take turns.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Mitevex.Tests
+{
+    public class CoreJobTests : IDisposable
+    {
+        readonly string _dir = Path.Combine(Path.GetTempPath(), "mitevex-core-" + Guid.NewGuid().ToString("N"));
+
+        public CoreJobTests()
+        {
+            Directory.CreateDirectory(_dir);
+            // The company database as the app opens it after sign-in, its tables made as the first
+            // download makes them (CloudSynchronizer.InitializeDatabaseAsync), then patched as
+            // LoginActivity does after the download.
+            var db = new Mitevex.Droid.Database(Path.Combine(_dir, "grower.db"));
+            Database.SetInstance(db);
+            TablesInitializer.Initialize();
+            DatabaseInitializer.CheckInitialize(db, Tables.Types);
+            DatabasePatcher.CheckAndPatchFarmDB();
+        }
+
+        public void Dispose()
+        {
+            Database.Instance.CloseConnection();
+            Directory.Delete(_dir, true);
+        }
+
+        [Fact]
+        public void AddingAFarmNoteListsItOnTheFarmAndRecordsItForUpload()
+        {
+            var note = new FarmNoteViewModel { FarmId = 1, Subject = "Flea beetles", Text = "Check the north edge" };
+            note.Insert();
+
+            var listed = FarmNoteViewModel.GetFarmNotesViewModels(1);
+            Assert.Equal("Flea beetles", Assert.Single(listed).Subject);
+            Assert.Empty(FarmNoteViewModel.GetFarmNotesViewModels(2));
+
+            // The next sync uploads what SysDataEvent names: the note and its farm link, inserted
+            // (the patcher's DBVersion row is recorded too; the sync drops that one).
+            var events = Database.Instance.Query<SysDataEvent>("select * from SysDataEvent where evt_table <> 'DBVersion'");
+            Assert.Equal(new[] { "FarmNote:I", "NoteFarm:I" }, events.Select(e => e.evt_table + ":" + e.evt_type).OrderBy(x => x));
+            Assert.DoesNotContain(events, e => e.evt_sys_row_id == Guid.Empty);
+
+            note.Delete();
+            Assert.Empty(FarmNoteViewModel.GetFarmNotesViewModels(1));
+        }
+    }
+}
