@@ -1100,6 +1100,7 @@ namespace Mitevex.Droid
             public const int etGerm = 0x7f090eec;
             public const int etGpsLat = 0x7f090f98;
             public const int etGpsLong = 0x7f090f99;
+            public const int etGridSizeEntry = 0x7f091428;
             public const int etGrowStage = 0x7f091051;
             public const int etGrowthStage = 0x7f0901b0;
             public const int etHumidity = 0x7f091216;
@@ -2521,6 +2522,7 @@ namespace Mitevex.Droid
             public const int tvFieldTitle = 0x7f090a48;
             public const int tvFieldZoneName = 0x7f0912ce;
             public const int tvGpsAccuracy = 0x7f090e39;
+            public const int tvGridSizeEntryUnit = 0x7f091429;
             public const int tvGroupTitle = 0x7f091271;
             public const int tvIcon = 0x7f0910c9;
             public const int tvImageryTitle = 0x7f0910df;
@@ -3379,6 +3381,7 @@ namespace Mitevex.Droid
             public const int DialogFragmentGenericTextEntry = 0x7f0c0069;
             public const int DialogFragmentGenericTextEntryWithDescription = 0x7f0c006a;
             public const int DialogFragmentGenericTwoTextEntry = 0x7f0c01cd;
+            public const int DialogFragmentGridSizeEntry = 0x7f0c01e4;
             public const int DialogFragmentMultipleChoiceGenericList = 0x7f0c01db;
             public const int DialogFragmentNematodeComment = 0x7f0c006b;
             public const int DialogFragmentNewMgmtZone = 0x7f0c006c;
@@ -4654,6 +4657,7 @@ namespace Mitevex.Droid
             public const int grain_ten_code = 0x7f0e0348;
             public const int gridSampling = 0x7f0e0349;
             public const int gridSettings = 0x7f0e034a;
+            public const int gridSizeEntryInvalid = 0x7f0e0b2e;
             public const int gridSizeSmallError_crop_zone = 0x7f0e034b;
             public const int gridname = 0x7f0e034c;
             public const int groundType = 0x7f0e034d;
