@@ -95,6 +95,7 @@ namespace Android.Widget
         public int GetPosition(Java.Lang.Object item) => items.FindIndex(i => Equals(Java.Lang.Object.FromNet(i), item) || Equals(i, item?.ToNetObject()));
         public void SetDropDownViewResource(int resource) { dropDownResource = resource; }
         public void Add(Java.Lang.Object o) { items.Add(o?.ToNetObject()); NotifyDataSetChanged(); }
+        public void Insert(Java.Lang.Object o, int index) { items.Insert(index, o?.ToNetObject()); NotifyDataSetChanged(); }
         public void Clear() { items.Clear(); NotifyDataSetChanged(); }
         public void SetNotifyOnChange(bool notify) { }
         protected virtual string TextOf(int position) => items[position]?.ToString();
@@ -514,6 +515,13 @@ namespace Android.Widget
         public void SetChildDivider(Android.Graphics.Drawables.Drawable d) { }
         public void SetSelectedGroup(int groupPosition) { }
         public bool SetSelectedChild(int groupPosition, int childPosition, bool shouldExpandGroup) => true;
+        public class ExpandableListContextMenuInfo : Java.Lang.Object, IContextMenuContextMenuInfo
+        {
+            public ExpandableListContextMenuInfo(View targetView, long packedPosition, long id) { TargetView = targetView; PackedPosition = packedPosition; Id = id; }
+            public View TargetView { get; set; }
+            public long PackedPosition { get; set; }
+            public long Id { get; set; }
+        }
         public static long GetPackedPositionForGroup(int groupPosition) => ((long)groupPosition << 32) | 0xFFFFFFFFL;
         public static long GetPackedPositionForChild(int groupPosition, int childPosition) => ((long)groupPosition << 32) | (uint)childPosition | (1L << 63);
         public static int GetPackedPositionGroup(long packed) => (int)((packed & 0x7FFFFFFF00000000L) >> 32);
