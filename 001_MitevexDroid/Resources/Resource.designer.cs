@@ -1048,6 +1048,8 @@ namespace Mitevex.Droid
             public const int elvClientList = 0x7f0913d4;
             public const int elvFieldList = 0x7f0913cd;
             public const int elvFieldOperatorsList = 0x7f0913eb;
+            public const int elvSubOperationList = 0x7f091417;
+            public const int elvTimeSheetList = 0x7f091422;
             public const int emailReport = 0x7f091379;
             public const int entryMenu = 0x7f091351;
             public const int equipmentActivityFilterExpListView = 0x7f091019;
@@ -1391,6 +1393,7 @@ namespace Mitevex.Droid
             public const int ivClear = 0x7f0902c4;
             public const int ivClientFileImage = 0x7f0912c3;
             public const int ivCondition = 0x7f090d62;
+            public const int ivContactDetailMessage = 0x7f091418;
             public const int ivContactPic = 0x7f090baf;
             public const int ivContactRoundPic = 0x7f0912af;
             public const int ivContactRoundStatus = 0x7f090cf9;
@@ -1872,9 +1875,11 @@ namespace Mitevex.Droid
             public const int lvCategoryList = 0x7f091182;
             public const int lvChemical = 0x7f090a35;
             public const int lvChemicals = 0x7f090f16;
+            public const int lvCommodityList = 0x7f091423;
             public const int lvContactList = 0x7f0909a6;
             public const int lvCropInputDetails = 0x7f090c37;
             public const int lvCropInputSummaries = 0x7f090c38;
+            public const int lvCropInputSummaryList = 0x7f091415;
             public const int lvDisplayTMIngrediants = 0x7f090a3b;
             public const int lvDisplayTankMix = 0x7f090a3a;
             public const int lvDoneSessionList = 0x7f090a5a;
@@ -1883,6 +1888,7 @@ namespace Mitevex.Droid
             public const int lvFarms = 0x7f090d49;
             public const int lvFertlizer = 0x7f090f17;
             public const int lvFieldEquipmentsList = 0x7f0913f0;
+            public const int lvFieldGuidanceLinesDetail = 0x7f091419;
             public const int lvFieldIrrigationList = 0x7f0913d9;
             public const int lvFieldOtherExpensesList = 0x7f0913da;
             public const int lvFields = 0x7f090a38;
@@ -1956,6 +1962,7 @@ namespace Mitevex.Droid
             public const int menu_check = 0x7f0913ab;
             public const int menu_client_list_retired = 0x7f0913d5;
             public const int menu_complete = 0x7f091356;
+            public const int menu_contact_detail_edit = 0x7f09141a;
             public const int menu_custom_save = 0x7f0913a4;
             public const int menu_custom_undo = 0x7f0913a5;
             public const int menu_delete = 0x7f091355;
@@ -2473,11 +2480,19 @@ namespace Mitevex.Droid
             public const int tvClientTitle = 0x7f0912c6;
             public const int tvComment = 0x7f090ddb;
             public const int tvComments = 0x7f090c1b;
+            public const int tvCommodityListEmpty = 0x7f091424;
+            public const int tvContactDetailCellPhone = 0x7f09141b;
+            public const int tvContactDetailEmail = 0x7f09141c;
+            public const int tvContactDetailHomePhone = 0x7f09141d;
+            public const int tvContactDetailName = 0x7f09141e;
+            public const int tvContactDetailRelationship = 0x7f09141f;
+            public const int tvContactDetailWorkPhone = 0x7f091420;
             public const int tvCostAreaUnit = 0x7f090ddf;
             public const int tvCostUnit = 0x7f090dde;
             public const int tvCoverageDate = 0x7f0910ee;
             public const int tvCoverageName = 0x7f0910ed;
             public const int tvCreationDate = 0x7f090beb;
+            public const int tvCropInputSummaryListEmpty = 0x7f091416;
             public const int tvDate = 0x7f090dc2;
             public const int tvDescription = 0x7f090ddc;
             public const int tvDisplayTankMixTitle = 0x7f090a4c;
@@ -2498,6 +2513,7 @@ namespace Mitevex.Droid
             public const int tvFieldEquipmentsVehicleCurrency = 0x7f0913f3;
             public const int tvFieldEquipmentsVehicleName = 0x7f0913f4;
             public const int tvFieldError = 0x7f0909a4;
+            public const int tvFieldGuidanceLinesDetailEmpty = 0x7f091421;
             public const int tvFieldIrrigationListEmpty = 0x7f0913e2;
             public const int tvFieldListEmpty = 0x7f0913d3;
             public const int tvFieldOperatorsListEmpty = 0x7f0913f5;
@@ -2539,6 +2555,8 @@ namespace Mitevex.Droid
             public const int tvTaskCostsUnit = 0x7f091003;
             public const int tvTaskCostsValue = 0x7f091002;
             public const int tvText = 0x7f090dc8;
+            public const int tvTimeSheetListEmpty = 0x7f091425;
+            public const int tvTimeSheetListName = 0x7f091426;
             public const int tvTitle = 0x7f09104e;
             public const int tvTotalArea = 0x7f090a29;
             public const int tvTotalChemical = 0x7f090a2f;
@@ -3222,6 +3240,7 @@ namespace Mitevex.Droid
             public const int vineData_txtYieldValue = 0x7f0912d7;
             public const int vine_health_grid = 0x7f091191;
             public const int vp = 0x7f090a0f;
+            public const int vpCommodityListYears = 0x7f091427;
             public const int vpCropInput = 0x7f090c40;
             public const int vpScreenPager = 0x7f090a56;
             public const int vpYear = 0x7f090f92;
@@ -3292,6 +3311,8 @@ namespace Mitevex.Droid
             public const int ClientList = 0x7f0c01c8;
             public const int ClientListGroup = 0x7f0c01c9;
             public const int CommodityItem = 0x7f0c002a;
+            public const int CommodityList = 0x7f0c01e2;
+            public const int ContactDetail = 0x7f0c01df;
             public const int ContactEditLayout = 0x7f0c002b;
             public const int ContactsViewListLayout = 0x7f0c002c;
             public const int content_pager_list = 0x7f0c002d;
@@ -3319,6 +3340,7 @@ namespace Mitevex.Droid
             public const int CropContractLayout = 0x7f0c0043;
             public const int CropCountTotalLayout = 0x7f0c0044;
             public const int CropInputSummary = 0x7f0c0045;
+            public const int CropInputSummaryList = 0x7f0c01de;
             public const int CropInputSummaryV2 = 0x7f0c0046;
             public const int CropListsSummaryHolder = 0x7f0c0047;
             public const int cropzone_item_child = 0x7f0c0048;
@@ -3414,6 +3436,7 @@ namespace Mitevex.Droid
             public const int FieldEquipmentsList = 0x7f0c01d0;
             public const int FieldEquipmentsVehicleDetail = 0x7f0c01d1;
             public const int FieldGuidanceLines = 0x7f0c009a;
+            public const int FieldGuidanceLinesDetail = 0x7f0c01e0;
             public const int FieldGuidanceLinesList = 0x7f0c009b;
             public const int FieldHarvestDetails = 0x7f0c009c;
             public const int FieldInformation = 0x7f0c009d;
@@ -3600,6 +3623,7 @@ namespace Mitevex.Droid
             public const int StorageEvaluationList = 0x7f0c0144;
             public const int SubOperationChildItem = 0x7f0c0145;
             public const int SubOperationGroupItem = 0x7f0c0146;
+            public const int SubOperationList = 0x7f0c01e1;
             public const int tank_mix_list = 0x7f0c0147;
             public const int tankmix_header = 0x7f0c0148;
             public const int tankmix_material_single_item = 0x7f0c0149;
@@ -3610,6 +3634,7 @@ namespace Mitevex.Droid
             public const int time_tracker_cell = 0x7f0c014d;
             public const int time_tracker_groupheader = 0x7f0c014e;
             public const int time_tracker_list_item = 0x7f0c014f;
+            public const int TimeSheetList = 0x7f0c01e3;
             public const int TimeTrack = 0x7f0c0150;
             public const int TimeTrackCategory = 0x7f0c0151;
             public const int TimeTrackCategoryItem = 0x7f0c0152;
@@ -3654,6 +3679,7 @@ namespace Mitevex.Droid
             public const int common_menu_save = 0x7f0d000c;
             public const int confirm_select_all_menu = 0x7f0d000d;
             public const int ConfirmCheckMenu = 0x7f0d000e;
+            public const int contact_detail_menu = 0x7f0d0061;
             public const int crm_details_menu = 0x7f0d000f;
             public const int crop_product_menu = 0x7f0d0010;
             public const int crop_protection_app_product_menu = 0x7f0d0011;
@@ -4265,6 +4291,7 @@ namespace Mitevex.Droid
             public const int comments = 0x7f0e01fd;
             public const int commentsTitle = 0x7f0e01fe;
             public const int commodity = 0x7f0e01ff;
+            public const int commodityListTitle = 0x7f0e0b2c;
             public const int common_generic_no_internet_connection_alert = 0x7f0e0200;
             public const int complete = 0x7f0e0201;
             public const int completed = 0x7f0e0202;
@@ -4280,6 +4307,8 @@ namespace Mitevex.Droid
             public const int confirm_pending_sync_request_email_link = 0x7f0e020c;
             public const int confirm_text_request_email_link = 0x7f0e020d;
             public const int contactDetail = 0x7f0e020e;
+            public const int contactDetailEdit = 0x7f0e0b29;
+            public const int contactDetailSendEmail = 0x7f0e0b2a;
             public const int contactKeyNumber = 0x7f0e020f;
             public const int contigus = 0x7f0e0210;
             public const int continueOn = 0x7f0e0211;
@@ -4325,7 +4354,10 @@ namespace Mitevex.Droid
             public const int cropData = 0x7f0e0239;
             public const int cropDescTitle = 0x7f0e023a;
             public const int cropIdNotValid = 0x7f0e023b;
+            public const int cropInputFertilizers = 0x7f0e0b26;
             public const int cropInputList = 0x7f0e023c;
+            public const int cropInputPesticides = 0x7f0e0b27;
+            public const int cropInputSeeds = 0x7f0e0b28;
             public const int cropNameRequiredError_Message = 0x7f0e023d;
             public const int cropOperation = 0x7f0e023e;
             public const int cropStage = 0x7f0e023f;
@@ -4505,6 +4537,7 @@ namespace Mitevex.Droid
             public const int fieldDetailsTitle = 0x7f0e0b07;
             public const int fieldEquipmentsListTitle = 0x7f0e0b20;
             public const int fieldEquipmentsVehicleTitle = 0x7f0e0b21;
+            public const int fieldGuidanceLinesTitle = 0x7f0e0b2b;
             public const int fieldInfoTitle = 0x7f0e02e0;
             public const int fieldIrrigationAddIrrigation = 0x7f0e0b1c;
             public const int fieldIrrigationAddRain = 0x7f0e0b1d;
@@ -5285,6 +5318,7 @@ namespace Mitevex.Droid
             public const int tile_seeding = 0x7f0e0b13;
             public const int tile_soil_sampling = 0x7f0e0b14;
             public const int timeEnd = 0x7f0e05c3;
+            public const int timeSheetListTitle = 0x7f0e0b2d;
             public const int timeStart = 0x7f0e05c4;
             public const int timeTracker = 0x7f0e05c5;
             public const int timeTrackerMap = 0x7f0e05c6;

@@ -164,6 +164,7 @@ namespace Mitevex.Core
         Fields = AccessResources.Fields,
         Field = AccessResources.Fields,
         FIELD = AccessResources.Fields,
+        FIELD_MAP = AccessResources.Fields,
         Bins = AccessResources.Bins,
         StorageBin = AccessResources.Bins,
         Contracts = AccessResources.Contracts,
@@ -338,6 +339,18 @@ namespace Mitevex.Core
         public enum SessionStateEnum
         {
             OperatingSession = WorkOrderStatus.InProgress
+        }
+    }
+
+    public static class AppConstants
+    {
+        /// <summary>
+        /// Access resource ids of the time tracker, as AccessResources.
+        /// </summary>
+        public enum AgriDataManagement_ResourceIds
+        {
+            TIME_TRACKING = AccessResources.TimeTracker,
+            TIME_TRACKING_ADMIN = AccessResources.TimeTrackerAdmin
         }
     }
 }
