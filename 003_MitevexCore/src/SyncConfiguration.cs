@@ -50,10 +50,10 @@ namespace Mitevex.Core
         public string TIDAppName { get; private set; }
 
         /// <summary>
-        /// The scheme of the Authorization header the service answered the sign-in with
-        /// (for example "Bearer").
+        /// The scheme of the Authorization header the access token travels under: the service's
+        /// sign-in answers with a "Bearer" token, and nothing in the app sets another.
         /// </summary>
-        public string AuthHeaderKey { get; set; }
+        public string AuthHeaderKey { get; set; } = "Bearer";
 
         public void SetConfiguration(string baseDataPath, string syncServerUrl, string userAgent, string dataCenterUrl,
             string serviceUrl, string clientId, string tokenExchangeEndPoint, bool useDeviceCertificate, string blobHost,
@@ -87,7 +87,6 @@ namespace Mitevex.Core
             TokenExchangeEndPoint = BlobHost = VersionInfoString = null;
             TIDAuthorityUri = TIDConsumerKey = TIDCustomUriScheme = TIDAppName = null;
             UseDeviceCertificate = false;
-            AuthHeaderKey = null;
         }
     }
 }
