@@ -116,9 +116,12 @@ namespace Mitevex.Tests
             var farm = db.Query<FarmMaster>("select * from FarmMaster").Single();
             Assert.Equal("Prairie Creek Farm", farm.frm_farm_name);
 
-            // A change on the phone, and one on the server (as another device makes it).
+            // Changes on the phone (a farm renamed, the work order deleted), and one on the server
+            // (as another device makes it).
             farm.frm_farm_name = "Prairie Creek Farms Ltd";
             db.Update(farm);
+            var workOrder = db.Query<Session>("select * from Session").Single();
+            db.Delete(workOrder);
             var fieldRowId = db.ExecuteScalar<string>("select sys_row_id from Field");
             using (var other = new HttpClient { BaseAddress = new Uri(configuration.SyncServerUrl) })
             {
@@ -133,9 +136,10 @@ namespace Mitevex.Tests
 
                 var serverFarm = JObject.Parse(await other.GetStringAsync("FarmMaster/" + farm.sys_row_id));
                 Assert.Equal("Prairie Creek Farms Ltd", (string)serverFarm["frm_farm_name"]);
+                Assert.Equal(System.Net.HttpStatusCode.NotFound, (await other.GetAsync("Session/" + workOrder.sys_row_id)).StatusCode);
             }
             Assert.Equal("North Quarter West", db.ExecuteScalar<string>("select Name from Field"));
-            Assert.Equal(0, db.ExecuteScalar<int>("select count(*) from SysDataEvent where evt_table = 'FarmMaster'"));
+            Assert.Equal(0, db.ExecuteScalar<int>("select count(*) from SysDataEvent where evt_table in ('FarmMaster', 'Session')"));
         }
     }
 }
