@@ -43,7 +43,8 @@ namespace Mitevex.Core
     public enum AccessType
     {
         None = 0, View = 1, Edit = 2,
-        AccountResourceDenied = None, Disabled = None, ReadOnly = View, ReadWrite = Edit
+        AccountResourceDenied = None, Disabled = None, ReadOnly = View, ReadWrite = Edit,
+        NoAccess = None, no_access = None, ReadWriteAccess = Edit
     }
 
     public enum CFFType
@@ -101,7 +102,11 @@ namespace Mitevex.Core
         NoFarms = 0,
         SingleFarm = 1,
         MultiFarm = 2,
-        Unauthorized = 3
+        Unauthorized = 3,
+        CRM = 4,
+        None = NoFarms, NoAccess = NoFarms, NoAccount = NoFarms, WithNoFarm = NoFarms,
+        WithSingleFarm = SingleFarm, FarmManager = SingleFarm, Account = SingleFarm, Consultant = SingleFarm, NewAccount = SingleFarm,
+        WithMultipleFarms = MultiFarm, MultipleFarms = MultiFarm, FarmList = MultiFarm, Farm = MultiFarm, Grower = MultiFarm, Registered = MultiFarm, Ready = MultiFarm
     }
 
     public static class OtherExpenseOperationType

@@ -24,6 +24,18 @@ public class AnalyticsManager
         FleetMap,
         PremiumWeather,
         FleetHistory,
+        MyLocation,
+        VehicleInfoScreen,
+        List,
+        FarmMapPage = FarmMap,
+    }
+
+    /// <summary>The predefined date ranges of the farm map, in days.</summary>
+    public static class IsRangeOfDays
+    {
+        public const int One = 1;
+        public const int Seven = 7;
+        public const int Thirty = 30;
     }
 
     /// <summary>
@@ -3299,6 +3311,12 @@ public class AnalyticsManager
                 return "from_fleet_history";
             case FarmMapScreen.PremiumWeather:
                 return "from_weather";
+            case FarmMapScreen.MyLocation:
+                return "from_my_location";
+            case FarmMapScreen.VehicleInfoScreen:
+                return "from_vehicle_info";
+            case FarmMapScreen.List:
+                return "from_list";
             default:
                 // Throws for values outside the enum and for any member added without a case here.
                 throw new ArgumentOutOfRangeException(nameof(mapSourceType), mapSourceType, null);
@@ -3323,6 +3341,12 @@ public class AnalyticsManager
                 return "premium_weather";
             case FarmMapScreen.FleetHistory:
                 return "fleet_history";
+            case FarmMapScreen.MyLocation:
+                return "my_location";
+            case FarmMapScreen.VehicleInfoScreen:
+                return "vehicle_info";
+            case FarmMapScreen.List:
+                return "list";
             default:
                 throw new ArgumentOutOfRangeException(nameof(mapType), mapType, null);
         }
@@ -3346,6 +3370,12 @@ public class AnalyticsManager
                 return "premium_weather_settings";
             case FarmMapScreen.FleetHistory:
                 return "fleet_history_settings";
+            case FarmMapScreen.MyLocation:
+                return "my_location_settings";
+            case FarmMapScreen.VehicleInfoScreen:
+                return "vehicle_info_settings";
+            case FarmMapScreen.List:
+                return "list_settings";
             default:
                 throw new ArgumentOutOfRangeException(nameof(mapType), mapType, null);
         }
@@ -3368,6 +3398,12 @@ public class AnalyticsManager
                 return "premium_weather_filter";
             case FarmMapScreen.FleetHistory:
                 return "fleet_history_filter";
+            case FarmMapScreen.MyLocation:
+                return "my_location_filter";
+            case FarmMapScreen.VehicleInfoScreen:
+                return "vehicle_info_filter";
+            case FarmMapScreen.List:
+                return "list_filter";
             default:
                 throw new ArgumentOutOfRangeException(nameof(mapType), mapType, null);
         }

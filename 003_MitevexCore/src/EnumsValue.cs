@@ -78,7 +78,20 @@ namespace Mitevex.Core
         AllYears,
         DateTime,
         RetiredMaterials,
-        RetiredCFF
+        RetiredCFF,
+        Season,
+        AssetGroups,
+        AssetTypes,
+        Groups,
+        Types,
+        ContractTypes,
+        cropYear,
+        assetGroup,
+        contractType,
+        assetType,
+        Material,
+        FieldName,
+        CRMIsAllYear
     }
 
 

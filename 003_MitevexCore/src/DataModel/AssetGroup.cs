@@ -21,6 +21,8 @@ namespace Mitevex.Core.DataModel
         /// A static field rather than a property, so SQLite.Net does not map it to a column.
         /// </summary>
         public static string UnAssignedGroupName = "Unassigned";
+        /// <summary>The ag_id of the farm's "Unassigned" group (see InsertUnassignedGroup).</summary>
+        public const int UNGROUPED_ASSET_GROUP_ID = 0;
         public byte[] sys_row_version { get; set; }
 
         public int ag_as_id { get; set; }

@@ -202,6 +202,8 @@ namespace Mitevex.Core.DataModel
             this.firstName = firstName;
         }
 
+        public long UserId { get { return this.userId; } }
+
         public long GetUserId()
         {
             return this.userId;

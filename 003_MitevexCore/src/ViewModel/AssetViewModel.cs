@@ -303,6 +303,20 @@ namespace Mitevex.Core.ViewModel
             }
         }
 
+        public List<AssetViewModel> Assets { get { return SelectableAssets; } }
+
+        /// <summary>
+        /// The group's assets that are not retired and have a current device with a serial number.
+        /// </summary>
+        public List<AssetViewModel> DeviceAssets
+        {
+            get
+            {
+                var farmId = FrmId != 0 ? FrmId : ViewModelBag.FarmMasterId;
+                return (Asset.GetDeviceAssetByGroupId(Id, farmId) ?? new List<Asset>()).Select(x => new AssetViewModel(x)).ToList();
+            }
+        }
+
         public static List<AssetGroupViewModel> GetAll(int farmId)
         {
             return (AssetGroup.GetAll(farmId) ?? new List<AssetGroup>()).Select(x => new AssetGroupViewModel(x)).ToList();

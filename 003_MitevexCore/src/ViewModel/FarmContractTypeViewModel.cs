@@ -14,6 +14,7 @@ namespace Mitevex.Core.ViewModel
         public string Name { get; set; }
         public int? Order { get; set; }
         public bool IsSelected { get; set; }
+        public long? FarmId { get; set; }
 
         public FarmContractTypeViewModel()
         {

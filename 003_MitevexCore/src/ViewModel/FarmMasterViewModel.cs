@@ -57,6 +57,8 @@ namespace Mitevex.Core.ViewModel
         public bool HasRestrictedPestsAccess;
 
         public int Id { get; set; }
+        public long? FarmId { get { return Id; } }
+        public bool IsUserDetected { get; set; }
         public int? CmpId { get; set; }
         public int? AgcId { get; set; }
         public bool ActiveStatus { get; set; }

@@ -30,6 +30,9 @@ namespace Mitevex.Core.ViewModel
 
         #region Navigtion Variables
             public static FarmMasterViewModel CurrentFarm;
+            public static UserProfile CurrentUser;
+            /// <summary>The crop years the CRM data covers (the all-farms map offers only these).</summary>
+            public static List<int> CRMCropYears;
             public static FieldDetailViewModel CurrentField;
             public static FarmBinDetailViewModel CurrentBin;
             public static FarmContractViewModel CurrentContract;
