@@ -657,6 +657,23 @@ namespace Mitevex.Sync
         /// </summary>
         private void AddTables(SyncTableGroup tableGroup)
         {
+            // The sync screens' groups are bits from None up and may be combined; a combination
+            // registers the union of its groups' tables. No table is marked with these groups, so
+            // None and Normal (full syncs) and the first download's data groups register every table.
+            const SyncTableGroup allTableGroups = SyncTableGroup.None | SyncTableGroup.Normal | SyncTableGroup.Basic | SyncTableGroup.Tasks | SyncTableGroup.Crops | SyncTableGroup.TillageTypes | SyncTableGroup.Harvest | SyncTableGroup.Boundaries | SyncTableGroup.Water | SyncTableGroup.Other;
+            if ((tableGroup & allTableGroups) != 0)
+            {
+                AddAllTables();
+                return;
+            }
+            if (tableGroup >= SyncTableGroup.None)
+            {
+                if (tableGroup.HasFlag(SyncTableGroup.Login)) AddFastLoginSyncTable();
+                if (tableGroup.HasFlag(SyncTableGroup.Navigator)) AddTimeTrackerTables();
+                if (tableGroup.HasFlag(SyncTableGroup.Notes)) AddCRMNotesTables();
+                if (tableGroup.HasFlag(SyncTableGroup.NotificationTable)) AddNotificationsTable();
+                return;
+            }
             switch (tableGroup)
             {
                 case SyncTableGroup.All:

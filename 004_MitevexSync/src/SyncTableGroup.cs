@@ -16,7 +16,9 @@ namespace Mitevex.Sync
 		Notifications,
         FastLoginSync,
         // The app's sync screens also name these groups, and combine them with |. They are bits
-        // above the values above; DatabaseSynchronizer registers no tables for them.
+        // above the values above; DatabaseSynchronizer registers the union of their tables:
+        // Login the fast login tables, Navigator the time tracker tables, Notes the CRM notes,
+        // NotificationTable the notifications, and every other group all tables.
         None = 1 << 8,
         Normal = 1 << 9,
         Login = 1 << 10,

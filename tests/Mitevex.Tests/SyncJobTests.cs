@@ -111,7 +111,7 @@ namespace Mitevex.Tests
             var db = new Mitevex.Droid.Database(Path.Combine(_dir, "grower.db"));
             Database.SetInstance(db);
             var cloud = new CloudSynchronizer(db, configuration, 0, 0);
-            var download = await cloud.InitializeDatabaseAsync(token);
+            var download = await cloud.InitializeDatabaseAsync(token, null, SyncTableGroup.Basic | SyncTableGroup.Tasks | SyncTableGroup.Crops | SyncTableGroup.TillageTypes | SyncTableGroup.Harvest | SyncTableGroup.Boundaries | SyncTableGroup.Water | SyncTableGroup.Other);
             Assert.True(download.IsSuccess, download.ErrorMessage);
             var farm = db.Query<FarmMaster>("select * from FarmMaster").Single();
             Assert.Equal("Prairie Creek Farm", farm.frm_farm_name);
