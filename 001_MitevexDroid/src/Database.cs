@@ -171,7 +171,7 @@ namespace Mitevex.Droid
                 Guid? sysRowId = null;
                 if (map.PK != null && map.FindColumn("sys_row_id") != null)
                 {
-                    var ids = connection.Query<SysRowIdRow>("select sys_row_id from " + Quote(map.TableName) + " where " + Quote(map.PK.Name) + " = ?", pk);
+                    var ids = connection.Query<SysRowIdRow>("select sys_row_id from " + SystemDatabase.QuoteIdentifier(map.TableName) + " where " + SystemDatabase.QuoteIdentifier(map.PK.Name) + " = ?", pk);
                     if (ids.Count > 0)
                         sysRowId = ids[0].sys_row_id;
                 }
@@ -217,7 +217,7 @@ namespace Mitevex.Droid
         /// </summary>
         public int GetNextId(string table, string column)
         {
-            return ExecuteScalar<int>("Select ifnull(max(" + Quote(column) + "), 0) from " + Quote(table)) + 1;
+            return ExecuteScalar<int>("Select ifnull(max(" + SystemDatabase.QuoteIdentifier(column) + "), 0) from " + SystemDatabase.QuoteIdentifier(table)) + 1;
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace Mitevex.Droid
         /// </summary>
         public int GetNextNegativeId(string table, string column)
         {
-            var idResult = ExecuteScalar<int>("Select ifnull(min(" + Quote(column) + "), 0) from " + Quote(table));
+            var idResult = ExecuteScalar<int>("Select ifnull(min(" + SystemDatabase.QuoteIdentifier(column) + "), 0) from " + SystemDatabase.QuoteIdentifier(table));
             if (idResult > 0) return -1;
             return idResult - 1;
         }
@@ -235,7 +235,7 @@ namespace Mitevex.Droid
         {
             if (GetColumnNames(tableName).Contains(columnToCheck))
                 return false;
-            var sql = "alter table " + Quote(tableName) + " add column " + Quote(columnToCheck) + " " + type;
+            var sql = "alter table " + SystemDatabase.QuoteIdentifier(tableName) + " add column " + SystemDatabase.QuoteIdentifier(columnToCheck) + " " + type;
             if (defaultValue != null)
                 sql += " default '" + defaultValue.Replace("'", "''") + "'";
             Execute(sql);
@@ -261,7 +261,7 @@ namespace Mitevex.Droid
             {
                 var existing = GetColumnNames(map.TableName);
                 foreach (var column in columnsToDrop.Where(existing.Contains))
-                    connection.Execute("alter table " + Quote(map.TableName) + " drop column " + Quote(column));
+                    connection.Execute("alter table " + SystemDatabase.QuoteIdentifier(map.TableName) + " drop column " + SystemDatabase.QuoteIdentifier(column));
             }
         }
 
@@ -269,7 +269,7 @@ namespace Mitevex.Droid
 
         HashSet<string> GetColumnNames(string tableName)
         {
-            return new HashSet<string>(Connection.Query<TableColumnInfo>("pragma table_info(" + Quote(tableName) + ")").Select(x => x.name), StringComparer.OrdinalIgnoreCase);
+            return new HashSet<string>(Connection.Query<TableColumnInfo>("pragma table_info(" + SystemDatabase.QuoteIdentifier(tableName) + ")").Select(x => x.name), StringComparer.OrdinalIgnoreCase);
         }
 
         /// <summary>
@@ -322,11 +322,6 @@ namespace Mitevex.Droid
                 evt_type = type,
                 evt_sys_row_id = sysRowId
             });
-        }
-
-        static string Quote(string name)
-        {
-            return "\"" + (name ?? string.Empty).Replace("\"", "\"\"") + "\"";
         }
 
         class SysRowIdRow

@@ -201,7 +201,7 @@ namespace Mitevex.Droid
         /// Wraps a table or column name in double quotes and doubles any quote inside it, so a"b
         /// becomes "a""b" and cannot end the identifier early.
         /// </summary>
-        static string QuoteIdentifier(string name)
+        internal static string QuoteIdentifier(string name)
         {
             return "\"" + (name ?? string.Empty).Replace("\"", "\"\"") + "\"";
         }
