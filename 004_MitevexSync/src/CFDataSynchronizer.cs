@@ -45,10 +45,8 @@ namespace Mitevex.Sync
         {
             if (string.IsNullOrEmpty(_tokenExchangeEndPoint) || string.IsNullOrEmpty(_authHeaderName))
                 return new SyncResult<CFAccountInfo> { ResultCode = SyncResultCode.Error, ErrorMessage = "No token exchange end point is configured." };
-            using (var client = new HttpClient(new NativeMessageHandler()))
+            using (var client = CreateClient(_cfSyncUrl, adsToken, _authHeaderName))
             {
-                client.BaseAddress = new Uri(_cfSyncUrl);
-                client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(_authHeaderName, adsToken);
                 var endpoint = farmId == 0 ? _tokenExchangeEndPoint : _tokenExchangeEndPoint + "?farmId=" + farmId;
                 return await new AccountManager(client).GetConnectedFarmAccessToken(farmId, endpoint);
             }
