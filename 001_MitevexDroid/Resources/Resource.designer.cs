@@ -1878,6 +1878,7 @@ namespace Mitevex.Droid
             public const int lvChemicals = 0x7f090f16;
             public const int lvCommodityList = 0x7f091423;
             public const int lvContactList = 0x7f0909a6;
+            public const int lvContractSummaries = 0x7f09142a;
             public const int lvCropInputDetails = 0x7f090c37;
             public const int lvCropInputSummaries = 0x7f090c38;
             public const int lvCropInputSummaryList = 0x7f091415;
@@ -3322,6 +3323,7 @@ namespace Mitevex.Droid
             public const int context_menu_header = 0x7f0c002f;
             public const int ContractDetailLayout = 0x7f0c0030;
             public const int ContractEdit = 0x7f0c0031;
+            public const int ContractSummaryList = 0x7f0c01e5;
             public const int crm_add_comment_list_item = 0x7f0c0032;
             public const int crm_asigned_action_list_item = 0x7f0c0033;
             public const int crm_comment_list_item = 0x7f0c0034;
@@ -4321,6 +4323,7 @@ namespace Mitevex.Droid
             public const int contractList = 0x7f0e0215;
             public const int contractNumNotValid = 0x7f0e0216;
             public const int contractStatus = 0x7f0e0217;
+            public const int contractSummaryList = 0x7f0e0b2f;
             public const int contractType = 0x7f0e0218;
             public const int conversionErrorTitle = 0x7f0e0219;
             public const int conversionMustBeGreaterThanZero = 0x7f0e021a;
@@ -4915,6 +4918,7 @@ namespace Mitevex.Droid
             public const int noCameraApp = 0x7f0e043d;
             public const int noCaps = 0x7f0e043e;
             public const int noCommoditiesForThisYear = 0x7f0e043f;
+            public const int noContractsIn = 0x7f0e0b30;
             public const int noCrop = 0x7f0e0440;
             public const int noCropInCrop = 0x7f0e0441;
             public const int noFarmListMessage = 0x7f0e0aff;
