@@ -76,6 +76,11 @@ namespace Mitevex.Droid
             CloseConnection();
         }
 
+        public string GetPath()
+        {
+            return _dbFilePath;
+        }
+
         /// <summary>
         /// True when the account's database file exists and holds at least one farm.
         /// </summary>

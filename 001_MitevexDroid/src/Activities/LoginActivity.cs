@@ -62,7 +62,7 @@ namespace Mitevex.Droid.Activities
 
         void Init()
         {
-            SetTheme(ActivityHelper.CurrentTheme);
+            SetTheme((int)ActivityHelper.CurrentTheme);
 
             SetContentView(Resource.Layout.loginLayout);
             ActionBar.Hide();
@@ -822,7 +822,7 @@ namespace Mitevex.Droid.Activities
                 Database.SetInstance(new Database(ViewModelBag.PhoneDatabaseDir + ViewModelBag.DatabaseFileName));
                 if (MobileFileManager.DataExists(ViewModelBag.DatabaseFileName))
                 {
-                    FileInfo partialDB = new FileInfo(ViewModelBag.PhoneDatabaseDir + ViewModelBag.DatabaseFileName);
+                    System.IO.FileInfo partialDB = new System.IO.FileInfo(ViewModelBag.PhoneDatabaseDir + ViewModelBag.DatabaseFileName);
                     if (partialDB.Exists && partialDB.Length < 100000)
                     {
                         partialDB.Delete();

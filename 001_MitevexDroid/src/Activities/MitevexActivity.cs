@@ -945,7 +945,7 @@ namespace Mitevex.Droid.Activities
 			{
 				foreach (string provider in locationManager.GetProviders(false).ToList())
 				{
-					Location Currentlocation = locationManager.GetLastKnownLocation(provider);
+					Android.Locations.Location Currentlocation = locationManager.GetLastKnownLocation(provider);
 					if (Currentlocation != null)
 					{
 						var currentLat = Currentlocation.Latitude;

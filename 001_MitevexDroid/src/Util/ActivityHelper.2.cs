@@ -114,7 +114,7 @@ namespace Mitevex.Droid.Util
             }
         }
 
-		public static Button HookUpButton(View view, Action<object, EventArgs> buttonPressed, int buttonId)
+		public static Button HookUpButton(this View view, Action<object, EventArgs> buttonPressed, int buttonId)
 		{
 			var button = view.FindViewById<Button>(buttonId);
 			if (button == null)
@@ -128,7 +128,7 @@ namespace Mitevex.Droid.Util
         /// Unlike HookUpButton, this returns the found button even when no handler is given, and
         /// returns null only when the id has no ImageButton.
         /// </summary>
-        public static ImageButton HookUpImageButton(View view, Action<object, EventArgs> buttonPressed, int buttonId)
+        public static ImageButton HookUpImageButton(this View view, Action<object, EventArgs> buttonPressed, int buttonId)
         {
             var button = view.FindViewById<ImageButton>(buttonId);
             if (button == null || buttonPressed == null)
@@ -138,13 +138,13 @@ namespace Mitevex.Droid.Util
             return button;
         }
 
-		public static ImageView HookUpImageView(Activity activity, Action imageClicked, int imageId, int? imageResourceId)
+		public static ImageView HookUpImageView(Activity activity, Action imageClicked, int imageId, int? imageResourceId = null)
 		{
 			return HookUpImageView(activity.FindViewById(Android.Resource.Id.Content), imageClicked, imageId, imageResourceId);
 		}
 
 
-		public static ImageView HookUpImageView(View v, Action imageClicked, int imageId, int? imageResourceId)
+		public static ImageView HookUpImageView(this View v, Action imageClicked, int imageId, int? imageResourceId = null)
 		{
 			ImageView imageView = v.FindViewById<ImageView>(imageId);
 			if (imageView != null)
@@ -162,7 +162,7 @@ namespace Mitevex.Droid.Util
 			return imageView;
 		}
 
-		public static ListView HookUpListView(View v, Action<object, AdapterView.ItemClickEventArgs> itemClicked, IListAdapter adapter, int listViewId)
+		public static ListView HookUpListView(this View v, Action<object, AdapterView.ItemClickEventArgs> itemClicked, IListAdapter adapter, int listViewId)
 		{
 			var listView = v.FindViewById<ListView>(listViewId);
 			if (listView != null)
@@ -181,10 +181,18 @@ namespace Mitevex.Droid.Util
 		}
 
 		/// <summary>
+		/// The navigation drawer's account list (lvDrawer); its adapter is set later by the caller.
+		/// </summary>
+		public static ListView HookUpListView(this View v, Action<object, AdapterView.ItemClickEventArgs> itemClicked)
+		{
+			return HookUpListView(v, itemClicked, null, Resource.Id.lvDrawer);
+		}
+
+		/// <summary>
 		/// Sets the adapter even when it is null, then places the group indicator in a band 50 to
 		/// 10 density units in from the right edge of the screen.
 		/// </summary>
-		public static ExpandableListView HookUpExpandableListView(View v, Action<object, ExpandableListView.ChildClickEventArgs> childClick, IExpandableListAdapter adapter, int listViewId)
+		public static ExpandableListView HookUpExpandableListView(this View v, Action<object, ExpandableListView.ChildClickEventArgs> childClick, IExpandableListAdapter adapter, int listViewId)
 		{
 			var listView = v.FindViewById<ExpandableListView>(listViewId);
 			if (listView != null)
@@ -359,7 +367,7 @@ namespace Mitevex.Droid.Util
 		/// myView is not null-checked, so an id that is missing from the layout throws when an
 		/// action is given.
 		/// </summary>
-		public static View HookUpView(View view, Action action, int viewId)
+		public static View HookUpView(this View view, Action action, int viewId)
 		{
 			var myView = view.FindViewById(viewId);
 			if (action != null)
@@ -373,7 +381,7 @@ namespace Mitevex.Droid.Util
 		/// Only FullAccess attaches the click handler; other access types return the view without
 		/// one.
 		/// </summary>
-		public static View HookUpView(View view, Action action, int viewId, AccessType accessType)
+		public static View HookUpView(this View view, Action action, int viewId, AccessType accessType)
 		{
 			var myView = view.FindViewById(viewId);
 			if (accessType == AccessType.FullAccess && action != null)

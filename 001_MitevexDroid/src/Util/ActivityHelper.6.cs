@@ -478,7 +478,7 @@ namespace Mitevex.Droid.Util
             }
             return NotificationIds;
         }
-        public static void InitializeXamarinForms(Activity activity, Bundle savedInstanceState)
+        public static void InitializeXamarinForms(this Activity activity, Bundle savedInstanceState)
         {
             // Forms.Init runs only once per process. Calling it again for each activity is
             // skipped.

@@ -348,7 +348,7 @@ namespace Mitevex.Droid.Util
         /// <summary>
         /// gets text and adds the click
         /// </summary>
-        public static TextView HookUpTextView(View v, Action textClicked, int ViewId, object textValue)
+        public static TextView HookUpTextView(this View v, Action textClicked, int ViewId, object textValue)
         {
             TextView tv = v.FindViewById<TextView>(ViewId);
 
@@ -367,7 +367,7 @@ namespace Mitevex.Droid.Util
             return null;
         }
 
-        public static TextView HookUpTextView(View v, int ResourceId, Action textClicked)
+        public static TextView HookUpTextView(this View v, int ResourceId, Action textClicked)
         {
             TextView tv = v.FindViewById<TextView>(ResourceId);
 

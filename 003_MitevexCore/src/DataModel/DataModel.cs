@@ -68,6 +68,11 @@ namespace Mitevex.Core.DataModel
         int UpdateAll(IList<IDataModel> list);
 
         int InsertAll(IList<IDataModel> list);
+
+        /// <summary>
+        /// The database file's path (empty when no account database is open).
+        /// </summary>
+        string GetPath();
     }
 
     /// <summary>
