@@ -367,5 +367,15 @@ namespace Mitevex.Core
             int index = Array.IndexOf(WindDirections, direction);
             return index < 0 ? 0 : (int)Math.Round(index * 22.5);
         }
+
+        /// <summary>
+        /// The sections of the work order and equipment summaries.
+        /// </summary>
+        public enum SummarySection
+        {
+            Farm, Field, Operators, Assets, Vehicles, Implements, Materials, Seeds, Seed, Chemicals, Fertilizer, Water, SoilPlacements, Other,
+            TotalTime, TotalCost, CostAllocation, CostRecap, LaborProductivity, MachineTimePerUnitArea, MaterialsPerUnitArea,
+            ChemicalApplicationPerformance, EmergenceByRange, ProcessPerformance, WorkOrderSummary
+        }
     }
 }

@@ -713,16 +713,6 @@ namespace Mitevex.Core.ViewModel
 			}
 		}
 
-		/// <summary>
-		/// The sections of the work order and equipment summaries.
-		/// </summary>
-		public enum SummarySection
-		{
-			Farm, Field, Operators, Assets, Vehicles, Implements, Materials, Seeds, Seed, Chemicals, Fertilizer, Water, SoilPlacements, Other,
-			TotalTime, TotalCost, CostAllocation, CostRecap, LaborProductivity, MachineTimePerUnitArea, MaterialsPerUnitArea,
-			ChemicalApplicationPerformance, EmergenceByRange, ProcessPerformance, WorkOrderSummary
-		}
-
 		public class FieldDetails
 		{
 			public long SessionId { get; set; }
