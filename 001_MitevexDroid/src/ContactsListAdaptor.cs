@@ -38,7 +38,7 @@ namespace Mitevex.Droid
             this.items = items;
             this.resources = resources;
             
-            if (accessType == AccessType.EditHistory)
+            if (accessType == AccessType.Edit)
             {
                 isReadOnly = false;
             }

@@ -93,7 +93,7 @@ namespace Mitevex.Droid
             // user-requested.
             IsManualDisconnect = false;
             BraverixLogger.DefaultLogger.Info($"Socket Server Initialize attempted Connecton  Exits = {IsConnectionAlreadyExist}");
-            DisconnectReason reason = DisconnectReason.UnKnown;
+            DisconnectReason reason = DisconnectReason.NotAtAllIitialized;
             if (IsConnectionAlreadyExist)
             {
                 return;
@@ -132,8 +132,8 @@ namespace Mitevex.Droid
                         JObject json = JObject.Parse(Encoding.UTF8.GetString(resultArray));
                         TPSDKLocation = json;
                         // Only set once a fix has arrived. A failed connect or a link that closes
-                        // before any message reports UnKnown.
-                        reason = DisconnectReason.ConnectionLost;
+                        // before any message reports NotAtAllIitialized.
+                        reason = DisconnectReason.UnknownReason;
                         OnReceivingSocketLocation?.Invoke(this, EventArgs.Empty);
                     }
                 }
@@ -161,10 +161,10 @@ namespace Mitevex.Droid
             webSocket = null;
             IsConnectionAlreadyExist = false;
             // Set by StopWebSocket, whose Abort also ends the receive loop above. That stop is
-            // reported as UserRequested, overriding the other reasons.
+            // reported as ManualDisconnect, overriding the other reasons.
             if (IsManualDisconnect)
             {
-                reason = DisconnectReason.UserRequested;
+                reason = DisconnectReason.ManualDisconnect;
             }
             SocketServerDidStop?.Invoke(this, new SocketDisconnectedEventArg(reason));
         } 

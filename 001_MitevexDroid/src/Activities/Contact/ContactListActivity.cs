@@ -78,9 +78,9 @@ namespace Mitevex.Droid.Activities.Contact
             
             llOperatorDisplaySignIn.Click += llOperatorDisplaySignIn_Click;
 
-            swipeRefreshLayout = view.FindViewById<SwipeRefreshLayout>(Resource.Id.swipeRefreshContainerView);
-            swipeRefreshLayout.SetColorSchemeColors(Android.Graphics.Color.Red, Android.Graphics.Color.Green, Android.Graphics.Color.Blue);
-            swipeRefreshLayout.Refresh += SwipeRefreshLayout_Refresh;
+            swipeLayout = view.FindViewById<SwipeRefreshLayout>(Resource.Id.swipeRefreshContainerView);
+            swipeLayout.SetColorSchemeColors(Android.Graphics.Color.Red, Android.Graphics.Color.Green, Android.Graphics.Color.Blue);
+            swipeLayout.Refresh += SwipeRefreshLayout_Refresh;
         }
 
         public override void GetData()
@@ -131,7 +131,7 @@ namespace Mitevex.Droid.Activities.Contact
                 {
                     // Sorts by the property named as a string, so renaming fcn_fname would not be
                     // caught at compile time.
-                    contacts = contacts.OrderBy("fcn_fname").ToList();
+                    contacts = OrderByHelper.OrderBy(contacts, "fcn_fname").ToList();
                 }
             }
 
@@ -277,11 +277,11 @@ namespace Mitevex.Droid.Activities.Contact
 
             // All three checks use the same account, crop year and farm. A null CmpId is passed as
             // 0.
-            accessType = authorizationManager.CheckAccountAndResourceAccess((int)MitevexResources.Contact, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
+            accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.Contacts, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
 
-            accessTypeForTimeTracker = authorizationManager.CheckAccountAndResourceAccess((int)MitevexResources.OperatorDisplay, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
+            accessTypeForTimeTracker = authorizationManager.CheckAccountAndResourceAccess(AccessResources.TimeTracker, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
 
-            accessTypeForTimeTrackerAdmin = authorizationManager.CheckAccountAndResourceAccess((int)MitevexResources.OperatorDisplayAdminForm, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
+            accessTypeForTimeTrackerAdmin = authorizationManager.CheckAccountAndResourceAccess(AccessResources.TimeTrackerAdmin, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
 
             // Anything short of ReadWrite on the Contact resource puts contactsDetailLayout into
             // read-only mode.

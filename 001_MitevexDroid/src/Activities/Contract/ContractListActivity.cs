@@ -162,9 +162,9 @@ namespace Mitevex.Droid.Activities.Contract
 
         public override void GetRefreshableData()
         {
-            // Nothing is reloaded until bvu is set; the year rebuild mirrors GetData so a year
+            // Nothing is reloaded until initialBound is set; the year rebuild mirrors GetData so a year
             // added elsewhere gets its own page.
-            if (bvu)
+            if (initialBound)
             {
                 if (master != null)
                 {

@@ -75,9 +75,9 @@ namespace Mitevex.Droid.Activities.FarmDocument
             ivSearch = ActivityHelper.HookUpImageView(view, CloseKeyboard, Resource.Id.ivSearch);
             ivSearch.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.MitevexSearch).ToString(),
                 Resource.Color.mitevex_orange, null, new Color(ContextCompat.GetColor(this, Resource.Color.mitevex_orange))));
-            avq = view.FindViewById<SwipeRefreshLayout>(Resource.Id.refresher);
-            avq.SetColorSchemeColors(Color.Red, Color.Green, Color.Blue);
-            avq.Refresh += SwipeRefreshLayout_Refresh;
+            swipeLayout = view.FindViewById<SwipeRefreshLayout>(Resource.Id.refresher);
+            swipeLayout.SetColorSchemeColors(Color.Red, Color.Green, Color.Blue);
+            swipeLayout.Refresh += SwipeRefreshLayout_Refresh;
         }
         
         public override void GetData()

@@ -1964,13 +1964,13 @@ namespace Mitevex.Droid.Activities.WorkOrder
             if (blah.Message.Contains("Success"))
             {
                 Android.Util.Log.Debug("AgridataMobile", "DownloadComplete.");
-                avp = false;
+                _syncing = false;
                 var localSynchronizer = new Mitevex.Sync.CloudSynchronizer(Mitevex.Core.DataModel.Database.Instance, ViewModelBag.DefaultSyncConfiguration, Convert.ToDecimal(ViewModelBag.Latitude), Convert.ToDecimal(ViewModelBag.Longitude));
                 UploadFiles();
             }
             else if (blah.Message.Contains("Failed"))
             {
-                avp = false;
+                _syncing = false;
             }
         }
 
