@@ -1077,6 +1077,12 @@ namespace Mitevex.Droid
             public const int etComment = 0x7f090189;
             public const int etCommentText = 0x7f09104f;
             public const int etComments = 0x7f0910dc;
+            public const int etCommodityAreaBudgeted = 0x7f09142b;
+            public const int etCommodityBasis = 0x7f09142c;
+            public const int etCommodityDescription = 0x7f09142d;
+            public const int etCommodityFutSymbol = 0x7f09142e;
+            public const int etCommodityPriceBudgeted = 0x7f09142f;
+            public const int etCommodityYieldBudgeted = 0x7f091430;
             public const int etContractNum = 0x7f090bdc;
             public const int etConversion = 0x7f0909c9;
             public const int etConversionValue = 0x7f090cb4;
@@ -1885,6 +1891,7 @@ namespace Mitevex.Droid
             public const int lvDisplayTMIngrediants = 0x7f090a3b;
             public const int lvDisplayTankMix = 0x7f090a3a;
             public const int lvDoneSessionList = 0x7f090a5a;
+            public const int lvDrawer = 0x7f091431;
             public const int lvEmployeeEntries = 0x7f0913c1;
             public const int lvErrorLog = 0x7f090d11;
             public const int lvFarms = 0x7f090d49;
@@ -2684,6 +2691,7 @@ namespace Mitevex.Droid
             public const int txtCommodityItemTotalArea = 0x7f090c79;
             public const int txtCommodityItemTotalGrossRevenue = 0x7f090c7a;
             public const int txtCommodityItemYear = 0x7f090c77;
+            public const int txtCommoditySaleUnit = 0x7f091432;
             public const int txtCommodityYoY = 0x7f090c7c;
             public const int txtConditions = 0x7f0911fa;
             public const int txtContactFirstName = 0x7f090a07;
@@ -3313,6 +3321,7 @@ namespace Mitevex.Droid
             public const int checklist_item_pesticide = 0x7f0c0029;
             public const int ClientList = 0x7f0c01c8;
             public const int ClientListGroup = 0x7f0c01c9;
+            public const int CommodityEdit = 0x7f0c01e6;
             public const int CommodityItem = 0x7f0c002a;
             public const int CommodityList = 0x7f0c01e2;
             public const int ContactDetail = 0x7f0c01df;
@@ -4296,7 +4305,16 @@ namespace Mitevex.Droid
             public const int comments = 0x7f0e01fd;
             public const int commentsTitle = 0x7f0e01fe;
             public const int commodity = 0x7f0e01ff;
+            public const int commodityAreaBudgeted = 0x7f0e0b31;
+            public const int commodityBasis = 0x7f0e0b32;
+            public const int commodityDescription = 0x7f0e0b33;
+            public const int commodityDescriptionRequired = 0x7f0e0b34;
+            public const int commodityEdit = 0x7f0e0b35;
+            public const int commodityFutSymbol = 0x7f0e0b36;
             public const int commodityListTitle = 0x7f0e0b2c;
+            public const int commodityPriceBudgeted = 0x7f0e0b37;
+            public const int commoditySaleUnit = 0x7f0e0b38;
+            public const int commodityYieldBudgeted = 0x7f0e0b39;
             public const int common_generic_no_internet_connection_alert = 0x7f0e0200;
             public const int complete = 0x7f0e0201;
             public const int completed = 0x7f0e0202;

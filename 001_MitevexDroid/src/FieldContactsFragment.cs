@@ -524,7 +524,7 @@ namespace Mitevex.Droid
         {
             this.authorizationManager = new AuthorizationManager();
             this.accessTypeForWorkOrder = this.authorizationManager.CheckAccountAndResourceAccess(
-                (int)CropTrakResource.Work_Orders,
+                Mitevex.Core.AccessResources.WorkOrder,
                 ViewModelBag.AccountAccessName,
                 ViewModelBag.CropYear,
                 ViewModelBag.FarmMasterId,

@@ -173,7 +173,7 @@ namespace Mitevex.Droid
 			ivWeatherArrow = FindViewById<ImageView>(Resource.Id.ivWeatherArrow);
 			ivEditIcon = FindViewById<ImageView>(Resource.Id.ivEditIcon);
             ivEditIcon.Click += EditFieldClick;
-			ivEditIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(this, MitevexTabsFontIconSymbols.AdamEdit.ToString(), Resource.Color.DarkestGreen, null, Color.White));
+			ivEditIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.AdamEdit).ToString(), Resource.Color.DarkestGreen, null, Color.White));
 			ivMapButton = ActivityHelper.HookUpImageButton(view, MapButtonClick, Resource.Id.ibMapButton);
 			Color green  = new Color(ContextCompat.GetColor(this, Resource.Color.DarkestGreen));
 			ivMapButton.SetImageDrawable(BitmapUtils.GetTileImage(this, TabsFontIconSymbols.Map, Resource.Color.DarkestGreen, null, green));
@@ -186,23 +186,23 @@ namespace Mitevex.Droid
             if (ActivityHelper.CurrentTheme.Equals(ActivityHelper.Theme.MitevexTheme))
             {
                 Color color = new Color(ContextCompat.GetColor(this, Resource.Color.DarkestGreen));
-                ivSummary.SetImageDrawable(BitmapUtils.GetActionBarImage(this, MitevexTabsFontIconSymbols.AdamWorkOrder.ToString(), Resource.Color.DarkestGreen, null, color));
-                ivMaterials.SetImageDrawable(BitmapUtils.GetActionBarImage(this, MitevexTabsFontIconSymbols.AdamMaterials.ToString(), Resource.Color.DarkestGreen, null, color));
-                ivEquipments.SetImageDrawable(BitmapUtils.GetActionBarImage(this, MitevexTabsFontIconSymbols.AdamEquipment.ToString(), Resource.Color.DarkestGreen, null, color));
-                ivContacts.SetImageDrawable(BitmapUtils.GetActionBarImage(this, MitevexTabsFontIconSymbols.AdamOperators.ToString(), Resource.Color.DarkestGreen, null, color));
-				ivGuidanceLines.SetImageDrawable(BitmapUtils.GetActionBarImage(this, MitevexTabsFontIconSymbols.AdamGuidanceLines.ToString(), Resource.Color.DarkestGreen, null, color));
-				ivWeatherArrow.SetImageDrawable(BitmapUtils.GetActionBarImage(this, MitevexTabsFontIconSymbols.AdamBackNav.ToString(), Resource.Color.DarkestGreen, null, color));
+                ivSummary.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.AdamWorkOrder).ToString(), Resource.Color.DarkestGreen, null, color));
+                ivMaterials.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.AdamMaterials).ToString(), Resource.Color.DarkestGreen, null, color));
+                ivEquipments.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.AdamEquipment).ToString(), Resource.Color.DarkestGreen, null, color));
+                ivContacts.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.AdamOperators).ToString(), Resource.Color.DarkestGreen, null, color));
+				ivGuidanceLines.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.AdamGuidanceLines).ToString(), Resource.Color.DarkestGreen, null, color));
+				ivWeatherArrow.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.AdamBackNav).ToString(), Resource.Color.DarkestGreen, null, color));
             }
             else
             {
                 Color color = new Color(ContextCompat.GetColor(this, Resource.Color.DarkGreen));
-                ivSummary.SetImageDrawable(BitmapUtils.GetActionBarImage(this, MitevexTabsFontIconSymbols.AdamWorkOrder.ToString(), Resource.Color.DarkGreen, null, color));
-                ivMaterials.SetImageDrawable(BitmapUtils.GetActionBarImage(this, MitevexTabsFontIconSymbols.AdamMaterials.ToString(), Resource.Color.DarkGreen, null, color));
-                ivEquipments.SetImageDrawable(BitmapUtils.GetActionBarImage(this, MitevexTabsFontIconSymbols.AdamEquipment.ToString(), Resource.Color.DarkGreen, null, color));
-                ivContacts.SetImageDrawable(BitmapUtils.GetActionBarImage(this, MitevexTabsFontIconSymbols.AdamOperators.ToString(), Resource.Color.DarkGreen, null, color));
-                ivGuidanceLines.SetImageDrawable(BitmapUtils.GetActionBarImage(this, MitevexTabsFontIconSymbols.AdamGuidanceLines.ToString(), Resource.Color.DarkGreen, null, color));
-                ivEditIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(this, MitevexTabsFontIconSymbols.AdamEdit.ToString(), Resource.Color.DarkGreen, null, color));
-				ivWeatherArrow.SetImageDrawable(BitmapUtils.GetActionBarImage(this, MitevexTabsFontIconSymbols.AdamBackNav.ToString(), Resource.Color.DarkGreen, null, color));
+                ivSummary.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.AdamWorkOrder).ToString(), Resource.Color.DarkGreen, null, color));
+                ivMaterials.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.AdamMaterials).ToString(), Resource.Color.DarkGreen, null, color));
+                ivEquipments.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.AdamEquipment).ToString(), Resource.Color.DarkGreen, null, color));
+                ivContacts.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.AdamOperators).ToString(), Resource.Color.DarkGreen, null, color));
+                ivGuidanceLines.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.AdamGuidanceLines).ToString(), Resource.Color.DarkGreen, null, color));
+                ivEditIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.AdamEdit).ToString(), Resource.Color.DarkGreen, null, color));
+				ivWeatherArrow.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.AdamBackNav).ToString(), Resource.Color.DarkGreen, null, color));
                 ivWeatherArrow.SetColorFilter(color, PorterDuff.Mode.SrcAtop);
             }
             txtMaterialsCount = view.FindTextView(Resource.Id.txtMaterialsCount);

@@ -34,9 +34,9 @@ namespace Mitevex.Droid
             this.rateUnit = rateUnit;
 
             if (accessType == AccessType.ReadOnly)
-                isReadOnly = false;
-            else
                 isReadOnly = true;
+            else
+                isReadOnly = false;
         }
 
         public override FieldZoneDetail this[int position]

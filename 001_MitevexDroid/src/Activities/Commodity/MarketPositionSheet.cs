@@ -232,7 +232,7 @@ namespace Mitevex.Droid.Activities.Commodity
             this.menu = menu;
             // Item 0 is taken to be the edit action from commodity_menu; vp_PageSelected dims the
             // same item by index.
-            menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(this, MitevexIcon.Edit));
+            menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(this, Braverix.CoreUi.TabsFontIconSymbols.Edit));
 
             return base.OnCreateOptionsMenu(menu);
         }
@@ -364,7 +364,7 @@ namespace Mitevex.Droid.Activities.Commodity
         void VerifyAccessType()
         {
             authorizationManager = new AuthorizationManager();
-            accessType = authorizationManager.CheckAccountAndResourceAccess((int)ResourceNames.FarmCommodities,
+            accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.Commodities,
                                                                             ViewModelBag.AccountAccessName,
                                                                             ViewModelBag.CropYear,
                                                                             ViewModelBag.FarmMasterId,
@@ -392,7 +392,7 @@ namespace Mitevex.Droid.Activities.Commodity
             {
                 for (int i = 0; i < years.Count(); i++)
                 {
-                    if (new AuthorizationManager().CheckAccountAndResourceAccess((int)ResourceNames.FarmCommodities,
+                    if (new AuthorizationManager().CheckAccountAndResourceAccess(AccessResources.Commodities,
                                                                             ViewModelBag.AccountAccessName,
                                                                             years[i],
                                                                             ViewModelBag.FarmMasterId,

@@ -1063,7 +1063,7 @@ namespace Mitevex.Droid.Activities.Contract
 		private void VerifyAccessType()
 		{
 			authorizationManager = new AuthorizationManager();
-			this.accessType = authorizationManager.CheckAccountAndResourceAccess((int)AppTypes.ResourceAccessTypes.Contracts, ViewModelBag.AccountAccessName, ViewModelBag.ContractYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
+			this.accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.Contracts, ViewModelBag.AccountAccessName, ViewModelBag.ContractYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
 
 			if (accessType != AccessType.Authorized)
 			{
@@ -1087,7 +1087,7 @@ namespace Mitevex.Droid.Activities.Contract
 				{
 					AuthorizationManager authManager = new AuthorizationManager();
 
-					if (authManager.CheckAccountAndResourceAccess((int)AppTypes.ResourceAccessTypes.Contracts,
+					if (authManager.CheckAccountAndResourceAccess(AccessResources.Contracts,
 						ViewModelBag.AccountAccessName, yearsList[i], ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault()) != AccessType.Authorized)
 					{
 						contractYears.Remove(yearsList[i]);

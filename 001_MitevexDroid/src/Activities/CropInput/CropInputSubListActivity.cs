@@ -384,7 +384,7 @@ namespace Mitevex.Droid.Activities.CropInput
         {
             authorizationManager = new AuthorizationManager();
             accessType = this.authorizationManager.CheckAccountAndResourceAccess(
-                    (int)ResourceAccessType.CropInput,
+                    AccessResources.CropInputs,
                     ViewModelBag.AccountAccessName,
                     ViewModelBag.CropYear,
                     ViewModelBag.FarmMasterId,

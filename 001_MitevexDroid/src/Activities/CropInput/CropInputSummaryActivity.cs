@@ -217,7 +217,7 @@ namespace Mitevex.Droid.Activities.CropInput
                 {
                     AuthorizationManager authorizationManager = new AuthorizationManager();
                     var accessType = authorizationManager.CheckAccountAndResourceAccess(
-                        (int)ResourceAccessType.CropInput,
+                        AccessResources.CropInputs,
                         ViewModelBag.AccountAccessName,
                         years[i],
                         ViewModelBag.FarmMasterId,

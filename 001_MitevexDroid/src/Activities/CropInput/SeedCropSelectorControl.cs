@@ -16,6 +16,14 @@ namespace Mitevex.Droid.Activities.CropInput
 {
     public class SeedCropSelectorControl
     {
+        /// <summary>
+        /// The screen the selector serves.
+        /// </summary>
+        public enum CropSelectorContext
+        {
+            CropInputsSeed
+        }
+
         Activity activity;
         View view;
         public int CropId;

@@ -21,7 +21,6 @@ using Mitevex.Droid.Activities.Adaptors;
 using Android.Webkit;
 using Java.IO;
 using static Android.Content.ClipData;
-using static Android.Drm.DrmInfoRequest;
 using static Mitevex.Core.BraverixLogger;
 using Mitevex.Droid.Activities.Field.QuestionTypeControllers;
 using Mitevex.Droid.DI;

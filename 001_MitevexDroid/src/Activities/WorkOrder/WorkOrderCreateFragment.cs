@@ -1986,7 +1986,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                                 return;
                             var intent = new Intent(Activity, typeof(Droid.Activities.FarmReport.StorageEvaluationPhotosActivity));
                             intent.PutExtra("Reference_Id", (int)ViewModelBag.CurrentSessionTask.ID);
-                            intent.PutExtra("PhotoType", (int)Droid.Activities.FarmReport.PhotoType.Session);
+                            intent.PutExtra("PhotoType", (int)Mitevex.Core.PhotoType.Session);
                             Activity.StartActivityForResult(intent, (int)Droid.Activities.FarmReport.MediaActions.CaptureImageRequest);
                         });
 

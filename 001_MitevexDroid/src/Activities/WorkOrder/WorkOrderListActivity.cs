@@ -1941,7 +1941,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
         public override void VerifyAccessType()
         {
             authorizationManager = new AuthorizationManager();
-            accessType = authorizationManager.CheckAccountAndResourceAccess((int)ResourceNames.WorkOrders, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
+            accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.WorkOrder, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
             if (accessType != AccessType.Write)
             {
                 ActivityHelper.SetViewForReadOnly(FindViewById<LinearLayout>(Resource.Id.mainWorkOrderList));
