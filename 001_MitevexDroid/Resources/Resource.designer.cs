@@ -1046,6 +1046,7 @@ namespace Mitevex.Droid
             public const int edtTxtCrew = 0x7f090ee9;
             public const int edtTxtQtyUsed = 0x7f090f08;
             public const int elvClientList = 0x7f0913d4;
+            public const int elvEquipmentSessions = 0x7f091433;
             public const int elvFieldList = 0x7f0913cd;
             public const int elvFieldOperatorsList = 0x7f0913eb;
             public const int elvSubOperationList = 0x7f091417;
@@ -1071,6 +1072,10 @@ namespace Mitevex.Droid
             public const int etBasisPriceComments = 0x7f090be7;
             public const int etBasisQuantityPriced = 0x7f090be3;
             public const int etBuyerName = 0x7f090bde;
+            public const int etCFFArea = 0x7f091434;
+            public const int etCFFFsaNumber = 0x7f091435;
+            public const int etCFFLegalDescription = 0x7f091436;
+            public const int etCFFName = 0x7f091437;
             public const int etCFSync = 0x7f090c88;
             public const int etCFTile = 0x7f090c89;
             public const int etCert = 0x7f090eed;
@@ -1601,6 +1606,8 @@ namespace Mitevex.Droid
             public const int llBtnApplications = 0x7f090aee;
             public const int llBtnTransactions = 0x7f090aed;
             public const int llButtons = 0x7f090aef;
+            public const int llCFFFieldDetails = 0x7f091438;
+            public const int llCFFFsa = 0x7f091439;
             public const int llCancelled = 0x7f090fec;
             public const int llChemical = 0x7f090a40;
             public const int llChemicals = 0x7f090f12;
@@ -1928,6 +1935,7 @@ namespace Mitevex.Droid
             public const int lvWONonMaterials = 0x7f09131d;
             public const int lvWater = 0x7f090a3c;
             public const int lvWorkOrders = 0x7f090a53;
+            public const int lvZonePrescriptions = 0x7f09143a;
             public const int lvZones = 0x7f091052;
             public const int lv_boundaries = 0x7f0909e9;
             public const int lv_cropimageries = 0x7f0909ea;
@@ -2482,6 +2490,9 @@ namespace Mitevex.Droid
             public const int tvAreaUnit = 0x7f090ddd;
             public const int tvAssigneeName = 0x7f090c10;
             public const int tvBenchmarkIconName = 0x7f09140e;
+            public const int tvCFFAreaUnit = 0x7f09143b;
+            public const int tvCFFBoundary = 0x7f09143c;
+            public const int tvCFFEditTitle = 0x7f09143d;
             public const int tvCarrierVolume = 0x7f090a2e;
             public const int tvClientListEmpty = 0x7f0913d6;
             public const int tvClientName = 0x7f0913d7;
@@ -3315,6 +3326,7 @@ namespace Mitevex.Droid
             public const int CellSideTwoFourtySide = 0x7f0c0023;
             public const int CffEmptyView = 0x7f0c0024;
             public const int CFFieldBoundary = 0x7f0c0025;
+            public const int CFFieldEdit = 0x7f0c01e7;
             public const int checked_text_list_item = 0x7f0c0026;
             public const int checklist_item = 0x7f0c0027;
             public const int checklist_item_date = 0x7f0c0028;
@@ -3408,6 +3420,7 @@ namespace Mitevex.Droid
             public const int edit_gridid = 0x7f0c0075;
             public const int EmployeeScreen = 0x7f0c01c0;
             public const int equipment_data_item = 0x7f0c0076;
+            public const int EquipmentSessionFilter = 0x7f0c01e8;
             public const int EquipmentSummaryList = 0x7f0c01ca;
             public const int ErrorLogListActivity = 0x7f0c0077;
             public const int evaluation_list_child_item = 0x7f0c0078;
@@ -4270,6 +4283,12 @@ namespace Mitevex.Droid
             public const int cant_filter_title = 0x7f0e01dd;
             public const int categoryExists = 0x7f0e01de;
             public const int cf_dialog_desc = 0x7f0e01df;
+            public const int cffEditArea = 0x7f0e0b3a;
+            public const int cffEditFsaNumber = 0x7f0e0b3b;
+            public const int cffEditLegalDescription = 0x7f0e0b3c;
+            public const int cffEditNameRequired = 0x7f0e0b3d;
+            public const int cffEditSaveChangesDescription = 0x7f0e0b3e;
+            public const int cffEditSaveChangesTitle = 0x7f0e0b3f;
             public const int cffboundary_toast_recording_completed = 0x7f0e01e0;
             public const int cffboundary_toast_recording_paused = 0x7f0e01e1;
             public const int cffboundary_toast_recording_started = 0x7f0e01e2;
@@ -4498,6 +4517,8 @@ namespace Mitevex.Droid
             public const int enterTheDisplayPin = 0x7f0e02a7;
             public const int equipment = 0x7f0e02a8;
             public const int equipmentActivityTitle = 0x7f0e02a9;
+            public const int equipmentSessionFilter = 0x7f0e0b40;
+            public const int equipmentSessionFilterNoneSelected = 0x7f0e0b41;
             public const int equipmentSummaryFilterCrop = 0x7f0e0b18;
             public const int equipmentSummaryFilterField = 0x7f0e0b19;
             public const int equipmentSummaryFilterVehicle = 0x7f0e0b1a;
