@@ -1884,6 +1884,7 @@ namespace Mitevex.Droid
             public const int lvDisplayTMIngrediants = 0x7f090a3b;
             public const int lvDisplayTankMix = 0x7f090a3a;
             public const int lvDoneSessionList = 0x7f090a5a;
+            public const int lvDrawer = 0x7f09142a;
             public const int lvEmployeeEntries = 0x7f0913c1;
             public const int lvErrorLog = 0x7f090d11;
             public const int lvFarms = 0x7f090d49;

@@ -420,7 +420,7 @@ namespace Mitevex.Droid
                     // Assumes the options menu has at least two items, with the sync action at
                     // index 1.
                     menu.GetItem(1).SetIcon(BitmapUtils.GetActionBarImage(
-                        this, (TabsFontIconSymbols)FontIconExtension.SyncColorful));
+                        this, TabsFontIconSymbols.SyncIndicator));
                 }
             }
             catch (Exception syncException)

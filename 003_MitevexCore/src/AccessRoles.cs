@@ -44,14 +44,16 @@ namespace Mitevex.Core
     {
         None = 0, View = 1, Edit = 2,
         AccountResourceDenied = None, Disabled = None, ReadOnly = View, ReadWrite = Edit,
-        NoAccess = None, no_access = None, ReadWriteAccess = Edit, Unlocked = Edit
+        NoAccess = None, no_access = None, ReadWriteAccess = Edit, Unlocked = Edit,
+        FullAccess = Edit, Update = Edit
     }
 
     public enum CFFType
     {
         Cient = 1,
         Farm = 2,
-        Field = 3
+        Field = 3,
+        Clients = Cient, Farms = Farm, Fields = Field
     }
 
     public enum ApplicationType

@@ -377,5 +377,10 @@ namespace Mitevex.Core
             TotalTime, TotalCost, CostAllocation, CostRecap, LaborProductivity, MachineTimePerUnitArea, MaterialsPerUnitArea,
             ChemicalApplicationPerformance, EmergenceByRange, ProcessPerformance, WorkOrderSummary
         }
+
+        /// <summary>
+        /// The terms of use page opened in the browser (beside the mobile privacy page).
+        /// </summary>
+        public const string BRAVERIXTermsPage = "http://www.fieldvendor.example/mobileterms";
     }
 }

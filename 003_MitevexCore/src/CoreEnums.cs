@@ -353,4 +353,12 @@ namespace Mitevex.Core
             TIME_TRACKING_ADMIN = AccessResources.TimeTrackerAdmin
         }
     }
+
+    /// <summary>
+    /// The state of a work order within its group (tsk_sts_id), as WorkOrderStatus.
+    /// </summary>
+    public enum RecordStatus
+    {
+        Active = WorkOrderStatus.InPlanned
+    }
 }

@@ -91,7 +91,34 @@ namespace Mitevex.Core
         assetType,
         Material,
         FieldName,
-        CRMIsAllYear
+        CRMIsAllYear,
+        WorkOrderField,
+        WorkOrderCrop,
+        WorkOrderOperation,
+        WorkOrderAsset,
+        WorkOrderImplement,
+        WorkOrderOperator,
+        WorkOrderInput,
+        WorkOrderContractType,
+        WorkOrderCRMPlantingSeason,
+        WorkOrderAssetEquipment,
+        FarmFileField,
+        DocumentListYear,
+        DocumentListType,
+        WorkOrderStatus,
+        WorkOrderHarvestBinCrops,
+        WorkOrderHarvestCropDescription,
+        WoekOrderHarvestCropVariety,
+        WoekOrderHarvestFilter,
+        WoekOrderHarvestCropSequence,
+        WoekOrderHarvestCropTypeVerificationFilter,
+        WestViewCropYear,
+        BinDetailFilter,
+        ShowRetiredFilter,
+        ShowCFFRetiredFilter,
+        CFFClientFarm,
+        CFFFarmFarm,
+        VineTask
     }
 
 
@@ -117,7 +144,8 @@ namespace Mitevex.Core
 
     public enum HarvestFilterType
     {
-        None, Harvested, NotHarvested
+        None, Harvested, NotHarvested,
+        OnlyHarvestWorkOrders = Harvested, Exclude_HarvestWorkOrders = NotHarvested
 
     }
 
@@ -217,7 +245,7 @@ namespace Mitevex.Core
 
     public enum ReportUrlType
     {
-        FieldReport, RiskAssessment
+        FieldReport, RiskAssessment, FieldScoutRisk
     }
 
     public enum TransactionContextType

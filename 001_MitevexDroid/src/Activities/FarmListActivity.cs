@@ -75,9 +75,9 @@ namespace Mitevex.Droid.Activities
             view = ActivityHelper.PerformDefaultActivityFunctions(this, Resource.Layout.FarmListActivity);
 
             // Setting SwipeRefreshLayout
-            avq = view.FindViewById<AndroidX.SwipeRefreshLayout.Widget.SwipeRefreshLayout>(Resource.Id.swipeContainerLayout);
-            avq.SetColorSchemeColors(Android.Graphics.Color.Red, Android.Graphics.Color.Green, Android.Graphics.Color.Blue);
-            avq.Refresh += SwipeRefreshLayout_Refresh;
+            swipeLayout = view.FindViewById<AndroidX.SwipeRefreshLayout.Widget.SwipeRefreshLayout>(Resource.Id.swipeContainerLayout);
+            swipeLayout.SetColorSchemeColors(Android.Graphics.Color.Red, Android.Graphics.Color.Green, Android.Graphics.Color.Blue);
+            swipeLayout.Refresh += SwipeRefreshLayout_Refresh;
 
             FAService.GetGASInstance().Initialize(this);
             FAService.GetGASInstance().Track_App_Page(this.Title);
@@ -249,9 +249,9 @@ namespace Mitevex.Droid.Activities
         {
             base.OnResume();
 
-            // Returning while the bvt dialog is still showing only clears the paused flag. It
+            // Returning while the progress dialog is still showing only clears the paused flag. It
             // skips the theme check and the refresh.
-            if (bvt != null && bvt.IsShowing && isActivityPaused)
+            if (progressDialog != null && progressDialog.IsShowing && isActivityPaused)
             {
                 isActivityPaused = false;
                 return;

@@ -400,7 +400,7 @@ namespace Mitevex.Droid.Util
 			}
 		}
 
-		public static void SetFont(this AlertDialog dialog)
+		public static void SetFont(this Dialog dialog)
 		{
 			var typeFace = Typeface.CreateFromAsset(dialog.Context.Assets, "fonts/OpenSans-Regular.ttf");
 			try

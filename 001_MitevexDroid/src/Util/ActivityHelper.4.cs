@@ -343,7 +343,7 @@ namespace Mitevex.Droid.Util
             }
         }
 
-        public static void ShowTermsPage(Activity activity,bool showInWebView)
+        public static void ShowTermsPage(Activity activity,bool showInWebView = false)
         {
             if (showInWebView)
             {

@@ -349,7 +349,7 @@ namespace Mitevex.Droid.Util
                 direct.Create();
                 // The test file is named "TestTest.txt" and sits beside the Test folder rather
                 // than inside it, because no separator is added before the file name.
-                var filenew = new FileInfo(path + "Test.txt");
+                var filenew = new System.IO.FileInfo(path + "Test.txt");
                 filenew.Create();
                 filenew.Delete();
                 direct.Delete();

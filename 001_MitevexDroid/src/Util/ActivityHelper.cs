@@ -367,6 +367,11 @@ namespace Mitevex.Droid.Util
             return null;
         }
 
+        public static TextView HookUpTextView(this View v, Action textClicked, int ResourceId)
+        {
+            return HookUpTextView(v, ResourceId, textClicked);
+        }
+
         public static TextView HookUpTextView(this View v, int ResourceId, Action textClicked)
         {
             TextView tv = v.FindViewById<TextView>(ResourceId);
@@ -420,7 +425,7 @@ namespace Mitevex.Droid.Util
             return ActivityHelper.HookUpEditText(v, textClicked, viewId, textValue);
         }
 
-        public static EditText HookUpEditText(View v, Action textClicked, int ViewId, object textValue)
+        public static EditText HookUpEditText(View v, Action textClicked, int ViewId, object textValue = null)
         {
             EditText editText = v.FindViewById<EditText>(ViewId);
 

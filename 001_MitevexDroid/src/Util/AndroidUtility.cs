@@ -1,4 +1,5 @@
 using static Mitevex.Core.BraverixLogger;
+using Mitevex.Core;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;

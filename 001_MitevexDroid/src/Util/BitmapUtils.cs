@@ -29,13 +29,34 @@ using Android.Net;
 
 namespace Mitevex.Droid.Util
 {
-    public partial class BitmapUtils
+    public static partial class BitmapUtils
     {
         private static string TAG = "BitmapUtils";
         public static Java.IO.File TempFile;
 
         #region DownloadImageSynchronous
         private static Bitmap result;
+
+        /// <summary>
+        /// Downloads the image at the address on the calling thread and decodes it; null when the
+        /// download fails or the bytes are not an image.
+        /// </summary>
+        public static Bitmap DownloadImage(Context context, string url)
+        {
+            try
+            {
+                using (var wc = new WebClient())
+                {
+                    byte[] bytes = wc.DownloadData(new System.Uri(url));
+                    return bytes == null || bytes.Length == 0 ? null : BitmapFactory.DecodeByteArray(bytes, 0, bytes.Length);
+                }
+            }
+            catch (WebException)
+            {
+                return null;
+            }
+        }
+
         /// <summary>
         /// Overload with no decode options and no cookie; the callback gets the decoded bitmap, or
         /// null on an empty URL or any failure.
@@ -639,7 +660,7 @@ namespace Mitevex.Droid.Util
         /// <param name="imageColor">Image background color</param>
         /// <param name="valueInPixels_Outter">Symbol size without blur</param>
         /// <returns> Drawable of TabsFontIconSymbols </returns>
-        public static Drawable GetActionBarImage(Context context, string resourceName, int? color, Color? backgroundColor, Color? imageColor, int valueInPixels_Outter = 125)
+        public static Drawable GetActionBarImage(this Context context, string resourceName, int? color, Color? backgroundColor, Color? imageColor, int valueInPixels_Outter = 125)
         {
             var myTypeface = Typeface.CreateFromAsset(context.Assets, "fonts/" + TabsFontIcons.FontFileName);
             if (!backgroundColor.HasValue)
@@ -668,7 +689,7 @@ namespace Mitevex.Droid.Util
         /// <param name="color">Text symbol color</param>
         /// <param name="backgroundColor">Text Background color</param>
         /// <returns>Drawable of Symbol</returns>
-        public static Drawable GetActionBarImage(Activity activity, TabsFontIconSymbols resourceName, int? color,Color? backgroundColor)
+        public static Drawable GetActionBarImage(this Activity activity, TabsFontIconSymbols resourceName, int? color = null,Color? backgroundColor = null)
         {
             Color? imageColor;
             // The glyph colour follows the app theme, and as imageColor it overrides the color

@@ -1,4 +1,5 @@
 using static Mitevex.Core.BraverixLogger;
+using Mitevex.Core;
 using Android.Text;
 using System;
 using JavaObject = Java.Lang.Object;

@@ -33,5 +33,15 @@ namespace Mitevex.Droid.Util
         {
             NotificationManagerCompat.From(Application.Context).Cancel(id);
         }
+
+        /// <summary>
+        /// Shows a short message over the activity (a toast), such as the real-time refresh going
+        /// on or off line as the app comes to the foreground or leaves it.
+        /// </summary>
+        public static void ShowNotification(this Activity activity, string message)
+        {
+            if (activity != null && !activity.IsFinishing)
+                Android.Widget.Toast.MakeText(activity, message, Android.Widget.ToastLength.Short).Show();
+        }
     }
 }

@@ -1,5 +1,6 @@
 using Mitevex.Core.DataModel;
 using static Mitevex.Core.BraverixLogger;
+using Mitevex.Core;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
 using Android.App;

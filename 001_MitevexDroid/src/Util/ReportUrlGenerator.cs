@@ -64,7 +64,7 @@ namespace Mitevex.Droid.Util
         public static void SendEmail(Context context, IEnumerable<Core.Util.WorkOrderEmailObject> items)
         {
             var emailRecords = items.ToArray();
-            var models = emailRecords.Select(x => new Core.DataModel.SessionTask().Get((System.Guid)x.TaskId) as IDataModel).ToList();
+            var models = emailRecords.Select(x => new Core.DataModel.SessionTask().Get(x.TaskId) as IDataModel).ToList();
             if (models.Any())
             {
                 if (SysDataEvent.GetPendingSyncStatusCount(models).Equals(0))

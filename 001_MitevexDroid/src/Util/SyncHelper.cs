@@ -206,7 +206,7 @@ namespace Mitevex.Droid.Util
                 {
                     // WarningException marks expected skips; the catch logs only its message,
                     // without a stack trace.
-                    throw new Core.WarningException("Background Sync Configuration is not set");
+                    throw new WarningException("Background Sync Configuration is not set");
                 }
 
                 CloudSynchronizer cloudSync = new CloudSynchronizer(
@@ -218,7 +218,7 @@ namespace Mitevex.Droid.Util
                 //start progress
                 if (!ActivityHelper.IsConnectedToInternet(Application.Context))
                 {
-                    throw new Core.WarningException("No Internet connectivity");
+                    throw new WarningException("No Internet connectivity");
                 }
                 // The dialog is only shown when a live activity exists and no dialog is already
                 // up. It is created on the UI thread because ProgressDialog requires it.
@@ -244,7 +244,7 @@ namespace Mitevex.Droid.Util
 
                 if (!validationSync.IsSuccess)
                 {
-                    throw new Core.WarningException("ValidateAndRefreshToken failed. Skipping sync., resultCode = " + validationSync.ResultCode + ", Error = " + validationSync.ErrorMessage);
+                    throw new WarningException("ValidateAndRefreshToken failed. Skipping sync., resultCode = " + validationSync.ResultCode + ", Error = " + validationSync.ErrorMessage);
                 }
 
                 FAService.GetGASInstance().Track_App_Event(AnalyticsManager.SyncStateChanged(ViewModelBag.FarmMasterId, ViewModelBag.FieldDetailId, true));

@@ -6,6 +6,7 @@ using Android.Gms.Maps;
 using Android.Graphics;
 using Java.Util;
 using Mitevex.Core.ViewModel;
+using NetTopologySuite.Features;
 
 namespace Mitevex.Droid.Util
 {
@@ -79,7 +80,7 @@ namespace Mitevex.Droid.Util
                     // Alpha 88 out of 255 makes the fill and stroke about a third opaque, so the
                     // base map shows through the zone.
                     color.A = 88;
-                    foreach (var polygon in ((item.Geometry as NetTopologySuite.Geometries.MultiPolygon).Geometries).Cast<GeoAPI.Geometries.IPolygon>())
+                    foreach (var polygon in ((item.Geometry as NetTopologySuite.Geometries.MultiPolygon).Geometries).Cast<NetTopologySuite.Geometries.Polygon>())
                     {
                         // NetTopologySuite keeps X as longitude and Y as latitude, while LatLng
                         // takes latitude first, so the two are swapped here.

@@ -153,7 +153,21 @@ namespace Mitevex.Core.ViewModel
         NoRate,
         NoLabelDataFound,
         NoBatchNumber,
-        RateEqualsZero
+        RateEqualsZero,
+
+        ExceedMaxRateExceptionType,
+        MaxWindExceptionType,
+        MinTempExceptionType,
+        ProductExpiredException,
+        NoProductAvailableException,
+        OutOfSeasonException,
+        SyncFailException,
+        NoActivityException,
+        ServerExceptionType,
+        ServerUnreachableException,
+        ExpirationWarning,
+        NonRecommendProdException,
+        NotAuthorizedProdException
     }
     public enum StockroomTransferDirection
     {

@@ -24,7 +24,8 @@ namespace Mitevex.Core.ViewModel
             Both,
             Standard,
             Display,
-            None
+            None,
+            NoAccess = None, SessionOnly = Standard, WorkOrderOnly = Display
         }
 
         public List<GrowerFarmViewModel> growers;

@@ -81,7 +81,7 @@ namespace Mitevex.Core.ViewModel
         /// <summary>
         /// The photos and documents of the session, kept under the field report of its task.
         /// </summary>
-        private List<FarmFile> GetFarmFiles()
+        public List<FarmFile> GetFarmFiles()
         {
             if (FieldReportId == null)
             {
