@@ -36,6 +36,88 @@ namespace Mitevex.Core.ViewModel
             }
         }
 
+        /// <summary>
+        /// A group of a bin's transactions as its transaction list shows them: a reset of the bin
+        /// stands alone, and the transactions between resets are grouped by crop, each group
+        /// headed by its crop, the date it starts from and its net volume in the bin's units.
+        /// </summary>
+        public class FarmBinTransactionHeaderViewModel
+        {
+            public FarmBinTransactionViewModel[] Items { get; set; }
+            public bool IsReset { get; set; }
+            public string FullCrop { get; set; }
+            public string Header { get; set; }
+            public string Capacity { get; set; }
+
+            /// <summary>
+            /// Splits the bin's transactions (in the order given) into groups: each reset of the bin
+            /// is a group of its own, and a run of other transactions is a group while its crop stays
+            /// the same. Not grouped, all transactions make one group.
+            /// </summary>
+            public static List<FarmBinTransactionHeaderViewModel> GetGroupTableItems(FarmBinTransactionViewModel[] items, int binId, bool isGrouped)
+            {
+                var groups = new List<FarmBinTransactionHeaderViewModel>();
+                items = items ?? new FarmBinTransactionViewModel[0];
+                if (!isGrouped)
+                {
+                    groups.Add(Create(items.ToList(), binId, false));
+                    return groups;
+                }
+
+                var run = new List<FarmBinTransactionViewModel>();
+                foreach (var item in items)
+                {
+                    if (item.FromType == "RESET")
+                    {
+                        if (run.Count > 0)
+                        {
+                            groups.Add(Create(run, binId, false));
+                            run = new List<FarmBinTransactionViewModel>();
+                        }
+                        groups.Add(Create(new List<FarmBinTransactionViewModel> { item }, binId, true));
+                        continue;
+                    }
+                    if (run.Count > 0 && CropOf(run[0]) != CropOf(item))
+                    {
+                        groups.Add(Create(run, binId, false));
+                        run = new List<FarmBinTransactionViewModel>();
+                    }
+                    run.Add(item);
+                }
+                if (run.Count > 0)
+                {
+                    groups.Add(Create(run, binId, false));
+                }
+                return groups;
+            }
+
+            private static string CropOf(FarmBinTransactionViewModel item)
+            {
+                var crop = string.IsNullOrEmpty(item.CropDesc) ? item.CropTypeString : item.CropDesc;
+                return string.IsNullOrEmpty(item.CropVariety) ? (crop ?? string.Empty) : (crop + " " + item.CropVariety).Trim();
+            }
+
+            private static FarmBinTransactionHeaderViewModel Create(List<FarmBinTransactionViewModel> items, int binId, bool isReset)
+            {
+                // The net volume: transactions out of this bin subtract, all others add.
+                decimal net = 0;
+                foreach (var item in items)
+                {
+                    var volume = item.VolumeInCurrentUnits;
+                    net += (item.FromId.HasValue && item.FromId.Value == binId && item.FromType == "Bin") ? -volume : volume;
+                }
+                var dated = items.Where(x => x.Date.HasValue).Select(x => x.Date.Value).ToList();
+                return new FarmBinTransactionHeaderViewModel
+                {
+                    Items = items.ToArray(),
+                    IsReset = isReset,
+                    FullCrop = items.Count > 0 ? CropOf(items[0]) : string.Empty,
+                    Header = dated.Count > 0 ? dated.Min().ToString("MMM dd, yyyy") : string.Empty,
+                    Capacity = items.Count > 0 ? net.ToString("N") + " " + items[0].CapacityUnitsToDisplay : string.Empty
+                };
+            }
+        }
+
         private IDataModel model;
 
         public int Id { get; set; }
@@ -97,6 +179,92 @@ namespace Mitevex.Core.ViewModel
         public string ToContractUnit { get; set; }
         public int PermanentCropTransactionCount { get; set; }
         public double PermanentCropAvgCluster { get; set; }
+
+        private string fromExpandedName;
+        private string toExpandedName;
+
+        /// <summary>
+        /// The full name of where the crop came from: the field's or the bin's name where the
+        /// transaction was read with them, else its from text.
+        /// </summary>
+        public string FromExpandedName
+        {
+            get { return !string.IsNullOrEmpty(fromExpandedName) ? fromExpandedName : (FromText ?? FromType ?? string.Empty); }
+            set { fromExpandedName = value; }
+        }
+
+        /// <summary>
+        /// The full name of where the crop went: the contract's number or the bin's name where the
+        /// transaction was read with them, else its to text.
+        /// </summary>
+        public string ToExpandedName
+        {
+            get { return !string.IsNullOrEmpty(toExpandedName) ? toExpandedName : (ToText ?? ToType ?? string.Empty); }
+            set { toExpandedName = value; }
+        }
+
+        private string imageFileName;
+
+        /// <summary>
+        /// The units the transaction's volume shows in: the entered units for a delivery to a
+        /// contract, else the bin's capacity units, or "bu" for a crop weighed by the bushel and
+        /// "Lbs" otherwise when the bin has none.
+        /// </summary>
+        public string CapacityUnitsToDisplay
+        {
+            get
+            {
+                if (ToType == "Contract")
+                {
+                    return VolEnteredUnits;
+                }
+                if (string.IsNullOrEmpty(CapacityUnits))
+                {
+                    return BushelToTonne > 0 ? "bu" : "Lbs";
+                }
+                return CapacityUnits;
+            }
+        }
+
+        /// <summary>
+        /// The volume in CapacityUnitsToDisplay: a delivery to a contract as entered, a weight
+        /// converted from the stored pounds (by the crop's bushel weight where it has one).
+        /// </summary>
+        public decimal VolumeInCurrentUnits
+        {
+            get
+            {
+                if (ToType == "Contract")
+                {
+                    return VolEntered ?? 0;
+                }
+                var quantity = Volume ?? 0.00m;
+                var units = CapacityUnitsToDisplay;
+                if (Unit.IsWeight(units))
+                {
+                    return BushelToTonne > 0 ? Unit.Convert("lb", units, quantity, null, BushelToTonne) : Unit.Convert("lb", units, quantity);
+                }
+                return quantity;
+            }
+        }
+
+        /// <summary>
+        /// The boundary image of the field the crop came from (or went to), if any.
+        /// </summary>
+        public string ImageFileName
+        {
+            get
+            {
+                if (imageFileName == null)
+                {
+                    int? fieldId = FromType == "Field" ? FromId : (ToType == "Field" ? ToId : null);
+                    int year = FromYear ?? (Date.HasValue ? Date.Value.Year : ViewModelBag.CropYear);
+                    imageFileName = fieldId.HasValue ? (FieldDetailLight.GetFieldImageNameByFieldId(fieldId.Value, year)?.fld_imageName ?? string.Empty) : string.Empty;
+                }
+                return imageFileName;
+            }
+            set { imageFileName = value; }
+        }
 
         /// <summary>
         /// Set by the screens for a transaction not saved yet.
@@ -177,6 +345,9 @@ namespace Mitevex.Core.ViewModel
             ToContractUnit = light.ToContractUnit;
             PermanentCropTransactionCount = light.pct_count;
             PermanentCropAvgCluster = light.pct_average;
+            ImageFileName = light.FieldFileName ?? string.Empty;
+            FromExpandedName = FromType == "Field" ? light.FromFieldName : (FromType == "Bin" ? light.FromBinCode : null);
+            ToExpandedName = ToType == "Contract" ? light.ToContractName : (ToType == "Bin" ? light.ToBinCode : null);
             DisplayArea = Unit.ConvertToDisplayArea(ViewModelBag.GetAreaUnit(), Area);
         }
 
