@@ -13,6 +13,12 @@ namespace Mitevex.Core.ViewModel.Plant
         DropDownList = 5,
         Date = 6,
         PhotoUpload = 7,
-        ReferenceID = 8
+        ReferenceID = 8,
+        // The names the plant data screens use for the same types.
+        Decimal = NumberWithUnit,
+        Int = Number,
+        Integer = Number,
+        Select = DropDownList,
+        QrReader = Text
     }
 }
