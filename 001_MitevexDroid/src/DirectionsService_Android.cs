@@ -9,6 +9,7 @@ using Android.Widget;
 using Mitevex.Droid.Util;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Mitevex.Droid.DirectionsService_Android))]
 namespace Mitevex.Droid
 {
 	public class DirectionsService_Android : IDirectionsService

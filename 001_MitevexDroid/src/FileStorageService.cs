@@ -17,20 +17,19 @@ using Android.Views;
 using Android.Locations;
 using Android.Widget;
 using NetTopologySuite.Geometries;
-using GeoJSON.Net.Constants;
 using Xamarin.Forms.Platform.Android;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
 using Mitevex.Sync;
 using Android.Gms.Maps.Utils.Clustering;
-using Naxam.MapboxSdkGeojson.Droid.FeatureCollection;
 using Android.Gms.Maps.Utils.Clustering.View;
 using Mitevex.Droid;
 using Mitevex.Droid.Util;
 using static Mitevex.Core.BraverixLogger;
 using System.IO.Compression;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Mitevex.Droid.FileSystemService_Android))]
 namespace Mitevex.Droid
 {
     /// <summary>

@@ -21,6 +21,7 @@ using Xamarin.Forms.Platform.Android;
 using View = Android.Views.View;
 using Braverix.CoreUi;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Braverix.CoreUi.MitevexContentPage), typeof(Mitevex.Droid.MitevexContentPageRenderer))]
 namespace Mitevex.Droid
 {
 	/// <summary>

@@ -5,6 +5,7 @@ using Android.Graphics;
 
 using Braverix.CoreUi;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Braverix.CoreUi.MitevexLabel), typeof(Mitevex.Droid.MitevexLabelRenderer))]
 namespace Mitevex.Droid
 {
 	public class MitevexLabelRenderer : LabelRenderer

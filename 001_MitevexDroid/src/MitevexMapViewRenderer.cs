@@ -44,6 +44,7 @@ using ViewStates = Android.Views.ViewStates;
 using ICluster = Android.Gms.Maps.Utils.Clustering.ICluster;
 using RelativeLayout = Android.Widget.RelativeLayout;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Braverix.CoreUi.MitevexMapView), typeof(Mitevex.Droid.MitevexMapViewRenderer))]
 namespace Mitevex.Droid
 {
     public class MitevexMapViewRenderer : MapRenderer, IOnMapReadyCallback, ClusterManager.IOnClusterClickListener,

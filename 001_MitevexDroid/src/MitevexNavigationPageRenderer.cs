@@ -13,6 +13,7 @@ using System.ComponentModel;
 using Android.Text;
 using Android.Text.Style;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Braverix.CoreUi.MitevexNavigationPage), typeof(Mitevex.Droid.MitevexNavigationPageRenderer))]
 namespace Mitevex.Droid
 {
     /// <summary>

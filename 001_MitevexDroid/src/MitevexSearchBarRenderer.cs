@@ -15,9 +15,9 @@ using String = System.String;
 using Braverix.CoreUi;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
-using Activity = Xamarin.Forms.Platform.Android.AppCompat.Activity;
 using DialogFragment = AndroidX.Fragment.App.DialogFragment;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Braverix.CoreUi.MitevexSearchBar), typeof(Mitevex.Droid.MitevexSearchBarRenderer))]
 namespace Mitevex.Droid
 {
     /// <summary>
@@ -67,7 +67,7 @@ namespace Mitevex.Droid
             int mag_icon_id = searchView.Context.Resources.GetIdentifier("android:id/search_mag_icon", null, null);
             magIcon = (ImageView)searchView.FindViewById(mag_icon_id);
             magIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(context,
-                                                                  ((char)MitevexTouchIcons.MagnifyingGlass).ToString(),
+                                                                  ((char)TabsFontIconSymbols.MagnifyingGlass).ToString(),
                                                                   Resource.Color.AMWhite,
                                                                   null,
                                                                   new Android.Graphics.Color(ContextCompat.GetColor(context, Resource.Color.AMWhite)),
@@ -96,7 +96,7 @@ namespace Mitevex.Droid
             int closeButtonID = searchView.Context.Resources.GetIdentifier("android:id/search_close_btn", null, null);
             ImageView xMarkIcon = (ImageView)searchView.FindViewById(closeButtonID);
             xMarkIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(context,
-                                                                  ((char)MitevexCoreUITouchIcons.Cancel).ToString(),
+                                                                  ((char)TabsFontIconSymbols.Cancel).ToString(),
                                                                   Resource.Color.AMWhite,
                                                                   null,
                                                                   new Android.Graphics.Color(ContextCompat.GetColor(context, Resource.Color.AMWhite)),
@@ -141,7 +141,7 @@ namespace Mitevex.Droid
                 if(((MitevexSearchBar)Element).ShowSearchIcon)
                 {
                     magIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(context,
-                                                                          ((char)MitevexTouchIcons.MagnifyingGlass).ToString(),
+                                                                          ((char)TabsFontIconSymbols.MagnifyingGlass).ToString(),
                                                                           Resource.Color.AMWhite,
                                                                           null,
                                                                           new Android.Graphics.Color(ContextCompat.GetColor(context, Resource.Color.AMWhite)),
@@ -150,7 +150,7 @@ namespace Mitevex.Droid
                 else
                 {
                     magIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(context,
-                                                                            ((char)MitevexTouchIcons.Search).ToString(),
+                                                                            ((char)TabsFontIconSymbols.Search).ToString(),
                                                                             Resource.Color.AMWhite,
                                                                             null,
                                                                             new Android.Graphics.Color(ContextCompat.GetColor(context, Resource.Color.AMWhite)),

@@ -14,6 +14,7 @@ using Android.App;
 using Xamarin.Forms.Platform.Android;
 using static Mitevex.Core.BraverixLogger;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Mitevex.Droid.MitevexSyncService_Android))]
 namespace Mitevex.Droid
 {
     public class MitevexSyncService_Android : IMitevexSyncService

@@ -6,6 +6,7 @@ using Android.Graphics;
 using Android.App;
 using Android.Views;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.TabbedPage), typeof(Mitevex.Droid.MitevexTabbedPageRenderer))]
 namespace Mitevex.Droid
 {
     public class MitevexTabbedPageRenderer : Xamarin.Forms.Platform.Android.TabbedRenderer

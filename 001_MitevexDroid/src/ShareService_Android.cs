@@ -4,6 +4,7 @@ using Mitevex.Core;
 using Android.Content;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Mitevex.Droid.ShareService_Android))]
 namespace Mitevex.Droid
 {
 	public class ShareService_Android : IShareService

@@ -371,5 +371,6 @@ namespace Braverix.CoreUi
         weed = 0xF0C6,
         weeds = 0xF0C7,
         xmark_light_2 = 0xF0C8,
+        MagnifyingGlass = 0xF0C9,
     }
 }

@@ -17,6 +17,7 @@ using Android.StandIn;
 using Android.Views;
 using Xamarin.Forms.Internals;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Xamarin.Forms.Platform.Android.ResourcesProvider))]
 namespace Xamarin.Forms
 {
     [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
@@ -42,6 +43,9 @@ namespace Xamarin.Forms
             Device.PlatformServices = new AndroidPlatformServices();
             Device.Info = new AndroidDeviceInfo();
             Ticker.SetDefault(new HostTicker());
+            // As Xamarin's Forms.Init: the [assembly: ExportRenderer] attributes of the loaded assemblies are
+            // registered, and RegisterAll hands their [assembly: Dependency] attributes to DependencyService.
+            Xamarin.Forms.Internals.Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
             IsInitialized = true;
         }
         public static void Init(Context activity, Bundle bundle, Assembly resourceAssembly) => Init(activity, bundle);
@@ -123,6 +127,23 @@ namespace Xamarin.Forms
 
 namespace Xamarin.Forms.Platform.Android
 {
+    /// <summary>The system resources every Forms Application reads at its start: the Device.Styles text styles.</summary>
+    public class ResourcesProvider : ISystemResourcesProvider
+    {
+        public IResourceDictionary GetSystemResources()
+        {
+            var resources = new ResourceDictionary();
+            void Add(string key, NamedSize size) => resources[key] = new Style(typeof(Label)) { Setters = { new Setter { Property = Label.FontSizeProperty, Value = Device.GetNamedSize(size, typeof(Label)) } } };
+            Add(Device.Styles.TitleStyleKey, NamedSize.Title);
+            Add(Device.Styles.SubtitleStyleKey, NamedSize.Subtitle);
+            Add(Device.Styles.BodyStyleKey, NamedSize.Body);
+            Add(Device.Styles.CaptionStyleKey, NamedSize.Caption);
+            Add(Device.Styles.ListItemTextStyleKey, NamedSize.Default);
+            Add(Device.Styles.ListItemDetailTextStyleKey, NamedSize.Small);
+            return resources;
+        }
+    }
+
     public static class ColorExtensions
     {
         public static global::Android.Graphics.Color ToAndroid(this Color color) => color.IsDefault ? global::Android.Graphics.Color.Black : new global::Android.Graphics.Color((int)(color.R * 255), (int)(color.G * 255), (int)(color.B * 255), (int)(color.A * 255));
@@ -269,13 +290,10 @@ namespace Xamarin.Forms.Platform.Android
         public static IVisualElementRenderer CreateRendererWithContext(VisualElement element, Context context)
         {
             IVisualElementRenderer r = null;
-            var t = element.GetType();
-            var map = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => { try { return a.GetCustomAttributes<ExportRendererAttribute>(); } catch { return Enumerable.Empty<ExportRendererAttribute>(); } }).ToList();
-            for (var ty = t; ty != null && r == null; ty = ty.BaseType)
+            // The renderer Forms.Init registered for the element's type or its nearest base type.
+            var target = Xamarin.Forms.Internals.Registrar.Registered.GetHandlerTypeForObject(element);
+            if (target != null)
             {
-                var attr = map.FirstOrDefault(m => m.HandlerType == ty);
-                if (attr == null) continue;
-                var target = attr.TargetType;
                 var ctor = target.GetConstructor(new[] { typeof(Context) });
                 r = (IVisualElementRenderer)(ctor != null ? ctor.Invoke(new object[] { context }) : Activator.CreateInstance(target));
             }
