@@ -105,7 +105,7 @@ namespace Mitevex.Droid.Activities.Field
         private Button btnUndo, btnAddPolyPoint;
         private AuthorizationManager authorizationManager;
         private int[] PointerPosition = new int[2];
-        private Point PointerLocation;
+        private Android.Graphics.Point PointerLocation;
         private bool requestLocationPermission = true;
         private LatLngBounds bounds, polyLineBounds;
         public bool CanStopExternalReciver = true;
@@ -491,18 +491,5 @@ namespace Mitevex.Droid.Activities.Field
         }
         #endregion
 
-        #region Structs
-
-        /// <summary>
-        /// Holds the lower and upper corners of a polyline segment's bounds together with the
-        /// marker it belongs to, keyed by markerRefId.
-        /// </summary>
-        private struct PolyLineInnerBounds
-        {
-            public LatLng latlngLow, latlngHigh;
-            public string markerRefId;
-        }
-
-        #endregion
     }
 }

@@ -13,7 +13,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Mitevex.Core.Util;
-using Person = Mitevex.Core.DataModel.Person;
 using AndroidX.SwipeRefreshLayout.Widget;
 using Android.Graphics;
 using Android.Locations;

@@ -13,6 +13,7 @@ using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.Adaptors;
 using Mitevex.Droid.Util;
+using static Mitevex.Core.ViewModel.SummaryViewModel;
 
 namespace Mitevex.Droid.Activities.Field
 {

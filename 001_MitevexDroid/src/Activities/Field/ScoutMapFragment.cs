@@ -23,7 +23,6 @@ using AndroidX.AppCompat.App;
 using AndroidX.Core.Content;
 using AndroidX.RecyclerView.Widget;
 using Braverix.CoreUi;
-using Braverix.CoreUi.TileServer;
 using Mitevex.Core;
 using Mitevex.Core.DataModel;
 using Mitevex.Droid.Activities.Adaptors;
