@@ -1985,6 +1985,7 @@ namespace Mitevex.Droid
             public const int menu_field_other_expenses_add_revenue = 0x7f0913df;
             public const int menu_filter = 0x7f091340;
             public const int menu_frequent = 0x7f091357;
+            public const int menu_item_delete = 0x7f09142a;
             public const int menu_map = 0x7f09135a;
             public const int menu_new = 0x7f091358;
             public const int menu_offline_maps = 0x7f0913b0;
@@ -2002,6 +2003,7 @@ namespace Mitevex.Droid
             public const int menu_undo = 0x7f090013;
             public const int menuitem1 = 0x7f091353;
             public const int menuitem2 = 0x7f091354;
+            public const int menuitem_save = 0x7f09142b;
             public const int mgperacreInput = 0x7f090d88;
             public const int miAdd = 0x7f091371;
             public const int miDelete = 0x7f091372;
@@ -3224,10 +3226,15 @@ namespace Mitevex.Droid
             public const int viewForReadOnly = 0x7f090d31;
             public const int viewPager = 0x7f090d50;
             public const int viewTankFertilizer = 0x7f090a4b;
+            public const int vineDataCollection_btnOption = 0x7f091430;
             public const int vineDataMap_btnMapType = 0x7f0912d6;
             public const int vineDataMap_btnTrackMode = 0x7f0912d5;
             public const int vineDataMap_rlyMap = 0x7f0912e4;
+            public const int vineData_btnFilterDone = 0x7f09142c;
+            public const int vineData_flyPages = 0x7f09142d;
+            public const int vineData_llyFilter = 0x7f09142e;
             public const int vineData_llyMapFooter = 0x7f0912e3;
+            public const int vineData_lvFilter = 0x7f09142f;
             public const int vineData_txtAcres = 0x7f0912df;
             public const int vineData_txtAcresValue = 0x7f0912d9;
             public const int vineData_txtBlock = 0x7f0912e1;
@@ -3647,7 +3654,9 @@ namespace Mitevex.Droid
             public const int trackable_file_toast = 0x7f0c0156;
             public const int transaction_item_row = 0x7f0c0157;
             public const int ViewFieldZoneManagementDetails = 0x7f0c0158;
+            public const int vine_data_activity = 0x7f0c01e5;
             public const int vine_data_collection = 0x7f0c0159;
+            public const int vine_data_collection_item = 0x7f0c01e6;
             public const int vine_pick = 0x7f0c015a;
             public const int VineData_Map = 0x7f0c015b;
             public const int VineStatusHistoryViewItem = 0x7f0c015c;
@@ -3761,6 +3770,8 @@ namespace Mitevex.Droid
             public const int tick_check_menu = 0x7f0d0054;
             public const int time_track_menu = 0x7f0d0055;
             public const int TimeTrackCategoryActions = 0x7f0d0056;
+            public const int vine_data_collection_menu = 0x7f0d0062;
+            public const int vine_data_map_menu = 0x7f0d0063;
             public const int vinestatushistorymenu = 0x7f0d0057;
             public const int work_order_list_menu = 0x7f0d0058;
             public const int WorkMenuLandscape = 0x7f0d0059;
@@ -4042,7 +4053,12 @@ namespace Mitevex.Droid
             public const int Unsaved_comments = 0x7f0e0101;
             public const int UserCopyingMessage = 0x7f0e0102;
             public const int VD_ClusterCount_PickMap = 0x7f0e0103;
+            public const int VD_Filter_Done = 0x7f0e0b2f;
             public const int VD_PickMode_SelectedStatus = 0x7f0e0104;
+            public const int VD_Status_DataMissing = 0x7f0e0b30;
+            public const int VD_Status_Missing = 0x7f0e0b31;
+            public const int VD_Status_NA = 0x7f0e0b32;
+            public const int VD_Status_Planted = 0x7f0e0b33;
             public const int VD_Title_TransactionCount = 0x7f0e0105;
             public const int VRFertilizerAccessMessage = 0x7f0e0106;
             public const int ValidationErrorTitle = 0x7f0e0107;
@@ -5407,6 +5423,7 @@ namespace Mitevex.Droid
             public const int verifyPlant = 0x7f0e0614;
             public const int verify_name_password = 0x7f0e0615;
             public const int view = 0x7f0e0616;
+            public const int vineDataTitle = 0x7f0e0b34;
             public const int vineNoOption = 0x7f0e0617;
             public const int vineOptions = 0x7f0e0618;
             public const int vineStatusHistory = 0x7f0e0619;

@@ -188,5 +188,25 @@ namespace Mitevex.Core.ViewModel
             }
             return result;
         }
+
+        /// <summary>
+        /// Sets the verification status of one plant of the work order; a plant not in it is added
+        /// only when asked.
+        /// </summary>
+        public void UpdatePlantVerificationStatus(long permanentCropId, int status, bool addIfMissing)
+        {
+            var plant = plants.FirstOrDefault(x => x.permanentCropId == permanentCropId);
+            if (plant == null)
+            {
+                if (!addIfMissing)
+                {
+                    return;
+                }
+                plant = new PlantStatus { permanentCropId = permanentCropId };
+                plants.Add(plant);
+            }
+            plant.verificationStatus = status;
+            Save();
+        }
     }
 }
