@@ -1884,6 +1884,7 @@ namespace Mitevex.Droid
             public const int lvDisplayTMIngrediants = 0x7f090a3b;
             public const int lvDisplayTankMix = 0x7f090a3a;
             public const int lvDoneSessionList = 0x7f090a5a;
+            public const int lvDrawer = 0x7f091431;
             public const int lvEmployeeEntries = 0x7f0913c1;
             public const int lvErrorLog = 0x7f090d11;
             public const int lvFarms = 0x7f090d49;
@@ -4012,6 +4013,10 @@ namespace Mitevex.Droid
             public const int SaveDataMessage = 0x7f0e00d8;
             public const int SaveLineAsFieldPath = 0x7f0e00d9;
             public const int SavePolygonAsFieldPath = 0x7f0e00da;
+            public const int Screen_Title_Applicator = 0x7f0e0b35;
+            public const int Screen_Title_Disease = 0x7f0e0b36;
+            public const int Screen_Title_Insect = 0x7f0e0b37;
+            public const int Screen_Title_Spray_Info = 0x7f0e0b38;
             public const int SearchTitle = 0x7f0e00db;
             public const int Season = 0x7f0e00dc;
             public const int SeedOrderAlreadyUsed_crop_zone = 0x7f0e00dd;
@@ -4088,6 +4093,7 @@ namespace Mitevex.Droid
             public const int WO_last7day = 0x7f0e011f;
             public const int Water = 0x7f0e0120;
             public const int Water_Application_Name_text = 0x7f0e0121;
+            public const int Weather_CustomTitle = 0x7f0e0b39;
             public const int WindSpeed = 0x7f0e0122;
             public const int WindUnitKnots = 0x7f0e0123;
             public const int WindUnitMiles = 0x7f0e0124;

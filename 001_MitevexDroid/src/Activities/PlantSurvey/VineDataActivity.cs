@@ -17,6 +17,7 @@ using Mitevex.Droid.MitevexLocationService;
 using Mitevex.Droid.Util;
 using Newtonsoft.Json;
 using Fragment = AndroidX.Fragment.App.Fragment;
+using Location = Android.Locations.Location;
 
 namespace Mitevex.Droid.Activities.PlantSurvey
 {

@@ -69,7 +69,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
             lvZones.Adapter = adapter;
 
             //open soft keyboard without need to select text box on screen
-            imm = (InputMethodManager)Context.GetSystemService(Context.InputMethodService);
+            imm = (InputMethodManager)Context.GetSystemService(Android.Content.Context.InputMethodService);
             // Forced show means the keyboard stays up until hidden explicitly, which is why every
             // exit goes through DismissPressed.
             imm.ToggleSoftInput(ShowFlags.Forced, 0);

@@ -127,7 +127,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
                         // The stored Celsius value goes through a string to decimal, is converted
                         // to Fahrenheit and rounded to a whole degree, then goes through double so
                         // the text has no decimal part.
-                        decimal displayFaValue = Math.Round(ViewModelBag.CurrentSessionTask.ConditionRestriction.DisplayMinTemperature.ToString().ToDecimal().ToFahrenheit(), 0);
+                        decimal displayFaValue = Math.Round(MitevexConvert.ToFahrenheit(ViewModelBag.CurrentSessionTask.ConditionRestriction.DisplayMinTemperature.ToString().ToDecimal()), 0);
                         double displayValue = displayFaValue.ToString().ToDouble();
                         etMinValue.Text = displayValue.ToString();
                     }
@@ -137,7 +137,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
                     }
                     if (ViewModelBag.CurrentSessionTask.ConditionRestriction.DisplayMaxTemperature != null)
                     {
-                        decimal displayFaValue = Math.Round(ViewModelBag.CurrentSessionTask.ConditionRestriction.DisplayMaxTemperature.ToString().ToDecimal().ToFahrenheit(), 0);
+                        decimal displayFaValue = Math.Round(MitevexConvert.ToFahrenheit(ViewModelBag.CurrentSessionTask.ConditionRestriction.DisplayMaxTemperature.ToString().ToDecimal()), 0);
                         double displayValue = displayFaValue.ToString().ToDouble();
                         etMaxValue.Text = displayValue.ToString();
                     }
@@ -250,7 +250,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
                 {
                     if (ViewModelBag.CurrentSessionTask.ConditionRestriction.DisplayMinSoilTemperature != null)
                     {
-                        decimal displayFaValue = Math.Round(ViewModelBag.CurrentSessionTask.ConditionRestriction.DisplayMinSoilTemperature.ToString().ToDecimal().ToFahrenheit(), 0);
+                        decimal displayFaValue = Math.Round(MitevexConvert.ToFahrenheit(ViewModelBag.CurrentSessionTask.ConditionRestriction.DisplayMinSoilTemperature.ToString().ToDecimal()), 0);
                         double displayValue = displayFaValue.ToString().ToDouble();
                         etMinValue.Text = displayValue.ToString();
                     }
@@ -260,7 +260,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
                     }
                     if (ViewModelBag.CurrentSessionTask.ConditionRestriction.DisplayMaxSoilTemperature != null)
                     {
-                        decimal displayFaValue = Math.Round(ViewModelBag.CurrentSessionTask.ConditionRestriction.DisplayMaxSoilTemperature.ToString().ToDecimal().ToFahrenheit(), 0);
+                        decimal displayFaValue = Math.Round(MitevexConvert.ToFahrenheit(ViewModelBag.CurrentSessionTask.ConditionRestriction.DisplayMaxSoilTemperature.ToString().ToDecimal()), 0);
                         double displayValue = displayFaValue.ToString().ToDouble();
                         etMaxValue.Text = displayValue.ToString();
                     }

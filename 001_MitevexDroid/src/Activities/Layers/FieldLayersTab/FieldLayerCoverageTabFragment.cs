@@ -43,7 +43,7 @@ namespace Mitevex.Droid.Activities.Layers.FieldLayersTab
         {
             View view = inflater.Inflate(Resource.Layout.fragment_list_view_with_single_select_and_normal_text, container, false);
             InitializeItems();
-            _coverageAdaptor = new TaskCoverageListAdaptor(Context as Android.App.Activity, Resources, TaskCoverages);
+            _coverageAdaptor = new TaskCoverageListAdaptor(Context as Android.App.Activity, Resources, TaskCoverages, 0);
             _lvTaskCoverages = view.HookUpListView(ListItemSelected, _coverageAdaptor, Resource.Id.listViewWithSingleSelect);
 
             tvSyncMessage = view.FindViewById<TextView>(Resource.Id.tvSyncMessage);

@@ -44,7 +44,7 @@ namespace Mitevex.Droid.Activities.Layers.FieldLayersTab
         {
             View view = inflater.Inflate(Resource.Layout.fragment_list_view_with_single_select_and_normal_text, container, false);
             InitializeItems();
-            _imageryAdaptor = new CropImageriesListAdaptor(Context as Android.App.Activity, Resources, ImageryOrders);
+            _imageryAdaptor = new CropImageriesListAdaptor(Context as Android.App.Activity, Resources, ImageryOrders, 0);
             _lvCropImageries = view.HookUpListView(this.ListItemSelected, _imageryAdaptor, Resource.Id.listViewWithSingleSelect);
             _lvCropImageries.ChoiceMode = ChoiceMode.Single;
             tvSyncMessage = view.FindViewById<TextView>(Resource.Id.tvSyncMessage);
