@@ -133,7 +133,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 }
 
 
-                txtInfo3.Text = av.Volume;
+                txtInfo3.Text = av.Volume.ToString("n2");
 
                 ActivityHelper.SetFont(txtInfo3, fontToUse);
                 txtInfo3.TextSize = 16;

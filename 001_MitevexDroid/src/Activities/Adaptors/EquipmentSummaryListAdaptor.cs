@@ -85,7 +85,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 if (item.Sensor_Info != null)
                 {
                     var iconSizeInPixels = cx.Resources.GetDimensionPixelSize(Resource.Dimension.equipment_activity_image_size);
-                    var tileServerConfig = new CFTaskCoverageTileServerConfig(taskCoverageShapeId: item.ID.ToString("D"), equipmentSensorId: item.GetDefaultSensorInfo());
+                    var tileServerConfig = new CFTaskCoverageTileServerConfig(null, null, item.ID.ToString("D"), item.GetDefaultSensorInfo());
                     // If sensor info is still missing, the URL stays null and Picasso is called
                     // with null.
                     imageThumbNailUrl = tileServerConfig.ThumbNailImageUrl((uint)iconSizeInPixels);

@@ -159,7 +159,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
                 // Builds N-P-K-S. Each value defaults to 0, is formatted with twelve decimals, and
                 // is then passed through Truncate.
-                String productString = item.N.GetValueOrDefault().ToString("F12").Truncate() + "-" + item.P.GetValueOrDefault().ToString("F12").Truncate() + "-" + item.K.GetValueOrDefault().ToString("F12").Truncate() + "-" + item.S.GetValueOrDefault().ToString("F12").Truncate();
+                String productString = UtilHelper.Truncate(item.N.GetValueOrDefault().ToString("F12")) + "-" + UtilHelper.Truncate(item.P.GetValueOrDefault().ToString("F12")) + "-" + UtilHelper.Truncate(item.K.GetValueOrDefault().ToString("F12")) + "-" + UtilHelper.Truncate(item.S.GetValueOrDefault().ToString("F12"));
 
                 // The average rate and total product cover every child in this group that shares
                 // the item's pass and tank, so all rows of one tank show the same two figures.
@@ -211,7 +211,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             }
             catch (Exception ex)
             {
-                BraverixLogger.DefaultLogger.LogException(ex);
+                DefaultLogger.LogException(ex);
                 return null;
             }
         }
@@ -642,7 +642,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             }
             catch (Exception ex)
             {
-                BraverixLogger.DefaultLogger.LogException(ex);
+                DefaultLogger.LogException(ex);
             }
         }
 

@@ -11,6 +11,7 @@ namespace Mitevex.Droid.Activities.Adaptors
     using Util;
     using Android.Graphics;
     using Mitevex.Core;
+    using Resource = Mitevex.Droid.Resource;
 
     /// <summary>
     /// Adapter over a list of insect view models that shows each one as a row with a checkbox. Rows

@@ -16,7 +16,6 @@ using Mitevex.Core;
 using AndroidX.Core.Content;
 using Mitevex.Droid.Util;
 using Google.Android.Material.Chip;
-using static Android.Icu.Text.TimeZoneNames;
 using static Android.Provider.CalendarContract;
 
 namespace Mitevex.Droid.Activities.Adaptors

@@ -81,7 +81,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
                 var textView = view.FindViewById<TextView>(Resource.Id.textView);
                 textView.TextSize = 16;
-                textView.Text = item.Volume;
+                textView.Text = item.Volume.ToString("n2");
 
                 var lotTextView = view.FindViewById<TextView>(Resource.Id.lotText);
                 lotTextView.TextSize = 16;

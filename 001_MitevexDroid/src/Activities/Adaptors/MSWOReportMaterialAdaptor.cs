@@ -5,6 +5,7 @@ using Android.Graphics;
 using Android.Views;
 using Android.Widget;
 using Mitevex.Core.ViewModel;
+using static Mitevex.Core.ViewModel.SummaryViewModel;
 using Android.App;
 using Mitevex.Core;
 using Mitevex.Droid.Util;

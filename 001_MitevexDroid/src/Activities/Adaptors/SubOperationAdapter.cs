@@ -23,8 +23,8 @@ namespace Mitevex.Droid.Activities.Adaptors
 
 		private readonly Activity context;
 
-		public EventHandler<(int, int, string)> SubOperationAdded;
-		public EventHandler<(int, int, string)> SubOperationEdited;
+		public EventHandler<(int cfOperationTypeId, int groupPosition, string subOperationName)> SubOperationAdded;
+		public EventHandler<(int subOperationId, int groupPosition, string subOperationName)> SubOperationEdited;
 		public EventHandler<int> SubOperationChecked;
 
 		/// <summary>

@@ -106,7 +106,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
                     // Loads the advisor's current timer by advisor id with no farm id; its
                     // StatusId picks the ring drawn behind the photo.
-                    timeTracker.GetCurrentTimeTracker(farmMasterId: null, agcId: contact.Id);
+                    timeTracker.GetCurrentTimeTracker(fcnId: null, agcId: contact.Id);
 
                     ActivityHelper.HookUpTextView(view, null, Resource.Id.txtAgcName, contact.FirstName + " " + contact.LastName);
                     ActivityHelper.HookUpTextView(view, null, Resource.Id.txtTitle, contact.Title);

@@ -10,7 +10,6 @@ using Java.Lang;
 using Mitevex.Core;
 using Mitevex.Core.ViewModel.Clients;
 using Mitevex.Droid.Util;
-using Font = Mitevex.Droid.Util.Font;
 using Braverix.CoreUi;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.Util;
