@@ -13,7 +13,6 @@ using Mitevex.Droid.Activities.Adaptors;
 using Mitevex.Droid.Activities.WorkOrder;
 using Mitevex.Droid.Util;
 using AndroidX.Core.Content;
-using Mapbox.GeoJson;
 using System;
 using System.Collections.Generic;
 using System.Dynamic;

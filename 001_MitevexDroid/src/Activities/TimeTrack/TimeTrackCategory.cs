@@ -14,7 +14,6 @@ using Android.Text;
 using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
-using Naxam.Controls.Platform.Droid;
 using Braverix.CoreUi;
 
 namespace Mitevex.Droid.Activities.TimeTrack
