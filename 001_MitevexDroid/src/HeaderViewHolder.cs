@@ -3,30 +3,33 @@ using Android.Views;
 namespace Mitevex.Droid
 {
     /// <summary>
-    /// A header row of an ExpandableRecycleAdapter. A tap on the whole row (SetMainItemClickToExpand)
-    /// or on one view of it (SetCustomClickableViewAndItem) tells HeaderItemClickListener, which
-    /// expands or collapses the header's children; the custom view turns to show the state, over
-    /// AnimationDuration, or at once after CancelAnimation.
+    /// Holder of a header row of an ExpandableRecycleAdapter. A tap on the row (or on the custom
+    /// clickable view) is reported to HeaderItemClickListener with the row's adapter position; the
+    /// custom view, when set, is turned half a circle while the header is expanded.
     /// </summary>
     public class HeaderViewHolder : AndroidX.RecyclerView.Widget.RecyclerView.ViewHolder, View.IOnClickListener
     {
-        const float ExpandedRotation = 180f;
-        const float CollapsedRotation = 0f;
-
-        View customClickableView;
-        bool expanded;
+        /// <summary>
+        /// Set by the adapter when it creates the holder.
+        /// </summary>
+        public IheaderItemClickListener HeaderItemClickListener = null;
 
         /// <summary>
-        /// -1 turns the custom view without animating.
+        /// Length of the turn of the custom view, in milliseconds; 0 turns it at once.
         /// </summary>
-        public long AnimationDuration { get; set; } = -1;
+        public long AnimationDuration { get; set; }
 
-        public IheaderItemClickListener HeaderItemClickListener { get; set; }
+        View customClickableView;
+
+        bool expanded;
 
         public HeaderViewHolder(View itemView) : base(itemView)
         {
         }
 
+        /// <summary>
+        /// True while the header's children are shown.
+        /// </summary>
         public bool Expanded
         {
             get { return expanded; }
@@ -34,43 +37,67 @@ namespace Mitevex.Droid
             {
                 expanded = value;
                 if (customClickableView != null)
-                    customClickableView.Rotation = expanded ? ExpandedRotation : CollapsedRotation;
+                {
+                    customClickableView.Rotation = expanded ? 180f : 0f;
+                }
             }
         }
 
         /// <summary>
-        /// Only the view with this id expands and collapses the header.
+        /// The whole row expands and collapses the header.
         /// </summary>
-        public void SetCustomClickableViewAndItem(int viewId)
-        {
-            ItemView.SetOnClickListener(null);
-            customClickableView = ItemView.FindViewById(viewId);
-            customClickableView?.SetOnClickListener(this);
-        }
-
         public void SetMainItemClickToExpand()
         {
-            customClickableView?.SetOnClickListener(null);
-            customClickableView = null;
+            if (customClickableView != null)
+            {
+                customClickableView.SetOnClickListener(null);
+                customClickableView = null;
+            }
             ItemView.SetOnClickListener(this);
         }
 
+        /// <summary>
+        /// The view with this id and the row itself expand and collapse the header; the view is
+        /// the one that turns.
+        /// </summary>
+        public void SetCustomClickableViewAndItem(int customClickableViewId)
+        {
+            customClickableView = ItemView.FindViewById(customClickableViewId);
+            if (customClickableView != null)
+            {
+                customClickableView.SetOnClickListener(this);
+            }
+            ItemView.SetOnClickListener(this);
+        }
+
+        /// <summary>
+        /// The custom view turns without animation.
+        /// </summary>
         public void CancelAnimation()
         {
-            AnimationDuration = -1;
-            customClickableView?.Animate().Cancel();
+            AnimationDuration = 0;
         }
 
         public void OnClick(View v)
         {
-            if (customClickableView != null && AnimationDuration != -1)
+            if (customClickableView != null)
             {
-                customClickableView.Animate().Rotation(expanded ? CollapsedRotation : ExpandedRotation).SetDuration(AnimationDuration).Start();
+                float rotation = expanded ? 0f : 180f;
+                if (AnimationDuration > 0)
+                {
+                    customClickableView.Animate().Rotation(rotation).SetDuration(AnimationDuration).Start();
+                }
+                else
+                {
+                    customClickableView.Rotation = rotation;
+                }
             }
             expanded = !expanded;
-            if (customClickableView != null && AnimationDuration == -1)
-                customClickableView.Rotation = expanded ? ExpandedRotation : CollapsedRotation;
-            HeaderItemClickListener?.OnHeaderItemClickListener(AdapterPosition);
+
+            if (HeaderItemClickListener != null)
+            {
+                HeaderItemClickListener.OnHeaderItemClickListener(AdapterPosition);
+            }
         }
     }
 }
