@@ -745,7 +745,7 @@ namespace Mitevex.Droid
 
 			 switch (ViewModelBag.CurrentSessionTask.CfOperationTypeId)
 			  {
-				case (int)CF_COMPONENT.F:
+				case (int)WorkOrderOperationType.SPREADING:
 					ViewModelBag.CurrentSessionTask.GetFertilizers();
 					if ((ViewModelBag.CurrentSessionTask.Fertilizers != null) && (ViewModelBag.CurrentSessionTask.Fertilizers.Count > 0))
 					{
@@ -764,7 +764,7 @@ namespace Mitevex.Droid
 						}
 					}
 					break;
-				case (int)CF_COMPONENT.C:
+				case (int)WorkOrderOperationType.SPRAYING:
 
 					ViewModelBag.CurrentSessionTask.GetPesticides();
 					if ((ViewModelBag.CurrentSessionTask.Pesticides != null) && (ViewModelBag.CurrentSessionTask.Pesticides.Count > 0))
@@ -784,7 +784,7 @@ namespace Mitevex.Droid
 						}
 					}
 					break;
-				case (int)CF_COMPONENT.D:
+				case (int)WorkOrderOperationType.PLANTING:
 					ViewModelBag.CurrentSessionTask.GetSeeds();
 					if ((ViewModelBag.CurrentSessionTask.Seeds != null) && (ViewModelBag.CurrentSessionTask.Seeds.Count > 0))
 					{
@@ -800,7 +800,7 @@ namespace Mitevex.Droid
 							LoadWorkOrderFragment(ViewModelBag.CurrentSessionTask.StartDateTimeLocal, ViewModelBag.CurrentSessionTask.EndDateTimeLocal);
 					}
 					break;
-				case (int)CF_COMPONENT.L:
+				case (int)WorkOrderOperationType.IRRIGATING:
 					ViewModelBag.CurrentSessionTask.GetWater();
 					if ((ViewModelBag.CurrentSessionTask.Water != null) && (ViewModelBag.CurrentSessionTask.Water.Count > 0))
 					{
@@ -814,7 +814,7 @@ namespace Mitevex.Droid
 							LoadWorkOrderFragment(ViewModelBag.CurrentSessionTask.StartDateTimeLocal, ViewModelBag.CurrentSessionTask.EndDateTimeLocal);
 					}
 					break;
-				case (int)CF_COMPONENT.H:
+				case (int)WorkOrderOperationType.HARVESTING:
 					LoadHarvestFragment();
 					break;
 				default:
@@ -1997,7 +1997,7 @@ namespace Mitevex.Droid
 		{
 			authorizationManager = new AuthorizationManager();
 			accessTypeForWorkOrder = authorizationManager.CheckAccountAndResourceAccess(
-				(int)EnumResourceList.WorkOrdersModule,
+				AccessResources.WorkOrder,
 				ViewModelBag.AccountAccessName,
 				ViewModelBag.CropYear,
 				ViewModelBag.FarmMasterId,
@@ -2076,7 +2076,7 @@ namespace Mitevex.Droid
 			if (currentState == Constants.SeedState)
 			{
 				accessType = authorizationManager.CheckAccountAndResourceAccess(
-					(int)EnumResourceList.Seed,
+					AccessResources.Seeding,
 					ViewModelBag.AccountAccessName,
 					ViewModelBag.CropYear,
 					ViewModelBag.FarmMasterId,
@@ -2087,7 +2087,7 @@ namespace Mitevex.Droid
 			else if (currentState == Constants.FertilizerState)
 			{
 				accessType = authorizationManager.CheckAccountAndResourceAccess(
-					(int)EnumResourceList.SoilPlacement,
+					AccessResources.Fertility,
 					ViewModelBag.AccountAccessName,
 					ViewModelBag.CropYear,
 					ViewModelBag.FarmMasterId,
@@ -2098,7 +2098,7 @@ namespace Mitevex.Droid
 			else if (currentState == Constants.PesticideState || currentState == Constants.ProductAppState)
 			{
 				accessType = authorizationManager.CheckAccountAndResourceAccess(
-					(int)EnumResourceList.Spray,
+					AccessResources.CropProtection,
 					ViewModelBag.AccountAccessName,
 					ViewModelBag.CropYear,
 					ViewModelBag.FarmMasterId,
@@ -2113,7 +2113,7 @@ namespace Mitevex.Droid
 			else if (currentState == Constants.OtherExpenseState)
 			{
 				accessType = authorizationManager.CheckAccountAndResourceAccess(
-					(int)EnumResourceList.Other,
+					AccessResources.OtherExpense,
 					ViewModelBag.AccountAccessName,
 					ViewModelBag.CropYear,
 					ViewModelBag.FarmMasterId,
@@ -2124,7 +2124,7 @@ namespace Mitevex.Droid
 			else if (currentState == Constants.HarvestState)
 			{
 				accessType = authorizationManager.CheckAccountAndResourceAccess(
-					(int)EnumResourceList.Harvest,
+					AccessResources.Harvest,
 					ViewModelBag.AccountAccessName,
 					ViewModelBag.CropYear,
 					ViewModelBag.FarmMasterId,
@@ -2692,19 +2692,19 @@ namespace Mitevex.Droid
             {
                 switch (ViewModelBag.CurrentSessionTask.CfOperationTypeId)
                 {
-                    case (int)CF_COMPONENT.F:
+                    case (int)WorkOrderOperationType.SPREADING:
                         currentState = Constants.FertilizerState;
                         break;
-                    case (int)CF_COMPONENT.C:
+                    case (int)WorkOrderOperationType.SPRAYING:
                         currentState = Constants.PesticideState;
                         break;
-                    case (int)CF_COMPONENT.D:
+                    case (int)WorkOrderOperationType.PLANTING:
                         currentState = Constants.SeedState;
                         break;
-                    case (int)CF_COMPONENT.L:
+                    case (int)WorkOrderOperationType.IRRIGATING:
                         currentState = Constants.WaterState;
                         break;
-                    case (int)CF_COMPONENT.H:
+                    case (int)WorkOrderOperationType.HARVESTING:
                         currentState = Constants.HarvestState;
                         break;
                     default:

@@ -1883,7 +1883,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
             authorizationManager = new AuthorizationManager();
             if (!isViewLocked)
                 accessType = authorizationManager.CheckAccountAndResourceAccess(
-                (int)SectionEnum.Workorder,
+                AccessResources.WorkOrder,
                 ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId,
                 ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
             else

@@ -1867,7 +1867,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
 
                     newwo.TskType = "A";
                     newwo.SetMaterialsType("A");
-                    newwo.StsId = (int)WorkOrderCompletionStatus.Completed;
+                    newwo.StsId = WorkOrderStatus.Completed;
                     newwo.DisplayArea = workOrder.DisplayArea;
                     // A completion is recorded as an instant, with start equal to end at the
                     // chosen time. Durations for assets and operators are derived right after
@@ -1877,7 +1877,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     newwo.Update();
                     updatedSessions.Add(newwo);
 
-                    workOrder.StsId = (int)WorkOrderCompletionStatus.Completed;
+                    workOrder.StsId = WorkOrderStatus.Completed;
                     workOrder.UpdateSessionAndSessionTaskOnly();
                     ViewModelBag.CropYear = CurrentCropYear;
                 }
