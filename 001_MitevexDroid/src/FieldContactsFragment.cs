@@ -269,9 +269,8 @@ namespace Mitevex.Droid
         {
             if (accessTypeForOperators != AccessType.NotAuthorized)
             {
-                var sessionOperatorVm = ViewModelBag.CurrentSessionTask.GetOperators();
-                // Items come from Operators after GetOperators is called; the return value of
-                // GetOperators is not used.
+                ViewModelBag.CurrentSessionTask.GetOperators();
+                // Items come from Operators after GetOperators is called.
                 this.contactsAdaptor.items = ViewModelBag.CurrentSessionTask.Operators.ToArray();
                 this.contactsAdaptor.NotifyDataSetChanged();
                 ((FieldTaskActivity)this.Activity).SetCount();
@@ -379,7 +378,7 @@ namespace Mitevex.Droid
 
         private void RefreshAdaptor()
         {
-            var sessionOperatorVm = ViewModelBag.CurrentSessionTask.GetOperators();
+            ViewModelBag.CurrentSessionTask.GetOperators();
             this.contactsAdaptor = new ContactsListAdaptor(Activity, ViewModelBag.CurrentSessionTask.Operators.ToArray(), (checkBox) => this.RecievedListItemCheckClick(checkBox), Resources, accessTypeForOperators);
             this.contactsListView.Adapter = this.contactsAdaptor;
             ((FieldTaskActivity)this.Activity).SetCount();
@@ -468,7 +467,7 @@ namespace Mitevex.Droid
             {
                 if (openSession.ID != ViewModelBag.CurrentSessionTask.ID)
                 {
-                    openSession.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask, WorkOrderMaterials.FarmContact);
+                    openSession.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask, WorkOrderMaterials.Operator);
                 }
             }
         }

@@ -471,8 +471,8 @@ namespace Mitevex.Droid
                 {
                     // Vehicles and implements are replaced as two separate material kinds. Both
                     // calls are needed so the other fields end up matching the current task.
-                    item.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask, WorkOrderMaterials.Equipment, null, null);
-                    item.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask, WorkOrderMaterials.EquipmentImplement, null, null);
+                    item.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask, WorkOrderMaterials.Asset, null, null);
+                    item.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask, WorkOrderMaterials.Implement, null, null);
                 }
             }
         }

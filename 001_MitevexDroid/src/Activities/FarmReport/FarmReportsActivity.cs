@@ -116,7 +116,7 @@ namespace Mitevex.Droid.Activities.FarmReport
                 // The scouting entry is always read from record 1 and goes first, ahead of the
                 // company's views, so it stays at the top when the user has any access.
                 FieldReportView scoutingView = new FieldReportView();
-                scoutingView = scoutingView.Get(1);
+                scoutingView = (FieldReportView)scoutingView.Get(1);
 
                 fieldReportViews.Add(scoutingView);
             }
@@ -130,7 +130,7 @@ namespace Mitevex.Droid.Activities.FarmReport
             foreach (var fr in fieldReportViews)
             {
                 FieldReportType fieldReport = new FieldReportType();
-                fieldReport = fieldReport.Get(fr.frv_ftp_id);
+                fieldReport = (FieldReportType)fieldReport.Get(fr.frv_ftp_id);
 
                 // Types 2 and 3 are never listed, even when a company view refers to them, so the
                 // click handler only ever sees type 1 and other listed types.

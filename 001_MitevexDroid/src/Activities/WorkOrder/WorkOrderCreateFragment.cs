@@ -1786,7 +1786,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
         {
             if (OperationWithoutMaterials)
             {
-                session.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask, WorkOrderMaterials.OtherExpenses);
+                session.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask, WorkOrderMaterials.Other);
             }
         }
         
@@ -1794,7 +1794,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
         {
             if (((FieldTaskActivity)Activity).tankmixAdded)
             {
-                session.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask, WorkOrderMaterials.TankMixes);
+                session.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask, WorkOrderMaterials.TankMix);
             }
         }
 

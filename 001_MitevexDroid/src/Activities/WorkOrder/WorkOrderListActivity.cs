@@ -1444,9 +1444,9 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     if (ViewModelBag.selectedWorkOrderType.Count == 1)
                     {
                         if (string.Equals(ViewModelBag.selectedWorkOrderType[0], normalWO))
-                            disPlayOrNormalWOFilter = DisplayOrNormalWOFilter.NormalWO;
+                            disPlayOrNormalWOFilter = DisplayOrNormalWOFilter.Standard;
                         else
-                            disPlayOrNormalWOFilter = DisplayOrNormalWOFilter.DisplayWO;
+                            disPlayOrNormalWOFilter = DisplayOrNormalWOFilter.Brimeto;
                     }
                 }
                 return disPlayOrNormalWOFilter;
@@ -1514,9 +1514,9 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     if (ViewModelBag.selectedWorkOrderType.Count == 1)
                     {
                         if (string.Equals(ViewModelBag.selectedWorkOrderType[0], normalWO))
-                            yes = DisplayOrNormalWOFilter.NormalWO;
+                            yes = DisplayOrNormalWOFilter.Standard;
                         else
-                            yes = DisplayOrNormalWOFilter.DisplayWO;
+                            yes = DisplayOrNormalWOFilter.Brimeto;
                     }
                 }
                 if (ViewModelBag.IsAllYearWOsSelected == true)
@@ -1559,9 +1559,9 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     if (ViewModelBag.selectedWorkOrderType.Count == 1)
                     {
                         if (string.Equals(ViewModelBag.selectedWorkOrderType[0], normalWO))
-                            yes = DisplayOrNormalWOFilter.NormalWO;
+                            yes = DisplayOrNormalWOFilter.Standard;
                         else
-                            yes = DisplayOrNormalWOFilter.DisplayWO;
+                            yes = DisplayOrNormalWOFilter.Brimeto;
                     }
                 }
                 // The Done list always queries the current crop year and ignores
