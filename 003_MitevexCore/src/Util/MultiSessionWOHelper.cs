@@ -794,5 +794,28 @@ namespace Mitevex.Core.Util
                 chemical.Update();
             }
         }
+
+        /// <summary>
+        /// The kinds of session row (tsk_type): the planned work order, a session in progress,
+        /// and the recorded actual.
+        /// </summary>
+        public static class SessionDetailsType
+        {
+            public const string WorkOrder = "W";
+            public const string InProgress = "I";
+            public const string Actual = "A";
+        }
+
+        /// <summary>
+        /// The states of a work order session (tsk_sts_id), as WorkOrderStatus.
+        /// </summary>
+        public static class SessionStatus
+        {
+            public const int NotStarted = WorkOrderStatus.InPlanned;
+            public const int Started = WorkOrderStatus.InProgress;
+            public const int Paused = WorkOrderStatus.OnHold;
+            public const int Complete = WorkOrderStatus.Completed;
+            public const int CANCELLED = WorkOrderStatus.Cancelled;
+        }
     }
 }
