@@ -6,8 +6,8 @@ using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
+using AndroidX.Fragment.App;
 using Mitevex.Core.ViewModel;
-using Mitevex.Droid.Util;
 
 namespace Mitevex.Droid.DependencyServices
 {
@@ -35,8 +35,12 @@ namespace Mitevex.Droid.DependencyServices
                 Dialog?.Window?.RequestFeature(WindowFeatures.NoTitle);
 
             var names = (Items ?? new List<FieldDetailLightViewModel>()).Select(x => x.Name).ToArray();
-            lvList = ActivityHelper.HookUpListView(view, FieldClicked, new ArrayAdapter<string>(context ?? Activity, Android.Resource.Layout.SimpleListItem1, names), Resource.Id.lvListSelection);
-            var dismiss = ActivityHelper.HookUpButton(view, (s, e) => Dismiss(), Resource.Id.dismiss);
+            lvList = view.FindViewById<ListView>(Resource.Id.lvListSelection);
+            lvList.Adapter = new ArrayAdapter<string>(context ?? Activity, Android.Resource.Layout.SimpleListItem1, names);
+            lvList.ItemClick += FieldClicked;
+            var dismiss = view.FindViewById<Button>(Resource.Id.dismiss);
+            if (dismiss != null)
+                dismiss.Click += (s, e) => Dismiss();
             var clear = view.FindViewById<Button>(Resource.Id.clear);
             if (clear != null)
                 clear.Visibility = ViewStates.Gone;
