@@ -1878,12 +1878,14 @@ namespace Mitevex.Droid
             public const int lvChemicals = 0x7f090f16;
             public const int lvCommodityList = 0x7f091423;
             public const int lvContactList = 0x7f0909a6;
+            public const int lvContractSummaries = 0x7f09142a;
             public const int lvCropInputDetails = 0x7f090c37;
             public const int lvCropInputSummaries = 0x7f090c38;
             public const int lvCropInputSummaryList = 0x7f091415;
             public const int lvDisplayTMIngrediants = 0x7f090a3b;
             public const int lvDisplayTankMix = 0x7f090a3a;
             public const int lvDoneSessionList = 0x7f090a5a;
+            public const int lvDrawer = 0x7f09142a;
             public const int lvEmployeeEntries = 0x7f0913c1;
             public const int lvErrorLog = 0x7f090d11;
             public const int lvFarms = 0x7f090d49;
@@ -1985,6 +1987,7 @@ namespace Mitevex.Droid
             public const int menu_field_other_expenses_add_revenue = 0x7f0913df;
             public const int menu_filter = 0x7f091340;
             public const int menu_frequent = 0x7f091357;
+            public const int menu_item_delete = 0x7f09142b;
             public const int menu_map = 0x7f09135a;
             public const int menu_new = 0x7f091358;
             public const int menu_offline_maps = 0x7f0913b0;
@@ -2002,6 +2005,7 @@ namespace Mitevex.Droid
             public const int menu_undo = 0x7f090013;
             public const int menuitem1 = 0x7f091353;
             public const int menuitem2 = 0x7f091354;
+            public const int menuitem_save = 0x7f09142c;
             public const int mgperacreInput = 0x7f090d88;
             public const int miAdd = 0x7f091371;
             public const int miDelete = 0x7f091372;
@@ -3224,10 +3228,15 @@ namespace Mitevex.Droid
             public const int viewForReadOnly = 0x7f090d31;
             public const int viewPager = 0x7f090d50;
             public const int viewTankFertilizer = 0x7f090a4b;
+            public const int vineDataCollection_btnOption = 0x7f09142d;
             public const int vineDataMap_btnMapType = 0x7f0912d6;
             public const int vineDataMap_btnTrackMode = 0x7f0912d5;
             public const int vineDataMap_rlyMap = 0x7f0912e4;
+            public const int vineData_btnFilterDone = 0x7f09142e;
+            public const int vineData_flyPages = 0x7f09142f;
+            public const int vineData_llyFilter = 0x7f091430;
             public const int vineData_llyMapFooter = 0x7f0912e3;
+            public const int vineData_lvFilter = 0x7f091431;
             public const int vineData_txtAcres = 0x7f0912df;
             public const int vineData_txtAcresValue = 0x7f0912d9;
             public const int vineData_txtBlock = 0x7f0912e1;
@@ -3322,6 +3331,7 @@ namespace Mitevex.Droid
             public const int context_menu_header = 0x7f0c002f;
             public const int ContractDetailLayout = 0x7f0c0030;
             public const int ContractEdit = 0x7f0c0031;
+            public const int ContractSummaryList = 0x7f0c01e5;
             public const int crm_add_comment_list_item = 0x7f0c0032;
             public const int crm_asigned_action_list_item = 0x7f0c0033;
             public const int crm_comment_list_item = 0x7f0c0034;
@@ -3647,7 +3657,9 @@ namespace Mitevex.Droid
             public const int trackable_file_toast = 0x7f0c0156;
             public const int transaction_item_row = 0x7f0c0157;
             public const int ViewFieldZoneManagementDetails = 0x7f0c0158;
+            public const int vine_data_activity = 0x7f0c01e5;
             public const int vine_data_collection = 0x7f0c0159;
+            public const int vine_data_collection_item = 0x7f0c01e6;
             public const int vine_pick = 0x7f0c015a;
             public const int VineData_Map = 0x7f0c015b;
             public const int VineStatusHistoryViewItem = 0x7f0c015c;
@@ -3761,6 +3773,8 @@ namespace Mitevex.Droid
             public const int tick_check_menu = 0x7f0d0054;
             public const int time_track_menu = 0x7f0d0055;
             public const int TimeTrackCategoryActions = 0x7f0d0056;
+            public const int vine_data_collection_menu = 0x7f0d0062;
+            public const int vine_data_map_menu = 0x7f0d0063;
             public const int vinestatushistorymenu = 0x7f0d0057;
             public const int work_order_list_menu = 0x7f0d0058;
             public const int WorkMenuLandscape = 0x7f0d0059;
@@ -4001,6 +4015,10 @@ namespace Mitevex.Droid
             public const int SaveDataMessage = 0x7f0e00d8;
             public const int SaveLineAsFieldPath = 0x7f0e00d9;
             public const int SavePolygonAsFieldPath = 0x7f0e00da;
+            public const int Screen_Title_Applicator = 0x7f0e0b2f;
+            public const int Screen_Title_Disease = 0x7f0e0b30;
+            public const int Screen_Title_Insect = 0x7f0e0b31;
+            public const int Screen_Title_Spray_Info = 0x7f0e0b32;
             public const int SearchTitle = 0x7f0e00db;
             public const int Season = 0x7f0e00dc;
             public const int SeedOrderAlreadyUsed_crop_zone = 0x7f0e00dd;
@@ -4042,7 +4060,12 @@ namespace Mitevex.Droid
             public const int Unsaved_comments = 0x7f0e0101;
             public const int UserCopyingMessage = 0x7f0e0102;
             public const int VD_ClusterCount_PickMap = 0x7f0e0103;
+            public const int VD_Filter_Done = 0x7f0e0b33;
             public const int VD_PickMode_SelectedStatus = 0x7f0e0104;
+            public const int VD_Status_DataMissing = 0x7f0e0b34;
+            public const int VD_Status_Missing = 0x7f0e0b35;
+            public const int VD_Status_NA = 0x7f0e0b36;
+            public const int VD_Status_Planted = 0x7f0e0b37;
             public const int VD_Title_TransactionCount = 0x7f0e0105;
             public const int VRFertilizerAccessMessage = 0x7f0e0106;
             public const int ValidationErrorTitle = 0x7f0e0107;
@@ -4072,6 +4095,7 @@ namespace Mitevex.Droid
             public const int WO_last7day = 0x7f0e011f;
             public const int Water = 0x7f0e0120;
             public const int Water_Application_Name_text = 0x7f0e0121;
+            public const int Weather_CustomTitle = 0x7f0e0b38;
             public const int WindSpeed = 0x7f0e0122;
             public const int WindUnitKnots = 0x7f0e0123;
             public const int WindUnitMiles = 0x7f0e0124;
@@ -4321,6 +4345,7 @@ namespace Mitevex.Droid
             public const int contractList = 0x7f0e0215;
             public const int contractNumNotValid = 0x7f0e0216;
             public const int contractStatus = 0x7f0e0217;
+            public const int contractSummaryList = 0x7f0e0b2f;
             public const int contractType = 0x7f0e0218;
             public const int conversionErrorTitle = 0x7f0e0219;
             public const int conversionMustBeGreaterThanZero = 0x7f0e021a;
@@ -4915,6 +4940,7 @@ namespace Mitevex.Droid
             public const int noCameraApp = 0x7f0e043d;
             public const int noCaps = 0x7f0e043e;
             public const int noCommoditiesForThisYear = 0x7f0e043f;
+            public const int noContractsIn = 0x7f0e0b30;
             public const int noCrop = 0x7f0e0440;
             public const int noCropInCrop = 0x7f0e0441;
             public const int noFarmListMessage = 0x7f0e0aff;
@@ -5407,6 +5433,7 @@ namespace Mitevex.Droid
             public const int verifyPlant = 0x7f0e0614;
             public const int verify_name_password = 0x7f0e0615;
             public const int view = 0x7f0e0616;
+            public const int vineDataTitle = 0x7f0e0b39;
             public const int vineNoOption = 0x7f0e0617;
             public const int vineOptions = 0x7f0e0618;
             public const int vineStatusHistory = 0x7f0e0619;
