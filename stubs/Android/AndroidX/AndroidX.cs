@@ -474,6 +474,9 @@ namespace AndroidX.ViewPager.Widget
         public void RemoveOnPageChangeListener(IOnPageChangeListener l) { listeners.Remove(l); }
         public void ClearOnPageChangeListeners() { listeners.Clear(); }
         public void SetOnPageChangeListener(IOnPageChangeListener l) { listeners.Clear(); listeners.Add(l); }
+        public bool IsFakeDragging { get; private set; }
+        public bool BeginFakeDrag() { IsFakeDragging = true; return true; }
+        public void EndFakeDrag() { IsFakeDragging = false; }
         public void SetPageTransformer(bool reverse, IPageTransformer t) { }
         public interface IOnPageChangeListener { void OnPageScrolled(int position, float positionOffset, int positionOffsetPixels); void OnPageSelected(int position); void OnPageScrollStateChanged(int state); }
         public interface IPageTransformer { void TransformPage(Android.Views.View page, float position); }

@@ -68,7 +68,7 @@ namespace Mitevex.Droid.Activities.Layers
             int actionheight = AndroidUtility.ConvertDpToPixels(context.Resources, 20);
             int[] fontsizes = new[] { AndroidUtility.ConvertDpToPixels(context.Resources, 20) };
             int[] baselineoffsets = new int[] { 2 };
-            SelectedImage = BitmapUtils.GetDrawable(actionchars, context, actionwidth, actionheight, fontsizes, tf, baselineoffsets, color: new Android.Graphics.Color(ContextCompat.GetColor(context, Resource.Color.actionbarcolor)));
+            SelectedImage = BitmapUtils.GetDrawable(actionchars, context, actionwidth, actionheight, fontsizes, tf, baselineoffsets, null, Android.Graphics.Color.Transparent, new Android.Graphics.Color(ContextCompat.GetColor(context, Resource.Color.actionbarcolor)));
 
             var synchronizer = new CloudSynchronizer(Core.DataModel.Database.Instance, ViewModelBag.DefaultSyncConfiguration, Convert.ToDecimal(ViewModelBag.Latitude), Convert.ToDecimal(ViewModelBag.Longitude));
             // The refresh is not awaited, so the saved token read next may be the one from before

@@ -826,7 +826,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
                 ImagesMap.Add(selectedVineColor, vineMarker);
             }
 
-            var vineFeature = Feature.FromGeometry(Point.FromLngLat(lng, lat));
+            var vineFeature = Feature.FromGeometry(Com.Mapbox.Geojson.Point.FromLngLat(lng, lat));
             vineFeature.AddStringProperty("markerColor", selectedVineColor);
             VineFeatureList.Add(vineFeature);
 

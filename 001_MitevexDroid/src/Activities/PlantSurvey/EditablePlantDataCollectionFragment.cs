@@ -11,6 +11,7 @@ using Braverix.CoreUi;
 using TextView = Android.Widget.TextView;
 using Android.App;
 using Location = Android.Locations.Location;
+using R = Mitevex.Droid.Resource;
 
 namespace Mitevex.Droid.Activities.PlantSurvey
 {

@@ -166,18 +166,18 @@ namespace Mitevex.Droid.Activities.PlantSurvey
             var deleteMessage = GetString(Resource.String.RetiredDeleteMessage);
 
             ActivityHelper.ShowYesNoAlertDialog(Activity,
-                action: () =>
+                () =>
                 {
                     permanentCrop.Delete();
                     // This runs after Delete so the activity gets the crop in its retired state.
                     // It casts Activity, so the host must be a VineDataActivity.
                     SendCropDeletionInfo();
                 },
-                cancelAction: null,
-                mTitle: GetString(Resource.String.Confirm),
-                mMessage: deleteMessage,
-                mYesText: GetString(Resource.String.Yes),
-                mNoText: GetString(Resource.String.action_cancel));
+                null,
+                GetString(Resource.String.Confirm),
+                deleteMessage,
+                GetString(Resource.String.Yes),
+                GetString(Resource.String.action_cancel));
         }
 
         private void SendCropDeletionInfo()
@@ -325,40 +325,40 @@ namespace Mitevex.Droid.Activities.PlantSurvey
             {
                 var mMessage = $"{GetString(Resource.String.gps_invalid)} {GetString(Resource.String.ReallyUpdatePlantLocation)}";
                 ActivityHelper.ShowYesNoAlertDialog(Activity,
-                    action: () =>
+                    () =>
                     {
                         if (needToShowWarningMessage)
                         {
                             ActivityHelper.ShowYesNoAlertDialog(Activity,
-                                action: UpdateExistingPlantLocation,
-                                cancelAction: null,
-                                mTitle: GetString(Resource.String.Confirm),
-                                mMessage: GetString(Resource.String.editVineLocationWarning),
-                                mYesText: null,
-                                mNoText: null);
+                                UpdateExistingPlantLocation,
+                                null,
+                                GetString(Resource.String.Confirm),
+                                GetString(Resource.String.editVineLocationWarning),
+                                null,
+                                null);
                         }
                         else
                         {
                             UpdateExistingPlantLocation();
                         }
                     },
-                    cancelAction: null,
-                    mTitle: GetString(Resource.String.Confirm),
-                    mMessage: mMessage,
-                    mYesText: GetString(Resource.String.Yes),
-                    mNoText: GetString(Resource.String.action_cancel));
+                    null,
+                    GetString(Resource.String.Confirm),
+                    mMessage,
+                    GetString(Resource.String.Yes),
+                    GetString(Resource.String.action_cancel));
             }
             else
             {
                 if (needToShowWarningMessage)
                 {
                     ActivityHelper.ShowYesNoAlertDialog(Activity,
-                        action: UpdateExistingPlantLocation,
-                        cancelAction: null,
-                        mTitle: GetString(Resource.String.Confirm),
-                        mMessage: GetString(Resource.String.editVineLocationWarning),
-                        mYesText: null,
-                        mNoText: null);
+                        UpdateExistingPlantLocation,
+                        null,
+                        GetString(Resource.String.Confirm),
+                        GetString(Resource.String.editVineLocationWarning),
+                        null,
+                        null);
                 }
                 else
                 {

@@ -966,7 +966,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
                 if (selectedVine != null)
                 {
                     // A vine opens only when it is within the account's DistanceDetection setting.
-                    if (minDis <= appSetting.DistanceDetection)
+                    if (minDis <= (double)appSetting.DistanceDetection)
                     {
                         // lastDetectedVineId stops the same vine from reopening on every location
                         // fix while the user stands next to it. It is reset to long.MaxValue once
