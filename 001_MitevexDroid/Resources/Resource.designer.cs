@@ -843,6 +843,7 @@ namespace Mitevex.Droid
             public const int btnViewLink = 0x7f09117a;
             public const int btnZipAndUpload = 0x7f091243;
             public const int btnZones = 0x7f090cff;
+            public const int btn_add_depth = 0x7f091432;
             public const int btn_back = 0x7f0910d8;
             public const int btn_boundary = 0x7f0909e5;
             public const int btn_cancel = 0x7f090c91;
@@ -1181,6 +1182,8 @@ namespace Mitevex.Droid
             public const int et_contactLastName = 0x7f090b9e;
             public const int et_contactRelationship = 0x7f090b9f;
             public const int et_cost = 0x7f090d55;
+            public const int et_depth_from = 0x7f091433;
+            public const int et_depth_to = 0x7f091434;
             public const int et_details = 0x7f090bff;
             public const int et_farm_name = 0x7f090c8f;
             public const int et_fsa_num = 0x7f090c90;
@@ -1925,6 +1928,7 @@ namespace Mitevex.Droid
             public const int lv_boundaries = 0x7f0909e9;
             public const int lv_cropimageries = 0x7f0909ea;
             public const int lv_data = 0x7f091013;
+            public const int lv_depths = 0x7f091435;
             public const int lv_field_paths = 0x7f0909ec;
             public const int lv_filter = 0x7f091086;
             public const int lv_questions = 0x7f09118d;
@@ -2024,6 +2028,7 @@ namespace Mitevex.Droid
             public const int mnu_Email = 0x7f091399;
             public const int mnu_ValidationSetting = 0x7f09139b;
             public const int moperacreInput = 0x7f090d90;
+            public const int moveGridPoint_flyContainer = 0x7f091436;
             public const int move_grid_button = 0x7f090d05;
             public const int multiProductRow = 0x7f090d72;
             public const int multiYear = 0x7f090e8c;
@@ -2595,6 +2600,7 @@ namespace Mitevex.Droid
             public const int tv_assignees = 0x7f090c03;
             public const int tv_autoClose_timer_contentMessage = 0x7f090ca1;
             public const int tv_cost_per_area = 0x7f0910e3;
+            public const int tv_depth_unit = 0x7f091437;
             public const int tv_detail = 0x7f090c04;
             public const int tv_duedate = 0x7f090c02;
             public const int tv_eq_last_synced = 0x7f090d0f;
@@ -3565,6 +3571,7 @@ namespace Mitevex.Droid
             public const int material_item_layout = 0x7f0c0101;
             public const int MechanizationExpenseRow = 0x7f0c0102;
             public const int mitevex_activity_time_track_note = 0x7f0c0103;
+            public const int move_grid_point_activity = 0x7f0c01e7;
             public const int MoveGridPoint = 0x7f0c0104;
             public const int MultipleChoiceDialogListSubTitle = 0x7f0c0105;
             public const int MultiSessionWOReportColumn = 0x7f0c0106;
@@ -3623,6 +3630,7 @@ namespace Mitevex.Droid
             public const int sm_chip_item = 0x7f0c0139;
             public const int soil_analytic_group_View = 0x7f0c013a;
             public const int soil_analytic_item = 0x7f0c013b;
+            public const int SoilSamplingDepth = 0x7f0c01e8;
             public const int SoilSamplingIdFormat = 0x7f0c013c;
             public const int SoilSamplingSettingsLayout = 0x7f0c013d;
             public const int spinner_dropdown_item = 0x7f0c013e;
@@ -4753,6 +4761,7 @@ namespace Mitevex.Droid
             public const int invalidCropYear = 0x7f0e0388;
             public const int invalidData = 0x7f0e0389;
             public const int invalidDateRange = 0x7f0e038a;
+            public const int invalidSamplingDepth = 0x7f0e0b3a;
             public const int invalid_login_credentials = 0x7f0e038b;
             public const int invalid_lot_transaction = 0x7f0e038c;
             public const int invoiceNumber = 0x7f0e038d;
@@ -4904,6 +4913,7 @@ namespace Mitevex.Droid
             public const int modifypathname = 0x7f0e041e;
             public const int modifyzonename = 0x7f0e041f;
             public const int more = 0x7f0e0420;
+            public const int moveGridPoint = 0x7f0e0b3b;
             public const int move_path = 0x7f0e0421;
             public const int mph = 0x7f0e0422;
             public const int msgNameRequired = 0x7f0e0423;
@@ -5128,6 +5138,9 @@ namespace Mitevex.Droid
             public const int retry = 0x7f0e04f8;
             public const int row = 0x7f0e04f9;
             public const int sampleLocationId = 0x7f0e04fa;
+            public const int samplingDepthFrom = 0x7f0e0b3c;
+            public const int samplingDepthTo = 0x7f0e0b3d;
+            public const int samplingDepths = 0x7f0e0b3e;
             public const int save = 0x7f0e04fb;
             public const int saveButtonTitle = 0x7f0e04fc;
             public const int saveChanges = 0x7f0e04fd;
