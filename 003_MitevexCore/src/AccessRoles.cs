@@ -44,7 +44,8 @@ namespace Mitevex.Core
     {
         None = 0, View = 1, Edit = 2,
         AccountResourceDenied = None, Disabled = None, ReadOnly = View, ReadWrite = Edit,
-        NoAccess = None, no_access = None, ReadWriteAccess = Edit, Unlocked = Edit
+        NoAccess = None, no_access = None, ReadWriteAccess = Edit, Unlocked = Edit,
+        Write = Edit, Editable = Edit, Normal = Edit, EndUser = Edit, readwrite = Edit, ReadAndWrite = Edit, Manage = Edit, FullAccess = Edit, ADMERA = Edit
     }
 
     public enum CFFType

@@ -156,6 +156,7 @@ namespace Mitevex.Core
         public const int Fertiliser = Fertilizer;
         public const int PlantVariety = Seed;
         public const int WaterSource = Water;
+        public const int Product = Chemical;
     }
 
     /// <summary>

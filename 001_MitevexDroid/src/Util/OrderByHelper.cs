@@ -9,7 +9,7 @@ namespace Mitevex.Droid.Util
     /// </summary>
     public static class OrderByHelper
     {
-        public static IEnumerable<T> OrderBy<T>(IEnumerable<T> items, string memberName)
+        public static IEnumerable<T> OrderBy<T>(this IEnumerable<T> items, string memberName)
         {
             var property = typeof(T).GetProperty(memberName, BindingFlags.Public | BindingFlags.Instance);
             if (property != null)

@@ -191,6 +191,16 @@ namespace Mitevex.Core.ViewModel
         string DisplayValue2 { get; }
         string DisplayValue3 { get; }
         DateTime? SearchDate { get; }
+
+        /// <summary>
+        /// The display values by number, for lists that show one chosen column.
+        /// </summary>
+        public enum SearchableEnum
+        {
+            DisplayValue = 1,
+            DisplayValue2 = 2,
+            DisplayValue3 = 3
+        }
     }
 
     /// <summary>

@@ -73,13 +73,24 @@ namespace Mitevex.Core.ViewModel
             }
         }
 
-        public decimal PercentageFull
+        private int? percentageFull;
+
+        /// <summary>
+        /// Whole percent of the capacity in stock, worked out from the stock unless a screen has
+        /// set it.
+        /// </summary>
+        public int PercentageFull
         {
             get
             {
+                if (percentageFull.HasValue)
+                {
+                    return percentageFull.Value;
+                }
                 var capacity = TotalCapacity.GetValueOrDefault();
-                return capacity > 0 ? Math.Round(ConvertedCurrentInv / capacity * 100, 0) : 0;
+                return capacity > 0 ? (int)Math.Round(ConvertedCurrentInv / capacity * 100, 0) : 0;
             }
+            set { percentageFull = value; }
         }
 
         public string FullCropString
@@ -108,6 +119,7 @@ namespace Mitevex.Core.ViewModel
             Id = light.fbn_id;
             Generation = light.fbn_generation;
             IsMultipleCrops = light.fbn_IsMultipleCrops;
+            IsMultipleGrade = light.fbn_IsMultipleGrade;
             CropCodeString = string.IsNullOrEmpty(light.fbn_CropName) ? CropCodeString : light.fbn_CropName;
         }
 
@@ -160,6 +172,7 @@ namespace Mitevex.Core.ViewModel
                 Grade = light.fbn_Grade;
                 Generation = light.fbn_generation;
                 IsMultipleCrops = light.fbn_IsMultipleCrops;
+                IsMultipleGrade = light.fbn_IsMultipleGrade;
                 CropCodeString = CropTypeId.HasValue ? ViewModelBag.CodeCropTypes?.FirstOrDefault(x => x.cct_id == CropTypeId.Value)?.cct_name : null;
             }
         }
@@ -282,6 +295,19 @@ namespace Mitevex.Core.ViewModel
         {
             return (FarmBinDetailsLight.GetAllByFarmIdAndStorageType(farmId, storageType) ?? new List<FarmBinDetailsLight>())
                 .Select(x => new FarmBinDetailViewModel(x)).ToList();
+        }
+
+        /// <summary>
+        /// True when the bin's stock since its last reset holds more than one grade.
+        /// </summary>
+        public bool IsMultipleGrade { get; set; }
+
+        /// <summary>
+        /// The crop of the bin's stock (crop, description and variety), as its transactions give it.
+        /// </summary>
+        public string TransactionsCrop
+        {
+            get { return string.Join(" - ", new[] { CropCodeString, CropDesc, CropVariety }.Where(x => !string.IsNullOrEmpty(x))); }
         }
     }
 }

@@ -141,7 +141,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 ivIcon.Visibility = ViewStates.Visible;
 
                 // The icon is rebuilt on every bind, not cached.
-                ivIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(context, ((char)Fontello.ferti).ToString(), Resource.Color.dark_blue, null,
+                ivIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(context, ((char)Braverix.CoreUi.TabsFontIconSymbols.Material).ToString(), Resource.Color.dark_blue, null,
                        new Android.Graphics.Color(ContextCompat.GetColor(context, Resource.Color.dark_blue)), 125));
 
 

@@ -225,7 +225,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 Pa = pa;
                 txtIcon.Visibility = ViewStates.Gone;
                 ivIcon.Visibility = ViewStates.Gone;
-                ivIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(context, ((char) SvgIconEnum.Pesticide).ToString(), Resource.Color.textColor,
+                ivIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(context, ((char) Braverix.CoreUi.TabsFontIconSymbols.Pesticide).ToString(), Resource.Color.textColor,
                     null, new Android.Graphics.Color(ContextCompat.GetColor(context, Resource.Color.textColor)), 125));
 
                 txtVar1.Text = SessionDisplayValue1;

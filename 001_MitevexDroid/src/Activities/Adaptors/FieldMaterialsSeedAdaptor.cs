@@ -163,7 +163,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 Sd = sd;
                 txtIcon.Visibility = ViewStates.Gone;
                 ivIcon.Visibility = ViewStates.Visible;
-                ivIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(context, ((char)SvgIconEnum.Pesticide).ToString(), Resource.Color.textColor,
+                ivIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(context, ((char)Braverix.CoreUi.TabsFontIconSymbols.Pesticide).ToString(), Resource.Color.textColor,
                     null, new Android.Graphics.Color(ContextCompat.GetColor(context, Resource.Color.textColor)), 125));
 
                 txtVar1.Text = SessionDisplayValue1;

@@ -144,9 +144,9 @@ namespace Mitevex.Droid.Activities.Adaptors
 
 
                 var label = a.Ticket;
-                // When grouped by date the row label shows the destination name in place of the
-                // ticket.
-                if (GroupedProperty == FilterGroupType.ByDate)
+                // When grouped by ticket the group title already names the ticket, so the row
+                // label shows the destination name in its place.
+                if (GroupedProperty == FilterGroupType.Ticket)
                 {
                     label = a.ToExpandedName;
 
@@ -270,9 +270,9 @@ namespace Mitevex.Droid.Activities.Adaptors
                         //grouping by bin or by contract identify the group
                         string groupableId = tran.ToId.GetValueOrDefault(0).ToString();
                         var title = tran.ToExpandedName;
-                        // Every grouping other than ByTicket uses the destination name as the
+                        // Every grouping other than Ticket uses the destination name as the
                         // group title.
-                        if (groupBy == FilterGroupType.ByTicket)
+                        if (groupBy == FilterGroupType.Ticket)
                         {
                             var ticketNumber = "";
                             if (!string.IsNullOrEmpty(tran.Ticket))

@@ -235,7 +235,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
                 // For a non-weight unit the raw volume is summed without conversion, and a null
                 // volume counts as zero.
-                if (!group.Unit.IsWeight())
+                if (!Core.Util.Unit.IsWeight(group.Unit))
                 {
                     group.Total += item.Volume ?? 0.00M;
                     continue;
@@ -246,11 +246,11 @@ namespace Mitevex.Droid.Activities.Adaptors
                 // the weight.
                 if (item.BushelToTonne > 0)
                 {
-                    group.Total += "lb".Convert(group.Unit, item.Volume ?? 0, bushelToTonne: item.BushelToTonne);
+                    group.Total += Core.Util.Unit.Convert("lb", group.Unit, item.Volume ?? 0, bushelToTonne: item.BushelToTonne);
                     continue;
                 }
 
-                group.Total += "lb".Convert(group.Unit, item.Volume ?? 0);
+                group.Total += Core.Util.Unit.Convert("lb", group.Unit, item.Volume ?? 0);
             }
 
             // Walks backwards so that RemoveAt does not shift indices that have not been checked

@@ -30,7 +30,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
 		public override long GetItemId(int position)
 		{
-			return items[position].Id;
+			return position;
 		}
 
 		public override NotificationViewModel this[int position]

@@ -142,7 +142,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 				ivAddSubOperation = view.FindViewById<ImageView>(Resource.Id.ivAddSubOperation);
 				ivAddSubOperation.Click += OnAddSubOperationClicked;
 
-				ivAddSubOperation.SetImageDrawable(BitmapUtils.GetActionBarImage(context, ((char)AndroidIcons.AddNoBackground).ToString(), colorId, null, color, 125));
+				ivAddSubOperation.SetImageDrawable(BitmapUtils.GetActionBarImage(context, ((char)Braverix.CoreUi.TabsFontIconSymbols.Add).ToString(), colorId, null, color, 125));
 			}
 
 			void OnAddSubOperationClicked(object sender, EventArgs e)

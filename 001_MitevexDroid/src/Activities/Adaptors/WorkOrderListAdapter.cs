@@ -203,7 +203,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 				ivPIQ = view.FindViewById<ImageView>(Resource.Id.ivPIQ);
 
 
-				ivPIQ.SetImageDrawable(BitmapUtils.GetActionBarImage(context, ((char)AndroidIcons.Database).ToString(), Resource.Color.secondary_color, null, new Color(AndroidX.Core.Content.ContextCompat.GetColor(context, Resource.Color.secondary_color)), 125));
+				ivPIQ.SetImageDrawable(BitmapUtils.GetActionBarImage(context, ((char)Braverix.CoreUi.TabsFontIconSymbols.CloudSync).ToString(), Resource.Color.secondary_color, null, new Color(AndroidX.Core.Content.ContextCompat.GetColor(context, Resource.Color.secondary_color)), 125));
 				llEdit = view.FindViewById<LinearLayout>(Resource.Id.layEdit);
 				llDateLabel = view.FindViewById<LinearLayout>(Resource.Id.layDateLabel);
 				llPIQ = view.FindViewById<LinearLayout>(Resource.Id.layBrimeto);
