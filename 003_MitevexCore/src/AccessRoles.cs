@@ -46,7 +46,7 @@ namespace Mitevex.Core
         AccountResourceDenied = None, Disabled = None, ReadOnly = View, ReadWrite = Edit,
         NoAccess = None, no_access = None, ReadWriteAccess = Edit, Unlocked = Edit,
         Full = Edit, Write = Edit,
-        FullAccess = Edit, Update = Edit
+        FullAccess = Edit, Update = Edit, Editable = Edit, Normal = Edit, EndUser = Edit, readwrite = Edit, ReadAndWrite = Edit, Manage = Edit, ADMERA = Edit
     }
 
     public enum CFFType
