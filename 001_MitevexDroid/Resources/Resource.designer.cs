@@ -1885,6 +1885,7 @@ namespace Mitevex.Droid
             public const int lvDisplayTMIngrediants = 0x7f090a3b;
             public const int lvDisplayTankMix = 0x7f090a3a;
             public const int lvDoneSessionList = 0x7f090a5a;
+            public const int lvDrawer = 0x7f091431;
             public const int lvEmployeeEntries = 0x7f0913c1;
             public const int lvErrorLog = 0x7f090d11;
             public const int lvFarms = 0x7f090d49;
@@ -2075,6 +2076,23 @@ namespace Mitevex.Droid
             public const int placementRow = 0x7f090db4;
             public const int plannedDate = 0x7f09130b;
             public const int pointer = 0x7f090b72;
+            public const int potatoEdit_etLat = 0x7f091432;
+            public const int potatoEdit_etLong = 0x7f091433;
+            public const int potatoEdit_etTotalCapacity = 0x7f091434;
+            public const int potatoEdit_ibMap = 0x7f091435;
+            public const int potatoEdit_parent_layout = 0x7f091436;
+            public const int potatoEdit_pnlCapacityUnits = 0x7f091437;
+            public const int potatoEdit_pnlCode = 0x7f091438;
+            public const int potatoEdit_pnlLocation = 0x7f091439;
+            public const int potatoEdit_pnlName = 0x7f09143a;
+            public const int potatoEdit_pnlNotes = 0x7f09143b;
+            public const int potatoEdit_pnlStorageNumber = 0x7f09143c;
+            public const int potatoEdit_txtCapacityUnit = 0x7f09143d;
+            public const int potatoEdit_txtCode = 0x7f09143e;
+            public const int potatoEdit_txtLocation = 0x7f09143f;
+            public const int potatoEdit_txtName = 0x7f091440;
+            public const int potatoEdit_txtNotes = 0x7f091441;
+            public const int potatoEdit_txtStorageNumber = 0x7f091442;
             public const int ppperacreInput = 0x7f090d85;
             public const int previous_Image = 0x7f090e48;
             public const int priceRow = 0x7f090d74;
@@ -3595,6 +3613,7 @@ namespace Mitevex.Droid
             public const int plant_survey_observation_grid = 0x7f0c011c;
             public const int PlantDataDatePicker = 0x7f0c011d;
             public const int PlantDropDown = 0x7f0c011e;
+            public const int potato_storage_edit = 0x7f0c01e7;
             public const int potato_storage_map_layout = 0x7f0c011f;
             public const int product_recommendation_copy = 0x7f0c0120;
             public const int QrCodeItemControl = 0x7f0c0121;
@@ -4408,6 +4427,7 @@ namespace Mitevex.Droid
             public const int damaged = 0x7f0e0256;
             public const int dataIncompleteDisclaimer = 0x7f0e0257;
             public const int datacolumn_costarea = 0x7f0e0258;
+            public const int date = 0x7f0e0b35;
             public const int dateEnd = 0x7f0e0259;
             public const int dateStart = 0x7f0e025a;
             public const int dateTimeTitle = 0x7f0e025b;
@@ -5046,6 +5066,10 @@ namespace Mitevex.Droid
             public const int pleasewait = 0x7f0e04aa;
             public const int point_outside_grid = 0x7f0e04ab;
             public const int pointsInWrongDirection = 0x7f0e04ac;
+            public const int potatoStorageEditTitle = 0x7f0e0b36;
+            public const int potatoStorageNewTitle = 0x7f0e0b37;
+            public const int potatoStorageNotes = 0x7f0e0b38;
+            public const int potatoStorageNumber = 0x7f0e0b39;
             public const int potato_vine_length_units = 0x7f0e04ad;
             public const int potato_vine_length_units_ha = 0x7f0e04ae;
             public const int precip_source = 0x7f0e04af;
@@ -5342,6 +5366,7 @@ namespace Mitevex.Droid
             public const int tile_seeding = 0x7f0e0b13;
             public const int tile_soil_sampling = 0x7f0e0b14;
             public const int timeEnd = 0x7f0e05c3;
+            public const int timeSheetEditTitle = 0x7f0e0b3a;
             public const int timeSheetListTitle = 0x7f0e0b2d;
             public const int timeStart = 0x7f0e05c4;
             public const int timeTracker = 0x7f0e05c5;
@@ -5370,6 +5395,7 @@ namespace Mitevex.Droid
             public const int transactionName_destroyed = 0x7f0e05dc;
             public const int transactions = 0x7f0e05dd;
             public const int ttim_delete_time_note_save = 0x7f0e05de;
+            public const int ttim_delete_time_sheet_entry = 0x7f0e0b3b;
             public const int ttim_toast_msg_invalid_total_hours = 0x7f0e05df;
             public const int txtCrop = 0x7f0e05e0;
             public const int txtMDL_TILLAGE = 0x7f0e05e1;

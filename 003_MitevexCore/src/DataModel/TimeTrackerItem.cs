@@ -204,5 +204,14 @@ namespace Mitevex.Core.DataModel
             }
             return null;
         }
+
+        /// <summary>
+        /// Values of tti_tts_id (StatusId): a new item not saved yet, a running clock (status 1),
+        /// a break (status 2) and a finished entry (status 3).
+        /// </summary>
+        public const int StatusIdNew = 0;
+        public const int StatusIdStarted = 1;
+        public const int StatusIdPaused = 2;
+        public const int StatusIdFinished = 3;
     }
 }

@@ -34,6 +34,15 @@ namespace Mitevex.Droid.Activities.Bin
     {
         #region Instance Variables
 
+        /// <summary>
+        /// The filters FilterActivity offers on this screen (string resource names): a date range
+        /// over the bin's log.
+        /// </summary>
+        static readonly Dictionary<string, string> BinFilterStringTags = new Dictionary<string, string>
+        {
+            { "Date", "date" }
+        };
+
         private FarmBinDetailViewModel bin;
         private BinTransactionRecyclerAdaptor binTransactionAdaptor;
         private BinApplicationsAdaptor binApplicationAdaptor;
@@ -175,13 +184,13 @@ namespace Mitevex.Droid.Activities.Bin
             rpbProgress = FindViewById<RadialProgressBar>(Resource.Id.rpbProgress);
             txtProgress = FindViewById<TextView>(Resource.Id.txtProgress);
 
-            avq = view.FindViewById<AndroidX.SwipeRefreshLayout.Widget.SwipeRefreshLayout>(Resource.Id.swipeRefreshContainer);
-            avq.SetColorSchemeColors(Android.Graphics.Color.Red,
+            swipeLayout = view.FindViewById<AndroidX.SwipeRefreshLayout.Widget.SwipeRefreshLayout>(Resource.Id.swipeRefreshContainer);
+            swipeLayout.SetColorSchemeColors(Android.Graphics.Color.Red,
                 Android.Graphics.Color.Green,
                 Android.Graphics.Color.Blue);
 
             // A swipe refresh reloads through GetRefreshableData, which calls GetData again.
-            avq.Refresh += SwipeRefreshLayout_Refresh;
+            swipeLayout.Refresh += SwipeRefreshLayout_Refresh;
 
             if (!AppTheme.Instance.IsMitevexTheme)
             {
@@ -360,7 +369,7 @@ namespace Mitevex.Droid.Activities.Bin
 
             // The stock and treatment toggle row is made visible only for potato storage. For
             // other bin types it keeps the visibility set in the layout.
-            if (bin.FbsId == (int)StorageSelectionType.PotatoStorage)
+            if (bin.FbsId == (int)StorageType.Potato)
             {
                 llButtons.Visibility = ViewStates.Visible;
             }
@@ -471,7 +480,7 @@ namespace Mitevex.Droid.Activities.Bin
                     MakeDeleteApplicationInvisible();
                     return true;
                 case Resource.Id.action_add_edit:
-                    if (bin.FbsId == (int)StorageSelectionType.PotatoStorage)
+                    if (bin.FbsId == (int)StorageType.Potato)
                     {
                         StartActivity(typeof (PotatoStorageEditActivity));
                     }
@@ -636,7 +645,7 @@ namespace Mitevex.Droid.Activities.Bin
             // The transaction fields in ViewModelBag are reset so the transaction screen starts a
             // new entry rather than editing the last one opened.
             ViewModelBag.CurrentTransaction = null;
-            ViewModelBag.TransactionContext = TransactionContextType.TYPE_ADD_TO_STORAGE;
+            ViewModelBag.TransactionContext = TransactionContextType.Bin;
             ViewModelBag.FarmBinTransactionId = 0;
 
             ViewModelBag.TransactionFromType = "";
@@ -680,7 +689,7 @@ namespace Mitevex.Droid.Activities.Bin
             Intent intent = new Intent(this, typeof(GenericTransactionActivity));
 
             ViewModelBag.CurrentTransaction = null;
-            ViewModelBag.TransactionContext = TransactionContextType.TYPE_ADD_TO_STORAGE;
+            ViewModelBag.TransactionContext = TransactionContextType.Bin;
             ViewModelBag.FarmBinTransactionId = 0;
 
             ViewModelBag.TransactionFromType = "Bin";
@@ -892,7 +901,7 @@ namespace Mitevex.Droid.Activities.Bin
         /// </summary>
         private void SetDocumentIcon()
         {
-            if (bin.FbsId == (int)StorageSelectionType.PotatoStorage)
+            if (bin.FbsId == (int)StorageType.Potato)
             {
                 IStorageDocumentsDbService service = ServiceLocator.Resolve<IStorageDocumentsDbService>();
                 bool hasDocs = service.HasStorageDocuments(ViewModelBag.FarmMasterId, bin.Id);
@@ -960,12 +969,12 @@ namespace Mitevex.Droid.Activities.Bin
             if (isGrouped)
             {
                 ibCollapseExpand.Visibility = ViewStates.Visible;
-                ibSortList.SetImageDrawable(BitmapUtils.GetActionBarImage(this, "\uE9A8", Resource.Color.mitevexBlue, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.mitevexBlue)), imgWidth: 125));
+                ibSortList.SetImageDrawable(BitmapUtils.GetActionBarImage(this, "\uE9A8", Resource.Color.mitevexBlue, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.mitevexBlue)), valueInPixels_Outter: 125));
             }
             else
             {
                 ibCollapseExpand.Visibility = ViewStates.Gone;
-                ibSortList.SetImageDrawable(BitmapUtils.GetActionBarImage(this, "\uE9FF", Resource.Color.mitevexBlue, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.mitevexBlue)), imgWidth: 125));
+                ibSortList.SetImageDrawable(BitmapUtils.GetActionBarImage(this, "\uE9FF", Resource.Color.mitevexBlue, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.mitevexBlue)), valueInPixels_Outter: 125));
             }
         }
 
@@ -974,7 +983,7 @@ namespace Mitevex.Droid.Activities.Bin
             Intent filterListActivity = new Intent(this, typeof(FilterActivity));
             filterListActivity.PutStringArrayListExtra("FilterItemList", BinFilterStringTags.Values.ToList());
             List<string> filterTypes = new List<string>();
-            filterTypes.Add(Core.FilterType.FarmBinDetailLog.ToString());
+            filterTypes.Add(Core.FilterType.BinDetailFilter.ToString());
             filterListActivity.PutStringArrayListExtra("FilterTypeItemList", filterTypes);
             filterListActivity.PutExtra("FilterScreen", ActivityHelper.FilterScreen.BinDetailFilter.ToString());
             // The result comes back under 2010, where the chosen filter is saved to preferences.
@@ -985,11 +994,11 @@ namespace Mitevex.Droid.Activities.Bin
         {
             if (ViewModelBag.selectedBinDetailsFilter != null)
             {
-                ibFilterList.SetImageDrawable(BitmapUtils.GetActionBarImage(this, "\uEA02", Resource.Color.mitevexBlue, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.mitevexBlue)), imgWidth: 125));
+                ibFilterList.SetImageDrawable(BitmapUtils.GetActionBarImage(this, "\uEA02", Resource.Color.mitevexBlue, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.mitevexBlue)), valueInPixels_Outter: 125));
             }
             else
             {
-                ibFilterList.SetImageDrawable(BitmapUtils.GetActionBarImage(this, "\uE71C", Resource.Color.mitevexBlue, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.mitevexBlue)), imgWidth: 125));
+                ibFilterList.SetImageDrawable(BitmapUtils.GetActionBarImage(this, "\uE71C", Resource.Color.mitevexBlue, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.mitevexBlue)), valueInPixels_Outter: 125));
             }
         }
 

@@ -77,7 +77,7 @@ namespace Mitevex.Droid.Activities.Bin
             this.listView.ItemLongClick += listView_ItemLongClick;
             this.txtGroup = ActivityHelper.HookUpImageButton(view, (a, b) =>
             {
-                ActivityHelper.SpawnGenericList(this, base.GetString(Resource.String.group), groupings.Values.ToArray(), GroupSelected);
+                ActivityHelper.SpawnGenericList(this, base.GetString(Resource.String.group), groupings.Values.ToArray(), GroupSelected, null);
             },
                 Resource.Id.txtGroup);
             this.txtGroup.SetImageDrawable(
@@ -105,9 +105,9 @@ namespace Mitevex.Droid.Activities.Bin
             this.reportTypeId = this.Intent.GetIntExtra("ReportTypeId", int.MaxValue);
             ibExpand = ActivityHelper.HookUpImageButton(view, ibExpand_pressed, Resource.Id.button_expandAll);
             ibCollapse = ActivityHelper.HookUpImageButton(view, ibCollapse_pressed, Resource.Id.button_collapseAll);
-            swipeRefreshLayout = view.FindViewById<AndroidX.SwipeRefreshLayout.Widget.SwipeRefreshLayout>(Resource.Id.swipeRefreshLayout);
-            swipeRefreshLayout.SetColorSchemeColors(Color.Red, Color.Green, Color.Blue);
-            swipeRefreshLayout.Refresh += SwipeRefreshLayout_Refresh;
+            swipeLayout = view.FindViewById<AndroidX.SwipeRefreshLayout.Widget.SwipeRefreshLayout>(Resource.Id.swipeRefreshLayout);
+            swipeLayout.SetColorSchemeColors(Color.Red, Color.Green, Color.Blue);
+            swipeLayout.Refresh += SwipeRefreshLayout_Refresh;
             expandedGroups = new List<int>();
             this.isPotatoStorageAccess = ModuleAccessView.CheckAccess("MDL-POTATO-STORAGE", ViewModelBag.FarmMasterId, ViewModelBag.GetCurrentFarm().CmpId ?? 0);
             this.isGrainStorageAccess = ModuleAccessView.CheckAccess("MDL-GRAIN-STORAGE", ViewModelBag.FarmMasterId, ViewModelBag.GetCurrentFarm().CmpId ?? 0);

@@ -102,9 +102,9 @@ namespace Mitevex.Droid.Activities.Bin
             rlTotalPages = view.FindViewById<RelativeLayout>(Resource.Id.rlTotalPages);
             expandedGroups = new List<int>();
 
-            swipeContainer = view.FindViewById<SwipeRefreshLayout>(Resource.Id.swipe_refresh);
-            swipeContainer.SetColorSchemeColors(Android.Graphics.Color.Red, Android.Graphics.Color.Green, Android.Graphics.Color.Blue);
-            swipeContainer.Refresh += SwipeRefreshLayout_Refresh;
+            swipeLayout = view.FindViewById<SwipeRefreshLayout>(Resource.Id.swipe_refresh);
+            swipeLayout.SetColorSchemeColors(Android.Graphics.Color.Red, Android.Graphics.Color.Green, Android.Graphics.Color.Blue);
+            swipeLayout.Refresh += SwipeRefreshLayout_Refresh;
 
 
             // The arrow glyphs come from the icon font, so the font must contain these code

@@ -262,7 +262,7 @@ namespace Mitevex.Droid.Activities.CRMNotes
                     {
                         ds[i] = resources.GetString(Droid.Resource.String.crm_asigned_action);
                     }
-                    Util.ActivityHelper.HookUpListView<string>(view, null, new ArrayAdapter<string>(context, Droid.Resource.Layout.crm_asigned_action_list_item, Droid.Resource.Id.tbIsComplete, ds), Droid.Resource.Id.lvMarkComplete);
+                    Util.ActivityHelper.HookUpListView(view, null, new ArrayAdapter<string>(context, Droid.Resource.Layout.crm_asigned_action_list_item, Droid.Resource.Id.tbIsComplete, ds), Droid.Resource.Id.lvMarkComplete);
 
 
                     // The list is hidden when the user has no incomplete actions. SavePressed and

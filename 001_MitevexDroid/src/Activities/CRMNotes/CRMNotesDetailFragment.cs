@@ -25,6 +25,11 @@ namespace Mitevex.Droid.Activities.CRMNotes
     /// </summary>
     public class CRMNotesDetailFragment : Fragment, AdapterView.IOnItemClickListener, View.IOnClickListener
     {
+        /// <summary>
+        /// Outer size in pixels of the option icons (edit, delete, grower info).
+        /// </summary>
+        const int ButtonOptionsSize = 125;
+
         View view;
         FarmNoteViewModel viewModel;
 

@@ -78,7 +78,7 @@ namespace Mitevex.Droid.Activities.CRMNotes
 		/// </summary>
 		public override void OnSaveInstanceState(Bundle outState)
         {
-            if (sortFilter.selection == (int)(CRMNotesFilter.SortType.CreatedOn))
+            if (sortFilter.selection == (int)(CRMSortFilter.SortFilter.Sort_Creation_Date))
             {
                 // Dates are stored as DateTime ticks and rebuilt with new DateTime(ticks) in
                 // OnCreateView. The Kind is not kept, and a null date is saved as
@@ -124,11 +124,11 @@ namespace Mitevex.Droid.Activities.CRMNotes
             if (colorOld != 0)
             {
                 var color = new Android.Graphics.Color(colorOld);
-                ibFilter.SetImageDrawable(Mitevex.Droid.Util.BitmapUtils.GetDrawable(FontIconList: new string[] { tabSymbol }, Activity: Activity, width: imageActionBarSize, height: imageActionBarSize, fontSize: new[] { fontActionBarSize }, fontFile: font, fontStyle: new int[] { 2 }, DrawableGradient: null, backgroundColor: Color.Transparent, tintColor: color));
+                ibFilter.SetImageDrawable(Mitevex.Droid.Util.BitmapUtils.GetDrawable(stText: new string[] { tabSymbol }, context: Activity, iImageWidth: imageActionBarSize, iImageHeight: imageActionBarSize, iFontSize: new[] { fontActionBarSize }, myTypeface: font, iPosition: new int[] { 2 }, color: null, backgroundColor: Color.Transparent, imageColor: color));
             }
             else
             {
-                ibFilter.SetImageDrawable(Mitevex.Droid.Util.BitmapUtils.GetDrawable(FontIconList: new string[] { tabSymbol }, Activity: Activity, width: imageActionBarSize, height: imageActionBarSize, fontSize: new[] { fontActionBarSize }, fontFile: font, fontStyle: new int[] { 2 }, DrawableGradient: null, backgroundColor: Color.Transparent));
+                ibFilter.SetImageDrawable(Mitevex.Droid.Util.BitmapUtils.GetDrawable(stText: new string[] { tabSymbol }, context: Activity, iImageWidth: imageActionBarSize, iImageHeight: imageActionBarSize, iFontSize: new[] { fontActionBarSize }, myTypeface: font, iPosition: new int[] { 2 }, color: null, backgroundColor: Color.Transparent, imageColor: null));
             }
         }
 
@@ -139,7 +139,7 @@ namespace Mitevex.Droid.Activities.CRMNotes
             for (int i = 0; i < menuTitles.Length; i++)
             {
                 // Item ids are the array indexes 0..n-1, and OnMenuItemClick casts them straight
-                // to CRMNotesFilter.SortType, so the order of notes_sortBy must follow that enum.
+                // to CRMSortFilter.Options, so the order of notes_sortBy must follow that enum.
                 filterPopup.Menu.Add(1, i, i + 1, menuTitles[i]);
             }
 
@@ -170,7 +170,7 @@ namespace Mitevex.Droid.Activities.CRMNotes
             itemClickListner = (ListFragmentItemClickListener)this.Activity;
 
             sortFilter.selection = savedSortFilter.selection;
-            if (savedSortFilter.selection == (int)(CRMNotesFilter.SortType.CreatedOn))
+            if (savedSortFilter.selection == (int)(CRMSortFilter.SortFilter.Sort_Creation_Date))
             {
                 // Only the date part of a restored range is kept, so times of day are dropped.
                 sortFilter.creationFilterStartDate = savedSortFilter.creationFilterStartDate.GetValueOrDefault().Date;
@@ -225,7 +225,7 @@ namespace Mitevex.Droid.Activities.CRMNotes
             if (savedInstanceState != null)
             {
                 savedSortFilter.selection = savedInstanceState.GetInt("SortOption");
-                if (savedSortFilter.selection == (int)(CRMNotesFilter.SortType.CreatedOn))
+                if (savedSortFilter.selection == (int)(CRMSortFilter.SortFilter.Sort_Creation_Date))
                 {
                     savedSortFilter.creationFilterStartDate = new DateTime(savedInstanceState.GetLong("StartDate"));
                     savedSortFilter.creationFilterEndDate = new DateTime(savedInstanceState.GetLong("EndDate"));
@@ -593,8 +593,8 @@ namespace Mitevex.Droid.Activities.CRMNotes
         bool PopupMenu.IOnMenuItemClickListener.OnMenuItemClick(IMenuItem item)
         {
             // The date range option does not sort right away. It opens the picker, and
-            // OnDateTimeSet then switches the selection to CreatedOn.
-            if (item.ItemId == (int)CRMNotesFilter.SortType.DateRange)
+            // OnDateTimeSet then switches the selection to Sort_Creation_Date.
+            if (item.ItemId == (int)CRMSortFilter.SortFilter.Sort_Creation_Date)
             {
                 dialog = DialogFragmentDatePicker.NewInstance(GetString(Resource.String.crm_attachment_datepicker), sortFilter.creationFilterStartDate.Value, sortFilter.creationFilterEndDate.Value);
                 dialog.mOnDateTimeSetListener = this;
@@ -611,7 +611,7 @@ namespace Mitevex.Droid.Activities.CRMNotes
 
         public void OnDateTimeSet(DateTime startDate, DateTime endDate)
         {
-            sortFilter.selection = (int)(CRMNotesFilter.SortType.CreatedOn);
+            sortFilter.selection = (int)(CRMSortFilter.SortFilter.Sort_Creation_Date);
             tvFilterValue.Text = startDate.Date.ToString("MMM dd, yyyy") + " - " + endDate.Date.ToString("MMM dd, yyyy");
             // The picked dates are stored with their time of day, unlike a restored range, which
             // keeps only the date.

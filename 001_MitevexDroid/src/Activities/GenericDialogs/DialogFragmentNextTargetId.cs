@@ -86,7 +86,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs
                 {
                     if (GridManipulationUtils.MatchAttributeIdFormat(currentJobViewModel, attributeId.ToUpper()))
                     {
-                        string MarkerTitle = ZoneCode.CombineAttributeId(attributeId.ToUpper());
+                        string MarkerTitle = SoilSamplingJobViewModel.PropertiesExtension.CombineAttributeId(ZoneCode, attributeId.ToUpper());
 
                         // The duplicate check uses the combined zone and ID title, so the same ID
                         // in a different zone is allowed.

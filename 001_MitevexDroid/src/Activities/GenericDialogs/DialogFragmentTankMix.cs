@@ -156,7 +156,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs
             // Both confirming and declining rebind, which puts back a row the swipe removed when
             // the hide is declined.
             ActivityHelper.ShowYesNoAlertDialog(
-                this.context.GetActivity(),
+                this.context,
                 () =>
                 {
                     // save hide rate

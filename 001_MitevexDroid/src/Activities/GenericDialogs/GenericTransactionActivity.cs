@@ -544,7 +544,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
             if (string.IsNullOrEmpty(transaction.ToText) || string.IsNullOrEmpty(transaction.ToText)) {
                 this.txtDest.Text = GetString(Resource.String.chooseOrigin);
             } else {
-                if (transaction.ToType.EqualsIgnoreCase("Contract") && DestinationViewModel != null) {
+                if (string.Equals(transaction.ToType, "Contract", StringComparison.OrdinalIgnoreCase) && DestinationViewModel != null) {
                     txtDest.SetSingleLine(false);
                     txtDest.Text = ((FarmContractViewModel) DestinationViewModel).BuyerName + "\n" + transaction.ToText;
                 } else {
@@ -849,7 +849,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
                 oriBin.Get(OriginViewModel.Id);
                 var destBin = new FarmBinDetailViewModel();
                 destBin.Get(DestinationViewModel.Id);
-                if (!oriBin.CapacityUnits.EqualsIgnoreCase(destBin.CapacityUnits)) {
+                if (!string.Equals(oriBin.CapacityUnits, destBin.CapacityUnits, StringComparison.OrdinalIgnoreCase)) {
                     errorMessage += GetString(Resource.String.unmatchedUnit) + "\n";
                     valid = false;
                 }
@@ -1059,7 +1059,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
                 Toast.MakeText(this, GetString(Resource.String.fromIs_SameAs_To), ToastLength.Short).Show();
                 return;
             }
-            if (ViewModelBag.TransactionContext == TransactionContextType.FieldTransaction) {
+            if (ViewModelBag.TransactionContext == TransactionContextType.Field) {
                 Toast.MakeText(this, FieldTranslationHelper.TranslateFieldString("removingFromFieldCannotChange", this), ToastLength.Short).Show();
                 return;
             }
@@ -1192,7 +1192,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
                 Toast.MakeText(this, GetString(Resource.String.fromIs_SameAs_To), ToastLength.Short).Show();
                 return;
             }
-            if (ViewModelBag.TransactionContext == TransactionContextType.FieldTransaction) {
+            if (ViewModelBag.TransactionContext == TransactionContextType.Field) {
                 Toast.MakeText(this, FieldTranslationHelper.TranslateFieldString("removingFromFieldCannotChange", this), ToastLength.Short).Show();
                 return;
             }
@@ -1250,7 +1250,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
                 // then for field transactions the field's actual or intended crop, then the
                 // selector's crop.
                 ViewModelBag.ContractCropTypeId = transaction.CropTypeId.GetValueOrDefault();
-                if (ViewModelBag.TransactionContext == TransactionContextType.FieldTransaction && ViewModelBag.ContractCropTypeId == 0) {
+                if (ViewModelBag.TransactionContext == TransactionContextType.Field && ViewModelBag.ContractCropTypeId == 0) {
                     ViewModelBag.ContractCropTypeId = ViewModelBag.CurrentField.ActualCropId.GetValueOrDefault();
                     if (ViewModelBag.ContractCropTypeId == 0) {
                         ViewModelBag.ContractCropTypeId = ViewModelBag.CurrentField.IntendedCropId.GetValueOrDefault();
@@ -1272,7 +1272,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
                     ViewModelBag.ContractCropTypeId = cropSelector.CropId;
                 }
                 intent.PutExtra("SourcePageBin", true);
-                if (ViewModelBag.TransactionContext == TransactionContextType.FieldTransaction) {
+                if (ViewModelBag.TransactionContext == TransactionContextType.Field) {
                     intent.PutExtra("SourcePageHarvest", true);
                     intent.PutExtra("SourcePageBin", false);
                 } else {
@@ -1504,7 +1504,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
             this.txtDest.Text = model.DisplayValue1;
             DestExpandedName = model.DisplayValue3;
 
-            if (transaction.ToType.EqualsIgnoreCase("Contract")) {
+            if (string.Equals(transaction.ToType, "Contract", StringComparison.OrdinalIgnoreCase)) {
                 txtDest.Text = ((FarmContractViewModel)model).BuyerName + "\n" + model.DisplayValue1;
             }
 
@@ -1881,20 +1881,20 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
 
         /// <summary>
         /// Works out the access level from the transaction context and the matching resource:
-        /// contracts use Transactions, field transactions use FieldHandling, and everything else
+        /// contracts use Contracts, field transactions use Harvest, and everything else
         /// uses Bins. A locked current transaction is always downgraded to read-only.
         /// </summary>
         void VerifyAccessType() {
             authorizationManager = new AuthorizationManager();
             if (ViewModelBag.TransactionContext == TransactionContextType.Contract) {
-                this.accessType = authorizationManager.CheckAccountAndResourceAccess((int)AccountAccessResourceId.Transactions,
+                this.accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.Contracts,
                                                                                      ViewModelBag.AccountAccessName,
                                                                                      ViewModelBag.CropYear,
                                                                                      ViewModelBag.FarmMasterId,
                                                                                      ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
 
-            } else if (ViewModelBag.TransactionContext == TransactionContextType.FieldTransaction) {
-                this.accessType = authorizationManager.CheckAccountAndResourceAccess((int)AccountAccessResourceId.FieldHandling,
+            } else if (ViewModelBag.TransactionContext == TransactionContextType.Field) {
+                this.accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.Harvest,
                                                                              ViewModelBag.AccountAccessName,
                                                                              ViewModelBag.CropYear,
                                                                              ViewModelBag.FarmMasterId,
@@ -1902,7 +1902,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
                                                                              ViewModelBag.FieldDetailId);
 
             } else {
-                this.accessType = authorizationManager.CheckAccountAndResourceAccess((int)AccountAccessResourceId.Bins,
+                this.accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.Bins,
                                                                              ViewModelBag.AccountAccessName,
                                                                              ViewModelBag.CropYear,
                                                                              ViewModelBag.FarmMasterId,
@@ -1967,7 +1967,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
             MobileFileManager.CreateFarmFileFolder();
             switch (which) {
                 case AddPhotoType.FromCamera:
-                if (this.PackageManager.IsThereAnAppToTakePictures()) {
+                if (AndroidUtility.IsThereAnAppToTakePictures(this.PackageManager)) {
                     this.CheckCameraPermission(PhotoProcessUtil.CacheDir);
                     return;
                 }
@@ -1998,7 +1998,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
                     PhotoProcessUtil.LoadImages(this, view, files, () => {
                         var intent = new Intent(this, typeof(StorageEvaluationPhotosActivity));
                         intent.PutExtra("Reference_Id", transaction.Id);
-                        intent.PutExtra("PhotoType", (int)FileType.BIN_TRANSACTION);
+                        intent.PutExtra("PhotoType", (int)PhotoType.BinTransactions);
                         StartActivityForResult(intent, (int)RequestCode.BinTransaction);
                     });
                 });

@@ -72,7 +72,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
             ivContactRoundPic = FindViewById<ImageView>(Resource.Id.ivContactRoundStatus);
             llScrollView = FindViewById<ScrollView>(Resource.Id.llScrollView);
             transparentImageView = FindViewById<ImageView>(Resource.Id.transparent_image);
-            lvTrackSheetDetail = ActivityHelper.HookUpListView(view, listView_ItemClick, resId: Resource.Id.trackTimesList);
+            lvTrackSheetDetail = ActivityHelper.HookUpListView(view, listView_ItemClick, null, Resource.Id.trackTimesList);
         }
 
         /// <summary>
@@ -154,16 +154,16 @@ namespace Mitevex.Droid.Activities.TimeTrack
                 PopulateBenchmarks();
             }
 
-            // An unknown or unset status falls through to the same red ring as WatchClosed.
+            // An unknown or unset status falls through to the same red ring as a finished entry.
             switch (contactTimeTracker.StatusId)
             {
-                case (int)TimeTrackerStatus.Started:
+                case Mitevex.Core.DataModel.TimeTrackerItem.StatusIdStarted:
                     ivContactRoundPic.SetBackgroundResource(Resource.Drawable.yellow_ring);
                     break;
-                case (int)TimeTrackerStatus.Stopped:
+                case Mitevex.Core.DataModel.TimeTrackerItem.StatusIdPaused:
                     ivContactRoundPic.SetBackgroundResource(Resource.Drawable.green_ring);
                     break;
-                case (int)TimeTrackerStatus.WatchClosed:
+                case Mitevex.Core.DataModel.TimeTrackerItem.StatusIdFinished:
                     ivContactRoundPic.SetBackgroundResource(Resource.Drawable.red_ring);
                     break;
                 default:
@@ -446,7 +446,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
                                 hasValidGPS = true;
                                 ActivityHelper.AddMarker(BitmapUtils.GetMapMarkerResourceId(5), map,
                                     new LatLng(Convert.ToDouble(item.StartGpsLat.Value), Convert.ToDouble(item.StartGpsLon.Value)),
-                                    item.StartTime.ToString("ddd, MMM. dd") + ", " + item.StartTime.ToString("hh:mm tt"));
+                                    item.StartTime.ToString("ddd, MMM. dd") + ", " + item.StartTime.ToString("hh:mm tt"), null);
                                 builder.Include(new LatLng(Convert.ToDouble(item.StartGpsLat.Value), Convert.ToDouble(item.StartGpsLon.Value)));
                             }
                             // End markers are placed even when EndTime is null; they only get a
@@ -454,7 +454,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
                             if (item.EndGpsLat.HasValue && item.EndGpsLon.HasValue)
                             {
                                 var marker = ActivityHelper.AddMarker(BitmapUtils.GetMapMarkerResourceId(9), map,
-                                    new LatLng(Convert.ToDouble(item.EndGpsLat), Convert.ToDouble(item.EndGpsLon)));
+                                    new LatLng(Convert.ToDouble(item.EndGpsLat), Convert.ToDouble(item.EndGpsLon)), null, null);
                                 builder.Include(new LatLng(Convert.ToDouble(item.EndGpsLat), Convert.ToDouble(item.EndGpsLon)));
                                 if (item.EndTime.HasValue)
                                 {

@@ -80,7 +80,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
 			FindViews();
 			GetData();
 			Bind();
-			RequestLocationPermission(isLocationFineResolutionRequired: false, startLocationUpdatesWhenPermissionIsGranted: true);
+			RequestLocationPermission(getHighAccuracyPoints: false, startLocationService: true);
 		}
 
 		/// <summary>
@@ -960,7 +960,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
 				// A record still running cannot be edited, so nothing opens for it.
 				if (timeTracker.StatusId != TimeTrackerItem.StatusIdStarted)
 				{
-					FAService.GetGASInstance().Track_App_Event(AnalyticsManager.TimeTrackerOpenItem(ViewModelBag.CurrentFarm?.CfOrgId, id, AnalyticsManager.TimerTrackerAnalyticsItemOpened.Worklog));
+					FAService.GetGASInstance().Track_App_Event(AnalyticsManager.TimeTrackerOpenItem(ViewModelBag.CurrentFarm?.CfOrgId, id, AnalyticsManager.TimerTrackerAnalyticsItemOpened.FromList));
 					intent = new Intent(this, typeof(TimeSheetEditActivity));
 					intent.PutExtra("BrireBexId", this.brireBexId.GetValueOrDefault());
 					intent.PutExtra("FarmContactId", this.farmContactId.GetValueOrDefault());

@@ -115,7 +115,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
                             // from the map.
                             if (((TimeTrackerItemViewModel)item).EndTime.HasValue)
                             {
-                                FAService.GetGASInstance().Track_App_Event(AnalyticsManager.TimeTrackerOpenItem(ViewModelBag.CurrentFarm.CfOrgId, item.Id, AnalyticsManager.TimerTrackerAnalyticsItemOpened.Map));
+                                FAService.GetGASInstance().Track_App_Event(AnalyticsManager.TimeTrackerOpenItem(ViewModelBag.CurrentFarm.CfOrgId, item.Id, AnalyticsManager.TimerTrackerAnalyticsItemOpened.FromMap));
                                 intent = new Intent(Activity, typeof(TimeSheetEditActivity));
                                 intent.PutExtra("StatusId", ((TimeTrackerItemViewModel)item).StatusId);
                                 // Bind keeps only one of the two ids, so the other is sent as 0.
@@ -253,14 +253,14 @@ namespace Mitevex.Droid.Activities.TimeTrack
             if (farmContactId != null)
             {
                 accessType = am.CheckAccountAndResourceAccess(
-                                (int)ResourceItem.TimeTracking,
+                                AccessResources.TimeTracker,
                                 ViewModelBag.AccountAccessName,
                                 ViewModelBag.CropYear,
                                 ViewModelBag.FarmMasterId,
                                 ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
 
                 adminAccessType = am.CheckAccountAndResourceAccess(
-                    (int)ResourceItem.TimeTrackingAdmin,
+                    AccessResources.TimeTrackerAdmin,
                     ViewModelBag.AccountAccessName,
                     ViewModelBag.CropYear,
                     ViewModelBag.FarmMasterId,
@@ -274,14 +274,14 @@ namespace Mitevex.Droid.Activities.TimeTrack
                 if (agc != null)
                 {
                     accessType = am.CheckAccountAndResourceAccess(
-                                (int)ResourceItem.TimeTrackingBrireBex,
+                                AccessResources.CompanyTimeTracker,
                                 ViewModelBag.AccountAccessName,
                                 ViewModelBag.CropYear,
                                 0,
                                 agc.agc_cmp_id, null);
 
                     adminAccessType = am.CheckAccountAndResourceAccess(
-                                (int)ResourceItem.TimeTrackingBrireBexAdmin,
+                                AccessResources.CompanyTimeTrackerAdmin,
                                 ViewModelBag.AccountAccessName,
                                 ViewModelBag.CropYear,
                                 0,

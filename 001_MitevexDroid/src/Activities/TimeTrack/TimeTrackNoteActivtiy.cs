@@ -351,9 +351,9 @@ namespace Mitevex.Droid.Activities.TimeTrack
                     break;
             }
             if (!ActivityHelper.CurrentTheme.Equals(ActivityHelper.Theme.MitevexTheme)) {
-                this.ivDropDown.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.dropdown).ToString(), Resource.Color.ispOrangeText, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.ispOrangeText)), brightness: 125));
+                this.ivDropDown.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.dropdown).ToString(), Resource.Color.ispOrangeText, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.ispOrangeText)), valueInPixels_Outter: 125));
             } else {
-                this.ivDropDown.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.dropdown).ToString(), Resource.Color.mitevexBackground, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.mitevexBackground)), brightness: 125));
+                this.ivDropDown.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.dropdown).ToString(), Resource.Color.mitevexBackground, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.mitevexBackground)), valueInPixels_Outter: 125));
             }
         }
 
@@ -439,7 +439,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
         {
             /**** File Name ****/
             int pixels = AndroidUtility.ConvertDpToPixels(Resources, 60f);
-            string dir = MITEVEXDataHandler.ProductAppsData + ViewModelBag.FarmMasterId + FileManager.Folder_Contacts + "/";
+            string dir = ViewModelBag.PhoneDataDir + ViewModelBag.FarmMasterId + "/contacts/";
             Bitmap bmp;
 
             txtContactPic.Visibility = ViewStates.Visible;

@@ -122,17 +122,17 @@ namespace Mitevex.Droid.Activities.TimeTrack
                 lvTrackSheetDetail.Adapter = adapter;
             }
 
-            // Finished and unknown statuses share the default ring. Only Active and Stopped get
+            // Finished and unknown statuses share the default ring. Only running and paused get
             // their own drawable.
             switch (contactTimeTracker.StatusId)
             {
-                case (int)Common.TimeTrackerStatus.Active:
+                case TimeTrackerItem.StatusIdStarted:
                     ivContactRoundPic.SetBackgroundResource(Resource.Drawable.round_contact_active);
                     break;
-                case (int)Common.TimeTrackerStatus.Stopped:
+                case TimeTrackerItem.StatusIdPaused:
                     ivContactRoundPic.SetBackgroundResource(Resource.Drawable.round_contact_hold);
                     break;
-                case (int)Common.TimeTrackerStatus.Finished:
+                case TimeTrackerItem.StatusIdFinished:
                     ivContactRoundPic.SetBackgroundResource(Resource.Drawable.round_contact_default);
                     break;
                 default:
@@ -197,7 +197,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
 
                 // A Stopped record keeps the end time it already has. Any other status is closed
                 // at the current moment.
-                if (contactTimeTracker.StatusId != (int)Common.TimeTrackerStatus.Stopped)
+                if (contactTimeTracker.StatusId != TimeTrackerItem.StatusIdPaused)
                 {
                     // The end time is kept as a local DateTime, with its UTC offset stored
                     // separately. For example, 14:30 at +02:00 is stored as 14:30 plus an offset
@@ -205,7 +205,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
                     contactTimeTracker.EndTime = DateTimeOffset.Now.DateTime;
                     contactTimeTracker.EndTimeOffset = DateTimeOffset.Now.Offset;
                 }
-                contactTimeTracker.StatusId = (int)Common.TimeTrackerStatus.Finished;
+                contactTimeTracker.StatusId = TimeTrackerItem.StatusIdFinished;
                 // Id 0 means no running record was loaded. Nothing is then written or synced,
                 // although the deletions above still happened.
                 if (contactTimeTracker.Id != 0)
@@ -405,13 +405,13 @@ namespace Mitevex.Droid.Activities.TimeTrack
 
             switch (contactTimeTracker.StatusId)
             {
-                case (int)Common.TimeTrackerStatus.Active:
+                case TimeTrackerItem.StatusIdStarted:
                     ivContactRoundPic.SetBackgroundResource(Resource.Drawable.round_contact_active);
                     break;
-                case (int)Common.TimeTrackerStatus.Stopped:
+                case TimeTrackerItem.StatusIdPaused:
                     ivContactRoundPic.SetBackgroundResource(Resource.Drawable.round_contact_hold);
                     break;
-                case (int)Common.TimeTrackerStatus.Finished:
+                case TimeTrackerItem.StatusIdFinished:
                     ivContactRoundPic.SetBackgroundResource(Resource.Drawable.round_contact_default);
                     break;
                 default:
