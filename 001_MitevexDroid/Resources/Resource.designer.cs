@@ -4033,6 +4033,10 @@ namespace Mitevex.Droid
             public const int SaveDataMessage = 0x7f0e00d8;
             public const int SaveLineAsFieldPath = 0x7f0e00d9;
             public const int SavePolygonAsFieldPath = 0x7f0e00da;
+            public const int Screen_Title_Applicator = 0x7f0e0b3c;
+            public const int Screen_Title_Disease = 0x7f0e0b3d;
+            public const int Screen_Title_Insect = 0x7f0e0b3e;
+            public const int Screen_Title_Spray_Info = 0x7f0e0b3f;
             public const int SearchTitle = 0x7f0e00db;
             public const int Season = 0x7f0e00dc;
             public const int SeedOrderAlreadyUsed_crop_zone = 0x7f0e00dd;
@@ -4109,6 +4113,7 @@ namespace Mitevex.Droid
             public const int WO_last7day = 0x7f0e011f;
             public const int Water = 0x7f0e0120;
             public const int Water_Application_Name_text = 0x7f0e0121;
+            public const int Weather_CustomTitle = 0x7f0e0b40;
             public const int WindSpeed = 0x7f0e0122;
             public const int WindUnitKnots = 0x7f0e0123;
             public const int WindUnitMiles = 0x7f0e0124;
