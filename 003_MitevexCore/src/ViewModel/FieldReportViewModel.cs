@@ -52,6 +52,43 @@ namespace Mitevex.Core.ViewModel
         public int? FarmBinId { get; set; }
         public bool IsDraft { get; set; }
 
+        // The crop's condition as scouted: stand, roots, vines, tubers, fruit and soil.
+        public string SeedingDepth { get; set; }
+        public string PlantStand { get; set; }
+        public string Uniformity { get; set; }
+        public string FruitDevelopment { get; set; }
+        public string PercFieldCapacity { get; set; }
+        public string SoilTemp { get; set; }
+        public string SoilTempUnits { get; set; }
+        public string MoistureDeterminedBy { get; set; }
+        public decimal? ExpectedYield { get; set; }
+        public int? ExpectedYieldUnit { get; set; }
+        public string RootExudates { get; set; }
+        public string RootMycorrhiza { get; set; }
+        public string RootDowngrowth { get; set; }
+        public string RootNodules { get; set; }
+        public int? VineLength { get; set; }
+        public decimal? VinePercentGreen { get; set; }
+        public decimal? VinePercentLightGreen { get; set; }
+        public decimal? VinePercentLightYellow { get; set; }
+        public decimal? VinePercentDead { get; set; }
+        public string HillShapeImage { get; set; }
+        public decimal? NumTubersPerPlant { get; set; }
+        public decimal? NumStemsPerPlant { get; set; }
+        public decimal? TuberTopSize { get; set; }
+        public string Germination { get; set; }
+        public string FloweringPercent { get; set; }
+        public string AbortedPercent { get; set; }
+        public string FruitPerPlant { get; set; }
+        public string BlossomEndrot { get; set; }
+        public string FrostEffects { get; set; }
+        public string FruitRipeness { get; set; }
+        public string CropHeightRange { get; set; }
+        public string VineLengthRange { get; set; }
+        public decimal? GrowthSurvey { get; set; }
+        public int? GroundcoverPercent { get; set; }
+        public decimal? RowClosure { get; set; }
+
         public List<FieldReportWeedViewModel> Weeds { get; set; } = new List<FieldReportWeedViewModel>();
         public List<FieldReportInsectViewModel> Insects { get; set; } = new List<FieldReportInsectViewModel>();
         public List<FieldReportDiseaseViewModel> Diseases { get; set; } = new List<FieldReportDiseaseViewModel>();
@@ -122,6 +159,41 @@ namespace Mitevex.Core.ViewModel
             FieldReportViewId = r.frp_frv_id;
             FarmBinId = r.frp_fbn_id;
             IsDraft = r.isDraft.GetValueOrDefault();
+            SeedingDepth = r.frp_seeding_depth;
+            PlantStand = r.frp_plant_stand;
+            Uniformity = r.frp_uniformity;
+            FruitDevelopment = r.frp_fruit_development;
+            PercFieldCapacity = r.frp_perc_field_capacity;
+            SoilTemp = r.frp_soil_temp;
+            SoilTempUnits = r.frp_soil_temp_units;
+            MoistureDeterminedBy = r.frp_moisture_determined_by;
+            ExpectedYield = r.frp_expected_yield;
+            ExpectedYieldUnit = r.frp_expected_yield_unit;
+            RootExudates = r.frp_root_exudates;
+            RootMycorrhiza = r.frp_root_mycorrhiza;
+            RootDowngrowth = r.frp_root_downgrowth;
+            RootNodules = r.frp_root_nodules;
+            VineLength = r.frp_vine_length;
+            VinePercentGreen = r.frp_vine_percent_green;
+            VinePercentLightGreen = r.frp_vine_percent_light_green;
+            VinePercentLightYellow = r.frp_vine_percent_yellow;
+            VinePercentDead = r.frp_vine_percent_dead;
+            HillShapeImage = r.frp_hill_shape_image;
+            NumTubersPerPlant = r.frp_num_tubers_per_plant;
+            NumStemsPerPlant = r.frp_num_stems_per_plant;
+            TuberTopSize = r.frp_tuber_top_size;
+            Germination = r.frp_germination;
+            FloweringPercent = r.frp_flowering_percent;
+            AbortedPercent = r.frp_aborted_percent;
+            FruitPerPlant = r.frp_fruit_per_plant;
+            BlossomEndrot = r.frp_blossom_endrot;
+            FrostEffects = r.frp_frost_effects;
+            FruitRipeness = r.frp_fruit_ripeness;
+            CropHeightRange = r.frp_crop_height_range;
+            VineLengthRange = r.frp_vine_length_range;
+            GrowthSurvey = r.frp_ground_survey;
+            GroundcoverPercent = r.frp_groundcover_percent;
+            RowClosure = r.frp_row_closure_percent;
             DisplayArea = Unit.ConvertToDisplayArea(ViewModelBag.GetAreaUnit(), TotalArea);
         }
 
@@ -168,6 +240,41 @@ namespace Mitevex.Core.ViewModel
             r.frp_frv_id = FieldReportViewId;
             r.frp_fbn_id = FarmBinId;
             r.isDraft = IsDraft;
+            r.frp_seeding_depth = SeedingDepth;
+            r.frp_plant_stand = PlantStand;
+            r.frp_uniformity = Uniformity;
+            r.frp_fruit_development = FruitDevelopment;
+            r.frp_perc_field_capacity = PercFieldCapacity;
+            r.frp_soil_temp = SoilTemp;
+            r.frp_soil_temp_units = SoilTempUnits;
+            r.frp_moisture_determined_by = MoistureDeterminedBy;
+            r.frp_expected_yield = ExpectedYield;
+            r.frp_expected_yield_unit = ExpectedYieldUnit;
+            r.frp_root_exudates = RootExudates;
+            r.frp_root_mycorrhiza = RootMycorrhiza;
+            r.frp_root_downgrowth = RootDowngrowth;
+            r.frp_root_nodules = RootNodules;
+            r.frp_vine_length = VineLength;
+            r.frp_vine_percent_green = VinePercentGreen;
+            r.frp_vine_percent_light_green = VinePercentLightGreen;
+            r.frp_vine_percent_yellow = VinePercentLightYellow;
+            r.frp_vine_percent_dead = VinePercentDead;
+            r.frp_hill_shape_image = HillShapeImage;
+            r.frp_num_tubers_per_plant = NumTubersPerPlant;
+            r.frp_num_stems_per_plant = NumStemsPerPlant;
+            r.frp_tuber_top_size = TuberTopSize;
+            r.frp_germination = Germination;
+            r.frp_flowering_percent = FloweringPercent;
+            r.frp_aborted_percent = AbortedPercent;
+            r.frp_fruit_per_plant = FruitPerPlant;
+            r.frp_blossom_endrot = BlossomEndrot;
+            r.frp_frost_effects = FrostEffects;
+            r.frp_fruit_ripeness = FruitRipeness;
+            r.frp_crop_height_range = CropHeightRange;
+            r.frp_vine_length_range = VineLengthRange;
+            r.frp_ground_survey = GrowthSurvey;
+            r.frp_groundcover_percent = GroundcoverPercent;
+            r.frp_row_closure_percent = RowClosure;
         }
 
         public IDataModel FromViewModel()
@@ -322,6 +429,31 @@ namespace Mitevex.Core.ViewModel
         public static List<FieldReportViewModel> GetAllByFieldId(int fieldId, int cropYear)
         {
             return (FieldReport.GetAllByFieldId(fieldId, cropYear) ?? new List<FieldReport>()).Select(x => new FieldReportViewModel(x)).ToList();
+        }
+
+        /// <summary>
+        /// The name of the crop with the id, or empty when there is none.
+        /// </summary>
+        public string GetCropNameById(int cropId)
+        {
+            return ViewModelBag.GetSessionCodeCropTypes()?.FirstOrDefault(x => x.cct_id == cropId)?.cct_name ?? string.Empty;
+        }
+
+        /// <summary>
+        /// The number of crop setup rows the company has for the crop (0 when none).
+        /// </summary>
+        public static int GetSetupDataForCompanyAndCrop(int cropId, int companyId)
+        {
+            return FieldReport.GetSetupDataForCompanyAndCrop(cropId, companyId);
+        }
+
+        /// <summary>
+        /// The storage evaluations of a bin in the crop year for one report view and form type.
+        /// </summary>
+        public static List<FieldReportViewModel> GetStorageEvaluationByStorageIdAndReportViewId(int fbnId, int cropYear, int frvId, int frmTypeId)
+        {
+            return (FieldReport.GetStorageEvaluationByStorageIdAndReportViewId(fbnId, cropYear, frvId, frmTypeId) ?? new List<FieldReport>())
+                .Select(x => new FieldReportViewModel(x)).ToList();
         }
     }
 }
