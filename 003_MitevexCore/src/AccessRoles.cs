@@ -46,7 +46,10 @@ namespace Mitevex.Core
         AccountResourceDenied = None, Disabled = None, ReadOnly = View, ReadWrite = Edit,
         NoAccess = None, no_access = None, ReadWriteAccess = Edit, Unlocked = Edit,
         Full = Edit, Write = Edit,
-        FullAccess = Edit, Update = Edit, Editable = Edit, Normal = Edit, EndUser = Edit, readwrite = Edit, ReadAndWrite = Edit, Manage = Edit, ADMERA = Edit
+        FullAccess = Edit, Update = Edit, Editable = Edit, Normal = Edit, EndUser = Edit, readwrite = Edit, ReadAndWrite = Edit, Manage = Edit, ADMERA = Edit,
+        Admin = Edit, Administrator = Edit, Allow = Edit, Authorized = Edit, CanEdit = Edit, EditCreate = Edit, EditDetails = Edit, EditSession = Edit, Modifiable = Edit, Modify = Edit, MyWorks = Edit, Online = Edit, Persist = Edit, RW = Edit,
+        R = View, Read = View, ViewOnly = View, ViewSession = View, Viewable = View, ViewtOnly = View,
+        Denied = None, Forbidden = None, Hide = None, NotAuthorized = None
     }
 
     public enum CFFType
@@ -147,6 +150,7 @@ namespace Mitevex.Core
         FieldScouterWeed = 5,
         FieldScouterInsect = 6,
         FieldScouterNematode = 7,
-        FieldScouterDisease = 8
+        FieldScouterDisease = 8,
+        FieldScoutWeed = FieldScouterWeed, FieldScoutInsect = FieldScouterInsect, FieldScoutNematode = FieldScouterNematode, FieldScoutDisease = FieldScouterDisease
     }
 }

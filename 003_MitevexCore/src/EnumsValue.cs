@@ -21,7 +21,8 @@ namespace Mitevex.Core
     {
         UnknownReason = 0,
         ManualDisconnect = 1,
-        NotAtAllIitialized = 2
+        NotAtAllIitialized = 2,
+        Intended = ManualDisconnect, Requested = ManualDisconnect
     }
 
     public enum EditPathPointOperation
@@ -118,7 +119,8 @@ namespace Mitevex.Core
         ShowCFFRetiredFilter,
         CFFClientFarm,
         CFFFarmFarm,
-        VineTask
+        VineTask,
+        CFFClient, CFFFarm, CFFRetired, CRMCropYear, ContractType, CropDescriptionModal, CropModal, CropSequenceModal, CropVarietyModal, Crops, Date, Deleted, Equipments, FarmCropYear, FarmEquipments, FarmFileContractType, FarmFileType, FarmFileYear, FieldSelection, HarvestData, HarvestTree, Implement, Operations, Preference, Resources, ShowBestGuessData, ShowHmsInTables, UseFullDate, WoCropYear, WorkOrderType, WorkOrderTypes
     }
 
 
@@ -202,17 +204,20 @@ namespace Mitevex.Core
         Commodities = 0x20,
         PlannedCrops = 0x40,
         CopyPickMaps = 0x80,
-        SoilSampleTargets = 0x100
+        SoilSampleTargets = 0x100,
+        FutureCrops = PlannedCrops, PickMap = CopyPickMaps, CropYearScheduler = SoilSampleTargets
     }
 
     public enum PolygonEditorMode
     {
-        Drive, Draw
+        Drive, Draw,
+        DrivingMode = Drive, FreeHandDrawMode = Draw, Wtp = 2
     }
 
     public enum PolygonPointsMode
     {
-        Add, Subtract
+        Add, Subtract,
+        Outer = Add, Inner = Subtract
     }
 
     public enum PolygonRecordingState
@@ -222,7 +227,8 @@ namespace Mitevex.Core
 
     public enum PolygonStatus
     {
-        Incomplete, Completed
+        Incomplete, Completed,
+        Editing = Incomplete, Closed = Completed
     }
 
     public enum PolygonType
@@ -234,7 +240,8 @@ namespace Mitevex.Core
     {
         ViewRec = 1,
         Normal = 2,
-        ActualizeRec = 3
+        ActualizeRec = 3,
+        Edit = 4, Recording = 5, Report = 6, FieldDetail = 7, FieldTaskRec = 8, CatalogContext = 9, SessionSummaryContext = 10, CopyPlannedWithActualsFromPlanned = 11
     }
 
     public enum ProfileType
@@ -246,12 +253,14 @@ namespace Mitevex.Core
 
     public enum ReportUrlType
     {
-        FieldReport, RiskAssessment, FieldScoutRisk
+        FieldReport, RiskAssessment, FieldScoutRisk,
+        FieldScouting, ReportPdf, StorageHistoryReport
     }
 
     public enum TransactionContextType
     {
-        Bin, Contract, Field, None
+        Bin, Contract, Field, None,
+        FarmBin = Bin, FieldTransaction = Field
     }
 
     public static class UnitDomain
@@ -402,5 +411,9 @@ namespace Mitevex.Core
         public const int Scheduled = InPlanned;
         public const int Manual = 6;
         public const int ManualCompleted = 7;
+        public const int Planned = InPlanned;
+        public const int Paused = OnHold;
+        public const int Closed = 8;
+        public const int Uploaded = 9;
     }
 }

@@ -185,7 +185,8 @@ namespace Mitevex.Core.DataModel
     {
         All,
         Brimeto,
-        Standard
+        Standard,
+        DisplayWO = Brimeto, NormalWO = Standard
     }
 
     public enum FarmContractSubType

@@ -161,8 +161,9 @@ namespace Mitevex.Core.DataModel
 
             // The query has five placeholders, so only the first five arguments bind and the
             // trailing fieldId, cropYear and "A" go unused. SeedOrder sorts by sed_order then newest
-            // date; any other value sorts by newest date, then sed_order.
-            return Database.Instance.Query<SeedDetail>(string.Format(query, sortBy == SeedListSortBy.SeedOrder ? "sed_order, sed_date desc" : "sed_date desc, sed_order"),
+            // date; DateAscending by oldest date, then sed_order; any other value sorts by newest
+            // date, then sed_order.
+            return Database.Instance.Query<SeedDetail>(string.Format(query, sortBy == SeedListSortBy.SeedOrder ? "sed_order, sed_date desc" : (sortBy == SeedListSortBy.DateAscending ? "sed_date, sed_order" : "sed_date desc, sed_order")),
 
                 fieldId, cropYear, "A", "W", 2, 3, fieldId, cropYear, "A");
         }

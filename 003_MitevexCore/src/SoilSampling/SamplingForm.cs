@@ -8,7 +8,8 @@ namespace Mitevex.Core.SoilSampling
         None,
         Move,
         Rotate,
-        Zones
+        Zones,
+        MOVE = Move, ROTATE = Rotate, Zone = Zones
     }
 
     public enum EditGridPointOperation
@@ -39,11 +40,13 @@ namespace Mitevex.Core.SoilSampling
     /// </summary>
     public enum SampleFormat
     {
-        Numeric, Alphabetical, Alphanumeric
+        Numeric, Alphabetical, Alphanumeric,
+        Normal = Numeric, Alpha = Alphabetical, AlphaNumeric = Alphanumeric
     }
 
     public enum SampleOption
     {
-        Target_Sample, GPS_Sample
+        Target_Sample, GPS_Sample,
+        GpsRecordedSample = GPS_Sample
     }
 }

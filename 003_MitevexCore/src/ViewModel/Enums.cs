@@ -96,7 +96,12 @@ namespace Mitevex.Core.ViewModel
         EndWithRestOfRow,
         SplitRow,
         UpdateRestOfVines,
-        UpdateEntireRow
+        UpdateEntireRow,
+        Cancel,
+        Damaged,
+        Missing,
+        SplitRowUndo,
+        Unknown
     }
     /// <summary>
     /// None is last, so it holds the highest implicit value rather than zero; a default-initialised
@@ -116,12 +121,21 @@ namespace Mitevex.Core.ViewModel
         Water,
         None,
         Pesticide = Chemical,
+        // Other names the screens use for the same kinds.
+        Implements = Implement, FarmContact = Operator, Equipment = Asset, EquipmentImplement = Implement, OtherExpenses = Other, TankMixes = TankMix,
+        // Several kinds at once (DeleteAndReInsertMaterials copies each kind they cover).
+        All = 20, AllMaterials = 21, CompletedWorkOrders = 22, ProductAndOtherExpense = 23
     }
     public enum SeedListSortBy
     {
         Date,
         SeedOrder,
-        TYPE = SeedOrder
+        TYPE = SeedOrder,
+        // The seed list's sort options: AppDate is Date; Modified sorts as Date (seed rows keep no
+        // modification time).
+        AppDate = Date,
+        DateAscending = 2,
+        Modified = 3
     }
     public enum FilterGroupType
     {
@@ -195,7 +209,16 @@ namespace Mitevex.Core.ViewModel
         Pick,
         PlantData,
         Workorder,
-        WorkorderSummary
+        WorkorderSummary,
+        Cluster,
+        CustomApplication,
+        DataVerification,
+        ManualMap,
+        Map,
+        Scout,
+        Survey,
+        ViewOnly,
+        VineView
     }
 
     public interface ISearchable

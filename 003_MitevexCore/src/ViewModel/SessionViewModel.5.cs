@@ -21,6 +21,17 @@ namespace Mitevex.Core.ViewModel
 	        // Collects the material IDs of the items being deleted so the linked session material
 	        // rows can be removed after them.
 	        var listMateriailIds = new List<long?>();
+
+            // A kind that stands for several kinds copies each of them.
+            var kinds = MaterialKindsOf(material);
+            if (kinds != null)
+            {
+                foreach (var kind in kinds)
+                {
+                    DeleteAndReInsertMaterials(sessionViewModel, kind, tankmix, tankMixRateValue);
+                }
+                return;
+            }
             
 			if (material == WorkOrderMaterials.Seed)
 			{

@@ -195,6 +195,28 @@ namespace Mitevex.Core.ViewModel
         }
 
         /// <summary>
+        /// The kinds a composite WorkOrderMaterials value covers (null for a single kind): All and
+        /// CompletedWorkOrders cover the materials, the equipment and the operators;
+        /// AllMaterials and ProductAndOtherExpense the products and other expenses.
+        /// </summary>
+        private static WorkOrderMaterials[] MaterialKindsOf(WorkOrderMaterials material)
+        {
+            var materials = new[] { WorkOrderMaterials.Seed, WorkOrderMaterials.Fertilizer, WorkOrderMaterials.Chemical,
+                                    WorkOrderMaterials.Other, WorkOrderMaterials.TankMix, WorkOrderMaterials.Water };
+            switch (material)
+            {
+                case WorkOrderMaterials.All:
+                case WorkOrderMaterials.CompletedWorkOrders:
+                    return materials.Concat(new[] { WorkOrderMaterials.Asset, WorkOrderMaterials.Implement, WorkOrderMaterials.Operator }).ToArray();
+                case WorkOrderMaterials.AllMaterials:
+                case WorkOrderMaterials.ProductAndOtherExpense:
+                    return materials;
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>
         /// Replaces this session's operators with copies of origin's.
         /// </summary>
         public void CloneOperators(SessionViewModel origin)
