@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.Util;
 
@@ -117,7 +118,8 @@ namespace Mitevex.Core.ViewModel
         /// material alone is copied with material.
         /// </summary>
         public SessionViewModel Clone(int fieldId, SessionViewModel origin, ref int combineId, WorkOrderMaterials material,
-            long? sessionId = null, bool cloneCondition = true, bool cloneEquipment = true, bool cloneMaterials = false, bool cloneOperators = false)
+            long? sessionId = null, bool cloneCondition = true, bool cloneEquipment = true, bool cloneMaterials = false, bool cloneOperators = false,
+            bool markOtherSessionTaskAsDone = false, bool isAutoClonedSession = false)
         {
             var clone = new SessionViewModel();
             if (sessionId.HasValue)
@@ -190,8 +192,90 @@ namespace Mitevex.Core.ViewModel
             {
                 clone.DeleteAndReInsertMaterials(origin, material);
             }
+            // A session the app clones by itself (not one the user starts) keeps origin's creator;
+            // marked done, it is recorded as completed.
+            if (isAutoClonedSession)
+            {
+                clone.CreatorAccountId = origin.CreatorAccountId;
+            }
+            if (markOtherSessionTaskAsDone)
+            {
+                clone.StsId = WorkOrderStatus.Completed;
+            }
             combineId = (int)clone.ID;
             return clone;
+        }
+
+        /// <summary>
+        /// The crop, description and variety a seed is entered for.
+        /// </summary>
+        public class CropSelected
+        {
+            public int? CropId { get; set; }
+            public string Description { get; set; }
+            public string Variety { get; set; }
+
+            public CropSelected(int? cropId, string description, string variety)
+            {
+                CropId = cropId;
+                Description = description;
+                Variety = variety;
+            }
+        }
+
+        /// <summary>
+        /// True when another seed of the session (not seedId) has the same crop, description,
+        /// variety and seed tag.
+        /// </summary>
+        public bool CheckIfSeedIsAdded(int seedId, string seedTagId, CropSelected crop)
+        {
+            GetSeeds();
+            return seeds.Any(x => x.Id != seedId
+                && x.ProductId == crop.CropId
+                && string.Equals(x.Description ?? string.Empty, crop.Description ?? string.Empty, StringComparison.OrdinalIgnoreCase)
+                && string.Equals(x.Variety ?? string.Empty, crop.Variety ?? string.Empty, StringComparison.OrdinalIgnoreCase)
+                && string.Equals(x.SeedTagId ?? string.Empty, seedTagId ?? string.Empty, StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>
+        /// A copy of the work order as a new planned work order: its condition, equipment,
+        /// materials and operators, in a new operation group, in the given work order group or a
+        /// new one.
+        /// </summary>
+        public static SessionViewModel CopyWorkOrder(long sessionId, Guid? workOrderGroupId = null)
+        {
+            var original = new SessionViewModel();
+            original.Get(sessionId);
+            var combineId = 0;
+            var copy = original.Clone(original.FldId, original, ref combineId, WorkOrderMaterials.None, null, true, true, true, true);
+            copy.WorkOrderGroupId = workOrderGroupId ?? Guid.NewGuid();
+            copy.OperationGroupId = Guid.NewGuid();
+            copy.TskType = "W";
+            copy.StsId = WorkOrderStatus.InPlanned;
+            copy.CreatorAccountId = ViewModelBag.AccountId;
+            copy.Update();
+            return copy;
+        }
+
+        /// <summary>
+        /// Sets the observation status of the permanent crop feature of each work order (those
+        /// with one) to the status chosen on completion.
+        /// </summary>
+        public static Task UpdateWOsFieldGeoFeature(int status, List<SessionViewModel> workOrders)
+        {
+            return Task.Run(() =>
+            {
+                foreach (var workOrder in workOrders ?? new List<SessionViewModel>())
+                {
+                    if (!workOrder.FieldGeoFeatureId.HasValue)
+                    {
+                        continue;
+                    }
+                    var feature = new PermanentCropGeoFeatureViewModel();
+                    feature.Get(workOrder.FieldGeoFeatureId.Value);
+                    feature.UpdateObservationStatus(status);
+                }
+            });
         }
 
         /// <summary>
