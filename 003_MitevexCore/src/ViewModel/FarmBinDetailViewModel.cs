@@ -41,6 +41,13 @@ namespace Mitevex.Core.ViewModel
         public decimal? GPSLat { get; set; }
         public decimal? GPSLong { get; set; }
         public string Legal { get; set; }
+
+        // The parts of the legal land location Legal holds, as "Quarter Section-Township-Range-Meridian".
+        public string Quarter { get; set; }
+        public string Section { get; set; }
+        public string Township { get; set; }
+        public string Range { get; set; }
+        public string Meridian { get; set; }
         public bool IsMultipleCrops { get; set; }
         public List<FarmBinTransactionViewModel> Transactions { get; set; } = new List<FarmBinTransactionViewModel>();
         public bool IsSelected { get; set; }
@@ -149,6 +156,7 @@ namespace Mitevex.Core.ViewModel
             GPSLat = bin.fbn_GPSLat;
             GPSLong = bin.fbn_GPSLong;
             Legal = bin.fbn_Legal;
+            ReadLegalParts();
             CropCodeString = CropTypeId.HasValue ? ViewModelBag.CodeCropTypes?.FirstOrDefault(x => x.cct_id == CropTypeId.Value)?.cct_name : null;
         }
 
@@ -308,6 +316,30 @@ namespace Mitevex.Core.ViewModel
         public string TransactionsCrop
         {
             get { return string.Join(" - ", new[] { CropCodeString, CropDesc, CropVariety }.Where(x => !string.IsNullOrEmpty(x))); }
+        }
+
+        /// <summary>
+        /// Splits Legal ("NE 12-34-5-W4") into its quarter, section, township, range and meridian.
+        /// </summary>
+        private void ReadLegalParts()
+        {
+            Quarter = Section = Township = Range = Meridian = string.Empty;
+            if (string.IsNullOrWhiteSpace(Legal))
+            {
+                return;
+            }
+            var text = Legal.Trim();
+            var space = text.IndexOf(' ');
+            if (space > 0)
+            {
+                Quarter = text.Substring(0, space);
+                text = text.Substring(space + 1);
+            }
+            var parts = text.Split('-');
+            Section = parts.Length > 0 ? parts[0].Trim() : string.Empty;
+            Township = parts.Length > 1 ? parts[1].Trim() : string.Empty;
+            Range = parts.Length > 2 ? parts[2].Trim() : string.Empty;
+            Meridian = parts.Length > 3 ? parts[3].Trim() : string.Empty;
         }
     }
 }

@@ -83,6 +83,16 @@ namespace Mitevex.Core.ViewModel
         public List<FieldHarvestDataViewModel> Harvests { get; set; } = new List<FieldHarvestDataViewModel>();
         public List<FarmEventViewModel> FarmEvents { get; set; } = new List<FarmEventViewModel>();
         public List<FieldReportViewModel> Reports { get; set; } = new List<FieldReportViewModel>();
+        private List<PesticideApplicationViewModel> pesticideApplications;
+
+        /// <summary>
+        /// The field's product applications of its crop year, read when first used.
+        /// </summary>
+        public List<PesticideApplicationViewModel> PesticideApplications
+        {
+            get { return pesticideApplications ?? (pesticideApplications = PesticideApplicationViewModel.GetByFieldIdAndCropYear(Id, CropYear) ?? new List<PesticideApplicationViewModel>()); }
+            set { pesticideApplications = value; }
+        }
         public List<FarmBinTransactionViewModel> Transactions { get; set; }
 
         /// <summary>

@@ -49,6 +49,10 @@ namespace Mitevex.Core.ViewModel
         /// </summary>
         public bool IsNew { get; set; }
         public bool IsRec { get; set; }
+        /// <summary>
+        /// The screen the application is worked on from.
+        /// </summary>
+        public ProductAppContexts Context { get; set; }
 
         public List<PesticideApplicationViewModel> PesticideApplications { get; set; } = new List<PesticideApplicationViewModel>();
 

@@ -207,6 +207,15 @@ namespace Mitevex.Core.ViewModel
         }
 
         /// <summary>
+        /// The text for this kind of work order: the second for a work order sent by the advisor
+        /// (IsBrimeto), the first for the farm's own.
+        /// </summary>
+        public string GetStringForTaskType(string workOrderText, string advisorWorkOrderText)
+        {
+            return IsBrimeto ? advisorWorkOrderText : workOrderText;
+        }
+
+        /// <summary>
         /// The crop, description and variety a seed is entered for.
         /// </summary>
         public class CropSelected
