@@ -27,7 +27,7 @@ namespace DroidHost
             "  --quiet             print the screen only for 'screen' and 'wait'\n" +
             "commands: screen | tap ID | longtap ID | type ID TEXT | done ID | item ID N | menu ID | back |\n" +
             "          dialog positive|negative|neutral|N | notification N | gps LAT LON | scan TEXT |\n" +
-            "          picture PATH | wait | quit";
+            "          picture PATH | wait | log | quit";
 
         public static int Main(string[] args)
         {
@@ -106,7 +106,7 @@ namespace DroidHost
     {
         readonly Options options;
         readonly TextWriter output;
-        int toastsSeen, notificationsSeen, intentsSeen, logSeen;
+        int toastsSeen, notificationsSeen, intentsSeen, logSeen, logShown;
 
         public Phone(Options options, TextWriter output)
         {
@@ -279,6 +279,12 @@ namespace DroidHost
                     case "wait":
                         WaitIdle(TimeSpan.FromSeconds(300));
                         break;
+                    case "log":
+                        lock (Host.Log)
+                        {
+                            for (; logShown < Host.Log.Count; logShown++) output.WriteLine("log: " + Host.Log[logShown]);
+                        }
+                        break;
                     default:
                         output.WriteLine("unknown command: " + command);
                         output.WriteLine(Program_Usage);
@@ -294,7 +300,7 @@ namespace DroidHost
         }
 
         static string Program_Usage => "commands: screen | tap ID | longtap ID | type ID TEXT | done ID | item ID N | menu ID | back | " +
-                                       "dialog positive|negative|neutral|N | notification N | gps LAT LON | scan TEXT | picture PATH | wait | quit";
+                                       "dialog positive|negative|neutral|N | notification N | gps LAT LON | scan TEXT | picture PATH | wait | log | quit";
 
         void WithView(string id, Action<Android.Views.View> act)
         {
@@ -327,18 +333,22 @@ namespace DroidHost
             Host.PumpUntilIdle(TimeSpan.FromMilliseconds(500), TimeSpan.FromSeconds(5));
         }
 
+        static readonly TimeSpan QuietTime = TimeSpan.FromSeconds(2.5);
+
         /// <summary>Until the UI queue has nothing due soon and no background work runs or waits.</summary>
         public void WaitIdle(TimeSpan maxWait)
         {
             var end = DateTime.UtcNow + maxWait;
-            int quiet = 0;
+            var quietSince = DateTime.UtcNow;
             while (DateTime.UtcNow < end)
             {
                 Host.PumpUntilIdle(TimeSpan.FromSeconds(2), end - DateTime.UtcNow);
                 var next = Host.NextDue;
                 bool uiIdle = next == null || next > TimeSpan.FromSeconds(2);
-                if (uiIdle && BackgroundIdle()) { if (++quiet >= 3) return; }
-                else quiet = 0;
+                // The app also works on plain threads that post to the UI after a pause (the splash
+                // screen waits 1.5 s), which the thread pool doesn't show: idle means quiet for a while.
+                if (!uiIdle || !BackgroundIdle() || Host.Pump() > 0) quietSince = DateTime.UtcNow;
+                else if (DateTime.UtcNow - quietSince >= QuietTime) return;
                 Thread.Sleep(100);
             }
             output.WriteLine("(still busy after " + (int)maxWait.TotalSeconds + " s)");
@@ -392,6 +402,11 @@ namespace DroidHost
 
         public static void PointAt(Assembly app, string server, TextWriter output)
         {
+            // Before the storage grant the app has not set its folders yet; the app's own call sets them.
+            if (string.IsNullOrEmpty(Mitevex.Core.ViewModel.ViewModelBag.PhoneDatabaseDir))
+                app.GetType("Mitevex.Droid.Util.ActivityHelper")?.GetMethod("SetPlatformAndPathDefaults", Type.EmptyTypes)?.Invoke(null, null);
+            if (string.IsNullOrEmpty(Mitevex.Core.ViewModel.ViewModelBag.PhoneDatabaseDir))
+                throw new InvalidOperationException("the app's folders are not set (Mitevex.Droid.Util.ActivityHelper is not in the build yet)");
             var path = Mitevex.Core.ViewModel.ViewModelBag.PhoneDatabaseDir + "SeldeTroSystem.db";
             var systemDatabaseType = app.GetType("Mitevex.Droid.SystemDatabase");
             if (systemDatabaseType == null)

@@ -40,7 +40,8 @@ namespace SQLite.Net
                 if (p.GetIndexParameters().Length > 0)
                     continue;
                 var get = p.GetGetMethod();
-                var set = p.GetSetMethod();
+                // A column may have a non-public setter (SysAppState's Id, its PK, is "private set").
+                var set = p.GetSetMethod(true);
                 if (get == null || set == null)
                     continue;
                 if (p.IsDefined(typeof(IgnoreAttribute), true))
