@@ -340,18 +340,27 @@ namespace DroidHost
         {
             var end = DateTime.UtcNow + maxWait;
             var quietSince = DateTime.UtcNow;
+            var cpuSince = CpuTime();
             while (DateTime.UtcNow < end)
             {
                 Host.PumpUntilIdle(TimeSpan.FromSeconds(2), end - DateTime.UtcNow);
                 var next = Host.NextDue;
                 bool uiIdle = next == null || next > TimeSpan.FromSeconds(2);
-                // The app also works on plain threads that post to the UI after a pause (the splash
-                // screen waits 1.5 s), which the thread pool doesn't show: idle means quiet for a while.
-                if (!uiIdle || !BackgroundIdle() || Host.Pump() > 0) quietSince = DateTime.UtcNow;
-                else if (DateTime.UtcNow - quietSince >= QuietTime) return;
+                // The app also works on plain threads (the splash screen posts to the UI after 1.5 s, a
+                // download runs on its own threads), which the thread pool doesn't show: idle means no
+                // UI work and little processor time for a while.
+                var now = DateTime.UtcNow;
+                bool cpuBusy = (CpuTime() - cpuSince).TotalMilliseconds > 0.1 * (now - quietSince).TotalMilliseconds + 50;
+                if (!uiIdle || !BackgroundIdle() || Host.Pump() > 0 || cpuBusy) { quietSince = now; cpuSince = CpuTime(); }
+                else if (now - quietSince >= QuietTime) return;
                 Thread.Sleep(100);
             }
             output.WriteLine("(still busy after " + (int)maxWait.TotalSeconds + " s)");
+        }
+
+        static TimeSpan CpuTime()
+        {
+            using (var p = Process.GetCurrentProcess()) return p.TotalProcessorTime;
         }
 
         static bool BackgroundIdle()

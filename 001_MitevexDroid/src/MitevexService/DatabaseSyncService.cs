@@ -118,6 +118,10 @@ namespace Mitevex.Droid.MitevexService
         {
             Intent intent = new Intent("Sync");
             intent.PutExtra("Sync", "Success");
+            // The login screen goes on by the result's code; a download that reports nothing
+            // special (None) is a login with no error.
+            var code = result.ResultCode == SyncResultCode.None ? SyncResultCode.NoError : result.ResultCode;
+            intent.PutExtra("SyncResultCode", (int)code);
 
             SendBroadcast(intent);
         }

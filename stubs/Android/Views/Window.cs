@@ -36,9 +36,13 @@ namespace Android.Views
         {
             this.context = context;
             DecorView = new Android.Widget.FrameLayout(context) { Id = -1 };
+            // The platform's action bar title (android:id/action_bar_title), which the app looks up by
+            // name to set its font; the host shows the title with the activity, so the view stays hidden.
+            ((ViewGroup)DecorView).AddView(new Android.Widget.TextView(context) { Id = ActionBarTitleId, Visibility = ViewStates.Gone });
             Content = new Android.Widget.FrameLayout(context) { Id = Android.Resource.Id.Content };
             ((ViewGroup)DecorView).AddView(Content);
         }
+        internal const int ActionBarTitleId = 0x010203e8;
         public Context Context => context;
         public View DecorView { get; }
         internal Android.Widget.FrameLayout Content { get; }

@@ -87,6 +87,8 @@ namespace Android.Content.Res
             if (name == null) return 0;
             if (name.Contains(":")) name = name.Substring(name.IndexOf(':') + 1);
             if (name.Contains("/")) { defType = name.Substring(0, name.IndexOf('/')); name = name.Substring(name.IndexOf('/') + 1); }
+            if (defPackage == "android" && defType == "id" && name == "action_bar_title")
+                return Android.Views.Window.ActionBarTitleId;
             if (defType == null || !kinds.TryGetValue(defType, out var kind)) return 0;
             return ResourceTable.IdOf(kind, name);
         }
