@@ -41,6 +41,13 @@ namespace Mitevex.Core.ViewModel
         public decimal? GPSLat { get; set; }
         public decimal? GPSLong { get; set; }
         public string Legal { get; set; }
+
+        // The parts of the legal land location Legal holds, as "Quarter Section-Township-Range-Meridian".
+        public string Quarter { get; set; }
+        public string Section { get; set; }
+        public string Township { get; set; }
+        public string Range { get; set; }
+        public string Meridian { get; set; }
         public bool IsMultipleCrops { get; set; }
         public List<FarmBinTransactionViewModel> Transactions { get; set; } = new List<FarmBinTransactionViewModel>();
         public bool IsSelected { get; set; }
@@ -73,13 +80,24 @@ namespace Mitevex.Core.ViewModel
             }
         }
 
-        public decimal PercentageFull
+        private int? percentageFull;
+
+        /// <summary>
+        /// Whole percent of the capacity in stock, worked out from the stock unless a screen has
+        /// set it.
+        /// </summary>
+        public int PercentageFull
         {
             get
             {
+                if (percentageFull.HasValue)
+                {
+                    return percentageFull.Value;
+                }
                 var capacity = TotalCapacity.GetValueOrDefault();
-                return capacity > 0 ? Math.Round(ConvertedCurrentInv / capacity * 100, 0) : 0;
+                return capacity > 0 ? (int)Math.Round(ConvertedCurrentInv / capacity * 100, 0) : 0;
             }
+            set { percentageFull = value; }
         }
 
         public string FullCropString
@@ -108,6 +126,7 @@ namespace Mitevex.Core.ViewModel
             Id = light.fbn_id;
             Generation = light.fbn_generation;
             IsMultipleCrops = light.fbn_IsMultipleCrops;
+            IsMultipleGrade = light.fbn_IsMultipleGrade;
             CropCodeString = string.IsNullOrEmpty(light.fbn_CropName) ? CropCodeString : light.fbn_CropName;
         }
 
@@ -137,6 +156,7 @@ namespace Mitevex.Core.ViewModel
             GPSLat = bin.fbn_GPSLat;
             GPSLong = bin.fbn_GPSLong;
             Legal = bin.fbn_Legal;
+            ReadLegalParts();
             CropCodeString = CropTypeId.HasValue ? ViewModelBag.CodeCropTypes?.FirstOrDefault(x => x.cct_id == CropTypeId.Value)?.cct_name : null;
         }
 
@@ -160,6 +180,7 @@ namespace Mitevex.Core.ViewModel
                 Grade = light.fbn_Grade;
                 Generation = light.fbn_generation;
                 IsMultipleCrops = light.fbn_IsMultipleCrops;
+                IsMultipleGrade = light.fbn_IsMultipleGrade;
                 CropCodeString = CropTypeId.HasValue ? ViewModelBag.CodeCropTypes?.FirstOrDefault(x => x.cct_id == CropTypeId.Value)?.cct_name : null;
             }
         }
@@ -282,6 +303,43 @@ namespace Mitevex.Core.ViewModel
         {
             return (FarmBinDetailsLight.GetAllByFarmIdAndStorageType(farmId, storageType) ?? new List<FarmBinDetailsLight>())
                 .Select(x => new FarmBinDetailViewModel(x)).ToList();
+        }
+
+        /// <summary>
+        /// True when the bin's stock since its last reset holds more than one grade.
+        /// </summary>
+        public bool IsMultipleGrade { get; set; }
+
+        /// <summary>
+        /// The crop of the bin's stock (crop, description and variety), as its transactions give it.
+        /// </summary>
+        public string TransactionsCrop
+        {
+            get { return string.Join(" - ", new[] { CropCodeString, CropDesc, CropVariety }.Where(x => !string.IsNullOrEmpty(x))); }
+        }
+
+        /// <summary>
+        /// Splits Legal ("NE 12-34-5-W4") into its quarter, section, township, range and meridian.
+        /// </summary>
+        private void ReadLegalParts()
+        {
+            Quarter = Section = Township = Range = Meridian = string.Empty;
+            if (string.IsNullOrWhiteSpace(Legal))
+            {
+                return;
+            }
+            var text = Legal.Trim();
+            var space = text.IndexOf(' ');
+            if (space > 0)
+            {
+                Quarter = text.Substring(0, space);
+                text = text.Substring(space + 1);
+            }
+            var parts = text.Split('-');
+            Section = parts.Length > 0 ? parts[0].Trim() : string.Empty;
+            Township = parts.Length > 1 ? parts[1].Trim() : string.Empty;
+            Range = parts.Length > 2 ? parts[2].Trim() : string.Empty;
+            Meridian = parts.Length > 3 ? parts[3].Trim() : string.Empty;
         }
     }
 }
