@@ -95,7 +95,7 @@ namespace Mitevex.Droid.Activities.Commodity
                 return;
             var names = saleUnits.Select(x => x.csu_name).ToArray();
             var current = saleUnits.FirstOrDefault(x => x.csu_id == commodityViewModel.CsuId)?.csu_name;
-            ActivityHelper.SpawnGenericList(this, GetString(Resource.String.commoditySaleUnit), names, SaleUnitSelected, current, null);
+            ActivityHelper.SpawnGenericList(this, GetString(Resource.String.commoditySaleUnit), names, SaleUnitSelected, current);
         }
 
         private void SaleUnitSelected(object sender, AdapterView.ItemClickEventArgs e)
