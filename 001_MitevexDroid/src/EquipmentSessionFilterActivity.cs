@@ -114,7 +114,7 @@ namespace Mitevex.Droid
         public override bool OnCreateOptionsMenu(IMenu menu)
         {
             this.menu = menu;
-            MenuInflater.Inflate(Resource.Menu.confirmcheckmenu, menu);
+            MenuInflater.Inflate(Resource.Menu.ConfirmCheckMenu, menu);
             menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(this, Braverix.CoreUi.TabsFontIconSymbols.SAVE));
             return base.OnCreateOptionsMenu(menu);
         }

@@ -280,27 +280,27 @@ namespace Mitevex.Droid
             {
                 imageColor = new Color(AndroidX.Core.Content.ContextCompat.GetColor(Activity, Resource.Color.mitevex_foreground_color));
 
-                ivTankMix.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Pesticide).ToString(), Resource.Color.mitevex_foreground_color, imageColor: imageColor));
-                ivSeedTankMix.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Pesticide).ToString(), Resource.Color.mitevex_foreground_color, imageColor: imageColor));
-                ivAddSeed.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.mitevex_foreground_color, imageColor: imageColor));
-                ivAddChemical.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.mitevex_foreground_color, imageColor: imageColor));
-                ivSortChemicals.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Sort).ToString(), Resource.Color.mitevex_foreground_color, imageColor: imageColor));
-                ivAddFertilizer.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.mitevex_foreground_color, imageColor: imageColor));
-                ivAddDisplayTankMix.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.mitevex_foreground_color, imageColor: imageColor));
-                ivAddWater.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.mitevex_foreground_color, imageColor: imageColor));
+                ivTankMix.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Pesticide).ToString(), Resource.Color.mitevex_foreground_color, backgroundColor: null, imageColor: imageColor));
+                ivSeedTankMix.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Pesticide).ToString(), Resource.Color.mitevex_foreground_color, backgroundColor: null, imageColor: imageColor));
+                ivAddSeed.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.mitevex_foreground_color, backgroundColor: null, imageColor: imageColor));
+                ivAddChemical.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.mitevex_foreground_color, backgroundColor: null, imageColor: imageColor));
+                ivSortChemicals.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Sort).ToString(), Resource.Color.mitevex_foreground_color, backgroundColor: null, imageColor: imageColor));
+                ivAddFertilizer.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.mitevex_foreground_color, backgroundColor: null, imageColor: imageColor));
+                ivAddDisplayTankMix.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.mitevex_foreground_color, backgroundColor: null, imageColor: imageColor));
+                ivAddWater.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.mitevex_foreground_color, backgroundColor: null, imageColor: imageColor));
             }
             else
             {
                 imageColor = new Color(AndroidX.Core.Content.ContextCompat.GetColor(Activity, Resource.Color.braverix_primary_color));
 
-                ivTankMix.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Pesticide).ToString(), Resource.Color.braverix_primary_color, imageColor: imageColor));
-                ivSeedTankMix.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Pesticide).ToString(), Resource.Color.braverix_primary_color, imageColor: imageColor));
-                ivAddSeed.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.braverix_primary_color, imageColor: imageColor));
-                ivAddChemical.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.braverix_primary_color, imageColor: imageColor));
-                ivSortChemicals.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Sort).ToString(), Resource.Color.braverix_primary_color, imageColor: imageColor));
-                ivAddFertilizer.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.braverix_primary_color, imageColor: imageColor));
-                ivAddDisplayTankMix.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.braverix_primary_color, imageColor: imageColor));
-                ivAddWater.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.braverix_primary_color, imageColor: imageColor));
+                ivTankMix.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Pesticide).ToString(), Resource.Color.braverix_primary_color, backgroundColor: null, imageColor: imageColor));
+                ivSeedTankMix.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Pesticide).ToString(), Resource.Color.braverix_primary_color, backgroundColor: null, imageColor: imageColor));
+                ivAddSeed.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.braverix_primary_color, backgroundColor: null, imageColor: imageColor));
+                ivAddChemical.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.braverix_primary_color, backgroundColor: null, imageColor: imageColor));
+                ivSortChemicals.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Sort).ToString(), Resource.Color.braverix_primary_color, backgroundColor: null, imageColor: imageColor));
+                ivAddFertilizer.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.braverix_primary_color, backgroundColor: null, imageColor: imageColor));
+                ivAddDisplayTankMix.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.braverix_primary_color, backgroundColor: null, imageColor: imageColor));
+                ivAddWater.SetImageDrawable(BitmapUtils.GetActionBarImage(Activity, ((char)TabsFontIconSymbols.Add).ToString(), Resource.Color.braverix_primary_color, backgroundColor: null, imageColor: imageColor));
             }
         }
 

@@ -632,19 +632,19 @@ namespace Mitevex.Droid
 			{
 				switch (ViewModelBag.CurrentSessionTask.StsId)
 				{
-					case DataModel.WorkOrderStatus.DataComplete:
+					case WorkOrderStatus.DataComplete:
 						txtWOStatus.Visibility = ViewStates.Gone;
 						break;
-					case DataModel.WorkOrderStatus.InProgress:
+					case WorkOrderStatus.InProgress:
 						txtWOStatus.Text = GetString(Resource.String.wo_in_progress);
 						break;
-					case DataModel.WorkOrderStatus.Suspended:
+					case WorkOrderStatus.Suspended:
 						txtWOStatus.Text = GetString(Resource.String.suspended);
 						break;
-					case DataModel.WorkOrderStatus.Complete:
+					case WorkOrderStatus.Complete:
 						txtWOStatus.Text = GetString(Resource.String.complete);
 						break;
-					case DataModel.WorkOrderStatus.Planned:
+					case WorkOrderStatus.Planned:
 						txtWOStatus.Text = GetString(Resource.String.planned);
 						break;
 					default:
@@ -736,7 +736,7 @@ namespace Mitevex.Droid
             // the form directly.
             if (ViewModelBag.CurrentSessionTask.isNew && ViewModelBag.CurrentSessionTask.TskType == "W")
             {
-                if (ViewModelBag.CurrentSessionTask.StsId == DataModel.WorkOrderStatus.DataComplete)
+                if (ViewModelBag.CurrentSessionTask.StsId == WorkOrderStatus.DataComplete)
                 {
                     LoadWorkOrderFragment();
                     return;
@@ -2067,7 +2067,7 @@ namespace Mitevex.Droid
 			accessType = AccessType.CanEdit;
 			// Verify Access Type for session
 			authorizationManager = new AuthorizationManager();
-			if (ViewModelBag.CurrentSessionTask != null && (ViewModelBag.CurrentSessionTask.ViewOnly || (ViewModelBag.CurrentSessionTask.IsBrimeto && ViewModelBag.CurrentSessionTask.StsId.GetValueOrDefault() == (int)DataModel.WorkOrderStatus.InProgress)))
+			if (ViewModelBag.CurrentSessionTask != null && (ViewModelBag.CurrentSessionTask.ViewOnly || (ViewModelBag.CurrentSessionTask.IsBrimeto && ViewModelBag.CurrentSessionTask.StsId.GetValueOrDefault() == (int)WorkOrderStatus.InProgress)))
 			{
 				accessType = AccessType.ReadOnly;
 			}

@@ -146,12 +146,12 @@ namespace Mitevex.Droid.Activities.Contact
             if (ActivityHelper.CurrentTheme.Equals(ActivityHelper.Theme.MitevexTheme))
             {
                 Color themedSearchIconColor = new Color(ContextCompat.GetColor(this, Resource.Color.themed_icon_text));
-                ivOperatorDisplaySignIn.SetImageDrawable(BitmapUtils.GetActionBarImage(this, '\ue981'.ToString(), Resource.Color.themed_icon_text, themedSearchIconColor: new Color(ContextCompat.GetColor(this, Resource.Color.themed_icon_text)), size: 125));
+                ivOperatorDisplaySignIn.SetImageDrawable(BitmapUtils.GetActionBarImage(this, '\ue981'.ToString(), Resource.Color.themed_icon_text, backgroundColor: null, imageColor: new Color(ContextCompat.GetColor(this, Resource.Color.themed_icon_text)), valueInPixels_Outter: 125));
             }
             else
             {
                 Color white = new Color(ContextCompat.GetColor(this, Resource.Color.white));
-                ivOperatorDisplaySignIn.SetImageDrawable(BitmapUtils.GetActionBarImage(this, '\ue981'.ToString(), Resource.Color.white, themedSearchIconColor: white, size: 125));
+                ivOperatorDisplaySignIn.SetImageDrawable(BitmapUtils.GetActionBarImage(this, '\ue981'.ToString(), Resource.Color.white, backgroundColor: null, imageColor: white, valueInPixels_Outter: 125));
             }
 
             if (ViewModelBag.CurrentFarm.OperatorLogin)

@@ -290,7 +290,7 @@ namespace Mitevex.Droid.Activities.FarmDocument
                 case FarmFolderItemViewModel folderItem:
                     // Assumes the item view's context is an Activity. Any other context passes
                     // null here.
-                    typeIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(context as Activity, ((char)TabsFontIconSymbols.Folder).ToString(), Resource.Color.mitevex_green));
+                    typeIcon.SetImageDrawable(BitmapUtils.GetActionBarImage(context as Activity, TabsFontIconSymbols.Folder, Resource.Color.mitevex_green));
                     break;
             }
 

@@ -182,7 +182,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
 
             rlStatusLayout = view.FindViewById<RelativeLayout>(Resource.Id.rlStatusLayout);
             rlStatusLayout.Visibility = ViewStates.Gone;
-            ibStatus = ActivityHelper.HookUpImageButton(view, (a, ba) => statusIconClick(a, ba), viewId: Resource.Id.ibStatus);
+            ibStatus = ActivityHelper.HookUpImageButton(view, (a, ba) => statusIconClick(a, ba), buttonId: Resource.Id.ibStatus);
             plannedView = view.FindViewById<TextView>(Resource.Id.plannedDate);
             operation = ActivityHelper.HookUpTextView(view, Resource.Id.tvOperation, ShowOperation);
             txtManageOperationType = ActivityHelper.HookUpTextView(view, Resource.Id.txtManageOperationType, ShowManageOperationType);
@@ -267,7 +267,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
             ImageButton ibCameraPicture = ActivityHelper.HookUpImageButton(mediaContainer, (a, ba) =>
             {
                 StartAddPhoto(AddPhotoType.FromCamera);
-            }, viewId: Resource.Id.ibCameraPicture);
+            }, buttonId: Resource.Id.ibCameraPicture);
 
             PhotoProcessUtil.SetPhotoIcon(Activity, ibCameraPicture, 
                 TabsFontIconSymbols.CameraPicture, AppTheme.Instance.IsMitevexTheme ? Resource.Color.colorAccent : Resource.Color.colorPrimary);
@@ -275,7 +275,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
             ImageButton ibChooseGallery = ActivityHelper.HookUpImageButton(mediaContainer, (a, ba) =>
             {
                 StartAddPhoto(AddPhotoType.FromGallery);
-            }, viewId: Resource.Id.ibChooseGallery);
+            }, buttonId: Resource.Id.ibChooseGallery);
             PhotoProcessUtil.SetPhotoIcon(Activity, ibChooseGallery, 
                 TabsFontIconSymbols.ChooseGallery, AppTheme.Instance.IsMitevexTheme ? Resource.Color.colorAccent : Resource.Color.colorPrimary);
 
@@ -539,7 +539,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
             }
             ActivityHelper.BindTextView(txtSubOperation, SubOperationTypeViewModel.GetNameById(ViewModelBag.CurrentSessionTask.CfSubOperationTypeId));
             ActivityHelper.BindTextView(txtCropStage, ViewModelBag.CurrentSessionTask.ConditionRestriction.GrowthStage);
-            summaryController.BindData(ViewModelBag.CurrentSessionTask.StartDateTimeLocal, ViewModelBag.CurrentSessionTask.EndDateTimeLocal);
+            summaryController.BindData(ViewModelBag.CurrentSessionTask.StartDateTimeLocal, ViewModelBag.CurrentSessionTask.EndDateTimeLocal, ViewModelBag.CurrentSessionTask.DisplayArea);
             rlWODisclaimer.Visibility = ViewStates.Gone;
             if (ViewModelBag.CurrentFarm != null && ViewModelBag.CurrentFarm.ShowDisclaimerView())
             {

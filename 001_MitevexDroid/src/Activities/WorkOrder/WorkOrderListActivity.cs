@@ -164,7 +164,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
             }
             else
             {
-                ibStatus.SetImageDrawable(BitmapUtils.GetDrawable(new string[] { resource }, this, mWidthInDp, mWidthInDp, new int[] { mHeightInDp }, tabsTypeFace, new int[] { (int)Android.Util.ComplexUnitType.Sp }, null, Android.Graphics.Color.Transparent));
+                ibStatus.SetImageDrawable(BitmapUtils.GetDrawable(new string[] { resource }, this, mWidthInDp, mWidthInDp, new int[] { mHeightInDp }, tabsTypeFace, new int[] { (int)Android.Util.ComplexUnitType.Sp }, null, Android.Graphics.Color.Transparent, null));
             }
 
             if (ActivityHelper.CurrentTheme.Equals(ActivityHelper.Theme.MitevexTheme))
@@ -309,7 +309,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
 
         private void SwipeRefreshLayout_Refresh(object sender, EventArgs e)
         {
-            ReSyncData(isRefreshingPopUp: false, is_load_from_sync_ststaus: false);
+            ReSyncData(updateSyncIcon: false, isManaulTap: false);
             swipeRefreshLayoutWithWO.Refreshing = false;
             swipeRefreshLayoutWithoutWO.Refreshing = false;
             WorkOrderAnalytics.SwipeDownSync();
