@@ -7,7 +7,6 @@ using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
-using ClearObj = Mitevex.Core.ViewModel.ClearanceRequirementViewModel;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
@@ -121,7 +120,7 @@ namespace Mitevex.Droid
         public override bool OnCreateOptionsMenu(IMenu menu)
         {
             MenuInflater.Inflate(Resource.Menu.menu_dynamic_form_editor, menu);
-            menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(this, (Braverix.CoreUi.TabsFontIconSymbols)TabsIcons.Tick, null));
+            menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(this, Braverix.CoreUi.TabsFontIconSymbols.Check, null));
             return base.OnCreateOptionsMenu(menu);
         }
 
@@ -238,7 +237,7 @@ namespace Mitevex.Droid
         /// </summary>
         public void Save()
         {
-            var sessionMaterials = ViewModelBag.CurrentSessionTask.GetSessionMaterials();
+            ViewModelBag.CurrentSessionTask.GetSessionMaterials();
             var recyclerView = FindViewById<RecyclerView>(Resource.Id.recyclerView);
             var adapter = (ChemicalDraggableListAdapter)recyclerView.GetAdapter();
             var newOrder = adapter.pesticideApplicationViewModels;

@@ -283,10 +283,10 @@ namespace Mitevex.Droid
         private async void StartNewCropYearCreation()
         {
             //show progress dialog
-            progress = new ProgressDialog(this);
-            progress.SetTitle("");
-            progress.SetMessage(GetString(Resource.String.creating_crop_year_format_text_message));
-            progress.Show();
+            progressDialog = new ProgressDialog(this);
+            progressDialog.SetTitle("");
+            progressDialog.SetMessage(GetString(Resource.String.creating_crop_year_format_text_message));
+            progressDialog.Show();
 
             //populate new crop year form
             CreateCropYearPayLoad newCropYearForm = new CreateCropYearPayLoad();
@@ -321,7 +321,7 @@ namespace Mitevex.Droid
             newCropYearForm.Flags = sumInt;
 
             // send in list of orgs
-            newCropYearForm.OrgIds = new List<int>() { ViewModelBag.GetOrgID() };
+            newCropYearForm.OrgIds = new List<int>() { (int)ViewModelBag.GetOrgID() };
 
             // Show notification to indicate the crop year import job has started
             await ActivityHelper.YearImportNotificationRegistration(ViewModelBag.AccountKey, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId);
@@ -330,7 +330,7 @@ namespace Mitevex.Droid
             var success = await cloudSynchronizer.CreateNewCropYear(newCropYearForm, ViewModelBag.CurrentFarm.Id, ViewModelBag.AccountKey);
 
 
-            progress.Dismiss();
+            progressDialog.Dismiss();
 
             // On success the form closes. On failure it stays open with its selections so the user
             // can retry.

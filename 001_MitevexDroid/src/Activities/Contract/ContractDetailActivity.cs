@@ -617,7 +617,7 @@ namespace Mitevex.Droid.Activities.Contract
                 ViewModelBag.ContractYear = ViewModelBag.CropYear;
             }
             // CurrentFarm must not be null here, since CmpId is read from it directly.
-            accessType = authorizationManager.CheckAccountAndResourceAccess((int)AccessResourceType.FscContracts, ViewModelBag.AccountAccessName, ViewModelBag.ContractYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
+            accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.Contracts, ViewModelBag.AccountAccessName, ViewModelBag.ContractYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
             if (accessType != AccessType.Modifiable)
             {
                 this.SetViewForReadOnly(FindViewById<LinearLayout>(Resource.Id.llScreen));

@@ -283,7 +283,7 @@ namespace Mitevex.Droid.Activities.Contract
 				// A new contract takes the first status in the company's list. The status row is
 				// hidden for new contracts in Bind.
 				contract.Status = Constants.GetContractStatus(ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CmpId)[0];
-				contract.FcnType = (int)AppTypes.FarmCommodityNavigationTypes.Contract;
+				contract.FcnType = (int)FarmContractSubType.Contract;
 
 				if (commodities != null)
 				{

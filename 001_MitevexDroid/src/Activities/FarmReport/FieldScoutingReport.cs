@@ -69,9 +69,9 @@ namespace Mitevex.Droid.Activities.FarmReport
             rlStartDate = view.FindViewById<RelativeLayout>(Resource.Id.rl_start_date);
             rlEndDate = view.FindViewById<RelativeLayout>(Resource.Id.rl_end_date);
 
-            refreshView = view.FindViewById<SwipeRefreshLayout>(Resource.Id.fieldScoutingResultsSwipeRefreshLayout);
-            refreshView.SetColorSchemeColors(Color.Red, Color.Green, Color.Blue);
-            refreshView.Refresh += SwipeRefreshLayout_Refresh;
+            swipeLayout = view.FindViewById<SwipeRefreshLayout>(Resource.Id.fieldScoutingResultsSwipeRefreshLayout);
+            swipeLayout.SetColorSchemeColors(Color.Red, Color.Green, Color.Blue);
+            swipeLayout.Refresh += SwipeRefreshLayout_Refresh;
             Title = GetString(Resource.String.fieldScoutingReport_crop_zone);
         }
 
@@ -439,7 +439,7 @@ namespace Mitevex.Droid.Activities.FarmReport
             // for the edit screen.
             ViewModelBag.FieldReportId = Convert.ToInt32(e.Id);
             ViewModelBag.FieldDetailId = FieldReport.GetFieldIdFromReportId(Convert.ToInt32(e.Id));
-            FAService.GetGASInstance().Track_App_Event(AnalyticsManager.FieldScoutEditJobClicked(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId.GetValueOrDefault(), ViewModelBag.FieldReportId, AnalyticsManager.EditJobClickedPlace.FieldScouting));
+            FAService.GetGASInstance().Track_App_Event(AnalyticsManager.FieldScoutEditJobClicked(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId.GetValueOrDefault(), ViewModelBag.FieldReportId, AnalyticsManager.EditJobClickedPlace.FromReport));
             Intent intent = new Intent(this, typeof(FieldReportActivity));
             StartActivity(intent);
         }

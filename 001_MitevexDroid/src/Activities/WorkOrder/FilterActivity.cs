@@ -63,7 +63,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
             {
                 var sharedPrefFilterName = "";
 
-                if (filterScreenType == ActivityHelper.FilterScreen.All)
+                if (filterScreenType == ActivityHelper.FilterScreen.WorkOrder)
                 {
                     sharedPrefFilterName = "WorkOrderFilters";
                 }
@@ -78,7 +78,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
 
                     // Analytics are sent only for the two map screens.
                     var screenAnalytics = filterScreenType == ActivityHelper.FilterScreen.FarmMap
-                        ? AnalyticsManager.FarmMapScreen.FarmMap : AnalyticsManager.FarmMapScreen.CRM;
+                        ? AnalyticsManager.FarmMapScreen.FarmMap : AnalyticsManager.FarmMapScreen.CrmMap;
 
                     ServiceLocator.Resolve<IMitevexAnalyticsService>().Track_App_Event(
                         AnalyticsManager.FarmMapClearFilter(ViewModelBag.CurrentFarm.CfOrgId.GetValueOrDefault(),

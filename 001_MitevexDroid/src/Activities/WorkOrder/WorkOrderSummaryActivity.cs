@@ -155,12 +155,12 @@ namespace Mitevex.Droid.Activities.WorkOrder
             }
 
 
-            ActivityHelper.SetTypeFace(tvSummaryTitle, style: TypefaceStyle.Bold);
-            ActivityHelper.SetTypeFace(tvLiquidTitle, style: TypefaceStyle.Bold);
-            ActivityHelper.SetTypeFace(tvTotalChemical, style: TypefaceStyle.Bold);
-            ActivityHelper.SetTypeFace(tvTotalSeed, style: TypefaceStyle.Bold);
-            ActivityHelper.SetTypeFace(tvTotalFertilizer, style: TypefaceStyle.Bold);
-            ActivityHelper.SetTypeFace(tvTotalWater, style: TypefaceStyle.Bold);
+            ActivityHelper.SetTypeFace(tvSummaryTitle, typeface: null, style: TypefaceStyle.Bold);
+            ActivityHelper.SetTypeFace(tvLiquidTitle, typeface: null, style: TypefaceStyle.Bold);
+            ActivityHelper.SetTypeFace(tvTotalChemical, typeface: null, style: TypefaceStyle.Bold);
+            ActivityHelper.SetTypeFace(tvTotalSeed, typeface: null, style: TypefaceStyle.Bold);
+            ActivityHelper.SetTypeFace(tvTotalFertilizer, typeface: null, style: TypefaceStyle.Bold);
+            ActivityHelper.SetTypeFace(tvTotalWater, typeface: null, style: TypefaceStyle.Bold);
 
             WorkOrderAnalytics.OpenWorkOrderSummary(ViewModelBag.SelectedWorkOrderIds);
 
@@ -536,7 +536,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     ActivityHelper.SetListViewHeightBasedOnChildren(lvDisplayTMIngrediants);
                 }
 
-                ActivityHelper.SetTypeFace(view.FindViewById<TextView>(Resource.Id.tvDisplayTankMixTitle), style: TypefaceStyle.Bold);
+                ActivityHelper.SetTypeFace(view.FindViewById<TextView>(Resource.Id.tvDisplayTankMixTitle), typeface: null, style: TypefaceStyle.Bold);
             }
         }
 
