@@ -432,6 +432,56 @@ namespace Mitevex.Core.ViewModel
         }
 
         /// <summary>
+        /// Takes the report view (the set of plant questions shown) of the crop; a crop without
+        /// one gets view 1.
+        /// </summary>
+        public void SetFieldReportViewId(int cropId)
+        {
+            var crop = ViewModelBag.GetSessionCodeCropTypes()?.FirstOrDefault(x => x.cct_id == cropId);
+            FieldReportViewId = crop?.cct_frv_id ?? 1;
+        }
+
+        /// <summary>
+        /// True when any of the plant's conditions has been entered.
+        /// </summary>
+        public bool getStatusOfPlantValue()
+        {
+            var texts = new[] { SeedingDepth, PlantStand, Uniformity, FruitDevelopment, Germination, FloweringPercent, AbortedPercent, FruitPerPlant,
+                                BlossomEndrot, FrostEffects, FruitRipeness, CropHeightRange, VineLengthRange, HillShapeImage };
+            var numbers = new[] { ExpectedYield, VinePercentGreen, VinePercentLightGreen, VinePercentLightYellow, VinePercentDead,
+                                  NumTubersPerPlant, NumStemsPerPlant, TuberTopSize, GrowthSurvey, RowClosure };
+            return texts.Any(x => !string.IsNullOrEmpty(x)) || numbers.Any(x => x.HasValue)
+                || VineLength.HasValue || GroundcoverPercent.HasValue || ApproximateHarvestDate.HasValue;
+        }
+
+        /// <summary>
+        /// An actual product application made from the report's recommendation: the recommended
+        /// application's details and a copy of each recommended product, on the report's field.
+        /// </summary>
+        public ProductApplicationDetailViewModel MakeProductRecActual()
+        {
+            var rec = PadId.HasValue ? ProductApplicationDetail.GetById(PadId.Value) : null;
+            var actual = rec != null ? new ProductApplicationDetailViewModel(rec) : new ProductApplicationDetailViewModel();
+            actual.Id = 0;
+            actual.FldId = FldId ?? ViewModelBag.FieldDetailId;
+            actual.CropYear = CropYear ?? ViewModelBag.CropYear;
+            actual.FrpId = Id;
+            actual.SprayVolume = actual.SprayVolume ?? SprayVolume;
+            actual.SprayVolumeUnits = actual.SprayVolumeUnits ?? SprayVolumeUnits;
+            actual.DisplayApplicationType = actual.DisplayApplicationType ?? DisplayApplicationType;
+            actual.DatetimeStart = DateTime.Now;
+            GetPesticideRecs();
+            actual.PesticideApplications = PesticideRecs.Select(x =>
+            {
+                var product = x.Clone();
+                product.Type = "A";
+                product.FrpId = Id;
+                return product;
+            }).ToList();
+            return actual;
+        }
+
+        /// <summary>
         /// The name of the crop with the id, or empty when there is none.
         /// </summary>
         public string GetCropNameById(int cropId)
