@@ -57,6 +57,25 @@ namespace Mitevex.Core.ViewModel
             }
         }
 
+        /// <summary>
+        /// Removes the zones with the given codes.
+        /// </summary>
+        public void DeleteFeatures(List<string> zoneCodes)
+        {
+            foreach (var zoneCode in zoneCodes ?? new List<string>())
+            {
+                DeleteFeature(zoneCode);
+            }
+        }
+
+        /// <summary>
+        /// Saves the zone set after its zones' details were edited (as InsertUpdateOrDelete).
+        /// </summary>
+        public void UpdateMgmtZoneDetails()
+        {
+            InsertUpdateOrDelete();
+        }
+
         public void DeleteAllPolygons()
         {
             ZonePolygonList.Clear();
