@@ -300,6 +300,13 @@ namespace Xamarin.Forms.Platform.Android
             if (r == null) r = new DefaultRenderer(context);
             r.SetElement(element);
             SetRenderer(element, r);
+            // As the platform's navigation renderer does: each page of the stack gets its renderer,
+            // and so does each page pushed later.
+            if (element is NavigationPage nav)
+            {
+                foreach (var p in nav.Navigation.NavigationStack.ToList()) if (GetRenderer(p) == null) CreateRendererWithContext(p, context);
+                nav.Pushed += (s, e) => { if (GetRenderer(e.Page) == null) CreateRendererWithContext(e.Page, context); };
+            }
             return r;
         }
         [Obsolete] public static IVisualElementRenderer CreateRenderer(VisualElement element) => CreateRendererWithContext(element, Xamarin.Forms.Forms.Context);
