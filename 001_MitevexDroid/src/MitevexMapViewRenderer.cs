@@ -1071,7 +1071,7 @@ namespace Mitevex.Droid
         bool HasFieldAccess(int id, int FarmId, int CropYear)
         {
             var hasFieldAccess =
-                    AuthorizationManager.AccessTypeForField(id, FarmId, CropYear) != AuthorizationManager.AccessType.None;
+                    AuthorizationManager.AccessTypeForField(id, FarmId, CropYear) != AccessType.None;
             
             // Fields that already have an approval are locked for users with approval access, even
             // when they could otherwise reach them.
@@ -1297,7 +1297,7 @@ namespace Mitevex.Droid
                     }
                     Activity activity = Context as Activity;
                     // Choose field if more than one field is selected.
-                    if (ViewModelBag.GetSessionAccountSettings().ApplicationTheme == Core.ViewModel.AccountViewModel.MitevexThemeIndex.Core)
+                    if (ViewModelBag.GetSessionAccountSettings().ApplicationTheme == (int)AppThemes.CFTheme)
                     {
                         // The list dialog takes its look from the activity theme, which follows
                         // the account's theme setting.
