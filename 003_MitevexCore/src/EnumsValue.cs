@@ -91,7 +91,34 @@ namespace Mitevex.Core
         assetType,
         Material,
         FieldName,
-        CRMIsAllYear
+        CRMIsAllYear,
+        WorkOrderField,
+        WorkOrderCrop,
+        WorkOrderOperation,
+        WorkOrderAsset,
+        WorkOrderImplement,
+        WorkOrderOperator,
+        WorkOrderInput,
+        WorkOrderContractType,
+        WorkOrderCRMPlantingSeason,
+        WorkOrderAssetEquipment,
+        FarmFileField,
+        DocumentListYear,
+        DocumentListType,
+        WorkOrderStatus,
+        WorkOrderHarvestBinCrops,
+        WorkOrderHarvestCropDescription,
+        WoekOrderHarvestCropVariety,
+        WoekOrderHarvestFilter,
+        WoekOrderHarvestCropSequence,
+        WoekOrderHarvestCropTypeVerificationFilter,
+        WestViewCropYear,
+        BinDetailFilter,
+        ShowRetiredFilter,
+        ShowCFFRetiredFilter,
+        CFFClientFarm,
+        CFFFarmFarm,
+        VineTask
     }
 
 
@@ -117,7 +144,8 @@ namespace Mitevex.Core
 
     public enum HarvestFilterType
     {
-        None, Harvested, NotHarvested
+        None, Harvested, NotHarvested,
+        OnlyHarvestWorkOrders = Harvested, Exclude_HarvestWorkOrders = NotHarvested
 
     }
 
@@ -156,6 +184,7 @@ namespace Mitevex.Core
         public const int Fertiliser = Fertilizer;
         public const int PlantVariety = Seed;
         public const int WaterSource = Water;
+        public const int Product = Chemical;
     }
 
     /// <summary>
@@ -217,7 +246,7 @@ namespace Mitevex.Core
 
     public enum ReportUrlType
     {
-        FieldReport, RiskAssessment
+        FieldReport, RiskAssessment, FieldScoutRisk
     }
 
     public enum TransactionContextType

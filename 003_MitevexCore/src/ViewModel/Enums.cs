@@ -153,7 +153,21 @@ namespace Mitevex.Core.ViewModel
         NoRate,
         NoLabelDataFound,
         NoBatchNumber,
-        RateEqualsZero
+        RateEqualsZero,
+
+        ExceedMaxRateExceptionType,
+        MaxWindExceptionType,
+        MinTempExceptionType,
+        ProductExpiredException,
+        NoProductAvailableException,
+        OutOfSeasonException,
+        SyncFailException,
+        NoActivityException,
+        ServerExceptionType,
+        ServerUnreachableException,
+        ExpirationWarning,
+        NonRecommendProdException,
+        NotAuthorizedProdException
     }
     public enum StockroomTransferDirection
     {
@@ -191,6 +205,16 @@ namespace Mitevex.Core.ViewModel
         string DisplayValue2 { get; }
         string DisplayValue3 { get; }
         DateTime? SearchDate { get; }
+
+        /// <summary>
+        /// The display values by number, for lists that show one chosen column.
+        /// </summary>
+        public enum SearchableEnum
+        {
+            DisplayValue = 1,
+            DisplayValue2 = 2,
+            DisplayValue3 = 3
+        }
     }
 
     /// <summary>

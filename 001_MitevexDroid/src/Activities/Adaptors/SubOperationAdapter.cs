@@ -23,8 +23,8 @@ namespace Mitevex.Droid.Activities.Adaptors
 
 		private readonly Activity context;
 
-		public EventHandler<(int, int, string)> SubOperationAdded;
-		public EventHandler<(int, int, string)> SubOperationEdited;
+		public EventHandler<(int cfOperationTypeId, int groupPosition, string subOperationName)> SubOperationAdded;
+		public EventHandler<(int subOperationId, int groupPosition, string subOperationName)> SubOperationEdited;
 		public EventHandler<int> SubOperationChecked;
 
 		/// <summary>
@@ -142,7 +142,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 				ivAddSubOperation = view.FindViewById<ImageView>(Resource.Id.ivAddSubOperation);
 				ivAddSubOperation.Click += OnAddSubOperationClicked;
 
-				ivAddSubOperation.SetImageDrawable(BitmapUtils.GetActionBarImage(context, ((char)AndroidIcons.AddNoBackground).ToString(), colorId, null, color, 125));
+				ivAddSubOperation.SetImageDrawable(BitmapUtils.GetActionBarImage(context, ((char)Braverix.CoreUi.TabsFontIconSymbols.Add).ToString(), colorId, null, color, 125));
 			}
 
 			void OnAddSubOperationClicked(object sender, EventArgs e)
