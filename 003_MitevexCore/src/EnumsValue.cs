@@ -118,7 +118,11 @@ namespace Mitevex.Core
         ShowCFFRetiredFilter,
         CFFClientFarm,
         CFFFarmFarm,
-        VineTask
+        VineTask,
+        FarmCropYear,
+        FarmEquipments,
+        Equipments,
+        ContractType
     }
 
 

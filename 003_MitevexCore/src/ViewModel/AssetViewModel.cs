@@ -219,6 +219,27 @@ namespace Mitevex.Core.ViewModel
                 LocalPath = Asset.GetLocalFileName(icon.asi_url);
             }
         }
+
+        /// <summary>
+        /// Loads the sample icon of the given kind: for defaultIcon, the generic icon, the first
+        /// downloaded icon that belongs to no make.
+        /// </summary>
+        public void Get(SampleIconType type)
+        {
+            if (type != SampleIconType.defaultIcon)
+            {
+                return;
+            }
+            var icons = Database.Instance.Query<AssetIcon>("Select * from AssetIcon where asi_makeCode is null or asi_makeCode = '' order by asi_id limit 1");
+            if (icons != null && icons.Count > 0)
+            {
+                Id = icons[0].asi_id;
+                Name = icons[0].asi_name;
+                Url = icons[0].asi_url;
+                MakeCode = icons[0].asi_makeCode;
+                LocalPath = Asset.GetLocalFileName(icons[0].asi_url);
+            }
+        }
     }
 
     /// <summary>
