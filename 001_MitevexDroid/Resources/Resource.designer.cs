@@ -3954,6 +3954,8 @@ namespace Mitevex.Droid
             public const int History = 0x7f0e006d;
             public const int Hours = 0x7f0e006e;
             public const int Hrs = 0x7f0e006f;
+            public const int IconFilter = 0x7f0e0b4b;
+            public const int IconFilterSet = 0x7f0e0b4c;
             public const int InProgress = 0x7f0e0070;
             public const int InternetIssue = 0x7f0e0071;
             public const int Inventory_Exceptions = 0x7f0e0072;
@@ -4058,6 +4060,7 @@ namespace Mitevex.Droid
             public const int SameContractError = 0x7f0e00d4;
             public const int SampleIdStarting = 0x7f0e00d5;
             public const int SampleIdStartingLetterNumberValidation = 0x7f0e00d6;
+            public const int Satellite = 0x7f0e0b4d;
             public const int Save = 0x7f0e00d7;
             public const int SaveDataMessage = 0x7f0e00d8;
             public const int SaveLineAsFieldPath = 0x7f0e00d9;
@@ -4084,6 +4087,7 @@ namespace Mitevex.Droid
             public const int StartTimeError = 0x7f0e00ea;
             public const int Status_Open = 0x7f0e00eb;
             public const int StorageEvaluationTitle = 0x7f0e00ec;
+            public const int Street = 0x7f0e0b4e;
             public const int Strings_No = 0x7f0e00ed;
             public const int Strings_Yes = 0x7f0e00ee;
             public const int Survey = 0x7f0e00ef;
@@ -4169,6 +4173,8 @@ namespace Mitevex.Droid
             public const int action_cancel = 0x7f0e0139;
             public const int action_edit = 0x7f0e013a;
             public const int action_filter = 0x7f0e013b;
+            public const int action_maptype = 0x7f0e0b4f;
+            public const int action_share = 0x7f0e0b50;
             public const int activeDate = 0x7f0e013c;
             public const int activities = 0x7f0e013d;
             public const int activity_login_username = 0x7f0e013e;
@@ -4243,6 +4249,12 @@ namespace Mitevex.Droid
             public const int ask_add_vine_question = 0x7f0e0184;
             public const int assInsects = 0x7f0e0185;
             public const int assWeeds = 0x7f0e0188;
+            public const int assetSyncEnabledHelpText = 0x7f0e0b51;
+            public const int assetSyncNotAvailableHelpText = 0x7f0e0b52;
+            public const int asset_filter_by_group = 0x7f0e0b53;
+            public const int asset_filter_by_type = 0x7f0e0b54;
+            public const int asset_make = 0x7f0e0b55;
+            public const int asset_state = 0x7f0e0b56;
             public const int assignedTo = 0x7f0e018a;
             public const int assignedToMustNotBeEmpty = 0x7f0e018b;
             public const int attached_path = 0x7f0e018c;
@@ -4431,6 +4443,7 @@ namespace Mitevex.Droid
             public const int coverageLayerTitle = 0x7f0e022c;
             public const int coverageLayerUnavailable = 0x7f0e022d;
             public const int coverage_options = 0x7f0e022e;
+            public const int createWorkOrder = 0x7f0e0b57;
             public const int creating_crop_year_format_text_message = 0x7f0e022f;
             public const int crm_DueDate = 0x7f0e0230;
             public const int crm_DueDatePast = 0x7f0e0231;
@@ -4453,6 +4466,7 @@ namespace Mitevex.Droid
             public const int cropStage = 0x7f0e023f;
             public const int cropTypeModificationDenied = 0x7f0e0240;
             public const int cropVariety = 0x7f0e0241;
+            public const int cropYear = 0x7f0e0b58;
             public const int cropYearImportMessage = 0x7f0e0242;
             public const int cropYearNotValid = 0x7f0e0243;
             public const int cropYearOutOfRange = 0x7f0e0244;
@@ -4467,6 +4481,7 @@ namespace Mitevex.Droid
             public const int cultivatedHectaresTitle = 0x7f0e024d;
             public const int currentlyTitle = 0x7f0e024e;
             public const int custom = 0x7f0e024f;
+            public const int customRange = 0x7f0e0b59;
             public const int customTiles = 0x7f0e0250;
             public const int custom_forecast_message = 0x7f0e0251;
             public const int custom_forecast_title = 0x7f0e0252;
@@ -4475,6 +4490,8 @@ namespace Mitevex.Droid
             public const int da = 0x7f0e0255;
             public const int damaged = 0x7f0e0256;
             public const int dataIncompleteDisclaimer = 0x7f0e0257;
+            public const int dataTransfer = 0x7f0e0b5a;
+            public const int dataTransferHelpText = 0x7f0e0b5b;
             public const int datacolumn_costarea = 0x7f0e0258;
             public const int date = 0x7f0e0b35;
             public const int dateEnd = 0x7f0e0259;
@@ -4537,6 +4554,7 @@ namespace Mitevex.Droid
             public const int dry = 0x7f0e028d;
             public const int duplicateTaskErrorMessage = 0x7f0e028e;
             public const int duplicate_water = 0x7f0e028f;
+            public const int duration = 0x7f0e0b5c;
             public const int earliestPossible = 0x7f0e0290;
             public const int edit = 0x7f0e0291;
             public const int editFieldTitle_crop_zone = 0x7f0e0292;
@@ -4571,6 +4589,7 @@ namespace Mitevex.Droid
             public const int equipmentSummaryFilterField = 0x7f0e0b19;
             public const int equipmentSummaryFilterVehicle = 0x7f0e0b1a;
             public const int equipmentSummaryFilterVerified = 0x7f0e0b1b;
+            public const int equipments = 0x7f0e0b5d;
             public const int errBinCapacityNotZero = 0x7f0e02aa;
             public const int errRequiredBin = 0x7f0e02ab;
             public const int errRequiredCode = 0x7f0e02ac;
@@ -4604,7 +4623,9 @@ namespace Mitevex.Droid
             public const int farmBinListTitle = 0x7f0e02c9;
             public const int farmContact = 0x7f0e02ca;
             public const int farmDashboard = 0x7f0e0afc;
+            public const int farmDetails = 0x7f0e0b5e;
             public const int farmList = 0x7f0e02cb;
+            public const int farmMap = 0x7f0e0b5f;
             public const int farmMasterTileNoAccess = 0x7f0e0afd;
             public const int farmMasterTileNotAvailable = 0x7f0e0afe;
             public const int farmName = 0x7f0e02cc;
@@ -4613,6 +4634,8 @@ namespace Mitevex.Droid
             public const int farm_documents = 0x7f0e02cf;
             public const int farm_fields_TITLE = 0x7f0e02d0;
             public const int farms_selected_for_work_order = 0x7f0e02d1;
+            public const int fastMapCannotDisable = 0x7f0e0b60;
+            public const int fastMapConfirmation = 0x7f0e0b61;
             public const int fertility = 0x7f0e02d2;
             public const int fertilizerProduct = 0x7f0e02d3;
             public const int fertilizerProductAlreadyExists = 0x7f0e02d4;
@@ -4639,9 +4662,11 @@ namespace Mitevex.Droid
             public const int fieldListSelectTitle = 0x7f0e0b0a;
             public const int fieldListTitle_crop_zone = 0x7f0e02e1;
             public const int fieldLockedError_crop_zone = 0x7f0e02e2;
+            public const int fieldLockedWarning = 0x7f0e0b62;
             public const int fieldLockedWarningShort_crop_zone = 0x7f0e02e3;
             public const int fieldLockedWarning_crop_zone = 0x7f0e02e4;
             public const int fieldLocked_crop_zone = 0x7f0e02e5;
+            public const int fieldMap_crop_zone = 0x7f0e0b63;
             public const int fieldNematodeCommentTitle_txt = 0x7f0e02e6;
             public const int fieldOperatorListTitle = 0x7f0e02e7;
             public const int fieldOperatorsListTitle = 0x7f0e0b22;
@@ -4730,6 +4755,7 @@ namespace Mitevex.Droid
             public const int generic_ok = 0x7f0e0337;
             public const int generic_warning = 0x7f0e0338;
             public const int generic_yes = 0x7f0e0339;
+            public const int getDirections = 0x7f0e0b64;
             public const int global = 0x7f0e033a;
             public const int global_not_available = 0x7f0e033b;
             public const int global_select_map_type = 0x7f0e033c;
@@ -4759,6 +4785,7 @@ namespace Mitevex.Droid
             public const int group_title_today = 0x7f0e066e;
             public const int group_title_two_week = 0x7f0e066f;
             public const int group_title_yesterday = 0x7f0e0670;
+            public const int groups = 0x7f0e0b65;
             public const int growerTitle = 0x7f0e034f;
             public const int guidanceLines = 0x7f0e0350;
             public const int guidanceLinesTitle = 0x7f0e0351;
@@ -4774,6 +4801,7 @@ namespace Mitevex.Droid
             public const int high = 0x7f0e035b;
             public const int hintNumberOf = 0x7f0e035c;
             public const int hint_required = 0x7f0e035d;
+            public const int history = 0x7f0e0b66;
             public const int historyObserved = 0x7f0e035e;
             public const int hour = 0x7f0e035f;
             public const int hours = 0x7f0e0360;
@@ -4841,6 +4869,9 @@ namespace Mitevex.Droid
             public const int label_totalcost = 0x7f0e039b;
             public const int label_update = 0x7f0e039c;
             public const int label_yesterday = 0x7f0e0b24;
+            public const int last24Hours = 0x7f0e0b67;
+            public const int last30Days = 0x7f0e0b68;
+            public const int last7Days = 0x7f0e0b69;
             public const int lastSyncedNotificationTime = 0x7f0e039d;
             public const int layers = 0x7f0e039e;
             public const int layers_none = 0x7f0e039f;
@@ -4859,6 +4890,7 @@ namespace Mitevex.Droid
             public const int lblSelectField = 0x7f0e03ac;
             public const int lblStateNameDescription = 0x7f0e03ad;
             public const int lbl_VinesStatus = 0x7f0e03ae;
+            public const int learnMore = 0x7f0e0b6a;
             public const int leave = 0x7f0e03af;
             public const int leaveWithoutSaving = 0x7f0e03b0;
             public const int line_delete = 0x7f0e03b1;
@@ -4875,6 +4907,7 @@ namespace Mitevex.Droid
             public const int locationOutsideFieldMessage_crop_zone = 0x7f0e03bc;
             public const int locationOutsideFieldZoneMessage_crop_zone = 0x7f0e03bd;
             public const int locationPermissionTitle = 0x7f0e03be;
+            public const int locationTitle = 0x7f0e0b6b;
             public const int locationToolTip = 0x7f0e03bf;
             public const int location_grid_bounds_message = 0x7f0e03c0;
             public const int location_not_available = 0x7f0e03c1;
@@ -4882,6 +4915,7 @@ namespace Mitevex.Droid
             public const int location_services_disabled = 0x7f0e03c3;
             public const int location_settings_open_settings_content = 0x7f0e03c4;
             public const int locationerrorresponse = 0x7f0e03c5;
+            public const int locationhistory = 0x7f0e0b6c;
             public const int log_importing = 0x7f0e03c6;
             public const int log_upload_failed = 0x7f0e03c7;
             public const int log_uploaded = 0x7f0e03c8;
@@ -4905,6 +4939,7 @@ namespace Mitevex.Droid
             public const int mapPause = 0x7f0e03da;
             public const int mapRecording = 0x7f0e03db;
             public const int mapResume = 0x7f0e03dc;
+            public const int mapSettings = 0x7f0e0b6d;
             public const int mapStart = 0x7f0e03dd;
             public const int mapStatus3x3 = 0x7f0e03de;
             public const int mapStop = 0x7f0e03df;
@@ -5018,8 +5053,11 @@ namespace Mitevex.Droid
             public const int noLegend = 0x7f0e0445;
             public const int noLocationAvailable = 0x7f0e0446;
             public const int noMaterialAddedYet = 0x7f0e0447;
+            public const int noPermissionToField = 0x7f0e0b6e;
             public const int noSoilSamplingZone = 0x7f0e0448;
+            public const int noSyncActivity = 0x7f0e0b6f;
             public const int noValidAreaCreated = 0x7f0e0449;
+            public const int noVehicles = 0x7f0e0b70;
             public const int noWebCall = 0x7f0e044a;
             public const int noZonesExistToDisplay = 0x7f0e044b;
             public const int no_action_taken_incomplete_harvest_and_skipped_harvest = 0x7f0e044c;
@@ -5151,6 +5189,7 @@ namespace Mitevex.Droid
             public const int product_Search = 0x7f0e04c6;
             public const int product_recommendation_text = 0x7f0e04c7;
             public const int productsTitle = 0x7f0e04c8;
+            public const int profiles = 0x7f0e0b71;
             public const int project_id = 0x7f0e04c9;
             public const int purchased = 0x7f0e04ca;
             public const int purchasesPrimaryRequired = 0x7f0e04cb;
@@ -5206,6 +5245,7 @@ namespace Mitevex.Droid
             public const int samplingDepthFrom = 0x7f0e0b3c;
             public const int samplingDepthTo = 0x7f0e0b3d;
             public const int samplingDepths = 0x7f0e0b3e;
+            public const int satellite = 0x7f0e0b72;
             public const int save = 0x7f0e04fb;
             public const int saveButtonTitle = 0x7f0e04fc;
             public const int saveChanges = 0x7f0e04fd;
@@ -5216,6 +5256,7 @@ namespace Mitevex.Droid
             public const int savedAreaChangedMessage = 0x7f0e0502;
             public const int sbmSelectAVariety = 0x7f0e0503;
             public const int scoutingDetailsLabel = 0x7f0e0504;
+            public const int search = 0x7f0e0b73;
             public const int secondWOConfirmation = 0x7f0e0505;
             public const int seed = 0x7f0e0506;
             public const int seedApp = 0x7f0e0507;
@@ -5232,6 +5273,8 @@ namespace Mitevex.Droid
             public const int selectCropChangePopup = 0x7f0e0512;
             public const int selectFertilizerType = 0x7f0e0513;
             public const int selectField_crop_zone = 0x7f0e0514;
+            public const int selectFields_crop_zone = 0x7f0e0b74;
+            public const int selectMapType = 0x7f0e0b75;
             public const int selectOrganizationBtn = 0x7f0e0515;
             public const int selectPlacmentType = 0x7f0e0516;
             public const int selectProduct = 0x7f0e0517;
@@ -5256,6 +5299,7 @@ namespace Mitevex.Droid
             public const int settings = 0x7f0e0529;
             public const int severityDefaultValue = 0x7f0e052a;
             public const int severitylevel4 = 0x7f0e052b;
+            public const int showAssets = 0x7f0e0b76;
             public const int signout_from_account = 0x7f0e052c;
             public const int signout_success_navigate = 0x7f0e052d;
             public const int skipAlertBody = 0x7f0e052e;
@@ -5296,6 +5340,7 @@ namespace Mitevex.Droid
             public const int spraydetail_dialog_crop_grade_title = 0x7f0e0551;
             public const int spraydetail_dialog_crop_variety_title = 0x7f0e0552;
             public const int stand_count = 0x7f0e0553;
+            public const int standard = 0x7f0e0b77;
             public const int start = 0x7f0e0554;
             public const int startDate = 0x7f0e0555;
             public const int startDateLaterThanEndDateReminder = 0x7f0e0556;
@@ -5352,9 +5397,12 @@ namespace Mitevex.Droid
             public const int syncHeaderText = 0x7f0e0589;
             public const int syncInitializing = 0x7f0e058a;
             public const int syncInprogressMessage = 0x7f0e058b;
+            public const int syncSettings = 0x7f0e0b78;
             public const int sync_error = 0x7f0e058c;
             public const int sync_progress_msg = 0x7f0e058d;
             public const int syncfailure_message_general = 0x7f0e058e;
+            public const int synchronizing = 0x7f0e0b79;
+            public const int syncing = 0x7f0e0b7a;
             public const int sytatoTitle = 0x7f0e058f;
             public const int tab_binmanager = 0x7f0e0590;
             public const int tab_commoditymanager = 0x7f0e0591;
@@ -5394,6 +5442,7 @@ namespace Mitevex.Droid
             public const int termsOfUseAccept = 0x7f0e0b01;
             public const int termsOfUseDecline = 0x7f0e0b02;
             public const int terms_of_service = 0x7f0e05b4;
+            public const int terrain = 0x7f0e0b7b;
             public const int text_allow = 0x7f0e05b5;
             public const int text_business_services = 0x7f0e05b6;
             public const int text_cockpit = 0x7f0e05b7;
@@ -5459,12 +5508,14 @@ namespace Mitevex.Droid
             public const int txtZoneCode = 0x7f0e05e3;
             public const int txtZoneName = 0x7f0e05e4;
             public const int type = 0x7f0e05e5;
+            public const int typeTitle = 0x7f0e0b7c;
             public const int type_data_entry = 0x7f0e05e6;
             public const int type_pick = 0x7f0e05e7;
             public const int unableChangeField = 0x7f0e05e8;
             public const int unableToConnectServer = 0x7f0e05e9;
             public const int unableToGetLocation = 0x7f0e05ea;
             public const int unableToGetPosition = 0x7f0e05eb;
+            public const int unassigned_group = 0x7f0e0b7d;
             public const int unclosefield = 0x7f0e05ec;
             public const int unclosewo = 0x7f0e05ed;
             public const int unit = 0x7f0e05ee;
@@ -5472,6 +5523,7 @@ namespace Mitevex.Droid
             public const int unitTitle = 0x7f0e05f0;
             public const int unit_ac = 0x7f0e05f1;
             public const int unit_feet = 0x7f0e05f2;
+            public const int unit_hour = 0x7f0e0b7e;
             public const int unit_meters = 0x7f0e05f3;
             public const int unit_pixels = 0x7f0e05f4;
             public const int units = 0x7f0e05f5;
@@ -5532,6 +5584,7 @@ namespace Mitevex.Droid
             public const int water_required = 0x7f0e062a;
             public const int wcDeleteWO = 0x7f0e062b;
             public const int weatherCustTitle = 0x7f0e062c;
+            public const int weatherOverlay = 0x7f0e0b7f;
             public const int weed = 0x7f0e062d;
             public const int weedComments = 0x7f0e062e;
             public const int weed_observation = 0x7f0e0af9;

@@ -428,7 +428,7 @@ namespace Mitevex.Droid
 
             // The completion toast appears only when the stop was requested, not after an
             // unexpected disconnect.
-            if (eventArg.DisconnectReason == DisconnectReason.Requested)
+            if (eventArg.DisconnectReason == DisconnectReason.ManualDisconnect)
             {
                 Toast.MakeText(this, Resource.String.gps_transition_complete, ToastLength.Long).Show();
             }

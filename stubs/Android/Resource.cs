@@ -7,6 +7,10 @@ namespace Android
         public partial class Id
         {
             public const int Home = 16908332;
+            public const int SearchMagIcon = 16909230;
+            public const int SearchPlate = 16909231;
+            public const int SearchSrcText = 16909232;
+            public const int SearchCloseBtn = 16909233;
             public const int Content = 16908290;
             public const int Text1 = 16908308;
             public const int Text2 = 16908309;

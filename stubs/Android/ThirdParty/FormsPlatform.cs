@@ -18,6 +18,10 @@ using Android.Views;
 using Xamarin.Forms.Internals;
 
 [assembly: Xamarin.Forms.Dependency(typeof(Xamarin.Forms.Platform.Android.ResourcesProvider))]
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.Label), typeof(Xamarin.Forms.Platform.Android.LabelRenderer))]
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.Button), typeof(Xamarin.Forms.Platform.Android.ButtonRenderer))]
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.Entry), typeof(Xamarin.Forms.Platform.Android.EntryRenderer))]
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.SearchBar), typeof(Xamarin.Forms.Platform.Android.SearchBarRenderer))]
 namespace Xamarin.Forms
 {
     [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
@@ -185,11 +189,51 @@ namespace Xamarin.Forms.Platform.Android
         public void SetElement(TElement element)
         {
             var old = Element;
-            if (old != null) old.PropertyChanged -= OnElementPropertyChanged;
+            if (old != null) { old.PropertyChanged -= OnElementPropertyChanged; old.PropertyChanged -= OnPackagedPropertyChanged; old.ChildAdded -= OnPackagedChildrenChanged; old.ChildRemoved -= OnPackagedChildrenChanged; }
             Element = element;
             if (element != null) element.PropertyChanged += OnElementPropertyChanged;
             OnElementChanged(new ElementChangedEventArgs<TElement>(old, element));
             ElementChanged?.Invoke(this, new VisualElementChangedEventArgs(old, element));
+            if (element == null) return;
+            // As the platform's packager: the element's visibility and taps reach its view, and its
+            // children (a layout's views, a page's content, a list's rows) get renderers of their own.
+            element.PropertyChanged += OnPackagedPropertyChanged;
+            element.ChildAdded += OnPackagedChildrenChanged;
+            element.ChildRemoved += OnPackagedChildrenChanged;
+            Visibility = element.IsVisible ? ViewStates.Visible : ViewStates.Gone;
+            if (element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
+            {
+                void Tapped(object s, EventArgs a) { foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList()) tap.SendTapped(view); }
+                Click += Tapped;
+                if (TapTarget != this) TapTarget.Click += Tapped;
+            }
+            Pack();
+        }
+        /// <summary>The native view taps on the element land on (a control's own view).</summary>
+        protected virtual global::Android.Views.View TapTarget => this;
+        readonly List<global::Android.Views.View> packed = new List<global::Android.Views.View>();
+        void OnPackagedChildrenChanged(object sender, ElementEventArgs e) => Pack();
+        void OnPackagedPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == VisualElement.IsVisibleProperty.PropertyName) Visibility = Element.IsVisible ? ViewStates.Visible : ViewStates.Gone;
+            else if (e.PropertyName == "Content" || e.PropertyName == "CurrentPage" || e.PropertyName == ItemsView<Cell>.ItemsSourceProperty.PropertyName) Pack();
+        }
+        void Pack()
+        {
+            foreach (var v in packed) RemoveView(v);
+            packed.Clear();
+            IEnumerable<VisualElement> children;
+            if (Element is ListView list) { var rows = new FormsListRows(Context, list); AddView(rows); packed.Add(rows); return; }
+            if (Element is NavigationPage nav) children = nav.CurrentPage == null ? Enumerable.Empty<VisualElement>() : new VisualElement[] { nav.CurrentPage };
+            else if (Element is MultiPage<Page> multi) children = multi.CurrentPage == null ? Enumerable.Empty<VisualElement>() : new VisualElement[] { multi.CurrentPage };
+            else children = ((IElementController)Element).LogicalChildren.OfType<VisualElement>().ToList();
+            foreach (var child in children)
+            {
+                var v = (Platform.GetRenderer(child) ?? Platform.CreateRendererWithContext(child, Context)).View;
+                (v.Parent as global::Android.Views.ViewGroup)?.RemoveView(v);
+                AddView(v);
+                packed.Add(v);
+            }
         }
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { ElementChanged2?.Invoke(this, e); }
         protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) { }
@@ -205,6 +249,7 @@ namespace Xamarin.Forms.Platform.Android
         protected ViewRenderer(Context context) : base(context) { }
         [Obsolete] protected ViewRenderer() { }
         public TNativeView Control { get; private set; }
+        protected override global::Android.Views.View TapTarget => (global::Android.Views.View)Control ?? this;
         protected void SetNativeControl(TNativeView control)
         {
             if (Control != null) RemoveView(Control);
@@ -273,11 +318,91 @@ namespace Xamarin.Forms.Platform.Android
     public class EntryRenderer : ViewRenderer<Entry, global::Android.Widget.EditText>
     {
         public EntryRenderer(Context context) : base(context) { }
+        protected override void OnElementChanged(ElementChangedEventArgs<Entry> e)
+        {
+            if (Control == null && e.NewElement != null)
+            {
+                var edit = new global::Android.Widget.EditText(Context);
+                edit.TextChanged += (s, a) => { if (Element != null && Element.Text != edit.Text) Element.Text = edit.Text; };
+                edit.EditorAction += (s, a) => ((IEntryController)Element)?.SendCompleted();
+                SetNativeControl(edit);
+            }
+            if (Control != null && e.NewElement != null) { Control.Text = e.NewElement.Text ?? ""; Control.Hint = e.NewElement.Placeholder; }
+            base.OnElementChanged(e);
+        }
+        protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == Entry.TextProperty.PropertyName && Control != null && Control.Text != (Element.Text ?? "")) Control.Text = Element.Text ?? "";
+        }
     }
 
     public class ButtonRenderer : ViewRenderer<Button, global::Android.Widget.Button>
     {
         public ButtonRenderer(Context context) : base(context) { }
+        protected override void OnElementChanged(ElementChangedEventArgs<Button> e)
+        {
+            if (Control == null && e.NewElement != null)
+            {
+                var button = new global::Android.Widget.Button(Context);
+                button.Click += (s, a) => ((IButtonController)Element)?.SendClicked();
+                SetNativeControl(button);
+            }
+            if (Control != null && e.NewElement != null) Control.Text = e.NewElement.Text;
+            base.OnElementChanged(e);
+        }
+        protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == Button.TextProperty.PropertyName && Control != null) Control.Text = Element.Text;
+        }
+    }
+
+    /// <summary>A Forms list's rows as a native list: group headers and items, each cell shown by the
+    /// renderer of its view (a text cell as its text); tapping an item row taps the Forms row.</summary>
+    class FormsListRows : global::Android.Widget.ListView
+    {
+        readonly ListView list;
+        readonly List<(Cell cell, int group, int index)> rows = new List<(Cell, int, int)>();
+        public FormsListRows(Context context, ListView list) : base(context)
+        {
+            this.list = list;
+            var items = (ITemplatedItemsList<Cell>)list.TemplatedItems;
+            if (list.IsGroupingEnabled)
+                for (int g = 0; g < items.Count; g++)
+                {
+                    var group = items.GetGroup(g);
+                    if (group.HeaderContent != null) rows.Add((group.HeaderContent, g, -1));
+                    for (int i = 0; i < group.Count; i++) rows.Add((group[i], g, i));
+                }
+            else
+                for (int i = 0; i < items.Count; i++) rows.Add((items[i], -1, i));
+            Adapter = new RowAdapter(this);
+            ItemClick += (s, e) =>
+            {
+                var row = rows[e.Position];
+                if (row.index < 0) return;
+                if (row.group < 0) ((IListViewController)list).NotifyRowTapped(row.index, row.cell);
+                else ((IListViewController)list).NotifyRowTapped(row.group, row.index, row.cell);
+            };
+        }
+        class RowAdapter : global::Android.Widget.BaseAdapter
+        {
+            readonly FormsListRows owner;
+            public RowAdapter(FormsListRows owner) { this.owner = owner; }
+            public override int Count => owner.rows.Count;
+            public override Java.Lang.Object GetItem(int position) => null;
+            public override long GetItemId(int position) => position;
+            public override global::Android.Views.View GetView(int position, global::Android.Views.View convertView, global::Android.Views.ViewGroup parent)
+            {
+                var cell = owner.rows[position].cell;
+                if (cell is ViewCell vc && vc.View != null)
+                {
+                    var v = (Platform.GetRenderer(vc.View) ?? Platform.CreateRendererWithContext(vc.View, owner.Context)).View;
+                    (v.Parent as global::Android.Views.ViewGroup)?.RemoveView(v);
+                    return v;
+                }
+                return new global::Android.Widget.TextView(owner.Context) { Text = (cell as TextCell)?.Text ?? "" };
+            }
+        }
     }
 
     public static class Platform

@@ -257,18 +257,40 @@ namespace Android.Widget
 
     public class SearchView : LinearLayout
     {
-        public SearchView(Context context) : base(context) { }
+        public SearchView(Context context) : base(context) { AddParts(context); }
         protected SearchView(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public SearchView(Context context, IAttributeSet attrs) : base(context, attrs) { }
+        public SearchView(Context context, IAttributeSet attrs) : base(context, attrs) { AddParts(context); }
         public string Query { get; private set; } = "";
         public string QueryHint { get; set; }
         public bool Iconified { get; set; }
         public void SetIconifiedByDefault(bool b) { }
         public void SetQuery(string query, bool submit)
         {
+            settingQuery = true;
+            if (queryText != null) queryText.Text = query ?? "";
+            settingQuery = false;
             Query = query ?? "";
             QueryTextChange?.Invoke(this, new QueryTextChangeEventArgs(true, Query));
             if (submit) QueryTextSubmit?.Invoke(this, new QueryTextSubmitEventArgs(true, Query));
+        }
+        EditText queryText;
+        bool settingQuery;
+        /// <summary>The framework's parts of a search view, under their framework ids: the magnifier, the
+        /// plate with the query text, and the clear button. Typing in the text changes the query; the
+        /// keyboard's action key submits it; the clear button empties it.</summary>
+        void AddParts(Context context)
+        {
+            var mag = new ImageView(context) { Id = Android.Resource.Id.SearchMagIcon };
+            var plate = new LinearLayout(context) { Id = Android.Resource.Id.SearchPlate, Background = new Android.Graphics.Drawables.ColorDrawable(Android.Graphics.Color.White) };
+            queryText = new EditText(context) { Id = Android.Resource.Id.SearchSrcText };
+            var close = new ImageView(context) { Id = Android.Resource.Id.SearchCloseBtn };
+            queryText.TextChanged += (s, e) => { if (settingQuery) return; Query = queryText.Text; QueryTextChange?.Invoke(this, new QueryTextChangeEventArgs(true, Query)); };
+            queryText.EditorAction += (s, e) => { e.Handled = true; QueryTextSubmit?.Invoke(this, new QueryTextSubmitEventArgs(true, Query)); };
+            close.Click += (s, e) => queryText.Text = "";
+            plate.AddView(queryText);
+            plate.AddView(close);
+            AddView(mag);
+            AddView(plate);
         }
         public event EventHandler<QueryTextChangeEventArgs> QueryTextChange;
         public event EventHandler<QueryTextSubmitEventArgs> QueryTextSubmit;

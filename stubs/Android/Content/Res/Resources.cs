@@ -85,9 +85,12 @@ namespace Android.Content.Res
         public int GetIdentifier(string name, string defType, string defPackage)
         {
             if (name == null) return 0;
+            bool framework = name.StartsWith("android:") || defPackage == "android";
             if (name.Contains(":")) name = name.Substring(name.IndexOf(':') + 1);
             if (name.Contains("/")) { defType = name.Substring(0, name.IndexOf('/')); name = name.Substring(name.IndexOf('/') + 1); }
             if (defType == null || !kinds.TryGetValue(defType, out var kind)) return 0;
+            // A framework id ("android:id/search_src_text") is one of Android.Resource.Id's.
+            if (framework && kind == "Id") { var fw = ResourceTable.Resolve("@android:id/" + name); if (fw != 0) return fw; }
             return ResourceTable.IdOf(kind, name);
         }
 
