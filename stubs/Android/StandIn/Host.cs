@@ -14,6 +14,14 @@ using Android.Views;
 
 namespace Android.StandIn
 {
+    /// <summary>The tag of a Forms element's view: the element's x:Name, shown and found as a view id is.</summary>
+    public sealed class FormsName : Java.Lang.Object
+    {
+        public FormsName(string name) { Name = name; }
+        public string Name { get; }
+        public override string ToString() => Name;
+    }
+
     public static class Host
     {
         static readonly object gate = new object();
@@ -274,7 +282,8 @@ namespace Android.StandIn
             foreach (var v in ShownViews())
             {
                 if (v.GetType() == typeof(Android.Widget.FrameLayout) || v.GetType() == typeof(Android.Widget.LinearLayout) || v.GetType() == typeof(Android.Widget.RelativeLayout)) continue;
-                var name = ResourceTable.NameOf(v.Id) ?? (v.Id == -1 ? "-" : v.Id.ToString());
+                if (v is Xamarin.Forms.Platform.Android.IVisualElementRenderer && !(v.Tag is FormsName)) continue;
+                var name = ResourceTable.NameOf(v.Id) ?? (v.Tag as FormsName)?.Name ?? (v.Id == -1 ? "-" : v.Id.ToString());
                 var state = v.ToString();
                 var i = state.IndexOf(' ');
                 lines.Add("  " + name + " " + v.GetType().Name + (i > 0 ? state.Substring(i) : "") + (v.Enabled ? "" : " (disabled)"));

@@ -220,10 +220,19 @@ namespace Xamarin.Forms.Platform.Android
         }
         void Pack()
         {
-            foreach (var v in packed) RemoveView(v);
-            packed.Clear();
+            if (!(Element is ListView)) { foreach (var v in packed) RemoveView(v); packed.Clear(); }
             IEnumerable<VisualElement> children;
-            if (Element is ListView list) { var rows = new FormsListRows(Context, list); AddView(rows); packed.Add(rows); return; }
+            if (Element is ListView list)
+            {
+                // The rows carry the list's name, so the host picks its rows by it.
+                var rows = new FormsListRows(Context, list) { Tag = Tag ?? packed.FirstOrDefault()?.Tag };
+                foreach (var v in packed) RemoveView(v);
+                packed.Clear();
+                Tag = null;
+                AddView(rows);
+                packed.Add(rows);
+                return;
+            }
             if (Element is NavigationPage nav) children = nav.CurrentPage == null ? Enumerable.Empty<VisualElement>() : new VisualElement[] { nav.CurrentPage };
             else if (Element is MultiPage<Page> multi) children = multi.CurrentPage == null ? Enumerable.Empty<VisualElement>() : new VisualElement[] { multi.CurrentPage };
             else children = ((IElementController)Element).LogicalChildren.OfType<VisualElement>().ToList();
@@ -407,6 +416,7 @@ namespace Xamarin.Forms.Platform.Android
 
     public static class Platform
     {
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Element, string> names = new System.Runtime.CompilerServices.ConditionalWeakTable<Element, string>();
         static readonly System.Runtime.CompilerServices.ConditionalWeakTable<VisualElement, IVisualElementRenderer> renderers = new System.Runtime.CompilerServices.ConditionalWeakTable<VisualElement, IVisualElementRenderer>();
         public static readonly BindableProperty RendererProperty = BindableProperty.CreateAttached("Renderer", typeof(IVisualElementRenderer), typeof(Platform), null);
         public static IVisualElementRenderer GetRenderer(VisualElement element) => element != null && renderers.TryGetValue(element, out var r) ? r : null;
@@ -414,6 +424,12 @@ namespace Xamarin.Forms.Platform.Android
         /// <summary>The app's [assembly: ExportRenderer] for the element's type, or a plain renderer that keeps the element.</summary>
         public static IVisualElementRenderer CreateRendererWithContext(VisualElement element, Context context)
         {
+            // A page's named elements (the x:Name fields its XAML generates) show under their names,
+            // as the host shows an activity's views under their ids.
+            if (element is Page page)
+                foreach (var f in page.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
+                    if (f.IsDefined(typeof(System.CodeDom.Compiler.GeneratedCodeAttribute), false) && f.GetValue(page) is Element named)
+                        names.AddOrUpdate(named, f.Name);
             IVisualElementRenderer r = null;
             // The renderer Forms.Init registered for the element's type or its nearest base type.
             var target = Xamarin.Forms.Internals.Registrar.Registered.GetHandlerTypeForObject(element);
@@ -423,6 +439,7 @@ namespace Xamarin.Forms.Platform.Android
                 r = (IVisualElementRenderer)(ctor != null ? ctor.Invoke(new object[] { context }) : Activator.CreateInstance(target));
             }
             if (r == null) r = new DefaultRenderer(context);
+            if (names.TryGetValue(element, out var name)) r.View.Tag = new global::Android.StandIn.FormsName(name);
             r.SetElement(element);
             SetRenderer(element, r);
             // As the platform's navigation renderer does: each page of the stack gets its renderer,
