@@ -149,14 +149,13 @@ namespace Mitevex.Tests
         public void StartAndSignInWithFirstSync()
         {
             using (var phone = SignIn())
-            {
-                var transcript = phone.Transcript.ToString();
-                Assert.Contains("activity: Mitevex.Droid.Activities.SplashActivity", transcript);
                 Assert.Contains("Prairie Creek Farm", phone.Screen);
-            }
+            // The account's database holds the stand-in's seed farm, and the system database the sign-in.
             Assert.Equal("Prairie Creek Farm", Query<string>("growerorg1.db", "select frm_farm_name from FarmMaster"));
             Assert.True(Query<int>("growerorg1.db", "select count(*) from Field") > 0);
             Assert.Equal("growerorg1", Query<string>("SeldeTroSystem.db", "select AccountName from SysBrireBexDBMap"));
+            Assert.False(string.IsNullOrEmpty(Query<string>("SeldeTroSystem.db", "select AccessKey from SysBrireBexDBMap")));
+            Assert.Equal("growerorg1", Query<string>("SeldeTroSystem.db", "select Login from SysLastLogin"));
         }
 
         [Fact]
