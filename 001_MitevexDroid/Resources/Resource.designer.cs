@@ -1122,6 +1122,7 @@ namespace Mitevex.Droid
             public const int etNumBeds = 0x7f090b40;
             public const int etNumPallets = 0x7f090b41;
             public const int etNumTotes = 0x7f090b3f;
+            public const int etNumber = 0x7f091438;
             public const int etPickName = 0x7f090b34;
             public const int etPrice = 0x7f090bdf;
             public const int etPriceComments = 0x7f090be6;
@@ -3586,6 +3587,7 @@ namespace Mitevex.Droid
             public const int NotificationDetail = 0x7f0c010e;
             public const int NotificationListLayout = 0x7f0c010f;
             public const int NotificationsList = 0x7f0c0110;
+            public const int NumberWithUnitController = 0x7f0c01e9;
             public const int OldFarmMasterSortActivity = 0x7f0c0111;
             public const int OrganizationList = 0x7f0c01c4;
             public const int other_expense_category_detail = 0x7f0c0112;
@@ -4536,6 +4538,10 @@ namespace Mitevex.Droid
             public const int error_text_otherexpensetype = 0x7f0e02c1;
             public const int errors = 0x7f0e02c2;
             public const int eventSavedUploadTitle = 0x7f0e02c3;
+            public const int event_textCombinationVineRowAndNumberExistError = 0x7f0e0b40;
+            public const int event_textCombinationVineRowAndNumberExistErrorForVines = 0x7f0e0b41;
+            public const int event_textPlantLocationNotObtained = 0x7f0e0b42;
+            public const int event_textUpdateSelectedPlantLocation = 0x7f0e0b43;
             public const int exit_without_saving_data_text = 0x7f0e02c4;
             public const int external_receiver = 0x7f0e02c5;
             public const int factorWarning = 0x7f0e02c6;
@@ -4895,8 +4901,11 @@ namespace Mitevex.Droid
             public const int menu_soil = 0x7f0e040c;
             public const int message = 0x7f0e040d;
             public const int message_apply_work_order_to_all = 0x7f0e040e;
+            public const int message_buttonNo = 0x7f0e0b44;
+            public const int message_buttonYes = 0x7f0e0b45;
             public const int message_customer_form_error = 0x7f0e040f;
             public const int message_delete_unsaved_time_track_note = 0x7f0e0410;
+            public const int message_popupDoYouWantToSaveChanges = 0x7f0e0b46;
             public const int message_syncing_notification_message = 0x7f0e0411;
             public const int messagesUpdateBySyncing = 0x7f0e0412;
             public const int metric = 0x7f0e0413;
@@ -4984,6 +4993,7 @@ namespace Mitevex.Droid
             public const int notifications = 0x7f0e0460;
             public const int nullCropError = 0x7f0e0461;
             public const int num_labels = 0x7f0e0462;
+            public const int numberOutOfRange = 0x7f0e0b3f;
             public const int off = 0x7f0e0463;
             public const int offlineMessage = 0x7f0e0464;
             public const int offset_distance_units = 0x7f0e0465;

@@ -10,6 +10,7 @@ using Android.OS;
 using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
+using Braverix.CoreUi;
 
 namespace Mitevex.Droid.Activities.PlantSurvey
 {

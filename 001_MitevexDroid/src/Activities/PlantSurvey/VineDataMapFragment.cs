@@ -39,6 +39,7 @@ using Com.Mapbox.Mapboxsdk.Style.Sources;
 using AndroidX.Core.Graphics;
 using NGeoHash;
 using GeoAPI.Geometries;
+using static NetTopologySuite.Features.NetTopologySuiteCompatibility;
 using Newtonsoft.Json;
 using Activity = Android.App.Activity;
 using Bitmap = Android.Graphics.Bitmap;
@@ -2077,7 +2078,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
                         // Each zone feature is treated as a multipolygon. Each part becomes its
                         // own ZonePolygon, so a zone with three parts gets three fill layers.
                         var multiPolygon = feature.Geometry as NetTopologySuite.Geometries.MultiPolygon;
-                        foreach (var polygon in multiPolygon.Geometries.Cast<GeoAPI.Geometries.IPolygon>())
+                        foreach (var polygon in multiPolygon.Geometries.Cast<IPolygon>())
                         {
                             var zonePolygon = new ZonePolygon();
                             var fillColor = global::Android.Graphics.Color.ParseColor(feature.Attributes.ZoneFill());

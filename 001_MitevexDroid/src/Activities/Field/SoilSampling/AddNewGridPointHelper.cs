@@ -6,6 +6,7 @@ using Mitevex.Core.ViewModel;
 using Mitevex.Core.ViewModel.ManagementZones;
 using Mitevex.Droid.Util;
 using Android.Gms.Maps.Model;
+using static NetTopologySuite.Features.NetTopologySuiteCompatibility;
 
 namespace Mitevex.Droid.Activities.Field.SoilSampling
 {
@@ -152,7 +153,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         {
             foreach (var zoneDetailPolygon in _zone.ZonePolygonList.Features)
             {
-                if (((GeoAPI.Geometries.IMultiPolygon)zoneDetailPolygon.Geometry).Any(x=>x.Contains(new NetTopologySuite.Geometries.Point(gridPoint.Longitude, gridPoint.Latitude))))
+                if (((IMultiPolygon)zoneDetailPolygon.Geometry).Any(x=>x.Contains(new NetTopologySuite.Geometries.Point(gridPoint.Longitude, gridPoint.Latitude))))
                 {
                     var zoneDetail = _zoneDetails.FirstOrDefault(x => x.zon_code == zoneDetailPolygon.Attributes.ZoneCode());
                     gridPoint.ZoneDetailId = zoneDetail?.zon_id ?? 0;
@@ -178,7 +179,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         {
             foreach (var zoneDetailPolygon in _zone.ZonePolygonList.Features)
             {
-                if (((GeoAPI.Geometries.IMultiPolygon)zoneDetailPolygon.Geometry).Any(x=>x.Contains(new NetTopologySuite.Geometries.Point(longitude, latitude))))
+                if (((IMultiPolygon)zoneDetailPolygon.Geometry).Any(x=>x.Contains(new NetTopologySuite.Geometries.Point(longitude, latitude))))
                 {
                     return zoneDetailPolygon.Attributes.ZoneCode();
                 }

@@ -10,6 +10,7 @@ using Android.OS;
 using Android.Widget;
 using Android.Gms.Maps;
 using Braverix.CoreUi;
+using static NetTopologySuite.Features.NetTopologySuiteCompatibility;
 
 namespace Mitevex.Droid.Activities.Field.SoilSampling
 {
@@ -30,11 +31,11 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
 
             ibGrid = ActivityHelper.HookUpImageButton(view, ChangeGridState, Resource.Id.ivGrid);
             ibGrid.Visibility = Android.Views.ViewStates.Visible;
-            ibGrid.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(this, ((char)GASFontIconSymbols.Grid).ToString()));
+            ibGrid.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(this, ((char)TabsFontIconSymbols.SwitchGrid).ToString()));
 
             ibZoneLabel = ActivityHelper.HookUpImageButton(view, ShowZoneLabel, Resource.Id.ivZoneLabel);
             ibZoneLabel.Visibility = Android.Views.ViewStates.Visible;
-            ibZoneLabel.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(this, ((char)GASFontIconSymbols.ShowLbel).ToString()));
+            ibZoneLabel.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(this, ((char)TabsFontIconSymbols.ShowZoneLabel).ToString()));
         }
 
         private void ShowZoneLabel(object sender, System.EventArgs e)
@@ -81,7 +82,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
             {
                 var isPointInZone = FieldManagementZoneViewModel.GetFeaturesByFieldId(
                     ViewModelBag.FieldDetailId, ViewModelBag.CropYear, ViewModelBag.CurrentSoilSamplingJob.ZoneId)
-                    .ZonePolygonList.Features.Any(x => ((GeoAPI.Geometries.IMultiPolygon)x.Geometry).Geometries.Any(geom => geom.Contains(new NetTopologySuite.Geometries.Point(longitude, latitude))));
+                    .ZonePolygonList.Features.Any(x => ((IMultiPolygon)x.Geometry).Geometries.Any(geom => geom.Contains(new NetTopologySuite.Geometries.Point(longitude, latitude))));
                 result = isPointInZone ? string.Empty :
                     FieldTranslationHelper.TranslateFieldString("locationOutsideFieldZoneMessage", this);
             }

@@ -79,11 +79,11 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
 
             ibGrid = ActivityHelper.HookUpImageButton(view, ChangeGridState, Resource.Id.ivGrid);
             ibGrid.Visibility = ViewStates.Visible;
-            ibGrid.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, ((char)GASFontIconSymbols.Grid).ToString()));
+            ibGrid.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, ((char)TabsFontIconSymbols.SwitchGrid).ToString()));
 
             ibZoneLabel = ActivityHelper.HookUpImageButton(view, ShowZoneLabel, Resource.Id.ivZoneLabel);
             ibZoneLabel.Visibility = ViewStates.Visible;
-            ibZoneLabel.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, ((char)GASFontIconSymbols.ShowLbel).ToString()));
+            ibZoneLabel.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, ((char)TabsFontIconSymbols.ShowZoneLabel).ToString()));
 
             return view;
         }
