@@ -673,12 +673,14 @@ namespace Mitevex.Droid
             public const int action_Tick = 0x7f0913b1;
             public const int action_accept = 0x7f091336;
             public const int action_add = 0x7f09132c;
+            public const int action_addTargetPoint = 0x7f091439;
             public const int action_addZoneTargetPoint = 0x7f090000;
             public const int action_add_edit = 0x7f09133a;
             public const int action_add_work_order = 0x7f0913b9;
             public const int action_attach_document = 0x7f09138c;
             public const int action_back = 0x7f09132f;
             public const int action_delete = 0x7f09132d;
+            public const int action_deletePoint = 0x7f09143a;
             public const int action_delete_observation = 0x7f090065;
             public const int action_documents = 0x7f09133d;
             public const int action_done = 0x7f091374;
@@ -692,6 +694,7 @@ namespace Mitevex.Droid
             public const int action_history = 0x7f091387;
             public const int action_items = 0x7f091389;
             public const int action_location = 0x7f09133c;
+            public const int action_movePoint = 0x7f09143b;
             public const int action_multiple_select_question_add = 0x7f090002;
             public const int action_new = 0x7f091341;
             public const int action_ok = 0x7f0913bb;
@@ -1035,6 +1038,7 @@ namespace Mitevex.Droid
             public const int editMoistureBy = 0x7f090ce4;
             public const int editSoilTemp = 0x7f090ce3;
             public const int editTextTargetId = 0x7f090d0a;
+            public const int edit_grid_point_map = 0x7f09143c;
             public const int edit_map_container = 0x7f090d09;
             public const int edit_menu_options_menu_add = 0x7f09134e;
             public const int edit_menu_options_menu_save = 0x7f09134f;
@@ -1264,6 +1268,7 @@ namespace Mitevex.Droid
             public const int gridSetupDescription = 0x7f090a24;
             public const int gridSetupHeading = 0x7f090a23;
             public const int gridSetupPager = 0x7f090a21;
+            public const int grid_attribute_map = 0x7f09143d;
             public const int grid_container = 0x7f091254;
             public const int grid_size = 0x7f091255;
             public const int gridview = 0x7f0912d1;
@@ -3409,6 +3414,7 @@ namespace Mitevex.Droid
             public const int Display_TimeSheetTrackDetailPage = 0x7f0c0072;
             public const int DocumentListItem = 0x7f0c0073;
             public const int edit_grid = 0x7f0c0074;
+            public const int edit_grid_point = 0x7f0c01ea;
             public const int edit_gridid = 0x7f0c0075;
             public const int EmployeeScreen = 0x7f0c01c0;
             public const int equipment_data_item = 0x7f0c0076;
@@ -3522,6 +3528,7 @@ namespace Mitevex.Droid
             public const int GenericSimpleSingleText = 0x7f0c00d1;
             public const int GenericSimpleSingleTextWithAddress = 0x7f0c00d2;
             public const int GenericSimpleSingleTextWithSubtext = 0x7f0c00d3;
+            public const int grid_attribute = 0x7f0c01eb;
             public const int GridItem = 0x7f0c00d4;
             public const int GridItemCropInputSummaryYear = 0x7f0c00d5;
             public const int GridItemSortMenu = 0x7f0c00d6;
@@ -3713,6 +3720,7 @@ namespace Mitevex.Droid
             public const int details_screen = 0x7f0d0016;
             public const int diseaselist_landscape_menu = 0x7f0d0017;
             public const int diseaselist_menu = 0x7f0d0018;
+            public const int edit_grid_point_menu = 0x7f0d0064;
             public const int EditDeleteMenu = 0x7f0d0019;
             public const int editgrid = 0x7f0d001a;
             public const int EquiActivityDetail_Menu = 0x7f0d001b;
@@ -3743,6 +3751,7 @@ namespace Mitevex.Droid
             public const int form_save = 0x7f0d0030;
             public const int General_Menu_Save = 0x7f0d0031;
             public const int generate_report_edit = 0x7f0d0032;
+            public const int grid_attribute_menu = 0x7f0d0065;
             public const int imagebuttons_menu = 0x7f0d0033;
             public const int InfoActions = 0x7f0d0034;
             public const int list = 0x7f0d0035;
@@ -4140,6 +4149,7 @@ namespace Mitevex.Droid
             public const int addPathName = 0x7f0e0143;
             public const int addPhoto = 0x7f0e0144;
             public const int addPoint = 0x7f0e0145;
+            public const int addTargetPoint = 0x7f0e0b47;
             public const int addTargetPoints = 0x7f0e0146;
             public const int add_field = 0x7f0e0147;
             public const int add_multi_session = 0x7f0e0148;
@@ -4441,6 +4451,7 @@ namespace Mitevex.Droid
             public const int deleteCropActivityAlert = 0x7f0e0269;
             public const int deleteCurrentSession = 0x7f0e026a;
             public const int deleteFieldLocationRecord = 0x7f0e026b;
+            public const int deleteGridPoint = 0x7f0e0b48;
             public const int deleteLocalRecord = 0x7f0e026c;
             public const int deleteManureSpreadingText = 0x7f0e026d;
             public const int deleteRecord = 0x7f0e026e;

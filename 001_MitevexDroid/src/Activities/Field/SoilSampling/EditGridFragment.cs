@@ -22,8 +22,8 @@ using Resource = Mitevex.Droid.Resource;
 using Mitevex.Droid.Controls;
 using System.Threading;
 using Mitevex.Core.Util;
-using static Mitevex.Core.ViewModel.StatusColor;
 using Android.Graphics;
+using Point = Android.Graphics.Point;
 
 namespace Mitevex.Droid.Activities.Field.SoilSampling
 {

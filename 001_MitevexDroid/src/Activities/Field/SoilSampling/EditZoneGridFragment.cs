@@ -15,6 +15,7 @@ using Android.Graphics.Drawables;
 using Mitevex.Core.SoilSampling;
 using Mitevex.Core.ViewModel.ManagementZones;
 using AndroidX.Fragment.App;
+using Point = Android.Graphics.Point;
 
 namespace Mitevex.Droid.Activities.Field.SoilSampling
 {

@@ -195,7 +195,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
                         // A zone with no entry yet starts numbering from an empty title.
                         var nextTitle = GridManipulationUtils.GetNextTitle(titles.ContainsKey(gridPointClicked.ZoneCode) ? titles[gridPointClicked.ZoneCode] : string.Empty, ViewModelBag.CurrentSoilSamplingJob, gridPointClicked.ZoneCode);
                         var bitmap = GridHelper.createMarkerBitmap(activity,
-                            gridPointClicked.ZoneCode.CombineAttributeId(nextTitle), Color.Red, true);
+                            SoilSamplingJobViewModel.PropertiesExtension.CombineAttributeId(gridPointClicked.ZoneCode, nextTitle), Color.Red, true);
                         gridPointClicked.CurrentState = GridPoint.State.sampled;
                         gridPointClicked.Title = nextTitle;
                         titles[gridPointClicked.ZoneCode] = nextTitle;

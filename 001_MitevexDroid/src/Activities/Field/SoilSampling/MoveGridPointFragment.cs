@@ -287,7 +287,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
                             map.Clear();
                         }
                         overlays.Add(kml.Name);
-                        getBoundaryPolygon = KmlUtil.CreateBoundaryPolygons((MoveGridPointActivity)context, map, (KmlObject)kml);
+                        getBoundaryPolygon = KmlUtil.CreateBoundaryPolygons((MoveGridPointActivity)context, map, (KmlObject)kml, false);
                         bounds = getBoundaryPolygon.innerBounds;
                         // Only the first boundary for a crop year is kept, so with several
                         // boundary layers the dictionary keeps the first while bounds and
