@@ -12,7 +12,7 @@ namespace Mitevex.Core.ViewModel
 
     public class SoilSamplingJobViewModel : ISearchable, IViewModel {
         public enum JobState { Incomplete, StartedSampling, Completed, Deleted, Synced, EditTargets, EditDirection, Attributed, HAS_STARTED, InProgress };
-        public enum JobTypes { Grid, Zone };
+        public enum JobTypes { Grid, Zone, Field = Grid, GRID_JOB = Grid, ZONE_JOB = Zone };
         public const char SamplingDepthSeparator = ';';
 
         public int Id { get; set; }
