@@ -889,6 +889,7 @@ namespace Mitevex.Droid
             public const int cbViewDetails = 0x7f091067;
             public const int cbWorkOrderSummaryField = 0x7f0913ff;
             public const int cbZone = 0x7f090cea;
+            public const int cbZoneSelected = 0x7f09142a;
             public const int cb_Done_All_Options = 0x7f090a5c;
             public const int cb_In_Progress_All_Option = 0x7f090a5b;
             public const int cb_displayPermissions = 0x7f090ba6;
@@ -1884,6 +1885,7 @@ namespace Mitevex.Droid
             public const int lvDisplayTMIngrediants = 0x7f090a3b;
             public const int lvDisplayTankMix = 0x7f090a3a;
             public const int lvDoneSessionList = 0x7f090a5a;
+            public const int lvDrawer = 0x7f09142b;
             public const int lvEmployeeEntries = 0x7f0913c1;
             public const int lvErrorLog = 0x7f090d11;
             public const int lvFarms = 0x7f090d49;
@@ -2817,6 +2819,8 @@ namespace Mitevex.Droid
             public const int txtGroupHeaderMonth = 0x7f0912a6;
             public const int txtGroupTotal = 0x7f09001b;
             public const int txtGrowerName = 0x7f090bfa;
+            public const int txtGuidanceLineName = 0x7f09142c;
+            public const int txtGuidanceLineType = 0x7f09142d;
             public const int txtGuidanceLinesCount = 0x7f091001;
             public const int txtHarvestedProduction = 0x7f090a13;
             public const int txtHarvester = 0x7f090b3c;
@@ -3125,7 +3129,9 @@ namespace Mitevex.Droid
             public const int txtYellow = 0x7f090f55;
             public const int txtYield = 0x7f090b7f;
             public const int txtZone = 0x7f090d76;
+            public const int txtZoneArea = 0x7f09142e;
             public const int txtZoneCode = 0x7f090ece;
+            public const int txtZoneName = 0x7f09142f;
             public const int txt_1 = 0x7f090a9f;
             public const int txt_2 = 0x7f090aa0;
             public const int txt_ContactName = 0x7f090b93;
@@ -3247,6 +3253,7 @@ namespace Mitevex.Droid
             public const int vpScreenPager = 0x7f090a56;
             public const int vpYear = 0x7f090f92;
             public const int vwBottomUnderline = 0x7f090d65;
+            public const int vwZoneFill = 0x7f091430;
             public const int wd_qc_box = 0x7f090ad7;
             public const int weatherDataLayout = 0x7f091314;
             public const int weatherPopPercentage = 0x7f091011;
@@ -3370,6 +3377,7 @@ namespace Mitevex.Droid
             public const int Dialog_Crop_Selector = 0x7f0c005e;
             public const int dialog_date_picker = 0x7f0c005f;
             public const int Dialog_FarmMaster_Add_CropYear = 0x7f0c0060;
+            public const int dialog_mgmt_list_item = 0x7f0c01e5;
             public const int dialog_mydate_time = 0x7f0c0061;
             public const int dialog_new_material_units = 0x7f0c0062;
             public const int Dialog_Search_Filter_Buttons_Adapter = 0x7f0c0063;
@@ -3422,6 +3430,9 @@ namespace Mitevex.Droid
             public const int FertilizerDetailScrollView = 0x7f0c008a;
             public const int field_coverage_thumbnail_item = 0x7f0c008b;
             public const int field_group_header = 0x7f0c008c;
+            public const int field_guidance_lines_group = 0x7f0c01e6;
+            public const int field_guidance_lines_item = 0x7f0c01e7;
+            public const int field_guidance_lines_list_item = 0x7f0c01e8;
             public const int field_imagery_thumbnail_item = 0x7f0c008d;
             public const int field_item = 0x7f0c008e;
             public const int field_layers_tab_new = 0x7f0c008f;
@@ -3663,6 +3674,7 @@ namespace Mitevex.Droid
             public const int WorkOrderSummaryItem = 0x7f0c01d9;
             public const int WorkOrerListOption = 0x7f0c0163;
             public const int yield_mapmarker = 0x7f0c0164;
+            public const int zone_details_item = 0x7f0c01e9;
         }
         public partial class Menu
         {
@@ -4934,6 +4946,7 @@ namespace Mitevex.Droid
             public const int no_boundary_msg_crop_zone = 0x7f0e044e;
             public const int no_conversion = 0x7f0e044f;
             public const int no_email_client = 0x7f0e0450;
+            public const int no_guidance_lines = 0x7f0e0b2f;
             public const int no_internet_connection = 0x7f0e0451;
             public const int no_product_selected = 0x7f0e0452;
             public const int no_text = 0x7f0e0453;
