@@ -2794,6 +2794,7 @@ namespace Mitevex.Droid
             public const int txtFieldInfo = 0x7f090c44;
             public const int txtFieldName = 0x7f090c43;
             public const int txtFileLink = 0x7f090cfe;
+            public const int txtFilterGroupTitle = 0x7f091431;
             public const int txtFilterName = 0x7f09101b;
             public const int txtFirstDescription = 0x7f090ff6;
             public const int txtFirstName = 0x7f090e4e;
@@ -3484,7 +3485,9 @@ namespace Mitevex.Droid
             public const int fieldTaskFragment = 0x7f0c00b3;
             public const int fieldweather_item = 0x7f0c00b4;
             public const int FieldWeedListView = 0x7f0c00b5;
+            public const int filter_child_row = 0x7f0c01ea;
             public const int filter_detail = 0x7f0c00b6;
+            public const int filter_group_row = 0x7f0c01eb;
             public const int filter_list_cell = 0x7f0c00b7;
             public const int filterlistitem = 0x7f0c00b8;
             public const int FormDynamicChildView = 0x7f0c00b9;
@@ -4611,6 +4614,11 @@ namespace Mitevex.Droid
             public const int filter_current_no = 0x7f0e030f;
             public const int filter_current_yes = 0x7f0e0310;
             public const int filter_drying_floor_bins = 0x7f0e0311;
+            public const int filter_group_chemicals = 0x7f0e0b30;
+            public const int filter_group_equipment_groups = 0x7f0e0b31;
+            public const int filter_group_equipment_types = 0x7f0e0b32;
+            public const int filter_group_fertilizers = 0x7f0e0b33;
+            public const int filter_group_seeds = 0x7f0e0b34;
             public const int filter_verified_equipment_all = 0x7f0e0312;
             public const int filter_verified_equipment_no = 0x7f0e0313;
             public const int filter_verified_equipment_yes = 0x7f0e0314;
