@@ -843,6 +843,7 @@ namespace Mitevex.Droid
             public const int btnViewLink = 0x7f09117a;
             public const int btnZipAndUpload = 0x7f091243;
             public const int btnZones = 0x7f090cff;
+            public const int btn_add_depth = 0x7f091432;
             public const int btn_back = 0x7f0910d8;
             public const int btn_boundary = 0x7f0909e5;
             public const int btn_cancel = 0x7f090c91;
@@ -889,7 +890,7 @@ namespace Mitevex.Droid
             public const int cbViewDetails = 0x7f091067;
             public const int cbWorkOrderSummaryField = 0x7f0913ff;
             public const int cbZone = 0x7f090cea;
-            public const int cbZoneSelected = 0x7f09142a;
+            public const int cbZoneSelected = 0x7f091444;
             public const int cb_Done_All_Options = 0x7f090a5c;
             public const int cb_In_Progress_All_Option = 0x7f090a5b;
             public const int cb_displayPermissions = 0x7f090ba6;
@@ -1047,6 +1048,7 @@ namespace Mitevex.Droid
             public const int edtTxtCrew = 0x7f090ee9;
             public const int edtTxtQtyUsed = 0x7f090f08;
             public const int elvClientList = 0x7f0913d4;
+            public const int elvEquipmentSessions = 0x7f091432;
             public const int elvFieldList = 0x7f0913cd;
             public const int elvFieldOperatorsList = 0x7f0913eb;
             public const int elvSubOperationList = 0x7f091417;
@@ -1072,12 +1074,22 @@ namespace Mitevex.Droid
             public const int etBasisPriceComments = 0x7f090be7;
             public const int etBasisQuantityPriced = 0x7f090be3;
             public const int etBuyerName = 0x7f090bde;
+            public const int etCFFArea = 0x7f091433;
+            public const int etCFFFsaNumber = 0x7f091434;
+            public const int etCFFLegalDescription = 0x7f091435;
+            public const int etCFFName = 0x7f091436;
             public const int etCFSync = 0x7f090c88;
             public const int etCFTile = 0x7f090c89;
             public const int etCert = 0x7f090eed;
             public const int etComment = 0x7f090189;
             public const int etCommentText = 0x7f09104f;
             public const int etComments = 0x7f0910dc;
+            public const int etCommodityAreaBudgeted = 0x7f091437;
+            public const int etCommodityBasis = 0x7f091438;
+            public const int etCommodityDescription = 0x7f091439;
+            public const int etCommodityFutSymbol = 0x7f09143a;
+            public const int etCommodityPriceBudgeted = 0x7f09143b;
+            public const int etCommodityYieldBudgeted = 0x7f09143c;
             public const int etContractNum = 0x7f090bdc;
             public const int etConversion = 0x7f0909c9;
             public const int etConversionValue = 0x7f090cb4;
@@ -1182,6 +1194,8 @@ namespace Mitevex.Droid
             public const int et_contactLastName = 0x7f090b9e;
             public const int et_contactRelationship = 0x7f090b9f;
             public const int et_cost = 0x7f090d55;
+            public const int et_depth_from = 0x7f091433;
+            public const int et_depth_to = 0x7f091434;
             public const int et_details = 0x7f090bff;
             public const int et_farm_name = 0x7f090c8f;
             public const int et_fsa_num = 0x7f090c90;
@@ -1596,6 +1610,8 @@ namespace Mitevex.Droid
             public const int llBtnApplications = 0x7f090aee;
             public const int llBtnTransactions = 0x7f090aed;
             public const int llButtons = 0x7f090aef;
+            public const int llCFFFieldDetails = 0x7f09143d;
+            public const int llCFFFsa = 0x7f09143e;
             public const int llCancelled = 0x7f090fec;
             public const int llChemical = 0x7f090a40;
             public const int llChemicals = 0x7f090f12;
@@ -1879,13 +1895,14 @@ namespace Mitevex.Droid
             public const int lvChemicals = 0x7f090f16;
             public const int lvCommodityList = 0x7f091423;
             public const int lvContactList = 0x7f0909a6;
+            public const int lvContractSummaries = 0x7f09142a;
             public const int lvCropInputDetails = 0x7f090c37;
             public const int lvCropInputSummaries = 0x7f090c38;
             public const int lvCropInputSummaryList = 0x7f091415;
             public const int lvDisplayTMIngrediants = 0x7f090a3b;
             public const int lvDisplayTankMix = 0x7f090a3a;
             public const int lvDoneSessionList = 0x7f090a5a;
-            public const int lvDrawer = 0x7f09142b;
+            public const int lvDrawer = 0x7f091431;
             public const int lvEmployeeEntries = 0x7f0913c1;
             public const int lvErrorLog = 0x7f090d11;
             public const int lvFarms = 0x7f090d49;
@@ -1922,10 +1939,12 @@ namespace Mitevex.Droid
             public const int lvWONonMaterials = 0x7f09131d;
             public const int lvWater = 0x7f090a3c;
             public const int lvWorkOrders = 0x7f090a53;
+            public const int lvZonePrescriptions = 0x7f09143f;
             public const int lvZones = 0x7f091052;
             public const int lv_boundaries = 0x7f0909e9;
             public const int lv_cropimageries = 0x7f0909ea;
             public const int lv_data = 0x7f091013;
+            public const int lv_depths = 0x7f091435;
             public const int lv_field_paths = 0x7f0909ec;
             public const int lv_filter = 0x7f091086;
             public const int lv_questions = 0x7f09118d;
@@ -1987,6 +2006,7 @@ namespace Mitevex.Droid
             public const int menu_field_other_expenses_add_revenue = 0x7f0913df;
             public const int menu_filter = 0x7f091340;
             public const int menu_frequent = 0x7f091357;
+            public const int menu_item_delete = 0x7f09142a;
             public const int menu_map = 0x7f09135a;
             public const int menu_new = 0x7f091358;
             public const int menu_offline_maps = 0x7f0913b0;
@@ -2004,6 +2024,7 @@ namespace Mitevex.Droid
             public const int menu_undo = 0x7f090013;
             public const int menuitem1 = 0x7f091353;
             public const int menuitem2 = 0x7f091354;
+            public const int menuitem_save = 0x7f09142b;
             public const int mgperacreInput = 0x7f090d88;
             public const int miAdd = 0x7f091371;
             public const int miDelete = 0x7f091372;
@@ -2023,6 +2044,7 @@ namespace Mitevex.Droid
             public const int mnu_Email = 0x7f091399;
             public const int mnu_ValidationSetting = 0x7f09139b;
             public const int moperacreInput = 0x7f090d90;
+            public const int moveGridPoint_flyContainer = 0x7f091436;
             public const int move_grid_button = 0x7f090d05;
             public const int multiProductRow = 0x7f090d72;
             public const int multiYear = 0x7f090e8c;
@@ -2074,6 +2096,23 @@ namespace Mitevex.Droid
             public const int placementRow = 0x7f090db4;
             public const int plannedDate = 0x7f09130b;
             public const int pointer = 0x7f090b72;
+            public const int potatoEdit_etLat = 0x7f091432;
+            public const int potatoEdit_etLong = 0x7f091433;
+            public const int potatoEdit_etTotalCapacity = 0x7f091434;
+            public const int potatoEdit_ibMap = 0x7f091435;
+            public const int potatoEdit_parent_layout = 0x7f091436;
+            public const int potatoEdit_pnlCapacityUnits = 0x7f091437;
+            public const int potatoEdit_pnlCode = 0x7f091438;
+            public const int potatoEdit_pnlLocation = 0x7f091439;
+            public const int potatoEdit_pnlName = 0x7f09143a;
+            public const int potatoEdit_pnlNotes = 0x7f09143b;
+            public const int potatoEdit_pnlStorageNumber = 0x7f09143c;
+            public const int potatoEdit_txtCapacityUnit = 0x7f09143d;
+            public const int potatoEdit_txtCode = 0x7f09143e;
+            public const int potatoEdit_txtLocation = 0x7f09143f;
+            public const int potatoEdit_txtName = 0x7f091440;
+            public const int potatoEdit_txtNotes = 0x7f091441;
+            public const int potatoEdit_txtStorageNumber = 0x7f091442;
             public const int ppperacreInput = 0x7f090d85;
             public const int previous_Image = 0x7f090e48;
             public const int priceRow = 0x7f090d74;
@@ -2476,6 +2515,9 @@ namespace Mitevex.Droid
             public const int tvAreaUnit = 0x7f090ddd;
             public const int tvAssigneeName = 0x7f090c10;
             public const int tvBenchmarkIconName = 0x7f09140e;
+            public const int tvCFFAreaUnit = 0x7f091440;
+            public const int tvCFFBoundary = 0x7f091441;
+            public const int tvCFFEditTitle = 0x7f091442;
             public const int tvCarrierVolume = 0x7f090a2e;
             public const int tvClientListEmpty = 0x7f0913d6;
             public const int tvClientName = 0x7f0913d7;
@@ -2594,6 +2636,7 @@ namespace Mitevex.Droid
             public const int tv_assignees = 0x7f090c03;
             public const int tv_autoClose_timer_contentMessage = 0x7f090ca1;
             public const int tv_cost_per_area = 0x7f0910e3;
+            public const int tv_depth_unit = 0x7f091437;
             public const int tv_detail = 0x7f090c04;
             public const int tv_duedate = 0x7f090c02;
             public const int tv_eq_last_synced = 0x7f090d0f;
@@ -2685,6 +2728,7 @@ namespace Mitevex.Droid
             public const int txtCommodityItemTotalArea = 0x7f090c79;
             public const int txtCommodityItemTotalGrossRevenue = 0x7f090c7a;
             public const int txtCommodityItemYear = 0x7f090c77;
+            public const int txtCommoditySaleUnit = 0x7f091443;
             public const int txtCommodityYoY = 0x7f090c7c;
             public const int txtConditions = 0x7f0911fa;
             public const int txtContactFirstName = 0x7f090a07;
@@ -2794,7 +2838,7 @@ namespace Mitevex.Droid
             public const int txtFieldInfo = 0x7f090c44;
             public const int txtFieldName = 0x7f090c43;
             public const int txtFileLink = 0x7f090cfe;
-            public const int txtFilterGroupTitle = 0x7f091431;
+            public const int txtFilterGroupTitle = 0x7f091445;
             public const int txtFilterName = 0x7f09101b;
             public const int txtFirstDescription = 0x7f090ff6;
             public const int txtFirstName = 0x7f090e4e;
@@ -2820,8 +2864,8 @@ namespace Mitevex.Droid
             public const int txtGroupHeaderMonth = 0x7f0912a6;
             public const int txtGroupTotal = 0x7f09001b;
             public const int txtGrowerName = 0x7f090bfa;
-            public const int txtGuidanceLineName = 0x7f09142c;
-            public const int txtGuidanceLineType = 0x7f09142d;
+            public const int txtGuidanceLineName = 0x7f091446;
+            public const int txtGuidanceLineType = 0x7f091447;
             public const int txtGuidanceLinesCount = 0x7f091001;
             public const int txtHarvestedProduction = 0x7f090a13;
             public const int txtHarvester = 0x7f090b3c;
@@ -3130,9 +3174,9 @@ namespace Mitevex.Droid
             public const int txtYellow = 0x7f090f55;
             public const int txtYield = 0x7f090b7f;
             public const int txtZone = 0x7f090d76;
-            public const int txtZoneArea = 0x7f09142e;
+            public const int txtZoneArea = 0x7f091448;
             public const int txtZoneCode = 0x7f090ece;
-            public const int txtZoneName = 0x7f09142f;
+            public const int txtZoneName = 0x7f091449;
             public const int txt_1 = 0x7f090a9f;
             public const int txt_2 = 0x7f090aa0;
             public const int txt_ContactName = 0x7f090b93;
@@ -3231,10 +3275,15 @@ namespace Mitevex.Droid
             public const int viewForReadOnly = 0x7f090d31;
             public const int viewPager = 0x7f090d50;
             public const int viewTankFertilizer = 0x7f090a4b;
+            public const int vineDataCollection_btnOption = 0x7f091430;
             public const int vineDataMap_btnMapType = 0x7f0912d6;
             public const int vineDataMap_btnTrackMode = 0x7f0912d5;
             public const int vineDataMap_rlyMap = 0x7f0912e4;
+            public const int vineData_btnFilterDone = 0x7f09142c;
+            public const int vineData_flyPages = 0x7f09142d;
+            public const int vineData_llyFilter = 0x7f09142e;
             public const int vineData_llyMapFooter = 0x7f0912e3;
+            public const int vineData_lvFilter = 0x7f09142f;
             public const int vineData_txtAcres = 0x7f0912df;
             public const int vineData_txtAcresValue = 0x7f0912d9;
             public const int vineData_txtBlock = 0x7f0912e1;
@@ -3254,7 +3303,7 @@ namespace Mitevex.Droid
             public const int vpScreenPager = 0x7f090a56;
             public const int vpYear = 0x7f090f92;
             public const int vwBottomUnderline = 0x7f090d65;
-            public const int vwZoneFill = 0x7f091430;
+            public const int vwZoneFill = 0x7f09144a;
             public const int wd_qc_box = 0x7f090ad7;
             public const int weatherDataLayout = 0x7f091314;
             public const int weatherPopPercentage = 0x7f091011;
@@ -3314,12 +3363,14 @@ namespace Mitevex.Droid
             public const int CellSideTwoFourtySide = 0x7f0c0023;
             public const int CffEmptyView = 0x7f0c0024;
             public const int CFFieldBoundary = 0x7f0c0025;
+            public const int CFFieldEdit = 0x7f0c01e7;
             public const int checked_text_list_item = 0x7f0c0026;
             public const int checklist_item = 0x7f0c0027;
             public const int checklist_item_date = 0x7f0c0028;
             public const int checklist_item_pesticide = 0x7f0c0029;
             public const int ClientList = 0x7f0c01c8;
             public const int ClientListGroup = 0x7f0c01c9;
+            public const int CommodityEdit = 0x7f0c01e8;
             public const int CommodityItem = 0x7f0c002a;
             public const int CommodityList = 0x7f0c01e2;
             public const int ContactDetail = 0x7f0c01df;
@@ -3330,6 +3381,7 @@ namespace Mitevex.Droid
             public const int context_menu_header = 0x7f0c002f;
             public const int ContractDetailLayout = 0x7f0c0030;
             public const int ContractEdit = 0x7f0c0031;
+            public const int ContractSummaryList = 0x7f0c01e5;
             public const int crm_add_comment_list_item = 0x7f0c0032;
             public const int crm_asigned_action_list_item = 0x7f0c0033;
             public const int crm_comment_list_item = 0x7f0c0034;
@@ -3378,7 +3430,7 @@ namespace Mitevex.Droid
             public const int Dialog_Crop_Selector = 0x7f0c005e;
             public const int dialog_date_picker = 0x7f0c005f;
             public const int Dialog_FarmMaster_Add_CropYear = 0x7f0c0060;
-            public const int dialog_mgmt_list_item = 0x7f0c01e5;
+            public const int dialog_mgmt_list_item = 0x7f0c01ea;
             public const int dialog_mydate_time = 0x7f0c0061;
             public const int dialog_new_material_units = 0x7f0c0062;
             public const int Dialog_Search_Filter_Buttons_Adapter = 0x7f0c0063;
@@ -3406,6 +3458,7 @@ namespace Mitevex.Droid
             public const int edit_gridid = 0x7f0c0075;
             public const int EmployeeScreen = 0x7f0c01c0;
             public const int equipment_data_item = 0x7f0c0076;
+            public const int EquipmentSessionFilter = 0x7f0c01e9;
             public const int EquipmentSummaryList = 0x7f0c01ca;
             public const int ErrorLogListActivity = 0x7f0c0077;
             public const int evaluation_list_child_item = 0x7f0c0078;
@@ -3431,9 +3484,9 @@ namespace Mitevex.Droid
             public const int FertilizerDetailScrollView = 0x7f0c008a;
             public const int field_coverage_thumbnail_item = 0x7f0c008b;
             public const int field_group_header = 0x7f0c008c;
-            public const int field_guidance_lines_group = 0x7f0c01e6;
-            public const int field_guidance_lines_item = 0x7f0c01e7;
-            public const int field_guidance_lines_list_item = 0x7f0c01e8;
+            public const int field_guidance_lines_group = 0x7f0c01eb;
+            public const int field_guidance_lines_item = 0x7f0c01ec;
+            public const int field_guidance_lines_list_item = 0x7f0c01ed;
             public const int field_imagery_thumbnail_item = 0x7f0c008d;
             public const int field_item = 0x7f0c008e;
             public const int field_layers_tab_new = 0x7f0c008f;
@@ -3485,9 +3538,9 @@ namespace Mitevex.Droid
             public const int fieldTaskFragment = 0x7f0c00b3;
             public const int fieldweather_item = 0x7f0c00b4;
             public const int FieldWeedListView = 0x7f0c00b5;
-            public const int filter_child_row = 0x7f0c01ea;
+            public const int filter_child_row = 0x7f0c01ee;
             public const int filter_detail = 0x7f0c00b6;
-            public const int filter_group_row = 0x7f0c01eb;
+            public const int filter_group_row = 0x7f0c01ef;
             public const int filter_list_cell = 0x7f0c00b7;
             public const int filterlistitem = 0x7f0c00b8;
             public const int FormDynamicChildView = 0x7f0c00b9;
@@ -3571,6 +3624,7 @@ namespace Mitevex.Droid
             public const int material_item_layout = 0x7f0c0101;
             public const int MechanizationExpenseRow = 0x7f0c0102;
             public const int mitevex_activity_time_track_note = 0x7f0c0103;
+            public const int move_grid_point_activity = 0x7f0c01e7;
             public const int MoveGridPoint = 0x7f0c0104;
             public const int MultipleChoiceDialogListSubTitle = 0x7f0c0105;
             public const int MultiSessionWOReportColumn = 0x7f0c0106;
@@ -3600,6 +3654,7 @@ namespace Mitevex.Droid
             public const int plant_survey_observation_grid = 0x7f0c011c;
             public const int PlantDataDatePicker = 0x7f0c011d;
             public const int PlantDropDown = 0x7f0c011e;
+            public const int potato_storage_edit = 0x7f0c01e7;
             public const int potato_storage_map_layout = 0x7f0c011f;
             public const int product_recommendation_copy = 0x7f0c0120;
             public const int QrCodeItemControl = 0x7f0c0121;
@@ -3629,6 +3684,7 @@ namespace Mitevex.Droid
             public const int sm_chip_item = 0x7f0c0139;
             public const int soil_analytic_group_View = 0x7f0c013a;
             public const int soil_analytic_item = 0x7f0c013b;
+            public const int SoilSamplingDepth = 0x7f0c01e8;
             public const int SoilSamplingIdFormat = 0x7f0c013c;
             public const int SoilSamplingSettingsLayout = 0x7f0c013d;
             public const int spinner_dropdown_item = 0x7f0c013e;
@@ -3661,7 +3717,9 @@ namespace Mitevex.Droid
             public const int trackable_file_toast = 0x7f0c0156;
             public const int transaction_item_row = 0x7f0c0157;
             public const int ViewFieldZoneManagementDetails = 0x7f0c0158;
+            public const int vine_data_activity = 0x7f0c01e5;
             public const int vine_data_collection = 0x7f0c0159;
+            public const int vine_data_collection_item = 0x7f0c01e6;
             public const int vine_pick = 0x7f0c015a;
             public const int VineData_Map = 0x7f0c015b;
             public const int VineStatusHistoryViewItem = 0x7f0c015c;
@@ -3677,7 +3735,7 @@ namespace Mitevex.Droid
             public const int WorkOrderSummaryItem = 0x7f0c01d9;
             public const int WorkOrerListOption = 0x7f0c0163;
             public const int yield_mapmarker = 0x7f0c0164;
-            public const int zone_details_item = 0x7f0c01e9;
+            public const int zone_details_item = 0x7f0c01f0;
         }
         public partial class Menu
         {
@@ -3776,6 +3834,8 @@ namespace Mitevex.Droid
             public const int tick_check_menu = 0x7f0d0054;
             public const int time_track_menu = 0x7f0d0055;
             public const int TimeTrackCategoryActions = 0x7f0d0056;
+            public const int vine_data_collection_menu = 0x7f0d0062;
+            public const int vine_data_map_menu = 0x7f0d0063;
             public const int vinestatushistorymenu = 0x7f0d0057;
             public const int work_order_list_menu = 0x7f0d0058;
             public const int WorkMenuLandscape = 0x7f0d0059;
@@ -4016,6 +4076,10 @@ namespace Mitevex.Droid
             public const int SaveDataMessage = 0x7f0e00d8;
             public const int SaveLineAsFieldPath = 0x7f0e00d9;
             public const int SavePolygonAsFieldPath = 0x7f0e00da;
+            public const int Screen_Title_Applicator = 0x7f0e0b3c;
+            public const int Screen_Title_Disease = 0x7f0e0b3d;
+            public const int Screen_Title_Insect = 0x7f0e0b3e;
+            public const int Screen_Title_Spray_Info = 0x7f0e0b3f;
             public const int SearchTitle = 0x7f0e00db;
             public const int Season = 0x7f0e00dc;
             public const int SeedOrderAlreadyUsed_crop_zone = 0x7f0e00dd;
@@ -4057,7 +4121,12 @@ namespace Mitevex.Droid
             public const int Unsaved_comments = 0x7f0e0101;
             public const int UserCopyingMessage = 0x7f0e0102;
             public const int VD_ClusterCount_PickMap = 0x7f0e0103;
+            public const int VD_Filter_Done = 0x7f0e0b2f;
             public const int VD_PickMode_SelectedStatus = 0x7f0e0104;
+            public const int VD_Status_DataMissing = 0x7f0e0b30;
+            public const int VD_Status_Missing = 0x7f0e0b31;
+            public const int VD_Status_NA = 0x7f0e0b32;
+            public const int VD_Status_Planted = 0x7f0e0b33;
             public const int VD_Title_TransactionCount = 0x7f0e0105;
             public const int VRFertilizerAccessMessage = 0x7f0e0106;
             public const int ValidationErrorTitle = 0x7f0e0107;
@@ -4087,6 +4156,7 @@ namespace Mitevex.Droid
             public const int WO_last7day = 0x7f0e011f;
             public const int Water = 0x7f0e0120;
             public const int Water_Application_Name_text = 0x7f0e0121;
+            public const int Weather_CustomTitle = 0x7f0e0b40;
             public const int WindSpeed = 0x7f0e0122;
             public const int WindUnitKnots = 0x7f0e0123;
             public const int WindUnitMiles = 0x7f0e0124;
@@ -4274,6 +4344,12 @@ namespace Mitevex.Droid
             public const int cant_filter_title = 0x7f0e01dd;
             public const int categoryExists = 0x7f0e01de;
             public const int cf_dialog_desc = 0x7f0e01df;
+            public const int cffEditArea = 0x7f0e0b3a;
+            public const int cffEditFsaNumber = 0x7f0e0b3b;
+            public const int cffEditLegalDescription = 0x7f0e0b3c;
+            public const int cffEditNameRequired = 0x7f0e0b3d;
+            public const int cffEditSaveChangesDescription = 0x7f0e0b3e;
+            public const int cffEditSaveChangesTitle = 0x7f0e0b3f;
             public const int cffboundary_toast_recording_completed = 0x7f0e01e0;
             public const int cffboundary_toast_recording_paused = 0x7f0e01e1;
             public const int cffboundary_toast_recording_started = 0x7f0e01e2;
@@ -4309,7 +4385,16 @@ namespace Mitevex.Droid
             public const int comments = 0x7f0e01fd;
             public const int commentsTitle = 0x7f0e01fe;
             public const int commodity = 0x7f0e01ff;
+            public const int commodityAreaBudgeted = 0x7f0e0b40;
+            public const int commodityBasis = 0x7f0e0b41;
+            public const int commodityDescription = 0x7f0e0b42;
+            public const int commodityDescriptionRequired = 0x7f0e0b43;
+            public const int commodityEdit = 0x7f0e0b44;
+            public const int commodityFutSymbol = 0x7f0e0b45;
             public const int commodityListTitle = 0x7f0e0b2c;
+            public const int commodityPriceBudgeted = 0x7f0e0b46;
+            public const int commoditySaleUnit = 0x7f0e0b47;
+            public const int commodityYieldBudgeted = 0x7f0e0b48;
             public const int common_generic_no_internet_connection_alert = 0x7f0e0200;
             public const int complete = 0x7f0e0201;
             public const int completed = 0x7f0e0202;
@@ -4336,6 +4421,7 @@ namespace Mitevex.Droid
             public const int contractList = 0x7f0e0215;
             public const int contractNumNotValid = 0x7f0e0216;
             public const int contractStatus = 0x7f0e0217;
+            public const int contractSummaryList = 0x7f0e0b2f;
             public const int contractType = 0x7f0e0218;
             public const int conversionErrorTitle = 0x7f0e0219;
             public const int conversionMustBeGreaterThanZero = 0x7f0e021a;
@@ -4404,6 +4490,7 @@ namespace Mitevex.Droid
             public const int damaged = 0x7f0e0256;
             public const int dataIncompleteDisclaimer = 0x7f0e0257;
             public const int datacolumn_costarea = 0x7f0e0258;
+            public const int date = 0x7f0e0b35;
             public const int dateEnd = 0x7f0e0259;
             public const int dateStart = 0x7f0e025a;
             public const int dateTimeTitle = 0x7f0e025b;
@@ -4492,6 +4579,8 @@ namespace Mitevex.Droid
             public const int enterTheDisplayPin = 0x7f0e02a7;
             public const int equipment = 0x7f0e02a8;
             public const int equipmentActivityTitle = 0x7f0e02a9;
+            public const int equipmentSessionFilter = 0x7f0e0b49;
+            public const int equipmentSessionFilterNoneSelected = 0x7f0e0b4a;
             public const int equipmentSummaryFilterCrop = 0x7f0e0b18;
             public const int equipmentSummaryFilterField = 0x7f0e0b19;
             public const int equipmentSummaryFilterVehicle = 0x7f0e0b1a;
@@ -4614,11 +4703,11 @@ namespace Mitevex.Droid
             public const int filter_current_no = 0x7f0e030f;
             public const int filter_current_yes = 0x7f0e0310;
             public const int filter_drying_floor_bins = 0x7f0e0311;
-            public const int filter_group_chemicals = 0x7f0e0b30;
-            public const int filter_group_equipment_groups = 0x7f0e0b31;
-            public const int filter_group_equipment_types = 0x7f0e0b32;
-            public const int filter_group_fertilizers = 0x7f0e0b33;
-            public const int filter_group_seeds = 0x7f0e0b34;
+            public const int filter_group_chemicals = 0x7f0e0b4b;
+            public const int filter_group_equipment_groups = 0x7f0e0b4c;
+            public const int filter_group_equipment_types = 0x7f0e0b4d;
+            public const int filter_group_fertilizers = 0x7f0e0b4e;
+            public const int filter_group_seeds = 0x7f0e0b4f;
             public const int filter_verified_equipment_all = 0x7f0e0312;
             public const int filter_verified_equipment_no = 0x7f0e0313;
             public const int filter_verified_equipment_yes = 0x7f0e0314;
@@ -4751,6 +4840,7 @@ namespace Mitevex.Droid
             public const int invalidCropYear = 0x7f0e0388;
             public const int invalidData = 0x7f0e0389;
             public const int invalidDateRange = 0x7f0e038a;
+            public const int invalidSamplingDepth = 0x7f0e0b3a;
             public const int invalid_login_credentials = 0x7f0e038b;
             public const int invalid_lot_transaction = 0x7f0e038c;
             public const int invoiceNumber = 0x7f0e038d;
@@ -4902,6 +4992,7 @@ namespace Mitevex.Droid
             public const int modifypathname = 0x7f0e041e;
             public const int modifyzonename = 0x7f0e041f;
             public const int more = 0x7f0e0420;
+            public const int moveGridPoint = 0x7f0e0b3b;
             public const int move_path = 0x7f0e0421;
             public const int mph = 0x7f0e0422;
             public const int msgNameRequired = 0x7f0e0423;
@@ -4935,6 +5026,7 @@ namespace Mitevex.Droid
             public const int noCameraApp = 0x7f0e043d;
             public const int noCaps = 0x7f0e043e;
             public const int noCommoditiesForThisYear = 0x7f0e043f;
+            public const int noContractsIn = 0x7f0e0b30;
             public const int noCrop = 0x7f0e0440;
             public const int noCropInCrop = 0x7f0e0441;
             public const int noFarmListMessage = 0x7f0e0aff;
@@ -4954,7 +5046,7 @@ namespace Mitevex.Droid
             public const int no_boundary_msg_crop_zone = 0x7f0e044e;
             public const int no_conversion = 0x7f0e044f;
             public const int no_email_client = 0x7f0e0450;
-            public const int no_guidance_lines = 0x7f0e0b2f;
+            public const int no_guidance_lines = 0x7f0e0b50;
             public const int no_internet_connection = 0x7f0e0451;
             public const int no_product_selected = 0x7f0e0452;
             public const int no_text = 0x7f0e0453;
@@ -5047,6 +5139,10 @@ namespace Mitevex.Droid
             public const int pleasewait = 0x7f0e04aa;
             public const int point_outside_grid = 0x7f0e04ab;
             public const int pointsInWrongDirection = 0x7f0e04ac;
+            public const int potatoStorageEditTitle = 0x7f0e0b36;
+            public const int potatoStorageNewTitle = 0x7f0e0b37;
+            public const int potatoStorageNotes = 0x7f0e0b38;
+            public const int potatoStorageNumber = 0x7f0e0b39;
             public const int potato_vine_length_units = 0x7f0e04ad;
             public const int potato_vine_length_units_ha = 0x7f0e04ae;
             public const int precip_source = 0x7f0e04af;
@@ -5127,6 +5223,9 @@ namespace Mitevex.Droid
             public const int retry = 0x7f0e04f8;
             public const int row = 0x7f0e04f9;
             public const int sampleLocationId = 0x7f0e04fa;
+            public const int samplingDepthFrom = 0x7f0e0b3c;
+            public const int samplingDepthTo = 0x7f0e0b3d;
+            public const int samplingDepths = 0x7f0e0b3e;
             public const int save = 0x7f0e04fb;
             public const int saveButtonTitle = 0x7f0e04fc;
             public const int saveChanges = 0x7f0e04fd;
@@ -5343,6 +5442,7 @@ namespace Mitevex.Droid
             public const int tile_seeding = 0x7f0e0b13;
             public const int tile_soil_sampling = 0x7f0e0b14;
             public const int timeEnd = 0x7f0e05c3;
+            public const int timeSheetEditTitle = 0x7f0e0b3a;
             public const int timeSheetListTitle = 0x7f0e0b2d;
             public const int timeStart = 0x7f0e05c4;
             public const int timeTracker = 0x7f0e05c5;
@@ -5371,6 +5471,7 @@ namespace Mitevex.Droid
             public const int transactionName_destroyed = 0x7f0e05dc;
             public const int transactions = 0x7f0e05dd;
             public const int ttim_delete_time_note_save = 0x7f0e05de;
+            public const int ttim_delete_time_sheet_entry = 0x7f0e0b3b;
             public const int ttim_toast_msg_invalid_total_hours = 0x7f0e05df;
             public const int txtCrop = 0x7f0e05e0;
             public const int txtMDL_TILLAGE = 0x7f0e05e1;
@@ -5428,6 +5529,7 @@ namespace Mitevex.Droid
             public const int verifyPlant = 0x7f0e0614;
             public const int verify_name_password = 0x7f0e0615;
             public const int view = 0x7f0e0616;
+            public const int vineDataTitle = 0x7f0e0b34;
             public const int vineNoOption = 0x7f0e0617;
             public const int vineOptions = 0x7f0e0618;
             public const int vineStatusHistory = 0x7f0e0619;

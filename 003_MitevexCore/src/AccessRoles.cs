@@ -45,14 +45,16 @@ namespace Mitevex.Core
         None = 0, View = 1, Edit = 2,
         AccountResourceDenied = None, Disabled = None, ReadOnly = View, ReadWrite = Edit,
         NoAccess = None, no_access = None, ReadWriteAccess = Edit, Unlocked = Edit,
-        Write = Edit, Editable = Edit, Normal = Edit, EndUser = Edit, readwrite = Edit, ReadAndWrite = Edit, Manage = Edit, FullAccess = Edit, ADMERA = Edit
+        Full = Edit, Write = Edit,
+        FullAccess = Edit, Update = Edit, Editable = Edit, Normal = Edit, EndUser = Edit, readwrite = Edit, ReadAndWrite = Edit, Manage = Edit, ADMERA = Edit
     }
 
     public enum CFFType
     {
         Cient = 1,
         Farm = 2,
-        Field = 3
+        Field = 3,
+        Clients = Cient, Farms = Farm, Fields = Field
     }
 
     public enum ApplicationType

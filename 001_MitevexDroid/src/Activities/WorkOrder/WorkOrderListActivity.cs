@@ -1941,7 +1941,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
         public override void VerifyAccessType()
         {
             authorizationManager = new AuthorizationManager();
-            accessType = authorizationManager.CheckAccountAndResourceAccess((int)ResourceNames.WorkOrders, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
+            accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.WorkOrder, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
             if (accessType != AccessType.Write)
             {
                 ActivityHelper.SetViewForReadOnly(FindViewById<LinearLayout>(Resource.Id.mainWorkOrderList));
@@ -1964,13 +1964,13 @@ namespace Mitevex.Droid.Activities.WorkOrder
             if (blah.Message.Contains("Success"))
             {
                 Android.Util.Log.Debug("AgridataMobile", "DownloadComplete.");
-                avp = false;
+                _syncing = false;
                 var localSynchronizer = new Mitevex.Sync.CloudSynchronizer(Mitevex.Core.DataModel.Database.Instance, ViewModelBag.DefaultSyncConfiguration, Convert.ToDecimal(ViewModelBag.Latitude), Convert.ToDecimal(ViewModelBag.Longitude));
                 UploadFiles();
             }
             else if (blah.Message.Contains("Failed"))
             {
-                avp = false;
+                _syncing = false;
             }
         }
 
