@@ -893,6 +893,7 @@ namespace Mitevex.Droid
             public const int cbViewDetails = 0x7f091067;
             public const int cbWorkOrderSummaryField = 0x7f0913ff;
             public const int cbZone = 0x7f090cea;
+            public const int cbZoneSelected = 0x7f091444;
             public const int cb_Done_All_Options = 0x7f090a5c;
             public const int cb_In_Progress_All_Option = 0x7f090a5b;
             public const int cb_displayPermissions = 0x7f090ba6;
@@ -2843,6 +2844,7 @@ namespace Mitevex.Droid
             public const int txtFieldInfo = 0x7f090c44;
             public const int txtFieldName = 0x7f090c43;
             public const int txtFileLink = 0x7f090cfe;
+            public const int txtFilterGroupTitle = 0x7f091445;
             public const int txtFilterName = 0x7f09101b;
             public const int txtFirstDescription = 0x7f090ff6;
             public const int txtFirstName = 0x7f090e4e;
@@ -2868,6 +2870,8 @@ namespace Mitevex.Droid
             public const int txtGroupHeaderMonth = 0x7f0912a6;
             public const int txtGroupTotal = 0x7f09001b;
             public const int txtGrowerName = 0x7f090bfa;
+            public const int txtGuidanceLineName = 0x7f091446;
+            public const int txtGuidanceLineType = 0x7f091447;
             public const int txtGuidanceLinesCount = 0x7f091001;
             public const int txtHarvestedProduction = 0x7f090a13;
             public const int txtHarvester = 0x7f090b3c;
@@ -3176,7 +3180,9 @@ namespace Mitevex.Droid
             public const int txtYellow = 0x7f090f55;
             public const int txtYield = 0x7f090b7f;
             public const int txtZone = 0x7f090d76;
+            public const int txtZoneArea = 0x7f091448;
             public const int txtZoneCode = 0x7f090ece;
+            public const int txtZoneName = 0x7f091449;
             public const int txt_1 = 0x7f090a9f;
             public const int txt_2 = 0x7f090aa0;
             public const int txt_ContactName = 0x7f090b93;
@@ -3303,6 +3309,7 @@ namespace Mitevex.Droid
             public const int vpScreenPager = 0x7f090a56;
             public const int vpYear = 0x7f090f92;
             public const int vwBottomUnderline = 0x7f090d65;
+            public const int vwZoneFill = 0x7f09144a;
             public const int wd_qc_box = 0x7f090ad7;
             public const int weatherDataLayout = 0x7f091314;
             public const int weatherPopPercentage = 0x7f091011;
@@ -3429,6 +3436,7 @@ namespace Mitevex.Droid
             public const int Dialog_Crop_Selector = 0x7f0c005e;
             public const int dialog_date_picker = 0x7f0c005f;
             public const int Dialog_FarmMaster_Add_CropYear = 0x7f0c0060;
+            public const int dialog_mgmt_list_item = 0x7f0c01ea;
             public const int dialog_mydate_time = 0x7f0c0061;
             public const int dialog_new_material_units = 0x7f0c0062;
             public const int Dialog_Search_Filter_Buttons_Adapter = 0x7f0c0063;
@@ -3483,6 +3491,9 @@ namespace Mitevex.Droid
             public const int FertilizerDetailScrollView = 0x7f0c008a;
             public const int field_coverage_thumbnail_item = 0x7f0c008b;
             public const int field_group_header = 0x7f0c008c;
+            public const int field_guidance_lines_group = 0x7f0c01eb;
+            public const int field_guidance_lines_item = 0x7f0c01ec;
+            public const int field_guidance_lines_list_item = 0x7f0c01ed;
             public const int field_imagery_thumbnail_item = 0x7f0c008d;
             public const int field_item = 0x7f0c008e;
             public const int field_layers_tab_new = 0x7f0c008f;
@@ -3534,7 +3545,9 @@ namespace Mitevex.Droid
             public const int fieldTaskFragment = 0x7f0c00b3;
             public const int fieldweather_item = 0x7f0c00b4;
             public const int FieldWeedListView = 0x7f0c00b5;
+            public const int filter_child_row = 0x7f0c01ee;
             public const int filter_detail = 0x7f0c00b6;
+            public const int filter_group_row = 0x7f0c01ef;
             public const int filter_list_cell = 0x7f0c00b7;
             public const int filterlistitem = 0x7f0c00b8;
             public const int FormDynamicChildView = 0x7f0c00b9;
@@ -3731,6 +3744,7 @@ namespace Mitevex.Droid
             public const int WorkOrderSummaryItem = 0x7f0c01d9;
             public const int WorkOrerListOption = 0x7f0c0163;
             public const int yield_mapmarker = 0x7f0c0164;
+            public const int zone_details_item = 0x7f0c01f0;
         }
         public partial class Menu
         {
@@ -4731,6 +4745,11 @@ namespace Mitevex.Droid
             public const int filter_current_no = 0x7f0e030f;
             public const int filter_current_yes = 0x7f0e0310;
             public const int filter_drying_floor_bins = 0x7f0e0311;
+            public const int filter_group_chemicals = 0x7f0e0b4b;
+            public const int filter_group_equipment_groups = 0x7f0e0b4c;
+            public const int filter_group_equipment_types = 0x7f0e0b4d;
+            public const int filter_group_fertilizers = 0x7f0e0b4e;
+            public const int filter_group_seeds = 0x7f0e0b4f;
             public const int filter_verified_equipment_all = 0x7f0e0312;
             public const int filter_verified_equipment_no = 0x7f0e0313;
             public const int filter_verified_equipment_yes = 0x7f0e0314;
@@ -5085,6 +5104,7 @@ namespace Mitevex.Droid
             public const int no_boundary_msg_crop_zone = 0x7f0e044e;
             public const int no_conversion = 0x7f0e044f;
             public const int no_email_client = 0x7f0e0450;
+            public const int no_guidance_lines = 0x7f0e0b50;
             public const int no_internet_connection = 0x7f0e0451;
             public const int no_product_selected = 0x7f0e0452;
             public const int no_text = 0x7f0e0453;
