@@ -1444,9 +1444,9 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     if (ViewModelBag.selectedWorkOrderType.Count == 1)
                     {
                         if (string.Equals(ViewModelBag.selectedWorkOrderType[0], normalWO))
-                            disPlayOrNormalWOFilter = DisplayOrNormalWOFilter.NormalWO;
+                            disPlayOrNormalWOFilter = DisplayOrNormalWOFilter.Standard;
                         else
-                            disPlayOrNormalWOFilter = DisplayOrNormalWOFilter.DisplayWO;
+                            disPlayOrNormalWOFilter = DisplayOrNormalWOFilter.Brimeto;
                     }
                 }
                 return disPlayOrNormalWOFilter;
@@ -1514,9 +1514,9 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     if (ViewModelBag.selectedWorkOrderType.Count == 1)
                     {
                         if (string.Equals(ViewModelBag.selectedWorkOrderType[0], normalWO))
-                            yes = DisplayOrNormalWOFilter.NormalWO;
+                            yes = DisplayOrNormalWOFilter.Standard;
                         else
-                            yes = DisplayOrNormalWOFilter.DisplayWO;
+                            yes = DisplayOrNormalWOFilter.Brimeto;
                     }
                 }
                 if (ViewModelBag.IsAllYearWOsSelected == true)
@@ -1559,9 +1559,9 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     if (ViewModelBag.selectedWorkOrderType.Count == 1)
                     {
                         if (string.Equals(ViewModelBag.selectedWorkOrderType[0], normalWO))
-                            yes = DisplayOrNormalWOFilter.NormalWO;
+                            yes = DisplayOrNormalWOFilter.Standard;
                         else
-                            yes = DisplayOrNormalWOFilter.DisplayWO;
+                            yes = DisplayOrNormalWOFilter.Brimeto;
                     }
                 }
                 // The Done list always queries the current crop year and ignores
@@ -1867,7 +1867,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
 
                     newwo.TskType = "A";
                     newwo.SetMaterialsType("A");
-                    newwo.StsId = (int)WorkOrderCompletionStatus.Completed;
+                    newwo.StsId = WorkOrderStatus.Completed;
                     newwo.DisplayArea = workOrder.DisplayArea;
                     // A completion is recorded as an instant, with start equal to end at the
                     // chosen time. Durations for assets and operators are derived right after
@@ -1877,7 +1877,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     newwo.Update();
                     updatedSessions.Add(newwo);
 
-                    workOrder.StsId = (int)WorkOrderCompletionStatus.Completed;
+                    workOrder.StsId = WorkOrderStatus.Completed;
                     workOrder.UpdateSessionAndSessionTaskOnly();
                     ViewModelBag.CropYear = CurrentCropYear;
                 }
