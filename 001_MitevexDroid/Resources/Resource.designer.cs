@@ -673,12 +673,14 @@ namespace Mitevex.Droid
             public const int action_Tick = 0x7f0913b1;
             public const int action_accept = 0x7f091336;
             public const int action_add = 0x7f09132c;
+            public const int action_addTargetPoint = 0x7f091439;
             public const int action_addZoneTargetPoint = 0x7f090000;
             public const int action_add_edit = 0x7f09133a;
             public const int action_add_work_order = 0x7f0913b9;
             public const int action_attach_document = 0x7f09138c;
             public const int action_back = 0x7f09132f;
             public const int action_delete = 0x7f09132d;
+            public const int action_deletePoint = 0x7f09143a;
             public const int action_delete_observation = 0x7f090065;
             public const int action_documents = 0x7f09133d;
             public const int action_done = 0x7f091374;
@@ -692,6 +694,7 @@ namespace Mitevex.Droid
             public const int action_history = 0x7f091387;
             public const int action_items = 0x7f091389;
             public const int action_location = 0x7f09133c;
+            public const int action_movePoint = 0x7f09143b;
             public const int action_multiple_select_question_add = 0x7f090002;
             public const int action_new = 0x7f091341;
             public const int action_ok = 0x7f0913bb;
@@ -890,6 +893,7 @@ namespace Mitevex.Droid
             public const int cbViewDetails = 0x7f091067;
             public const int cbWorkOrderSummaryField = 0x7f0913ff;
             public const int cbZone = 0x7f090cea;
+            public const int cbZoneSelected = 0x7f091444;
             public const int cb_Done_All_Options = 0x7f090a5c;
             public const int cb_In_Progress_All_Option = 0x7f090a5b;
             public const int cb_displayPermissions = 0x7f090ba6;
@@ -1035,6 +1039,7 @@ namespace Mitevex.Droid
             public const int editMoistureBy = 0x7f090ce4;
             public const int editSoilTemp = 0x7f090ce3;
             public const int editTextTargetId = 0x7f090d0a;
+            public const int edit_grid_point_map = 0x7f09143c;
             public const int edit_map_container = 0x7f090d09;
             public const int edit_menu_options_menu_add = 0x7f09134e;
             public const int edit_menu_options_menu_save = 0x7f09134f;
@@ -1133,6 +1138,7 @@ namespace Mitevex.Droid
             public const int etNumBeds = 0x7f090b40;
             public const int etNumPallets = 0x7f090b41;
             public const int etNumTotes = 0x7f090b3f;
+            public const int etNumber = 0x7f091438;
             public const int etPickName = 0x7f090b34;
             public const int etPrice = 0x7f090bdf;
             public const int etPriceComments = 0x7f090be6;
@@ -1274,6 +1280,7 @@ namespace Mitevex.Droid
             public const int gridSetupDescription = 0x7f090a24;
             public const int gridSetupHeading = 0x7f090a23;
             public const int gridSetupPager = 0x7f090a21;
+            public const int grid_attribute_map = 0x7f09143d;
             public const int grid_container = 0x7f091254;
             public const int grid_size = 0x7f091255;
             public const int gridview = 0x7f0912d1;
@@ -2837,6 +2844,7 @@ namespace Mitevex.Droid
             public const int txtFieldInfo = 0x7f090c44;
             public const int txtFieldName = 0x7f090c43;
             public const int txtFileLink = 0x7f090cfe;
+            public const int txtFilterGroupTitle = 0x7f091445;
             public const int txtFilterName = 0x7f09101b;
             public const int txtFirstDescription = 0x7f090ff6;
             public const int txtFirstName = 0x7f090e4e;
@@ -2862,6 +2870,8 @@ namespace Mitevex.Droid
             public const int txtGroupHeaderMonth = 0x7f0912a6;
             public const int txtGroupTotal = 0x7f09001b;
             public const int txtGrowerName = 0x7f090bfa;
+            public const int txtGuidanceLineName = 0x7f091446;
+            public const int txtGuidanceLineType = 0x7f091447;
             public const int txtGuidanceLinesCount = 0x7f091001;
             public const int txtHarvestedProduction = 0x7f090a13;
             public const int txtHarvester = 0x7f090b3c;
@@ -3170,7 +3180,9 @@ namespace Mitevex.Droid
             public const int txtYellow = 0x7f090f55;
             public const int txtYield = 0x7f090b7f;
             public const int txtZone = 0x7f090d76;
+            public const int txtZoneArea = 0x7f091448;
             public const int txtZoneCode = 0x7f090ece;
+            public const int txtZoneName = 0x7f091449;
             public const int txt_1 = 0x7f090a9f;
             public const int txt_2 = 0x7f090aa0;
             public const int txt_ContactName = 0x7f090b93;
@@ -3297,6 +3309,7 @@ namespace Mitevex.Droid
             public const int vpScreenPager = 0x7f090a56;
             public const int vpYear = 0x7f090f92;
             public const int vwBottomUnderline = 0x7f090d65;
+            public const int vwZoneFill = 0x7f09144a;
             public const int wd_qc_box = 0x7f090ad7;
             public const int weatherDataLayout = 0x7f091314;
             public const int weatherPopPercentage = 0x7f091011;
@@ -3423,6 +3436,7 @@ namespace Mitevex.Droid
             public const int Dialog_Crop_Selector = 0x7f0c005e;
             public const int dialog_date_picker = 0x7f0c005f;
             public const int Dialog_FarmMaster_Add_CropYear = 0x7f0c0060;
+            public const int dialog_mgmt_list_item = 0x7f0c01ea;
             public const int dialog_mydate_time = 0x7f0c0061;
             public const int dialog_new_material_units = 0x7f0c0062;
             public const int Dialog_Search_Filter_Buttons_Adapter = 0x7f0c0063;
@@ -3447,6 +3461,7 @@ namespace Mitevex.Droid
             public const int Display_TimeSheetTrackDetailPage = 0x7f0c0072;
             public const int DocumentListItem = 0x7f0c0073;
             public const int edit_grid = 0x7f0c0074;
+            public const int edit_grid_point = 0x7f0c01ea;
             public const int edit_gridid = 0x7f0c0075;
             public const int EmployeeScreen = 0x7f0c01c0;
             public const int equipment_data_item = 0x7f0c0076;
@@ -3476,6 +3491,9 @@ namespace Mitevex.Droid
             public const int FertilizerDetailScrollView = 0x7f0c008a;
             public const int field_coverage_thumbnail_item = 0x7f0c008b;
             public const int field_group_header = 0x7f0c008c;
+            public const int field_guidance_lines_group = 0x7f0c01eb;
+            public const int field_guidance_lines_item = 0x7f0c01ec;
+            public const int field_guidance_lines_list_item = 0x7f0c01ed;
             public const int field_imagery_thumbnail_item = 0x7f0c008d;
             public const int field_item = 0x7f0c008e;
             public const int field_layers_tab_new = 0x7f0c008f;
@@ -3527,7 +3545,9 @@ namespace Mitevex.Droid
             public const int fieldTaskFragment = 0x7f0c00b3;
             public const int fieldweather_item = 0x7f0c00b4;
             public const int FieldWeedListView = 0x7f0c00b5;
+            public const int filter_child_row = 0x7f0c01ee;
             public const int filter_detail = 0x7f0c00b6;
+            public const int filter_group_row = 0x7f0c01ef;
             public const int filter_list_cell = 0x7f0c00b7;
             public const int filterlistitem = 0x7f0c00b8;
             public const int FormDynamicChildView = 0x7f0c00b9;
@@ -3561,6 +3581,7 @@ namespace Mitevex.Droid
             public const int GenericSimpleSingleText = 0x7f0c00d1;
             public const int GenericSimpleSingleTextWithAddress = 0x7f0c00d2;
             public const int GenericSimpleSingleTextWithSubtext = 0x7f0c00d3;
+            public const int grid_attribute = 0x7f0c01eb;
             public const int GridItem = 0x7f0c00d4;
             public const int GridItemCropInputSummaryYear = 0x7f0c00d5;
             public const int GridItemSortMenu = 0x7f0c00d6;
@@ -3626,6 +3647,7 @@ namespace Mitevex.Droid
             public const int NotificationDetail = 0x7f0c010e;
             public const int NotificationListLayout = 0x7f0c010f;
             public const int NotificationsList = 0x7f0c0110;
+            public const int NumberWithUnitController = 0x7f0c01e9;
             public const int OldFarmMasterSortActivity = 0x7f0c0111;
             public const int OrganizationList = 0x7f0c01c4;
             public const int other_expense_category_detail = 0x7f0c0112;
@@ -3722,6 +3744,7 @@ namespace Mitevex.Droid
             public const int WorkOrderSummaryItem = 0x7f0c01d9;
             public const int WorkOrerListOption = 0x7f0c0163;
             public const int yield_mapmarker = 0x7f0c0164;
+            public const int zone_details_item = 0x7f0c01f0;
         }
         public partial class Menu
         {
@@ -3752,6 +3775,7 @@ namespace Mitevex.Droid
             public const int details_screen = 0x7f0d0016;
             public const int diseaselist_landscape_menu = 0x7f0d0017;
             public const int diseaselist_menu = 0x7f0d0018;
+            public const int edit_grid_point_menu = 0x7f0d0064;
             public const int EditDeleteMenu = 0x7f0d0019;
             public const int editgrid = 0x7f0d001a;
             public const int EquiActivityDetail_Menu = 0x7f0d001b;
@@ -3782,6 +3806,7 @@ namespace Mitevex.Droid
             public const int form_save = 0x7f0d0030;
             public const int General_Menu_Save = 0x7f0d0031;
             public const int generate_report_edit = 0x7f0d0032;
+            public const int grid_attribute_menu = 0x7f0d0065;
             public const int imagebuttons_menu = 0x7f0d0033;
             public const int InfoActions = 0x7f0d0034;
             public const int list = 0x7f0d0035;
@@ -4185,6 +4210,7 @@ namespace Mitevex.Droid
             public const int addPathName = 0x7f0e0143;
             public const int addPhoto = 0x7f0e0144;
             public const int addPoint = 0x7f0e0145;
+            public const int addTargetPoint = 0x7f0e0b47;
             public const int addTargetPoints = 0x7f0e0146;
             public const int add_field = 0x7f0e0147;
             public const int add_multi_session = 0x7f0e0148;
@@ -4514,6 +4540,7 @@ namespace Mitevex.Droid
             public const int deleteCropActivityAlert = 0x7f0e0269;
             public const int deleteCurrentSession = 0x7f0e026a;
             public const int deleteFieldLocationRecord = 0x7f0e026b;
+            public const int deleteGridPoint = 0x7f0e0b48;
             public const int deleteLocalRecord = 0x7f0e026c;
             public const int deleteManureSpreadingText = 0x7f0e026d;
             public const int deleteRecord = 0x7f0e026e;
@@ -4615,6 +4642,10 @@ namespace Mitevex.Droid
             public const int error_text_otherexpensetype = 0x7f0e02c1;
             public const int errors = 0x7f0e02c2;
             public const int eventSavedUploadTitle = 0x7f0e02c3;
+            public const int event_textCombinationVineRowAndNumberExistError = 0x7f0e0b40;
+            public const int event_textCombinationVineRowAndNumberExistErrorForVines = 0x7f0e0b41;
+            public const int event_textPlantLocationNotObtained = 0x7f0e0b42;
+            public const int event_textUpdateSelectedPlantLocation = 0x7f0e0b43;
             public const int exit_without_saving_data_text = 0x7f0e02c4;
             public const int external_receiver = 0x7f0e02c5;
             public const int factorWarning = 0x7f0e02c6;
@@ -4714,6 +4745,11 @@ namespace Mitevex.Droid
             public const int filter_current_no = 0x7f0e030f;
             public const int filter_current_yes = 0x7f0e0310;
             public const int filter_drying_floor_bins = 0x7f0e0311;
+            public const int filter_group_chemicals = 0x7f0e0b4b;
+            public const int filter_group_equipment_groups = 0x7f0e0b4c;
+            public const int filter_group_equipment_types = 0x7f0e0b4d;
+            public const int filter_group_fertilizers = 0x7f0e0b4e;
+            public const int filter_group_seeds = 0x7f0e0b4f;
             public const int filter_verified_equipment_all = 0x7f0e0312;
             public const int filter_verified_equipment_no = 0x7f0e0313;
             public const int filter_verified_equipment_yes = 0x7f0e0314;
@@ -4990,8 +5026,11 @@ namespace Mitevex.Droid
             public const int menu_soil = 0x7f0e040c;
             public const int message = 0x7f0e040d;
             public const int message_apply_work_order_to_all = 0x7f0e040e;
+            public const int message_buttonNo = 0x7f0e0b44;
+            public const int message_buttonYes = 0x7f0e0b45;
             public const int message_customer_form_error = 0x7f0e040f;
             public const int message_delete_unsaved_time_track_note = 0x7f0e0410;
+            public const int message_popupDoYouWantToSaveChanges = 0x7f0e0b46;
             public const int message_syncing_notification_message = 0x7f0e0411;
             public const int messagesUpdateBySyncing = 0x7f0e0412;
             public const int metric = 0x7f0e0413;
@@ -5065,6 +5104,7 @@ namespace Mitevex.Droid
             public const int no_boundary_msg_crop_zone = 0x7f0e044e;
             public const int no_conversion = 0x7f0e044f;
             public const int no_email_client = 0x7f0e0450;
+            public const int no_guidance_lines = 0x7f0e0b50;
             public const int no_internet_connection = 0x7f0e0451;
             public const int no_product_selected = 0x7f0e0452;
             public const int no_text = 0x7f0e0453;
@@ -5083,6 +5123,7 @@ namespace Mitevex.Droid
             public const int notifications = 0x7f0e0460;
             public const int nullCropError = 0x7f0e0461;
             public const int num_labels = 0x7f0e0462;
+            public const int numberOutOfRange = 0x7f0e0b3f;
             public const int off = 0x7f0e0463;
             public const int offlineMessage = 0x7f0e0464;
             public const int offset_distance_units = 0x7f0e0465;

@@ -1786,7 +1786,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
         {
             if (OperationWithoutMaterials)
             {
-                session.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask, WorkOrderMaterials.OtherExpenses);
+                session.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask, WorkOrderMaterials.Other);
             }
         }
         
@@ -1794,7 +1794,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
         {
             if (((FieldTaskActivity)Activity).tankmixAdded)
             {
-                session.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask, WorkOrderMaterials.TankMixes);
+                session.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask, WorkOrderMaterials.TankMix);
             }
         }
 
@@ -1883,7 +1883,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
             authorizationManager = new AuthorizationManager();
             if (!isViewLocked)
                 accessType = authorizationManager.CheckAccountAndResourceAccess(
-                (int)SectionEnum.Workorder,
+                AccessResources.WorkOrder,
                 ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId,
                 ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
             else
