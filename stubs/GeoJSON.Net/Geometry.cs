@@ -17,7 +17,8 @@ namespace GeoJSON.Net
         Polygon,
         MultiPolygon,
         Feature,
-        FeatureCollection
+        FeatureCollection,
+        GeometryCollection
     }
 }
 
@@ -147,5 +148,18 @@ namespace GeoJSON.Net.Geometry
         public GeoJSONObjectType Type { get { return GeoJSONObjectType.MultiPolygon; } }
 
         public ReadOnlyCollection<Polygon> Coordinates { get; private set; }
+    }
+
+    /// <summary>Several geometries of any kind held as one.</summary>
+    public class GeometryCollection : IGeometryObject
+    {
+        public GeometryCollection(IEnumerable<IGeometryObject> geometries)
+        {
+            Geometries = new ReadOnlyCollection<IGeometryObject>((geometries ?? throw new ArgumentNullException(nameof(geometries))).ToList());
+        }
+
+        public GeoJSONObjectType Type { get { return GeoJSONObjectType.GeometryCollection; } }
+
+        public ReadOnlyCollection<IGeometryObject> Geometries { get; private set; }
     }
 }

@@ -24,6 +24,14 @@ namespace GeoJSON.Net.Converters
                 return;
             }
             var geometry = (IGeometryObject)value;
+            if (geometry is GeometryCollection collection)
+            {
+                var items = new JArray();
+                foreach (var item in collection.Geometries)
+                    items.Add(JToken.FromObject(item, JsonSerializer.Create(new JsonSerializerSettings { Converters = { new GeometryConverter() } })));
+                new JObject { ["type"] = geometry.Type.ToString(), ["geometries"] = items }.WriteTo(writer);
+                return;
+            }
             var obj = new JObject
             {
                 ["type"] = geometry.Type.ToString(),
@@ -42,6 +50,11 @@ namespace GeoJSON.Net.Converters
             GeoJSONObjectType type;
             if (typeName == null || !Enum.TryParse(typeName, true, out type))
                 throw new JsonReaderException("Unknown GeoJSON geometry type: " + typeName);
+            if (type == GeoJSONObjectType.GeometryCollection)
+            {
+                var geometries = obj.GetValue("geometries", StringComparison.OrdinalIgnoreCase) as JArray ?? new JArray();
+                return new GeometryCollection(geometries.Select(g => (IGeometryObject)g.ToObject(typeof(IGeometryObject), serializer)));
+            }
             if (coordinates == null)
                 throw new JsonReaderException("The GeoJSON geometry has no coordinates.");
             switch (type)

@@ -5,6 +5,7 @@ namespace Mitevex.Core.Model
     /// </summary>
     public enum ReportPathDataType
     {
-        OldFeature, Feature, GeoJson
+        OldFeature, Feature, GeoJson,
+        FieldGroupPath, Points, TempOffline, Ndvi
     }
 }

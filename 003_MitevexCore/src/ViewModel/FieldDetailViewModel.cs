@@ -143,13 +143,18 @@ namespace Mitevex.Core.ViewModel
             }
         }
 
+        /// <summary>
+        /// The actual yield with its unit; a screen that has just recorded a harvest sets it.
+        /// </summary>
         public string HarvestYieldActual
         {
             get
             {
-                return ActualYield.HasValue ? ActualYield.Value.ToString("N") + " " + ActualYieldUOfMString : string.Empty;
+                return harvestYieldActual ?? (ActualYield.HasValue ? ActualYield.Value.ToString("N") + " " + ActualYieldUOfMString : string.Empty);
             }
+            set { harvestYieldActual = value; }
         }
+        private string harvestYieldActual;
 
         public int? FieldContractStatusId { get; set; }
 
@@ -651,6 +656,55 @@ namespace Mitevex.Core.ViewModel
                 return false;
             }
             return FieldAuditViewModel.HasApproval(Id, CropYear, ViewModelBag.AccountId, FrmId ?? ViewModelBag.FarmMasterId, ViewModelBag.AccountAccessName);
+        }
+    
+
+        /// <summary>
+        /// The field's benchmarks of its crop year, loaded by GetBenchmarks (null when it has none).
+        /// </summary>
+        public List<FieldBenchmarkLocationViewModel> FieldBenchmarks { get; set; }
+
+        public void GetBenchmarks()
+        {
+            FieldBenchmarks = FieldBenchmarkLocationViewModel.GetByFieldId(Id, CropYear);
+        }
+
+        /// <summary>
+        /// The latitudes of the locations (GetLocations) that have a GPS position, in order;
+        /// Longitudes holds the matching longitudes.
+        /// </summary>
+        public List<double> Latitudes
+        {
+            get { return LocationPositions().Select(x => x.Item1).ToList(); }
+        }
+
+        public List<double> Longitudes
+        {
+            get { return LocationPositions().Select(x => x.Item2).ToList(); }
+        }
+
+        /// <summary>
+        /// The field's product applications of its crop year, read on first use.
+        /// </summary>
+        public List<ProductApplicationDetailViewModel> ProductApps
+        {
+            get { return productApps ?? (productApps = ProductApplicationDetailViewModel.GetAllByFieldIdAndCropYear(Id, CropYear) ?? new List<ProductApplicationDetailViewModel>()); }
+            set { productApps = value; }
+        }
+        private List<ProductApplicationDetailViewModel> productApps;
+
+        private IEnumerable<Tuple<double, double>> LocationPositions()
+        {
+            foreach (var location in Locations ?? new List<FieldLocationViewModel>())
+            {
+                double lat, lon;
+                if (double.TryParse(location.GpsLat, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out lat) &&
+                    double.TryParse(location.GpsLong, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out lon) &&
+                    Math.Abs(lat) > double.Epsilon && Math.Abs(lon) > double.Epsilon)
+                {
+                    yield return Tuple.Create(lat, lon);
+                }
+            }
         }
     }
 }

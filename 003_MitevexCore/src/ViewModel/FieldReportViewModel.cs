@@ -68,7 +68,11 @@ namespace Mitevex.Core.ViewModel
 
         #region ISearchable
         public string DisplayValue1 { get { return Date.HasValue ? Date.Value.ToString("ddd, MMM. dd") : string.Empty; } }
-        public string DisplayValue2 { get { return Stage; } }
+        /// <summary>
+        /// The stage as shown: Stage unless a screen sets the stage's description.
+        /// </summary>
+        public string DisplayValue2 { get { return displayValue2 ?? Stage; } set { displayValue2 = value; } }
+        private string displayValue2;
         public string DisplayValue3 { get { return Comments; } }
         public DateTime? SearchDate { get { return Date; } }
         #endregion

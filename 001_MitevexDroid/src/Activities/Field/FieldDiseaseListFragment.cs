@@ -75,9 +75,9 @@ namespace Mitevex.Droid.Activities.Field
             fieldReport.Diseases = FieldReportDiseaseViewModel.GetAllByFieldReportId(fieldReport.Id);
             // A missing CmpId is passed as -1, and the intended crop is used when the field has no
             // actual crop.
-            all = DiseaseViewModel.GetAll(ViewModelBag.CurrentFarm.CmpId ?? -1, ViewModelBag.CurrentField.ActualCropId ?? ViewModelBag.CurrentField.IntendedCropId, ViewModelBag.CurrentFarm.HasRestrictedPestsAccess).ToList();
-            recent = DiseaseViewModel.GetRecent(2, true, true, true).ToList();
-            frequent = DiseaseViewModel.GetFrequent(2, true, true, true).ToList();
+            all = DiseaseViewModel.GetAll(ViewModelBag.CurrentFarm.CmpId ?? -1, ViewModelBag.CurrentField.ActualCropId ?? ViewModelBag.CurrentField.IntendedCropId, ViewModelBag.CurrentFarm.HasRestrictedPestsAccess).ToList<ISearchable>();
+            recent = DiseaseViewModel.GetRecent(2, true, true, true).ToList<ISearchable>();
+            frequent = DiseaseViewModel.GetFrequent(2, true, true, true).ToList<ISearchable>();
             // selectedDiseases holds identifications, so it is rebuilt whenever Diseases is
             // reloaded.
             selectedDiseases = fieldReport.Diseases.Select(x => x.Identification).ToList();

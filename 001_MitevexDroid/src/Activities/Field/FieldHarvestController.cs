@@ -131,7 +131,7 @@ namespace Mitevex.Droid.Activities.Field
             if (fieldHarvest.Units != null)
             {
                 this.selectedUnit = (int)fieldHarvest.Units;
-                var uom = YieldUnitsOfMeasure.GetById((int)selectedUnit);
+                var uom = YieldUnitsOfMeasure.GetById((int)selectedUnit, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(-1));
                 if (uom != null)
                 {
                     selectedUnitString = uom.yum_abbreviation;
@@ -490,7 +490,7 @@ namespace Mitevex.Droid.Activities.Field
                 fieldDetails.ActualYieldUOfM = fieldHarvest.Units;
                 // Builds the display text from the numeric yield and the unit abbreviation, for
                 // example "45.5 bu/ac".
-                fieldDetails.HarvestYieldActual = fieldDetails.ActualYield + " " + (YieldUnitsOfMeasure.GetById((int)fieldHarvest.Units)).yum_abbreviation;
+                fieldDetails.HarvestYieldActual = fieldDetails.ActualYield + " " + (YieldUnitsOfMeasure.GetById((int)fieldHarvest.Units, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(-1))).yum_abbreviation;
             }
 
             Database.Instance.OpenConnection();

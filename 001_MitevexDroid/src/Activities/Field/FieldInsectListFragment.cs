@@ -101,7 +101,7 @@ namespace Mitevex.Droid.Activities.Field
 
             // A missing company id is passed as -1. The actual crop is used when set; otherwise
             // the intended crop is used.
-            all = InsectViewModel.GetAll(ViewModelBag.CurrentFarm.CmpId ?? -1, ViewModelBag.CurrentField.ActualCropId ?? ViewModelBag.CurrentField.IntendedCropId, ViewModelBag.CurrentFarm.HasRestrictedPestsAccess).ToList();
+            all = InsectViewModel.GetAll(ViewModelBag.CurrentFarm.CmpId ?? -1, ViewModelBag.CurrentField.ActualCropId ?? ViewModelBag.CurrentField.IntendedCropId, ViewModelBag.CurrentFarm.HasRestrictedPestsAccess).ToList<ISearchable>();
             recent = InsectViewModel.GetRecent((int)EnumInsectType.ThreeWithFrequencice).ToList();
             frequent = InsectViewModel.GetFrequent((int)EnumInsectType.ThreeWithFrequencice).ToList();
 

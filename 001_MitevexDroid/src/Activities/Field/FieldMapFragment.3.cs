@@ -439,7 +439,7 @@ namespace Mitevex.Droid.Activities.Field
                 // With no marker selected, a new break-point marker is added at the typed
                 // coordinates.
                 Marker point
-                    = ActivityHelper.AddMarker(BitmapUtils.GetMapMarkerResourceId((long)PathType.BreakPoint),
+                    = ActivityHelper.AddMarker(BitmapUtils.GetMapMarkerResourceId((int)PathType.BreakPoint),
                             map, new LatLng(LatCoord, LongCoord), "", "");
                 point.SetAnchor(0.6f, 0.6f);
 
@@ -623,7 +623,7 @@ namespace Mitevex.Droid.Activities.Field
                 {
 
                     Marker point
-                        = ActivityHelper.AddMarker(BitmapUtils.GetMapMarkerResourceId((long)PathType.BreakPoint),
+                        = ActivityHelper.AddMarker(BitmapUtils.GetMapMarkerResourceId((int)PathType.BreakPoint),
                                 map, new LatLng(LatCoord, LongCoord), "", "");
                     point.SetAnchor(0.6f, 0.6f);
 
@@ -704,7 +704,7 @@ namespace Mitevex.Droid.Activities.Field
                     // the same length.
                     for (var i = 0; i < fieldDetail.Latitudes.Count; i++)
                     {
-                        ActivityHelper.AddMarker(BitmapUtils.GetMapMarkerResourceId((long)FlagType.Purple), map,
+                        ActivityHelper.AddMarker(BitmapUtils.GetMapMarkerResourceId((int)FlagType.Purple), map,
                             new LatLng(fieldDetail.Latitudes[i], fieldDetail.Longitudes[i]), "location", "");
                         polyLineBuilder
                         .Include(new LatLng(fieldDetail.Latitudes[i], fieldDetail.Longitudes[i]));
@@ -732,7 +732,7 @@ namespace Mitevex.Droid.Activities.Field
                 }
                 else
                 {
-                    ActivityHelper.AddMarker(BitmapUtils.GetMapMarkerResourceId((long)FlagType.Purple), map,
+                    ActivityHelper.AddMarker(BitmapUtils.GetMapMarkerResourceId((int)FlagType.Purple), map,
                         new LatLng(fieldDetail.Latitudes[0], fieldDetail.Longitudes[0]), "location", "");
 
                     // A single location has no bounds to fit, so a fixed zoom of 13.3 is used

@@ -87,7 +87,7 @@ namespace Mitevex.Droid.Activities.Field
 
 
         #region Drawing
-        private void RedrawPathAndPolygon(List<int> selectedPaths, bool clearVisiblePaths, int? selectedPolyLineKey, bool drawPolygons)
+        private void RedrawPathAndPolygon(List<int> selectedPaths, bool clearVisiblePaths, int? selectedPolyLineKey = null, bool drawPolygons = false)
         {
             if (drawPolygons)
             {
@@ -286,7 +286,7 @@ namespace Mitevex.Droid.Activities.Field
                 switch (feature.Geometry)
                 {
                     case GeoJSON.Net.Geometry.Point p:
-                        var point = Mitevex.Core.Util.DictionaryClassConverter.CreateFromDictionary<PointProperties>(feature.Properties);  // this is fine on the UI thread because it's such a short function that can't cause problems
+                        var point = Mitevex.Core.Util.DictionaryClassConverter.CreateFromDictionary<FieldReportPathData.PointProperties>(feature.Properties);  // this is fine on the UI thread because it's such a short function that can't cause problems
                         // A lone point is labelled with the path's title; inside a collection each
                         // point uses its own Name property.
                         var text = reportPathData.Features.Count > 1 ? point.Name : path.DisplayOptionsTitle;
@@ -296,7 +296,7 @@ namespace Mitevex.Droid.Activities.Field
                         visibleGroupPathAnnotations[Core.HashHelper.CreatePathHashCode((int)path.FptId, index++)] = polygonAnnotations;
                         break;
                     case LineString ls:
-                        var lsProperties = Mitevex.Core.Util.DictionaryClassConverter.CreateFromDictionary<LineStringProperties>(feature.Properties);  // this is fine on the UI thread because it's such a short function that can't cause problems
+                        var lsProperties = Mitevex.Core.Util.DictionaryClassConverter.CreateFromDictionary<FieldReportPathData.LineStringProperties>(feature.Properties);  // this is fine on the UI thread because it's such a short function that can't cause problems
 
                         foreach (var coordinate in ls.Coordinates)
                         {
@@ -309,7 +309,7 @@ namespace Mitevex.Droid.Activities.Field
                         visibleGroupPathAnnotations[lsPathID] = polygonAnnotations;
                         break;
                     case MultiLineString mls:
-                        var mlsProperties = Mitevex.Core.Util.DictionaryClassConverter.CreateFromDictionary<LineStringProperties>(feature.Properties);  // this is fine on the UI thread because it's such a short function that can't cause problems
+                        var mlsProperties = Mitevex.Core.Util.DictionaryClassConverter.CreateFromDictionary<FieldReportPathData.LineStringProperties>(feature.Properties);  // this is fine on the UI thread because it's such a short function that can't cause problems
 
                         // Each line part gets its own hash code and polyline, but all its vertex
                         // markers also go into the feature's list so they can be removed together.
@@ -329,7 +329,7 @@ namespace Mitevex.Droid.Activities.Field
                         }
                         break;
                     case GeoJSON.Net.Geometry.Polygon p:
-                        var polygonProperties = Mitevex.Core.Util.DictionaryClassConverter.CreateFromDictionary<PolygonProperties>(feature.Properties);  // this is fine on the UI thread because it's such a short function that can't cause problems
+                        var polygonProperties = Mitevex.Core.Util.DictionaryClassConverter.CreateFromDictionary<FieldReportPathData.PolygonProperties>(feature.Properties);  // this is fine on the UI thread because it's such a short function that can't cause problems
                         // Every ring, outer or hole, is added as a separate polygon with its own
                         // key.
                         foreach (LineString lineGroup in p.Coordinates)
@@ -348,7 +348,7 @@ namespace Mitevex.Droid.Activities.Field
                         }
                         break;
                     case MultiPolygon mp:
-                        var multiPolygonProperties = Mitevex.Core.Util.DictionaryClassConverter.CreateFromDictionary<PolygonProperties>(feature.Properties);  // this is fine on the UI thread because it's such a short function that can't cause problems
+                        var multiPolygonProperties = Mitevex.Core.Util.DictionaryClassConverter.CreateFromDictionary<FieldReportPathData.PolygonProperties>(feature.Properties);  // this is fine on the UI thread because it's such a short function that can't cause problems
 
                         foreach (GeoJSON.Net.Geometry.Polygon polygonGroups in mp.Coordinates)
                         {

@@ -640,7 +640,7 @@ namespace Mitevex.Droid.Activities.Field
                 () =>
             {
                                                        DismissClicked();
-                                                   }, "", AccessType.Authorized, () =>
+                                                   }, "", AccessType.Edit, () =>
                                                                                  {
                                                                                      DismissClicked();
                                                                                  });
@@ -695,7 +695,7 @@ namespace Mitevex.Droid.Activities.Field
                     if (pathModel != null)
                     {
                         var reportPathData = pathModel.GetFieldReportPathData(ViewModelBag.CurrentField.Id);
-                        var fieldPath = pathModel.GetFieldPathId(PathFptId);
+                        pathModel.GetFieldPathId(PathFptId);
                         var colorTypeString = pathModel.GetColorAndTypeString();
 
                         foreach (var pathData in reportPathData.ReportPathList)
@@ -785,7 +785,7 @@ namespace Mitevex.Droid.Activities.Field
             authorizationManager = new AuthorizationManager();
             // A null CmpId is sent as 0.
             accessType = authorizationManager.CheckAccountAndResourceAccess(
-                                                ResourceType.FIELD_MAP,
+                                                (int)ResourceType.FIELD_MAP,
                                                 ViewModelBag.AccountAccessName,
                                                 ViewModelBag.CropYear,
                                                 ViewModelBag.FarmMasterId,
@@ -795,7 +795,7 @@ namespace Mitevex.Droid.Activities.Field
             IsGISEnabled = AccessCheckHelper.GISModuleEnabled(ViewModelBag.CurrentFarm.Id, ViewModelBag.CurrentFarm.CmpId ?? 0);
 
             //Update editing form based on access for current user
-            if (accessType != AccessType.Authorized)
+            if (accessType != AccessType.Edit)
             {
                 ActivityHelper.SetViewForReadOnly(view.FindViewById<RelativeLayout>(Resource.Id.relativeLayoutActionBar));
             }

@@ -7,6 +7,7 @@ using Android.Gms.Maps.Model;
 using Android.Widget;
 using GeoAPI.Geometries;
 using NetTopologySuite.Geometries;
+using NetTopologySuite.Features;
 using Mitevex.Core.SoilSampling;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.ViewModel.ManagementZones;
@@ -123,7 +124,7 @@ namespace Mitevex.Droid.Activities.Field
                         if (((IMultiPolygon)feature.Geometry).Geometries.Any(x => x.Contains(new Point(position.Longitude, position.Latitude))))
                         {
                             var name = GetString(Resource.String.txtZoneCode) + ": " + feature.Attributes.ZoneCode() + ", " + GetString(Resource.String.txtZoneName) + ": " + feature.Attributes.ZoneName();
-                            ActivityHelper.SpawnGenericList(Activity, name, Resource.Layout.listitem, ZoneOptionSelected);
+                            ActivityHelper.SpawnGenericList(Activity, name, Resource.Array.zone_options, ZoneOptionSelected, null);
                         }
                     }
 

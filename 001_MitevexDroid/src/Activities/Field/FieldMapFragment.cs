@@ -259,9 +259,9 @@ namespace Mitevex.Droid.Activities.Field
 
             VerifyAccessType();
 
-            // Only administrators can add paths, polygons and points; all other access types see
+            // Only edit access can add paths, polygons and points; all other access types see
             // the three buttons dimmed and disabled.
-            if (accessType != AccessType.Administrator)
+            if (accessType != AccessType.Edit)
             {
                 ibPathPolygon.Alpha = (float)ActivityHelper.DisabledAlphaValue;
                 ibPathPolygon.Enabled = false;

@@ -92,10 +92,10 @@ namespace Mitevex.Droid.Activities.Field
                                         ViewModelBag.CurrentFarm.CmpId ?? -1,
                                         ViewModelBag.CurrentField.ActualCropId ?? ViewModelBag.CurrentField.IntendedCropId,
                                         ViewModelBag.CurrentFarm.HasRestrictedPestsAccess
-                                        ).ToList();
+                                        ).ToList<ISearchable>();
 
-            recent = NematodeViewModel.GetRecent(2, true, true, true).ToList();
-            frequent = NematodeViewModel.GetFrequent(2, true, true, true).ToList();
+            recent = NematodeViewModel.GetRecent(2, true, true, true).ToList<ISearchable>();
+            frequent = NematodeViewModel.GetFrequent(2, true, true, true).ToList<ISearchable>();
 
             // selectedNematodes holds identifications, and ItemChosen appends to it.
             selectedNematodes = fieldReport.Nematodes.Select(x => x.Identification).ToList();

@@ -21,6 +21,7 @@ using AndroidX.Core.Content;
 using AndroidX.ViewPager.Widget;
 using AndroidX.Fragment.App;
 
+using Orientation = Android.Content.Res.Orientation;
 namespace Mitevex.Droid.Activities.Field {
 
     [Activity(Label = "@string/imageViewerTitle", ParentActivity = typeof(FieldReportActivity), ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]

@@ -10,6 +10,7 @@ namespace Mitevex.Droid.Activities.Field
     using Android.Widget;
 
     using Core;
+    using Resource = Mitevex.Droid.Resource;
     using Droid.Controls;
     using Util;
 	using Mitevex.Droid.Activities;

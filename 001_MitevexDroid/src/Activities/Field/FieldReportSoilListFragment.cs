@@ -11,6 +11,7 @@ namespace Mitevex.Droid.Activities.Field
 	using Android.Widget;
 
 	using Mitevex.Core;
+	using Resource = Mitevex.Droid.Resource;
 	using Mitevex.Core.ViewModel;
 	using Android.Content;
 	using Android.App;

@@ -117,10 +117,10 @@ namespace Mitevex.Droid.Activities.Field
             
             // Initialize summary controller
             summaryController = new SummaryController(
-                Activity: Activity,
+                activity: Activity,
                 view: view.FindViewById(Resource.Id.SummaryControls),
                 accessType: accessType,
-                changeOperationMode: changeOperation
+                canChangeOperation: changeOperation
             );
         }
         private void GetData()
@@ -602,7 +602,7 @@ namespace Mitevex.Droid.Activities.Field
             {
                 ViewModelBag.ResetSessionData();
                 var intent = new Intent();
-                intent.PutExtra("TabIndex", ((FieldTaskActivity)Activity).tabIndex);
+                intent.PutExtra("TabIndex", (int)((FieldTaskActivity)Activity).tabIndex);
                 Activity.SetResult(Result.Ok, intent);
                 Activity.Finish();
             }
@@ -808,7 +808,7 @@ namespace Mitevex.Droid.Activities.Field
 
                     ViewModelBag.ResetSessionData();
                     var intent = new Intent();
-                    intent.PutExtra("TabIndex", ((FieldTaskActivity)Activity).tabIndex);
+                    intent.PutExtra("TabIndex", (int)((FieldTaskActivity)Activity).tabIndex);
                     Activity.SetResult(Result.Ok, intent);
                     Activity.Finish();
                 }
@@ -1004,15 +1004,15 @@ namespace Mitevex.Droid.Activities.Field
                 switch (currentState)
                 {
                     case "Seed":
-                        accessType = authorizationManager.CheckAccountAndResourceAccess(AuthorizationResource.Seeding, ViewModelBag.AccountAccessName, ViewModelBag.CropYear,
+                        accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.Seeding, ViewModelBag.AccountAccessName, ViewModelBag.CropYear,
                             ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId ?? 0, ViewModelBag.FieldDetailId);
                         break;
                     case "Fertilizer":
-                        accessType = authorizationManager.CheckAccountAndResourceAccess(AuthorizationResource.Fertilizing, ViewModelBag.AccountAccessName, ViewModelBag.CropYear,
+                        accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.Fertility, ViewModelBag.AccountAccessName, ViewModelBag.CropYear,
                             ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId ?? 0, ViewModelBag.FieldDetailId);
                         break;
                     case "ProductApp":
-                        accessType = authorizationManager.CheckAccountAndResourceAccess(AuthorizationResource.ProductApplication, ViewModelBag.AccountAccessName, ViewModelBag.CropYear,
+                        accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.CropProtection, ViewModelBag.AccountAccessName, ViewModelBag.CropYear,
                             ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId ?? 0, ViewModelBag.FieldDetailId);
                         break;
                     case "Water":
@@ -1024,7 +1024,7 @@ namespace Mitevex.Droid.Activities.Field
                 }
                 // Work order access is checked for every state, including Water and the default,
                 // which always get read-write task access.
-                accessTypeForWorkOrder = authorizationManager.CheckAccountAndResourceAccess(AuthorizationResource.WorkOrders, ViewModelBag.AccountAccessName, ViewModelBag.CropYear,
+                accessTypeForWorkOrder = authorizationManager.CheckAccountAndResourceAccess(AccessResources.WorkOrder, ViewModelBag.AccountAccessName, ViewModelBag.CropYear,
                         ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId ?? 0, ViewModelBag.FieldDetailId);
                 // A view-only session overrides whatever the account grants.
                 if (ViewModelBag.CurrentSessionTask != null && ViewModelBag.CurrentSessionTask.ViewOnly)

@@ -17,6 +17,7 @@ using Android.Graphics;
 using Braverix.CoreUi;
 using Fragment = AndroidX.Fragment.App.Fragment;
 
+using Orientation = Android.Content.Res.Orientation;
 namespace Mitevex.Droid.Activities.Field
 {
     [Activity(Label = "@string/assWeeds", ParentActivity = typeof(FieldReportActivity),

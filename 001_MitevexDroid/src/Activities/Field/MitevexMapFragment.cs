@@ -315,7 +315,7 @@ namespace Mitevex.Droid.Activities.Field
             }
 
             // The toast appears only for an intended disconnect.
-            if(eventArg.DisconnectReason == DisconnectReason.Intended)
+            if(eventArg.DisconnectReason == DisconnectReason.ManualDisconnect)
                 Toast.MakeText(Activity, GetString(Resource.String.socket_disconnected), ToastLength.Long).Show();
         }
 
@@ -410,7 +410,7 @@ namespace Mitevex.Droid.Activities.Field
                 var projection = map.Projection;
                 var startPoint = projection.ToScreenLocation(center);
 
-                var endPoint = projection.FromScreenLocation(new Point(startPoint.X + 1000, startPoint.Y));
+                var endPoint = projection.FromScreenLocation(new Android.Graphics.Point(startPoint.X + 1000, startPoint.Y));
 
                 float[] results = new float[1];
                 Location.DistanceBetween(center.Latitude, center.Longitude, endPoint.Latitude, endPoint.Longitude, results);

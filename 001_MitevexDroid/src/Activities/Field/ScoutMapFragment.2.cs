@@ -232,7 +232,7 @@ namespace Mitevex.Droid.Activities.Field
                     // A path whose groups all lost their points is deleted instead of saved empty.
                     if (!groupPoints.SelectMany(x => x).Any())
                     {
-                        frpViewModel.Delete(forceDelete: false);
+                        frpViewModel.Delete(false);
                     }
 
                     else
@@ -252,7 +252,7 @@ namespace Mitevex.Droid.Activities.Field
                     // than left half written.
                     var frpViewModel = new FieldReportPathViewModel();
                     frpViewModel.Get(pathId);
-                    frpViewModel.Delete(forceDelete: false);
+                    frpViewModel.Delete(false);
                 }
             }
         }

@@ -109,7 +109,7 @@ namespace Mitevex.Droid.Activities.Field
                 // The new colour is saved before the selection and pathColor are reset, because
                 // Save may still read them.
                 this.Save();
-                base.DismissClicked();
+                DismissClicked();
                 this.selectedPolyLineMarker = null;
                 pathColor = null;
             };
@@ -154,7 +154,7 @@ namespace Mitevex.Droid.Activities.Field
             foreach (Marker mark in this.visiblePathAnnotations[pathId]) {
                 mark.Title = fieldReportPath.DisplayOptionsTitle;
             }
-            base.DismissClicked();
+            DismissClicked();
             this.selectedPolyLineMarker = null;
         }
         /// <summary>
@@ -418,7 +418,23 @@ namespace Mitevex.Droid.Activities.Field
             }
         }
 
-        private void RedrawPathAndPolygon(List<int> selectedPathIds, List<int> selectFieldPathId, List<int> selectReportPathId, bool clearVisiblePaths, int? selectedPolyLineKey, bool saveToDatabase, bool drawPolygons)
+        /// <summary>
+        /// Redraws every shown path from the database without rebuilding the overlay boundary.
+        /// With isReportPathSelected the last report path (the one just drawn or edited) is the
+        /// selected one; with enableAddPoint its vertex markers stay shown for further edits.
+        /// </summary>
+        private void RedrawPathAndPolygon(List<int> selectedPathIds, List<int> selectFieldPathId, List<int> selectReportPathId, bool isReportPathSelected = false, bool enableAddPoint = false)
+        {
+            int? selectedKey = isReportPathSelected && selectReportPathId.Count > 0 ? selectReportPathId.Last() : (int?)null;
+            RedrawPathAndPolygon(selectedPathIds, selectFieldPathId, selectReportPathId, true, selectedKey, true, false);
+            if (enableAddPoint && selectedKey.HasValue && visiblePathAnnotations.ContainsKey(selectedKey.Value))
+            {
+                EditableId = selectedKey;
+                ShowOrHidePolylineMarkers(true);
+            }
+        }
+
+        private void RedrawPathAndPolygon(List<int> selectedPathIds, List<int> selectFieldPathId, List<int> selectReportPathId, bool clearVisiblePaths, int? selectedPolyLineKey, bool saveToDatabase, bool drawPolygons = false)
         {
             if (drawPolygons) {
                 this.pbOverlayLoadProgress.Visibility = ViewStates.Visible;

@@ -472,7 +472,7 @@ namespace Mitevex.Droid.Activities.Field
         private void ActionPath(object sender, EventArgs e)
         {
 
-            if (accessType == AccessType.Persist)
+            if (accessType == AccessType.Edit)
             {
                 ActivityHelper.SpawnAddPathName(Activity, Resources.GetString(Resource.String.path_name),
                      PathNameEntered, accessType);
@@ -485,7 +485,7 @@ namespace Mitevex.Droid.Activities.Field
 
         private void ActionPathSelected(object sender, EventArgs e)
         {
-            if (accessType == AccessType.Persist)
+            if (accessType == AccessType.Edit)
             {
                 newPathEntered = false;
                 appendNewPath = false;
@@ -529,7 +529,7 @@ namespace Mitevex.Droid.Activities.Field
 
         private void ActionAdd(object sender, EventArgs e)
         {
-            if (accessType == AccessType.Persist)
+            if (accessType == AccessType.Edit)
             {
                 // With a path selected and no new path started, the add UI opens without the point
                 // fields. Otherwise, a new benchmark is created at the current map center.

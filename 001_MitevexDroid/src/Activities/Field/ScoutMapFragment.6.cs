@@ -38,7 +38,7 @@ namespace Mitevex.Droid.Activities.Field
 
         private void ActionSave(object sender, EventArgs e)
         {
-            if(accessType == AccessType.Write)
+            if(accessType == AccessType.Edit)
             {
                 if (newPathEntered)
                 {
@@ -530,7 +530,7 @@ namespace Mitevex.Droid.Activities.Field
         private void CalculateDistance(FieldBenchmarkLocationViewModel bench, double lat1, double lon1, double lat2, double lon2)
         {
             distanceResults = new float[3];
-            Location.DistanceBetween(lat1, lon1, lat2, lon2, distanceResults);
+            Android.Locations.Location.DistanceBetween(lat1, lon1, lat2, lon2, distanceResults);
             bench.DistanceFromUser = distanceResults[0];
             if (distanceResults.Length > 1)
             {
@@ -659,7 +659,7 @@ namespace Mitevex.Droid.Activities.Field
             accessType = authorizationManager.CheckAccountAndResourceAccess(85, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), ViewModelBag.FieldDetailId);
             IsGISEnabled = AccessCheckHelper.GISModuleEnabled(ViewModelBag.CurrentFarm.Id, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
             isStarterAccount = ModuleAccessView.CheckFarmAccess("LIC-AGRI-DATA-STARTER", ViewModelBag.FarmMasterId);
-            if (accessType != AccessType.Write)
+            if (accessType != AccessType.Edit)
             {
                 ActivityHelper.SetViewForReadOnly(view.FindViewById<RelativeLayout>(Resource.Id.rlPaths));
             }

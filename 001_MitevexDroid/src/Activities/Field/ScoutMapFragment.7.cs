@@ -182,7 +182,7 @@ namespace Mitevex.Droid.Activities.Field
             else if (Latitude != 0 && Longitude != 0)
             {
                 int currentExtent = Mitevex.Droid.Util.BitmapUtils.GetMapMarkerResourceId(37);
-                var marker = Mitevex.Droid.Util.ActivityHelper.AddMarker(currentExtent, map, new LatLng(Latitude, (Longitude)));
+                var marker = Mitevex.Droid.Util.ActivityHelper.AddMarker(currentExtent, map, new LatLng(Latitude, (Longitude)), "", "");
                 marker.SetAnchor(0.6f, 0.6f);
                 toDeleteMarkers.Add(marker);
                 // pathId 0 means no path exists yet; a new path record is inserted first so the
@@ -338,7 +338,7 @@ namespace Mitevex.Droid.Activities.Field
                 // Get current location
                 if (lastKnownLocation == null)
                 {
-                    ((FieldReportActivity)Activity).ShowLocationWarning(isFirstLocation: false);
+                    ((FieldReportActivity)Activity).ShowLocationWarning(isShow: false);
                     Toast.MakeText(this.Activity, GetString(Resource.String.CouldNotObtainLastKnowLocationMessage), ToastLength.Short).Show();
                     return;
                 }
@@ -387,7 +387,7 @@ namespace Mitevex.Droid.Activities.Field
                 {
                     BraverixLogger.DefaultLogger.Info("ScoutMapFragment, Current location is outside field boundary. Received Lat/Lon: " + location.Latitude + " , " + location.Longitude);
                     // location warning alert
-                    ((FieldReportActivity)Activity).ShowLocationWarning(isFirstLocation: true);
+                    ((FieldReportActivity)Activity).ShowLocationWarning(isShow: true);
                 }
             }
         }
@@ -494,7 +494,7 @@ namespace Mitevex.Droid.Activities.Field
                         if (featurePolygon.Geometries.Any(x => x.Contains(new NetTopologySuite.Geometries.Point(position.Longitude, position.Latitude))))
                         {
                             var optionMessage = GetString(Resource.String.Zone_ID_Should_Be_Replaced_With) + ": " + ManagementZoneGeoPropertiesExtension.ZoneCode(feature.Attributes) + ", " + GetString(Resource.String.Zone_Name_Should_Be_Replaced_With) + ": " + ManagementZoneGeoPropertiesExtension.ZoneName(feature.Attributes);
-                            ActivityHelper.SpawnGenericList(Activity, optionMessage, 2130903046, ZoneOptionSelected);
+                            ActivityHelper.SpawnGenericList(Activity, optionMessage, 2130903046, ZoneOptionSelected, null);
                         }
                     }
                     // Returns true for any hit on a drawn zone, even when no feature matched, so

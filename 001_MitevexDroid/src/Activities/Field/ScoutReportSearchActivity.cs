@@ -561,32 +561,32 @@ namespace Mitevex.Droid.Activities.Field
 
             if (currentCommentType == CommentType.Nematode)
             {
-                this.all = NematodeViewModel.GetAll(ViewModelBag.CurrentFarm.CmpId ?? -1, ViewModelBag.CurrentField.ActualCropId ?? ViewModelBag.CurrentField.IntendedCropId, ViewModelBag.CurrentFarm.HasRestrictedPestsAccess).ToList();
-                this.recent = NematodeViewModel.GetRecent(14, allScouts, allGrowers, allCrops).ToList();
-                this.frequent = NematodeViewModel.GetFrequent(1, allScouts, allGrowers, allCrops).ToList();
+                this.all = NematodeViewModel.GetAll(ViewModelBag.CurrentFarm.CmpId ?? -1, ViewModelBag.CurrentField.ActualCropId ?? ViewModelBag.CurrentField.IntendedCropId, ViewModelBag.CurrentFarm.HasRestrictedPestsAccess).ToList<ISearchable>();
+                this.recent = NematodeViewModel.GetRecent(14, allScouts, allGrowers, allCrops).ToList<ISearchable>();
+                this.frequent = NematodeViewModel.GetFrequent(1, allScouts, allGrowers, allCrops).ToList<ISearchable>();
                 SelectedItems = report.Nematodes.ToList();
             }
             else if (currentCommentType == CommentType.Weed)
             {
-                this.all = WeedLightViewModel.GetAll(ViewModelBag.CurrentFarm.CmpId ?? -1).ToList();
-                this.recent = WeedLightViewModel.GetRecent(14, allScouts, allGrowers, allCrops).ToList();
-                this.frequent = WeedLightViewModel.GetFrequent(1, allScouts, allGrowers, allCrops).ToList();
+                this.all = WeedLightViewModel.GetAll(ViewModelBag.CurrentFarm.CmpId ?? -1).ToList<ISearchable>();
+                this.recent = WeedLightViewModel.GetRecent(14, allScouts, allGrowers, allCrops).ToList<ISearchable>();
+                this.frequent = WeedLightViewModel.GetFrequent(1, allScouts, allGrowers, allCrops).ToList<ISearchable>();
                 // History is queried by the report date held in the date field.
                 this.history = WeedLightViewModel.GetHistory(date).ToArray();
                 SelectedItems = report.Weeds.ToList();
             }
             else if (currentCommentType == CommentType.Insect)
             {
-                this.all = InsectViewModel.GetAll(ViewModelBag.CurrentFarm.CmpId ?? -1, ViewModelBag.CurrentField.ActualCropId ?? ViewModelBag.CurrentField.IntendedCropId, ViewModelBag.CurrentFarm.HasRestrictedPestsAccess).ToList();
-                this.recent = InsectViewModel.GetRecent(14, allScouts, allGrowers, allCrops).ToList();
-                this.frequent = InsectViewModel.GetFrequent(1, allScouts, allGrowers, allCrops).ToList();
+                this.all = InsectViewModel.GetAll(ViewModelBag.CurrentFarm.CmpId ?? -1, ViewModelBag.CurrentField.ActualCropId ?? ViewModelBag.CurrentField.IntendedCropId, ViewModelBag.CurrentFarm.HasRestrictedPestsAccess).ToList<ISearchable>();
+                this.recent = InsectViewModel.GetRecent(14, allScouts, allGrowers, allCrops).ToList<ISearchable>();
+                this.frequent = InsectViewModel.GetFrequent(1, allScouts, allGrowers, allCrops).ToList<ISearchable>();
                 SelectedItems = report.Insects.ToList();
             }
             else if (currentCommentType == CommentType.Disesase)
             {
-                this.all = DiseaseViewModel.GetAll(ViewModelBag.CurrentFarm.CmpId ?? -1, ViewModelBag.CurrentField.ActualCropId ?? ViewModelBag.CurrentField.IntendedCropId, ViewModelBag.CurrentFarm.HasRestrictedPestsAccess).ToList();
-                this.recent = DiseaseViewModel.GetRecent(14, allScouts, allGrowers, allCrops).ToList();
-                this.frequent = DiseaseViewModel.GetFrequent(1, allScouts, allGrowers, allCrops).ToList();
+                this.all = DiseaseViewModel.GetAll(ViewModelBag.CurrentFarm.CmpId ?? -1, ViewModelBag.CurrentField.ActualCropId ?? ViewModelBag.CurrentField.IntendedCropId, ViewModelBag.CurrentFarm.HasRestrictedPestsAccess).ToList<ISearchable>();
+                this.recent = DiseaseViewModel.GetRecent(14, allScouts, allGrowers, allCrops).ToList<ISearchable>();
+                this.frequent = DiseaseViewModel.GetFrequent(1, allScouts, allGrowers, allCrops).ToList<ISearchable>();
                 SelectedItems = report.Diseases.ToList();
             }
 

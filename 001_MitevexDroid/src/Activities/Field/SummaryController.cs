@@ -795,7 +795,7 @@ namespace Mitevex.Droid.Activities.Field
             if (weatherDataVM.WindDirection != null)
             {
                 weatherData.WindDirection = MitevexConvert.ToDecimal(weatherDataVM.WindDirection.Value.ToString());
-                weatherData.WindDirection16Pt = Constants.GetWindDirection(weatherDataVM.WindDirection.Value);
+                weatherData.WindDirection16Pt = Constants.GetWindDirection((int)weatherDataVM.WindDirection.Value);
             }
             weatherData.Condition = weatherDataVM.SkyConditions;
             if (weatherData.Condition != null && Constants.WeatherConditionsDictionary.ContainsKey(weatherData.Condition))
@@ -866,7 +866,7 @@ namespace Mitevex.Droid.Activities.Field
                     if (((FieldTaskActivity)this.activity).workOrderCreateFragment != null)
                     {
                         ((FieldTaskActivity) this.activity).workOrderCreateFragment.ivWeatherAlert.Visibility = ViewStates.Visible;
-                        ((FieldTaskActivity)this.activity).workOrderCreateFragment.ivWeatherAlert.SetImageDrawable(BitmapUtils.GetActionBarImage(this.activity, '\uE9fd'.ToString(), Resource.Color.mitevexPesticideCropView, color2: new Color(ContextCompat.GetColor(this.activity, Resource.Color.mitevexPesticideCropView))));
+                        ((FieldTaskActivity)this.activity).workOrderCreateFragment.ivWeatherAlert.SetImageDrawable(BitmapUtils.GetActionBarImage(this.activity, '\uE9fd'.ToString(), Resource.Color.mitevexPesticideCropView, null, new Color(ContextCompat.GetColor(this.activity, Resource.Color.mitevexPesticideCropView))));
                     }
                 }
                 else
