@@ -2395,6 +2395,13 @@ namespace Mitevex.Droid
             public const int slidingSummary = 0x7f0911af;
             public const int sntSpAppliedUnits = 0x7f090cbf;
             public const int sntSpPurchaseUnits = 0x7f090cbe;
+            public const int soilSampling_btnComplete = 0x7f091444;
+            public const int soilSampling_btnMovePoint = 0x7f091445;
+            public const int soilSampling_btnSample = 0x7f091446;
+            public const int soilSampling_etAttributeId = 0x7f091447;
+            public const int soilSampling_ivPointer = 0x7f091448;
+            public const int soilSampling_map = 0x7f091449;
+            public const int soilSampling_tvSampledCount = 0x7f09144a;
             public const int soilSamplingll = 0x7f091171;
             public const int soilType = 0x7f090a71;
             public const int soilTypeLayout = 0x7f090a6d;
@@ -3492,6 +3499,7 @@ namespace Mitevex.Droid
             public const int field_report_activity_base = 0x7f0c0093;
             public const int field_report_map_fragments = 0x7f0c0094;
             public const int field_scouting_report_layout = 0x7f0c0095;
+            public const int field_soil_sampling = 0x7f0c01ec;
             public const int FieldCropData = 0x7f0c0096;
             public const int FieldDateAdaptorLayout = 0x7f0c0097;
             public const int FieldDetails = 0x7f0c01c6;
@@ -4395,6 +4403,8 @@ namespace Mitevex.Droid
             public const int commodityYieldBudgeted = 0x7f0e0b48;
             public const int common_generic_no_internet_connection_alert = 0x7f0e0200;
             public const int complete = 0x7f0e0201;
+            public const int completeSampling = 0x7f0e0b4b;
+            public const int completeSamplingJob = 0x7f0e0b4c;
             public const int completed = 0x7f0e0202;
             public const int condition = 0x7f0e0203;
             public const int confirm = 0x7f0e0204;
@@ -4575,6 +4585,7 @@ namespace Mitevex.Droid
             public const int enterAlertTitle = 0x7f0e02a4;
             public const int enterFirstOrLastName = 0x7f0e02a5;
             public const int enterGridSize = 0x7f0e02a6;
+            public const int enterSampleId = 0x7f0e0b4d;
             public const int enterTheDisplayPin = 0x7f0e02a7;
             public const int equipment = 0x7f0e02a8;
             public const int equipmentActivityTitle = 0x7f0e02a9;
@@ -5223,6 +5234,8 @@ namespace Mitevex.Droid
             public const int retire_grower_title = 0x7f0e04f7;
             public const int retry = 0x7f0e04f8;
             public const int row = 0x7f0e04f9;
+            public const int sampleId = 0x7f0e0b4e;
+            public const int sampleIdInUse = 0x7f0e0b4f;
             public const int sampleLocationId = 0x7f0e04fa;
             public const int samplingDepthFrom = 0x7f0e0b3c;
             public const int samplingDepthTo = 0x7f0e0b3d;
@@ -5253,6 +5266,7 @@ namespace Mitevex.Droid
             public const int selectCropChangePopup = 0x7f0e0512;
             public const int selectFertilizerType = 0x7f0e0513;
             public const int selectField_crop_zone = 0x7f0e0514;
+            public const int selectGridPointFirst = 0x7f0e0b50;
             public const int selectOrganizationBtn = 0x7f0e0515;
             public const int selectPlacmentType = 0x7f0e0516;
             public const int selectProduct = 0x7f0e0517;
@@ -5397,6 +5411,7 @@ namespace Mitevex.Droid
             public const int tab_support_center = 0x7f0e05a1;
             public const int tab_weather = 0x7f0e05a2;
             public const int takePhoto = 0x7f0e05a3;
+            public const int takeSample = 0x7f0e0b51;
             public const int tankMix = 0x7f0e05a4;
             public const int tank_mix = 0x7f0e05a5;
             public const int tank_mix_retired = 0x7f0e05a6;

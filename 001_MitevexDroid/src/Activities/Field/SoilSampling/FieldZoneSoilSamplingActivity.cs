@@ -15,7 +15,7 @@ using Mitevex.Core.SoilSampling;
 using Mitevex.Core.ViewModel.ManagementZones;
 using Mitevex.Droid.Util;
 using GeoAPI.Geometries;
-using GridPointState = Mitevex.Core.SoilSampling.GridPointState;
+using static NetTopologySuite.Features.NetTopologySuiteCompatibility;
 using Point = NetTopologySuite.Geometries.Point;
 
 namespace Mitevex.Droid.Activities.Field.SoilSampling

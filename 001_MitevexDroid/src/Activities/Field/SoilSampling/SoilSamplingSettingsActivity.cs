@@ -179,7 +179,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
 
 		void SampleOptionsClick(object sender, EventArgs e)
 		{
-			ActivityHelper.SpawnGenericList (this, GetString(Resource.String.soilSamplingYourPoints), Resource.Array.SamplingOptions, SampleOptionSelected, dismissAction: DismissClicked);
+			ActivityHelper.SpawnGenericList (this, GetString(Resource.String.soilSamplingYourPoints), Resource.Array.SamplingOptions, SampleOptionSelected, null, DismissClicked);
 		}
 
 		private void SampleOptionSelected(object sender, AdapterView.ItemClickEventArgs e)
