@@ -47,7 +47,8 @@ namespace Mitevex.Core
         NoAccess = None, no_access = None, ReadWriteAccess = Edit, Unlocked = Edit,
         Full = Edit, Write = Edit,
         FullAccess = Edit, Update = Edit,
-        Editable = Edit, Normal = Edit, EndUser = Edit, readwrite = Edit, ReadAndWrite = Edit, Manage = Edit, ADMERA = Edit
+        Editable = Edit, Normal = Edit, EndUser = Edit, readwrite = Edit, ReadAndWrite = Edit, Manage = Edit, ADMERA = Edit,
+        EditDetails = Edit, RW = Edit, Admin = Edit, Read = View, R = View, Online = View, Hide = None, Denied = None
     }
 
     public enum CFFType

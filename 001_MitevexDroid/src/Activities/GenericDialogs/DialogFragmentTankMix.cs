@@ -168,7 +168,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs
                 },
                 () => ReBind(),
                 GetString(Resource.String.delete),
-                GetString(Resource.String.tankmix_hide), showSaveButton: false);
+                GetString(Resource.String.tankmix_hide));
         }
 
         public virtual void OnHeaderCreated()
