@@ -309,5 +309,33 @@ namespace Mitevex.Core.ViewModel
         {
             get { return string.Join(" - ", new[] { CropCodeString, CropDesc, CropVariety }.Where(x => !string.IsNullOrEmpty(x))); }
         }
+
+        /// <summary>
+        /// The parts of the legal land description, stored in Legal as "Qtr Sec-Twp-Rng-Mer" (for
+        /// example "NE 12-34-5-W4"). Until a part is set it is read from Legal.
+        /// </summary>
+        private string quarter, section, township, range, meridian;
+        public string Quarter { get { return quarter ?? LegalPart(0); } set { quarter = value; } }
+        public string Section { get { return section ?? LegalPart(1); } set { section = value; } }
+        public string Township { get { return township ?? LegalPart(2); } set { township = value; } }
+        public string Range { get { return range ?? LegalPart(3); } set { range = value; } }
+        public string Meridian { get { return meridian ?? LegalPart(4); } set { meridian = value; } }
+
+        private string LegalPart(int index)
+        {
+            if (string.IsNullOrEmpty(Legal))
+            {
+                return string.Empty;
+            }
+            var space = Legal.IndexOf(' ');
+            var parts = new List<string> { space < 0 ? string.Empty : Legal.Substring(0, space) };
+            parts.AddRange((space < 0 ? Legal : Legal.Substring(space + 1)).Split('-'));
+            return index < parts.Count ? parts[index].Trim() : string.Empty;
+        }
+
+        /// <summary>
+        /// The lot number of the potato storage application being edited on this bin.
+        /// </summary>
+        public string PotatoApplicationLotNum { get; set; }
     }
 }

@@ -34,6 +34,11 @@ namespace Mitevex.Core.ViewModel
             {
                 return Lot;
             }
+
+            /// <summary>
+            /// The grade of the lot's stock (the first grade its transactions give).
+            /// </summary>
+            public string Grade { get; set; }
         }
 
         /// <summary>
@@ -618,6 +623,7 @@ namespace Mitevex.Core.ViewModel
                     CropDesc = grouped.Key.Desc,
                     CropVariety = grouped.Key.Variety,
                     Volume = volume,
+                    Grade = grouped.Select(x => x.fbt_Grade).FirstOrDefault(x => !string.IsNullOrEmpty(x)),
                 });
             }
             return groups;

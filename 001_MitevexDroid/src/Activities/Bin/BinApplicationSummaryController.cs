@@ -134,12 +134,12 @@ namespace Mitevex.Droid.Activities.Bin
                     Lot = binApplication.LotNumber,
                     BinName = ViewModelBag.CurrentBin.Code,
                     Id = binApplication.Id,
-                    CropId = lot?.CropId,
+                    CropTypeId = lot?.CropTypeId,
                     Crop = lot?.Crop,
                     CropDesc = lot?.CropDesc,
                     CropVariety = lot?.CropVariety,
                     Grade = lot?.Grade,
-                    Volume = lot?.Volume
+                    Volume = lot?.Volume ?? 0
                 };
                 selectedBins.Add(selectedLot);
             }
@@ -366,7 +366,7 @@ namespace Mitevex.Droid.Activities.Bin
             var taskCompletionSource = new System.Threading.Tasks.TaskCompletionSource<bool>();
             // A lot is offered only if no selected bin matches it on lot, crop id, description and
             // variety.
-            var availableLots = _lots.Where(x => !(selectedBins.Any(sb => sb.Lot == x.Lot && sb.CropId == x.CropId && sb.CropDesc == x.CropDesc && sb.CropVariety == x.CropVariety))).ToList();
+            var availableLots = _lots.Where(x => !(selectedBins.Any(sb => sb.Lot == x.Lot && sb.CropTypeId == x.CropTypeId && sb.CropDesc == x.CropDesc && sb.CropVariety == x.CropVariety))).ToList();
             DialogFragmentMultipleChoiceWithSubtitle frag = new DialogFragmentMultipleChoiceWithSubtitle(accessType, true)
             {
                 Title = activity.GetString(Resource.String.PotatoLots),

@@ -1343,7 +1343,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
                     if (lots.Count == 1) {
                         var loadedLot = lots[0];
                         transaction.Lot = txtLot.Text = loadedLot.Lot;
-                        cropSelector.SetValues(loadedLot.CropId, loadedLot.Crop, loadedLot.CropDesc, loadedLot.CropVariety, loadedLot.Grade);
+                        cropSelector.SetValues(loadedLot.CropTypeId, loadedLot.Crop, loadedLot.CropDesc, loadedLot.CropVariety, loadedLot.Grade);
                         return;
                     }
                     transaction.Lot = null;
@@ -1862,13 +1862,13 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
                     (object o, AdapterView.ItemClickEventArgs args) => {
                         var loadedLot = lots[args.Position];
                         etLot.Text = txtLot.Text = loadedLot.Lot;
-                        cropSelector.SetValues(loadedLot.CropId, loadedLot.Crop, loadedLot.CropDesc,
+                        cropSelector.SetValues(loadedLot.CropTypeId, loadedLot.Crop, loadedLot.CropDesc,
                                                loadedLot.CropVariety, loadedLot.Grade);
                         // The crop on the transaction is overwritten only when the chosen lot has
                         // a crop id. A lot without one keeps the previous crop on the transaction,
                         // while the selector is still given the lot's values.
-                        if (loadedLot.CropId != null) {
-                            transaction.CropTypeId = loadedLot.CropId;
+                        if (loadedLot.CropTypeId != null) {
+                            transaction.CropTypeId = loadedLot.CropTypeId;
                             transaction.CropTypeString = loadedLot.Crop;
                             transaction.CropDesc = loadedLot.CropDesc;
                             transaction.CropVariety = loadedLot.CropVariety;
