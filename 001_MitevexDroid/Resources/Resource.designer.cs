@@ -815,6 +815,7 @@ namespace Mitevex.Droid
             public const int btnErrorLog = 0x7f090c83;
             public const int btnExpand = 0x7f0909e2;
             public const int btnExpandExtra = 0x7f090c61;
+            public const int btnImageListSave = 0x7f091444;
             public const int btnImpersonateUser = 0x7f090d48;
             public const int btnLogout = 0x7f090d47;
             public const int btnMultipleChoiceCancel = 0x7f091409;
@@ -1448,6 +1449,7 @@ namespace Mitevex.Droid
             public const int ivHumidityAlert = 0x7f091211;
             public const int ivIcon = 0x7f090b52;
             public const int ivImage = 0x7f0910ca;
+            public const int ivImageListCheck = 0x7f091445;
             public const int ivImageryThumbnail = 0x7f0910de;
             public const int ivInsects = 0x7f090dfb;
             public const int ivLayerOptions = 0x7f090e41;
@@ -1687,6 +1689,7 @@ namespace Mitevex.Droid
             public const int llHumidityLayoutVoid = 0x7f0911f3;
             public const int llHumidityRestrictionLayout = 0x7f0911f4;
             public const int llIconLayout = 0x7f09112b;
+            public const int llImageListButtons = 0x7f091446;
             public const int llImageUploadType = 0x7f091224;
             public const int llInProgress = 0x7f090fe8;
             public const int llInProgressWO = 0x7f090a5d;
@@ -1912,6 +1915,7 @@ namespace Mitevex.Droid
             public const int lvFieldIrrigationList = 0x7f0913d9;
             public const int lvFieldOtherExpensesList = 0x7f0913da;
             public const int lvFields = 0x7f090a38;
+            public const int lvImageListSelection = 0x7f091447;
             public const int lvImplements = 0x7f091081;
             public const int lvInProgressSessionsList = 0x7f090a59;
             public const int lvListScreen1 = 0x7f090a52;
@@ -3264,6 +3268,7 @@ namespace Mitevex.Droid
             public const int typeRow = 0x7f090db5;
             public const int type_image = 0x7f090d34;
             public const int userdescription = 0x7f09106f;
+            public const int vImageListColor = 0x7f091448;
             public const int v_color = 0x7f090b85;
             public const int variableRatePrescriptionsController = 0x7f090d70;
             public const int variety = 0x7f090e86;
@@ -3429,6 +3434,7 @@ namespace Mitevex.Droid
             public const int Dialog_Search_Filter_Buttons_Adapter = 0x7f0c0063;
             public const int dialog_tankmixcategory = 0x7f0c0064;
             public const int dialog_vines_change_status = 0x7f0c0065;
+            public const int dialogfragmentgenericimagelist = 0x7f0c01ea;
             public const int DialogFragmentGenericList = 0x7f0c0066;
             public const int DialogFragmentGenericNumeric = 0x7f0c0067;
             public const int DialogFragmentGenericSpinner = 0x7f0c0068;
@@ -3572,6 +3578,7 @@ namespace Mitevex.Droid
             public const int IngredientListItem = 0x7f0c01dc;
             public const int item_app_content = 0x7f0c00db;
             public const int item_date_3_column = 0x7f0c00dc;
+            public const int item_row_image_list = 0x7f0c01eb;
             public const int item_seed_treatment = 0x7f0c00dd;
             public const int item_simple_id_name_box = 0x7f0c00de;
             public const int item_zone_prescriptions = 0x7f0c00df;
