@@ -201,7 +201,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
             }
 
             view.HookUpView(delegate { this.SpawnTextEntryModal(CommentsEntered, GetString(Resource.String.CommentsTitle), transaction.Notes, accessType); }, Resource.Id.comments);
-            view.HookUpView(delegate { this.SpawnTextEntryModal(OtherNotesEntered, GetString(Resource.String.OtherNotesTitle), transaction.Other, accessType, MultilineMaxLength: 250); }, Resource.Id.other);
+            view.HookUpView(delegate { this.SpawnTextEntryModal(OtherNotesEntered, GetString(Resource.String.OtherNotesTitle), transaction.Other, accessType, CharMaxLength: 250); }, Resource.Id.other);
 
             txtComments = this.FindViewById<TextView>(Resource.Id.txtComments);
             txtOther = this.FindViewById<TextView>(Resource.Id.txtOther);
