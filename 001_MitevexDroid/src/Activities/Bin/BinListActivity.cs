@@ -81,7 +81,7 @@ namespace Mitevex.Droid.Activities.Bin
             },
                 Resource.Id.txtGroup);
             this.txtGroup.SetImageDrawable(
-                BitmapUtils.GetCustomerImageDrawable(this, UiHelper.FontIcons.CaretDown.ToString(),
+                BitmapUtils.GetCustomerImageDrawable(this, TabsFontIconSymbols.dropdown.ToString(),
                     24, Resource.Color.primary));
             txtTotalInventory = base.FindViewById<TextView>(Resource.Id.textViewTotal);
             txtGroup.Enabled = true;
@@ -90,9 +90,9 @@ namespace Mitevex.Droid.Activities.Bin
             etSearchText.TextChanged += SearchTextChanged;
 
             ivBackSpace = ActivityHelper.HookUpImageView(view, clear_search_text, Resource.Id.ivBackSpace);
-            ivBackSpace.SetImageDrawable(BitmapUtils.GetActionBarImage(this, UiHelper.FontIcons.Close.ToString(), Resource.Color.blue, null, new Color(ContextCompat.GetColor(this, Resource.Color.blue)), 125));
+            ivBackSpace.SetImageDrawable(BitmapUtils.GetActionBarImage(this, TabsFontIconSymbols.Close.ToString(), Resource.Color.blue, null, new Color(ContextCompat.GetColor(this, Resource.Color.blue)), 125));
             ivSearch = ActivityHelper.HookUpImageView(view, CloseKeyboard, Resource.Id.ivSearch);
-            ivSearch.SetImageDrawable(BitmapUtils.GetActionBarImage(this, UiHelper.FontIcons.Search.ToString(), Resource.Color.blue, null, new Color(ContextCompat.GetColor(this, Resource.Color.blue)), 125));
+            ivSearch.SetImageDrawable(BitmapUtils.GetActionBarImage(this, TabsFontIconSymbols.Search.ToString(), Resource.Color.blue, null, new Color(ContextCompat.GetColor(this, Resource.Color.blue)), 125));
 
             // Intent extras decide the mode: selection returns a picked bin to the caller, and
             // ForEvaluation forwards to the storage evaluation list. With no extras both are
@@ -329,9 +329,9 @@ namespace Mitevex.Droid.Activities.Bin
             {
                 MenuInflater.Inflate(Resource.Menu.BinListMenu, menu);
 
-                var scanIcon = BitmapUtils.GetActionBarImage(this, UiHelper.FontIcons.DocScan);
-                var transactionIcon = BitmapUtils.GetActionBarImage(this, UiHelper.FontIcons.BarChart);
-                var addIcon = BitmapUtils.GetActionBarImage(this, UiHelper.FontIcons.Plus);
+                var scanIcon = BitmapUtils.GetActionBarImage(this, TabsFontIconSymbols.Scanner);
+                var transactionIcon = BitmapUtils.GetActionBarImage(this, TabsFontIconSymbols.Transaction);
+                var addIcon = BitmapUtils.GetActionBarImage(this, TabsFontIconSymbols.Plus);
 
 
                 menu.FindItem(Resource.Id.menu_add).SetIcon(addIcon);
@@ -703,12 +703,12 @@ namespace Mitevex.Droid.Activities.Bin
             {
                 imm.HideSoftInputFromWindow(view.WindowToken, 0);
                 ivBackSpace.Visibility = ViewStates.Gone;
-                ivSearch.SetImageDrawable(BitmapUtils.GetActionBarImage(this, UiHelper.FontIcons.Search.ToString(), Resource.Color.blue, null, new Color(ContextCompat.GetColor(this, Resource.Color.blue)), 125));
+                ivSearch.SetImageDrawable(BitmapUtils.GetActionBarImage(this, TabsFontIconSymbols.Search.ToString(), Resource.Color.blue, null, new Color(ContextCompat.GetColor(this, Resource.Color.blue)), 125));
             }
             else
             {
                 ivBackSpace.Visibility = ViewStates.Visible;
-                ivSearch.SetImageDrawable(BitmapUtils.GetActionBarImage(this, UiHelper.FontIcons.ChatClose.ToString(), Resource.Color.blue, null, new Color(ContextCompat.GetColor(this, Resource.Color.blue)), 125));
+                ivSearch.SetImageDrawable(BitmapUtils.GetActionBarImage(this, TabsFontIconSymbols.ClearSearch.ToString(), Resource.Color.blue, null, new Color(ContextCompat.GetColor(this, Resource.Color.blue)), 125));
             }
             // Each keystroke re-filters the current adapter in place rather than building a new
             // one.
@@ -756,8 +756,8 @@ namespace Mitevex.Droid.Activities.Bin
             if (menu != null)
             {
                 menu.FindItem(Resource.Id.menu_filter)?.SetIcon(_cropFilter.FilterApplied ?
-                    BitmapUtils.GetActionBarImage(this, UiHelper.FontIcons.FilterSolid)
-                    : BitmapUtils.GetActionBarImage(this, UiHelper.FontIcons.Filter));
+                    BitmapUtils.GetActionBarImage(this, TabsFontIconSymbols.FilterSet)
+                    : BitmapUtils.GetActionBarImage(this, TabsFontIconSymbols.Filter));
             }
 
         }

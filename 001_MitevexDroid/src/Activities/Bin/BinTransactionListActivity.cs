@@ -78,7 +78,7 @@ namespace Mitevex.Droid.Activities.Bin
 
         public override void FindViews()
         {
-            view = this.PerformDefaultActivityFunctions(Resource.Layout.bin_transaction_list);
+            view = ActivityHelper.PerformDefaultActivityFunctions(this, Resource.Layout.bin_transaction_list);
             listView = ActivityHelper.HookUpExpandableListView(view, listView_ChildClick, null, Resource.Id.array_listview);
             listView.GroupClick += listView_GroupClick;
             ibExpand = ActivityHelper.HookUpImageButton(view, ibExpand_pressed, Resource.Id.ibExpand);
@@ -166,28 +166,28 @@ namespace Mitevex.Droid.Activities.Bin
             //calendar view
             ivStartDate.Click += (s, args) =>
             {
-                DatePickerDialog startDialog = this.CreateDatePickerDialog(OnStartDateSet, DateTime.Now);
+                DatePickerDialog startDialog = ActivityHelper.CreateDatePickerDialog(this, OnStartDateSet, DateTime.Now);
                 this.UpdateStartDateDialog(startDialog);
                 startDialog.Show();
             };
 
             rlStartDate.Click += (s, args) =>
             {
-                DatePickerDialog startDialog = this.CreateDatePickerDialog(OnStartDateSet, startDate.GetValueOrDefault(DateTime.Now).Date);
+                DatePickerDialog startDialog = ActivityHelper.CreateDatePickerDialog(this, OnStartDateSet, startDate.GetValueOrDefault(DateTime.Now).Date);
                 this.UpdateStartDateDialog(startDialog);
                 startDialog.Show();
             };
 
             ivEndDate.Click += (s, args) =>
             {
-                DatePickerDialog endDialog = this.CreateDatePickerDialog(OnEndDateSet, DateTime.Now);
+                DatePickerDialog endDialog = ActivityHelper.CreateDatePickerDialog(this, OnEndDateSet, DateTime.Now);
                 this.UpdateEndDateDialog(endDialog);
                 endDialog.Show();
             };
 
             rlEndDate.Click += (s, args) =>
             {
-                DatePickerDialog endDialog = this.CreateDatePickerDialog(OnEndDateSet, endDate.GetValueOrDefault(DateTime.Now).Date);
+                DatePickerDialog endDialog = ActivityHelper.CreateDatePickerDialog(this, OnEndDateSet, endDate.GetValueOrDefault(DateTime.Now).Date);
                 this.UpdateEndDateDialog(endDialog);
                 endDialog.Show();
             };
@@ -318,7 +318,7 @@ namespace Mitevex.Droid.Activities.Bin
             base.OnConfigurationChanged(newConfig);
             // The group indicator bounds depend on the screen width, so they are set again after a
             // rotation.
-            this.SetExpandableListViewIndicatorBounds(listView);
+            ActivityHelper.SetExpandableListViewIndicatorBounds(this, listView);
         }
 
         private void ItemChecked(CheckBox box)

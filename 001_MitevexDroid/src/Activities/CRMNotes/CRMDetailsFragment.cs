@@ -67,7 +67,7 @@ namespace Mitevex.Droid.Activities.CRMNotes
             lvAssignedListview.Adapter = adp;
             // A ListView is sized to its rows here, so every assignee shows without the ListView
             // scrolling by itself.
-            lvAssignedListview.SetListViewHeightBasedOnChildren();
+            ActivityHelper.SetListViewHeightBasedOnChildren(lvAssignedListview);
             // Cleared first so a note without a follow-up date shows no stale date.
             txtDueDate.Text = "";
             if(farmNoteViewModel.FollowUpDate.HasValue)

@@ -130,7 +130,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
 
         public override void FindViews() {
 
-            view = this.PerformDefaultActivityFunctions(Resource.Layout.BinTransaction);
+            view = ActivityHelper.PerformDefaultActivityFunctions(this, Resource.Layout.BinTransaction);
             // This must run before the views below because it sets accessType and isValravanAccess,
             // which decide the click handlers and which sections are shown.
             VerifyAccessType();
@@ -139,40 +139,40 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
 
             this.txtTime = view.HookUpTextView(Resource.Id.txtTime, delegate { ShowDialog(1); });
 
-            this.etAmount = view.FindEditText(Resource.Id.etAmount, delegate(string a) {
+            this.etAmount = ActivityHelper.FindEditText(view, Resource.Id.etAmount, delegate(string a) {
                                                                         transaction.Volume = etAmount.Text.GetConvertedValue(); 
 
                                                                     });
 
-            this.etArea = view.FindEditText(Resource.Id.etArea, delegate (string a) {
+            this.etArea = ActivityHelper.FindEditText(view, Resource.Id.etArea, delegate (string a) {
                                                                         transaction.DisplayArea = etArea.Text.GetConvertedValue();
 
                                                                      });
 
 
 
-            this.txtUnits = view.HookUpTextView(Resource.Id.txtUnits, () => this.SpawnGenericList(GetString(Resource.String.unitTitle), UnitList, GrossUnitSelected, transaction.VolEnteredUnits, accessType));
+            this.txtUnits = view.HookUpTextView(Resource.Id.txtUnits, () => ActivityHelper.SpawnGenericList(this, GetString(Resource.String.unitTitle), UnitList, GrossUnitSelected, transaction.VolEnteredUnits, accessType));
 
             this.txtAreaUnits = view.HookUpTextView(Resource.Id.txtAreaUnits, null);
 
-            etNetAmount = view.FindEditText(Resource.Id.etNetAmount, delegate(string a) {
+            etNetAmount = ActivityHelper.FindEditText(view, Resource.Id.etNetAmount, delegate(string a) {
                                                                         transaction.NetVolume = etNetAmount.Text.GetConvertedValue(); });
 
 
-            txtNetUnits = view.HookUpTextView(Resource.Id.txtNetUnits, () => this.SpawnGenericList(GetString(Resource.String.unitTitle), UnitList, GrossUnitSelected, transaction.NetVolumeEnteredUnit, accessType));
+            txtNetUnits = view.HookUpTextView(Resource.Id.txtNetUnits, () => ActivityHelper.SpawnGenericList(this, GetString(Resource.String.unitTitle), UnitList, GrossUnitSelected, transaction.NetVolumeEnteredUnit, accessType));
 
             etOrigin = this.FindViewById<EditText>(Resource.Id.etFrom);
             etDest = this.FindViewById<EditText>(Resource.Id.etTo);
-            etMoisture = view.FindEditText(Resource.Id.etMoisture, delegate(string a) {
+            etMoisture = ActivityHelper.FindEditText(view, Resource.Id.etMoisture, delegate(string a) {
                                                    transaction.Moisture = etMoisture.Text.GetConvertedValue(); }); 
-            etProtein = view.FindEditText(Resource.Id.etProtein, delegate(string a) { 
+            etProtein = ActivityHelper.FindEditText(view, Resource.Id.etProtein, delegate(string a) { 
                                                                                         transaction.Protein = etProtein.Text.GetConvertedValue();}); 
-            etLot = view.FindEditText(Resource.Id.etLot, delegate(string a) { 
+            etLot = ActivityHelper.FindEditText(view, Resource.Id.etLot, delegate(string a) { 
                                                                                         transaction.Lot = etLot.Text;}); 
-            etTicket = view.FindEditText(Resource.Id.etTicket, null); 
+            etTicket = ActivityHelper.FindEditText(view, Resource.Id.etTicket, null); 
             etTicket.FocusChange += etTicket_FocusChange;
-            etTruck = view.FindEditText(Resource.Id.etTruck, null); 
-            etWeight = view.FindEditText(Resource.Id.etWeight, null);
+            etTruck = ActivityHelper.FindEditText(view, Resource.Id.etTruck, null); 
+            etWeight = ActivityHelper.FindEditText(view, Resource.Id.etWeight, null);
 
 
             ivOriginType = this.FindViewById<ImageView>(Resource.Id.ivTransactionFrom);
@@ -200,8 +200,8 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
                 txtDest = this.FindViewById<TextView>(Resource.Id.txtTo);
             }
 
-            view.HookUpView(delegate { this.SpawnTextEntryModal(CommentsEntered, GetString(Resource.String.CommentsTitle), transaction.Notes, accessType); }, Resource.Id.comments);
-            view.HookUpView(delegate { this.SpawnTextEntryModal(OtherNotesEntered, GetString(Resource.String.OtherNotesTitle), transaction.Other, accessType, CharMaxLength: 250); }, Resource.Id.other);
+            view.HookUpView(delegate { ActivityHelper.SpawnTextEntryModal(this, CommentsEntered, GetString(Resource.String.CommentsTitle), transaction.Notes, accessType); }, Resource.Id.comments);
+            view.HookUpView(delegate { ActivityHelper.SpawnTextEntryModal(this, OtherNotesEntered, GetString(Resource.String.OtherNotesTitle), transaction.Other, accessType, CharMaxLength: 250); }, Resource.Id.other);
 
             txtComments = this.FindViewById<TextView>(Resource.Id.txtComments);
             txtOther = this.FindViewById<TextView>(Resource.Id.txtOther);
@@ -264,7 +264,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
 
                 //Pick Name
 
-                etPickName = view.FindEditText(Resource.Id.etPickName, null);
+                etPickName = ActivityHelper.FindEditText(view, Resource.Id.etPickName, null);
                 this.Title = GetString(Resource.String.sytatoTitle);
             }
 
@@ -470,11 +470,11 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
                 gradientBtnColor.SetColor((int)ActivityHelper.CalculatePathColor(transaction.MapColor));
             }
 
-            this.etAmount.BindEditText(transaction.VolEntered.GetValueOrDefault(0.0m));
-            this.etArea.BindEditText(transaction.DisplayArea.GetValueOrDefault(0.0m));
+            ActivityHelper.BindEditText(this.etAmount, transaction.VolEntered.GetValueOrDefault(0.0m));
+            ActivityHelper.BindEditText(this.etArea, transaction.DisplayArea.GetValueOrDefault(0.0m));
             txtAreaUnits.Text = ViewModelBag.GetAreaUnit();
             txtUnits.Text = transaction.VolEnteredUnits;
-            this.etNetAmount.BindEditText(transaction.NetVolumeEntered.GetValueOrDefault());
+            ActivityHelper.BindEditText(this.etNetAmount, transaction.NetVolumeEntered.GetValueOrDefault());
             txtNetUnits.Text = transaction.NetVolumeEnteredUnit;
 
             this.txtOriginType.Text = transaction.FromType;
@@ -525,11 +525,11 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
             etWeight.AfterTextChanged += etWeight_AfterTextChanged;
             etTruck.AfterTextChanged += etTruck_AfterTextChanged;
 
-            rlTruck.Click += (s, args) => this.SpawnGenericList(GetString(Resource.String.VehicleNumber), trucks, truck_selected, transaction.Truck, accessType);
-            rlTruck.LongClick += (s, args) => this.SpawnTextEntryModal(TruckFilled, GetString(Resource.String.VehicleNumber), etTruck.Text);
+            rlTruck.Click += (s, args) => ActivityHelper.SpawnGenericList(this, GetString(Resource.String.VehicleNumber), trucks, truck_selected, transaction.Truck, accessType);
+            rlTruck.LongClick += (s, args) => ActivityHelper.SpawnTextEntryModal(this, TruckFilled, GetString(Resource.String.VehicleNumber), etTruck.Text);
 
-            etTruck.Click += (s, args) => this.SpawnGenericList(GetString(Resource.String.VehicleNumber), trucks, truck_selected, transaction.Truck, accessType);
-            etTruck.LongClick += (s, args) => this.SpawnTextEntryModal(TruckFilled, GetString(Resource.String.VehicleNumber), etTruck.Text);
+            etTruck.Click += (s, args) => ActivityHelper.SpawnGenericList(this, GetString(Resource.String.VehicleNumber), trucks, truck_selected, transaction.Truck, accessType);
+            etTruck.LongClick += (s, args) => ActivityHelper.SpawnTextEntryModal(this, TruckFilled, GetString(Resource.String.VehicleNumber), etTruck.Text);
 
 
             this.SetOriginDestinationImage(transaction.FromType, transaction.ToType);
@@ -588,9 +588,9 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
                 cropSelector.Enabled = false;
             }
             if (transaction.FromType == "RESET") {
-                FindViewById<LinearLayout>(Resource.Id.llFrom).SetViewForReadOnly();
-                FindViewById<LinearLayout>(Resource.Id.llTo).SetViewForReadOnly();
-                FindViewById<LinearLayout>(Resource.Id.llCrop).SetViewForReadOnly();
+                ActivityHelper.SetViewForReadOnly(FindViewById<LinearLayout>(Resource.Id.llFrom));
+                ActivityHelper.SetViewForReadOnly(FindViewById<LinearLayout>(Resource.Id.llTo));
+                ActivityHelper.SetViewForReadOnly(FindViewById<LinearLayout>(Resource.Id.llCrop));
                 FindViewById(Resource.Id.comments).Enabled = false;
             }
 
@@ -1063,7 +1063,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
                 Toast.MakeText(this, FieldTranslationHelper.TranslateFieldString("removingFromFieldCannotChange", this), ToastLength.Short).Show();
                 return;
             }
-            this.SpawnGenericList(GetString(Resource.String.choose_transaction_title), Constants.TransactionOriginDisplays, OriginTypeSelected, transaction.VolEnteredUnits, null, isCustomHeight: false);
+            ActivityHelper.SpawnGenericList(this, GetString(Resource.String.choose_transaction_title), Constants.TransactionOriginDisplays, OriginTypeSelected, transaction.VolEnteredUnits, null);
         }
 
         void ChangePickColor() {
@@ -1095,7 +1095,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
                 Toast.MakeText(this, GetString(Resource.String.SameContractError), ToastLength.Short).Show();
                 return;
             }
-            this.SpawnGenericList(GetString(Resource.String.choose_transaction_title), Constants.TransactionDestinations, DestinationTypeSelected, transaction.VolEnteredUnits, null, isCustomHeight: false);
+            ActivityHelper.SpawnGenericList(this, GetString(Resource.String.choose_transaction_title), Constants.TransactionDestinations, DestinationTypeSelected, transaction.VolEnteredUnits, null);
         }
 
         void OnDateSet(object sender, DatePickerDialog.DateSetEventArgs e) {
@@ -1856,7 +1856,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
 
                 string[] displayItems = UtilHelper.GetLotItemsForSelection(lots, GetString(Resource.String.auto_lot_number_text));
 
-                this.SpawnGenericList(
+                ActivityHelper.SpawnGenericList(this,
                     GetString(Resource.String.select_transaction_lot),
                      displayItems,
                     (object o, AdapterView.ItemClickEventArgs args) => {
@@ -1915,7 +1915,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
 
 
             if (accessType != AccessType.RW) {
-                FindViewById<LinearLayout>(Resource.Id.llTransactionContent).SetViewForReadOnly();
+                ActivityHelper.SetViewForReadOnly(FindViewById<LinearLayout>(Resource.Id.llTransactionContent));
             }
             // The harvest-pick variant is used only when permanent-crop access is granted and the
             // current field's FoundCropId is 412. A null current field gives false.

@@ -45,7 +45,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
         {
             // The layout must be inflated before any FindViewById call in this method can return
             // views.
-            view = this.PerformDefaultActivityFunctions(Resource.Layout.TimeTrackSelectRecords);
+            view = ActivityHelper.PerformDefaultActivityFunctions(this, Resource.Layout.TimeTrackSelectRecords);
             txtContactPic = FindViewById<TextView>(Resource.Id.txtContactPic);
             txtContactName = FindViewById<TextView>(Resource.Id.txtContactName);
             txtContactPosition = FindViewById<TextView>(Resource.Id.txtContactPosition);
