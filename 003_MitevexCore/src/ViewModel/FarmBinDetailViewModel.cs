@@ -41,6 +41,13 @@ namespace Mitevex.Core.ViewModel
         public decimal? GPSLat { get; set; }
         public decimal? GPSLong { get; set; }
         public string Legal { get; set; }
+
+        // The parts of the legal land location Legal holds, as "Quarter Section-Township-Range-Meridian".
+        public string Quarter { get; set; }
+        public string Section { get; set; }
+        public string Township { get; set; }
+        public string Range { get; set; }
+        public string Meridian { get; set; }
         public bool IsMultipleCrops { get; set; }
         public List<FarmBinTransactionViewModel> Transactions { get; set; } = new List<FarmBinTransactionViewModel>();
         public bool IsSelected { get; set; }
@@ -149,6 +156,7 @@ namespace Mitevex.Core.ViewModel
             GPSLat = bin.fbn_GPSLat;
             GPSLong = bin.fbn_GPSLong;
             Legal = bin.fbn_Legal;
+            ReadLegalParts();
             CropCodeString = CropTypeId.HasValue ? ViewModelBag.CodeCropTypes?.FirstOrDefault(x => x.cct_id == CropTypeId.Value)?.cct_name : null;
         }
 
@@ -311,26 +319,27 @@ namespace Mitevex.Core.ViewModel
         }
 
         /// <summary>
-        /// The parts of the legal land description, stored in Legal as "Qtr Sec-Twp-Rng-Mer" (for
-        /// example "NE 12-34-5-W4"). Until a part is set it is read from Legal.
+        /// Splits Legal ("NE 12-34-5-W4") into its quarter, section, township, range and meridian.
         /// </summary>
-        private string quarter, section, township, range, meridian;
-        public string Quarter { get { return quarter ?? LegalPart(0); } set { quarter = value; } }
-        public string Section { get { return section ?? LegalPart(1); } set { section = value; } }
-        public string Township { get { return township ?? LegalPart(2); } set { township = value; } }
-        public string Range { get { return range ?? LegalPart(3); } set { range = value; } }
-        public string Meridian { get { return meridian ?? LegalPart(4); } set { meridian = value; } }
-
-        private string LegalPart(int index)
+        private void ReadLegalParts()
         {
-            if (string.IsNullOrEmpty(Legal))
+            Quarter = Section = Township = Range = Meridian = string.Empty;
+            if (string.IsNullOrWhiteSpace(Legal))
             {
-                return string.Empty;
+                return;
             }
-            var space = Legal.IndexOf(' ');
-            var parts = new List<string> { space < 0 ? string.Empty : Legal.Substring(0, space) };
-            parts.AddRange((space < 0 ? Legal : Legal.Substring(space + 1)).Split('-'));
-            return index < parts.Count ? parts[index].Trim() : string.Empty;
+            var text = Legal.Trim();
+            var space = text.IndexOf(' ');
+            if (space > 0)
+            {
+                Quarter = text.Substring(0, space);
+                text = text.Substring(space + 1);
+            }
+            var parts = text.Split('-');
+            Section = parts.Length > 0 ? parts[0].Trim() : string.Empty;
+            Township = parts.Length > 1 ? parts[1].Trim() : string.Empty;
+            Range = parts.Length > 2 ? parts[2].Trim() : string.Empty;
+            Meridian = parts.Length > 3 ? parts[3].Trim() : string.Empty;
         }
 
         /// <summary>
