@@ -8,6 +8,6 @@ namespace Mitevex.Core.Model
     public enum ReportPathDataType
     {
         OldFeature, Feature, GeoJson,
-        FieldGroupPath, Points, TempOffline
+        FieldGroupPath, Points, TempOffline, Ndvi
     }
 }
