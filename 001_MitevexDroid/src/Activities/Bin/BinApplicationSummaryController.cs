@@ -72,9 +72,9 @@ namespace Mitevex.Droid.Activities.Bin
                 this.currentBinApplication.ApplicatorLicense = args.Text.ToString();
             };
             llComments = ActivityHelper.HookUpView(view, () => ActivityHelper.SpawnTextEntryModal(activity, NotesSaved, activity.GetString(Resource.String.ApplicationConsiderationsHint), txtComments.Text), Resource.Id.binSummaryLayoutcomment) as LinearLayout;
-            txtTime = ActivityHelper.HookUpTextView(view, Resource.Id.binSummaryTxtTime);
-            txtCropYear = ActivityHelper.HookUpTextView(view, Resource.Id.txtCropYear);
-            txtDate = ActivityHelper.HookUpTextView(view, Resource.Id.txtDate);
+            txtTime = ActivityHelper.HookUpTextView(view, Resource.Id.binSummaryTxtTime, null);
+            txtCropYear = ActivityHelper.HookUpTextView(view, Resource.Id.txtCropYear, null);
+            txtDate = ActivityHelper.HookUpTextView(view, Resource.Id.txtDate, null);
             txtComments = ActivityHelper.FindTextView(view, Resource.Id.binComment);
 
 

@@ -58,9 +58,9 @@ namespace Mitevex.Droid.Activities.Bin
             ActivityHelper.HookUpView(view, () => HarvestorSelector(), Resource.Id.llHarvestor, this.accessType);
             ActivityHelper.HookUpView(view, () => ContainerSelector(), Resource.Id.llContainer, this.accessType);
 
-            this.txtOperator = ActivityHelper.HookUpTextView(this.view, Resource.Id.txtOperator);
-            this.txtHarvester = ActivityHelper.HookUpTextView(this.view, Resource.Id.txtHarvester);
-            this.txtContainerType = ActivityHelper.HookUpTextView(this.view, Resource.Id.txtContainerType);
+            this.txtOperator = ActivityHelper.HookUpTextView(this.view, Resource.Id.txtOperator, null);
+            this.txtHarvester = ActivityHelper.HookUpTextView(this.view, Resource.Id.txtHarvester, null);
+            this.txtContainerType = ActivityHelper.HookUpTextView(this.view, Resource.Id.txtContainerType, null);
             this.etCrewNum = ActivityHelper.HookUpEditText(this.view, null, Resource.Id.etCrewNum);
             this.etNumOfTotes = ActivityHelper.HookUpEditText(this.view, null, Resource.Id.etNumTotes);
             this.etNumOfBeds = ActivityHelper.HookUpEditText(this.view, null, Resource.Id.etNumBeds);

@@ -140,12 +140,12 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
             this.txtTime = view.HookUpTextView(Resource.Id.txtTime, delegate { ShowDialog(1); });
 
             this.etAmount = ActivityHelper.FindEditText(view, Resource.Id.etAmount, delegate(string a) {
-                                                                        transaction.Volume = etAmount.Text.GetConvertedValue(); 
+                                                                        transaction.Volume = ActivityHelper.GetConvertedValue<decimal?>(etAmount.Text); 
 
                                                                     });
 
             this.etArea = ActivityHelper.FindEditText(view, Resource.Id.etArea, delegate (string a) {
-                                                                        transaction.DisplayArea = etArea.Text.GetConvertedValue();
+                                                                        transaction.DisplayArea = ActivityHelper.GetConvertedValue<decimal?>(etArea.Text);
 
                                                                      });
 
@@ -156,7 +156,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
             this.txtAreaUnits = view.HookUpTextView(Resource.Id.txtAreaUnits, null);
 
             etNetAmount = ActivityHelper.FindEditText(view, Resource.Id.etNetAmount, delegate(string a) {
-                                                                        transaction.NetVolume = etNetAmount.Text.GetConvertedValue(); });
+                                                                        transaction.NetVolume = ActivityHelper.GetConvertedValue<decimal?>(etNetAmount.Text); });
 
 
             txtNetUnits = view.HookUpTextView(Resource.Id.txtNetUnits, () => ActivityHelper.SpawnGenericList(this, GetString(Resource.String.unitTitle), UnitList, GrossUnitSelected, transaction.NetVolumeEnteredUnit, accessType));
@@ -164,9 +164,9 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
             etOrigin = this.FindViewById<EditText>(Resource.Id.etFrom);
             etDest = this.FindViewById<EditText>(Resource.Id.etTo);
             etMoisture = ActivityHelper.FindEditText(view, Resource.Id.etMoisture, delegate(string a) {
-                                                   transaction.Moisture = etMoisture.Text.GetConvertedValue(); }); 
+                                                   transaction.Moisture = ActivityHelper.GetConvertedValue<decimal?>(etMoisture.Text); }); 
             etProtein = ActivityHelper.FindEditText(view, Resource.Id.etProtein, delegate(string a) { 
-                                                                                        transaction.Protein = etProtein.Text.GetConvertedValue();}); 
+                                                                                        transaction.Protein = ActivityHelper.GetConvertedValue<decimal?>(etProtein.Text);}); 
             etLot = ActivityHelper.FindEditText(view, Resource.Id.etLot, delegate(string a) { 
                                                                                         transaction.Lot = etLot.Text;}); 
             etTicket = ActivityHelper.FindEditText(view, Resource.Id.etTicket, null); 
