@@ -673,12 +673,14 @@ namespace Mitevex.Droid
             public const int action_Tick = 0x7f0913b1;
             public const int action_accept = 0x7f091336;
             public const int action_add = 0x7f09132c;
+            public const int action_addTargetPoint = 0x7f091439;
             public const int action_addZoneTargetPoint = 0x7f090000;
             public const int action_add_edit = 0x7f09133a;
             public const int action_add_work_order = 0x7f0913b9;
             public const int action_attach_document = 0x7f09138c;
             public const int action_back = 0x7f09132f;
             public const int action_delete = 0x7f09132d;
+            public const int action_deletePoint = 0x7f09143a;
             public const int action_delete_observation = 0x7f090065;
             public const int action_documents = 0x7f09133d;
             public const int action_done = 0x7f091374;
@@ -692,6 +694,7 @@ namespace Mitevex.Droid
             public const int action_history = 0x7f091387;
             public const int action_items = 0x7f091389;
             public const int action_location = 0x7f09133c;
+            public const int action_movePoint = 0x7f09143b;
             public const int action_multiple_select_question_add = 0x7f090002;
             public const int action_new = 0x7f091341;
             public const int action_ok = 0x7f0913bb;
@@ -815,6 +818,8 @@ namespace Mitevex.Droid
             public const int btnErrorLog = 0x7f090c83;
             public const int btnExpand = 0x7f0909e2;
             public const int btnExpandExtra = 0x7f090c61;
+            public const int btnFieldLocationSave = 0x7f091444;
+            public const int btnImageListSave = 0x7f091454;
             public const int btnImpersonateUser = 0x7f090d48;
             public const int btnLogout = 0x7f090d47;
             public const int btnMultipleChoiceCancel = 0x7f091409;
@@ -822,6 +827,10 @@ namespace Mitevex.Droid
             public const int btnMultipleChoiceDone = 0x7f09140b;
             public const int btnNoFarmSync = 0x7f0913bc;
             public const int btnOk = 0x7f09111a;
+            public const int btnPathAddPoint = 0x7f091432;
+            public const int btnPathEditAddPoint = 0x7f091433;
+            public const int btnPathEditSave = 0x7f091434;
+            public const int btnPathEditUndo = 0x7f091435;
             public const int btnPickColor = 0x7f0900dc;
             public const int btnPickImageFromCamera = 0x7f090b35;
             public const int btnPickImageFromGallery = 0x7f090b36;
@@ -890,6 +899,7 @@ namespace Mitevex.Droid
             public const int cbViewDetails = 0x7f091067;
             public const int cbWorkOrderSummaryField = 0x7f0913ff;
             public const int cbZone = 0x7f090cea;
+            public const int cbZoneSelected = 0x7f091444;
             public const int cb_Done_All_Options = 0x7f090a5c;
             public const int cb_In_Progress_All_Option = 0x7f090a5b;
             public const int cb_displayPermissions = 0x7f090ba6;
@@ -1035,6 +1045,7 @@ namespace Mitevex.Droid
             public const int editMoistureBy = 0x7f090ce4;
             public const int editSoilTemp = 0x7f090ce3;
             public const int editTextTargetId = 0x7f090d0a;
+            public const int edit_grid_point_map = 0x7f09143c;
             public const int edit_map_container = 0x7f090d09;
             public const int edit_menu_options_menu_add = 0x7f09134e;
             public const int edit_menu_options_menu_save = 0x7f09134f;
@@ -1107,6 +1118,15 @@ namespace Mitevex.Droid
             public const int etFieldEquipmentsVehicleDuration = 0x7f0913ed;
             public const int etFieldEquipmentsVehicleUnitCost = 0x7f0913ee;
             public const int etFieldListSearch = 0x7f0913ce;
+            public const int etFieldLocationArea = 0x7f091445;
+            public const int etFieldLocationLatitude = 0x7f091446;
+            public const int etFieldLocationLongitude = 0x7f091447;
+            public const int etFieldLocationLot = 0x7f091448;
+            public const int etFieldLocationMeridian = 0x7f091449;
+            public const int etFieldLocationQuarter = 0x7f09144a;
+            public const int etFieldLocationRange = 0x7f09144b;
+            public const int etFieldLocationSection = 0x7f09144c;
+            public const int etFieldLocationTownship = 0x7f09144d;
             public const int etFrom = 0x7f090b08;
             public const int etGeneralInformationDesc = 0x7f090bdd;
             public const int etGerm = 0x7f090eec;
@@ -1133,6 +1153,7 @@ namespace Mitevex.Droid
             public const int etNumBeds = 0x7f090b40;
             public const int etNumPallets = 0x7f090b41;
             public const int etNumTotes = 0x7f090b3f;
+            public const int etNumber = 0x7f091438;
             public const int etPickName = 0x7f090b34;
             public const int etPrice = 0x7f090bdf;
             public const int etPriceComments = 0x7f090be6;
@@ -1251,6 +1272,8 @@ namespace Mitevex.Droid
             public const int flOuterFileIcon = 0x7f0912bf;
             public const int fl_crm_details = 0x7f090c1c;
             public const int format_type = 0x7f09125d;
+            public const int fpapMap = 0x7f091436;
+            public const int fpeMap = 0x7f091437;
             public const int frag_crm_detail_tablet = 0x7f090c1e;
             public const int frag_grower_crm = 0x7f090c1d;
             public const int fragmentContent = 0x7f091244;
@@ -1274,6 +1297,7 @@ namespace Mitevex.Droid
             public const int gridSetupDescription = 0x7f090a24;
             public const int gridSetupHeading = 0x7f090a23;
             public const int gridSetupPager = 0x7f090a21;
+            public const int grid_attribute_map = 0x7f09143d;
             public const int grid_container = 0x7f091254;
             public const int grid_size = 0x7f091255;
             public const int gridview = 0x7f0912d1;
@@ -1447,6 +1471,7 @@ namespace Mitevex.Droid
             public const int ivHumidityAlert = 0x7f091211;
             public const int ivIcon = 0x7f090b52;
             public const int ivImage = 0x7f0910ca;
+            public const int ivImageListCheck = 0x7f091455;
             public const int ivImageryThumbnail = 0x7f0910de;
             public const int ivInsects = 0x7f090dfb;
             public const int ivLayerOptions = 0x7f090e41;
@@ -1686,6 +1711,7 @@ namespace Mitevex.Droid
             public const int llHumidityLayoutVoid = 0x7f0911f3;
             public const int llHumidityRestrictionLayout = 0x7f0911f4;
             public const int llIconLayout = 0x7f09112b;
+            public const int llImageListButtons = 0x7f091456;
             public const int llImageUploadType = 0x7f091224;
             public const int llInProgress = 0x7f090fe8;
             public const int llInProgressWO = 0x7f090a5d;
@@ -1907,10 +1933,12 @@ namespace Mitevex.Droid
             public const int lvFarms = 0x7f090d49;
             public const int lvFertlizer = 0x7f090f17;
             public const int lvFieldEquipmentsList = 0x7f0913f0;
+            public const int lvFieldExceptions = 0x7f09144e;
             public const int lvFieldGuidanceLinesDetail = 0x7f091419;
             public const int lvFieldIrrigationList = 0x7f0913d9;
             public const int lvFieldOtherExpensesList = 0x7f0913da;
             public const int lvFields = 0x7f090a38;
+            public const int lvImageListSelection = 0x7f091457;
             public const int lvImplements = 0x7f091081;
             public const int lvInProgressSessionsList = 0x7f090a59;
             public const int lvListScreen1 = 0x7f090a52;
@@ -1919,6 +1947,7 @@ namespace Mitevex.Droid
             public const int lvLogbookNotifications = 0x7f09117c;
             public const int lvMarkComplete = 0x7f090bf5;
             public const int lvMaterials = 0x7f090a86;
+            public const int lvMechanicalExpenses = 0x7f09144f;
             public const int lvMultipleChoiceList = 0x7f09140d;
             public const int lvNoTankFertilizer = 0x7f090a37;
             public const int lvOrganizations = 0x7f0913c2;
@@ -2007,6 +2036,7 @@ namespace Mitevex.Droid
             public const int menu_frequent = 0x7f091357;
             public const int menu_item_delete = 0x7f09142a;
             public const int menu_map = 0x7f09135a;
+            public const int menu_mechanical_expense_add = 0x7f091450;
             public const int menu_new = 0x7f091358;
             public const int menu_offline_maps = 0x7f0913b0;
             public const int menu_ok = 0x7f0913a1;
@@ -2389,6 +2419,13 @@ namespace Mitevex.Droid
             public const int slidingSummary = 0x7f0911af;
             public const int sntSpAppliedUnits = 0x7f090cbf;
             public const int sntSpPurchaseUnits = 0x7f090cbe;
+            public const int soilSampling_btnComplete = 0x7f09144b;
+            public const int soilSampling_btnMovePoint = 0x7f09144c;
+            public const int soilSampling_btnSample = 0x7f09144d;
+            public const int soilSampling_etAttributeId = 0x7f09144e;
+            public const int soilSampling_ivPointer = 0x7f09144f;
+            public const int soilSampling_map = 0x7f091450;
+            public const int soilSampling_tvSampledCount = 0x7f091451;
             public const int soilSamplingll = 0x7f091171;
             public const int soilType = 0x7f090a71;
             public const int soilTypeLayout = 0x7f090a6d;
@@ -2552,11 +2589,13 @@ namespace Mitevex.Droid
             public const int tvFarmTitle = 0x7f0912c5;
             public const int tvFieldDetailsCrop = 0x7f0913d1;
             public const int tvFieldDetailsName = 0x7f0913d2;
+            public const int tvFieldEditLocationHeader = 0x7f091451;
             public const int tvFieldEquipmentsListEmpty = 0x7f0913f1;
             public const int tvFieldEquipmentsVehicleAreaUnit = 0x7f0913f2;
             public const int tvFieldEquipmentsVehicleCurrency = 0x7f0913f3;
             public const int tvFieldEquipmentsVehicleName = 0x7f0913f4;
             public const int tvFieldError = 0x7f0909a4;
+            public const int tvFieldExceptionsEmpty = 0x7f091452;
             public const int tvFieldGuidanceLinesDetailEmpty = 0x7f091421;
             public const int tvFieldIrrigationListEmpty = 0x7f0913e2;
             public const int tvFieldListEmpty = 0x7f0913d3;
@@ -2580,12 +2619,16 @@ namespace Mitevex.Droid
             public const int tvLiquidTitle = 0x7f090a34;
             public const int tvManagementZoneNameSelected = 0x7f091126;
             public const int tvMaterialsValue = 0x7f090f18;
+            public const int tvMechanicalExpensesEmpty = 0x7f091453;
             public const int tvName = 0x7f090dbc;
             public const int tvNoComments = 0x7f0910d4;
             public const int tvNoFarmMessage = 0x7f0913cb;
             public const int tvNoFiles = 0x7f09105d;
             public const int tvNoNotifications = 0x7f09117e;
             public const int tvOperation = 0x7f09130c;
+            public const int tvPathAddPointName = 0x7f091438;
+            public const int tvPathEditName = 0x7f091439;
+            public const int tvPathEditPointCount = 0x7f09143a;
             public const int tvPathTitle = 0x7f091072;
             public const int tvPlannedDate = 0x7f09130f;
             public const int tvQuestion = 0x7f090d16;
@@ -2837,6 +2880,7 @@ namespace Mitevex.Droid
             public const int txtFieldInfo = 0x7f090c44;
             public const int txtFieldName = 0x7f090c43;
             public const int txtFileLink = 0x7f090cfe;
+            public const int txtFilterGroupTitle = 0x7f091445;
             public const int txtFilterName = 0x7f09101b;
             public const int txtFirstDescription = 0x7f090ff6;
             public const int txtFirstName = 0x7f090e4e;
@@ -2862,6 +2906,8 @@ namespace Mitevex.Droid
             public const int txtGroupHeaderMonth = 0x7f0912a6;
             public const int txtGroupTotal = 0x7f09001b;
             public const int txtGrowerName = 0x7f090bfa;
+            public const int txtGuidanceLineName = 0x7f091446;
+            public const int txtGuidanceLineType = 0x7f091447;
             public const int txtGuidanceLinesCount = 0x7f091001;
             public const int txtHarvestedProduction = 0x7f090a13;
             public const int txtHarvester = 0x7f090b3c;
@@ -3170,7 +3216,9 @@ namespace Mitevex.Droid
             public const int txtYellow = 0x7f090f55;
             public const int txtYield = 0x7f090b7f;
             public const int txtZone = 0x7f090d76;
+            public const int txtZoneArea = 0x7f091448;
             public const int txtZoneCode = 0x7f090ece;
+            public const int txtZoneName = 0x7f091449;
             public const int txt_1 = 0x7f090a9f;
             public const int txt_2 = 0x7f090aa0;
             public const int txt_ContactName = 0x7f090b93;
@@ -3263,6 +3311,7 @@ namespace Mitevex.Droid
             public const int typeRow = 0x7f090db5;
             public const int type_image = 0x7f090d34;
             public const int userdescription = 0x7f09106f;
+            public const int vImageListColor = 0x7f091458;
             public const int v_color = 0x7f090b85;
             public const int variableRatePrescriptionsController = 0x7f090d70;
             public const int variety = 0x7f090e86;
@@ -3297,6 +3346,7 @@ namespace Mitevex.Droid
             public const int vpScreenPager = 0x7f090a56;
             public const int vpYear = 0x7f090f92;
             public const int vwBottomUnderline = 0x7f090d65;
+            public const int vwZoneFill = 0x7f09144a;
             public const int wd_qc_box = 0x7f090ad7;
             public const int weatherDataLayout = 0x7f091314;
             public const int weatherPopPercentage = 0x7f091011;
@@ -3423,11 +3473,13 @@ namespace Mitevex.Droid
             public const int Dialog_Crop_Selector = 0x7f0c005e;
             public const int dialog_date_picker = 0x7f0c005f;
             public const int Dialog_FarmMaster_Add_CropYear = 0x7f0c0060;
+            public const int dialog_mgmt_list_item = 0x7f0c01ea;
             public const int dialog_mydate_time = 0x7f0c0061;
             public const int dialog_new_material_units = 0x7f0c0062;
             public const int Dialog_Search_Filter_Buttons_Adapter = 0x7f0c0063;
             public const int dialog_tankmixcategory = 0x7f0c0064;
             public const int dialog_vines_change_status = 0x7f0c0065;
+            public const int dialogfragmentgenericimagelist = 0x7f0c01f2;
             public const int DialogFragmentGenericList = 0x7f0c0066;
             public const int DialogFragmentGenericNumeric = 0x7f0c0067;
             public const int DialogFragmentGenericSpinner = 0x7f0c0068;
@@ -3447,6 +3499,7 @@ namespace Mitevex.Droid
             public const int Display_TimeSheetTrackDetailPage = 0x7f0c0072;
             public const int DocumentListItem = 0x7f0c0073;
             public const int edit_grid = 0x7f0c0074;
+            public const int edit_grid_point = 0x7f0c01ea;
             public const int edit_gridid = 0x7f0c0075;
             public const int EmployeeScreen = 0x7f0c01c0;
             public const int equipment_data_item = 0x7f0c0076;
@@ -3476,6 +3529,9 @@ namespace Mitevex.Droid
             public const int FertilizerDetailScrollView = 0x7f0c008a;
             public const int field_coverage_thumbnail_item = 0x7f0c008b;
             public const int field_group_header = 0x7f0c008c;
+            public const int field_guidance_lines_group = 0x7f0c01eb;
+            public const int field_guidance_lines_item = 0x7f0c01ec;
+            public const int field_guidance_lines_list_item = 0x7f0c01ed;
             public const int field_imagery_thumbnail_item = 0x7f0c008d;
             public const int field_item = 0x7f0c008e;
             public const int field_layers_tab_new = 0x7f0c008f;
@@ -3485,13 +3541,16 @@ namespace Mitevex.Droid
             public const int field_report_activity_base = 0x7f0c0093;
             public const int field_report_map_fragments = 0x7f0c0094;
             public const int field_scouting_report_layout = 0x7f0c0095;
+            public const int field_soil_sampling = 0x7f0c01f1;
             public const int FieldCropData = 0x7f0c0096;
             public const int FieldDateAdaptorLayout = 0x7f0c0097;
             public const int FieldDetails = 0x7f0c01c6;
             public const int FieldDiseaseList = 0x7f0c0098;
+            public const int FieldEditLocation = 0x7f0c01ea;
             public const int FieldEquipmentsImplementDetailLayout = 0x7f0c0099;
             public const int FieldEquipmentsList = 0x7f0c01d0;
             public const int FieldEquipmentsVehicleDetail = 0x7f0c01d1;
+            public const int FieldExceptionsList = 0x7f0c01eb;
             public const int FieldGuidanceLines = 0x7f0c009a;
             public const int FieldGuidanceLinesDetail = 0x7f0c01e0;
             public const int FieldGuidanceLinesList = 0x7f0c009b;
@@ -3509,7 +3568,10 @@ namespace Mitevex.Droid
             public const int FieldMaterialsFragment = 0x7f0c00a4;
             public const int fieldNematodeListFragment = 0x7f0c00a5;
             public const int FieldOperatorsList = 0x7f0c01d2;
+            public const int FieldOtherExpenseMechanicalList = 0x7f0c01ec;
             public const int FieldOtherExpensesList = 0x7f0c01cc;
+            public const int FieldPathAddPoint = 0x7f0c01e7;
+            public const int FieldPathEdit = 0x7f0c01e8;
             public const int FieldPhotosFragment = 0x7f0c00a6;
             public const int FieldPlantPopup = 0x7f0c00a7;
             public const int fieldProductApp = 0x7f0c00a8;
@@ -3527,7 +3589,9 @@ namespace Mitevex.Droid
             public const int fieldTaskFragment = 0x7f0c00b3;
             public const int fieldweather_item = 0x7f0c00b4;
             public const int FieldWeedListView = 0x7f0c00b5;
+            public const int filter_child_row = 0x7f0c01ee;
             public const int filter_detail = 0x7f0c00b6;
+            public const int filter_group_row = 0x7f0c01ef;
             public const int filter_list_cell = 0x7f0c00b7;
             public const int filterlistitem = 0x7f0c00b8;
             public const int FormDynamicChildView = 0x7f0c00b9;
@@ -3561,6 +3625,7 @@ namespace Mitevex.Droid
             public const int GenericSimpleSingleText = 0x7f0c00d1;
             public const int GenericSimpleSingleTextWithAddress = 0x7f0c00d2;
             public const int GenericSimpleSingleTextWithSubtext = 0x7f0c00d3;
+            public const int grid_attribute = 0x7f0c01eb;
             public const int GridItem = 0x7f0c00d4;
             public const int GridItemCropInputSummaryYear = 0x7f0c00d5;
             public const int GridItemSortMenu = 0x7f0c00d6;
@@ -3571,6 +3636,7 @@ namespace Mitevex.Droid
             public const int IngredientListItem = 0x7f0c01dc;
             public const int item_app_content = 0x7f0c00db;
             public const int item_date_3_column = 0x7f0c00dc;
+            public const int item_row_image_list = 0x7f0c01f3;
             public const int item_seed_treatment = 0x7f0c00dd;
             public const int item_simple_id_name_box = 0x7f0c00de;
             public const int item_zone_prescriptions = 0x7f0c00df;
@@ -3626,6 +3692,7 @@ namespace Mitevex.Droid
             public const int NotificationDetail = 0x7f0c010e;
             public const int NotificationListLayout = 0x7f0c010f;
             public const int NotificationsList = 0x7f0c0110;
+            public const int NumberWithUnitController = 0x7f0c01e9;
             public const int OldFarmMasterSortActivity = 0x7f0c0111;
             public const int OrganizationList = 0x7f0c01c4;
             public const int other_expense_category_detail = 0x7f0c0112;
@@ -3722,6 +3789,7 @@ namespace Mitevex.Droid
             public const int WorkOrderSummaryItem = 0x7f0c01d9;
             public const int WorkOrerListOption = 0x7f0c0163;
             public const int yield_mapmarker = 0x7f0c0164;
+            public const int zone_details_item = 0x7f0c01f0;
         }
         public partial class Menu
         {
@@ -3752,6 +3820,7 @@ namespace Mitevex.Droid
             public const int details_screen = 0x7f0d0016;
             public const int diseaselist_landscape_menu = 0x7f0d0017;
             public const int diseaselist_menu = 0x7f0d0018;
+            public const int edit_grid_point_menu = 0x7f0d0064;
             public const int EditDeleteMenu = 0x7f0d0019;
             public const int editgrid = 0x7f0d001a;
             public const int EquiActivityDetail_Menu = 0x7f0d001b;
@@ -3766,6 +3835,7 @@ namespace Mitevex.Droid
             public const int field_list_menu = 0x7f0d005c;
             public const int field_note_menu = 0x7f0d0021;
             public const int field_orders_products_menu = 0x7f0d0022;
+            public const int field_other_expense_mechanical_list_menu = 0x7f0d0064;
             public const int field_other_expenses_list_menu = 0x7f0d0060;
             public const int fieldcontactsmenu = 0x7f0d0023;
             public const int FieldManagemenetZoneDetailsMenu = 0x7f0d0024;
@@ -3782,6 +3852,7 @@ namespace Mitevex.Droid
             public const int form_save = 0x7f0d0030;
             public const int General_Menu_Save = 0x7f0d0031;
             public const int generate_report_edit = 0x7f0d0032;
+            public const int grid_attribute_menu = 0x7f0d0065;
             public const int imagebuttons_menu = 0x7f0d0033;
             public const int InfoActions = 0x7f0d0034;
             public const int list = 0x7f0d0035;
@@ -3954,6 +4025,8 @@ namespace Mitevex.Droid
             public const int History = 0x7f0e006d;
             public const int Hours = 0x7f0e006e;
             public const int Hrs = 0x7f0e006f;
+            public const int IconFilter = 0x7f0e0b4b;
+            public const int IconFilterSet = 0x7f0e0b4c;
             public const int InProgress = 0x7f0e0070;
             public const int InternetIssue = 0x7f0e0071;
             public const int Inventory_Exceptions = 0x7f0e0072;
@@ -4058,6 +4131,7 @@ namespace Mitevex.Droid
             public const int SameContractError = 0x7f0e00d4;
             public const int SampleIdStarting = 0x7f0e00d5;
             public const int SampleIdStartingLetterNumberValidation = 0x7f0e00d6;
+            public const int Satellite = 0x7f0e0b4d;
             public const int Save = 0x7f0e00d7;
             public const int SaveDataMessage = 0x7f0e00d8;
             public const int SaveLineAsFieldPath = 0x7f0e00d9;
@@ -4084,6 +4158,7 @@ namespace Mitevex.Droid
             public const int StartTimeError = 0x7f0e00ea;
             public const int Status_Open = 0x7f0e00eb;
             public const int StorageEvaluationTitle = 0x7f0e00ec;
+            public const int Street = 0x7f0e0b4e;
             public const int Strings_No = 0x7f0e00ed;
             public const int Strings_Yes = 0x7f0e00ee;
             public const int Survey = 0x7f0e00ef;
@@ -4169,6 +4244,8 @@ namespace Mitevex.Droid
             public const int action_cancel = 0x7f0e0139;
             public const int action_edit = 0x7f0e013a;
             public const int action_filter = 0x7f0e013b;
+            public const int action_maptype = 0x7f0e0b4f;
+            public const int action_share = 0x7f0e0b50;
             public const int activeDate = 0x7f0e013c;
             public const int activities = 0x7f0e013d;
             public const int activity_login_username = 0x7f0e013e;
@@ -4179,6 +4256,7 @@ namespace Mitevex.Droid
             public const int addPathName = 0x7f0e0143;
             public const int addPhoto = 0x7f0e0144;
             public const int addPoint = 0x7f0e0145;
+            public const int addTargetPoint = 0x7f0e0b47;
             public const int addTargetPoints = 0x7f0e0146;
             public const int add_field = 0x7f0e0147;
             public const int add_multi_session = 0x7f0e0148;
@@ -4243,6 +4321,12 @@ namespace Mitevex.Droid
             public const int ask_add_vine_question = 0x7f0e0184;
             public const int assInsects = 0x7f0e0185;
             public const int assWeeds = 0x7f0e0188;
+            public const int assetSyncEnabledHelpText = 0x7f0e0b51;
+            public const int assetSyncNotAvailableHelpText = 0x7f0e0b52;
+            public const int asset_filter_by_group = 0x7f0e0b53;
+            public const int asset_filter_by_type = 0x7f0e0b54;
+            public const int asset_make = 0x7f0e0b55;
+            public const int asset_state = 0x7f0e0b56;
             public const int assignedTo = 0x7f0e018a;
             public const int assignedToMustNotBeEmpty = 0x7f0e018b;
             public const int attached_path = 0x7f0e018c;
@@ -4383,6 +4467,8 @@ namespace Mitevex.Droid
             public const int commodityYieldBudgeted = 0x7f0e0b48;
             public const int common_generic_no_internet_connection_alert = 0x7f0e0200;
             public const int complete = 0x7f0e0201;
+            public const int completeSampling = 0x7f0e0b80;
+            public const int completeSamplingJob = 0x7f0e0b81;
             public const int completed = 0x7f0e0202;
             public const int condition = 0x7f0e0203;
             public const int confirm = 0x7f0e0204;
@@ -4431,6 +4517,7 @@ namespace Mitevex.Droid
             public const int coverageLayerTitle = 0x7f0e022c;
             public const int coverageLayerUnavailable = 0x7f0e022d;
             public const int coverage_options = 0x7f0e022e;
+            public const int createWorkOrder = 0x7f0e0b57;
             public const int creating_crop_year_format_text_message = 0x7f0e022f;
             public const int crm_DueDate = 0x7f0e0230;
             public const int crm_DueDatePast = 0x7f0e0231;
@@ -4453,6 +4540,7 @@ namespace Mitevex.Droid
             public const int cropStage = 0x7f0e023f;
             public const int cropTypeModificationDenied = 0x7f0e0240;
             public const int cropVariety = 0x7f0e0241;
+            public const int cropYear = 0x7f0e0b58;
             public const int cropYearImportMessage = 0x7f0e0242;
             public const int cropYearNotValid = 0x7f0e0243;
             public const int cropYearOutOfRange = 0x7f0e0244;
@@ -4467,6 +4555,7 @@ namespace Mitevex.Droid
             public const int cultivatedHectaresTitle = 0x7f0e024d;
             public const int currentlyTitle = 0x7f0e024e;
             public const int custom = 0x7f0e024f;
+            public const int customRange = 0x7f0e0b59;
             public const int customTiles = 0x7f0e0250;
             public const int custom_forecast_message = 0x7f0e0251;
             public const int custom_forecast_title = 0x7f0e0252;
@@ -4475,6 +4564,8 @@ namespace Mitevex.Droid
             public const int da = 0x7f0e0255;
             public const int damaged = 0x7f0e0256;
             public const int dataIncompleteDisclaimer = 0x7f0e0257;
+            public const int dataTransfer = 0x7f0e0b5a;
+            public const int dataTransferHelpText = 0x7f0e0b5b;
             public const int datacolumn_costarea = 0x7f0e0258;
             public const int date = 0x7f0e0b35;
             public const int dateEnd = 0x7f0e0259;
@@ -4497,6 +4588,7 @@ namespace Mitevex.Droid
             public const int deleteCropActivityAlert = 0x7f0e0269;
             public const int deleteCurrentSession = 0x7f0e026a;
             public const int deleteFieldLocationRecord = 0x7f0e026b;
+            public const int deleteGridPoint = 0x7f0e0b48;
             public const int deleteLocalRecord = 0x7f0e026c;
             public const int deleteManureSpreadingText = 0x7f0e026d;
             public const int deleteRecord = 0x7f0e026e;
@@ -4537,6 +4629,7 @@ namespace Mitevex.Droid
             public const int dry = 0x7f0e028d;
             public const int duplicateTaskErrorMessage = 0x7f0e028e;
             public const int duplicate_water = 0x7f0e028f;
+            public const int duration = 0x7f0e0b5c;
             public const int earliestPossible = 0x7f0e0290;
             public const int edit = 0x7f0e0291;
             public const int editFieldTitle_crop_zone = 0x7f0e0292;
@@ -4562,6 +4655,7 @@ namespace Mitevex.Droid
             public const int enterAlertTitle = 0x7f0e02a4;
             public const int enterFirstOrLastName = 0x7f0e02a5;
             public const int enterGridSize = 0x7f0e02a6;
+            public const int enterSampleId = 0x7f0e0b82;
             public const int enterTheDisplayPin = 0x7f0e02a7;
             public const int equipment = 0x7f0e02a8;
             public const int equipmentActivityTitle = 0x7f0e02a9;
@@ -4571,6 +4665,7 @@ namespace Mitevex.Droid
             public const int equipmentSummaryFilterField = 0x7f0e0b19;
             public const int equipmentSummaryFilterVehicle = 0x7f0e0b1a;
             public const int equipmentSummaryFilterVerified = 0x7f0e0b1b;
+            public const int equipments = 0x7f0e0b5d;
             public const int errBinCapacityNotZero = 0x7f0e02aa;
             public const int errRequiredBin = 0x7f0e02ab;
             public const int errRequiredCode = 0x7f0e02ac;
@@ -4596,6 +4691,10 @@ namespace Mitevex.Droid
             public const int error_text_otherexpensetype = 0x7f0e02c1;
             public const int errors = 0x7f0e02c2;
             public const int eventSavedUploadTitle = 0x7f0e02c3;
+            public const int event_textCombinationVineRowAndNumberExistError = 0x7f0e0b40;
+            public const int event_textCombinationVineRowAndNumberExistErrorForVines = 0x7f0e0b41;
+            public const int event_textPlantLocationNotObtained = 0x7f0e0b42;
+            public const int event_textUpdateSelectedPlantLocation = 0x7f0e0b43;
             public const int exit_without_saving_data_text = 0x7f0e02c4;
             public const int external_receiver = 0x7f0e02c5;
             public const int factorWarning = 0x7f0e02c6;
@@ -4604,7 +4703,9 @@ namespace Mitevex.Droid
             public const int farmBinListTitle = 0x7f0e02c9;
             public const int farmContact = 0x7f0e02ca;
             public const int farmDashboard = 0x7f0e0afc;
+            public const int farmDetails = 0x7f0e0b5e;
             public const int farmList = 0x7f0e02cb;
+            public const int farmMap = 0x7f0e0b5f;
             public const int farmMasterTileNoAccess = 0x7f0e0afd;
             public const int farmMasterTileNotAvailable = 0x7f0e0afe;
             public const int farmName = 0x7f0e02cc;
@@ -4613,6 +4714,8 @@ namespace Mitevex.Droid
             public const int farm_documents = 0x7f0e02cf;
             public const int farm_fields_TITLE = 0x7f0e02d0;
             public const int farms_selected_for_work_order = 0x7f0e02d1;
+            public const int fastMapCannotDisable = 0x7f0e0b60;
+            public const int fastMapConfirmation = 0x7f0e0b61;
             public const int fertility = 0x7f0e02d2;
             public const int fertilizerProduct = 0x7f0e02d3;
             public const int fertilizerProductAlreadyExists = 0x7f0e02d4;
@@ -4628,8 +4731,12 @@ namespace Mitevex.Droid
             public const int fieldDetailTitle = 0x7f0e02de;
             public const int fieldDetailTitle_crop_zone = 0x7f0e02df;
             public const int fieldDetailsTitle = 0x7f0e0b07;
+            public const int fieldEditLocationTitle = 0x7f0e0b4b;
             public const int fieldEquipmentsListTitle = 0x7f0e0b20;
             public const int fieldEquipmentsVehicleTitle = 0x7f0e0b21;
+            public const int fieldExceptionsEmpty = 0x7f0e0b4c;
+            public const int fieldExceptionsRecord = 0x7f0e0b4d;
+            public const int fieldExceptionsTitle = 0x7f0e0b4e;
             public const int fieldGuidanceLinesTitle = 0x7f0e0b2b;
             public const int fieldInfoTitle = 0x7f0e02e0;
             public const int fieldIrrigationAddIrrigation = 0x7f0e0b1c;
@@ -4638,15 +4745,35 @@ namespace Mitevex.Droid
             public const int fieldListSelectOne = 0x7f0e0b09;
             public const int fieldListSelectTitle = 0x7f0e0b0a;
             public const int fieldListTitle_crop_zone = 0x7f0e02e1;
+            public const int fieldLocationArea = 0x7f0e0b4f;
+            public const int fieldLocationInvalidLatitude = 0x7f0e0b50;
+            public const int fieldLocationInvalidLongitude = 0x7f0e0b51;
+            public const int fieldLocationLatitude = 0x7f0e0b52;
+            public const int fieldLocationLongitude = 0x7f0e0b53;
+            public const int fieldLocationLot = 0x7f0e0b54;
+            public const int fieldLocationMeridian = 0x7f0e0b55;
+            public const int fieldLocationQuarter = 0x7f0e0b56;
+            public const int fieldLocationRange = 0x7f0e0b57;
+            public const int fieldLocationSection = 0x7f0e0b58;
+            public const int fieldLocationTownship = 0x7f0e0b59;
             public const int fieldLockedError_crop_zone = 0x7f0e02e2;
+            public const int fieldLockedWarning = 0x7f0e0b62;
             public const int fieldLockedWarningShort_crop_zone = 0x7f0e02e3;
             public const int fieldLockedWarning_crop_zone = 0x7f0e02e4;
             public const int fieldLocked_crop_zone = 0x7f0e02e5;
+            public const int fieldMap_crop_zone = 0x7f0e0b63;
             public const int fieldNematodeCommentTitle_txt = 0x7f0e02e6;
             public const int fieldOperatorListTitle = 0x7f0e02e7;
             public const int fieldOperatorsListTitle = 0x7f0e0b22;
             public const int fieldOtherExpensesAddExpense = 0x7f0e0b1e;
             public const int fieldOtherExpensesAddRevenue = 0x7f0e0b1f;
+            public const int fieldPathAddPointTitle = 0x7f0e0b3a;
+            public const int fieldPathEditNotEnoughPoints = 0x7f0e0b3b;
+            public const int fieldPathEditPointCount = 0x7f0e0b3c;
+            public const int fieldPathEditTitle = 0x7f0e0b3d;
+            public const int fieldPathEditUndo = 0x7f0e0b3e;
+            public const int fieldPathMovePointHere = 0x7f0e0b3f;
+            public const int fieldPathNotFound = 0x7f0e0b40;
             public const int fieldPaths_crop_zone = 0x7f0e02e8;
             public const int fieldPhoto = 0x7f0e02e9;
             public const int fieldPhotos = 0x7f0e02ea;
@@ -4689,6 +4816,11 @@ namespace Mitevex.Droid
             public const int filter_current_no = 0x7f0e030f;
             public const int filter_current_yes = 0x7f0e0310;
             public const int filter_drying_floor_bins = 0x7f0e0311;
+            public const int filter_group_chemicals = 0x7f0e0b4b;
+            public const int filter_group_equipment_groups = 0x7f0e0b4c;
+            public const int filter_group_equipment_types = 0x7f0e0b4d;
+            public const int filter_group_fertilizers = 0x7f0e0b4e;
+            public const int filter_group_seeds = 0x7f0e0b4f;
             public const int filter_verified_equipment_all = 0x7f0e0312;
             public const int filter_verified_equipment_no = 0x7f0e0313;
             public const int filter_verified_equipment_yes = 0x7f0e0314;
@@ -4730,6 +4862,7 @@ namespace Mitevex.Droid
             public const int generic_ok = 0x7f0e0337;
             public const int generic_warning = 0x7f0e0338;
             public const int generic_yes = 0x7f0e0339;
+            public const int getDirections = 0x7f0e0b64;
             public const int global = 0x7f0e033a;
             public const int global_not_available = 0x7f0e033b;
             public const int global_select_map_type = 0x7f0e033c;
@@ -4759,6 +4892,7 @@ namespace Mitevex.Droid
             public const int group_title_today = 0x7f0e066e;
             public const int group_title_two_week = 0x7f0e066f;
             public const int group_title_yesterday = 0x7f0e0670;
+            public const int groups = 0x7f0e0b65;
             public const int growerTitle = 0x7f0e034f;
             public const int guidanceLines = 0x7f0e0350;
             public const int guidanceLinesTitle = 0x7f0e0351;
@@ -4774,6 +4908,7 @@ namespace Mitevex.Droid
             public const int high = 0x7f0e035b;
             public const int hintNumberOf = 0x7f0e035c;
             public const int hint_required = 0x7f0e035d;
+            public const int history = 0x7f0e0b66;
             public const int historyObserved = 0x7f0e035e;
             public const int hour = 0x7f0e035f;
             public const int hours = 0x7f0e0360;
@@ -4841,6 +4976,9 @@ namespace Mitevex.Droid
             public const int label_totalcost = 0x7f0e039b;
             public const int label_update = 0x7f0e039c;
             public const int label_yesterday = 0x7f0e0b24;
+            public const int last24Hours = 0x7f0e0b67;
+            public const int last30Days = 0x7f0e0b68;
+            public const int last7Days = 0x7f0e0b69;
             public const int lastSyncedNotificationTime = 0x7f0e039d;
             public const int layers = 0x7f0e039e;
             public const int layers_none = 0x7f0e039f;
@@ -4859,6 +4997,7 @@ namespace Mitevex.Droid
             public const int lblSelectField = 0x7f0e03ac;
             public const int lblStateNameDescription = 0x7f0e03ad;
             public const int lbl_VinesStatus = 0x7f0e03ae;
+            public const int learnMore = 0x7f0e0b6a;
             public const int leave = 0x7f0e03af;
             public const int leaveWithoutSaving = 0x7f0e03b0;
             public const int line_delete = 0x7f0e03b1;
@@ -4875,6 +5014,7 @@ namespace Mitevex.Droid
             public const int locationOutsideFieldMessage_crop_zone = 0x7f0e03bc;
             public const int locationOutsideFieldZoneMessage_crop_zone = 0x7f0e03bd;
             public const int locationPermissionTitle = 0x7f0e03be;
+            public const int locationTitle = 0x7f0e0b6b;
             public const int locationToolTip = 0x7f0e03bf;
             public const int location_grid_bounds_message = 0x7f0e03c0;
             public const int location_not_available = 0x7f0e03c1;
@@ -4882,6 +5022,7 @@ namespace Mitevex.Droid
             public const int location_services_disabled = 0x7f0e03c3;
             public const int location_settings_open_settings_content = 0x7f0e03c4;
             public const int locationerrorresponse = 0x7f0e03c5;
+            public const int locationhistory = 0x7f0e0b6c;
             public const int log_importing = 0x7f0e03c6;
             public const int log_upload_failed = 0x7f0e03c7;
             public const int log_uploaded = 0x7f0e03c8;
@@ -4905,6 +5046,7 @@ namespace Mitevex.Droid
             public const int mapPause = 0x7f0e03da;
             public const int mapRecording = 0x7f0e03db;
             public const int mapResume = 0x7f0e03dc;
+            public const int mapSettings = 0x7f0e0b6d;
             public const int mapStart = 0x7f0e03dd;
             public const int mapStatus3x3 = 0x7f0e03de;
             public const int mapStop = 0x7f0e03df;
@@ -4947,6 +5089,9 @@ namespace Mitevex.Droid
             public const int measurement_camera_not_available = 0x7f0e0404;
             public const int measurement_km_hr = 0x7f0e0405;
             public const int measurement_km_hr_long = 0x7f0e0406;
+            public const int mechanicalExpenseAdd = 0x7f0e0b5a;
+            public const int mechanicalExpensesEmpty = 0x7f0e0b5b;
+            public const int mechanicalExpensesTitle = 0x7f0e0b5c;
             public const int med = 0x7f0e0407;
             public const int menu_alert = 0x7f0e0408;
             public const int menu_cancel = 0x7f0e0409;
@@ -4955,8 +5100,11 @@ namespace Mitevex.Droid
             public const int menu_soil = 0x7f0e040c;
             public const int message = 0x7f0e040d;
             public const int message_apply_work_order_to_all = 0x7f0e040e;
+            public const int message_buttonNo = 0x7f0e0b44;
+            public const int message_buttonYes = 0x7f0e0b45;
             public const int message_customer_form_error = 0x7f0e040f;
             public const int message_delete_unsaved_time_track_note = 0x7f0e0410;
+            public const int message_popupDoYouWantToSaveChanges = 0x7f0e0b46;
             public const int message_syncing_notification_message = 0x7f0e0411;
             public const int messagesUpdateBySyncing = 0x7f0e0412;
             public const int metric = 0x7f0e0413;
@@ -5018,8 +5166,11 @@ namespace Mitevex.Droid
             public const int noLegend = 0x7f0e0445;
             public const int noLocationAvailable = 0x7f0e0446;
             public const int noMaterialAddedYet = 0x7f0e0447;
+            public const int noPermissionToField = 0x7f0e0b6e;
             public const int noSoilSamplingZone = 0x7f0e0448;
+            public const int noSyncActivity = 0x7f0e0b6f;
             public const int noValidAreaCreated = 0x7f0e0449;
+            public const int noVehicles = 0x7f0e0b70;
             public const int noWebCall = 0x7f0e044a;
             public const int noZonesExistToDisplay = 0x7f0e044b;
             public const int no_action_taken_incomplete_harvest_and_skipped_harvest = 0x7f0e044c;
@@ -5027,6 +5178,7 @@ namespace Mitevex.Droid
             public const int no_boundary_msg_crop_zone = 0x7f0e044e;
             public const int no_conversion = 0x7f0e044f;
             public const int no_email_client = 0x7f0e0450;
+            public const int no_guidance_lines = 0x7f0e0b50;
             public const int no_internet_connection = 0x7f0e0451;
             public const int no_product_selected = 0x7f0e0452;
             public const int no_text = 0x7f0e0453;
@@ -5045,6 +5197,7 @@ namespace Mitevex.Droid
             public const int notifications = 0x7f0e0460;
             public const int nullCropError = 0x7f0e0461;
             public const int num_labels = 0x7f0e0462;
+            public const int numberOutOfRange = 0x7f0e0b3f;
             public const int off = 0x7f0e0463;
             public const int offlineMessage = 0x7f0e0464;
             public const int offset_distance_units = 0x7f0e0465;
@@ -5151,6 +5304,7 @@ namespace Mitevex.Droid
             public const int product_Search = 0x7f0e04c6;
             public const int product_recommendation_text = 0x7f0e04c7;
             public const int productsTitle = 0x7f0e04c8;
+            public const int profiles = 0x7f0e0b71;
             public const int project_id = 0x7f0e04c9;
             public const int purchased = 0x7f0e04ca;
             public const int purchasesPrimaryRequired = 0x7f0e04cb;
@@ -5202,10 +5356,13 @@ namespace Mitevex.Droid
             public const int retire_grower_title = 0x7f0e04f7;
             public const int retry = 0x7f0e04f8;
             public const int row = 0x7f0e04f9;
+            public const int sampleId = 0x7f0e0b83;
+            public const int sampleIdInUse = 0x7f0e0b84;
             public const int sampleLocationId = 0x7f0e04fa;
             public const int samplingDepthFrom = 0x7f0e0b3c;
             public const int samplingDepthTo = 0x7f0e0b3d;
             public const int samplingDepths = 0x7f0e0b3e;
+            public const int satellite = 0x7f0e0b72;
             public const int save = 0x7f0e04fb;
             public const int saveButtonTitle = 0x7f0e04fc;
             public const int saveChanges = 0x7f0e04fd;
@@ -5216,6 +5373,7 @@ namespace Mitevex.Droid
             public const int savedAreaChangedMessage = 0x7f0e0502;
             public const int sbmSelectAVariety = 0x7f0e0503;
             public const int scoutingDetailsLabel = 0x7f0e0504;
+            public const int search = 0x7f0e0b73;
             public const int secondWOConfirmation = 0x7f0e0505;
             public const int seed = 0x7f0e0506;
             public const int seedApp = 0x7f0e0507;
@@ -5232,6 +5390,9 @@ namespace Mitevex.Droid
             public const int selectCropChangePopup = 0x7f0e0512;
             public const int selectFertilizerType = 0x7f0e0513;
             public const int selectField_crop_zone = 0x7f0e0514;
+            public const int selectFields_crop_zone = 0x7f0e0b74;
+            public const int selectGridPointFirst = 0x7f0e0b85;
+            public const int selectMapType = 0x7f0e0b75;
             public const int selectOrganizationBtn = 0x7f0e0515;
             public const int selectPlacmentType = 0x7f0e0516;
             public const int selectProduct = 0x7f0e0517;
@@ -5256,6 +5417,7 @@ namespace Mitevex.Droid
             public const int settings = 0x7f0e0529;
             public const int severityDefaultValue = 0x7f0e052a;
             public const int severitylevel4 = 0x7f0e052b;
+            public const int showAssets = 0x7f0e0b76;
             public const int signout_from_account = 0x7f0e052c;
             public const int signout_success_navigate = 0x7f0e052d;
             public const int skipAlertBody = 0x7f0e052e;
@@ -5296,6 +5458,7 @@ namespace Mitevex.Droid
             public const int spraydetail_dialog_crop_grade_title = 0x7f0e0551;
             public const int spraydetail_dialog_crop_variety_title = 0x7f0e0552;
             public const int stand_count = 0x7f0e0553;
+            public const int standard = 0x7f0e0b77;
             public const int start = 0x7f0e0554;
             public const int startDate = 0x7f0e0555;
             public const int startDateLaterThanEndDateReminder = 0x7f0e0556;
@@ -5352,9 +5515,12 @@ namespace Mitevex.Droid
             public const int syncHeaderText = 0x7f0e0589;
             public const int syncInitializing = 0x7f0e058a;
             public const int syncInprogressMessage = 0x7f0e058b;
+            public const int syncSettings = 0x7f0e0b78;
             public const int sync_error = 0x7f0e058c;
             public const int sync_progress_msg = 0x7f0e058d;
             public const int syncfailure_message_general = 0x7f0e058e;
+            public const int synchronizing = 0x7f0e0b79;
+            public const int syncing = 0x7f0e0b7a;
             public const int sytatoTitle = 0x7f0e058f;
             public const int tab_binmanager = 0x7f0e0590;
             public const int tab_commoditymanager = 0x7f0e0591;
@@ -5376,6 +5542,7 @@ namespace Mitevex.Droid
             public const int tab_support_center = 0x7f0e05a1;
             public const int tab_weather = 0x7f0e05a2;
             public const int takePhoto = 0x7f0e05a3;
+            public const int takeSample = 0x7f0e0b86;
             public const int tankMix = 0x7f0e05a4;
             public const int tank_mix = 0x7f0e05a5;
             public const int tank_mix_retired = 0x7f0e05a6;
@@ -5394,6 +5561,7 @@ namespace Mitevex.Droid
             public const int termsOfUseAccept = 0x7f0e0b01;
             public const int termsOfUseDecline = 0x7f0e0b02;
             public const int terms_of_service = 0x7f0e05b4;
+            public const int terrain = 0x7f0e0b7b;
             public const int text_allow = 0x7f0e05b5;
             public const int text_business_services = 0x7f0e05b6;
             public const int text_cockpit = 0x7f0e05b7;
@@ -5459,12 +5627,14 @@ namespace Mitevex.Droid
             public const int txtZoneCode = 0x7f0e05e3;
             public const int txtZoneName = 0x7f0e05e4;
             public const int type = 0x7f0e05e5;
+            public const int typeTitle = 0x7f0e0b7c;
             public const int type_data_entry = 0x7f0e05e6;
             public const int type_pick = 0x7f0e05e7;
             public const int unableChangeField = 0x7f0e05e8;
             public const int unableToConnectServer = 0x7f0e05e9;
             public const int unableToGetLocation = 0x7f0e05ea;
             public const int unableToGetPosition = 0x7f0e05eb;
+            public const int unassigned_group = 0x7f0e0b7d;
             public const int unclosefield = 0x7f0e05ec;
             public const int unclosewo = 0x7f0e05ed;
             public const int unit = 0x7f0e05ee;
@@ -5472,6 +5642,7 @@ namespace Mitevex.Droid
             public const int unitTitle = 0x7f0e05f0;
             public const int unit_ac = 0x7f0e05f1;
             public const int unit_feet = 0x7f0e05f2;
+            public const int unit_hour = 0x7f0e0b7e;
             public const int unit_meters = 0x7f0e05f3;
             public const int unit_pixels = 0x7f0e05f4;
             public const int units = 0x7f0e05f5;
@@ -5532,6 +5703,7 @@ namespace Mitevex.Droid
             public const int water_required = 0x7f0e062a;
             public const int wcDeleteWO = 0x7f0e062b;
             public const int weatherCustTitle = 0x7f0e062c;
+            public const int weatherOverlay = 0x7f0e0b7f;
             public const int weed = 0x7f0e062d;
             public const int weedComments = 0x7f0e062e;
             public const int weed_observation = 0x7f0e0af9;

@@ -341,5 +341,10 @@ namespace Mitevex.Core.ViewModel
             Range = parts.Length > 2 ? parts[2].Trim() : string.Empty;
             Meridian = parts.Length > 3 ? parts[3].Trim() : string.Empty;
         }
+
+        /// <summary>
+        /// The lot number of the potato storage application being edited on this bin.
+        /// </summary>
+        public string PotatoApplicationLotNum { get; set; }
     }
 }
