@@ -42,6 +42,24 @@ namespace Mitevex.Core.ViewModel
         public decimal? GPSLong { get; set; }
         public string Legal { get; set; }
 
+        /// <summary>
+        /// The bin's applications, read by GetAllApplicationsLight.
+        /// </summary>
+        public List<FarmBinApplicationDetailLightViewModel> Applications { get; set; } = new List<FarmBinApplicationDetailLightViewModel>();
+
+        /// <summary>
+        /// The lot a potato storage application was made to.
+        /// </summary>
+        public string PotatoApplicationLotNum { get; set; }
+
+        /// <summary>
+        /// Reads the bin's applications of the crop year into Applications.
+        /// </summary>
+        public void GetAllApplicationsLight(int cropYear)
+        {
+            Applications = FarmBinApplicationDetailLightViewModel.GetByFarmBinId(Id, cropYear);
+        }
+
         // The parts of the legal land location Legal holds, as "Quarter Section-Township-Range-Meridian".
         public string Quarter { get; set; }
         public string Section { get; set; }
