@@ -74,7 +74,7 @@ namespace Mitevex.Droid
                 }
                 else
                 {
-                    FilteredTasks = UnFilteredTasks.Where(x => ViewModelBag.selectedWorkOrderOperations.Any(filter => filter.Id == x.OperationId))
+                    FilteredTasks = UnFilteredTasks.Where(x => ViewModelBag.selectedWorkOrderOperations.Any(filter => filter.Id == x.OperationTypeId))
                 .ToList() ?? new List<PermanentCropHistorySummaryViewModel>();
                 }
 
