@@ -131,7 +131,7 @@ namespace Mitevex.Droid.Activities.Contact
                 {
                     // Sorts by the property named as a string, so renaming fcn_fname would not be
                     // caught at compile time.
-                    contacts = OrderByHelper.OrderBy(contacts, "fcn_fname").ToList();
+                    contacts = contacts.OrderBy("fcn_fname").ToList();
                 }
             }
 
