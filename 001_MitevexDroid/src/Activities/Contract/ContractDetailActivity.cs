@@ -191,7 +191,7 @@ namespace Mitevex.Droid.Activities.Contract
                 }
                 if (contract.CropTypeId != null)
                 {
-                    var cropType = CodeCropType.GetById(contract.CropTypeId.Value);
+                    var cropType = CodeCropType.GetById(contract.CropTypeId.Value, ViewModelBag.CurrentFarm.CmpId ?? -1);
                     // Uses the crop type's own factor when it has one, otherwise the 36.74
                     // default.
                     bushelToTonne = cropType != null ? cropType.cct_bushel_to_tonne.GetValueOrDefault(36.74M) : 36.74M;

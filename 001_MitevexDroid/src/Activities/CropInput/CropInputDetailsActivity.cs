@@ -161,13 +161,13 @@ namespace Mitevex.Droid.Activities.CropInput
                 switch (farmExpense.Type)
                 {
                     case 1:
-                        all = FertilizerProductViewModel.GetAllByCmpId(cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList();
-                        dry = FertilizerProductViewModel.GetByType("Dry", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList();
-                        liquid = FertilizerProductViewModel.GetByType("Liquid", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList();
-                        nh3 = FertilizerProductViewModel.GetByType("NH3", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList();
+                        all = FertilizerProductViewModel.GetAllByCmpId(cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList<ISearchable>();
+                        dry = FertilizerProductViewModel.GetByType("Dry", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList<ISearchable>();
+                        liquid = FertilizerProductViewModel.GetByType("Liquid", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList<ISearchable>();
+                        nh3 = FertilizerProductViewModel.GetByType("NH3", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList<ISearchable>();
 
-                        purchased = FertilizerProductViewModel.GetPurchased(ViewModelBag.FarmMasterId, ViewModelBag.CropYear).ToList();
-                        myMaterials = FertilizerProductViewModel.GetMyMaterials(ViewModelBag.CurrentFarm.CfOrgId).ToList();
+                        purchased = FertilizerProductViewModel.GetPurchased(ViewModelBag.FarmMasterId, ViewModelBag.CropYear).ToList<ISearchable>();
+                        myMaterials = FertilizerProductViewModel.GetMyMaterials(ViewModelBag.CurrentFarm.CfOrgId).ToList<ISearchable>();
                         break;
                     case 3:
                         ActiveIngredientsHelper.FillPesticideList(
@@ -248,13 +248,13 @@ namespace Mitevex.Droid.Activities.CropInput
                 switch (farmExpense.Type)
                 {
                     case 1:
-                        all = FertilizerProductViewModel.GetAllByCmpId(cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList();
-                        dry = FertilizerProductViewModel.GetByType("Dry", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList();
-                        liquid = FertilizerProductViewModel.GetByType("Liquid", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList();
-                        nh3 = FertilizerProductViewModel.GetByType("NH3", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList();
+                        all = FertilizerProductViewModel.GetAllByCmpId(cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList<ISearchable>();
+                        dry = FertilizerProductViewModel.GetByType("Dry", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList<ISearchable>();
+                        liquid = FertilizerProductViewModel.GetByType("Liquid", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList<ISearchable>();
+                        nh3 = FertilizerProductViewModel.GetByType("NH3", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList<ISearchable>();
 
-                        purchased = FertilizerProductViewModel.GetPurchased(ViewModelBag.FarmMasterId, ViewModelBag.CropYear).ToList();
-                        myMaterials = FertilizerProductViewModel.GetMyMaterials(ViewModelBag.CurrentFarm.CfOrgId).ToList();
+                        purchased = FertilizerProductViewModel.GetPurchased(ViewModelBag.FarmMasterId, ViewModelBag.CropYear).ToList<ISearchable>();
+                        myMaterials = FertilizerProductViewModel.GetMyMaterials(ViewModelBag.CurrentFarm.CfOrgId).ToList<ISearchable>();
                         break;
                     case 3:
                         ActiveIngredientsHelper.FillPesticideList(
@@ -703,7 +703,7 @@ namespace Mitevex.Droid.Activities.CropInput
             if (farmExpense.Quantity == decimal.Zero || farmExpense.Quantity.ToString() == "")
             {
                 txtQuantity.Error = GetString(Resource.String.youMustFillInNumber);
-                message = message + Environment.NewLine + txtQuantity.Error + Environment.NewLine;
+                message = message + System.Environment.NewLine + txtQuantity.Error + System.Environment.NewLine;
                 valid = false;
             }
             else
@@ -712,7 +712,7 @@ namespace Mitevex.Droid.Activities.CropInput
             if (farmExpense.Unit == "")
             {
                 txtQuanityUnit.Error = GetString(Resource.String.requiredField);
-                message = message + txtQuanityUnit.Error + Environment.NewLine;
+                message = message + txtQuanityUnit.Error + System.Environment.NewLine;
                 valid = false;
             }
             else
@@ -723,7 +723,7 @@ namespace Mitevex.Droid.Activities.CropInput
             if (farmExpense.ShowConversionBox && farmExpense.PurchaseConversionRate == decimal.Zero)
             {
                 etConversion.Error = GetString(Resource.String.conversionMustBeGreaterThanZero);
-                message = message + Environment.NewLine + etConversion.Error + Environment.NewLine;
+                message = message + System.Environment.NewLine + etConversion.Error + System.Environment.NewLine;
                 valid = false;
             }
             else
@@ -916,7 +916,7 @@ namespace Mitevex.Droid.Activities.CropInput
         {
             authorizationManager = new AuthorizationManager();
             // Access for this screen is checked against the SEED resource for all expense types.
-            this.accessType = authorizationManager.CheckAccountAndResourceAccess((int)ResourceName.SEED, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId ?? 0, null);
+            this.accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.Seeding, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId ?? 0, null);
             if (this.accessType != AccessType.Edit)
             {
                 ActivityHelper.SetViewForReadOnly(FindViewById<LinearLayout>(Resource.Id.mainLayout));
@@ -1081,18 +1081,18 @@ namespace Mitevex.Droid.Activities.CropInput
                         // selectedProduct is set by ProductChosen just before this call; reaching
                         // this case with it null throws.
                         MaterialFormId = SessionHelper.GetFormIdForFertilizerByType(selectedProduct.prd_type);
-                        if (MaterialFormId == (int)FormType.Liquid)
+                        if (MaterialFormId == MaterialForm.Liquid)
                         {
                             isLiquid = true;
                         }
                         name = txtProduct.Text;
                         break;
                     case (int)CropInputType.Seed:
-                        MaterialFormId = (int)FormType.Solid;
+                        MaterialFormId = MaterialForm.Seed;
                         prompt = GetString(Resource.String.cropVariety);
                         // The seed's material name comes from the variety record, not from the
                         // selector text passed to the dialog as the name.
-                        cropVarietyList = CropVariety.GetNameByCropVarietyId(ViewModelBag.FarmExpenseProductId);
+                        cropVarietyList = CropVariety.GetNameByCropVarietyId(ViewModelBag.FarmExpenseProductId, ViewModelBag.CurrentFarm.CmpId ?? -1);
                         if (cropVarietyList != null && cropVarietyList.Count > 0)
                         {
                             MaterialName = cropVarietyList[0].cvr_name;
@@ -1101,7 +1101,7 @@ namespace Mitevex.Droid.Activities.CropInput
                         name = cropSelector.Variety;
                         break;
                     case (int)CropInputType.Pesticide:
-                        MaterialFormId = (int)FormType.Liquid;
+                        MaterialFormId = MaterialForm.Liquid;
 
                         if (MaterialPhysicalState != null)
                         {
@@ -1109,7 +1109,7 @@ namespace Mitevex.Droid.Activities.CropInput
                             // is treated as dry flowable; any other or missing state stays liquid.
                             if (MaterialPhysicalState.Equals("Dry", System.StringComparison.CurrentCultureIgnoreCase) || MaterialPhysicalState.Equals("Solid", System.StringComparison.CurrentCultureIgnoreCase))
                             {
-                                MaterialFormId = (int)FormType.DryFlowable;
+                                MaterialFormId = MaterialForm.Granular;
                             }
                         }
                         prompt = GetString(Resource.String.pesticideProductAIShort);
@@ -1240,7 +1240,7 @@ namespace Mitevex.Droid.Activities.CropInput
 
                 if (ViewModelBag.FarmExpenseTypeId == (int)CropInputType.Seed)
                 {
-                    var subType = CropSubType.GetByCropVarietyId(ViewModelBag.FarmExpenseProductId)?.FirstOrDefault()?.cst_name;
+                    var subType = CropSubType.GetByCropVarietyId(ViewModelBag.FarmExpenseProductId, ViewModelBag.CurrentFarm.CmpId ?? -1)?.FirstOrDefault()?.cst_name;
                     subTypeName = subType;
                     var crop = CodeCropType.GetByName(cropSelector.Crop, ViewModelBag.CurrentFarm.CmpId ?? -1);
                     if (crop != null)
@@ -1351,15 +1351,15 @@ namespace Mitevex.Droid.Activities.CropInput
                         MaterialFormId = SessionHelper.GetFormIdForFertilizerByType(selectedProduct.prd_type);
                         break;
                     case (int)CropInputType.Seed:
-                        MaterialFormId = (int)FormType.Solid;
+                        MaterialFormId = MaterialForm.Seed;
                         break;
                     case (int)CropInputType.Pesticide:
-                        MaterialFormId = (int)FormType.Liquid;
+                        MaterialFormId = MaterialForm.Liquid;
                         if (MaterialPhysicalState != null)
                         {
                             if (MaterialPhysicalState.Equals("Dry", System.StringComparison.CurrentCultureIgnoreCase) || MaterialPhysicalState.Equals("Solid", System.StringComparison.CurrentCultureIgnoreCase))
                             {
-                                MaterialFormId = (int)FormType.DryFlowable;                                
+                                MaterialFormId = MaterialForm.Granular;                                
                             }
                         }
                         break;
