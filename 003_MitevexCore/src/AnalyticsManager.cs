@@ -27,7 +27,7 @@ public class AnalyticsManager
         MyLocation,
         VehicleInfoScreen,
         List,
-        FarmMapPage = FarmMap,
+        FarmMapPage = FarmMap, CRM = CrmMap
     }
 
     /// <summary>The predefined date ranges of the farm map, in days.</summary>
@@ -56,7 +56,7 @@ public class AnalyticsManager
         EditTargetPoints,
         AddTargetPoints,
         SampleIdDirection,
-        Sampling,
+        Sampling, ADD, ADD_TARGET_POINT, EDIT, GRIDSAMPLING, MapToolbar, Mapping, SoilJobManager
     }
 
     /// <summary>
@@ -1868,7 +1868,7 @@ public class AnalyticsManager
     public enum EditJobClickedPlace
     {
         FromReport,
-        FromScout
+        FromScout, FieldScouting
     }
     public static Tuple<string, Dictionary<string, string>> FieldScoutNewScoutClicked(int fldId, long orgId, int scoutId)
     {

@@ -11,8 +11,8 @@ namespace Mitevex.Core.ViewModel
     using Index = Mitevex.Core.SoilSampling.Index;
 
     public class SoilSamplingJobViewModel : ISearchable, IViewModel {
-        public enum JobState { Incomplete, StartedSampling, Completed, Deleted, Synced, EditTargets, EditDirection, Attributed, HAS_STARTED, InProgress };
-        public enum JobTypes { Grid, Zone };
+        public enum JobState { Incomplete, StartedSampling, Completed, Deleted, Synced, EditTargets, EditDirection, Attributed, HAS_STARTED, InProgress, Initial = Incomplete, Editing = EditTargets, SetupComplete = Attributed };
+        public enum JobTypes { Grid, Zone, GRID_JOB = Grid, ZONE_JOB = Zone };
         public const char SamplingDepthSeparator = ';';
 
         public int Id { get; set; }
