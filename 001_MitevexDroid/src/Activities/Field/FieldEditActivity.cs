@@ -22,6 +22,7 @@ using Mitevex.Droid.Activities.Adaptors;
 using Mitevex.Droid.Util;
 using Mitevex.Droid.Validation;
 using AndroidX.Core.Content;
+using Mitevex.Droid.Activities.Client;
 
 namespace Mitevex.Droid.Activities.Field
 {
@@ -214,7 +215,7 @@ namespace Mitevex.Droid.Activities.Field
 			// A farm with no company uses -1 as the company id for these lookups.
 			soilTypes = SoilType.GetByCompany(ViewModelBag.CurrentFarm.CmpId ?? -1);
 			fieldContractStatus = FieldContractStatus.GetByCompany(ViewModelBag.CurrentFarm.CmpId ?? -1);
-			isFieldAttachedToAContract = fieldDetails.isContractAttachedToField();
+			isFieldAttachedToAContract = fieldDetails.isContractAttachedToField;
 			VerifyAccessType ();
 		}
 
@@ -272,12 +273,12 @@ namespace Mitevex.Droid.Activities.Field
 			ActivityHelper.BindTextView (txtSoilType, fieldDetails.SoilType);
 			if(fieldDetails.FieldContractStatusId.HasValue)
 			{
-				ActivityHelper.BindTextView(txtContractStatus, fieldDetails.GetContractStatusNameById(fieldDetails.FieldContractStatusId.Value));
+				ActivityHelper.BindTextView(txtContractStatus, FieldDetailViewModel.GetContractStatusNameById(fieldDetails.FieldContractStatusId.Value));
 			}else{
 				// With no stored status, the name of status id 1 is shown.
 				// selectedContractStatusId stays null until one is picked, and Save writes that
 				// value back.
-				ActivityHelper.BindTextView(txtContractStatus, fieldDetails.GetContractStatusNameById(1));
+				ActivityHelper.BindTextView(txtContractStatus, FieldDetailViewModel.GetContractStatusNameById(1));
 			}
 
 			if (isScreenEditable) {
@@ -742,14 +743,19 @@ namespace Mitevex.Droid.Activities.Field
 									fieldDetails.CropYear = ViewModelBag.CropYear;
 									fieldDetails.Insert();
 								}
-								Intent intent = new Intent(this, typeof(FieldBoundaryActivity));
+								// The boundary is drawn on the client/farm/field record of this field.
+								ViewModelBag.CurrentCFField = Mitevex.Core.DataModel.Field.GetByFldId(fieldDetails.Id);
+								Intent intent = new Intent(this, typeof(CFFieldBoundaryActivity));
 								intent.PutExtra(Constants.ShouldStopReceiverConnectionKey, true);
-								this.StartActivity(intent);
+								if (ViewModelBag.CurrentCFField != null)
+									this.StartActivity(intent);
 							});
 
 							ActivityHelper.SetFont(builder.Show ());
 						} else {
-							StartActivity(typeof(FieldBoundaryActivity));
+							ViewModelBag.CurrentCFField = Mitevex.Core.DataModel.Field.GetByFldId(fieldDetails.Id);
+							if (ViewModelBag.CurrentCFField != null)
+								StartActivity(typeof(CFFieldBoundaryActivity));
 
 						}
 					}

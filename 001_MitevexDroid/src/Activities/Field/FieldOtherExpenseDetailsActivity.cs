@@ -557,7 +557,7 @@ namespace Mitevex.Droid.Activities.Field
         public override void VerifyAccessType()
         {
             authorizationManager = new AuthorizationManager();
-            accessType = authorizationManager.CheckAccountAndResourceAccess((int)ResourceEnum.OtherExpenses, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), ViewModelBag.FieldDetailId);
+            accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.OtherExpense, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), ViewModelBag.FieldDetailId);
 
             if (accessType != AccessType.Edit)
             {

@@ -198,7 +198,7 @@ namespace Mitevex.Droid.Activities.Field
         protected override void VerifyAccessType()
         {
             AuthorizationManager authorizationManager = new AuthorizationManager();
-            accessType = authorizationManager.CheckAccountAndResourceAccess(ResourceEnum.FieldScouting, Core.ViewModel.ViewModelBag.AccountAccessName, Core.ViewModel.ViewModelBag.CropYear, Core.ViewModel.ViewModelBag.FarmMasterId, Core.ViewModel.ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), Core.ViewModel.ViewModelBag.FieldDetailId);
+            accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.FieldScouting, Core.ViewModel.ViewModelBag.AccountAccessName, Core.ViewModel.ViewModelBag.CropYear, Core.ViewModel.ViewModelBag.FarmMasterId, Core.ViewModel.ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), Core.ViewModel.ViewModelBag.FieldDetailId);
         }
 
 

@@ -283,11 +283,11 @@ namespace Mitevex.Droid.Activities.Field
             accessType = AccessType.Full;
             if (pageSource == "FieldScout")
             {
-                accessType = authorizationManager.CheckAccountAndResourceAccess(ResourceEnum.FieldScouting, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), ViewModelBag.FieldDetailId);
+                accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.FieldScouting, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), ViewModelBag.FieldDetailId);
             }
             else
             {
-                accessType = authorizationManager.CheckAccountAndResourceAccess(ResourceEnum.Field, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), ViewModelBag.FieldDetailId);
+                accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.Fields, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), ViewModelBag.FieldDetailId);
             }
 
             if (pageSource != "FieldScout")

@@ -243,7 +243,7 @@ namespace Mitevex.Droid.Activities.Field
 				}
 				else
 				{
-                    var windResult = ActivityHelper.HookUpTextView(view, null, Resource.Id.txtWindSpeed, weatherData.WindSpeed.GetValueOrDefault(0).ToMph());
+                    var windResult = ActivityHelper.HookUpTextView(view, null, Resource.Id.txtWindSpeed, MitevexConvert.ToMph(weatherData.WindSpeed.GetValueOrDefault(0)));
 					txtWindUnit.Text = activity.GetString(Resource.String.WindUnitMiles);
                     WindUnit = activity.GetString(Resource.String.WindUnitMiles);
 				}
