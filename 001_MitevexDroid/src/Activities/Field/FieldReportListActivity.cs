@@ -15,6 +15,7 @@ using Mitevex.Droid.Util;
 using Mitevex.Core;
 using Mitevex.Core.ViewModel;
 using static AnalyticsManager;
+using Braverix.CoreUi;
 
 namespace Mitevex.Droid.Activities.Field
 {
@@ -49,12 +50,12 @@ namespace Mitevex.Droid.Activities.Field
             RegisterForContextMenu(listView);
 
             //Views
-            vpYear = FindViewById<ViewPager>(Resource.Id.vpYear);
-            vpYear.PageSelected += vp_PageSelected;
+            yearsPager = FindViewById<ViewPager>(Resource.Id.vpYear);
+            yearsPager.PageSelected += vp_PageSelected;
 
-            swipeRefreshLayout = view.FindViewById<AndroidX.SwipeRefreshLayout.Widget.SwipeRefreshLayout>(Resource.Id.swipeRefreshLayout);
-            swipeRefreshLayout.SetColorSchemeColors(Android.Graphics.Color.Red, Android.Graphics.Color.Green, Android.Graphics.Color.Blue);
-            swipeRefreshLayout.Refresh += SwipeRefreshLayout_Refresh;
+            swipeLayout = view.FindViewById<AndroidX.SwipeRefreshLayout.Widget.SwipeRefreshLayout>(Resource.Id.swipeRefreshLayout);
+            swipeLayout.SetColorSchemeColors(Android.Graphics.Color.Red, Android.Graphics.Color.Green, Android.Graphics.Color.Blue);
+            swipeLayout.Refresh += SwipeRefreshLayout_Refresh;
 
             Title = GetString(Resource.String.fieldScout);
 

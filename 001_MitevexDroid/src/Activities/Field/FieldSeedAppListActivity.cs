@@ -18,6 +18,7 @@ using Android.Graphics;
 using Android.Locations;
 using AndroidX.ViewPager.Widget;
 using Braverix.CoreUi;
+using Mitevex.Core;
 
 namespace Mitevex.Droid.Activities.Field
 {
@@ -43,19 +44,19 @@ namespace Mitevex.Droid.Activities.Field
         {
             view = this.PerformDefaultActivityFunctions(Resource.Layout.ActivityListWithTabs);
 
-			bvs = view.HookUpListView(listView_ItemClick, null, Resource.Id.lvListScreen1);
+			listView = view.HookUpListView(listView_ItemClick, null, Resource.Id.lvListScreen1);
             lvWorkOrders = view.HookUpListView(lvWorkOrders_ItemClick, null, Resource.Id.lvWorkOrders);
 
             llWorkOrders = view.HookUpView(() => { }, Resource.Id.llWorkOrders) as LinearLayout;
 
             parentLayout = FindViewById<LinearLayout>(Resource.Id.parentLayout);
 
-            bvr = FindViewById<ViewPager>(Resource.Id.vpScreenPager);
-            ((ViewPager)bvr).PageSelected += vp_PageSelected;
+            yearsPager = FindViewById<ViewPager>(Resource.Id.vpScreenPager);
+            ((ViewPager)yearsPager).PageSelected += vp_PageSelected;
 
-            avq = view.FindViewById<SwipeRefreshLayout>(Resource.Id.swipe_refresh_layout);
-            avq.SetColorSchemeColors(Color.Red, Color.Green, Color.Blue);
-            avq.Refresh += SwipeRefreshLayout_Refresh;
+            swipeLayout = view.FindViewById<SwipeRefreshLayout>(Resource.Id.swipe_refresh_layout);
+            swipeLayout.SetColorSchemeColors(Color.Red, Color.Green, Color.Blue);
+            swipeLayout.Refresh += SwipeRefreshLayout_Refresh;
 
             Title = FieldTranslationHelper.TranslateFieldString("fieldApplications", this);
         }
@@ -86,7 +87,7 @@ namespace Mitevex.Droid.Activities.Field
 			// Depends on seedWorkOrders and sessionViewOnlyResult, which FillListViewData sets, so
 			// it must run after that method.
 			lvWorkOrders.Adapter = new WorkOrderListAdapter(this, seedWorkOrders, ReceivedEditButtonClick, AccessType.FullAccess, true);
-            bvs.Adapter = new FieldSeedAdapter(this, fieldDetails.SeedPlans.ToArray(), sessionViewOnlyResult, RecievedListItemCheckClick, 3, true, isViewLocked, ListViewLoaded);
+            listView.Adapter = new FieldSeedAdapter(this, fieldDetails.SeedPlans.ToArray(), sessionViewOnlyResult, RecievedListItemCheckClick, 3, true, isViewLocked, ListViewLoaded);
 
             // With no seed plans the adapter has no rows to load, so the loaded callback is called
             // here directly.
@@ -203,7 +204,7 @@ namespace Mitevex.Droid.Activities.Field
                     if (accessType == AccessType.FullAccess)
                     {
                         // The delete runs only after the helper's confirmation callback fires.
-                        ActivityHelper.CheckForPositiveIDsForDeleteVerification(this, bvs, () => DeleteAllSelectedSeedApps(), null);
+                        ActivityHelper.CheckForPositiveIDsForDeleteVerification(this, listView, () => DeleteAllSelectedSeedApps(), null);
                     }
                     else
                     {
@@ -319,10 +320,10 @@ namespace Mitevex.Droid.Activities.Field
         private void DeleteAllSelectedSeedApps()
         {
             //Delete each checked seed application and remove it from the list as well.
-            for (var i = bvs.ChildCount - 1; i >= 0; i--)
+            for (var i = listView.ChildCount - 1; i >= 0; i--)
             {
 
-                var checkbox = bvs.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.FieldCheckBox);
+                var checkbox = listView.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.FieldCheckBox);
 
                 if (checkbox.Checked)
                 {
@@ -480,9 +481,9 @@ namespace Mitevex.Droid.Activities.Field
         public void RecievedListItemCheckClick(CheckBox sender)
         {
             //check to see if any items in the list are being checked. If so, show the delete buttons.
-            for (var i = 0; i < bvs.ChildCount; i++)
+            for (var i = 0; i < listView.ChildCount; i++)
             {
-                var checkbox = bvs.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.FieldCheckBox);
+                var checkbox = listView.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.FieldCheckBox);
 
                 if (checkbox.Checked)
                 {
@@ -532,7 +533,7 @@ namespace Mitevex.Droid.Activities.Field
 
 		public void RefreshSeedListAdaptor()
 		{
-			var dataAdaptor = ((FieldSeedAdapter)bvs.Adapter);
+			var dataAdaptor = ((FieldSeedAdapter)listView.Adapter);
 
 			dataAdaptor.items = fieldDetails.SeedPlans.ToArray();
 			dataAdaptor.isReadOnly = isViewLocked;

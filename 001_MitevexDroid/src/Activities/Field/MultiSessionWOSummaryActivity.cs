@@ -504,12 +504,12 @@ namespace Mitevex.Droid.Activities.Field
 		public override void BroadcastDataReceived(object sender, EventArgs e)
 		{
 			// The broadcast message is matched by text; "Success" starts the file upload and both
-			// "Success" and "Failed" clear avp.
+			// "Success" and "Failed" clear _syncing.
 			if (((MitevexService.SyncServiceDataEventArgs)e).Message.Contains("Success"))
 			{
 				Android.Util.Log.Debug("AgridataMobile", "DownloadComplete.");
 
-				avp = false;
+				_syncing = false;
 
 				var cs = new Mitevex.Sync.CloudSynchronizer(DataModel.Database.Instance, ViewModelBag.DefaultSyncConfiguration, Convert.ToDecimal(ViewModelBag.Latitude), Convert.ToDecimal(ViewModelBag.Longitude));
 				UploadFiles();
@@ -517,7 +517,7 @@ namespace Mitevex.Droid.Activities.Field
 
 			if (((MitevexService.SyncServiceDataEventArgs)e).Message.Contains("Failed"))
 			{
-				avp = false;
+				_syncing = false;
 			}
 		}
 	}

@@ -809,7 +809,7 @@ namespace Mitevex.Droid.Activities.Field
 						ViewModelBag.CurrentProductApp = currentpesticide;
 						// The product app is marked new and copied from planned with actuals.
 						ViewModelBag.CurrentProductApp.IsNew = true;
-						ViewModelBag.ProductApplicationDetailsId = (long)ViewModelBag.CurrentSessionTask.Pesticides[0].PadId;
+						ViewModelBag.ProductApplicationDetailsId = (int)ViewModelBag.CurrentSessionTask.Pesticides[0].PadId;
 						ViewModelBag.ProductApplicationContext = ProductAppContexts.CopyPlannedWithActualsFromPlanned;
 					}
 					break;
