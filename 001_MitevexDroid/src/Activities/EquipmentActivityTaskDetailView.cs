@@ -28,6 +28,7 @@ using Java.IO;
 using Android.Util;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.TileServer;
+using static Mitevex.Core.ViewModel.SummaryViewModel;
 using Mitevex.Sync;
 
 namespace Mitevex.Droid.Activities
