@@ -360,9 +360,5 @@ namespace Mitevex.Core.ViewModel
             Meridian = parts.Length > 3 ? parts[3].Trim() : string.Empty;
         }
 
-        /// <summary>
-        /// The lot number of the potato storage application being edited on this bin.
-        /// </summary>
-        public string PotatoApplicationLotNum { get; set; }
     }
 }
