@@ -128,7 +128,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 				if (isReadOnly)
 				{
 					var layout = v.FindViewById<LinearLayout>(Resource.Id.llTableRoot);
-					layout.SetViewForReadOnly();
+					ActivityHelper.SetViewForReadOnly(layout);
 				}
 			}
 			// The row's view Id carries the transaction id so the checkbox callback can identify

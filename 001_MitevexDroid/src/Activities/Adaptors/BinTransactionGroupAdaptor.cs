@@ -339,7 +339,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 switch (OrigDestType)
                 {
                     case "Field":
-                        imgTransaction.SetFieldThumbnail(OrigDestId, imageFileName, cropYear);
+                        ActivityHelper.SetFieldThumbnail(imgTransaction, OrigDestId, imageFileName, cropYear);
                         break;
                     case "Bin":
                         imgTransaction.SetImageResource(Resource.Drawable.Bin1_bw);

@@ -79,7 +79,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 // rows keep it, which holds because isReadOnly is fixed for the whole lifetime of
                 // the adapter.
                 if (this.isReadOnly)
-                    view.FindViewById<LinearLayout>(Resource.Id.llCommodityItemLayout).SetViewForReadOnly();
+                    ActivityHelper.SetViewForReadOnly(view.FindViewById<LinearLayout>(Resource.Id.llCommodityItemLayout));
                 holder = new ViewHolder();
                 holder.Initialize(view, this.FontToUse, this.FontToUseBold, this.ItemChecked, this.ItemSelected);
                 view.Tag = holder;

@@ -96,7 +96,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 holder.Initialize(view, FontToUse, ItemWasChecked, TextSize, OnNumberClick);
                 view.Tag = holder;
                 if (isReadOnly)
-                    view.FindViewById<LinearLayout>(Resource.Id.itemLayout).SetViewForReadOnly();
+                    ActivityHelper.SetViewForReadOnly(view.FindViewById<LinearLayout>(Resource.Id.itemLayout));
 
                 SetActiveIngredientsListenerIfExists(view);
                 if (!isCostComponentEnabled)

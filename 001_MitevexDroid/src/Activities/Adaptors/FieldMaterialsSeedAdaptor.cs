@@ -81,7 +81,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 holder.Initialize(view, FontToUse, ItemWasChecked,TextSize);
                 view.Tag = holder;
                 if (isReadOnly)
-                    view.FindViewById<LinearLayout>(Resource.Id.itemLayout).SetViewForReadOnly();
+                    ActivityHelper.SetViewForReadOnly(view.FindViewById<LinearLayout>(Resource.Id.itemLayout));
             }
             else
             {

@@ -114,7 +114,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
                 if (isReadOnly)
                 {
-                    convertView.FindViewById<LinearLayout>(Resource.Id.WeatherDay).SetViewForReadOnly();
+                    ActivityHelper.SetViewForReadOnly(convertView.FindViewById<LinearLayout>(Resource.Id.WeatherDay));
                 }
 
             }

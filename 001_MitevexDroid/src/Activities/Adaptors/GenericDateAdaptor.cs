@@ -117,13 +117,13 @@ namespace Mitevex.Droid.Activities.Adaptors
                 {
                     // With no date yet, the picker opens on the current time.
                     DateTime dt = item.SearchDate ?? DateTime.Now;
-                    DatePickerDialog dtPickDialog = context.CreateDatePickerDialog(DatePicked, dt);
+                    DatePickerDialog dtPickDialog = ActivityHelper.CreateDatePickerDialog(context, DatePicked, dt);
                     dtPickDialog.Show();
                 };
                 llTitle.Click += (sender, e) =>
                 {
                     DateTime dt = item.SearchDate ?? DateTime.Now;
-                    DatePickerDialog dtPickDialog = context.CreateDatePickerDialog(DatePicked, dt);
+                    DatePickerDialog dtPickDialog = ActivityHelper.CreateDatePickerDialog(context, DatePicked, dt);
                     dtPickDialog.Show();
                 };
                 
@@ -139,7 +139,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             }
             private void view_Click(object sender, EventArgs e)
             {
-                DatePickerDialog dtPickDialog = context.CreateDatePickerDialog(DatePicked, DateTime.Now);
+                DatePickerDialog dtPickDialog = ActivityHelper.CreateDatePickerDialog(context, DatePicked, DateTime.Now);
                 dtPickDialog.Show();
             }
 

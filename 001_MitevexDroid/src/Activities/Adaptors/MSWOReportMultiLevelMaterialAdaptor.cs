@@ -177,7 +177,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                     // Read Only Check
                     if (this.isChemicalReadOnly)
                     {
-                        vi.FindViewById<LinearLayout>(Resource.Id.listcell_session_material_multi_level_llVariableHeader).SetViewForReadOnly();
+                        ActivityHelper.SetViewForReadOnly(vi.FindViewById<LinearLayout>(Resource.Id.listcell_session_material_multi_level_llVariableHeader));
                     }
                     TextView txtCountActiveIngredient = vi.FindViewById<TextView>(Resource.Id.txtProductActiveIngredientCount);
 
@@ -219,7 +219,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 // Read Only Check
                 if (this.isFertilizerReadOnly)
                 {
-                    vi.FindViewById<LinearLayout>(Resource.Id.listcell_session_material_multi_level_llVariableHeader).SetViewForReadOnly();
+                    ActivityHelper.SetViewForReadOnly(vi.FindViewById<LinearLayout>(Resource.Id.listcell_session_material_multi_level_llVariableHeader));
                 }
                 FillDetails(materialChild);
             }
@@ -228,7 +228,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 // Read Only Check
                 if (this.isSeedReadOnly)
                 {
-                    vi.FindViewById<LinearLayout>(Resource.Id.listcell_session_material_multi_level_llVariableHeader).SetViewForReadOnly();
+                    ActivityHelper.SetViewForReadOnly(vi.FindViewById<LinearLayout>(Resource.Id.listcell_session_material_multi_level_llVariableHeader));
                 }
                 FillDetails(materialChild);
             }

@@ -149,7 +149,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 			{
 				// The text entry starts empty. The new name is passed on together with the
 				// operation type id and group position so the receiver can find the right list.
-				context.SpawnTextEntryModal(OnSubOperationAdded, string.Format(context.GetString(Resource.String.add_sub_operation_label), operationName), "", AccessType.EndUser, 0);
+				ActivityHelper.SpawnTextEntryModal(context, OnSubOperationAdded, string.Format(context.GetString(Resource.String.add_sub_operation_label), operationName), "", AccessType.EndUser, 0);
 			}
 
 			public void Bind(string title)
@@ -208,7 +208,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 			{
 				// The dialog opens with the current label text. The edit reports the sub-operation
 				// id, not the operation type id.
-				context.SpawnTextEntryModal(OnSubOperationEdited, "Edit " + operationName, txtSubOperationLabel.Text, AccessType.EndUser, 0);
+				ActivityHelper.SpawnTextEntryModal(context, OnSubOperationEdited, "Edit " + operationName, txtSubOperationLabel.Text, AccessType.EndUser, 0);
 			}
 
 			void OnSubOperationEdited(string newSubOperationName)

@@ -189,7 +189,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 ivArrow = view.FindViewById<ImageView>(Resource.Id.iv_arrow);
                 if (context != null)
                 {
-                    ivArrow.SetImageDrawable(BitmapUtils.GetActionBarImage(context, '\uE913'.ToString(), Resource.Color.slate, null, Color.Black, dpSize: 125));
+                    ivArrow.SetImageDrawable(BitmapUtils.GetActionBarImage(context, '\uE913'.ToString(), Resource.Color.slate, null, Color.Black, 125));
                 }
             }
             view.Click += TankMixSelected;
@@ -330,7 +330,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 ivArrow = view.FindViewById<ImageView>(Resource.Id.iv_arrow);
                 if (context != null)
                 {
-                    ivArrow.SetImageDrawable(BitmapUtils.GetActionBarImage(context, '\uE913'.ToString(), Resource.Color.slate, null, Color.Black, dpSize: 125));
+                    ivArrow.SetImageDrawable(BitmapUtils.GetActionBarImage(context, '\uE913'.ToString(), Resource.Color.slate, null, Color.Black, 125));
                 }
             }
             

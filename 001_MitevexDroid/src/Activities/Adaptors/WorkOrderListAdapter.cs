@@ -380,7 +380,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 				}
 
 				// When the item has no crop year of its own, the session-wide crop year is used.
-				ivWorkOrder.SetFieldThumbnail(item.FldId, item.ImagePath, item.CropYear ?? ViewModelBag.CropYear);
+				ActivityHelper.SetFieldThumbnail(ivWorkOrder, item.FldId, item.ImagePath, item.CropYear ?? ViewModelBag.CropYear);
 
 				// Selection is restored from the view model because recycled rows keep the alpha
 				// from their previous item.
