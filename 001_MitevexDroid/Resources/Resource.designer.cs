@@ -2668,6 +2668,9 @@ namespace Mitevex.Droid
             public const int txtAppRateUnits = 0x7f091280;
             public const int txtAppRateValue = 0x7f09127f;
             public const int txtAppType = 0x7f090f19;
+            public const int txtApplicationDate = 0x7f09144b;
+            public const int txtApplicationLot = 0x7f09144c;
+            public const int txtApplicationProduct = 0x7f09144d;
             public const int txtApplicationType = 0x7f091283;
             public const int txtApplicationsTitle = 0x7f090af4;
             public const int txtApplicatorName = 0x7f0911b3;
@@ -3347,6 +3350,7 @@ namespace Mitevex.Droid
             public const int AdvancedFieldDetails = 0x7f0c0014;
             public const int BenchmarkIconItem = 0x7f0c01da;
             public const int Bin_App_Main_Custom = 0x7f0c0015;
+            public const int bin_application_item = 0x7f0c01f1;
             public const int Bin_Edit = 0x7f0c0016;
             public const int bin_group_item = 0x7f0c0017;
             public const int bin_list_item = 0x7f0c0018;
