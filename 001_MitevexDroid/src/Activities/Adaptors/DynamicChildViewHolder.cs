@@ -80,7 +80,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 case (int)QuestionType.Integer:
                     view.FindViewById<View>(Resource.Id.qt_integer_vertical).Visibility = ViewStates.Visible;
                     // The plain Integer type has only a lower bound of 0.
-                    integerController = new IntegerController(context, view.FindViewById(Resource.Id.qt_integer_vertical), accessType, fieldReportQuestion, answer, minvalue: 0);
+                    integerController = new IntegerController(context, view.FindViewById(Resource.Id.qt_integer_vertical), accessType, fieldReportQuestion, answer, min: 0);
                     break;
                 case (int)QuestionType.FileUpload2:
                     ImageView fileImg = view.FindViewById<ImageView>(Resource.Id.ib_file_upload);
@@ -126,7 +126,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                         options, 
                         fieldReportQuestion, 
                         answer,
-                        onOptionSelect: (FieldReportQuestionAnswerViewModel a, int index, string selectedText) =>
+                        onOptionSelected: (FieldReportQuestionAnswerViewModel a, int index, string selectedText) =>
                         {
                             // For ordinary dropdowns the selected text is passed back unchanged.
                             return selectedText;
@@ -144,7 +144,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 case (int)QuestionType.Integer2:
                     view.FindViewById<View>(Resource.Id.qt_integer_vertical).Visibility = ViewStates.Visible;
                     // Integer2 reuses the integer view but is limited to 0..100 and starts at 0.
-                    integerController = new IntegerController(context, view.FindViewById(Resource.Id.qt_integer_vertical), accessType, fieldReportQuestion, answer, maxValue: 100, defaultValue: 0);
+                    integerController = new IntegerController(context, view.FindViewById(Resource.Id.qt_integer_vertical), accessType, fieldReportQuestion, answer, max: 100, min: 0);
                     break;
                 case (int)QuestionType.FarmBinTransactionAutoType:
                     // Depends on ViewModelBag.CurrentBin being set; the lot groups for that bin
@@ -166,7 +166,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                         // Every lot option carries the first stored option Id, or 0 when the
                         // question has none, and gets an order number that follows the list.
                         int order = 0;
-                        var lotsString = lots.GetLotItemsForSelection(context.GetString(Resource.String.None));
+                        var lotsString = UtilHelper.GetLotItemsForSelection(lots, context.GetString(Resource.String.None));
                         var fieldReportQuestionOptions = FieldReportQuestionOptionViewModel.GetFieldReportQuestionsOptionByQuestionId(fieldReportQuestion.Id, false);
                         var optionId = 0;
                         
@@ -207,7 +207,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                             lotOptions,
                             fieldReportQuestion,
                             answer,
-                            onOptionSelect: (FieldReportQuestionAnswerViewModel a, int index, string selectedText) =>
+                            onOptionSelected: (FieldReportQuestionAnswerViewModel a, int index, string selectedText) =>
                             {
                                 // index is used to pick a lot, so this relies on the selection
                                 // list lining up with lots position for position.

@@ -167,9 +167,9 @@ namespace Mitevex.Droid.Activities.Adaptors
                 convertView.Tag = view;
             }
             view = (ViewHolder)convertView.Tag;
-            // The header row reuses the condition view holder with a synthetic Date-typed item
+            // The header row reuses the condition view holder with a synthetic DateChanged-typed item
             // whose Date string carries the formatted day label.
-            var pwhc = new PremiumWeatherHourlyCondition() { Type = PremiumWeatherHourlyConditionType.Date, Date = date.ToString("ddd, MMM. dd", CultureInfo.CurrentCulture) };
+            var pwhc = new PremiumWeatherHourlyCondition() { Type = PremiumWeatherHourlyConditionType.DateChanged, Date = date.ToString("ddd, MMM. dd", CultureInfo.CurrentCulture) };
             view.Bind(pwhc, context);
 
             return convertView;
@@ -267,7 +267,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                         txtSunriseSunset.SetTextColor(new Color(ContextCompat.GetColor(llSunriseSunsetData.Context, Resource.Color.grey4)));
                         txtSunriseSunset.Gravity = Android.Views.GravityFlags.Center;
                         break;
-                    case PremiumWeatherHourlyConditionType.Date:
+                    case PremiumWeatherHourlyConditionType.DateChanged:
                         llSunriseSunsetData.Visibility = ViewStates.Visible;
                         llWeatherData.Visibility = ViewStates.Gone;
                         txtSunriseSunset.Text = item.Date;
@@ -276,7 +276,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                         txtSunriseSunset.Gravity = Android.Views.GravityFlags.Left | Android.Views.GravityFlags.CenterVertical;
 
                         break;
-                     case PremiumWeatherHourlyConditionType.Condition:
+                     case PremiumWeatherHourlyConditionType.Hour:
                         llWeatherData.Visibility = ViewStates.Visible;
                         llSunriseSunsetData.Visibility = ViewStates.Gone;
                         llWeatherData.SetBackgroundColor(isDayLightTime? Color.Transparent : new Color(ContextCompat.GetColor(llWeatherData.Context, Resource.Color.section_background)));

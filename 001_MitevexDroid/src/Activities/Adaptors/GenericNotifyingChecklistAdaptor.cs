@@ -204,7 +204,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             var pesticide = items.FirstOrDefault(x => (x as PesticideApplicationViewModel)?.ProductActiveIngridientsViewModel.ProductId == (int)v.Tag) as PesticideApplicationViewModel;
             if (pesticide != null)
             {
-                var dialog = new DialogFragmentActiveIngredients(pesticide.ProductActiveIngridientsViewModel.ActiveIngredientViewModels, viewOnly: true) {Title = pesticide.ProductActiveIngridientsViewModel.ProductName };
+                var dialog = new DialogFragmentActiveIngredients(pesticide.ProductActiveIngridientsViewModel.ActiveIngredientViewModels, showConcentration: true) {Title = pesticide.ProductActiveIngridientsViewModel.ProductName };
                 dialog.Show(context.FragmentManager, "dialog");
             }
         }

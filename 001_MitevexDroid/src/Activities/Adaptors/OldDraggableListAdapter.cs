@@ -469,31 +469,31 @@ namespace Mitevex.Droid.Activities.Adaptors
                 authorizationManager = new AuthorizationManager();
 
                 // Fields
-                accessTypeForFields = authorizationManager.CheckAccountAndResourceAccess((int)Resources.RES_Field, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
+                accessTypeForFields = authorizationManager.CheckAccountAndResourceAccess((int)ResourceType.Fields, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
 
                 // CropZones
-                accessTypeForCropZones = authorizationManager.CheckAccountAndResourceAccess((int)Resources.RES_CropZone, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
+                accessTypeForCropZones = authorizationManager.CheckAccountAndResourceAccess((int)ResourceType.CropZones, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
 
                 // Bins
-                accessTypeForBins = authorizationManager.CheckAccountAndResourceAccess((int)Resources.RES_Silo, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
+                accessTypeForBins = authorizationManager.CheckAccountAndResourceAccess((int)ResourceType.Bins, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
 
                 // Contracts
-                accessTypeForContracts = authorizationManager.CheckAccountAndResourceAccess((int)Resources.RES_Contract, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
+                accessTypeForContracts = authorizationManager.CheckAccountAndResourceAccess((int)ResourceType.Contracts, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
 
                 // Crop Inputs
-                accessTypeForCropInputs = authorizationManager.CheckAccountAndResourceAccess((int)Resources.RES_Crop_Input, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
+                accessTypeForCropInputs = authorizationManager.CheckAccountAndResourceAccess((int)ResourceType.CropInputs, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
 
                 // Commodities
-                accessTypeForCommodities = authorizationManager.CheckAccountAndResourceAccess((int)Resources.RES_Commodity, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
+                accessTypeForCommodities = authorizationManager.CheckAccountAndResourceAccess((int)ResourceType.Commodities, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
 
                 // Reports
-                accessTypeForReports = authorizationManager.CheckAccountAndResourceAccess((int)Resources.RES_Report, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
+                accessTypeForReports = authorizationManager.CheckAccountAndResourceAccess((int)ResourceType.BasicReporting, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
 
                 // Contacts
-                accessTypeForContacts = authorizationManager.CheckAccountAndResourceAccess((int)Resources.RES_FarmContact, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
+                accessTypeForContacts = authorizationManager.CheckAccountAndResourceAccess((int)ResourceType.Contacts, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
 
                 // Farm Files
-                accessTypeForFarmFiles = authorizationManager.CheckAccountAndResourceAccess((int)Resources.RES_FarmImage, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
+                accessTypeForFarmFiles = authorizationManager.CheckAccountAndResourceAccess((int)ResourceType.FarmFiles, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), null);
 
                 isFarmerProAccount = ModuleAccessView.CheckFarmAccess("ABSFarmPro", ViewModelBag.FarmMasterId);
                 isFarmerProPlusAccount = ModuleAccessView.CheckFarmAccess("ABSFarmProPlus", ViewModelBag.FarmMasterId);

@@ -315,18 +315,18 @@ namespace Mitevex.Droid.Activities.Adaptors
         public TankMixGroupAdaptorViewHolder(View view, Context context) : base(view)
         {
             this.context = context;
-            txtApplicationType = view.HookUpTextView(resId: Resource.Id.txt_applicationType, nameValue: string.Empty);
-            txtSprayVolume = view.HookUpTextView(resId: Resource.Id.txt_sprayVolume, nameValue: string.Empty);
-            txtName = view.HookUpTextView(resId: Resource.Id.txt_name, nameValue: string.Empty);
-            txtAmount = view.HookUpTextView(resId: Resource.Id.txt_amount, nameValue: string.Empty);
-            txtChildNames = view.HookUpTextView(resId: Resource.Id.txt_childNames, nameValue: string.Empty);
-            txtChildAmounts = view.HookUpTextView(resId: Resource.Id.txt_childAmounts, nameValue: string.Empty);
-            txtMixOrder = view.HookUpTextView(resId: Resource.Id.txt_mixOrder, nameValue: string.Empty);
-            txtChildMixOrder = view.HookUpTextView(resId: Resource.Id.txt_childMixOrder, nameValue: string.Empty);
+            txtApplicationType = view.HookUpTextView(textClicked: null, ViewId: Resource.Id.txt_applicationType, textValue: string.Empty);
+            txtSprayVolume = view.HookUpTextView(textClicked: null, ViewId: Resource.Id.txt_sprayVolume, textValue: string.Empty);
+            txtName = view.HookUpTextView(textClicked: null, ViewId: Resource.Id.txt_name, textValue: string.Empty);
+            txtAmount = view.HookUpTextView(textClicked: null, ViewId: Resource.Id.txt_amount, textValue: string.Empty);
+            txtChildNames = view.HookUpTextView(textClicked: null, ViewId: Resource.Id.txt_childNames, textValue: string.Empty);
+            txtChildAmounts = view.HookUpTextView(textClicked: null, ViewId: Resource.Id.txt_childAmounts, textValue: string.Empty);
+            txtMixOrder = view.HookUpTextView(textClicked: null, ViewId: Resource.Id.txt_mixOrder, textValue: string.Empty);
+            txtChildMixOrder = view.HookUpTextView(textClicked: null, ViewId: Resource.Id.txt_childMixOrder, textValue: string.Empty);
             llRate = view.FindViewById<LinearLayout>(Resource.Id.llRate);
             if (llRate != null)
             {
-                txtRate = view.HookUpTextView(resId: Resource.Id.txt_rate, nameValue: string.Empty);
+                txtRate = view.HookUpTextView(textClicked: null, ViewId: Resource.Id.txt_rate, textValue: string.Empty);
                 ivArrow = view.FindViewById<ImageView>(Resource.Id.iv_arrow);
                 if (context != null)
                 {

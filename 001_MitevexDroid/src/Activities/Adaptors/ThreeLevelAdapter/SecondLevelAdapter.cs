@@ -213,14 +213,14 @@ namespace Mitevex.Droid.Activities.Adaptors.ThreeLevelAdapter
                 case 0:
                     // For both farm and field menus, GroupId holds the farm or field id, not a
                     // list position.
-                    EditClicked(CFFType.Grower, selectedGroupId);
+                    EditClicked(CFFType.Farm, selectedGroupId);
                     return;
 
                 case 1:
                     var retireDialog = CFFRetireDialogFragment.NewInstance(context.GetString(Resource.String.retire_grower_title),
                                                                            context.GetString(Resource.String.retire_grower_message),
                                                                            context.GetString(Resource.String.option_retire),
-                                                                           context.GetString(Resource.String.cancel),true, selectedGroupId, CFFType.Grower);
+                                                                           context.GetString(Resource.String.cancel),true, selectedGroupId, CFFType.Farm);
                     // The dialog reports the user's confirmation back through OnSaveClicked on
                     // this adapter.
                     retireDialog.mOnSaveClickListener = this;
@@ -231,7 +231,7 @@ namespace Mitevex.Droid.Activities.Adaptors.ThreeLevelAdapter
                     var unRetire = CFFRetireDialogFragment.NewInstance(context.GetString(Resource.String.unretire_grower_title),
                                                                           context.GetString(Resource.String.unretire_grower_message),
                                                                           context.GetString(Resource.String.option_unretire),
-                                                                          context.GetString(Resource.String.cancel),false, selectedGroupId, CFFType.Grower);
+                                                                          context.GetString(Resource.String.cancel),false, selectedGroupId, CFFType.Farm);
                     unRetire.mOnSaveClickListener = this;
                     unRetire.Show(context.FragmentManager, "dialog");
                     break;
@@ -280,7 +280,7 @@ namespace Mitevex.Droid.Activities.Adaptors.ThreeLevelAdapter
         /// </summary>
         public void OnSaveClicked(CFFType retireType, bool isRetire, int selectedItemId)
         {
-            if (retireType == CFFType.Grower)
+            if (retireType == CFFType.Farm)
             {
                 new GrowerFarmHeaderViewModel(false, false) { Id = selectedItemId }.UpdateGrowerFarmStatus(isRetire);
             }
