@@ -36,7 +36,7 @@ namespace Mitevex.Droid.Util
 		/// Fills the spinner from items in order and pre-selects valueToSelect by comparing
 		/// strings; returns null when the id has no Spinner.
 		/// </summary>
-		public static Spinner HookUpSpinnerWithItems(View view, Action<object, AdapterView.ItemSelectedEventArgs> itemSelected, int ViewId, List<string> items, int spinnerItemId, int spinnerDropDownId, object valueToSelect)
+		public static Spinner HookUpSpinnerWithItems(this View view, Action<object, AdapterView.ItemSelectedEventArgs> itemSelected, int ViewId, List<string> items, int spinnerItemId, int spinnerDropDownId, object valueToSelect)
 		{
 			var spinner = view.FindViewById<Spinner>(ViewId);
 			if (spinner == null)

@@ -90,7 +90,7 @@ namespace Mitevex.Droid.Util
 			return BitmapDescriptorFactory.DefaultMarker(Color.ParseColor(color).GetHue());
 		}
 
-        public static void SetViewForReadOnly(ViewGroup viewGroup)
+        public static void SetViewForReadOnly(this ViewGroup viewGroup)
         {
             if (viewGroup != null)
             {

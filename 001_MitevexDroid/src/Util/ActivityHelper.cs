@@ -238,7 +238,7 @@ namespace Mitevex.Droid.Util
             e.Insert();
         }
 
-        public static TextView FindTextView(View v, int resId)
+        public static TextView FindTextView(this View v, int resId)
         {
             return v.FindViewById<TextView>(resId);
         }
@@ -247,7 +247,7 @@ namespace Mitevex.Droid.Util
         /// The click action is attached only when the view exists and an action is given. Calling
         /// this again on the same view adds another handler.
         /// </summary>
-        public static TextView FindTextView(View v, int resId, Action textClicked)
+        public static TextView FindTextView(this View v, int resId, Action textClicked)
         {
             TextView tv = v.FindViewById<TextView>(resId);
 
@@ -262,7 +262,7 @@ namespace Mitevex.Droid.Util
             BindTextView(tv, textValue);
         }
 
-        public static void BindTextView(TextView tv, object textValue)
+        public static void BindTextView(this TextView tv, object textValue)
         {
             if (textValue != null)
             {
@@ -283,7 +283,7 @@ namespace Mitevex.Droid.Util
         /// Null, unparseable strings and unknown types all display 0.00 in "n" format. For example,
         /// the string "12.5" shows as "12.50".
         /// </summary>
-        public static void BindTextView(TextView textView, object property, bool isCurrency)
+        public static void BindTextView(this TextView textView, object property, bool isCurrency)
         {
             Decimal zero = 0.00M;
             if (property == null)
@@ -370,6 +370,11 @@ namespace Mitevex.Droid.Util
         public static TextView HookUpTextView(this View v, Action textClicked, int ResourceId)
         {
             return HookUpTextView(v, ResourceId, textClicked);
+        }
+
+        public static TextView HookUpTextView(this View v, int ResourceId)
+        {
+            return HookUpTextView(v, ResourceId, null);
         }
 
         public static TextView HookUpTextView(this View v, int ResourceId, Action textClicked)
@@ -537,7 +542,7 @@ namespace Mitevex.Droid.Util
             return null;
         }
 
-        public static EditText FindEditText(View v, int editTextId)
+        public static EditText FindEditText(this View v, int editTextId)
         {
             var editText = v.FindViewById<EditText>(editTextId);
 
@@ -575,7 +580,7 @@ namespace Mitevex.Droid.Util
         /// While typing, empty text is passed to bindAction as "0". Any exception thrown by
         /// bindAction is logged and swallowed, so a bad value never crashes the screen.
         /// </summary>
-        public static EditText FindEditText(View v, int editTextId, Action<string> bindAction)
+        public static EditText FindEditText(this View v, int editTextId, Action<string> bindAction)
         {
             var editText = v.FindViewById<EditText>(editTextId);
 
@@ -615,7 +620,7 @@ namespace Mitevex.Droid.Util
         /// <summary>
         /// Nothing is hooked and null is returned unless currency is true.
         /// </summary>
-        public static EditText FindEditText(View v, int editTextId, Action<string> bindAction, bool currency)
+        public static EditText FindEditText(this View v, int editTextId, Action<string> bindAction, bool currency)
         {
             var et = v.FindViewById<EditText>(editTextId);
 
@@ -720,7 +725,7 @@ namespace Mitevex.Droid.Util
         /// Numbers are shown with "#.##": 3.456 becomes "3.46", and 0 becomes an empty string. A
         /// null property leaves the current text unchanged.
         /// </summary>
-        public static void BindEditText(EditText editText, Object property)
+        public static void BindEditText(this EditText editText, Object property)
         {
             if (property is Decimal || property is decimal || property is Double || property is double || property is float)
             {
@@ -767,7 +772,7 @@ namespace Mitevex.Droid.Util
         /// 1234.5 gives "1,234.50". Null and non-numeric values show as 0.00, and numeric strings
         /// are parsed and reformatted.
         /// </summary>
-        public static void BindEditText(EditText editText, Object property, bool isDecimal)
+        public static void BindEditText(this EditText editText, Object property, bool isDecimal)
         {
             decimal zeroDec = 0.00M;
             if (property == null)
@@ -822,7 +827,7 @@ namespace Mitevex.Droid.Util
         /// With emptyForNull set, a null leaves the field's existing text untouched instead of
         /// writing 0.00.
         /// </summary>
-        public static void BindEditText(EditText editText, Object property, bool isDecimal, bool emptyForNull)
+        public static void BindEditText(this EditText editText, Object property, bool isDecimal, bool emptyForNull)
         {
             decimal zeroDec = 0.00M;
 
@@ -984,13 +989,13 @@ namespace Mitevex.Droid.Util
             return null;
         }
 
-        public static Spinner HookUpSpinnerWithItems(View v, Action<object, Android.Widget.AdapterView.ItemSelectedEventArgs> itemSelected, int viewId, List<string> items, object valueToSelect)
+        public static Spinner HookUpSpinnerWithItems(this View v, Action<object, Android.Widget.AdapterView.ItemSelectedEventArgs> itemSelected, int viewId, List<string> items, object valueToSelect)
         {
             return ActivityHelper.HookUpSpinnerWithItems(v, itemSelected, viewId, items, Android.Resource.Layout.SimpleSpinnerItem, Mitevex.Droid.Resource.Layout.spinner_dropdown_item, valueToSelect);
         }
 
 
-        public static Spinner HookUpSpinnerWithItems(View v, Action<object, Android.Widget.AdapterView.ItemSelectedEventArgs> itemSelected, int viewId, string[] items, object valueToSelect)
+        public static Spinner HookUpSpinnerWithItems(this View v, Action<object, Android.Widget.AdapterView.ItemSelectedEventArgs> itemSelected, int viewId, string[] items, object valueToSelect)
         {
             return ActivityHelper.HookUpSpinnerWithItems(v, itemSelected, viewId, items.ToList(), Android.Resource.Layout.SimpleSpinnerItem, Mitevex.Droid.Resource.Layout.spinner_dropdown_item, valueToSelect);
         }
@@ -998,7 +1003,7 @@ namespace Mitevex.Droid.Util
         /// <summary>
         /// Uses the app's own spinner_item layout instead of the platform SimpleSpinnerItem layout.
         /// </summary>
-        public static Spinner HookUpSpinnerWithItems(View v, Action<object, Android.Widget.AdapterView.ItemSelectedEventArgs> itemSelected, int viewId, string[] items, object valueToSelect, bool localResource)
+        public static Spinner HookUpSpinnerWithItems(this View v, Action<object, Android.Widget.AdapterView.ItemSelectedEventArgs> itemSelected, int viewId, string[] items, object valueToSelect, bool localResource)
         {
             return ActivityHelper.HookUpSpinnerWithItems(v, itemSelected, viewId, items.ToList(), Resource.Layout.spinner_item, Resource.Layout.spinner_dropdown_item, valueToSelect);
         }

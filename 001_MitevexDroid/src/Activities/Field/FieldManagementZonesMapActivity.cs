@@ -12,6 +12,7 @@ using Mitevex.Core.ViewModel;
 using Mitevex.Core.ViewModel.ManagementZones;
 using Mitevex.Droid.Activities.Field.Dialogs;
 using Mitevex.Droid.Controls;
+using Mitevex.Droid.Layers;
 using Mitevex.Droid.DependencyServices;
 using Mitevex.Droid.Util;
 using Android.App;
