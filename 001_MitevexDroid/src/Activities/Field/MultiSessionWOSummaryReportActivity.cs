@@ -14,6 +14,7 @@ using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.Adaptors;
 using Mitevex.Droid.Util;
 using static Mitevex.Core.ViewModel.SummaryViewModel;
+using SummarySection = Mitevex.Core.Constants.SummarySection;
 
 namespace Mitevex.Droid.Activities.Field
 {
