@@ -58,5 +58,18 @@ namespace Mitevex.Droid.Activities.Adaptors
             Group(matchItems ?? items);
             NotifyDataSetChanged();
         }
+
+        /// <summary>
+        /// Sums the children of the first groupCount groups, as the search dialog walks its rows.
+        /// </summary>
+        public int GetAllChildrenCount(int groupCount)
+        {
+            int allChildrenCount = 0;
+            for (int i = 0; i < groupCount; i++)
+            {
+                allChildrenCount += GetChildrenCount(i);
+            }
+            return allChildrenCount;
+        }
     }
 }
