@@ -7,15 +7,15 @@ using Paint = Android.Graphics.Paint;
 namespace Mitevex.Droid.Controls
 {
     /// <summary>
-    /// Bar graph of one hourly weather value: a track filled from the left to Percent of the
-    /// view's width in PercentColor. A percent above 1 fills the whole bar, below 0 none of it.
+    /// Bar in a weather row: fills Percent (0 to 1) of the view's width in PercentColor. Values
+    /// above 1 draw a full bar; negative values draw none.
     /// </summary>
     public class WeatherGraph : View
     {
-        public Color TrackColor = new Color(230, 230, 230);
         public Color PercentColor = new Color(116, 186, 75);
 
         private double percent;
+
         public double Percent
         {
             get { return percent; }
@@ -36,8 +36,7 @@ namespace Mitevex.Droid.Controls
         }
 
         /// <summary>
-        /// Sets the fill and its colour together, as for the temperature bar whose colour follows
-        /// the sign of the temperature.
+        /// Sets the bar's fill and colour together.
         /// </summary>
         public void SetValue(double percent, Color color)
         {
@@ -48,14 +47,12 @@ namespace Mitevex.Droid.Controls
         protected override void OnDraw(Canvas canvas)
         {
             base.OnDraw(canvas);
-            Paint trackPaint = new Paint(PaintFlags.AntiAlias);
-            trackPaint.Color = TrackColor;
-            canvas.DrawRect(0, 0, Width, Height, trackPaint);
+            Paint paint = new Paint(PaintFlags.AntiAlias);
+            paint.SetStyle(Paint.Style.Fill);
+            paint.Color = PercentColor;
 
-            Paint percentPaint = new Paint(PaintFlags.AntiAlias);
-            percentPaint.Color = PercentColor;
-            float filled = (float)(Width * Math.Max(0, Math.Min(1, percent)));
-            canvas.DrawRect(0, 0, filled, Height, percentPaint);
+            float fill = (float)Math.Max(0, Math.Min(1, percent));
+            canvas.DrawRect(0, 0, Width * fill, Height, paint);
         }
     }
 }
