@@ -49,7 +49,8 @@ namespace Mitevex.Core
         FullAccess = Edit, Update = Edit, Editable = Edit, Normal = Edit, EndUser = Edit, readwrite = Edit, ReadAndWrite = Edit, Manage = Edit, ADMERA = Edit,
         Admin = Edit, Administrator = Edit, Allow = Edit, Authorized = Edit, CanEdit = Edit, EditCreate = Edit, EditDetails = Edit, EditSession = Edit, Modifiable = Edit, Modify = Edit, MyWorks = Edit, Online = Edit, Persist = Edit, RW = Edit,
         R = View, Read = View, ViewOnly = View, ViewSession = View, Viewable = View, ViewtOnly = View,
-        Denied = None, Forbidden = None, Hide = None, NotAuthorized = None
+        Denied = None, Forbidden = None, Hide = None, NotAuthorized = None,
+        editor = Edit, Locked = View
     }
 
     public enum CFFType
@@ -57,7 +58,7 @@ namespace Mitevex.Core
         Cient = 1,
         Farm = 2,
         Field = 3,
-        Clients = Cient, Farms = Farm, Fields = Field
+        Clients = Cient, Farms = Farm, Fields = Field, Grower = Cient
     }
 
     public enum ApplicationType
@@ -151,6 +152,7 @@ namespace Mitevex.Core
         FieldScouterInsect = 6,
         FieldScouterNematode = 7,
         FieldScouterDisease = 8,
+        StorageEvaluationFrontView = StorageEvaluation, PrePestExtermination = StorageEvaluation, BinTransaction = BinTransactions,
         FieldScoutWeed = FieldScouterWeed, FieldScoutInsect = FieldScouterInsect, FieldScoutNematode = FieldScouterNematode, FieldScoutDisease = FieldScouterDisease
     }
 }

@@ -120,7 +120,8 @@ namespace Mitevex.Core
         CFFClientFarm,
         CFFFarmFarm,
         VineTask,
-        CFFClient, CFFFarm, CFFRetired, CRMCropYear, ContractType, CropDescriptionModal, CropModal, CropSequenceModal, CropVarietyModal, Crops, Date, Deleted, Equipments, FarmCropYear, FarmEquipments, FarmFileContractType, FarmFileType, FarmFileYear, FieldSelection, HarvestData, HarvestTree, Implement, Operations, Preference, Resources, ShowBestGuessData, ShowHmsInTables, UseFullDate, WoCropYear, WorkOrderType, WorkOrderTypes
+        CFFClient, CFFFarm, CFFRetired, CRMCropYear, ContractType, CropDescriptionModal, CropModal, CropSequenceModal, CropVarietyModal, Crops, Date, Deleted, Equipments, FarmCropYear, FarmEquipments, FarmFileContractType, FarmFileType, FarmFileYear, FieldSelection, HarvestData, HarvestTree, Implement, Operations, Preference, Resources, ShowBestGuessData, ShowHmsInTables, UseFullDate, WoCropYear, WorkOrderType, WorkOrderTypes,
+        Seed, Fertilizer, Chemical, Equipment
     }
 
 
@@ -241,7 +242,7 @@ namespace Mitevex.Core
         ViewRec = 1,
         Normal = 2,
         ActualizeRec = 3,
-        Edit = 4, Recording = 5, Report = 6, FieldDetail = 7, FieldTaskRec = 8, CatalogContext = 9, SessionSummaryContext = 10, CopyPlannedWithActualsFromPlanned = 11
+        Edit = 4, Recording = 5, Report = 6, FieldDetail = 7, FieldTaskRec = 8, CatalogContext = 9, SessionSummaryContext = 10, CopyPlannedWithActualsFromPlanned = 11, FieldReport = 12
     }
 
     public enum ProfileType

@@ -278,9 +278,11 @@ namespace Mitevex.Core.ViewModel
         public bool IsSelected { get; set; }
 
         #region ISearchable
-        public string DisplayValue1 { get { return Date.HasValue ? Date.Value.ToString("ddd, MMM. dd") : string.Empty; } }
-        public string DisplayValue2 { get { return (FromText ?? FromType) + " - " + (ToText ?? ToType); } }
-        public string DisplayValue3 { get { return VolEntered.HasValue ? VolEntered.Value.ToString("N") + " " + VolEnteredUnits : string.Empty; } }
+        // A screen copying another transaction's row sets the shown texts; otherwise they come from the fields.
+        private string displayValue1, displayValue2, displayValue3;
+        public string DisplayValue1 { get { return displayValue1 ?? (Date.HasValue ? Date.Value.ToString("ddd, MMM. dd") : string.Empty); } set { displayValue1 = value; } }
+        public string DisplayValue2 { get { return displayValue2 ?? ((FromText ?? FromType) + " - " + (ToText ?? ToType)); } set { displayValue2 = value; } }
+        public string DisplayValue3 { get { return displayValue3 ?? (VolEntered.HasValue ? VolEntered.Value.ToString("N") + " " + VolEnteredUnits : string.Empty); } set { displayValue3 = value; } }
         public DateTime? SearchDate { get { return Date; } }
         #endregion
 

@@ -28,6 +28,8 @@ namespace Mitevex.Core.ViewModel
         public string StageString { get; set; }
         public string Weather { get; set; }
         public string Temp { get; set; }
+        // The humidity of the field report the application is edited from (the report's frp_humid).
+        public decimal? Humid { get; set; }
         public string TempUnits { get; set; }
         public string WindSpeed { get; set; }
         public string WindSpeedUnits { get; set; }

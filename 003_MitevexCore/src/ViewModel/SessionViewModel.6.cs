@@ -104,11 +104,11 @@ namespace Mitevex.Core.ViewModel
         /// The guidance lines of the sessions of a work order group that belong to the operation
         /// group and have the status given.
         /// </summary>
-        private static IEnumerable<SessionGuidancePatternViewModel> GetSessionGuidanceLinesByWorkOrderGroupId(Guid workOrderGroupId, Guid? operationGroupId, int? statusId)
+        public static List<SessionGuidancePatternViewModel> GetSessionGuidanceLinesByWorkOrderGroupId(Guid workOrderGroupId, Guid? operationGroupId, int? statusId)
         {
             return GetByWorkOrderGroupId(workOrderGroupId)
                 .Where(x => x.OperationGroupId == operationGroupId && x.StsId == statusId)
-                .SelectMany(x => SessionGuidancePatternViewModel.GetBySessionID(x.ID));
+                .SelectMany(x => SessionGuidancePatternViewModel.GetBySessionID(x.ID)).ToList();
         }
 
         /// <summary>
@@ -374,6 +374,61 @@ namespace Mitevex.Core.ViewModel
                 result.ResultCodes.Add(FieldApprovalValidationResultCode.WeatherFailed);
             }
             return result;
+        }
+
+        /// <summary>
+        /// The overflow menu of entries is shown for the work order itself (a "W" task of a work
+        /// order group) while it can be edited.
+        /// </summary>
+        public bool ShowEllipson()
+        {
+            return WorkOrderGroupId != null && TskType == "W" && !ViewOnly;
+        }
+
+        /// <summary>
+        /// A session recorded under a work order (a task of the group that is not the "W" work
+        /// order) has no overflow menu.
+        /// </summary>
+        public bool HideEllipson()
+        {
+            return WorkOrderGroupId != null && TskType != "W";
+        }
+
+        /// <summary>
+        /// Delete is hidden while the session is read-only.
+        /// </summary>
+        public bool HidDelete()
+        {
+            return ViewOnly;
+        }
+
+        /// <summary>
+        /// Sets the area shown on the session and on each of its materials and waters, whose
+        /// stored area and quantities follow.
+        /// </summary>
+        public void UpdateAreaToAllMaterials(decimal displayArea)
+        {
+            DisplayArea = displayArea;
+            ConvertDbArea();
+            foreach (var material in (SessionMaterials ?? new List<SessionMaterialViewModel>()).Concat(Water ?? new List<SessionMaterialViewModel>()))
+            {
+                material.SetDisplayArea(displayArea);
+            }
+        }
+
+        /// <summary>
+        /// A work order passes when it holds the materials its operation type needs
+        /// (WorKOrderMaterialValidation); other sessions always pass. With markInvalid, a failing
+        /// session is marked invalid.
+        /// </summary>
+        public bool MaterialCountValidation(bool markInvalid = false)
+        {
+            var valid = WorkOrderGroupId == null || WorKOrderMaterialValidation(this);
+            if (!valid && markInvalid)
+            {
+                isInvalidSession = true;
+            }
+            return valid;
         }
     }
 }

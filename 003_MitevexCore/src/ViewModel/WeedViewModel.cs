@@ -133,7 +133,7 @@ namespace Mitevex.Core.ViewModel
             return result;
         }
 
-        public static List<WeedViewModel> GetFrequent(int MinFrequency)
+        public static List<WeedViewModel> GetFrequent(int MinFrequency = 2)
         {
             List<WeedViewModel> result = new List<WeedViewModel>();
             // A current farm without a company id passes -1. CurrentFarm itself must not be null.
@@ -145,7 +145,7 @@ namespace Mitevex.Core.ViewModel
             return result;
         }
 
-        public static List<WeedViewModel> GetRecent(int WithinDays)
+        public static List<WeedViewModel> GetRecent(int WithinDays = 2)
         {
             List<WeedViewModel> result = new List<WeedViewModel>();
             foreach (var item in Weed.GetRecent(WithinDays, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId ?? -1))

@@ -97,7 +97,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 binding = false;
                 cbApplicationInclude.Enabled = isEditable;
 
-                txtApplicationDate.Text = item.DateTimeStart.ToShortDateString();
+                txtApplicationDate.Text = item.StartDateTime.ToShortDateString();
                 txtApplicationProduct.Text = item.ProductName;
                 txtApplicationLot.Text = item.LotNumber;
             }
