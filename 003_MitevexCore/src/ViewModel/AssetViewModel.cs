@@ -291,8 +291,10 @@ namespace Mitevex.Core.ViewModel
     /// An asset group of the farm. Lists of selected groups are kept in settings as a
     /// comma-separated list of group ids.
     /// </summary>
-    public class AssetGroupViewModel
+    public class AssetGroupViewModel : IViewModel
     {
+        private AssetGroup model;
+
         public int Id { get; set; }
         public string Name { get; set; }
         public int FrmId { get; set; }
@@ -306,10 +308,73 @@ namespace Mitevex.Core.ViewModel
         {
             if (group != null)
             {
+                model = group;
                 Id = group.ag_id;
                 Name = group.ag_name;
                 FrmId = group.ag_frm_id;
             }
+        }
+
+        public void ToViewModel(IDataModel dataModel)
+        {
+            var group = dataModel as AssetGroup;
+            if (group == null)
+            {
+                return;
+            }
+            model = group;
+            Id = group.ag_id;
+            Name = group.ag_name;
+            FrmId = group.ag_frm_id;
+        }
+
+        public void FromViewModel(IDataModel dataModel)
+        {
+            var group = dataModel as AssetGroup;
+            if (group == null)
+            {
+                return;
+            }
+            group.ag_id = Id;
+            group.ag_name = Name;
+            group.ag_frm_id = FrmId;
+        }
+
+        public IDataModel FromViewModel()
+        {
+            var group = new AssetGroup();
+            FromViewModel(group);
+            return group;
+        }
+
+        public void Get(int id)
+        {
+            ToViewModel(new AssetGroup().Get(id));
+        }
+
+        public void Insert()
+        {
+            if (model == null)
+            {
+                model = new AssetGroup();
+            }
+            FromViewModel(model);
+            model.Insert();
+        }
+
+        public void Update()
+        {
+            if (model == null)
+            {
+                model = new AssetGroup().Get(Id) as AssetGroup ?? new AssetGroup();
+            }
+            FromViewModel(model);
+            model.Update();
+        }
+
+        public void Delete()
+        {
+            model?.Delete();
         }
 
         /// <summary>
@@ -376,8 +441,10 @@ namespace Mitevex.Core.ViewModel
     /// An asset type. Lists of selected types are kept in settings as a comma-separated list of
     /// type ids.
     /// </summary>
-    public class AssetTypeViewModel
+    public class AssetTypeViewModel : IViewModel
     {
+        private AssetType model;
+
         public int Id { get; set; }
         public string Name { get; set; }
         public bool IsSelected { get; set; }
@@ -390,9 +457,71 @@ namespace Mitevex.Core.ViewModel
         {
             if (type != null)
             {
+                model = type;
                 Id = type.ast_id;
                 Name = type.ast_name;
             }
+        }
+
+        public void ToViewModel(IDataModel dataModel)
+        {
+            var type = dataModel as AssetType;
+            if (type == null)
+            {
+                return;
+            }
+            model = type;
+            Id = type.ast_id;
+            Name = type.ast_name;
+        }
+
+        public void FromViewModel(IDataModel dataModel)
+        {
+            var type = dataModel as AssetType;
+            if (type == null)
+            {
+                return;
+            }
+            type.ast_id = Id;
+            type.ast_name = Name;
+        }
+
+        public IDataModel FromViewModel()
+        {
+            var type = new AssetType();
+            FromViewModel(type);
+            return type;
+        }
+
+        public void Get(int id)
+        {
+            // GetById gives null for an unknown id, where AssetType.Get would throw.
+            ToViewModel(AssetType.GetById(id));
+        }
+
+        public void Insert()
+        {
+            if (model == null)
+            {
+                model = new AssetType();
+            }
+            FromViewModel(model);
+            model.Insert();
+        }
+
+        public void Update()
+        {
+            if (model == null)
+            {
+                model = AssetType.GetById(Id) ?? new AssetType();
+            }
+            FromViewModel(model);
+            model.Update();
+        }
+
+        public void Delete()
+        {
+            model?.Delete();
         }
 
         public static List<AssetTypeViewModel> GetAll()

@@ -385,6 +385,20 @@ namespace Mitevex.Core.ViewModel
             PesticideRecs = PesticideApplicationViewModel.GetApplicationsByReportId(Id) ?? new List<PesticideApplicationViewModel>();
         }
 
+        /// <summary>
+        /// True when another pesticide recommendation of the report (not pesticideApplicationId)
+        /// applies the same pesticide.
+        /// </summary>
+        public bool CheckIfPesticideIsAdded(int pesticideApplicationId, PesticideViewModel pesticide)
+        {
+            if (pesticide == null)
+            {
+                return false;
+            }
+            GetPesticideRecs();
+            return PesticideRecs.Any(x => x.Id != pesticideApplicationId && x.PstId == pesticide.Id);
+        }
+
         public List<FarmFile> GetFarmFiles()
         {
             FarmFiles = FarmFile.GetByReportId(Id) ?? new List<FarmFile>();

@@ -430,5 +430,63 @@ namespace Mitevex.Core.ViewModel
             }
             return valid;
         }
+
+        /// <summary>
+        /// True when another pesticide application of the session (not pesticideApplicationId)
+        /// applies the same pesticide.
+        /// </summary>
+        public bool CheckIfPesticideIsAdded(int pesticideApplicationId, PesticideViewModel pesticide)
+        {
+            if (pesticide == null)
+            {
+                return false;
+            }
+            GetPesticides();
+            return pesticides.Any(x => x.Id != pesticideApplicationId && x.PstId == pesticide.Id);
+        }
+
+        /// <summary>
+        /// True when another water entry of the session (not waterId) uses the same water material.
+        /// </summary>
+        public bool CheckIfWaterIsAdded(long waterId, MaterialViewModel water)
+        {
+            if (water == null)
+            {
+                return false;
+            }
+            GetWater();
+            return this.water.Any(x => x.Id != waterId && x.CfMaterialID == water.Id);
+        }
+
+        /// <summary>
+        /// True when another fertilizer of the session (not soilPlacementId) applies the same
+        /// fertilizer product.
+        /// </summary>
+        public bool CheckIfFertilizerIsAddedByProduct(int soilPlacementId, FertilizerProduct product)
+        {
+            if (product == null)
+            {
+                return false;
+            }
+            GetFertilizers();
+            return fertilizers.Any(x => x.Id != soilPlacementId && x.FilterID == product.prd_id);
+        }
+
+        /// <summary>
+        /// True when another fertilizer of the session (not soilPlacementId) is given by analysis
+        /// alone (no product) with the same nutrient analysis.
+        /// </summary>
+        public bool CheckIfFertilizerIsAddedByAnalysis(int soilPlacementId, SoilPlacementActualViewModel analysis)
+        {
+            if (analysis == null)
+            {
+                return false;
+            }
+            GetFertilizers();
+            return fertilizers.Any(x => x.Id != soilPlacementId && x.FilterID == 0
+                && x.N == analysis.N && x.P == analysis.P && x.K == analysis.K && x.S == analysis.S
+                && x.Mg == analysis.Mg && x.Ca == analysis.Ca && x.Cl == analysis.Cl && x.B == analysis.B
+                && x.Cu == analysis.Cu && x.Fe == analysis.Fe && x.Mn == analysis.Mn && x.Zn == analysis.Zn);
+        }
     }
 }
