@@ -367,6 +367,11 @@ namespace Mitevex.Droid.Util
             return null;
         }
 
+        public static TextView HookUpTextView(Activity activity, Action textClicked, int ResourceId)
+        {
+            return HookUpTextView(activity.FindViewById(Android.Resource.Id.Content), ResourceId, textClicked);
+        }
+
         public static TextView HookUpTextView(this View v, Action textClicked, int ResourceId)
         {
             return HookUpTextView(v, ResourceId, textClicked);

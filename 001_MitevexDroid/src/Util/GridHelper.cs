@@ -12,6 +12,7 @@ using Mitevex.Core.SoilSampling;
 using Mitevex.Core.ViewModel;
 using Color = Android.Graphics.Color;
 using Polygon = Android.Gms.Maps.Model.Polygon;
+using Index = Mitevex.Core.SoilSampling.Index;
 
 namespace Mitevex.Droid.Util
 {

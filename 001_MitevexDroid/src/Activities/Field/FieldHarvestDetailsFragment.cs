@@ -165,7 +165,7 @@ namespace Mitevex.Droid.Activities.Field
         {
             VerifyAccessType();
             this.summaryController = new SummaryController(Activity, view.FindViewById(Resource.Id.SummaryContainer), accessType, this.changeOperation, true);
-            this.harvestController = new FieldHarvestController(Activity, view.FindViewById(Resource.Id.FieldHarvest), this.accessType);
+            this.harvestController = new FieldHarvestController((AndroidX.Fragment.App.FragmentActivity)Activity, view.FindViewById(Resource.Id.FieldHarvest), this.accessType);
 
             this.txtComments = view.FindViewById<TextView>(Resource.Id.txt_comments);
 

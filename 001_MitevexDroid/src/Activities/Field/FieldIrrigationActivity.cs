@@ -27,6 +27,11 @@ namespace Mitevex.Droid.Activities.Field
 	[Activity(Label = "@string/irrigationDetailsTitle", ParentActivity = typeof(FieldIrrigationListActivity), ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation)]
 	public class FieldIrrigationActivity : MitevexActivity
 	{
+        /// <summary>
+        /// Ids of the dialogs this screen opens through ShowDialog.
+        /// </summary>
+        enum Dialogs { Date }
+
         DateTime date;
         FarmEventViewModel irrigationDetails;
         FieldDetailViewModel fieldDetails;

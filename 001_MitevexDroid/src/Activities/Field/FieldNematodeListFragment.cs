@@ -552,7 +552,7 @@ namespace Mitevex.Droid.Activities.Field
             {
                 // Without Edit access, the add/delete layout is switched to read-only.
                 View layout = view.FindViewById<LinearLayout>(Resource.Id.llAddAndDelete);
-                ActivityHelper.SetViewForReadOnly(layout);
+                ActivityHelper.SetViewForReadOnly((ViewGroup)layout);
             }
         }
 

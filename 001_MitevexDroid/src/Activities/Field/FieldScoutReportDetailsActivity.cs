@@ -336,9 +336,9 @@ namespace Mitevex.Droid.Activities.Field
       ActivityHelper.BindEditText(this.etThreshold, (object) this.Threshold);
       ActivityHelper.BindEditText(this.etGrowthStage, (object) this.GrowthStage);
       ImageButton imageButton1 = ActivityHelper.HookUpImageButton(this.view, (Action<object, EventArgs>) ((a, b) => this.StartAddPhoto(AddPhotoType.FromCamera)), 2131296860);
-      PhotoProcessUtil.SetPhotoIcon((Context) this, imageButton1, (TabsFontIconSymbols) 59149, 2131099678);
+      PhotoProcessUtil.SetPhotoIcon((Activity) this, imageButton1, (TabsFontIconSymbols) 59149, 2131099678);
       ImageButton imageButton2 = ActivityHelper.HookUpImageButton(this.view, (Action<object, EventArgs>) ((a, b) => this.StartAddPhoto(AddPhotoType.FromGallery)), 2131296864);
-      PhotoProcessUtil.SetPhotoIcon((Context) this, imageButton2, (TabsFontIconSymbols) 60907, 2131099678);
+      PhotoProcessUtil.SetPhotoIcon((Activity) this, imageButton2, (TabsFontIconSymbols) 60907, 2131099678);
       this.DisplayImages();
       // The menu may be created before or after Bind; both places hide the first item for new
       // observations.
@@ -537,7 +537,7 @@ namespace Mitevex.Droid.Activities.Field
       this.accessType = authorizationManager.CheckAccountAndResourceAccess(9, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), new int?(ViewModelBag.FieldDetailId));
       if (this.accessType == AccessType.ReadWrite)
         return;
-      ActivityHelper.SetViewForReadOnly((View) this.view.FindViewById<LinearLayout>(2131297312));
+      ActivityHelper.SetViewForReadOnly((ViewGroup) this.view.FindViewById<LinearLayout>(2131297312));
     }
 
     private void GetColorCode()
@@ -898,7 +898,7 @@ namespace Mitevex.Droid.Activities.Field
     {
       try
       {
-        this.RunOnUiThread((Action) (() => PhotoProcessUtil.LoadImages((Context) this, this.view, this.farmFiles, (Action) (() =>
+        this.RunOnUiThread((Action) (() => PhotoProcessUtil.LoadImages((Activity) this, this.view, this.farmFiles, (Action) (() =>
         {
           Intent intent = new Intent((Context) this, typeof (StorageEvaluationPhotosActivity));
           intent.PutExtra("Reference_Id", this.commentId);
@@ -919,7 +919,7 @@ namespace Mitevex.Droid.Activities.Field
       // Camera photos are read from the temp file set in TakePhotoAsync, not from the returned
       // intent.
       if (requestCode == 0)
-        PhotoProcessUtil.PhotoTakenFromCameraFromActivity((Context) this, BitmapUtils.TempFile, str, new int?(ViewModelBag.FieldDetailId), this.commentId, new int?(), this.photoSource);
+        PhotoProcessUtil.PhotoTakenFromCameraFromActivity((Activity) this, BitmapUtils.TempFile, str, new int?(ViewModelBag.FieldDetailId), this.commentId, new int?(), this.photoSource);
       else if (requestCode == 2001)
       {
         try
