@@ -417,4 +417,40 @@ namespace Mitevex.Core
         public const int Closed = 8;
         public const int Uploaded = 9;
     }
+
+    /// <summary>
+    /// The work order screens' names for the statuses of a work order group's records (the
+    /// values of WorkOrderStatus): the "W" work order planned or cancelled, its "I" sessions
+    /// running or paused, the "A" actual completed.
+    /// </summary>
+    public enum SessionStsId
+    {
+        PartiallyComplete = WorkOrderStatus.InPlanned,
+        Admin1 = WorkOrderStatus.InProgress,
+        Admin2 = WorkOrderStatus.OnHold,
+        Pending = WorkOrderStatus.Completed,
+        Canceled = WorkOrderStatus.Cancelled
+    }
+
+    /// <summary>
+    /// The harvest screen's names for the same statuses (the values of WorkOrderStatus).
+    /// </summary>
+    public enum TaskStatus
+    {
+        Incomplete = WorkOrderStatus.InPlanned,
+        PartiallyComplete = WorkOrderStatus.InProgress,
+        Complete = WorkOrderStatus.OnHold,
+        Unsynced = WorkOrderStatus.Completed,
+        Cancelled = WorkOrderStatus.Cancelled
+    }
+
+    /// <summary>
+    /// The task types of a session (TskType): the work order, a session under it, an actual.
+    /// </summary>
+    public static class EditTaskType
+    {
+        public const string PartialWO = "W";
+        public const string Incomplete = "I";
+        public const string Actual = "A";
+    }
 }

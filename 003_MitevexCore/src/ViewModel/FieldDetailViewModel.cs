@@ -173,6 +173,14 @@ namespace Mitevex.Core.ViewModel
             get { return FieldContract.ContractAttachedToField(Id, CropYear); }
         }
 
+        /// <summary>
+        /// Loads the field's reports of its crop year.
+        /// </summary>
+        public void GetReports()
+        {
+            Reports = FieldReportViewModel.GetAllByFieldId(Id, CropYear);
+        }
+
         #region ISearchable
         public string DisplayValue1 { get { return Name; } }
         public string DisplayValue2 { get { return FullCropString; } }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Mitevex.Core.DataModel;
@@ -27,6 +28,103 @@ namespace Mitevex.Core.ViewModel
         public bool AnyPolygons
         {
             get { return ZonePolygonList != null && ZonePolygonList.Count > 0; }
+        }
+
+        /// <summary>
+        /// The editor mode (drive or draw) of the zone last added or of the unfinished zone found
+        /// by GetIncompletedPoints, so a recording resumes in the mode it was made in.
+        /// </summary>
+        public PolygonEditorMode mode { get; set; }
+
+        private NetTopologySuite.Features.IFeature initialBoundary;
+
+        /// <summary>
+        /// The field's boundary (its boundary layer) as one feature, drawn under the zones; null
+        /// when the field has no boundary.
+        /// </summary>
+        public NetTopologySuite.Features.IFeature InitialBoundary
+        {
+            get
+            {
+                if (initialBoundary == null)
+                {
+                    var boundary = ServiceLocator.Resolve<IKmlService>().GetBoundaryKmlLayer(FieldId, CropYear);
+                    if (boundary != null && boundary.Count > 0)
+                    {
+                        initialBoundary = boundary.Cast<PolygonProperties>().ToList().ConvertToNetTopology().FirstOrDefault();
+                    }
+                }
+                return initialBoundary;
+            }
+        }
+
+        /// <summary>
+        /// Adds a zone drawn or driven on the screen, with its code, name and colour, the status
+        /// it is stored with (Editing for a recording not finished, Closed for a finished zone)
+        /// and the editor mode. A zone of the same code still in Editing is replaced. A ring of
+        /// fewer than three points is not a polygon and is not added.
+        /// </summary>
+        public void AddNewPolygon(PolygonProperties polygon, ManagementZoneGeoProperties properties, PolygonStatus status, PolygonEditorMode editorMode)
+        {
+            if (polygon == null || polygon.OuterPolygonPoints == null || polygon.OuterPolygonPoints.Count < 3)
+            {
+                return;
+            }
+            var coordinates = polygon.OuterPolygonPoints.Select(x => new NetTopologySuite.Geometries.Coordinate(x.offsetLon, x.offsetLat)).ToList();
+            if (!coordinates[0].Equals2D(coordinates[coordinates.Count - 1]))
+            {
+                coordinates.Add(new NetTopologySuite.Geometries.Coordinate(coordinates[0]));
+            }
+            var holes = (polygon.InnerPolygonList ?? new List<List<PolygonPoint>>())
+                .Where(x => x.Count >= 3)
+                .Select(x => new NetTopologySuite.Geometries.LinearRing(x.Select(p => new NetTopologySuite.Geometries.Coordinate(p.offsetLon, p.offsetLat)).ToArray()))
+                .ToArray();
+            var geometry = new NetTopologySuite.Geometries.Polygon(new NetTopologySuite.Geometries.LinearRing(coordinates.ToArray()), holes);
+
+            var zone = properties ?? new ManagementZoneGeoProperties();
+            foreach (var feature in ZonePolygonList.Where(x => x.Attributes.ZoneCode() == (zone.ZoneCode ?? string.Empty) && IsEditing(x.Attributes)).ToList())
+            {
+                ZonePolygonList.Remove(feature);
+            }
+            var attributes = zone.ToAttributesTable();
+            attributes.Add("status", status.ToString());
+            attributes.Add("mode", editorMode.ToString());
+            ZonePolygonList.Add(new NetTopologySuite.Features.Feature(geometry, attributes));
+            mode = editorMode;
+        }
+
+        /// <summary>
+        /// The points of the zone left in Editing (a recording not finished), with its zone
+        /// properties, and its editor mode in mode; null when every zone is finished.
+        /// </summary>
+        public List<PolygonPoint> GetIncompletedPoints(out ManagementZoneGeoProperties properties)
+        {
+            properties = null;
+            var feature = (ZonePolygonList ?? new NetTopologySuite.Features.FeatureCollection()).FirstOrDefault(x => IsEditing(x.Attributes));
+            var polygon = feature?.Geometry as NetTopologySuite.Geometries.Polygon;
+            if (polygon == null)
+            {
+                return null;
+            }
+            properties = new ManagementZoneGeoProperties(feature.Attributes);
+            PolygonEditorMode editorMode;
+            if (feature.Attributes.Exists("mode") && Enum.TryParse(feature.Attributes["mode"]?.ToString(), out editorMode))
+            {
+                mode = editorMode;
+            }
+            var points = polygon.ExteriorRing.Coordinates.Select(x => new PolygonPoint(x.Y, x.X)).ToList();
+            // The ring was closed when stored; the recording resumes from its last real point.
+            if (points.Count > 1 && points[0].Equals(points[points.Count - 1]))
+            {
+                points.RemoveAt(points.Count - 1);
+            }
+            return points;
+        }
+
+        private static bool IsEditing(NetTopologySuite.Features.IAttributesTable attributes)
+        {
+            return attributes != null && attributes.Exists("status") &&
+                   attributes["status"]?.ToString() == PolygonStatus.Editing.ToString();
         }
 
         /// <summary>

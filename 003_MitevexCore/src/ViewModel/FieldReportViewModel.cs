@@ -406,6 +406,53 @@ namespace Mitevex.Core.ViewModel
         }
 
         /// <summary>
+        /// Saves a copy of the report as a new report (with a new id) with the answers to its
+        /// questions and, with copyFiles, its photos; the copy is returned.
+        /// </summary>
+        public FieldReportViewModel CopyAndSaveToDatabase(bool copyFiles)
+        {
+            var copy = Clone();
+            copy.model = null;
+            copy.Id = 0;
+            copy.Insert();
+
+            foreach (var answer in FieldReportQuestionAnswer.GetByFieldReportId(Id) ?? new List<FieldReportQuestionAnswer>())
+            {
+                answer.sys_row_id = Guid.NewGuid();
+                answer.fqa_id = FieldReportQuestionAnswerViewModel.GetNextNegativeId();
+                answer.fqa_frp_id = copy.Id;
+                answer.Insert();
+            }
+
+            copy.FarmFiles = new List<FarmFile>();
+            if (copyFiles)
+            {
+                foreach (var file in FarmFile.GetByReportId(Id) ?? new List<FarmFile>())
+                {
+                    file.fil_ref_id = copy.Id;
+                    file.Insert();
+                    copy.FarmFiles.Add(file);
+                }
+            }
+            return copy;
+        }
+
+        /// <summary>
+        /// True when a question of the report's crop data (the first question group of its
+        /// report view) has been answered on this report.
+        /// </summary>
+        public bool GetStatusOfCropData()
+        {
+            var groups = FieldReportQuestionGroupViewModel.GetParentGroups(FieldReportViewId.GetValueOrDefault(), true);
+            if (groups == null || groups.Count == 0)
+            {
+                return false;
+            }
+            return FieldReportQuestionViewModel.GetFieldReportQuestionsByGroupId(groups[0].Id, false)
+                .Any(x => FieldReportQuestionAnswerViewModel.GetByQuestionIdAndReportId(x.Id, Id).Count > 0);
+        }
+
+        /// <summary>
         /// A copy of the report's values (with the same id) for comparing edits against.
         /// </summary>
         public FieldReportViewModel Clone()

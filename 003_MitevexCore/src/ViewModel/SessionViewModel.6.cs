@@ -93,6 +93,23 @@ namespace Mitevex.Core.ViewModel
         }
 
         /// <summary>
+        /// The photos and documents of the session with the id given (this one's, or another
+        /// session's, as for a copy taken of the session being edited).
+        /// </summary>
+        public List<FarmFile> GetFarmFiles(long sessionId)
+        {
+            var reportId = FieldReportId;
+            if (sessionId != ID)
+            {
+                var session = new SessionViewModel();
+                session.Get(sessionId);
+                reportId = session.FieldReportId;
+            }
+            FarmFiles = reportId == null ? new List<FarmFile>() : FarmFile.GetAllTypesFarmFilesByReportId(reportId.Value) ?? new List<FarmFile>();
+            return FarmFiles;
+        }
+
+        /// <summary>
         /// The grower's name of the field, or the farm's name when the field has no grower.
         /// </summary>
         private static string GetGrowerNameOrFarmNameByFieldIdAndCropYear(int fieldId, int cropYear)

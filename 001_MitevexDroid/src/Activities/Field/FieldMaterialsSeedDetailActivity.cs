@@ -446,7 +446,7 @@ namespace Mitevex.Droid.Activities.Field
 
             txtCostPerAreaUnit.Text = txtDollar.Text = ViewModelBag.GetCurrentFarmCurrencySymbol();
 
-            if (fieldDetails.isContractAttachedToField())
+            if (fieldDetails.isContractAttachedToField)
             {
                 cropSelector.CropEnabled = false;
                 cropSelector.llVar.LongClickable = false;
