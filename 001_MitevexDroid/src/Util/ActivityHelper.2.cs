@@ -886,7 +886,7 @@ namespace Mitevex.Droid.Util
         /// This overload passes FullAccess and lets the caller show a Clear button; the overload
         /// below always hides it and takes a dismiss callback.
         /// </summary>
-        public static void SpawnGenericList(Activity activity, string title, string[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected = null, Action clearClicked = null, bool showClearButton = false)
+        public static void SpawnGenericList(this Activity activity, string title, string[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected = null, Action clearClicked = null, bool showClearButton = false)
         {
             string txt = "";
             if (defaultItemSelected != null) txt = defaultItemSelected.ToString();

@@ -390,7 +390,7 @@ namespace Mitevex.Droid.Util
             return actionBarHeight;
         }
 
-        public static void SetExpandableListViewIndicatorBounds(Activity activity, ExpandableListView listView)
+        public static void SetExpandableListViewIndicatorBounds(this Activity activity, ExpandableListView listView)
         {
             DisplayMetrics displayMetrics = new DisplayMetrics();
             activity.WindowManager.DefaultDisplay.GetMetrics(displayMetrics);

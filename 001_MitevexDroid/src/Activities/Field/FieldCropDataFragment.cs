@@ -364,7 +364,7 @@ namespace Mitevex.Droid.Activities.Field
 		private void VerifyAccessType()
 		{
 			authorizationManager = new AuthorizationManager();
-			accessType = authorizationManager.CheckAccountAndResourceAccess((int)ModuleName.Fields, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), ViewModelBag.FieldDetailId);
+			accessType = authorizationManager.CheckAccountAndResourceAccess((int)ResourceType.Fields, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), ViewModelBag.FieldDetailId);
 
 			if (accessType != AccessType.Edit)
 			{

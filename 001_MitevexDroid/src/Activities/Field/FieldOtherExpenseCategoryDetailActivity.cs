@@ -40,7 +40,7 @@ namespace Mitevex.Droid.Activities.Field
 
         public override void FindViews()
         {
-            view = ActivityHelper.PerformDefaultActivityFunctions(this, Resource.Layout.other_expense_category_detail);
+            view = this.PerformDefaultActivityFunctions(Resource.Layout.other_expense_category_detail);
 
             llName = view.FindViewById<LinearLayout>(Resource.Id.llName);
             llExpenseType = view.FindViewById<LinearLayout>(Resource.Id.llExpenseType);

@@ -45,7 +45,7 @@ namespace Mitevex.Droid.Activities.Field
         }
 
         public override void FindViews() {
-            view = ActivityHelper.PerformDefaultActivityFunctions(this, Resource.Layout.other_expense_category_list);
+            view = this.PerformDefaultActivityFunctions(Resource.Layout.other_expense_category_list);
 
             lvCategoryList = ActivityHelper.HookUpListView(view, listView_ItemClick, null, Resource.Id.lvCategoryList);
             lvCategoryList.ItemLongClick += lvExpenseList_LongClick;

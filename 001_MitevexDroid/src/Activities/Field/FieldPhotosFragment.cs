@@ -374,7 +374,7 @@ namespace Mitevex.Droid.Activities.Field {
         private void VerifyAccessType() {
             authorizationManager = new AuthorizationManager();
             accessType = authorizationManager.CheckAccountAndResourceAccess(
-                (int)ResourceEntry.Fields,
+                (int)ResourceType.Fields,
                 ViewModelBag.AccountAccessName,
                 ViewModelBag.CropYear,
                 ViewModelBag.FarmMasterId,

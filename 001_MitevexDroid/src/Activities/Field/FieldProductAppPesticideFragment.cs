@@ -316,9 +316,9 @@ namespace Mitevex.Droid.Activities.Field
 
             if (material != null)
             {
-                purchasesUnit = new UnitOfMeasure().Get(material.PurchaseUofMID);
+                purchasesUnit = (UnitOfMeasure)new UnitOfMeasure().Get(material.PurchaseUofMID);
                 conversionFactor = material.ConversionFactor;
-                appliedUnit = new UnitOfMeasure().Get(material.AppliedUofMID);
+                appliedUnit = (UnitOfMeasure)new UnitOfMeasure().Get(material.AppliedUofMID);
             }
 
             // The quantity field is written programmatically here, so the rate must not be
@@ -1255,9 +1255,9 @@ namespace Mitevex.Droid.Activities.Field
             Material material = Materials?.FirstOrDefault();
             if (material != null)
             {
-                purchasesUnit = new UnitOfMeasure().Get(material.PurchaseUofMID);
+                purchasesUnit = (UnitOfMeasure)new UnitOfMeasure().Get(material.PurchaseUofMID);
                 conversionFactor = material.ConversionFactor;
-                appliedUnit = new UnitOfMeasure().Get(material.AppliedUofMID);
+                appliedUnit = (UnitOfMeasure)new UnitOfMeasure().Get(material.AppliedUofMID);
 
                 decimal? targetRate = (decimal?)(material.DefaultTargetRate);
                 string unit = Unit.GetUnitOfMeasureToYieldUnit(appliedUnit?.Abbrev);

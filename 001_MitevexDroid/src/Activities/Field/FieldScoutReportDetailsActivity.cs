@@ -933,7 +933,7 @@ namespace Mitevex.Droid.Activities.Field
           {
             for (int index = 0; index < data.ClipData.ItemCount; ++index)
             {
-              string fileName = BitmapUtils.GetPathToImage((Context) this, data.ClipData.GetItemAt(index).Uri) ?? new System.Uri(data.ClipData.GetItemAt(index).Uri.LastPathSegment).AbsoluteUri;
+              string fileName = BitmapUtils.GetPathToImage((Activity) this, data.ClipData.GetItemAt(index).Uri) ?? new System.Uri(data.ClipData.GetItemAt(index).Uri.LastPathSegment).AbsoluteUri;
               // Paths that contain "http" are handled as web images, others are read through the
               // content resolver.
               if (fileName.Contains("http"))
@@ -944,7 +944,7 @@ namespace Mitevex.Droid.Activities.Field
           }
           else
           {
-            string fileName = BitmapUtils.GetPathToImage((Context) this, uri);
+            string fileName = BitmapUtils.GetPathToImage((Activity) this, uri);
             if (fileName.Contains("http"))
               PhotoProcessUtil.PhotoSelectedFromWeb(str, fileName, new int?(ViewModelBag.FieldDetailId), this.commentId, new int?(), this.photoSource);
             else

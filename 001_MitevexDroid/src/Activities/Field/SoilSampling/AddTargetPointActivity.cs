@@ -356,7 +356,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
                             // for the KML path.
                             if (viewModels.Count > 0)
                             {
-                                getBoundaryPolygon = KmlUtil.CreateExistingFieldPolygons(this, viewModels[0].GetFieldBoundaryData(), map);
+                                getBoundaryPolygon = KmlUtil.CreateExistingFieldPolygons(this, viewModels[0].GetFieldBoundaryData(), map, "#8DF2F0", false);
 
                                 if (getBoundaryPolygon != null) {
                                     KmlUtil.CenterFieldPolygons(getBoundaryPolygon, map);

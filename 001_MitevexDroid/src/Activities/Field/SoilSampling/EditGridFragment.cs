@@ -539,7 +539,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
 
                             if (viewModels.Count > 0)
                             {
-                                getBoundaryPolygon = KmlUtil.CreateExistingFieldPolygons(this.Activity, viewModels[0].GetFieldBoundaryData(), map);
+                                getBoundaryPolygon = KmlUtil.CreateExistingFieldPolygons(this.Activity, viewModels[0].GetFieldBoundaryData(), map, "#8DF2F0", false);
                                 if (getBoundaryPolygon != null)
                                 {
                                     KmlUtil.CenterFieldPolygons(getBoundaryPolygon, map);
