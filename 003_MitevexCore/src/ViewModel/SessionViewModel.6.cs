@@ -104,11 +104,11 @@ namespace Mitevex.Core.ViewModel
         /// The guidance lines of the sessions of a work order group that belong to the operation
         /// group and have the status given.
         /// </summary>
-        private static IEnumerable<SessionGuidancePatternViewModel> GetSessionGuidanceLinesByWorkOrderGroupId(Guid workOrderGroupId, Guid? operationGroupId, int? statusId)
+        public static List<SessionGuidancePatternViewModel> GetSessionGuidanceLinesByWorkOrderGroupId(Guid workOrderGroupId, Guid? operationGroupId, int? statusId)
         {
             return GetByWorkOrderGroupId(workOrderGroupId)
                 .Where(x => x.OperationGroupId == operationGroupId && x.StsId == statusId)
-                .SelectMany(x => SessionGuidancePatternViewModel.GetBySessionID(x.ID));
+                .SelectMany(x => SessionGuidancePatternViewModel.GetBySessionID(x.ID)).ToList();
         }
 
         /// <summary>
@@ -374,6 +374,119 @@ namespace Mitevex.Core.ViewModel
                 result.ResultCodes.Add(FieldApprovalValidationResultCode.WeatherFailed);
             }
             return result;
+        }
+
+        /// <summary>
+        /// The overflow menu of entries is shown for the work order itself (a "W" task of a work
+        /// order group) while it can be edited.
+        /// </summary>
+        public bool ShowEllipson()
+        {
+            return WorkOrderGroupId != null && TskType == "W" && !ViewOnly;
+        }
+
+        /// <summary>
+        /// A session recorded under a work order (a task of the group that is not the "W" work
+        /// order) has no overflow menu.
+        /// </summary>
+        public bool HideEllipson()
+        {
+            return WorkOrderGroupId != null && TskType != "W";
+        }
+
+        /// <summary>
+        /// Delete is hidden while the session is read-only.
+        /// </summary>
+        public bool HidDelete()
+        {
+            return ViewOnly;
+        }
+
+        /// <summary>
+        /// Sets the area shown on the session and on each of its materials and waters, whose
+        /// stored area and quantities follow.
+        /// </summary>
+        public void UpdateAreaToAllMaterials(decimal displayArea)
+        {
+            DisplayArea = displayArea;
+            ConvertDbArea();
+            foreach (var material in (SessionMaterials ?? new List<SessionMaterialViewModel>()).Concat(Water ?? new List<SessionMaterialViewModel>()))
+            {
+                material.SetDisplayArea(displayArea);
+            }
+        }
+
+        /// <summary>
+        /// A work order passes when it holds the materials its operation type needs
+        /// (WorKOrderMaterialValidation); other sessions always pass. With markInvalid, a failing
+        /// session is marked invalid.
+        /// </summary>
+        public bool MaterialCountValidation(bool markInvalid = false)
+        {
+            var valid = WorkOrderGroupId == null || WorKOrderMaterialValidation(this);
+            if (!valid && markInvalid)
+            {
+                isInvalidSession = true;
+            }
+            return valid;
+        }
+
+        /// <summary>
+        /// True when another pesticide application of the session (not pesticideApplicationId)
+        /// applies the same pesticide.
+        /// </summary>
+        public bool CheckIfPesticideIsAdded(int pesticideApplicationId, PesticideViewModel pesticide)
+        {
+            if (pesticide == null)
+            {
+                return false;
+            }
+            GetPesticides();
+            return pesticides.Any(x => x.Id != pesticideApplicationId && x.PstId == pesticide.Id);
+        }
+
+        /// <summary>
+        /// True when another water entry of the session (not waterId) uses the same water material.
+        /// </summary>
+        public bool CheckIfWaterIsAdded(long waterId, MaterialViewModel water)
+        {
+            if (water == null)
+            {
+                return false;
+            }
+            GetWater();
+            return this.water.Any(x => x.Id != waterId && x.CfMaterialID == water.Id);
+        }
+
+        /// <summary>
+        /// True when another fertilizer of the session (not soilPlacementId) applies the same
+        /// fertilizer product.
+        /// </summary>
+        public bool CheckIfFertilizerIsAddedByProduct(int soilPlacementId, FertilizerProduct product)
+        {
+            if (product == null)
+            {
+                return false;
+            }
+            GetFertilizers();
+            return fertilizers.Any(x => x.Id != soilPlacementId && x.FilterID == product.prd_id);
+        }
+
+        /// <summary>
+        /// True when another fertilizer of the session (not soilPlacementId) is given by analysis
+        /// alone (no product) with the same nutrient analysis.
+        /// </summary>
+        public bool CheckIfFertilizerIsAddedByAnalysis(int soilPlacementId, SoilPlacementActualViewModel analysis)
+        {
+            if (analysis == null)
+            {
+                return false;
+            }
+            GetFertilizers();
+            return fertilizers.Any(x => x.Id != soilPlacementId && x.FilterID == 0
+                && x.N == analysis.N && x.P == analysis.P && x.K == analysis.K && x.S == analysis.S
+                && x.Mg == analysis.Mg && x.Ca == analysis.Ca && x.Cl == analysis.Cl && x.B == analysis.B
+                && x.Cu == analysis.Cu && x.Fe == analysis.Fe && x.Mn == analysis.Mn && x.Zn == analysis.Zn);
         }
     }
 }
