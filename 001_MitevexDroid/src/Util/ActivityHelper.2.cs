@@ -36,7 +36,7 @@ namespace Mitevex.Droid.Util
 		/// Fills the spinner from items in order and pre-selects valueToSelect by comparing
 		/// strings; returns null when the id has no Spinner.
 		/// </summary>
-		public static Spinner HookUpSpinnerWithItems(View view, Action<object, AdapterView.ItemSelectedEventArgs> itemSelected, int ViewId, List<string> items, int spinnerItemId, int spinnerDropDownId, object valueToSelect)
+		public static Spinner HookUpSpinnerWithItems(this View view, Action<object, AdapterView.ItemSelectedEventArgs> itemSelected, int ViewId, List<string> items, int spinnerItemId, int spinnerDropDownId, object valueToSelect)
 		{
 			var spinner = view.FindViewById<Spinner>(ViewId);
 			if (spinner == null)
@@ -886,7 +886,7 @@ namespace Mitevex.Droid.Util
         /// This overload passes FullAccess and lets the caller show a Clear button; the overload
         /// below always hides it and takes a dismiss callback.
         /// </summary>
-        public static void SpawnGenericList(Activity activity, string title, string[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected = null, Action clearClicked = null, bool showClearButton = false)
+        public static void SpawnGenericList(this Activity activity, string title, string[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected = null, Action clearClicked = null, bool showClearButton = false)
         {
             string txt = "";
             if (defaultItemSelected != null) txt = defaultItemSelected.ToString();

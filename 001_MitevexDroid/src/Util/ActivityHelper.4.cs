@@ -90,7 +90,7 @@ namespace Mitevex.Droid.Util
 			return BitmapDescriptorFactory.DefaultMarker(Color.ParseColor(color).GetHue());
 		}
 
-        public static void SetViewForReadOnly(ViewGroup viewGroup)
+        public static void SetViewForReadOnly(this ViewGroup viewGroup)
         {
             if (viewGroup != null)
             {
@@ -390,7 +390,7 @@ namespace Mitevex.Droid.Util
             return actionBarHeight;
         }
 
-        public static void SetExpandableListViewIndicatorBounds(Activity activity, ExpandableListView listView)
+        public static void SetExpandableListViewIndicatorBounds(this Activity activity, ExpandableListView listView)
         {
             DisplayMetrics displayMetrics = new DisplayMetrics();
             activity.WindowManager.DefaultDisplay.GetMetrics(displayMetrics);
