@@ -641,7 +641,7 @@ namespace Mitevex.Droid.Util
         /// Opens the task screen or the work-order type dialog, according to the farm's work-order
         /// access level; an access value not listed below starts nothing.
         /// </summary>
-        public static void SpawnDialogFragmentWorkOrderType(Activity activity, int? operationTypeId = null, int? fieldReportId = null, int? actualFieldId = null, Action<bool, int> action = null)
+        public static void SpawnDialogFragmentWorkOrderType(this Activity activity, int? operationTypeId = null, int? fieldReportId = null, int? actualFieldId = null, Action<bool, int> action = null)
         {
             Intent intent = new Intent(activity, typeof(FieldTaskActivity));
             intent.PutExtra("LoadWorkOrder", true);

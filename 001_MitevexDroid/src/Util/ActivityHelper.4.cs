@@ -579,7 +579,7 @@ namespace Mitevex.Droid.Util
         /// Same sizing as the single-argument overload, but it can account for a group that is
         /// about to be expanded or collapsed.
         /// </summary>
-        public static void SetExpandableListViewHeight(ExpandableListView expandableListView, int groupPosition = -1)
+        public static void SetExpandableListViewHeight(this ExpandableListView expandableListView, int groupPosition = -1)
         {
             var listAdapter = expandableListView.ExpandableListAdapter;
 

@@ -511,7 +511,7 @@ namespace Mitevex.Droid.Activities.Field
 
 				_syncing = false;
 
-				var cs = new Mitevex.Sync.CloudSynchronizer(DataModel.Database.Instance, ViewModelBag.DefaultSyncConfiguration, Convert.ToDecimal(ViewModelBag.Latitude), Convert.ToDecimal(ViewModelBag.Longitude));
+				var cs = new Mitevex.Sync.CloudSynchronizer(Mitevex.Core.DataModel.Database.Instance, ViewModelBag.DefaultSyncConfiguration, Convert.ToDecimal(ViewModelBag.Latitude), Convert.ToDecimal(ViewModelBag.Longitude));
 				UploadFiles();
 			}
 

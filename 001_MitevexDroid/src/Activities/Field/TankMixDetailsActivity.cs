@@ -119,8 +119,8 @@ namespace Mitevex.Droid.Activities.Field
 
             // The rate dialog is offered the units array and the current value and unit, so
             // reopening it starts from what is shown.
-            rlRate               = (RelativeLayout)view.HookUpView(new Action(() => { ActivityHelper.SpawnGenericNumericUnitsModal(this, RateValueAndUnitsSelected, GetString(Resource.String.rate), units, txtRateValue.Text, txtRateUnits.Text, InputTypes.NumberDecimal, accessType); }), Resource.Id.RateEntry);
-            rlPhi                = (RelativeLayout)view.HookUpView(new Action(() => { ActivityHelper.SpawnGenericNumericUnitsModal(this, PhiValueAndUnitsSelected, GetString(Resource.String.phiLabel), Constants.DaysHours, txtPhiValue.Text, txtPhiUnits.Text, InputTypes.NumberDecimal, accessType); }), Resource.Id.PhiEntry);
+            rlRate               = (RelativeLayout)view.HookUpView(new Action(() => { ActivityHelper.SpawnGenericNumericUnitsModal(this, RateValueAndUnitsSelected, GetString(Resource.String.rate), units, txtRateValue.Text, txtRateUnits.Text, InputTypes.NumberFlagDecimal, accessType); }), Resource.Id.RateEntry);
+            rlPhi                = (RelativeLayout)view.HookUpView(new Action(() => { ActivityHelper.SpawnGenericNumericUnitsModal(this, PhiValueAndUnitsSelected, GetString(Resource.String.phiLabel), Constants.DaysHours, txtPhiValue.Text, txtPhiUnits.Text, InputTypes.NumberFlagDecimal, accessType); }), Resource.Id.PhiEntry);
             rlTargetPest         = (RelativeLayout)view.HookUpView(new Action(() => { ActivityHelper.SpawnTextEntryModal(this, TargetPestTextEntered, GetString(Resource.String.targetPest), txtTargetPest.Text, accessType,0); }), Resource.Id.TargetPestEntry);
             rlComments           = (RelativeLayout)view.HookUpView(new Action(() => { ActivityHelper.SpawnTextEntryModalForPesticide(this, CommentsTextEntered, GetString(Resource.String.comments), txtComments.Text, accessType); }), Resource.Id.CommentsEntry);
             rlProduct            = view.FindViewById<RelativeLayout>(Resource.Id.ProductEntries);

@@ -233,7 +233,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
 
             // Grid containment is a hard rule. A point outside the grid is rejected outright, with
             // no way to override it, unlike a point outside the field boundary.
-            bool isInside = KmlUtil.ContainsLocation(new LatLng(coords.Latitude, coords.Longitude), GridPolygon);
+            bool isInside = KmlUtil.ContainsLocation(new LatLng(coords.Latitude, coords.Longitude), GridPolygon, true);
 
             if (!isInside)
             {
@@ -525,7 +525,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
                 return;
             }
 
-            isInside = KmlUtil.ContainsLocation(position.Target, GridPolygon);
+            isInside = KmlUtil.ContainsLocation(position.Target, GridPolygon, true);
 
             if (isInside)
             {
