@@ -324,6 +324,7 @@ namespace Mitevex.Droid
             public const int blackbottom_fill = 0x7f020036;
             public const int blackbottom_nofill = 0x7f020037;
             public const int blue_background_with_border_bottom = 0x7f020038;
+            public const int BlueBoundaryCross = 0x7f0200f1;
             public const int border_background = 0x7f020039;
             public const int border_background_braverix = 0x7f02003a;
             public const int border_background_white = 0x7f02003b;

@@ -367,6 +367,14 @@ namespace Mitevex.Droid.Util
         }
 
         /// <summary>
+        /// Map marker icons that are not survey marks; their ids follow the BenchmarkIcon ids.
+        /// </summary>
+        public static class MarkerIcon
+        {
+            public const int BlueBoundaryCross = 100;
+        }
+
+        /// <summary>
         /// Maps a stored survey mark icon id to its map marker drawable. Unknown ids return 0,
         /// which is not a valid resource id, so callers need to check for it before use.
         /// </summary>
@@ -449,6 +457,8 @@ namespace Mitevex.Droid.Util
 				return Resource.Drawable.Benchmark_CF_13;
 			case (int) BenchmarkIcon.CF14:
 				return Resource.Drawable.Benchmark_CF_14;
+			case MarkerIcon.BlueBoundaryCross:
+				return Resource.Drawable.BlueBoundaryCross;
 			default:
 				return 0;
 
