@@ -5216,6 +5216,7 @@ namespace Mitevex.Droid
             public const int oops_try_again = 0x7f0e046d;
             public const int open = 0x7f0e046e;
             public const int operation = 0x7f0e046f;
+            public const int operationType = 0x7f0e0b87;
             public const int @operator = 0x7f0e0470;
             public const int operatorDisplaySignIn = 0x7f0e0471;
             public const int operatorGroup = 0x7f0e0472;

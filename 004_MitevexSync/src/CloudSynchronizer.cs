@@ -426,5 +426,22 @@ namespace Mitevex.Sync
             BraverixLogger.DefaultLogger.WriteLine(name + ": Exception : " + ex.Message);
             return new SyncResult { ResultCode = SyncResultCode.Error, ErrorMessage = ex.Message };
         }
+
+        /// <summary>
+        /// The equipment activities of the organisation's farm that match the chosen filters
+        /// (filter type and the id chosen for it), as a JSON list of summaries (ResponseMessage).
+        /// </summary>
+        public async Task<SyncResult> SynchronizeEquipmenActivitySummaryAsyncWithADSToken(long orgFarmId, int farmId, Dictionary<FilterType, int> filters)
+        {
+            var path = "EquipmentActivity/Summary?orgId=" + orgFarmId + "&farmId=" + farmId;
+            if (filters != null)
+            {
+                foreach (var filter in filters)
+                {
+                    path += "&" + Uri.EscapeDataString(filter.Key.ToString()) + "=" + filter.Value;
+                }
+            }
+            return await GetEquipmentActivityAsync(farmId, path, "SynchronizeEquipmenActivitySummaryAsyncWithADSToken");
+        }
     }
 }

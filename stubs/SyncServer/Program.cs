@@ -138,6 +138,7 @@ namespace SyncServer
             Route("POST", "Account/deleterequest", (c, m) => AccountDeleteRequest(c));
             // connected-farm data (ServiceUrl) and farm commands (SyncServerUrl)
             Route("GET", "EquipmentActivity/Filter/([^/]+)", (c, m) => EquipmentActivityFilter(c, m.Groups[1].Value));
+            Route("GET", "EquipmentActivity/Summary", (c, m) => EquipmentActivitySummary(c));
             Route("GET", "EquipmentActivity/([^/]+)", (c, m) => EquipmentActivity(c, m.Groups[1].Value));
             Route("POST", "NewCropYear/(-?[0-9]+)", (c, m) => NewCropYear(c, int.Parse(m.Groups[1].Value)));
             Route("POST", "Notification/([^/]+)", (c, m) => TriggerNotification(c, m.Groups[1].Value));
@@ -579,6 +580,23 @@ namespace SyncServer
             if (!Authorized(c)) return Text(c, 401, "Unauthorized");
             var row = Db.All(Collections.Collection("EquipmentActivities")).FirstOrDefault(x => string.Equals((string)x["id"], id, StringComparison.OrdinalIgnoreCase));
             return row == null ? Text(c, 404, "No equipment activity " + id) : Json(c, row);
+        }
+
+        /// <summary>
+        /// The equipment activities of a farm: the stored EquipmentActivities rows whose FarmID is
+        /// the farmId asked for; each other query value (a filter type and the id chosen for it)
+        /// must match the row's "<type>ID" field where the row has one.
+        /// </summary>
+        static Task EquipmentActivitySummary(HttpContext c)
+        {
+            if (!Authorized(c)) return Text(c, 401, "Unauthorized");
+            var query = c.Request.Query;
+            var rows = Db.All(Collections.Collection("EquipmentActivities"))
+                .Where(x => x["FarmID"] == null || (string)x["FarmID"] == (string)query["farmId"])
+                .Where(x => query.Keys.Where(k => k != "orgId" && k != "farmId")
+                    .All(k => x.Properties().FirstOrDefault(p => string.Equals(p.Name, k + "ID", StringComparison.OrdinalIgnoreCase)) is not JProperty p || (string)p.Value == (string)query[k]))
+                .ToList();
+            return Json(c, new JArray(rows));
         }
 
         /// <summary>

@@ -27,6 +27,15 @@ namespace Mitevex.Droid.Activities
     {
         ViewPager viewPager;
 
+        /// <summary>
+        /// The filter sections of the task list: the tasks are filtered by operation
+        /// (VineStatusHistoryFragment reads ViewModelBag.selectedWorkOrderOperations).
+        /// </summary>
+        static readonly Dictionary<string, string> VineTaskFilterStringTags = new Dictionary<string, string>
+        {
+            { "OperationType", "operationType" }
+        };
+
         private bool isFirstTime = true;
         long permanentCropID;
         public List<ObservationTypeOptionViewModel> ObservationOptions = new List<ObservationTypeOptionViewModel>();
