@@ -8,6 +8,7 @@ using Android.Gms.Maps.Model;
 using Android.Gms.Maps.Utils;
 using Android.Graphics;
 using Android.Widget;
+using Mitevex.Core;
 using Mitevex.Core.SoilSampling;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Controls;
