@@ -116,9 +116,9 @@ namespace Mitevex.Droid.Activities
         {
             txtTaskTimeValue = FindViewById<TextView>(Resource.Id.task_detail_single_session_summary_task_time_value);
             txtTaskCostValue = FindViewById<TextView>(Resource.Id.task_detail_single_session_summary_task_cost_value);
-            lvWONonMaterials = this.HookUpExpandableListView(view, null, null, Resource.Id.task_detail_wo_non_materials_list_view);
+            lvWONonMaterials = view.HookUpExpandableListView(null, null, Resource.Id.task_detail_wo_non_materials_list_view);
             this.SetExpandableGroupIndicator(lvWONonMaterials, Resource.Drawable.ic_expanded_32dp, true);
-            lvWOMaterials = this.HookUpExpandableListView(view, null, null, Resource.Id.task_detail_wo_material_list_view);
+            lvWOMaterials = view.HookUpExpandableListView(null, null, Resource.Id.task_detail_wo_material_list_view);
             this.SetExpandableGroupIndicator(lvWOMaterials, Resource.Drawable.ic_expanded_32dp, true);
             tvCFFInfo = FindViewById<TextView>(Resource.Id.cff_info);
             tvSessionTime = FindViewById<TextView>(Resource.Id.task_session_time);
@@ -129,7 +129,7 @@ namespace Mitevex.Droid.Activities
             tvSessionsArea = FindViewById<TextView>(Resource.Id.task_session_area);
             tvLegendName = FindViewById<TextView>(Resource.Id.tvLegendName);
             ivLegend = FindViewById<ImageView>(Resource.Id.ivLegend);
-            this.HookUpImageView(view, ShowLayerOptions, Resource.Id.task_detail_coverage_options, null);
+            view.HookUpImageView(ShowLayerOptions, Resource.Id.task_detail_coverage_options, null);
             rlLayerInfo = FindViewById<RelativeLayout>(Resource.Id.rlLayerInfo);
             rlLayerNameDisplay = FindViewById<RelativeLayout>(Resource.Id.rlLayerNameDisplay);
             rlDetailLayout = FindViewById<RelativeLayout>(Resource.Id.rlDetailLayout);
@@ -464,7 +464,7 @@ namespace Mitevex.Droid.Activities
 
         public bool OnGroupClick(ExpandableListView parent, View clickedView, int groupPosition, long id)
         {
-            this.SetExpandableListViewHeight(parent, groupPosition);
+            ActivityHelper.SetExpandableListViewHeight(parent, groupPosition);
             // Returning false lets the list expand or collapse the group as usual, after its
             // height has been adjusted.
             return false;
@@ -784,7 +784,7 @@ namespace Mitevex.Droid.Activities
             // Point.
             if (Build.VERSION.SdkInt >= BuildVersionCodes.Honeycomb)
             {
-                Point size = new Point();
+                Android.Graphics.Point size = new Android.Graphics.Point();
                 display.GetSize(size);
                 Width = size.X;
             }
@@ -826,8 +826,8 @@ namespace Mitevex.Droid.Activities
                     lvWONonMaterials.SetAdapter(lvWONonMaterialAdaptor);
                     lvWONonMaterials.Visibility = ViewStates.Visible;
                     lvWONonMaterials.SetOnGroupClickListener(this);
-                    this.CollapseExpandableListViewGroups(lvWONonMaterials);
-                    this.SetExpandableListViewHeight(lvWONonMaterials);
+                    ActivityHelper.CollapseExpandableListViewGroups(lvWONonMaterials);
+                    ActivityHelper.SetExpandableListViewHeight(lvWONonMaterials);
                 }
 
                 else
@@ -835,7 +835,7 @@ namespace Mitevex.Droid.Activities
                     lvWONonMaterialAdaptor.RefreshData(EquipmentActivityDetails[Constants.SummarySection.LaborProductivity], EquipmentActivityDetails[Constants.SummarySection.MachineTimePerUnitArea], EquipmentActivityDetails[Constants.SummarySection.CostAllocation]);
                     lvWONonMaterialAdaptor.NotifyDataSetChanged();
                     lvWONonMaterials.Visibility = ViewStates.Visible;
-                    this.SetExpandableListViewHeight(lvWONonMaterials);
+                    ActivityHelper.SetExpandableListViewHeight(lvWONonMaterials);
                 }
 
             }
@@ -852,8 +852,8 @@ namespace Mitevex.Droid.Activities
                 {
                     lvWOMaterialAdaptor = new MSWOReportMaterialAdaptor(this, chemicalList, soilPlacementsList, seedsList, waterList, EquipmentActivityDetails[Constants.SummarySection.MaterialsPerUnitArea]);
                     lvWOMaterials.SetAdapter(lvWOMaterialAdaptor);
-                    this.CollapseExpandableListViewGroups(lvWOMaterials);
-                    this.SetExpandableListViewHeight(lvWOMaterials);
+                    ActivityHelper.CollapseExpandableListViewGroups(lvWOMaterials);
+                    ActivityHelper.SetExpandableListViewHeight(lvWOMaterials);
                     lvWOMaterials.SetOnGroupClickListener(this);
                 }
                 else
@@ -862,7 +862,7 @@ namespace Mitevex.Droid.Activities
                     lvWOMaterialAdaptor.RefeshData(chemicalList, soilPlacementsList, seedsList, waterList, EquipmentActivityDetails[Constants.SummarySection.MaterialsPerUnitArea]);
                     lvWOMaterialAdaptor.NotifyDataSetChanged();
                     lvWOMaterials.Visibility = ViewStates.Visible;
-                    this.SetExpandableListViewHeight(lvWOMaterials);
+                    ActivityHelper.SetExpandableListViewHeight(lvWOMaterials);
                 }
             }
 

@@ -65,8 +65,8 @@ namespace Mitevex.Droid.Activities
 
             var deleteIcon = BitmapUtils.GetDrawable(new[] { ((char)TabsFontIconSymbols.mostrecentdelete).ToString() },
                 this, iconSize, iconSize, new[] { iconSize }, font, new[] { 2 },
-                padding: null, strokeColor: Color.Transparent,
-                fillColor: new Color(ContextCompat.GetColor(this, Resource.Color.saskred)));
+                color: null, backgroundColor: Color.Transparent,
+                imageColor: new Color(ContextCompat.GetColor(this, Resource.Color.saskred)));
             ibDeleteSelected.SetImageDrawable(deleteIcon);
 
             lvZones = view.FindViewById<ListView>(Resource.Id.lvZones);
@@ -205,7 +205,7 @@ namespace Mitevex.Droid.Activities
                 _items
                     .Cast<ManagementZoneGeoProperties>()
                     .ToList(),
-                    zone, canAdd: _viewModel.ZoneId == null && zone.ZoneCode != "0")
+                    zone, isLocal: _viewModel.ZoneId == null && zone.ZoneCode != "0")
             {
                 CreateNewAction = properties =>
                 {

@@ -280,7 +280,7 @@ namespace Mitevex.Droid.Util
 			return (int)(dips * ((float)scale / 160)); 
 		}
 
-		public static void ExpandExpandableListViewGroups(ExpandableListView listView)
+		public static void ExpandExpandableListViewGroups(this ExpandableListView listView)
 		{
 			for (int i = 0; i < listView.ExpandableListAdapter.GroupCount; i++)
 			{
@@ -288,7 +288,7 @@ namespace Mitevex.Droid.Util
 			}
 		}
 
-		public static void CollapseExpandableListViewGroups(ExpandableListView listView)
+		public static void CollapseExpandableListViewGroups(this ExpandableListView listView)
 		{
 			for (int i = 0; i < listView.ExpandableListAdapter.GroupCount; i++)
 			{
@@ -641,7 +641,7 @@ namespace Mitevex.Droid.Util
         /// Opens the task screen or the work-order type dialog, according to the farm's work-order
         /// access level; an access value not listed below starts nothing.
         /// </summary>
-        public static void SpawnDialogFragmentWorkOrderType(Activity activity, int? operationTypeId = null, int? fieldReportId = null, int? actualFieldId = null, Action<bool, int> action = null)
+        public static void SpawnDialogFragmentWorkOrderType(this Activity activity, int? operationTypeId = null, int? fieldReportId = null, int? actualFieldId = null, Action<bool, int> action = null)
         {
             Intent intent = new Intent(activity, typeof(FieldTaskActivity));
             intent.PutExtra("LoadWorkOrder", true);
@@ -806,7 +806,7 @@ namespace Mitevex.Droid.Util
 
 
 
-        public static void SpawnGenericList(Activity activity, string title, int arrayId, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected, Action dismissClicked = null)
+        public static void SpawnGenericList(this Activity activity, string title, int arrayId, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected, Action dismissClicked = null)
 		{
             string txt = "";
             if (defaultItemSelected != null) txt = defaultItemSelected.ToString();
@@ -849,7 +849,7 @@ namespace Mitevex.Droid.Util
         /// <summary>
         /// Same empty-list check as the imagery list, here on an array length.
         /// </summary>
-        public static void SpawnCoverageLayerOptionsGenericList(Activity activity, string title, string[] items, Action<int> itemSelected, int selectedPosition, FieldTaskCoverageViewModel viewModel)
+        public static void SpawnCoverageLayerOptionsGenericList(this Activity activity, string title, string[] items, Action<int> itemSelected, int selectedPosition, FieldTaskCoverageViewModel viewModel)
         {
             if (items.Length > 0)
             {
@@ -886,7 +886,7 @@ namespace Mitevex.Droid.Util
         /// This overload passes FullAccess and lets the caller show a Clear button; the overload
         /// below always hides it and takes a dismiss callback.
         /// </summary>
-        public static void SpawnGenericList(Activity activity, string title, string[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected = null, Action clearClicked = null, bool showClearButton = false)
+        public static void SpawnGenericList(this Activity activity, string title, string[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected = null, Action clearClicked = null, bool showClearButton = false)
         {
             string txt = "";
             if (defaultItemSelected != null) txt = defaultItemSelected.ToString();
@@ -902,7 +902,7 @@ namespace Mitevex.Droid.Util
             dialog.Show(activity.FragmentManager, "dialog");
         }
 
-		public static void SpawnGenericList(Activity activity, string title, string[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected, Action dismissClicked)
+		public static void SpawnGenericList(this Activity activity, string title, string[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected, Action dismissClicked)
 		{
             string txt = "";
             if (defaultItemSelected != null) txt = defaultItemSelected.ToString();
@@ -918,7 +918,7 @@ namespace Mitevex.Droid.Util
 			dialog.Show(activity.FragmentManager, "dialog");
 		}
 
-		public static void SpawnGenericList(Activity activity, string title, LayerFilterObject[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected, Action dismissClicked, Action<LayerFilterObject,LayerFilterObject> SaveClicked = null, bool ShowSaveButton = false)
+		public static void SpawnGenericList(this Activity activity, string title, LayerFilterObject[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected, Action dismissClicked, Action<LayerFilterObject,LayerFilterObject> SaveClicked = null, bool ShowSaveButton = false)
 		{
             string txt = "";
             if (defaultItemSelected != null) txt = defaultItemSelected.ToString();

@@ -121,7 +121,7 @@ namespace Mitevex.Droid.Util
 			}			
 		}
 
-		public static void SpawnGenericList(Activity activity, string title, string[] items,
+		public static void SpawnGenericList(this Activity activity, string title, string[] items,
 			Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected, AccessType accessType)
 		{
 			var defItem = "";
@@ -193,7 +193,7 @@ namespace Mitevex.Droid.Util
 			}
 		}
 
-		public static void SpawnGenericList(Activity activity, string title, string[] items,
+		public static void SpawnGenericList(this Activity activity, string title, string[] items,
 			Action<object, AdapterView.ItemClickEventArgs> itemSelected, Action dismissClicked, Action closeDialog, object defaultItemSelected, AccessType accessType)
 		{
 			var defItem = "";
@@ -231,7 +231,7 @@ namespace Mitevex.Droid.Util
 			}
 		}
 
-		public static void SpawnGenericList(Activity activity, string title, ISearchable[] items,
+		public static void SpawnGenericList(this Activity activity, string title, ISearchable[] items,
 			Action<object, AdapterView.ItemClickEventArgs> itemSelected, ISearchable defaultItemSelected, ISearchable[] filtered)
 		{
 			// Items whose Id matches any non-null entry in filtered are left out. For example,
@@ -258,7 +258,7 @@ namespace Mitevex.Droid.Util
 			view.Show(activity.FragmentManager, "dialog");
 		}
 
-		public static void SpawnGenericList(Activity activity, string title, ISearchable[] items,
+		public static void SpawnGenericList(this Activity activity, string title, ISearchable[] items,
 			Action<object, AdapterView.ItemClickEventArgs> itemSelected, ISearchable defaultItemSelected, ISearchable[] filtered, int displayColumn)
 		{
 			// Items whose Id appears in filtered are removed before the dialog is built; null
@@ -285,7 +285,7 @@ namespace Mitevex.Droid.Util
 			view.Show(activity.FragmentManager, "dialog");
 		}
 
-		public static void SpawnGenericList(Activity activity, string title, ISearchable[] items,
+		public static void SpawnGenericList(this Activity activity, string title, ISearchable[] items,
 			Action<object, AdapterView.ItemClickEventArgs> itemSelected, int? defaultItemSelectedId, ISearchable[] filtered, int displayColumn)
 		{
 			// Items whose Id appears in filtered are removed first, so the default is looked up

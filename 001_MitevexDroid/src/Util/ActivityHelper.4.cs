@@ -152,7 +152,7 @@ namespace Mitevex.Droid.Util
             }
         }
 
-        public static void SetViewForReadOnlyLinearLayout(ViewGroup viewGroup)
+        public static void SetViewForReadOnlyLinearLayout(this ViewGroup viewGroup)
         {
             if (viewGroup != null)
             {
@@ -390,7 +390,7 @@ namespace Mitevex.Droid.Util
             return actionBarHeight;
         }
 
-        public static void SetExpandableListViewIndicatorBounds(Activity activity, ExpandableListView listView)
+        public static void SetExpandableListViewIndicatorBounds(this Activity activity, ExpandableListView listView)
         {
             DisplayMetrics displayMetrics = new DisplayMetrics();
             activity.WindowManager.DefaultDisplay.GetMetrics(displayMetrics);
@@ -523,7 +523,7 @@ namespace Mitevex.Droid.Util
             return drawable;
         }
 
-        public static void SetExpandableListViewHeight(ExpandableListView expandableListView)
+        public static void SetExpandableListViewHeight(this ExpandableListView expandableListView)
         {
             var listAdapter = expandableListView.ExpandableListAdapter;
 
@@ -579,7 +579,7 @@ namespace Mitevex.Droid.Util
         /// Same sizing as the single-argument overload, but it can account for a group that is
         /// about to be expanded or collapsed.
         /// </summary>
-        public static void SetExpandableListViewHeight(ExpandableListView expandableListView, int groupPosition = -1)
+        public static void SetExpandableListViewHeight(this ExpandableListView expandableListView, int groupPosition = -1)
         {
             var listAdapter = expandableListView.ExpandableListAdapter;
 

@@ -543,7 +543,7 @@ namespace Mitevex.Droid.Util
         /// This is async void, so exceptions from the thumbnail load are not observed by the
         /// caller. The image view is filled in after the method has returned.
         /// </summary>
-        public static async void SetFieldThumbnail(ImageView iv, int fieldId, string thumbnailPath, int? cropYear = null)
+        public static async void SetFieldThumbnail(this ImageView iv, int fieldId, string thumbnailPath, int? cropYear = null)
         {
             Bitmap bitMap = await ThumbnailUtils.CreateBoundaryThumbnail(ViewModelBag.FarmMasterId, fieldId, thumbnailPath, cropYear);
             if (bitMap == null)
@@ -685,7 +685,7 @@ namespace Mitevex.Droid.Util
             }
         }
 
-        public static void ShowCustomDialog(Activity activity, string title, string description, int DialogId, string PositiveText = null, string NegativeText = null)
+        public static void ShowCustomDialog(this Activity activity, string title, string description, int DialogId, string PositiveText = null, string NegativeText = null)
         {
             CFFSaveDialogFragment dialogFragment = CFFSaveDialogFragment.NewInstance(title, description, (PositiveText == null) ? activity.GetString(Resource.String.Strings_Yes) : PositiveText,
                 (NegativeText == null) ? activity.GetString(Resource.String.Strings_No) : NegativeText, DialogId);

@@ -45,7 +45,7 @@ namespace Mitevex.Droid.Util
             }
         }
 
-        public static View PerformDefaultActivityFunctions(Activity activity, int viewResource)
+        public static View PerformDefaultActivityFunctions(this Activity activity, int viewResource)
         {
             SetPlatformAndPathDefaults();
             

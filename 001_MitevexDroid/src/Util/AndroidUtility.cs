@@ -46,7 +46,7 @@ namespace Mitevex.Droid.Util
         /// True only when at least one activity can handle an image capture intent; a null result
         /// counts as none.
         /// </summary>
-        public static bool IsThereAnAppToTakePictures(PackageManager pkm)
+        public static bool IsThereAnAppToTakePictures(this PackageManager pkm)
         {
             var intent = new Intent(MediaStore.ActionImageCapture);
             var list = pkm.QueryIntentActivities(intent, PackageInfoFlags.MatchDefaultOnly);

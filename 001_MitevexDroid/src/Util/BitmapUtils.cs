@@ -977,7 +977,7 @@ namespace Mitevex.Droid.Util
     /// Does nothing for a null activity or list, or for a resource id of 0 or less. Outside the
     /// Mitevex theme, the indicator is tinted white unless IgnoreTheme is set.
     /// </summary>
-    public static void SetExpandableGroupIndicator(Activity activity, ExpandableListView listView, int resId, bool IgnoreTheme = false)
+    public static void SetExpandableGroupIndicator(this Activity activity, ExpandableListView listView, int resId, bool IgnoreTheme = false)
     {
         if (activity != null && listView != null && resId > 0)
         {

@@ -117,7 +117,7 @@ namespace Mitevex.Droid.Util
                     {
                         GridManipulationUtils.RotateGridPoint(point, container.Origin, container.GridRotationAngle);
                     }
-                    point.CurrentIndex = new Index(row, col);
+                    point.CurrentIndex = new Mitevex.Core.SoilSampling.Index(row, col);
                     point.CurrentState = GridPoint.State.Generated;
                     midPoints[row, col] = point;
                 }

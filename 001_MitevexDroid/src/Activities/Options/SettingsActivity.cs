@@ -838,7 +838,7 @@ namespace Mitevex.Droid.Activities.Options
         void SoilSamplingClick()
         {
             var soilSampling = new Intent(this, typeof(Mitevex.Droid.Activities.Field.SoilSampling.SoilSamplingSettingsActivity));
-            soilSampling.PutExtra(Field.SoilSampling.SoilSamplingBaseActivity.SETTING_KEY, true);
+            soilSampling.PutExtra(SoilSamplingBaseActivity.SETTING_KEY, true);
             this.StartActivity(soilSampling);
         }
 
