@@ -138,7 +138,7 @@ namespace Mitevex.Droid.Util
             return button;
         }
 
-		public static ImageView HookUpImageView(Activity activity, Action imageClicked, int imageId, int? imageResourceId = null)
+		public static ImageView HookUpImageView(this Activity activity, Action imageClicked, int imageId, int? imageResourceId = null)
 		{
 			return HookUpImageView(activity.FindViewById(Android.Resource.Id.Content), imageClicked, imageId, imageResourceId);
 		}

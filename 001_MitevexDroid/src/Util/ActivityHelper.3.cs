@@ -472,7 +472,7 @@ namespace Mitevex.Droid.Util
 			viewWithText.SetTypeFace(null, style);
 		}
 
-		public static void SetTypeFace(this View viewWithText, Typeface typeface, TypefaceStyle style)
+		public static void SetTypeFace(this View viewWithText, Typeface typeface = null, TypefaceStyle style = TypefaceStyle.Normal)
 		{
 			// With no typeface given, the regular OpenSans asset is used, or the bold one for the
 			// Bold style.

@@ -334,7 +334,7 @@ namespace Mitevex.Droid.Util
             }
         }
 
-        public static TextView HookUpTextView(Activity activity, Action textClicked, int viewId, object textValue, string fontName)
+        public static TextView HookUpTextView(this Activity activity, Action textClicked, int viewId, object textValue = null, string fontName = null)
         {
             var v = activity.FindViewById(Android.Resource.Id.Content);
             if (!String.IsNullOrEmpty(fontName))
@@ -370,6 +370,14 @@ namespace Mitevex.Droid.Util
         public static TextView HookUpTextView(this View v, Action textClicked, int ResourceId)
         {
             return HookUpTextView(v, ResourceId, textClicked);
+        }
+
+        /// <summary>
+        /// Finds the text view and shows the given text in it.
+        /// </summary>
+        public static TextView HookUpTextView(this View v, int resId, object nameValue)
+        {
+            return HookUpTextView(v, null, resId, nameValue);
         }
 
         public static TextView HookUpTextView(this View v, int ResourceId)

@@ -1038,7 +1038,7 @@ namespace Mitevex.Droid.Util
         /// <param name="map">GoogleMap object.</param>
         /// <param name="boundaryPolygonList">BoundaryPolygonList object containing polygon data.</param>
         /// <param name="strokeColor">StrokeColor object containing boundary data.</param>
-        public static PolygonGroup CreateExistingFieldPolygons(Activity context, List<PolygonProperties> BoundaryPolygonList, GoogleMap map, string strokeColor, bool bFillPolygon)
+        public static PolygonGroup CreateExistingFieldPolygons(Activity context, List<PolygonProperties> BoundaryPolygonList, GoogleMap map, string strokeColor = "#8DF2F0", bool bFillPolygon = false)
         {
 
             PolygonGroup polygonGps = new PolygonGroup();
@@ -1174,7 +1174,7 @@ namespace Mitevex.Droid.Util
         /// Tests in plain longitude and latitude with NetTopologySuite. Fewer than three points
         /// always give false, even for a line.
         /// </summary>
-        public static bool ContainsLocation(LatLng requiredPoint, IList<LatLng> pointsList, bool isPolygon)
+        public static bool ContainsLocation(LatLng requiredPoint, IList<LatLng> pointsList, bool isPolygon = true)
         {
             bool isPointInside = false;
             List<Coordinate> coordinatesList = new List<Coordinate>();
