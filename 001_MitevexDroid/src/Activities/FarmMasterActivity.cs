@@ -328,7 +328,7 @@ namespace Mitevex.Droid.Activities
                 case TileResource.Scan:
                     // The tile is shown only when the farm database has the QRCODE collection
                     // form type; its form starts with the code scan.
-                    var qrFormType = Database.Instance.Query<CollectionFormType>("Select * from CollectionFormType where cft_code = ?", "QRCODE").FirstOrDefault();
+                    var qrFormType = Database.Instance.Query<Mitevex.Core.DataModel.CollectionFormType>("Select * from CollectionFormType where cft_code = ?", "QRCODE").FirstOrDefault();
                     if (qrFormType != null)
                     {
                         var scanIntent = new Intent(this, typeof(PlantDataFormQuestionsActivity));
