@@ -125,7 +125,7 @@ namespace Mitevex.Droid.Util
             }
         }
 
-        public static void SendReportEmail(Context context, ReportEmailObject[] reports, string extraSubject, ReportUrlType reportUrlType)
+        public static void SendReportEmail(Context context, ReportEmailObject[] reports, string extraSubject, ReportUrlType reportUrlType = ReportUrlType.FieldReport)
         {
             if (reports.Any(x => x.ReportId <= 0))
             {
