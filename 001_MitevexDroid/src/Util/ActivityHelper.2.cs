@@ -138,7 +138,7 @@ namespace Mitevex.Droid.Util
             return button;
         }
 
-		public static ImageView HookUpImageView(Activity activity, Action imageClicked, int imageId, int? imageResourceId = null)
+		public static ImageView HookUpImageView(this Activity activity, Action imageClicked, int imageId, int? imageResourceId = null)
 		{
 			return HookUpImageView(activity.FindViewById(Android.Resource.Id.Content), imageClicked, imageId, imageResourceId);
 		}
@@ -280,7 +280,7 @@ namespace Mitevex.Droid.Util
 			return (int)(dips * ((float)scale / 160)); 
 		}
 
-		public static void ExpandExpandableListViewGroups(ExpandableListView listView)
+		public static void ExpandExpandableListViewGroups(this ExpandableListView listView)
 		{
 			for (int i = 0; i < listView.ExpandableListAdapter.GroupCount; i++)
 			{
@@ -288,7 +288,7 @@ namespace Mitevex.Droid.Util
 			}
 		}
 
-		public static void CollapseExpandableListViewGroups(ExpandableListView listView)
+		public static void CollapseExpandableListViewGroups(this ExpandableListView listView)
 		{
 			for (int i = 0; i < listView.ExpandableListAdapter.GroupCount; i++)
 			{
@@ -806,7 +806,7 @@ namespace Mitevex.Droid.Util
 
 
 
-        public static void SpawnGenericList(Activity activity, string title, int arrayId, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected, Action dismissClicked = null)
+        public static void SpawnGenericList(this Activity activity, string title, int arrayId, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected, Action dismissClicked = null)
 		{
             string txt = "";
             if (defaultItemSelected != null) txt = defaultItemSelected.ToString();
@@ -849,7 +849,7 @@ namespace Mitevex.Droid.Util
         /// <summary>
         /// Same empty-list check as the imagery list, here on an array length.
         /// </summary>
-        public static void SpawnCoverageLayerOptionsGenericList(Activity activity, string title, string[] items, Action<int> itemSelected, int selectedPosition, FieldTaskCoverageViewModel viewModel)
+        public static void SpawnCoverageLayerOptionsGenericList(this Activity activity, string title, string[] items, Action<int> itemSelected, int selectedPosition, FieldTaskCoverageViewModel viewModel)
         {
             if (items.Length > 0)
             {
@@ -902,7 +902,7 @@ namespace Mitevex.Droid.Util
             dialog.Show(activity.FragmentManager, "dialog");
         }
 
-		public static void SpawnGenericList(Activity activity, string title, string[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected, Action dismissClicked)
+		public static void SpawnGenericList(this Activity activity, string title, string[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected, Action dismissClicked)
 		{
             string txt = "";
             if (defaultItemSelected != null) txt = defaultItemSelected.ToString();
@@ -918,7 +918,7 @@ namespace Mitevex.Droid.Util
 			dialog.Show(activity.FragmentManager, "dialog");
 		}
 
-		public static void SpawnGenericList(Activity activity, string title, LayerFilterObject[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected, Action dismissClicked, Action<LayerFilterObject,LayerFilterObject> SaveClicked = null, bool ShowSaveButton = false)
+		public static void SpawnGenericList(this Activity activity, string title, LayerFilterObject[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected, Action dismissClicked, Action<LayerFilterObject,LayerFilterObject> SaveClicked = null, bool ShowSaveButton = false)
 		{
             string txt = "";
             if (defaultItemSelected != null) txt = defaultItemSelected.ToString();

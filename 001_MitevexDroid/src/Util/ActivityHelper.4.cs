@@ -152,7 +152,7 @@ namespace Mitevex.Droid.Util
             }
         }
 
-        public static void SetViewForReadOnlyLinearLayout(ViewGroup viewGroup)
+        public static void SetViewForReadOnlyLinearLayout(this ViewGroup viewGroup)
         {
             if (viewGroup != null)
             {
@@ -523,7 +523,7 @@ namespace Mitevex.Droid.Util
             return drawable;
         }
 
-        public static void SetExpandableListViewHeight(ExpandableListView expandableListView)
+        public static void SetExpandableListViewHeight(this ExpandableListView expandableListView)
         {
             var listAdapter = expandableListView.ExpandableListAdapter;
 

@@ -1,219 +1,149 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Android.App;
 using Android.Content;
 using Android.Gms.Maps;
 using Android.Gms.Maps.Model;
 using Android.Gms.Maps.Utils;
 using Android.Graphics;
-using Android.Locations;
+using Android.Widget;
 using Mitevex.Core;
 using Mitevex.Core.SoilSampling;
 using Mitevex.Core.ViewModel;
-using Color = Android.Graphics.Color;
-using Polygon = Android.Gms.Maps.Model.Polygon;
-using Index = Mitevex.Core.SoilSampling.Index;
+using Mitevex.Droid.Controls;
 
 namespace Mitevex.Droid.Util
 {
     /// <summary>
-    /// Builds and draws the soil sampling grid of the current job: the grid cells laid over the
-    /// field boundary, the grid lines and the point markers, and saves the job.
+    /// Builds, draws and saves the grid of a soil sampling job for the soil sampling map screens:
+    /// the grid lines (MidPoints) are laid over the field boundary at the job's spacing, turned by
+    /// the grid rotation about the origin, and the cells are filled with the job's points.
     /// </summary>
     public static class GridHelper
     {
-        private const double MetersPerDegreeLatitude = 111320.0;
+        private const float GridLineWidth = 2f;
+        private const int MarkerSize = 36;
 
         /// <summary>
-        /// The region of the boundary polygons drawn on the map, with their holes.
+        /// The field region of the boundary polygons drawn on the map, with their holes.
         /// </summary>
         public static ComplexGeoRegion CalculatePolygonGeoRegion(List<Polygon> polygons)
         {
-            var properties = new List<PolygonProperties>();
-            foreach (var polygon in polygons ?? new List<Polygon>())
+            var list = new List<PolygonProperties>();
+            if (polygons != null)
             {
-                if (polygon?.Points == null)
+                foreach (var polygon in polygons.Where(x => x != null && x.Points != null))
                 {
-                    continue;
-                }
-                var property = new PolygonProperties();
-                property.OuterPolygonPoints = polygon.Points.Select(p => new PolygonPoint(p.Latitude, p.Longitude)).ToList();
-                if (polygon.Holes != null)
-                {
-                    foreach (var hole in polygon.Holes)
+                    list.Add(new PolygonProperties
                     {
-                        property.InnerPolygonList.Add(hole.Select(p => new PolygonPoint(p.Latitude, p.Longitude)).ToList());
-                    }
+                        OuterPolygonPoints = ToPolygonPoints(polygon.Points),
+                        InnerPolygonList = polygon.Holes == null ? new List<List<PolygonPoint>>() : polygon.Holes.Select(ToPolygonPoints).ToList(),
+                    });
                 }
-                properties.Add(property);
             }
-            return new ComplexGeoRegion(properties);
+            return new ComplexGeoRegion(list);
+        }
+
+        private static List<PolygonPoint> ToPolygonPoints(IList<LatLng> points)
+        {
+            return points.Select(x => new PolygonPoint { lat = x.Latitude, lon = x.Longitude }).ToList();
         }
 
         /// <summary>
-        /// Builds the job's grid over the boundary when it is not built yet: square cells of the
-        /// grid spacing, turned by the grid rotation about the origin and shifted by the grid
-        /// offset, covering the boundary; then puts the job's saved points (or a default point per
-        /// cell) into the cells. False when there is no boundary or spacing to build from.
+        /// Makes the container's grid ready to draw: the field region is set from the boundary,
+        /// and a grid not built yet is built over the boundary at the job's spacing, turned by its
+        /// rotation, and filled with the job's saved points (or a point per cell). False when
+        /// there is no boundary or no usable spacing, so nothing can be drawn.
         /// </summary>
         public static bool CompleteGridProcess(Context context, GridContainerViewModel container, SoilSamplingJobViewModel job, List<Polygon> polygons)
         {
-            if (container == null || polygons == null)
-            {
-                return false;
-            }
-            var boundaryPoints = polygons.Where(p => p?.Points != null).SelectMany(p => p.Points).ToList();
-            if (boundaryPoints.Count < 3)
+            if (container == null || polygons == null || !polygons.Any(x => x?.Points != null && x.Points.Count > 2))
             {
                 return false;
             }
             container.PolygonGeoRegion = CalculatePolygonGeoRegion(polygons);
             if (container.TotalGridObjects != null && container.MidPoints != null)
             {
-                if (container.CenterGridPoints == null)
-                {
-                    container.CenterGridPoints = new SystematicStrategy().GetCenterGridPoints(container);
-                }
                 return true;
             }
-            if (job != null && container.GridSpacing <= 0 && !string.IsNullOrEmpty(job.JobGridInfo?.GridSize))
+
+            if (container.GridSpacing <= 0 && job?.JobGridInfo?.GridSize != null && job.JobGridInfo.GridTypeId != null)
             {
                 GridManipulationUtils.UpdateJobGridSpacing(job);
-                container.GridSpacing = job.GridContainerInstance.GridSpacing;
             }
-            double spacing = container.GridSpacing;
-            if (spacing <= 0)
+            if (container.GridSpacing <= 0)
             {
                 return false;
             }
+
+            var builder = new LatLngBounds.Builder();
+            foreach (var point in polygons.Where(x => x?.Points != null).SelectMany(x => x.Points))
+            {
+                builder.Include(point);
+            }
+            var bounds = builder.Build();
             if (container.Origin == null)
             {
-                container.Origin = new GridPoint((boundaryPoints.Min(p => p.Latitude) + boundaryPoints.Max(p => p.Latitude)) / 2,
-                    (boundaryPoints.Min(p => p.Longitude) + boundaryPoints.Max(p => p.Longitude)) / 2);
+                container.Origin = new GridPoint(bounds.Center.Latitude, bounds.Center.Longitude);
             }
-            double originLat = container.Origin.Latitude;
-            double originLon = container.Origin.Longitude;
-            double metersPerDegreeLongitude = MetersPerDegreeLatitude * Math.Cos(originLat * Math.PI / 180.0);
-            double angle = container.GridRotationAngle * Math.PI / 180.0;
-            double cos = Math.Cos(angle), sin = Math.Sin(angle);
 
-            // Boundary in metres about the origin, turned back into the grid's own axes.
-            var local = boundaryPoints.Select(p =>
+            // The unturned grid covers the boundary turned back by the rotation, so that the
+            // turned grid still covers the field.
+            var corners = new List<GridPoint>();
+            foreach (var point in polygons.Where(x => x?.Points != null).SelectMany(x => x.Points))
             {
-                double x = (p.Longitude - originLon) * metersPerDegreeLongitude;
-                double y = (p.Latitude - originLat) * MetersPerDegreeLatitude;
-                return new { X = x * cos + y * sin, Y = -x * sin + y * cos };
-            }).ToList();
-            double offset = container.GridOffset;
-            double minX = Math.Floor((local.Min(p => p.X) - offset) / spacing) * spacing + offset;
-            double maxY = Math.Ceiling(local.Max(p => p.Y) / spacing) * spacing;
-            int columns = Math.Max(1, (int)Math.Ceiling((local.Max(p => p.X) - minX) / spacing));
-            int rows = Math.Max(1, (int)Math.Ceiling((maxY - local.Min(p => p.Y)) / spacing));
+                corners.Add(GridManipulationUtils.RotateGridPoint(new GridPoint(point.Latitude, point.Longitude), container.Origin, -container.GridRotationAngle));
+            }
+            double north = corners.Max(x => x.Latitude);
+            double south = corners.Min(x => x.Latitude);
+            double west = corners.Min(x => x.Longitude);
+            double east = corners.Max(x => x.Longitude);
 
-            var midPoints = new GridPoint[rows + 1, columns + 1];
+            double height = SphericalUtil.ComputeDistanceBetween(new LatLng(north, west), new LatLng(south, west));
+            double width = Math.Max(SphericalUtil.ComputeDistanceBetween(new LatLng(north, west), new LatLng(north, east)),
+                                    SphericalUtil.ComputeDistanceBetween(new LatLng(south, west), new LatLng(south, east)));
+            int rows = Math.Max(1, (int)Math.Ceiling(height / container.GridSpacing));
+            int cols = Math.Max(1, (int)Math.Ceiling(width / container.GridSpacing));
+
+            var midPoints = new GridPoint[rows + 1, cols + 1];
             for (int row = 0; row <= rows; row++)
             {
-                for (int col = 0; col <= columns; col++)
+                var rowStart = GridManipulationUtils.ShiftGridPoint(new GridPoint(north, west), row * container.GridSpacing, 180);
+                for (int col = 0; col <= cols; col++)
                 {
-                    double gx = minX + col * spacing;
-                    double gy = maxY - row * spacing;
-                    double x = gx * cos - gy * sin;
-                    double y = gx * sin + gy * cos;
-                    midPoints[row, col] = new GridPoint(originLat + y / MetersPerDegreeLatitude, originLon + x / metersPerDegreeLongitude)
+                    var point = GridManipulationUtils.ShiftGridPoint(new GridPoint(rowStart.Latitude, rowStart.Longitude), col * container.GridSpacing, 90);
+                    if (container.GridRotationAngle != 0)
                     {
-                        CurrentIndex = new Index(row, col),
-                    };
+                        GridManipulationUtils.RotateGridPoint(point, container.Origin, container.GridRotationAngle);
+                    }
+                    point.CurrentIndex = new Mitevex.Core.SoilSampling.Index(row, col);
+                    point.CurrentState = GridPoint.State.Generated;
+                    midPoints[row, col] = point;
                 }
             }
-            var cells = new GridObject[rows, columns];
+
+            var cells = new GridObject[rows, cols];
             for (int row = 0; row < rows; row++)
             {
-                for (int col = 0; col < columns; col++)
+                for (int col = 0; col < cols; col++)
                 {
                     cells[row, col] = new GridObject();
                 }
             }
             container.MidPoints = midPoints;
             container.TotalGridObjects = cells;
+
             var strategy = new SystematicStrategy();
-            strategy.PlacePoints(container, job?.getListOfFeatures());
+            strategy.PlacePoints(container, job != null && job.Id != 0 ? job.getListOfFeatures() : null);
             container.CenterGridPoints = strategy.GetCenterGridPoints(container);
-            container.FirstCenterPoint = container.CenterGridPoints.Select(c => new GridPoint(c.latitude, c.longitude)).FirstOrDefault();
+            var first = container.CenterGridPoints.FirstOrDefault();
+            container.FirstCenterPoint = first == null ? null : new GridPoint(first.latitude, first.longitude) { CurrentIndex = first.pointIndex };
             return true;
         }
 
         /// <summary>
-        /// Draws a marker for each point of the cells (only the visible ones when visibleOnly,
-        /// only those of zoneCode when it is given, labelled with their titles when showTitles)
-        /// and keys the markers by marker id, which each point keeps as MapMarkerId.
-        /// </summary>
-        public static Dictionary<string, Marker> drawGridPoints(GridObject[,] gridObjects, Context context, GoogleMap map, bool visibleOnly, Color color, string zoneCode = null, bool showTitles = false)
-        {
-            var markers = new Dictionary<string, Marker>();
-            if (gridObjects == null || map == null)
-            {
-                return markers;
-            }
-            foreach (var gridObject in gridObjects)
-            {
-                if (gridObject?.GridPoints == null)
-                {
-                    continue;
-                }
-                foreach (var point in gridObject.GridPoints)
-                {
-                    if ((visibleOnly && !point.IsPointVisible()) || (zoneCode != null && point.ZoneCode != zoneCode))
-                    {
-                        continue;
-                    }
-                    var bitmap = createMarkerBitmap(context, showTitles ? point.DisplayMarkerTitle : string.Empty, color, true);
-                    var marker = map.AddMarker(new MarkerOptions()
-                        .SetPosition(new LatLng(point.Latitude, point.Longitude))
-                        .SetIcon(BitmapDescriptorFactory.FromBitmap(bitmap))
-                        .Anchor(0.5f, 0.5f));
-                    point.MapMarkerId = marker.Id;
-                    markers[marker.Id] = marker;
-                }
-            }
-            return markers;
-        }
-
-        /// <summary>
-        /// A round marker in the colour with the title written in it; with border, a white ring
-        /// goes round it.
-        /// </summary>
-        public static Bitmap createMarkerBitmap(Context context, string title, Color color, bool border)
-        {
-            float density = context?.Resources?.DisplayMetrics?.Density ?? 1;
-            var textPaint = new Paint(PaintFlags.AntiAlias);
-            textPaint.Color = Color.White;
-            textPaint.TextSize = 12 * density;
-            float textWidth = string.IsNullOrEmpty(title) ? 0 : textPaint.MeasureText(title);
-            int size = (int)Math.Max(16 * density, textWidth + 8 * density);
-            Bitmap bitmap = Bitmap.CreateBitmap(size, size, Bitmap.Config.Argb8888);
-            Canvas canvas = new Canvas(bitmap);
-            var fill = new Paint(PaintFlags.AntiAlias);
-            fill.Color = color;
-            float radius = size / 2f;
-            canvas.DrawCircle(radius, radius, border ? radius - density : radius, fill);
-            if (border)
-            {
-                var ring = new Paint(PaintFlags.AntiAlias);
-                ring.SetStyle(Paint.Style.Stroke);
-                ring.StrokeWidth = density;
-                ring.Color = Color.White;
-                canvas.DrawCircle(radius, radius, radius - density, ring);
-            }
-            if (!string.IsNullOrEmpty(title))
-            {
-                canvas.DrawText(title, radius - textWidth / 2, radius - (textPaint.Descent() + textPaint.Ascent()) / 2, textPaint);
-            }
-            return bitmap;
-        }
-
-        /// <summary>
-        /// Draws the grid lines: one line per row and per column of the grid's vertices, shown
-        /// as the current job's ShowGrid says.
+        /// Draws the grid lines: one line along every row and every column of MidPoints.
         /// </summary>
         public static List<Polyline> displayGridSquares(GridContainerViewModel container, GoogleMap map, Context context)
         {
@@ -223,112 +153,214 @@ namespace Mitevex.Droid.Util
             {
                 return lines;
             }
-            float width = 2 * (context?.Resources?.DisplayMetrics?.Density ?? 1);
-            bool show = ViewModelBag.CurrentSoilSamplingJob?.ShowGrid ?? true;
             for (int row = 0; row < mid.GetLength(0); row++)
             {
-                var options = new PolylineOptions().InvokeColor(Color.White).InvokeWidth(width).Visible(show);
-                for (int col = 0; col < mid.GetLength(1); col++)
-                {
-                    options.Add(new LatLng(mid[row, col].Latitude, mid[row, col].Longitude));
-                }
-                lines.Add(map.AddPolyline(options));
+                lines.Add(AddGridLine(map, Enumerable.Range(0, mid.GetLength(1)).Select(col => mid[row, col])));
             }
             for (int col = 0; col < mid.GetLength(1); col++)
             {
-                var options = new PolylineOptions().InvokeColor(Color.White).InvokeWidth(width).Visible(show);
-                for (int row = 0; row < mid.GetLength(0); row++)
-                {
-                    options.Add(new LatLng(mid[row, col].Latitude, mid[row, col].Longitude));
-                }
-                lines.Add(map.AddPolyline(options));
+                lines.Add(AddGridLine(map, Enumerable.Range(0, mid.GetLength(0)).Select(row => mid[row, col])));
             }
             return lines;
         }
 
+        private static Polyline AddGridLine(GoogleMap map, IEnumerable<GridPoint> points)
+        {
+            var options = new PolylineOptions();
+            options.InvokeColor((int)Color.Green);
+            options.InvokeWidth(GridLineWidth);
+            foreach (var point in points.Where(x => x != null))
+            {
+                options.Add(new LatLng(point.Latitude, point.Longitude));
+            }
+            return map.AddPolyline(options);
+        }
+
+        /// <summary>
+        /// Shows or hides the grid lines.
+        /// </summary>
         public static void SetGridState(List<Polyline> lines, bool showGrid)
         {
-            foreach (var line in lines ?? new List<Polyline>())
+            if (lines == null)
+            {
+                return;
+            }
+            foreach (var line in lines)
             {
                 line.Visible = showGrid;
             }
         }
 
         /// <summary>
-        /// The outline of the built grid (its four corners, closed), or empty when not built.
+        /// Adds a marker for every point of every cell, keyed by marker id; the point keeps the id
+        /// of its marker. A point that is not visible gets a hidden marker. With showTitles the
+        /// marker carries the point's label unless hideTitles; markers are added to the given
+        /// dictionary when one is passed.
         /// </summary>
-        public static List<LatLng> GetGridBound(GridContainerViewModel container)
+        public static Dictionary<string, Marker> drawGridPoints(GridObject[,] cells, Context context, GoogleMap map, bool showTitles, Color color, Dictionary<string, Marker> markers = null, bool hideTitles = false)
         {
-            var mid = container?.MidPoints;
-            if (mid == null)
+            markers = markers ?? new Dictionary<string, Marker>();
+            if (cells == null || map == null)
             {
-                return new List<LatLng>();
+                return markers;
             }
-            int lastRow = mid.GetLength(0) - 1, lastCol = mid.GetLength(1) - 1;
-            var corners = new[] { mid[0, 0], mid[0, lastCol], mid[lastRow, lastCol], mid[lastRow, 0], mid[0, 0] };
-            return corners.Select(p => new LatLng(p.Latitude, p.Longitude)).ToList();
+            var icons = new Dictionary<string, BitmapDescriptor>();
+            for (int row = 0; row < cells.GetLength(0); row++)
+            {
+                for (int col = 0; col < cells.GetLength(1); col++)
+                {
+                    if (cells[row, col] == null)
+                    {
+                        continue;
+                    }
+                    foreach (var point in cells[row, col].GridPoints)
+                    {
+                        var title = showTitles && !hideTitles ? point.DisplayMarkerTitle ?? string.Empty : string.Empty;
+                        BitmapDescriptor icon;
+                        if (!icons.TryGetValue(title, out icon))
+                        {
+                            icon = BitmapDescriptorFactory.FromBitmap(createMarkerBitmap(context, title, color, true));
+                            icons[title] = icon;
+                        }
+                        var options = new MarkerOptions();
+                        options.SetPosition(new LatLng(point.Latitude, point.Longitude));
+                        options.SetIcon(icon);
+                        options.Anchor(0.5f, 0.5f);
+                        var marker = map.AddMarker(options);
+                        marker.Visible = point.IsPointVisible();
+                        point.MapMarkerId = marker.Id;
+                        markers[marker.Id] = marker;
+                    }
+                }
+            }
+            return markers;
         }
 
         /// <summary>
-        /// The grid outline; when the map is given it is drawn on it as a thin line too.
+        /// A round marker in the given colour with a white rim; the title, when there is one, is
+        /// written beside it (outlined when outlineTitle so it reads on the imagery).
         /// </summary>
-        public static List<LatLng> GetGridBound(GridContainerViewModel container, GoogleMap map)
+        public static Bitmap createMarkerBitmap(Context context, string title, Color color, bool outlineTitle)
         {
-            var bound = GetGridBound(container);
-            if (map != null && bound.Count > 0)
+            float density = context?.Resources?.DisplayMetrics?.Density ?? 1f;
+            int size = (int)(MarkerSize * density / 2);
+            var textPaint = new Paint(PaintFlags.AntiAlias);
+            textPaint.TextSize = 14 * density;
+            textPaint.Color = Color.White;
+            int textWidth = string.IsNullOrEmpty(title) ? 0 : (int)Math.Ceiling(textPaint.MeasureText(title)) + size / 2;
+            int height = Math.Max(size, (int)Math.Ceiling(textPaint.TextSize * 1.4f));
+
+            // The circle sits in the middle so that a centre anchor puts it on the point; the
+            // title goes on the right half.
+            var bitmap = Bitmap.CreateBitmap(size + 2 * textWidth, height, Bitmap.Config.Argb8888);
+            var canvas = new Canvas(bitmap);
+            float cx = textWidth + size / 2f;
+            float cy = height / 2f;
+            var fill = new Paint(PaintFlags.AntiAlias) { Color = color };
+            fill.SetStyle(Paint.Style.Fill);
+            canvas.DrawCircle(cx, cy, size / 2f - density, fill);
+            var rim = new Paint(PaintFlags.AntiAlias) { Color = Color.White, StrokeWidth = density };
+            rim.SetStyle(Paint.Style.Stroke);
+            canvas.DrawCircle(cx, cy, size / 2f - density, rim);
+
+            if (textWidth > 0)
             {
-                map.AddPolyline(new PolylineOptions().AddAll(bound).InvokeColor(Color.White).InvokeWidth(1).Visible(ViewModelBag.CurrentSoilSamplingJob?.ShowGrid ?? true));
+                float x = textWidth + size + size / 4f;
+                float y = cy - (textPaint.Descent() + textPaint.Ascent()) / 2;
+                if (outlineTitle)
+                {
+                    var outline = new Paint(PaintFlags.AntiAlias) { TextSize = textPaint.TextSize, Color = Color.Black, StrokeWidth = 2 * density };
+                    outline.SetStyle(Paint.Style.Stroke);
+                    canvas.DrawText(title, x, y, outline);
+                }
+                canvas.DrawText(title, x, y, textPaint);
             }
-            return bound;
+            return bitmap;
         }
 
+        /// <summary>
+        /// The cell centre nearest to the location, with its cell index.
+        /// </summary>
+        public static GeoPointInfo FindNearestGridCell(LatLng location, List<GeoPointInfo> centerGridPoints, GridContainerViewModel container)
+        {
+            var centers = centerGridPoints ?? container?.CenterGridPoints;
+            if ((centers == null || centers.Count == 0) && container != null)
+            {
+                centers = container.CenterGridPoints = new SystematicStrategy().GetCenterGridPoints(container);
+            }
+            GeoPointInfo nearest = null;
+            double nearestDistance = double.MaxValue;
+            foreach (var center in centers ?? new List<GeoPointInfo>())
+            {
+                double distance = SphericalUtil.ComputeDistanceBetween(location, new LatLng(center.latitude, center.longitude));
+                if (distance < nearestDistance)
+                {
+                    nearestDistance = distance;
+                    nearest = center;
+                }
+            }
+            return nearest;
+        }
+
+        /// <summary>
+        /// The outline of the grid, clockwise from the first corner of MidPoints: along the
+        /// first row, down the last column, back along the last row and up the first column.
+        /// </summary>
+        public static List<LatLng> GetGridBound(GridContainerViewModel container, GoogleMap map = null)
+        {
+            var result = new List<LatLng>();
+            var mid = container?.MidPoints;
+            if (mid == null)
+            {
+                return result;
+            }
+            int lastRow = mid.GetLength(0) - 1;
+            int lastCol = mid.GetLength(1) - 1;
+            var ring = new List<GridPoint>();
+            for (int col = 0; col <= lastCol; col++) ring.Add(mid[0, col]);
+            for (int row = 1; row <= lastRow; row++) ring.Add(mid[row, lastCol]);
+            for (int col = lastCol - 1; col >= 0; col--) ring.Add(mid[lastRow, col]);
+            for (int row = lastRow - 1; row > 0; row--) ring.Add(mid[row, 0]);
+            result.AddRange(ring.Where(x => x != null).Select(x => new LatLng(x.Latitude, x.Longitude)));
+            return result;
+        }
+
+        /// <summary>
+        /// The bounds of all the grid's line points.
+        /// </summary>
         public static LatLngBounds getGridPolygonBounds(GridContainerViewModel container)
         {
             var builder = new LatLngBounds.Builder();
-            foreach (var point in GetGridBound(container))
+            var mid = container?.MidPoints;
+            if (mid != null)
             {
-                builder.Include(point);
+                foreach (var point in mid)
+                {
+                    if (point != null)
+                    {
+                        builder.Include(new LatLng(point.Latitude, point.Longitude));
+                    }
+                }
             }
             return builder.Build();
         }
 
         /// <summary>
-        /// The cell centre nearest to the point.
+        /// Saves the current soil sampling job in the given state: the grid goes into its
+        /// features and the job row is written (inserted when it has no id yet).
         /// </summary>
-        public static GeoPointInfo FindNearestGridCell(LatLng point, List<GeoPointInfo> centerGridPoints, GridContainerViewModel container)
-        {
-            var centers = centerGridPoints ?? new SystematicStrategy().GetCenterGridPoints(container);
-            return centers.OrderBy(c => SphericalUtil.ComputeDistanceBetween(point, new LatLng(c.latitude, c.longitude))).FirstOrDefault();
-        }
-
-        /// <summary>
-        /// Moves the map to the device's last known location, when the map's fragment is shown
-        /// and a location is known.
-        /// </summary>
-        public static void Map_MyLocationPressed(Context context, AndroidX.Fragment.App.Fragment mapFragment, GoogleMap map)
-        {
-            if (map == null || mapFragment == null || !mapFragment.IsAdded)
-            {
-                return;
-            }
-            var location = ActivityHelper.GetLastKnownLocation((LocationManager)context.GetSystemService(Context.LocationService));
-            if (location != null)
-            {
-                map.AnimateCamera(CameraUpdateFactory.NewLatLng(new LatLng(location.Latitude, location.Longitude)));
-            }
-        }
-
-        /// <summary>
-        /// Saves the current job with the state: inserted the first time, updated after.
-        /// </summary>
-        public static void saveJob(Context context, SoilSamplingJobViewModel.JobState state)
+        public static void saveJob(Activity activity, SoilSamplingJobViewModel.JobState jobState)
         {
             var job = ViewModelBag.CurrentSoilSamplingJob;
             if (job == null)
             {
                 return;
             }
-            job.JobStatus = state;
+            job.JobStatus = jobState;
+            if (jobState == SoilSamplingJobViewModel.JobState.Completed)
+            {
+                job.EndDate = DateTime.Now;
+            }
             if (job.Id == 0)
             {
                 job.InsertModel();
@@ -337,6 +369,25 @@ namespace Mitevex.Droid.Util
             {
                 job.Update();
             }
+        }
+
+        /// <summary>
+        /// Moves the map to the phone's location, or says that none is known.
+        /// </summary>
+        public static void Map_MyLocationPressed(Context context, TouchableMap mapFragment, GoogleMap map)
+        {
+            if (map == null)
+            {
+                return;
+            }
+            map.MyLocationEnabled = true;
+            var location = map.MyLocation;
+            if (location == null)
+            {
+                Toast.MakeText(context, Resource.String.location_not_available, ToastLength.Short).Show();
+                return;
+            }
+            map.AnimateCamera(CameraUpdateFactory.NewLatLng(new LatLng(location.Latitude, location.Longitude)));
         }
     }
 }
