@@ -1165,7 +1165,7 @@ namespace Mitevex.Droid
             }
             else
             {
-                ActivityHelper.ShowAlertDialog(Activity, message: GetString(Resource.String.VRFertilizerAccessMessage));
+                ActivityHelper.ShowAlertDialog(Activity, null, null, GetString(Resource.String.VRFertilizerAccessMessage));
             }
         }
 

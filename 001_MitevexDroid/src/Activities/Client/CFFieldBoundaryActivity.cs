@@ -67,6 +67,7 @@ namespace Mitevex.Droid.Activities.Client
         private Mitevex.Core.DataModel.Field fieldDetail;
         private BoundaryViewModel currentBoundaryViewModel;
         private bool Initialized;
+        private bool bxe;
         private IMenu Menu;
         private TextView OffsetTextView;
         private TextView drive_view;
@@ -329,7 +330,7 @@ namespace Mitevex.Droid.Activities.Client
             // Maps must be initialized before any map objects or bitmap descriptors are created.
             MapsInitializer.Initialize(this);
 
-            view = this.PerformDefaultActivityFunctions(Resource.Layout.CFFieldBoundary);
+            view = ActivityHelper.PerformDefaultActivityFunctions(this, Resource.Layout.CFFieldBoundary);
             Window.AddFlags(WindowManagerFlags.KeepScreenOn);
             ViewModelBag.CurrentZoom = 17;
 
@@ -342,7 +343,7 @@ namespace Mitevex.Droid.Activities.Client
 
             if (!CFFieldBoundaryActivity.isLocationEnabled(this))
             {
-                this.ShowCustomDialog(GetString(Resource.String.generic_warning), GetString(Resource.String.location_settings_open_settings_content), CFFieldBoundaryActivity.DIALOG_LOCATION_SETTINGS);
+                ActivityHelper.ShowCustomDialog(this, GetString(Resource.String.generic_warning), GetString(Resource.String.location_settings_open_settings_content), CFFieldBoundaryActivity.DIALOG_LOCATION_SETTINGS);
             }
         }
 
@@ -369,7 +370,7 @@ namespace Mitevex.Droid.Activities.Client
                 // SaveCurrentRecording shows the stop-recording warning instead.
                 if (currentBoundaryViewModel.HasInvalidPolygon() && recordingState == RecordingState.Stoped)
                 {
-                    this.ShowCustomDialog(GetString(Resource.String.generic_warning), string.Format(GetString(Resource.String.field_activity_generic_polygon_display_error_message), GetString(Resource.String.generic_boundary).ToLower()), DIALOG_DEFAULT_ID, GetString(Resource.String.generic_ok), string.Empty);
+                    ActivityHelper.ShowCustomDialog(this, GetString(Resource.String.generic_warning), string.Format(GetString(Resource.String.field_activity_generic_polygon_display_error_message), GetString(Resource.String.generic_boundary).ToLower()), DIALOG_DEFAULT_ID, GetString(Resource.String.generic_ok), string.Empty);
                     return;
                 }
                 SaveCurrentRecording(isSave);
@@ -412,7 +413,7 @@ namespace Mitevex.Droid.Activities.Client
         {
             if (recordingState != RecordingState.Stoped)
             {
-                this.ShowCustomDialog(GetString(Resource.String.generic_warning),
+                ActivityHelper.ShowCustomDialog(this, GetString(Resource.String.generic_warning),
                                       GetString(Resource.String.cffsave_stop_recording),
                                       DIALOG_DEFAULT_ID,
                                       GetString(Resource.String.generic_ok), string.Empty);
@@ -436,7 +437,7 @@ namespace Mitevex.Droid.Activities.Client
                     else
                     {
 
-                        this.ShowCustomDialog(
+                        ActivityHelper.ShowCustomDialog(this, 
                                               GetString(Resource.String.generic_warning),
                                               GetString(Resource.String.cffsave_save_field),
                                               DIALOG_SAVE_BOUNDARY,
@@ -530,7 +531,7 @@ namespace Mitevex.Droid.Activities.Client
                     SaveOptionClicked();
                     return true;
                 case Resource.Id.menu_boundary_recording_delete:
-                    this.ShowCustomDialog(GetString(Resource.String.generic_confirm),
+                    ActivityHelper.ShowCustomDialog(this, GetString(Resource.String.generic_confirm),
                                           GetString(Resource.String.field_activity_delete_all_polygons_message),
                                           DIALOG_DELETE_ALL_POLYGONS);
                     return true;
@@ -647,14 +648,14 @@ namespace Mitevex.Droid.Activities.Client
             //ADD ICON
             this.ActionBar.SetIcon(Android.Resource.Color.Transparent);
             this.ActionBar.SetHomeAsUpIndicator(BitmapUtils.GetHomeAsUPIcon(this));
-            OffsetTextView = this.HookUpTextView(Offset_Clicked, Resource.Id.recording_boundary_offset_value);
-            draw_view = this.HookUpTextView(Boundary_Mode_Clicked, Resource.Id.boundary_draw_view);
-            drive_view = this.HookUpTextView(Drive_Boundary_Mode_Clicked, Resource.Id.boundary_drive_view);
+            OffsetTextView = view.HookUpTextView(Offset_Clicked, Resource.Id.recording_boundary_offset_value);
+            draw_view = view.HookUpTextView(Boundary_Mode_Clicked, Resource.Id.boundary_draw_view);
+            drive_view = view.HookUpTextView(Drive_Boundary_Mode_Clicked, Resource.Id.boundary_drive_view);
             txtHorizontalAccuracy = FindViewById<TextView>(Resource.Id.GPSAccuracyValue);
             txtGpsAccuracy = FindViewById<TextView>(Resource.Id.txtGpsAccuracy);
 
-            this.HookUpTextView(Offset_Clicked, Resource.Id.recording_boundary_offset_lbl);
-            ImageView offsetArrow = this.HookUpImageView(Offset_Clicked, Resource.Id.recording_boundary_arrow);
+            view.HookUpTextView(Offset_Clicked, Resource.Id.recording_boundary_offset_lbl);
+            ImageView offsetArrow = ActivityHelper.HookUpImageView(this, Offset_Clicked, Resource.Id.recording_boundary_arrow);
             this.offsetEditText = FindViewById<EditText>(Resource.Id.offset_value);
             this.OffSetPanel = FindViewById<RelativeLayout>(Resource.Id.cffe_recording_boundary_offset);
             this.rlRecording = FindViewById<RelativeLayout>(Resource.Id.record_button_start);
@@ -667,18 +668,18 @@ namespace Mitevex.Droid.Activities.Client
 
             this.Recording = FindViewById<TextView>(Resource.Id.record_label);
             this.distanceText = FindViewById<TextView>(Resource.Id.distance_unit);
-            this.ibTrackMode = this.HookUpImageButton(view, Map_MyLocationButtonClick, Resource.Id.ib_map_trackmode);
-            this.ibMapType = this.HookUpImageButton(view, Map_MapTypePressed, Resource.Id.ib_map_type);
+            this.ibTrackMode = ActivityHelper.HookUpImageButton(view, Map_MyLocationButtonClick, Resource.Id.ib_map_trackmode);
+            this.ibMapType = ActivityHelper.HookUpImageButton(view, Map_MapTypePressed, Resource.Id.ib_map_type);
             this.ibTrackMode.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(this, ((char)TabsFontIconSymbols.LocationArrow).ToString()));
             this.ibMapType.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(this, ((char)TabsFontIconSymbols.Layers).ToString()));
             this.ibMapType.Visibility = Android.Views.ViewStates.Visible;
 
 
-            this.btnStart = this.HookUpButton(view, Start_Recording_Clicked, Resource.Id.cfoDetailActionBtn);
-            this.btnAddPt = this.HookUpButton(view, addPoint, Resource.Id.cf_update_btn);
-            this.btnDone = this.HookUpButton(view, Stop_Recording_Clicked, Resource.Id.cf_assign_btn);
-            this.btnAddBoundary = this.HookUpButton(view, addBoundary, Resource.Id.btnAddBoundary);
-            this.btnSubtract = this.HookUpButton(view, subBoundary, Resource.Id.btnSubtract);
+            this.btnStart = ActivityHelper.HookUpButton(view, Start_Recording_Clicked, Resource.Id.cfoDetailActionBtn);
+            this.btnAddPt = ActivityHelper.HookUpButton(view, addPoint, Resource.Id.cf_update_btn);
+            this.btnDone = ActivityHelper.HookUpButton(view, Stop_Recording_Clicked, Resource.Id.cf_assign_btn);
+            this.btnAddBoundary = ActivityHelper.HookUpButton(view, addBoundary, Resource.Id.btnAddBoundary);
+            this.btnSubtract = ActivityHelper.HookUpButton(view, subBoundary, Resource.Id.btnSubtract);
 
 
             string coloredIconString = ((char)TabsFontIconSymbols.Add).ToString();
@@ -1044,7 +1045,7 @@ namespace Mitevex.Droid.Activities.Client
             }
             else
             {
-                this.ShowCustomDialog(GetString(Resource.String.generic_warning), GetString(Resource.String.field_no_boundary_on_stop_recording_message),
+                ActivityHelper.ShowCustomDialog(this, GetString(Resource.String.generic_warning), GetString(Resource.String.field_no_boundary_on_stop_recording_message),
                       DIALOG_INSUFFICIENT_DATA, this.GetString(Resource.String.field_continue_recording), this.GetString(Resource.String.generic_continue));
             }
         }
@@ -1131,7 +1132,7 @@ namespace Mitevex.Droid.Activities.Client
 
             if (recordingState != RecordingState.Stoped)
             {
-                this.ShowCustomDialog(GetString(Resource.String.generic_warning),
+                ActivityHelper.ShowCustomDialog(this, GetString(Resource.String.generic_warning),
                                       GetString(Resource.String.cffsave_stop_recording),
                                       DIALOG_DEFAULT_ID, this.GetString(Resource.String.generic_ok), string.Empty);
             }
@@ -1194,7 +1195,7 @@ namespace Mitevex.Droid.Activities.Client
 
             if (recordingState != RecordingState.Stoped)
             {
-                this.ShowCustomDialog(GetString(Resource.String.generic_warning),
+                ActivityHelper.ShowCustomDialog(this, GetString(Resource.String.generic_warning),
                                       GetString(Resource.String.cffsave_stop_recording),
                                       DIALOG_DEFAULT_ID, this.GetString(Resource.String.generic_ok), string.Empty);
             }
@@ -1674,7 +1675,7 @@ namespace Mitevex.Droid.Activities.Client
             if (bInCorrectOffset)
             {
 
-                this.ShowCustomDialog(GetString(Resource.String.generic_warning), GetString(Resource.String.error_polygon_offset_intersection), DIALOG_SELF_INTERSECTING_POLYGON);
+                ActivityHelper.ShowCustomDialog(this, GetString(Resource.String.generic_warning), GetString(Resource.String.error_polygon_offset_intersection), DIALOG_SELF_INTERSECTING_POLYGON);
             }
             else
             {
@@ -1889,7 +1890,7 @@ namespace Mitevex.Droid.Activities.Client
                 var geoCrs = ActivityHelper.CovertPolygonToComplexGeoRegion(p);
                 if (geoCrs.PointInPolygon(new GeoPoint(position.Latitude, position.Longitude)))
                 {
-                    this.SpawnGenericList(GetString(Resource.String.redraw_option_title), Resource.Array.redraw_option_array, ReDrawOptionSelected);
+                    ActivityHelper.SpawnGenericList(this, GetString(Resource.String.redraw_option_title), Resource.Array.redraw_option_array, ReDrawOptionSelected, null);
                     SelectedMapPolygon = p;
                     break;
                 }
@@ -1898,7 +1899,7 @@ namespace Mitevex.Droid.Activities.Client
 
         private void ReDrawOptionSelected(object sender, AdapterView.ItemClickEventArgs e)
         {
-            this.ShowCustomDialog(GetString(Resource.String.generic_confirmation),
+            ActivityHelper.ShowCustomDialog(this, GetString(Resource.String.generic_confirmation),
                                       GetString(Resource.String.redraw_warning), DIALOG_REDRAW_BOUNDARY);
         }
 
@@ -2225,7 +2226,7 @@ namespace Mitevex.Droid.Activities.Client
         // Map Options
         private void Map_MapTypePressed(object sender, EventArgs e)
         {
-            this.SpawnGenericList(GetString(Resource.String.map_type_options_array_okay),
+            ActivityHelper.SpawnGenericList(this, GetString(Resource.String.map_type_options_array_okay),
                                   mapTypes, MapTypeSelected, SelectedMapType);
         }
 

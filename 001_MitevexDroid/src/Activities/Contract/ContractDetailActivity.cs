@@ -95,7 +95,7 @@ namespace Mitevex.Droid.Activities.Contract
         {
             // The layout must be inflated before VerifyAccessType, because that method looks up
             // llScreen to switch the screen to read-only.
-            view = this.PerformDefaultActivityFunctions(Resource.Layout.ContractDetailLayout);
+            view = ActivityHelper.PerformDefaultActivityFunctions(this, Resource.Layout.ContractDetailLayout);
             VerifyAccessType();
             txtContractTitle = view.FindTextView(Resource.Id.txtSelectedContract);
             txtBuyer = view.FindTextView(Resource.Id.txtBuyer);
@@ -112,7 +112,7 @@ namespace Mitevex.Droid.Activities.Contract
             rpbProgress = FindViewById<RadialProgressBar>(Resource.Id.rpbProgress);
 
             lvTransactions = view.HookUpExpandableListView(transListView_ItemClick, null, Resource.Id.lvRecievedTrans);
-            this.SetExpandableGroupIndicator(lvTransactions, Resource.Drawable.cg_expandable_indicator);
+            BitmapUtils.SetExpandableGroupIndicator(this, lvTransactions, Resource.Drawable.cg_expandable_indicator);
 
             ibSortList = view.HookUpImageButton(SortList_pressed, Resource.Id.ibtnSortList);
             ibFilterList = view.HookUpImageButton(FilterList_Pressed, Resource.Id.ibtnFilterList);
@@ -258,7 +258,7 @@ namespace Mitevex.Droid.Activities.Contract
             lvTransactions.SetAdapter(transactionAdaptor);
             // Groups are expanded after each new adapter is set, so deliveries stay visible after
             // regrouping.
-            this.ExpandExpandableListViewGroups(lvTransactions);
+            ActivityHelper.ExpandExpandableListViewGroups(lvTransactions);
 
             SetSortIcon();
             SetFilterIcon();
@@ -373,7 +373,7 @@ namespace Mitevex.Droid.Activities.Contract
         public override void OnConfigurationChanged(Android.Content.Res.Configuration newConfig)
         {
             base.OnConfigurationChanged(newConfig);
-            this.SetExpandableListViewIndicatorBounds(lvTransactions);
+            ActivityHelper.SetExpandableListViewIndicatorBounds(this, lvTransactions);
         }
 
         public override void OnBackPressed()
@@ -553,7 +553,7 @@ namespace Mitevex.Droid.Activities.Contract
                     var transactions = ApplyFilter();
                     transactionAdaptor = new ContractTransactionGroupAdaptor(this, transactions.ToArray(), RecievedTransListItemCheckClick, contract.VolumeUnit, bushelToTonne, isGrouped, accessType);
                     lvTransactions.SetAdapter(transactionAdaptor);
-                    this.ExpandExpandableListViewGroups(lvTransactions);
+                    ActivityHelper.ExpandExpandableListViewGroups(lvTransactions);
                     SetSortIcon();
                     pdLoading.Hide();
                 });
@@ -620,7 +620,7 @@ namespace Mitevex.Droid.Activities.Contract
             accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.Contracts, ViewModelBag.AccountAccessName, ViewModelBag.ContractYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault());
             if (accessType != AccessType.Modifiable)
             {
-                this.SetViewForReadOnly(FindViewById<LinearLayout>(Resource.Id.llScreen));
+                ActivityHelper.SetViewForReadOnly(FindViewById<LinearLayout>(Resource.Id.llScreen));
             }
         }
     }

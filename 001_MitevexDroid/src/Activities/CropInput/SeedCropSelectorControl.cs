@@ -77,7 +77,7 @@ namespace Mitevex.Droid.Activities.CropInput
             // separate switch that only blocks the search dialogs.
             if (accessType != AccessType.ReadWrite)
             {
-                view.FindViewById<LinearLayout>(Resource.Id.llMain).SetViewForReadOnlyLinearLayout();
+                ActivityHelper.SetViewForReadOnlyLinearLayout(view.FindViewById<LinearLayout>(Resource.Id.llMain));
             }
         }
 

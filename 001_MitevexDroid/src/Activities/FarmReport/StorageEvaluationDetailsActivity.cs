@@ -133,7 +133,7 @@ namespace Mitevex.Droid.Activities.FarmReport
 					} else {
 						// Without an explicit view id, falls back to the company's storage
 						// evaluation view for the current farm.
-						fieldReportView = FieldReportView.GetByCompanyIdAndTypeId (ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault (), (int)FieldReportTypes.STORAGE_EVALUATION);
+						fieldReportView = FieldReportView.GetByCompanyIdAndTypeId (ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault (), (int)FieldReportTypeValue.StorageEvaluationForm);
 					}
 					if (fieldReportView != null) {
 						fieldReport.FieldReportViewId = fieldReportView.frv_id;
@@ -436,7 +436,7 @@ namespace Mitevex.Droid.Activities.FarmReport
 		{
 			authorizationManager = new AuthorizationManager ();
 			accessType = authorizationManager.CheckAccountAndResourceAccess (
-				(int)FrameworkSubFunctionIDs.StorageEvaluationDetails,
+				AccessResources.Bins,
 				ViewModelBag.AccountAccessName,
 				ViewModelBag.CropYear,
 				ViewModelBag.FarmMasterId,
@@ -672,7 +672,7 @@ namespace Mitevex.Droid.Activities.FarmReport
             {
                 case AddPhotoType.FromCamera:
 
-                    if (this.PackageManager.IsThereAnAppToTakePictures())
+                    if (AndroidUtility.IsThereAnAppToTakePictures(this.PackageManager))
                     {
                         ViewModelBag.CurrentFieldReport = this.fieldReport;
                         CheckCameraPermission(PhotoProcessUtil.CacheDir);

@@ -43,6 +43,7 @@ namespace Mitevex.Droid.Activities.FarmReport
         private int _referenceId;
         PhotoType _photoType;
         private bool _anyPhotoDeleted;
+        private ViewPager bvr;
 
         public StorageEvaluationPhotosActivity() : base() { }
 
@@ -373,7 +374,7 @@ namespace Mitevex.Droid.Activities.FarmReport
         public override void VerifyAccessType()
         {
             AuthorizationManager authorizer = new AuthorizationManager();
-            accessType = authorizer.CheckAccountAndResourceAccess((Int32)ResourceAccess.ResourceEnum.SoilFertility,
+            accessType = authorizer.CheckAccountAndResourceAccess(AccessResources.Fertility,
                                          ViewModelBag.AccountAccessName,
                                          ViewModelBag.CropYear,
                                          ViewModelBag.FarmMasterId,

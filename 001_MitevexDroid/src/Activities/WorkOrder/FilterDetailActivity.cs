@@ -117,7 +117,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
 
         public override void FindViews()
         {
-            view = this.PerformDefaultActivityFunctions(Resource.Layout.filter_detail);
+            view = ActivityHelper.PerformDefaultActivityFunctions(this, Resource.Layout.filter_detail);
             lvFilters = view.HookUpListView(NormalListView_Click, null,
                 Resource.Id.filterTypesListView);
             lvFilters.Divider = GetDrawableFromAttribute(Resource.Attribute.filterListDivider, this);
@@ -232,7 +232,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     if (filterType != FilterType.CRMIsAllYear)
                     {
                         // A farm with no CfOrgId is sent to the sync call as 0.
-                        int adsFarmId = Core.ViewModel.ViewModelBag.CurrentFarm.CfOrgId ?? 0;
+                        int adsFarmId = (int)(Core.ViewModel.ViewModelBag.CurrentFarm.CfOrgId ?? 0);
                         
 
                         var result = await cloudSync.SynchronizeEquipmenActivityFilterAsyncWithADSToken(filterType, adsFarmId, Core.ViewModel.ViewModelBag.FarmMasterId);
