@@ -45,7 +45,7 @@ namespace Mitevex.Droid.Util
             }
         }
 
-        public static View PerformDefaultActivityFunctions(Activity activity, int viewResource)
+        public static View PerformDefaultActivityFunctions(this Activity activity, int viewResource)
         {
             SetPlatformAndPathDefaults();
             
@@ -365,6 +365,11 @@ namespace Mitevex.Droid.Util
                 return tv;
             }
             return null;
+        }
+
+        public static TextView HookUpTextView(Activity activity, Action textClicked, int ResourceId)
+        {
+            return HookUpTextView(activity.FindViewById(Android.Resource.Id.Content), ResourceId, textClicked);
         }
 
         public static TextView HookUpTextView(this View v, Action textClicked, int ResourceId)
