@@ -345,7 +345,7 @@ namespace Mitevex.Droid
                     }
                     else
                     {
-                        var fertilizerList = SoilPlacementActualLightViewModel.GetSoilPlacementPrescription(ViewModelBag.CurrentSessionTask.ID, soilPlacementActua.TankNum, soilPlacementActua.PassNum).Where(x => x.SessionId == ViewModelBag.CurrentSessionTask.ID).Select(x => x).ToList();
+                        var fertilizerList = SoilPlacementActualLightViewModel.GetSoilPlacementPrescription(ViewModelBag.CurrentSessionTask.ID, soilPlacementActua.TankNum, soilPlacementActua.PassNum, null).Where(x => x.SessionId == ViewModelBag.CurrentSessionTask.ID).Select(x => x).ToList();
                         VerifyVRFertilizerAccess(soilPlacementActua, fertilizerList);
 
                         lvFertlizer.Adapter = new FieldMaterialsFertilizerAdaptor(Activity, fertilizerList.OrderBy(x => x.PassNum).ThenBy(x => x.TankNum).ToArray(), RecievedFertilizerListItemCheckClick, accessTypeForFertilizer);
@@ -1024,7 +1024,7 @@ namespace Mitevex.Droid
                     }
                     else
                     {
-                        var fertilizerList = SoilPlacementActualLightViewModel.GetSoilPlacementPrescription(ViewModelBag.CurrentSessionTask.ID, soilPlacementActua.TankNum, soilPlacementActua.PassNum).Where(x => x.SessionId == ViewModelBag.CurrentSessionTask.ID).Select(x => x).ToList();
+                        var fertilizerList = SoilPlacementActualLightViewModel.GetSoilPlacementPrescription(ViewModelBag.CurrentSessionTask.ID, soilPlacementActua.TankNum, soilPlacementActua.PassNum, null).Where(x => x.SessionId == ViewModelBag.CurrentSessionTask.ID).Select(x => x).ToList();
                         VerifyVRFertilizerAccess(soilPlacementActua, fertilizerList);
 
                         lvFertlizer.Adapter = new FieldMaterialsFertilizerAdaptor(Activity, fertilizerList.OrderBy(x => x.PassNum).ThenBy(x => x.TankNum).ToArray(), RecievedFertilizerListItemCheckClick, accessTypeForFertilizer);
