@@ -505,5 +505,56 @@ namespace Mitevex.Core.ViewModel
                 && x.Mg == analysis.Mg && x.Ca == analysis.Ca && x.Cl == analysis.Cl && x.B == analysis.B
                 && x.Cu == analysis.Cu && x.Fe == analysis.Fe && x.Mn == analysis.Mn && x.Zn == analysis.Zn);
         }
+
+        /// <summary>
+        /// Gives the session's materials (seeds, fertilizers, pesticides) the task type given, as
+        /// the session itself takes it ("W", "I" or "A").
+        /// </summary>
+        public void SetMaterialsType(string type)
+        {
+            Seeds?.ForEach(x => x.Type = type);
+            Fertilizers?.ForEach(x => x.Type = type);
+            Pesticides?.ForEach(x => x.Type = type);
+        }
+
+        /// <summary>
+        /// Gives each asset and operator of the session the session's duration.
+        /// </summary>
+        public void SetSessionDurationToAssetAndOperator()
+        {
+            var duration = Duration;
+            Assets?.ForEach(x => x.Duration = duration);
+            Operators?.ForEach(x => x.Duration = duration);
+        }
+
+        /// <summary>
+        /// The end moves with the start while the user has not set the end date.
+        /// </summary>
+        public bool ShouldEndDateBeUpdated()
+        {
+            return !isEndDateSet;
+        }
+
+        /// <summary>
+        /// The area shown for a work order: the area of its field in the crop year.
+        /// </summary>
+        public decimal SetDisplayAreaForWorkOrder()
+        {
+            return FieldDetailViewModel.GetDisplayArea(FldId, ViewModelBag.CropYear) ?? decimal.Zero;
+        }
+
+        /// <summary>
+        /// The id the session has in the database now (a session made on the device takes the
+        /// server's id on sync), found by its session guid; its own id when it is not found.
+        /// </summary>
+        public long GetUpdatedSessionID()
+        {
+            var sessions = Database.Instance.Query<Session>("Select * from Session where ssn_session_id = ?", SessionID);
+            if (sessions != null && sessions.Count > 0)
+            {
+                ID = sessions[0].ssn_id;
+            }
+            return ID;
+        }
     }
 }
