@@ -93,6 +93,23 @@ namespace Mitevex.Core.ViewModel
         }
 
         /// <summary>
+        /// The photos and documents of the session with the id given (this one's, or another
+        /// session's, as for a copy taken of the session being edited).
+        /// </summary>
+        public List<FarmFile> GetFarmFiles(long sessionId)
+        {
+            var reportId = FieldReportId;
+            if (sessionId != ID)
+            {
+                var session = new SessionViewModel();
+                session.Get(sessionId);
+                reportId = session.FieldReportId;
+            }
+            FarmFiles = reportId == null ? new List<FarmFile>() : FarmFile.GetAllTypesFarmFilesByReportId(reportId.Value) ?? new List<FarmFile>();
+            return FarmFiles;
+        }
+
+        /// <summary>
         /// The grower's name of the field, or the farm's name when the field has no grower.
         /// </summary>
         private static string GetGrowerNameOrFarmNameByFieldIdAndCropYear(int fieldId, int cropYear)
@@ -487,6 +504,57 @@ namespace Mitevex.Core.ViewModel
                 && x.N == analysis.N && x.P == analysis.P && x.K == analysis.K && x.S == analysis.S
                 && x.Mg == analysis.Mg && x.Ca == analysis.Ca && x.Cl == analysis.Cl && x.B == analysis.B
                 && x.Cu == analysis.Cu && x.Fe == analysis.Fe && x.Mn == analysis.Mn && x.Zn == analysis.Zn);
+        }
+
+        /// <summary>
+        /// Gives the session's materials (seeds, fertilizers, pesticides) the task type given, as
+        /// the session itself takes it ("W", "I" or "A").
+        /// </summary>
+        public void SetMaterialsType(string type)
+        {
+            Seeds?.ForEach(x => x.Type = type);
+            Fertilizers?.ForEach(x => x.Type = type);
+            Pesticides?.ForEach(x => x.Type = type);
+        }
+
+        /// <summary>
+        /// Gives each asset and operator of the session the session's duration.
+        /// </summary>
+        public void SetSessionDurationToAssetAndOperator()
+        {
+            var duration = Duration;
+            Assets?.ForEach(x => x.Duration = duration);
+            Operators?.ForEach(x => x.Duration = duration);
+        }
+
+        /// <summary>
+        /// The end moves with the start while the user has not set the end date.
+        /// </summary>
+        public bool ShouldEndDateBeUpdated()
+        {
+            return !isEndDateSet;
+        }
+
+        /// <summary>
+        /// The area shown for a work order: the area of its field in the crop year.
+        /// </summary>
+        public decimal SetDisplayAreaForWorkOrder()
+        {
+            return FieldDetailViewModel.GetDisplayArea(FldId, ViewModelBag.CropYear) ?? decimal.Zero;
+        }
+
+        /// <summary>
+        /// The id the session has in the database now (a session made on the device takes the
+        /// server's id on sync), found by its session guid; its own id when it is not found.
+        /// </summary>
+        public long GetUpdatedSessionID()
+        {
+            var sessions = Database.Instance.Query<Session>("Select * from Session where ssn_session_id = ?", SessionID);
+            if (sessions != null && sessions.Count > 0)
+            {
+                ID = sessions[0].ssn_id;
+            }
+            return ID;
         }
     }
 }
