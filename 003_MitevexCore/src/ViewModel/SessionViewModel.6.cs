@@ -556,5 +556,29 @@ namespace Mitevex.Core.ViewModel
             }
             return ID;
         }
+
+        /// <summary>
+        /// A copy of the session's values and of its lists (the same items), taken as the
+        /// baseline to compare edits against; nothing is saved.
+        /// </summary>
+        public SessionViewModel Clone()
+        {
+            var copy = (SessionViewModel)MemberwiseClone();
+            copy.sessionMaterials = sessionMaterials?.ToList();
+            copy.seeds = seeds?.ToList();
+            copy.fertilizers = fertilizers?.ToList();
+            copy.pesticides = pesticides?.ToList();
+            copy.tankMixes = tankMixes?.ToList();
+            copy.implements = implements?.ToList();
+            copy.assets = assets?.ToList();
+            copy.operators = operators?.ToList();
+            copy.harvestDatas = harvestDatas?.ToList();
+            copy.sessionHarvests = sessionHarvests?.ToList();
+            copy.guidanceLines = guidanceLines?.ToList();
+            copy.water = water?.ToList();
+            copy.SessionGuidances = SessionGuidances?.ToList();
+            copy.FarmFiles = FarmFiles?.ToList();
+            return copy;
+        }
     }
 }
