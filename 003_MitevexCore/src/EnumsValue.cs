@@ -416,6 +416,8 @@ namespace Mitevex.Core
         public const int Paused = OnHold;
         public const int Closed = 8;
         public const int Uploaded = 9;
+        public const int Suspended = OnHold;
+        public const int Complete = Completed;
     }
 
     /// <summary>
