@@ -580,5 +580,19 @@ namespace Mitevex.Core.ViewModel
             copy.FarmFiles = FarmFiles?.ToList();
             return copy;
         }
+
+        /// <summary>
+        /// Records the work order's observation on its permanent crop geo feature (given to
+        /// every plant of it), off the calling thread.
+        /// </summary>
+        public Task UpdateWOFieldGeoFeature(int observationStatus, int fieldGeoFeatureId)
+        {
+            return Task.Run(() =>
+            {
+                var feature = new PermanentCropGeoFeatureViewModel();
+                feature.Get(fieldGeoFeatureId);
+                feature.UpdateObservationStatus(observationStatus);
+            });
+        }
     }
 }
