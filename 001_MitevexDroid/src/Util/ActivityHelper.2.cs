@@ -36,7 +36,7 @@ namespace Mitevex.Droid.Util
 		/// Fills the spinner from items in order and pre-selects valueToSelect by comparing
 		/// strings; returns null when the id has no Spinner.
 		/// </summary>
-		public static Spinner HookUpSpinnerWithItems(View view, Action<object, AdapterView.ItemSelectedEventArgs> itemSelected, int ViewId, List<string> items, int spinnerItemId, int spinnerDropDownId, object valueToSelect)
+		public static Spinner HookUpSpinnerWithItems(this View view, Action<object, AdapterView.ItemSelectedEventArgs> itemSelected, int ViewId, List<string> items, int spinnerItemId, int spinnerDropDownId, object valueToSelect)
 		{
 			var spinner = view.FindViewById<Spinner>(ViewId);
 			if (spinner == null)
@@ -641,7 +641,7 @@ namespace Mitevex.Droid.Util
         /// Opens the task screen or the work-order type dialog, according to the farm's work-order
         /// access level; an access value not listed below starts nothing.
         /// </summary>
-        public static void SpawnDialogFragmentWorkOrderType(Activity activity, int? operationTypeId = null, int? fieldReportId = null, int? actualFieldId = null, Action<bool, int> action = null)
+        public static void SpawnDialogFragmentWorkOrderType(this Activity activity, int? operationTypeId = null, int? fieldReportId = null, int? actualFieldId = null, Action<bool, int> action = null)
         {
             Intent intent = new Intent(activity, typeof(FieldTaskActivity));
             intent.PutExtra("LoadWorkOrder", true);
@@ -886,7 +886,7 @@ namespace Mitevex.Droid.Util
         /// This overload passes FullAccess and lets the caller show a Clear button; the overload
         /// below always hides it and takes a dismiss callback.
         /// </summary>
-        public static void SpawnGenericList(Activity activity, string title, string[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected = null, Action clearClicked = null, bool showClearButton = false)
+        public static void SpawnGenericList(this Activity activity, string title, string[] items, Action<object, AdapterView.ItemClickEventArgs> itemSelected, object defaultItemSelected = null, Action clearClicked = null, bool showClearButton = false)
         {
             string txt = "";
             if (defaultItemSelected != null) txt = defaultItemSelected.ToString();

@@ -233,7 +233,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
 
             // Grid containment is a hard rule. A point outside the grid is rejected outright, with
             // no way to override it, unlike a point outside the field boundary.
-            bool isInside = KmlUtil.ContainsLocation(new LatLng(coords.Latitude, coords.Longitude), GridPolygon);
+            bool isInside = KmlUtil.ContainsLocation(new LatLng(coords.Latitude, coords.Longitude), GridPolygon, true);
 
             if (!isInside)
             {
@@ -356,7 +356,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
                             // for the KML path.
                             if (viewModels.Count > 0)
                             {
-                                getBoundaryPolygon = KmlUtil.CreateExistingFieldPolygons(this, viewModels[0].GetFieldBoundaryData(), map);
+                                getBoundaryPolygon = KmlUtil.CreateExistingFieldPolygons(this, viewModels[0].GetFieldBoundaryData(), map, "#8DF2F0", false);
 
                                 if (getBoundaryPolygon != null) {
                                     KmlUtil.CenterFieldPolygons(getBoundaryPolygon, map);
@@ -525,7 +525,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
                 return;
             }
 
-            isInside = KmlUtil.ContainsLocation(position.Target, GridPolygon);
+            isInside = KmlUtil.ContainsLocation(position.Target, GridPolygon, true);
 
             if (isInside)
             {
