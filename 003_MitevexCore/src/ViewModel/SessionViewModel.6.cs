@@ -358,6 +358,15 @@ namespace Mitevex.Core.ViewModel
         }
 
         /// <summary>
+        /// Records the harvest entries of the session (its SessionHarvest rows) as field harvest
+        /// data, once: the completed copy of a work order gets its harvests this way.
+        /// </summary>
+        public void InsertHarvestEntries()
+        {
+            InsertFieldHarvestData();
+        }
+
+        /// <summary>
         /// Sessions saved before end dates were kept have no end: their end is taken as their
         /// start plus their duration.
         /// </summary>
