@@ -29,6 +29,7 @@ namespace Mitevex.Droid
         public GoogleMap map;
         public Marker socketServerMarker;
         public bool trackModeEnabled = false;
+        protected bool bxe;
         private bool startLocationService;
         private bool registerForHighAccuracyPoints;
         private LocationManager locationManager;
@@ -474,7 +475,7 @@ namespace Mitevex.Droid
                         // layers whose Type is "boundary" (in any letter case) are drawn instead.
                         if (viewModels.Count > 0)
                         {
-                            KmlUtil.CreateExistingFieldPolygons(this, viewModels[0].GetFieldBoundaryData(), map, "#8DF2F0", isDone: true);  // isDone is a way to tell whether to fill individual boundaries or not
+                            KmlUtil.CreateExistingFieldPolygons(this, viewModels[0].GetFieldBoundaryData(), map, "#8DF2F0", bFillPolygon: true);  // bFillPolygon tells whether to fill individual boundaries or not
                         }
                         else
                         {
@@ -484,7 +485,7 @@ namespace Mitevex.Droid
                                 {
                                     if (layer.Type.ToLower() == "boundary")
                                     {
-                                        KmlUtil.CreateBoundaryPolygons(this, map, (KmlObject)layer, isDone: true).ShowPolygons();
+                                        KmlUtil.CreateBoundaryPolygons(this, map, (KmlObject)layer, bFillPolygon: true).ShowPolygons();
                                     }
                                 }
                             }

@@ -55,6 +55,15 @@ namespace Mitevex.Droid.Util
                 CreateDir(path);
         }
 
+        /// <summary>
+        /// Creates the current farm's contacts folder (PhoneDataDir/farmMasterId/contacts/), where
+        /// contact photos are kept, if it does not exist yet.
+        /// </summary>
+        public static void CreateContactsFolder()
+        {
+            CheckAndCreateDir(ViewModelBag.PhoneDataDir + ViewModelBag.FarmMasterId.ToString() + "/contacts/");
+        }
+
         public static void DeleteFile(string path)
         {
             if (FileExists(path))

@@ -67,7 +67,6 @@ namespace Mitevex.Droid.Activities.Client
         private Mitevex.Core.DataModel.Field fieldDetail;
         private BoundaryViewModel currentBoundaryViewModel;
         private bool Initialized;
-        private bool bxe;
         private IMenu Menu;
         private TextView OffsetTextView;
         private TextView drive_view;
