@@ -1079,8 +1079,8 @@ namespace Mitevex.Droid.Activities.Field
                             ((FieldTaskActivity)this.Activity).SetCount();
                             hasUserConfirmedUpdate = 0;
                         },
-                        message: GetString(Resource.String.savedAreaChangedMessage),
-                        YesCaption: GetString(Resource.String.update)
+                        Title: null, Message: GetString(Resource.String.savedAreaChangedMessage),
+                        YesTxt: GetString(Resource.String.update)
                 );
             }
             else if (hasUserConfirmedUpdate == 1)

@@ -618,7 +618,7 @@ namespace Mitevex.Droid.Activities.Field
 			}
 			if (!string.IsNullOrEmpty(txtQuantityUsed.Text))
 			{
-				waterMaterial.DisplayQuantity = Convert.ToDecimal((MitevexConvert.GetCultureInVariantString(txtQuantityUsed.Text)), (new CultureInfo("en-US")));
+				waterMaterial.DisplayQuantity = Convert.ToDecimal((MitevexConvert.GetCultureInVariantString(txtQuantityUsed.Text, false)), (new CultureInfo("en-US")));
 			}
 			else
 			{

@@ -373,7 +373,7 @@ namespace Mitevex.Droid.Activities.Field
 				// BitmapUtils.TempFile through the FileProvider URI.
 				if (requestCode == 0)//from camera
 				{
-					file = PhotoProcessUtil.PhotoTakenFromCameraFromFragment(this, BitmapUtils.TempFile, fileName, fldId: ViewModelBag.FieldDetailId, fldRptId: ViewModelBag.FieldReportId, fileType: "FIELD_SCOUTER");
+					file = PhotoProcessUtil.PhotoTakenFromCameraFromFragment(this, BitmapUtils.TempFile, fileName, fieldId: ViewModelBag.FieldDetailId, reportId: ViewModelBag.FieldReportId, questionId: null, type: "FIELD_SCOUTER");
 				}
 				else if (requestCode == 2001)
 				{
@@ -402,13 +402,13 @@ namespace Mitevex.Droid.Activities.Field
 									// streamed from the content resolver.
 									if (stringUrl.Contains("http"))
 									{
-										file = PhotoProcessUtil.PhotoSelectedFromWeb(fileName, stringUrl, fldId: ViewModelBag.FieldDetailId, fldRptId: ViewModelBag.FieldReportId, fileType: "FIELD_SCOUTER");
+										file = PhotoProcessUtil.PhotoSelectedFromWeb(fileName, stringUrl, fieldId: ViewModelBag.FieldDetailId, reportId: ViewModelBag.FieldReportId, questionId: null, type: "FIELD_SCOUTER");
 									}
 									else
 									{
 										using (var stream = Activity.ContentResolver.OpenInputStream(data.ClipData.GetItemAt(i).Uri))
 										{
-											file = PhotoProcessUtil.PhotoSelectedFromGallery(fileName, stringUrl, stream, fldId: ViewModelBag.FieldDetailId, fldRptId: ViewModelBag.FieldReportId, fileType: "FIELD_SCOUTER");
+											file = PhotoProcessUtil.PhotoSelectedFromGallery(fileName, stringUrl, stream, fieldId: ViewModelBag.FieldDetailId, reportId: ViewModelBag.FieldReportId, questionId: null, type: "FIELD_SCOUTER");
 										}
 									}
 								}
@@ -420,13 +420,13 @@ namespace Mitevex.Droid.Activities.Field
 								var stringUrl = BitmapUtils.GetPathToImage(Activity, uri);
 								if (stringUrl.Contains("http"))
 								{
-									file = PhotoProcessUtil.PhotoSelectedFromWeb(fileName, stringUrl, fldId: ViewModelBag.FieldDetailId, fldRptId: ViewModelBag.FieldReportId, fileType: "FIELD_SCOUTER");
+									file = PhotoProcessUtil.PhotoSelectedFromWeb(fileName, stringUrl, fieldId: ViewModelBag.FieldDetailId, reportId: ViewModelBag.FieldReportId, questionId: null, type: "FIELD_SCOUTER");
 								}
 								else
 								{
 									using (var stream = Activity.ContentResolver.OpenInputStream(data.Data))
 									{
-										file = PhotoProcessUtil.PhotoSelectedFromGallery(fileName, stringUrl, stream, fldId: ViewModelBag.FieldDetailId, fldRptId: ViewModelBag.FieldReportId, fileType: "FIELD_SCOUTER");
+										file = PhotoProcessUtil.PhotoSelectedFromGallery(fileName, stringUrl, stream, fieldId: ViewModelBag.FieldDetailId, reportId: ViewModelBag.FieldReportId, questionId: null, type: "FIELD_SCOUTER");
 									}
 								}
 							}

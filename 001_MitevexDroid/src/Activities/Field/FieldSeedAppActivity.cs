@@ -446,7 +446,7 @@ namespace Mitevex.Droid.Activities.Field
             }
             else
             {
-                seedDetails.DisplayArea = MitevexConvert.ToDecimal(MitevexConvert.GetCultureInVariantString(areaValue));
+                seedDetails.DisplayArea = MitevexConvert.ToDecimal(MitevexConvert.GetCultureInVariantString(areaValue, false));
             }
             // The seeding controller can still be null if this is called before FindViews has run.
             if (seedingController != null)
