@@ -1486,7 +1486,7 @@ namespace Mitevex.Droid.Activities.Field
                 txtQuantityUsedUnits.Text = QtyUsedUnit;
                 seedDetails.UnitString = txtRateUnits.Text;
 
-                var selectedYieldUnit = YieldUnitsOfMeasure.GetByAbbreviation(txtRateUnits.Text);
+                var selectedYieldUnit = YieldUnitsOfMeasure.GetByAbbreviation(txtRateUnits.Text, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(-1));
 
                 if (selectedYieldUnit != null)
                 {
