@@ -145,6 +145,25 @@ namespace Mitevex.Droid.Util
         /// <summary>
         /// Draws the grid lines: one line along every row and every column of MidPoints.
         /// </summary>
+        public static IEnumerable<GridPoint> AllGridPoints(GridContainerViewModel container)
+        {
+            var gridObjects = container.TotalGridObjects;
+            if (gridObjects == null)
+            {
+                yield break;
+            }
+            for (var x = gridObjects.GetLowerBound(0); x <= gridObjects.GetUpperBound(0); x++)
+            {
+                for (var y = gridObjects.GetLowerBound(1); y <= gridObjects.GetUpperBound(1); y++)
+                {
+                    foreach (var gridPoint in gridObjects[x, y].GridPoints)
+                    {
+                        yield return gridPoint;
+                    }
+                }
+            }
+        }
+
         public static List<Polyline> displayGridSquares(GridContainerViewModel container, GoogleMap map, Context context)
         {
             var lines = new List<Polyline>();

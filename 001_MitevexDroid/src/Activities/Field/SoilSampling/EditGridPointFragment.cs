@@ -228,32 +228,13 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
             return gridLines;
         }
 
-        private IEnumerable<GridPoint> AllGridPoints()
-        {
-            var gridObjects = currentGridContainer.TotalGridObjects;
-            if (gridObjects == null)
-            {
-                yield break;
-            }
-            for (var x = gridObjects.GetLowerBound(0); x <= gridObjects.GetUpperBound(0); x++)
-            {
-                for (var y = gridObjects.GetLowerBound(1); y <= gridObjects.GetUpperBound(1); y++)
-                {
-                    foreach (var gridPoint in gridObjects[x, y].GridPoints)
-                    {
-                        yield return gridPoint;
-                    }
-                }
-            }
-        }
-
         /// <summary>
         /// A tapped grid point is selected (drawn red); tapping it again clears the selection.
         /// </summary>
         private void Map_MarkerClick(object sender, GoogleMap.MarkerClickEventArgs e)
         {
             var marker = e.Marker;
-            var gridPoint = AllGridPoints().FirstOrDefault(x => SphericalUtil.ComputeDistanceBetween(new LatLng(x.Latitude, x.Longitude), marker.Position) < .1);
+            var gridPoint = GridHelper.AllGridPoints(currentGridContainer).FirstOrDefault(x => SphericalUtil.ComputeDistanceBetween(new LatLng(x.Latitude, x.Longitude), marker.Position) < .1);
             if (gridPoint == null)
             {
                 return;

@@ -225,25 +225,6 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
             etAttributeId.Text = GridManipulationUtils.GetNextTitle(titles.ContainsKey(zoneCode) ? titles[zoneCode] : string.Empty, currentJobViewModel, zoneCode);
         }
 
-        private IEnumerable<GridPoint> AllGridPoints()
-        {
-            var gridObjects = currentGridContainer.TotalGridObjects;
-            if (gridObjects == null)
-            {
-                yield break;
-            }
-            for (var x = gridObjects.GetLowerBound(0); x <= gridObjects.GetUpperBound(0); x++)
-            {
-                for (var y = gridObjects.GetLowerBound(1); y <= gridObjects.GetUpperBound(1); y++)
-                {
-                    foreach (var gridPoint in gridObjects[x, y].GridPoints)
-                    {
-                        yield return gridPoint;
-                    }
-                }
-            }
-        }
-
         /// <summary>
         /// A tapped target point becomes the one sampled next; tapping it again clears the choice.
         /// </summary>
@@ -253,7 +234,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
             {
                 return;
             }
-            var gridPoint = AllGridPoints().Concat(currentGridContainer.SampledPoints)
+            var gridPoint = GridHelper.AllGridPoints(currentGridContainer).Concat(currentGridContainer.SampledPoints)
                 .FirstOrDefault(x => SphericalUtil.ComputeDistanceBetween(new LatLng(x.Latitude, x.Longitude), e.Marker.Position) < .1);
             selectedGridPoint = selectedGridPoint == gridPoint ? null : gridPoint;
             SuggestNextTitle();

@@ -240,28 +240,9 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
             previousMarker = marker;
         }
 
-        private IEnumerable<GridPoint> AllGridPoints()
-        {
-            var gridObjects = currentGridContainer.TotalGridObjects;
-            if (gridObjects == null)
-            {
-                yield break;
-            }
-            for (var x = gridObjects.GetLowerBound(0); x <= gridObjects.GetUpperBound(0); x++)
-            {
-                for (var y = gridObjects.GetLowerBound(1); y <= gridObjects.GetUpperBound(1); y++)
-                {
-                    foreach (var gridPoint in gridObjects[x, y].GridPoints)
-                    {
-                        yield return gridPoint;
-                    }
-                }
-            }
-        }
-
         private bool IsEveryPointInPath()
         {
-            var points = AllGridPoints().ToList();
+            var points = GridHelper.AllGridPoints(currentGridContainer).ToList();
             return points.Count > 0 && points.All(x => currentGridContainer.TraversePathPoints.Contains(x));
         }
 
@@ -272,7 +253,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         {
             var marker = e.Marker;
             selectedMarkerId = marker.Id;
-            var gridPoint = AllGridPoints().FirstOrDefault(x => SphericalUtil.ComputeDistanceBetween(new LatLng(x.Latitude, x.Longitude), marker.Position) < .1);
+            var gridPoint = GridHelper.AllGridPoints(currentGridContainer).FirstOrDefault(x => SphericalUtil.ComputeDistanceBetween(new LatLng(x.Latitude, x.Longitude), marker.Position) < .1);
             if (gridPoint == null || currentGridContainer.TraversePathPoints.Contains(gridPoint))
             {
                 return;
