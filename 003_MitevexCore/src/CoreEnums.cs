@@ -361,4 +361,13 @@ namespace Mitevex.Core
     {
         Active = WorkOrderStatus.InPlanned
     }
+
+    /// <summary>
+    /// Kinds of farm event (FarmEvent.evt_type, an EventType id); rain and irrigation entries
+    /// are both Irrigation events, told apart by their detail.
+    /// </summary>
+    public enum FarmEventTypes
+    {
+        Irrigation = 1
+    }
 }

@@ -372,5 +372,11 @@ namespace Braverix.CoreUi
         weeds = 0xF0C7,
         xmark_light_2 = 0xF0C8,
         MagnifyingGlass = 0xF0C9,
+        /// <summary>
+        /// The search icon a search box shows while it holds text, and the zone selector of the zone
+        /// grid editor; each has its own code point after the ones above.
+        /// </summary>
+        SearchIconOpaque = 0xF0CA,
+        Zone = 0xF0CB,
     }
 }

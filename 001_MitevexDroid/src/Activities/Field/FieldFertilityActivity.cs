@@ -1849,7 +1849,7 @@ namespace Mitevex.Droid.Activities.Field
         private void VerifyAccessType()
         {
             authorizationManager = new AuthorizationManager();
-            accessType = authorizationManager.CheckAccountAndResourceAccess((int)ResourceId.FieldResources, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId ?? 0, ViewModelBag.FieldDetailId);
+            accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.Fertility, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId ?? 0, ViewModelBag.FieldDetailId);
 
             //Added to implement Customer Approval to allow user to save any modifications made for disapproved scenario
             if (ViewModelBag.CurrentSessionTask != null && ViewModelBag.CurrentSessionTask.ViewOnly)

@@ -1302,7 +1302,7 @@ namespace Mitevex.Droid.Activities.Field
 
         public override void VerifyAccessType()
         {
-            CheckForViewAccess((int)MitevexAndroidModules.Pesticide);
+            CheckForViewAccess(AccessResources.CropProtection);
         }
         /// <summary>
         /// Resets units, factor and the rate/cost fields before a new product is applied, so values

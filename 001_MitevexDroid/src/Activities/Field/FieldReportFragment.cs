@@ -1479,7 +1479,7 @@ namespace Mitevex.Droid.Activities.Field
         {
 			ViewModelBag.workOrderFieldIds = new List<int>();
 			ViewModelBag.workOrderFieldIds.Add(ViewModelBag.FieldDetailId);
-            ActivityHelper.SpawnDialogFragmentWorkOrderType(Activity, (int)BRAVERIXEnums.WorkOrderType.Application, ViewModelBag.FieldReportId);
+            ActivityHelper.SpawnDialogFragmentWorkOrderType(Activity, (int)WorkOrderOperationType.SPRAYING, ViewModelBag.FieldReportId);
 		}
 
         private void SetWorkOrderList()

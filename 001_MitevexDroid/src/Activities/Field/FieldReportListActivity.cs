@@ -73,7 +73,7 @@ namespace Mitevex.Droid.Activities.Field
             // over an earlier selection.
             ResetStaticData();
 
-            GetActivityData(MitevexSyncManager.MitevexFeature.FieldScout);
+            GetActivityData(AccessResources.FieldScouting);
         }
 
         /// <summary>
@@ -503,7 +503,7 @@ namespace Mitevex.Droid.Activities.Field
             authorizationManager = new AuthorizationManager();
             // Access is resolved for this feature per crop year, farm, company and field detail,
             // so it can change with the selected year; a missing CmpId counts as 0.
-            accessType = authorizationManager.CheckAccountAndResourceAccess((int)MitevexSyncManager.MitevexFeature.FieldScout, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId ?? 0, ViewModelBag.FieldDetailId);
+            accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.FieldScouting, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId ?? 0, ViewModelBag.FieldDetailId);
             if (accessType != AccessType.Full)
             {
                 // Read-only mode is applied to the whole content layout rather than to single

@@ -423,7 +423,7 @@ namespace Mitevex.Droid.Activities.Field
             // Access is recomputed on every call from the current ViewModelBag values. Orientation
             // changes and menu creation call this again, so the result follows any change in
             // selection.
-            this.accessType = authorizationManager.CheckAccountAndResourceAccess((int)ProgramType.Adapt, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), ViewModelBag.FieldDetailId);
+            this.accessType = authorizationManager.CheckAccountAndResourceAccess(AccessResources.FieldScouting, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), ViewModelBag.FieldDetailId);
             if (this.accessType != AccessType.Full)
             {
                 // Marks the llGrid area read-only for every access level except Full.

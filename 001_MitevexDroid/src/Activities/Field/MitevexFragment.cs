@@ -62,7 +62,7 @@ namespace Mitevex.Droid.Activities.Field
                 {
                     tvFieldError = fieldLockView.FindViewById<TextView>(Resource.Id.tvFieldError);
                     var ivLock = ActivityHelper.HookUpImageView(fieldLockView, () => { }, Resource.Id.ivFieldLock);
-                    ivLock.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, AdmeasureImages.Lock.ToString()));
+                    ivLock.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, ((char)Braverix.CoreUi.TabsFontIconSymbols.Lock).ToString()));
                     fieldLockView.Click += (sender, e) => LockViewClick();
                     ivLock.Click += (sender, e) => LockViewClick();
                 }

@@ -193,7 +193,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
             zonesButton = View.FindViewById<TextView>(Resource.Id.btnZones);
             zonesButton.Click += performZonesClick;
             zonesButton.SetTextColor(textColor);
-            zonesButton.SetCompoundDrawables(null, BitmapUtils.GetCustomerImageDrawable(Activity, ((char)GASFontIconSymbols.Zone).ToString(), 32, Resource.Color.primary_color), null, null);
+            zonesButton.SetCompoundDrawables(null, BitmapUtils.GetCustomerImageDrawable(Activity, ((char)TabsFontIconSymbols.Zone).ToString(), 32, Resource.Color.primary_color), null, null);
             zonesButton.Visibility = ViewStates.Visible;
             rotateButton.Visibility = ViewStates.Gone;
             foreach (Drawable drawable in zonesButton.GetCompoundDrawables())
