@@ -22,6 +22,25 @@ namespace Mitevex.Droid
     }
 
     /// <summary>
+    /// How the insect list of a scouting report is shown: ThreeWithFrequencice is three columns,
+    /// with the recent insects of the last three days and those recorded three times or more.
+    /// </summary>
+    public enum EnumInsectType
+    {
+        ThreeWithFrequencice = 3
+    }
+
+    /// <summary>
+    /// Request codes the scouting lists start the search (and details) and the map screens with,
+    /// as their OnActivityResult tells them apart.
+    /// </summary>
+    public enum EnumActionRequest
+    {
+        RequestSearch = 1,
+        RequestMap = 2
+    }
+
+    /// <summary>
     /// What happened to a note comment, for the list to reload after it.
     /// </summary>
     public enum CommentUpdateType

@@ -165,6 +165,10 @@ namespace Braverix.CoreUi
         CheckBoxUnSelect = 0xEB81,
         CheckBoxSelect = 0xEB84,
         /// <summary>
+        /// The exclamation glyph (Alert) under the name the scouting disease list gives it.
+        /// </summary>
+        PendingConnectionExclamation = Alert,
+        /// <summary>
         /// The icons the app's screens name besides the ones above. Each has its own code point,
         /// from U+F000 on in name order; a name of the form _NNNNN is the decimal code point NNNNN.
         /// </summary>

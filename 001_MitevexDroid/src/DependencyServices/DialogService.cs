@@ -122,7 +122,7 @@ namespace Mitevex.Droid.DependencyServices {
         {
             var activity = MyApplication.GetCurrentActivty;
 
-            Action showToast = () => Toast.MakeText(activity, message, ToastLength.Short).Show();
+            Action showToast = () => Toast.MakeText(activity, message, Android.Widget.ToastLength.Short).Show();
 
             // On the main looper the toast runs directly. Otherwise it is posted to the current
             // activity.
@@ -189,6 +189,13 @@ namespace Mitevex.Droid.DependencyServices {
             }
         }
 
+        /// <summary>
+        /// Toast durations in seconds, as ShowToast takes them.
+        /// </summary>
+        public static class ToastLength
+        {
+            public const int Medium = 3;
+        }
 
     }
 }

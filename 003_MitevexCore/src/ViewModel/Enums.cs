@@ -221,6 +221,43 @@ namespace Mitevex.Core.ViewModel
         VineView
     }
 
+    /// <summary>
+    /// A plant's verification status as a work order's permanent crop geo feature stores it
+    /// (PermanentCropGeoFeatureViewModel), as the vine map reads it: the stored values are the
+    /// work order's observation statuses (yes is planted, no is missing, unknown is NA); a plant
+    /// the work orders hold no status for is DataMissing.
+    /// </summary>
+    public enum PermanentCropVineStatus
+    {
+        Planted = (int)PermanentCropGeoFeatureViewModel.PermanentCropObservationStatus.Yes,
+        Missing = (int)PermanentCropGeoFeatureViewModel.PermanentCropObservationStatus.No,
+        NA = (int)PermanentCropGeoFeatureViewModel.PermanentCropObservationStatus.Unknown,
+        DataMissing = -1
+    }
+
+    /// <summary>
+    /// The verification status the plant screen stores for one plant of a work order, in the
+    /// stored values of PermanentCropVineStatus: Verified (alive) is planted, Checked (dead) is
+    /// missing; Untouched (no choice, or the choice cleared) and Added (put into the work order,
+    /// not verified yet) are NA, as the map shows a plant with no status.
+    /// </summary>
+    public enum StatusEnum
+    {
+        Untouched = PermanentCropVineStatus.NA,
+        Added = Untouched,
+        Verified = PermanentCropVineStatus.Planted,
+        Checked = PermanentCropVineStatus.Missing
+    }
+
+    /// <summary>
+    /// A plant's place in the work order the plant screen shows: VerificationWorkOrder is a plant
+    /// outside it (no stored status, the map's DataMissing), which the screen offers to add.
+    /// </summary>
+    public enum PermanentCropStatus
+    {
+        VerificationWorkOrder = PermanentCropVineStatus.DataMissing
+    }
+
     public interface ISearchable
     {
         int Id { get; }        

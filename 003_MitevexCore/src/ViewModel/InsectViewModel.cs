@@ -118,26 +118,26 @@ namespace Mitevex.Core.ViewModel
         /// The insects recorded on this farm in the last days, by the signed-in scouter, for the
         /// current field's grower and for its crop when asked.
         /// </summary>
-        public static List<InsectViewModel> GetRecent(int withinDays = 2, bool byScouter = true, bool byGrower = true, bool byCrop = true)
+        public static List<ISearchable> GetRecent(int withinDays = 2, bool byScouter = true, bool byGrower = true, bool byCrop = true)
         {
             return (Insect.GetRecent(withinDays, ViewModelBag.CurrentFarm?.CmpId ?? -1, ViewModelBag.FarmMasterId, ViewModelBag.CropYear,
                         byScouter ? ViewModelBag.AccountId : (int?)null,
                         byGrower ? ViewModelBag.CurrentField?.GfmId : null,
                         byCrop ? ViewModelBag.CurrentField?.FoundCropId : null) ?? new List<Insect>())
-                .Select(x => new InsectViewModel(x)).ToList();
+                .Select(x => new InsectViewModel(x)).ToList<ISearchable>();
         }
 
         /// <summary>
         /// The insects recorded on this farm at least the given number of times, with the same
         /// filters as GetRecent.
         /// </summary>
-        public static List<InsectViewModel> GetFrequent(int minFrequency = 2, bool byScouter = true, bool byGrower = true, bool byCrop = true)
+        public static List<ISearchable> GetFrequent(int minFrequency = 2, bool byScouter = true, bool byGrower = true, bool byCrop = true)
         {
             return (Insect.GetFrequent(minFrequency, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CmpId ?? -1, ViewModelBag.CropYear,
                         byScouter ? ViewModelBag.AccountId : (int?)null,
                         byGrower ? ViewModelBag.CurrentField?.GfmId : null,
                         byCrop ? ViewModelBag.CurrentField?.FoundCropId : null) ?? new List<Insect>())
-                .Select(x => new InsectViewModel(x)).ToList();
+                .Select(x => new InsectViewModel(x)).ToList<ISearchable>();
         }
     }
 }

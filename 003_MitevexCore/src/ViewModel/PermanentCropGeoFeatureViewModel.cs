@@ -101,15 +101,15 @@ namespace Mitevex.Core.ViewModel
         }
 
         /// <summary>
-        /// True when the work order needs no more verification: every plant has a status, or the
-        /// observation status was set on completion.
+        /// True when the work order needs no more verification: every plant is verified alive or
+        /// dead, or the observation status was set on completion.
         /// </summary>
         public bool VerificationCompletionCheck()
         {
             switch (VerificationType)
             {
                 case PermanentCropVerificationType.VerifyAllPlants:
-                    return plants.Count > 0 && plants.All(x => x.verificationStatus.HasValue);
+                    return plants.Count > 0 && plants.All(x => x.verificationStatus == (int)StatusEnum.Verified || x.verificationStatus == (int)StatusEnum.Checked);
                 case PermanentCropVerificationType.UponCompletion:
                     return meta.ObservationStatus.HasValue;
                 default:

@@ -51,7 +51,7 @@ namespace Mitevex.Droid.Activities.Field
             ivAdd = view.FindViewById<ImageView>(Resource.Id.iv_Add);
             ivDelete = view.FindViewById<ImageView>(Resource.Id.iv_Delete);
             ivMap = view.FindViewById<ImageView>(Resource.Id.iv_Map);
-            ivMap.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(this.Activity, Braverix.CoreUi.IconFont.PendingConnectionExclamation.ToString(), 30, Resource.Color.braverix_green));
+            ivMap.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(this.Activity, ((char)Braverix.CoreUi.TabsFontIconSymbols.PendingConnectionExclamation).ToString(), 30, Resource.Color.braverix_green));
 
             listView = ActivityHelper.HookUpListView(view, listView_ItemClick, null, Resource.Id.listView_1);
             // Multiple choice lets several entries be ticked for one bulk delete.
@@ -113,7 +113,7 @@ namespace Mitevex.Droid.Activities.Field
 
         private void Bind()
         {
-            listView.Adapter = new Adaptors.FieldReportDiseaseAdapter(Activity, fieldReport.Diseases, RecievedListItemCheckClick, (int)(FindType.AnywhereSimple), accessType);
+            listView.Adapter = new Adaptors.FieldReportDiseaseAdapter(Activity, fieldReport.Diseases, RecievedListItemCheckClick, 2, accessType);
             // The search screen opens by itself only on the first resume of an empty report. Later
             // resumes, such as returning from search with nothing added, leave the empty list
             // showing.
@@ -486,7 +486,7 @@ namespace Mitevex.Droid.Activities.Field
         private void SpawnSearch()
         {
             Intent x = new Intent(Activity, typeof(ScoutReportSearchActivity));
-            x.PutExtra(ScoutReportSearchActivity.CommentTypePass, (int)(FindType.AnywhereSimple));
+            x.PutExtra(ScoutReportSearchActivity.CommentTypePass, (int)CommentType.Disesase);
             StartActivityForResult(x, 1);
             FAService.GetGASInstance().Track_App_Event(AnalyticsManager.FieldScoutNewDiseaseLaunched(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId.GetValueOrDefault(), ViewModelBag.FieldReportId));
 

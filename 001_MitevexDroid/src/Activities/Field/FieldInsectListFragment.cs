@@ -498,7 +498,7 @@ namespace Mitevex.Droid.Activities.Field
             // The adapter's item id is used as the comment id, so the adapter must return the
             // record id from GetItemId, not the row position.
             detailsIntent.PutExtra(FieldScoutReportDetailsActivity.CommentId, Convert.ToInt32(e.Id));
-            detailsIntent.PutExtra(FieldScoutReportDetailsActivity.Type, (int)EnumCommentType.Insect);
+            detailsIntent.PutExtra(FieldScoutReportDetailsActivity.Type, (int)CommentType.Insect);
             StartActivityForResult(detailsIntent, (int)EnumActionRequest.RequestSearch);
             //analytics event - comment
             FAService.GetGASInstance().Track_App_Event(
@@ -601,7 +601,7 @@ namespace Mitevex.Droid.Activities.Field
         private void SpawnSearch()
         {
             Intent detailsIntent = new Intent(this.Activity, typeof(ScoutReportSearchActivity));
-            detailsIntent.PutExtra(ScoutReportSearchActivity.CommentTypePass, (int)EnumCommentType.Insect);
+            detailsIntent.PutExtra(ScoutReportSearchActivity.CommentTypePass, (int)CommentType.Insect);
             StartActivityForResult(detailsIntent, (int)EnumActionRequest.RequestSearch);
             //analytics event - Launched
             FAService.GetGASInstance().Track_App_Event(
@@ -665,7 +665,7 @@ namespace Mitevex.Droid.Activities.Field
             // The access check runs again on each call so the current ViewModelBag context is
             // used; a missing company id is passed as 0.
             authorizationManager = new AuthorizationManager();
-            accessType = authorizationManager.CheckAccountAndResourceAccess((int)ResourceIds.FieldScoutObjectives,
+            accessType = authorizationManager.CheckAccountAndResourceAccess((int)AccessResources.FieldScouting,
                 ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId,
                 ViewModelBag.CurrentFarm.CmpId ?? 0, ViewModelBag.FieldDetailId);
             if (accessType != AccessType.Edit)
@@ -693,7 +693,7 @@ namespace Mitevex.Droid.Activities.Field
         private void LoadMapScreen()
         {
             Intent detailsIntent = new Intent(this.Activity, typeof(FieldScoutReportMapActivity));
-            detailsIntent.PutExtra(FieldScoutReportDetailsActivity.Type, (int)EnumCommentType.Insect);
+            detailsIntent.PutExtra(FieldScoutReportDetailsActivity.Type, (int)CommentType.Insect);
             StartActivityForResult(detailsIntent, (int)EnumActionRequest.RequestMap);
         }
     }

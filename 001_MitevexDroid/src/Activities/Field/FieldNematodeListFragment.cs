@@ -67,7 +67,7 @@ namespace Mitevex.Droid.Activities.Field
             ivAdd = view.FindViewById<ImageView>(Resource.Id.ivAdd);
             ivDelete = view.FindViewById<ImageView>(Resource.Id.ivDelete);
             ivMap = view.FindViewById<ImageView>(Resource.Id.ivMap);
-            ivMap.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(this.Activity, "\xe910", 30, DrawableResource.GlobalPrimaryColor));
+            ivMap.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(this.Activity, "\xe910", 30, Resource.Color.PrimaryColor));
             listView = ActivityHelper.HookUpListView(view, listView_ItemClick, null, Resource.Id.listView);
             listView.ChoiceMode = ChoiceMode.Multiple;
             VerifyAccessType();

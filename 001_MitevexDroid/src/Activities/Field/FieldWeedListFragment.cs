@@ -71,7 +71,7 @@ namespace Mitevex.Droid.Activities.Field
             ivAdd = view.FindViewById<ImageView>(Resource.Id.iv_Add);
             ivDelete = view.FindViewById<ImageView>(Resource.Id.iv_Delete);
             ivMap = view.FindViewById<ImageView>(Resource.Id.iv_map);
-            ivMap.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable((Activity)Activity, ((char)Mitevex.Core.Resources.BraverixIcon.iconmap).ToString(), 30, Resource.Color.icon_background));
+            ivMap.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable((Activity)Activity, ((char)Braverix.CoreUi.TabsFontIconSymbols.Map).ToString(), 30, Resource.Color.icon_background));
 
             listView = ActivityHelper.HookUpListView(view, listView_ItemClick, null, Resource.Id.lv_data);
             listView.ChoiceMode = Android.Widget.ChoiceMode.Multiple;

@@ -8,6 +8,7 @@ using Android.Widget;
 using Mitevex.Core;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Controls;
+using Mitevex.Droid.DependencyServices;
 using Mitevex.Droid.Util;
 
 namespace Mitevex.Droid.Activities.PlantSurvey
@@ -48,7 +49,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
 			if (ViewModelBag.CurrentSessionTask != null)
 			{
 				var authManager = new AuthorizationManager();
-				accessType = authManager.CheckAccountAndResourceAccess((int)Functions.TabFarmData,
+				accessType = authManager.CheckAccountAndResourceAccess((int)AccessResources.PermanentCropSurvey,
 					ViewModelBag.AccountAccessName,
 					ViewModelBag.CropYear,
 					ViewModelBag.FarmMasterId,

@@ -143,7 +143,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
             }
             else if (permanentCropMode == PermanentCropMode.Pick)
             {
-                observationType = observationTypes.FirstOrDefault(x => x.Id == (int)PermanentCropSurveyObservationTypeEnum.Pick);
+                observationType = observationTypes.FirstOrDefault(x => x.Id == (int)ObservationTypeName.Cosecha);
             }
 
             return observationType

@@ -508,7 +508,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
             if (this.permanentCropMode == PermanentCropMode.Cluster)
             {
                 // Description change for Clusters
-                foreach (ObservationTypeViewModel observationType in this.observationTypes.Where(x => x.Id == (int) PermanentCropSurveyObservationTypeEnum.Pick))
+                foreach (ObservationTypeViewModel observationType in this.observationTypes.Where(x => x.Id == (int) ObservationTypeName.Cosecha))
                 {
                     observationType.Description = GetString(Resource.String.VD_PickMode_SelectedStatus);
                 }
@@ -519,7 +519,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
                         new ObservationTypeViewModel
                         {
                             Description = GetString(Resource.String.VD_ClusterCount_PickMap),
-                            Id = (int) PermanentCropSurveyObservationTypeEnum.Pick,
+                            Id = (int) ObservationTypeName.Cosecha,
                             Order = this.observationTypes.Count
                         });
                 }

@@ -10,6 +10,7 @@ using Mitevex.Core;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.Adaptors;
 using Mitevex.Droid.Controls;
+using Mitevex.Droid.DependencyServices;
 using Mitevex.Droid.Util;
 
 namespace Mitevex.Droid.Activities.PlantSurvey
@@ -47,7 +48,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
 			if (ViewModelBag.CurrentSessionTask != null)
 			{
 				var authManager = new AuthorizationManager();
-				accessType = authManager.CheckAccountAndResourceAccess((int)Functions.TabFarmData,
+				accessType = authManager.CheckAccountAndResourceAccess((int)AccessResources.PermanentCropSurvey,
 					ViewModelBag.AccountAccessName,
 					ViewModelBag.CropYear,
 					ViewModelBag.FarmMasterId,
@@ -94,13 +95,13 @@ namespace Mitevex.Droid.Activities.PlantSurvey
 													null);
 			this.adaptor.SetHideElementIndex(1);
 
-			// The stored status picks the highlight: Chcecked highlights DEAD (2), Verified
+			// The stored status picks the highlight: Checked highlights DEAD (2), Verified
 			// highlights ALIVE (0), and any other value leaves nothing selected.
-			if (permanentCropLight.VineStatus == (int)VineStatus.Chcecked)
+			if (permanentCropLight.VineStatus == (int)StatusEnum.Checked)
 			{
 				adaptor.SetSelectedItem(2);
 			}
-			else if(permanentCropLight.VineStatus == (int)VineStatus.Verified)
+			else if(permanentCropLight.VineStatus == (int)StatusEnum.Verified)
 			{
 				adaptor.SetSelectedItem(0);
 			}
