@@ -152,7 +152,7 @@ namespace Mitevex.Core
         FieldScouterInsect = 6,
         FieldScouterNematode = 7,
         FieldScouterDisease = 8,
-        StorageEvaluationFrontView = StorageEvaluation, PrePestExtermination = StorageEvaluation, BinTransaction = BinTransactions,
+        StorageEvaluationFrontView = Session, PrePestExtermination = StorageEvaluation, BinTransaction = BinTransactions,
         FieldScoutWeed = FieldScouterWeed, FieldScoutInsect = FieldScouterInsect, FieldScoutNematode = FieldScouterNematode, FieldScoutDisease = FieldScouterDisease
     }
 }

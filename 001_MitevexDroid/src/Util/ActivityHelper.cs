@@ -555,11 +555,21 @@ namespace Mitevex.Droid.Util
             return null;
         }
 
-        public static EditText FindEditText(this View v, int editTextId)
+        public static EditText FindEditText(this View v, int editTextId, bool showkeyboard = false)
         {
             var editText = v.FindViewById<EditText>(editTextId);
 
             SetEditTextKeyboard(editText);
+
+            // With showkeyboard the soft keyboard opens whenever the box takes the focus.
+            if (showkeyboard && editText != null)
+            {
+                editText.FocusChange += (s, e) =>
+                {
+                    if (e.HasFocus)
+                        ((Android.Views.InputMethods.InputMethodManager)editText.Context.GetSystemService(Context.InputMethodService)).ShowSoftInput(editText, Android.Views.InputMethods.ShowFlags.Implicit);
+                };
+            }
 
             return editText;
         }

@@ -669,8 +669,9 @@ namespace Mitevex.Droid.Util
         /// <param name="backgroundColor">Text Background color</param>
         /// <param name="imageColor">Image background color</param>
         /// <param name="valueInPixels_Outter">Symbol size without blur</param>
+        /// <param name="valueOpacity">Opacity of the drawable, 0 (clear) to 255 (opaque)</param>
         /// <returns> Drawable of TabsFontIconSymbols </returns>
-        public static Drawable GetActionBarImage(this Context context, string resourceName, int? color, Color? backgroundColor, Color? imageColor, int valueInPixels_Outter = 125)
+        public static Drawable GetActionBarImage(this Context context, string resourceName, int? color, Color? backgroundColor, Color? imageColor, int valueInPixels_Outter = 125, int valueOpacity = 255)
         {
             var myTypeface = Typeface.CreateFromAsset(context.Assets, "fonts/" + TabsFontIcons.FontFileName);
             if (!backgroundColor.HasValue)
@@ -687,6 +688,10 @@ namespace Mitevex.Droid.Util
             {
                 myDrawable = BitmapUtils.GetDrawable(new string[] { resourceName },
                 context, valueInPixels_Outter, valueInPixels_Outter, new int[] { valueInPixels_Outter }, myTypeface, new int[] { 2 }, null, backgroundColor.Value, imageColor);
+            }
+            if (valueOpacity != 255)
+            {
+                myDrawable?.SetAlpha(valueOpacity);
             }
             return myDrawable;
         }

@@ -40,8 +40,8 @@ namespace Mitevex.Core.SoilSampling
     /// </summary>
     public enum SampleFormat
     {
-        Numeric, Alphabetical, Alphanumeric,
-        Normal = Numeric, Alpha = Alphabetical, AlphaNumeric = Alphanumeric
+        Numeric, Alphabetical, Alphanumeric, Normal,
+        Alpha = Alphabetical, AlphaNumeric = Alphanumeric
     }
 
     public enum SampleOption

@@ -27,7 +27,7 @@ namespace Mitevex.Droid.Activities.Adaptors
         public Action<MultiSessionSummaryViewModel, CheckBox> ItemWasChecked;
         private Field.MultiSessionWorkorderDetailsSection section;
 
-        public MultiSessionWOSummaryAdaptor(Activity context, List<MultiSessionSummaryViewModel> items, Field.MultiSessionWorkorderDetailsSection section, Action<MultiSessionSummaryViewModel,CheckBox> checkChanged, Mitevex.Core.AccessType accessType)
+        public MultiSessionWOSummaryAdaptor(Activity context, List<MultiSessionSummaryViewModel> items, Field.MultiSessionWorkorderDetailsSection section, Action<MultiSessionSummaryViewModel,CheckBox> checkChanged, Mitevex.Core.AccessType accessType = Mitevex.Core.AccessType.ReadWrite)
         {
             this.context = context;
             this.items = items;

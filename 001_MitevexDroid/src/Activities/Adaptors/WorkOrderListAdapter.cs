@@ -486,7 +486,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 		/// <summary>
 		/// Clearing dates makes the next pass of GetView rebuild the date headers for the new tab.
 		/// </summary>
-		public void RefreshData(bool lastTab, bool shouldShowFullDate = false)
+		public void RefreshData(bool lastTab = false, bool shouldShowFullDate = false)
 		{
 			this.lastTab = lastTab;
 			this.ShouldShowFullDate = shouldShowFullDate;

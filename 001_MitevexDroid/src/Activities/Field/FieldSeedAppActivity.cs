@@ -175,7 +175,7 @@ namespace Mitevex.Droid.Activities.Field
             svMaster = view.FindViewById<ScrollView>(Resource.Id.seedApp_master_ScrollView);
             var collapsableLayout = view.FindViewById<CollapsableLayout>(Resource.Id.seedApp_extra_RelativeLayout);
             collapsableLayout.animator.Update += animator_Update;
-            summaryController = new SummaryController(base.Activity, view.FindViewById(Resource.Id.seedApp_summary_RelativeLayout), accessType, forRelativeLayout: false, isTaskList: false);
+            summaryController = new SummaryController(base.Activity, view.FindViewById(Resource.Id.seedApp_summary_RelativeLayout), accessType, false, false);
             seedingController = new SeedingController(base.Activity, view.FindViewById(Resource.Id.seedApp_seeding_LinearLayout), accessType);
 
             // The seeded-into row's background colour is handed to the crop selector so its rows

@@ -49,6 +49,13 @@ namespace Mitevex.Droid.Activities.Field
         private bool changeOperation;
         private IMenu menu;
 
+        /// <summary>Request code of a camera photo taken for the session (TakePhotoAsync).</summary>
+        public const int RequestCode = PhotoProcessUtil.TAKE_PHOTO_FROM_CAMERA_CODE;
+        /// <summary>Request code of the photos picked from the device (SelectPhoto).</summary>
+        public const int AddPictureIntent = PhotoProcessUtil.SELECT_PHOTO_FROM_GALLERY_CODE;
+        /// <summary>Request code of the session's photo gallery screen (SummaryController.DisplayImages).</summary>
+        public const int GalleryRequestCode = 2002;
+
         public FieldSummaryFragment() { }
         private string currentState;
         private decimal area;
@@ -634,6 +641,25 @@ namespace Mitevex.Droid.Activities.Field
             ViewModelBag.CurrentSessionTask.DeleteSession();
             ViewModelBag.ResetSessionData();
             Activity.Finish();
+        }
+
+        /// <summary>
+        /// Undoes SetupLegacyPesticides of FieldTaskActivity: the legacy product application's
+        /// pesticides linked to this session are detached from it, so deleting the session keeps them.
+        /// </summary>
+        private void ResetLegacyPesticides()
+        {
+            if (ViewModelBag.CurrentProductApp == null || ViewModelBag.CurrentProductApp.PesticideApplications == null)
+                return;
+            foreach (var pestApp in ViewModelBag.CurrentProductApp.PesticideApplications)
+            {
+                if (pestApp.SessionId == ViewModelBag.CurrentSessionTask.ID)
+                {
+                    pestApp.SessionId = null;
+                    pestApp.MaterialId = null;
+                    pestApp.Update();
+                }
+            }
         }
 
         void add_Click(object sender, DialogClickEventArgs args)

@@ -464,7 +464,7 @@ namespace Mitevex.Droid.Activities.Field
 			// A sync runs only when the current session passes its material count check.
 			if (ViewModelBag.CurrentSessionTask != null && ViewModelBag.CurrentSessionTask.MaterialCountValidation())
 			{
-				await ReSyncData(isAddOperator: false, syncAllSessions: false);
+				await ReSyncData();
 			}
 			// A negative id marks a session not yet saved on the server; after sync it is reloaded
 			// under its updated id together with all its related records.

@@ -290,7 +290,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs
         /// flat list view. It also clears any grouped selection, because the earlier group and
         /// child indices no longer apply.
         /// </summary>
-        public void SetItemsWithFilter(List<ISearchable> items, IEnumerable<string> itemsToExclude, bool excludeItems = true)
+        public void SetItemsWithFilter(List<ISearchable> items, IEnumerable<string> itemsToExclude = null, bool excludeItems = true)
         {
             if (selectedExpandableGroupItems != null)
             {

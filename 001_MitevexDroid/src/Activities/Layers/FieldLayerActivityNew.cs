@@ -71,7 +71,7 @@ namespace Mitevex.Droid.Activities.Layers
             // Needs inputObject set first, because the opening tab is chosen from ShowImagery.
             view = ActivityHelper.PerformDefaultActivityFunctions(this, Resource.Layout.FieldLayerScreenNew);
             fieldDetails = FieldDetailViewModel.GetByIdAndYear(ViewModelBag.FieldDetailId, ViewModelBag.CropYear);
-            var fieldHeader = new FieldHeaderControl(FindViewById(Resource.Id.fieldHeaderAndOrderHeader1), fieldDetails, showAnalysis: false, context: this, layers: true);
+            var fieldHeader = new FieldHeaderControl(FindViewById(Resource.Id.fieldHeaderAndOrderHeader1), fieldDetails, false, this, true);
             currentTab = inputObject.ShowImagery ? LayersTab.Imagery : LayersTab.Boundary;
 
             _viewPager = FindViewById<ViewPager>(Resource.Id.myViewPager);
