@@ -3378,6 +3378,7 @@ namespace Mitevex.Droid
             public const int activity_container = 0x7f0c0004;
             public const int activity_crop_input_details = 0x7f0c0005;
             public const int activity_field_layers = 0x7f0c0006;
+            public const int activity_field_materials_fertilizer_detail = 0x7f0c01f4;
             public const int activity_field_materials_water_detail = 0x7f0c0007;
             public const int activity_field_operator_detail = 0x7f0c0008;
             public const int activity_harvest_data_questions = 0x7f0c0009;
