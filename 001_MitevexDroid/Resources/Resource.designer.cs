@@ -4355,6 +4355,8 @@ namespace Mitevex.Droid
             public const int binDescription = 0x7f0e019e;
             public const int binDetailTitle = 0x7f0e019f;
             public const int binEditTitle = 0x7f0e01a0;
+            public const int binGradeUpdateMessage = 0x7f0e0b88;
+            public const int binGradeUpdateTitle = 0x7f0e0b89;
             public const int binListTitle = 0x7f0e01a1;
             public const int binLocation = 0x7f0e01a2;
             public const int binMaterialAdded = 0x7f0e01a3;

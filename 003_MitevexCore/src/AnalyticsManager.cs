@@ -1868,7 +1868,7 @@ public class AnalyticsManager
     public enum EditJobClickedPlace
     {
         FromReport,
-        FromScout, FieldScouting
+        FromScout, FieldScouting, Grid
     }
     public static Tuple<string, Dictionary<string, string>> FieldScoutNewScoutClicked(int fldId, long orgId, int scoutId)
     {

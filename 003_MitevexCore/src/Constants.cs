@@ -382,5 +382,11 @@ namespace Mitevex.Core
         /// The terms of use page opened in the browser (beside the mobile privacy page).
         /// </summary>
         public const string BRAVERIXTermsPage = "http://www.fieldvendor.example/mobileterms";
+
+        /// <summary>
+        /// The states of a contact's operator sign-in on the display, as the contact screen shows
+        /// them (its enabled and disabled texts).
+        /// </summary>
+        public static readonly string[] OperatorStatus = { "Enabled", "Disabled" };
     }
 }

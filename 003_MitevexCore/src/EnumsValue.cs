@@ -418,6 +418,10 @@ namespace Mitevex.Core
         public const int Uploaded = 9;
         public const int Suspended = OnHold;
         public const int Complete = Completed;
+        /// <summary>
+        /// A work order whose data is entered in full; numbered after the statuses above.
+        /// </summary>
+        public const int DataComplete = 10;
     }
 
     /// <summary>

@@ -202,4 +202,13 @@ namespace Mitevex.Core.DataModel
         StorageEvaluationForm = 4,
         StorageEnvironmentalForm = 5
     }
+
+    /// <summary>
+    /// Report types (ftp_id) the storage screens tell apart beyond FieldReportTypeValue: the
+    /// storage history, numbered after its five types.
+    /// </summary>
+    public enum ReportTypeId
+    {
+        StorageHistory = 6
+    }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.Util;
 
@@ -629,6 +630,82 @@ namespace Mitevex.Core.ViewModel
                 });
             }
             return groups;
+        }
+
+        /// <summary>
+        /// The estimate (in tons) of what the transaction's vines give at their own average
+        /// clusters per vine (PermanentCropAvgCluster): the transaction's volume in tons.
+        /// </summary>
+        public double GetLocalizedEstimate(double averageClusters)
+        {
+            return EstimateInTons(averageClusters);
+        }
+
+        /// <summary>
+        /// The estimate (in tons) of what the transaction's vines give at the block's average
+        /// clusters per vine: its volume in tons scaled by that average over the vines' own.
+        /// </summary>
+        public double GetBlockEstimate(double? averageClusters)
+        {
+            return EstimateInTons(averageClusters.GetValueOrDefault());
+        }
+
+        /// <summary>
+        /// The stored volume (pounds) in tons, per cluster of the vines' own average, times the
+        /// given clusters per vine; 0 without a volume or a cluster average. Rounded to 2 places.
+        /// </summary>
+        private double EstimateInTons(double averageClusters)
+        {
+            if (!Volume.HasValue || PermanentCropAvgCluster <= 0)
+            {
+                return 0;
+            }
+            var tons = (double)Unit.Convert("lb", "ton", Volume.Value);
+            return Math.Round(tons * averageClusters / PermanentCropAvgCluster, 2);
+        }
+
+        /// <summary>
+        /// Gives the transaction the grade, and the bin's stock the same grade: when transactions
+        /// into or out of the bin since its last reset carry another (non-empty) grade, the user is asked
+        /// whether to change them to this one. Declined (or dismissed), nothing changes and false
+        /// is returned; accepted, they are updated.
+        /// </summary>
+        public async Task<bool> UpdateGradeToMatchTheSameOnTransaction(int binId, string grade)
+        {
+            var binTransactions = FarmBinTransaction.GetByBinId(binId) ?? new List<FarmBinTransaction>();
+            var lastReset = binTransactions.Where(x => x.fbt_FromType == "RESET" && x.fbt_Date.HasValue)
+                .Select(x => x.fbt_Date).Max();
+            var otherGrades = binTransactions
+                .Where(x => x.fbt_id != Id && x.fbt_FromType != "RESET")
+                .Where(x => !lastReset.HasValue || (x.fbt_Date.HasValue && x.fbt_Date > lastReset))
+                .Where(x => !string.IsNullOrEmpty(grade) && !string.IsNullOrEmpty(x.fbt_Grade) && x.fbt_Grade != grade)
+                .ToList();
+
+            if (otherGrades.Count > 0)
+            {
+                var resourceResolver = ServiceLocator.Resolve<Interfaces.IResourceResolver>();
+                var dialogService = ServiceLocator.Resolve<IDialogService>();
+                var answer = await dialogService.ShowAsync(new DialogViewModel
+                {
+                    Title = resourceResolver.GetString("binGradeUpdateTitle"),
+                    Message = string.Format(resourceResolver.GetString("binGradeUpdateMessage"),
+                        string.Join(", ", otherGrades.Select(x => x.fbt_Grade).Distinct()), grade),
+                    OkButton = resourceResolver.GetString("yes"),
+                    CancelButton = resourceResolver.GetString("no")
+                });
+                if (answer != true)
+                {
+                    return false;
+                }
+                foreach (var transaction in otherGrades)
+                {
+                    transaction.fbt_Grade = grade;
+                    transaction.Update();
+                }
+            }
+
+            Grade = grade;
+            return true;
         }
 
         public static List<FarmBinTransactionViewModel> GetAllByFarmIdLight(int farmId, DateTime startDate, DateTime endDate, int offset)

@@ -453,6 +453,18 @@ namespace Mitevex.Core.ViewModel
         }
 
         /// <summary>
+        /// Makes the report a new report: a copy of it (with the answers to its questions, no
+        /// photos) is saved with a new id, and the report takes that id.
+        /// </summary>
+        public static void Clone(FieldReportViewModel report)
+        {
+            var copy = report.CopyAndSaveToDatabase(false);
+            report.model = copy.model;
+            report.Id = copy.Id;
+            report.FarmFiles = copy.FarmFiles;
+        }
+
+        /// <summary>
         /// A copy of the report's values (with the same id) for comparing edits against.
         /// </summary>
         public FieldReportViewModel Clone()

@@ -136,7 +136,8 @@ namespace Mitevex.Core.ViewModel
         /// </summary>
         public SessionViewModel Clone(int fieldId, SessionViewModel origin, ref int combineId, WorkOrderMaterials material,
             long? sessionId = null, bool cloneCondition = true, bool cloneEquipment = true, bool cloneMaterials = false, bool cloneOperators = false,
-            bool markOtherSessionTaskAsDone = false, bool isAutoClonedSession = false)
+            bool markOtherSessionTaskAsDone = false, bool isAutoClonedSession = false,
+            bool addAtEnd = false, bool updateInMemory = false, bool updateLocalStorage = true)
         {
             var clone = new SessionViewModel();
             if (sessionId.HasValue)
@@ -188,26 +189,39 @@ namespace Mitevex.Core.ViewModel
                     clone.ConditionRestriction = origin.ConditionRestriction.Clone();
                 }
             }
-            if (cloneEquipment)
+            // Without updateLocalStorage nothing is written here: with updateInMemory the
+            // clone's lists take origin's items (after its own ones with addAtEnd), and the
+            // caller saves the clone.
+            if (!updateLocalStorage)
             {
-                clone.DeleteAndReInsertMaterials(origin, WorkOrderMaterials.Asset);
-                clone.DeleteAndReInsertMaterials(origin, WorkOrderMaterials.Implement);
-            }
-            if (cloneMaterials)
-            {
-                foreach (var kind in new[] { WorkOrderMaterials.Seed, WorkOrderMaterials.Fertilizer, WorkOrderMaterials.Chemical,
-                                             WorkOrderMaterials.Other, WorkOrderMaterials.TankMix, WorkOrderMaterials.Water })
+                if (updateInMemory)
                 {
-                    clone.DeleteAndReInsertMaterials(origin, kind);
+                    clone.CopyListsInMemory(origin, cloneEquipment, cloneMaterials || material != WorkOrderMaterials.None, cloneOperators, addAtEnd);
                 }
             }
-            if (cloneOperators)
+            else
             {
-                clone.CloneOperators(origin);
-            }
-            if (material != WorkOrderMaterials.None)
-            {
-                clone.DeleteAndReInsertMaterials(origin, material);
+                if (cloneEquipment)
+                {
+                    clone.DeleteAndReInsertMaterials(origin, WorkOrderMaterials.Asset);
+                    clone.DeleteAndReInsertMaterials(origin, WorkOrderMaterials.Implement);
+                }
+                if (cloneMaterials)
+                {
+                    foreach (var kind in new[] { WorkOrderMaterials.Seed, WorkOrderMaterials.Fertilizer, WorkOrderMaterials.Chemical,
+                                                 WorkOrderMaterials.Other, WorkOrderMaterials.TankMix, WorkOrderMaterials.Water })
+                    {
+                        clone.DeleteAndReInsertMaterials(origin, kind);
+                    }
+                }
+                if (cloneOperators)
+                {
+                    clone.CloneOperators(origin);
+                }
+                if (material != WorkOrderMaterials.None)
+                {
+                    clone.DeleteAndReInsertMaterials(origin, material);
+                }
             }
             // A session the app clones by itself (not one the user starts) keeps origin's creator;
             // marked done, it is recorded as completed.
@@ -588,6 +602,102 @@ namespace Mitevex.Core.ViewModel
             copy.SessionGuidances = SessionGuidances?.ToList();
             copy.FarmFiles = FarmFiles?.ToList();
             return copy;
+        }
+
+        /// <summary>
+        /// Sets this session's lists of the asked kinds to origin's items (the same items), or,
+        /// with addAtEnd, adds origin's items after its own.
+        /// </summary>
+        private void CopyListsInMemory(SessionViewModel origin, bool equipment, bool materials, bool withOperators, bool addAtEnd)
+        {
+            List<T> Join<T>(List<T> own, List<T> from)
+            {
+                if (from == null)
+                {
+                    return own;
+                }
+                return addAtEnd && own != null ? own.Concat(from).ToList() : from.ToList();
+            }
+
+            if (equipment)
+            {
+                assets = Join(assets, origin.assets);
+                implements = Join(implements, origin.implements);
+            }
+            if (materials)
+            {
+                sessionMaterials = Join(sessionMaterials, origin.sessionMaterials);
+                seeds = Join(seeds, origin.seeds);
+                fertilizers = Join(fertilizers, origin.fertilizers);
+                pesticides = Join(pesticides, origin.pesticides);
+                tankMixes = Join(tankMixes, origin.tankMixes);
+                water = Join(water, origin.water);
+            }
+            if (withOperators)
+            {
+                operators = Join(operators, origin.operators);
+            }
+        }
+
+        /// <summary>
+        /// The assets used in sessions on the farm (of the crop year, when one is given), sorted
+        /// by name, for the work order filter.
+        /// </summary>
+        public static List<SessionAssetLightViewModel> GetFilterAssetsForWorkOrder(int farmId, int? cropYear)
+        {
+            return (SessionAssetLight.GetFilterAssetsForWorkOrder(farmId, cropYear) ?? new List<SessionAssetLight>())
+                .Select(x => new SessionAssetLightViewModel(x)).ToList();
+        }
+
+        /// <summary>
+        /// The implements used in sessions on the farm (of the crop year, when one is given),
+        /// sorted by name, for the work order filter.
+        /// </summary>
+        public static List<SessionImplementLightViewModel> GetFilterImplementsForWorkOrder(int farmId, int? cropYear)
+        {
+            return (SessionImplementLight.GetFilterImplementsForWorkOrder(farmId, cropYear) ?? new List<SessionImplementLight>())
+                .Select(x => new SessionImplementLightViewModel(x)).ToList();
+        }
+
+        /// <summary>
+        /// The operators of sessions on the farm, for the work order filter.
+        /// </summary>
+        public static List<SessionOperatorLightViewModel> GetFilterOperatorsForWorkOrder(int farmId, int? cropYear)
+        {
+            return (SessionOperatorLight.GetFilterOperatorsForWorkOrder(farmId, cropYear) ?? new List<SessionOperatorLight>())
+                .Select(x => new SessionOperatorLightViewModel(x)).ToList();
+        }
+
+        /// <summary>
+        /// Records the actual on each other field chosen for it (ViewModelBag.workOrderFieldIds):
+        /// a copy of origin with its condition, equipment, materials and operators, in its
+        /// operation group. A field that already has a record of the operation group is skipped.
+        /// </summary>
+        public Task CloneActual(SessionViewModel origin)
+        {
+            var fieldIds = (ViewModelBag.workOrderFieldIds ?? new List<int>()).Where(x => x != origin.FldId).Distinct().ToList();
+            return Task.Run(() =>
+            {
+                var recordedFieldIds = GetByOperationGroupId(origin.OperationGroupId).Select(x => x.FldId).ToList();
+                foreach (var fieldId in fieldIds.Except(recordedFieldIds))
+                {
+                    var combineId = 0;
+                    var actual = Clone(fieldId, origin, ref combineId, WorkOrderMaterials.None, null, true, true, true, true);
+                    actual.Update();
+                }
+            });
+        }
+
+        /// <summary>
+        /// Marks the recommendation the session's product application was recorded from as
+        /// completed by it (on the current field and crop year).
+        /// </summary>
+        public void UpdateProductRecommendationFieldForCompletion()
+        {
+            if (ProductApp != null && ProductApp.FrpId.HasValue)
+            {
+                PesticideApplicationViewModel.UpdateProductRecommendationFieldForCompletion(ProductApp.FrpId.Value, ProductApp.Id);
+            }
         }
 
         /// <summary>

@@ -589,7 +589,7 @@ namespace Mitevex.Droid.Activities.Field
 
                 //analytics event - comment
                 FAService.GetGASInstance().Track_App_Event(
-                    AnalyticsManager.FieldScouInsectListDeleted(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId ?? 0, ViewModelBag.FieldReportId, countInsectSelected));
+                    AnalyticsManager.FieldScouInsectListDeleted(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId ?? 0, ViewModelBag.FieldReportId, countInsectSelected, true));
             }
             catch (Exception ex)
             {
@@ -647,7 +647,7 @@ namespace Mitevex.Droid.Activities.Field
 
             //analytics event - Save
             FAService.GetGASInstance().Track_App_Event(
-                AnalyticsManager.FieldScoutInsectSaveClicked(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId ?? 0, ViewModelBag.FieldReportId, string.Join(",", result.Select(x => x.Id))));
+                AnalyticsManager.FieldScoutInsectSaveClicked(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId ?? 0, ViewModelBag.FieldReportId, string.Join(",", result.Select(x => x.Id)), true));
         }
 
         /// <summary>

@@ -1036,7 +1036,7 @@ namespace Mitevex.Droid.Activities.Field
             {
                 if (workOrderTask.ID != ViewModelBag.CurrentSessionTask.ID)
                 {
-                    workOrderTask.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask);
+                    workOrderTask.DeleteAndReInsertMaterials(ViewModelBag.CurrentSessionTask, WorkOrderMaterials.Seed);
                 }
             }
         }

@@ -784,22 +784,22 @@ namespace Mitevex.Droid.Activities.Field
       if (this.commentType == CommentType.Nematode)
       {
         this.nematode.Update();
-        FAService.GetGASInstance().Track_App_Event(AnalyticsManager.FieldScoutNematodeCommentSaveClicked(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId.GetValueOrDefault(), ViewModelBag.FieldReportId, this.nematode.Id, this.nematode.Severity));
+        FAService.GetGASInstance().Track_App_Event(AnalyticsManager.FieldScoutNematodeCommentSaveClicked(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId.GetValueOrDefault(), ViewModelBag.FieldReportId, this.nematode.Id, this.nematode.Severity, true));
       }
       else if (this.commentType == CommentType.Weed)
       {
         this.weed.Update();
-        FAService.GetGASInstance().Track_App_Event(AnalyticsManager.FieldScoutWeedCommentSaveClicked(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId.GetValueOrDefault(), ViewModelBag.FieldReportId, this.weed.Id, this.weed.WeedRating));
+        FAService.GetGASInstance().Track_App_Event(AnalyticsManager.FieldScoutWeedCommentSaveClicked(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId.GetValueOrDefault(), ViewModelBag.FieldReportId, this.weed.Id, this.weed.WeedRating, true));
       }
       else if (this.commentType == CommentType.Insect)
       {
         this.insect.Update();
-        FAService.GetGASInstance().Track_App_Event(AnalyticsManager.FieldScoutInsectCommentSaveClicked(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId.GetValueOrDefault(), ViewModelBag.FieldReportId, this.insect.Id, this.insect.Level));
+        FAService.GetGASInstance().Track_App_Event(AnalyticsManager.FieldScoutInsectCommentSaveClicked(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId.GetValueOrDefault(), ViewModelBag.FieldReportId, this.insect.Id, this.insect.Level, true));
       }
       else if (this.commentType == CommentType.Disesase)
       {
         this.disease.Update();
-        FAService.GetGASInstance().Track_App_Event(AnalyticsManager.FieldScoutDiseaseCommentSaveClicked(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId.GetValueOrDefault(), ViewModelBag.FieldReportId, this.disease.Id, this.disease.Severity));
+        FAService.GetGASInstance().Track_App_Event(AnalyticsManager.FieldScoutDiseaseCommentSaveClicked(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId.GetValueOrDefault(), ViewModelBag.FieldReportId, this.disease.Id, this.disease.Severity, true));
       }
       this.SetResult(Result.Ok);
       this.Finish();
