@@ -671,13 +671,23 @@ namespace Mitevex.Core.ViewModel
         /// <summary>
         /// Records the actual on each other field chosen for it (ViewModelBag.workOrderFieldIds):
         /// a copy of origin with its condition, equipment, materials and operators, in its
-        /// operation group. A field that already has a record of the operation group is skipped.
+        /// operation group (origin without one gets a new one, saved). A field that already has a
+        /// record of the operation group is skipped.
         /// </summary>
         public Task CloneActual(SessionViewModel origin)
         {
             var fieldIds = (ViewModelBag.workOrderFieldIds ?? new List<int>()).Where(x => x != origin.FldId).Distinct().ToList();
             return Task.Run(() =>
             {
+                if (fieldIds.Count == 0)
+                {
+                    return;
+                }
+                if (!origin.OperationGroupId.HasValue)
+                {
+                    origin.OperationGroupId = Guid.NewGuid();
+                    origin.Update();
+                }
                 var recordedFieldIds = GetByOperationGroupId(origin.OperationGroupId).Select(x => x.FldId).ToList();
                 foreach (var fieldId in fieldIds.Except(recordedFieldIds))
                 {
