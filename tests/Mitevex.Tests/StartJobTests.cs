@@ -131,7 +131,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>The terms of use prompt the farm screen shows until they are accepted.</summary>
-        static void AcceptTerms(PhoneProcess phone)
+        internal static void AcceptTerms(PhoneProcess phone)
         {
             if (phone.Screen.Contains("dialog: ")) phone.Run("dialog positive");
             if (phone.TopActivity == "Mitevex.Droid.TermsOfUseActivity") phone.Run("tap btnTermsOfUseAccept");
@@ -211,6 +211,50 @@ namespace Mitevex.Tests
             }
             Assert.Equal("North Quarter West", Query<string>("growerorg1.db", "select Name from Field"));
             Assert.Equal(0, Query<int>("growerorg1.db", "select count(*) from SysDataEvent where evt_table = 'FarmMaster'"));
+        }
+    }
+
+    /// <summary>
+    /// A phone signed in at its own stand-in server, past the terms of use, on the farm screen: a job test
+    /// class shares one (IClassFixture) and each test starts from the farm screen (Home).
+    /// </summary>
+    public sealed class SignedInPhone : IDisposable
+    {
+        const string FarmScreen = "Mitevex.Droid.Activities.FarmMasterActivity";
+        readonly string _dir = Path.Combine(Path.GetTempPath(), "mitevex-job-" + Guid.NewGuid().ToString("N"));
+
+        public SyncServerFixture Server { get; } = new SyncServerFixture();
+        public PhoneProcess Phone { get; }
+        public string PhoneFolder => Path.Combine(_dir, "external", "SeldeTroMobile");
+
+        public SignedInPhone()
+        {
+            Phone = new PhoneProcess(_dir, Server.Address, true);
+            Phone.Run("wait");
+            StartJobTests.AcceptTerms(Phone);
+        }
+
+        /// <summary>Backs out to the farm screen, closing dialogs on the way.</summary>
+        public PhoneProcess Home()
+        {
+            for (int i = 0; i < 12 && (Phone.TopActivity != FarmScreen || Phone.Screen.Contains("dialog: ")); i++)
+                Phone.Run(!Phone.Screen.Contains("dialog: ") ? "back" : Phone.Screen.Contains("negative: ") ? "dialog negative" : "dialog positive");
+            Assert.True(Phone.TopActivity == FarmScreen, Phone.Transcript.ToString());
+            return Phone;
+        }
+
+        /// <summary>A value from the account's database on the phone.</summary>
+        public T Query<T>(string sql, params object[] args)
+        {
+            using (var db = new Mitevex.Droid.Database(Path.Combine(PhoneFolder, "growerorg1.db")))
+                return db.ExecuteScalar<T>(sql, args);
+        }
+
+        public void Dispose()
+        {
+            Phone.Dispose();
+            Server.Dispose();
+            try { Directory.Delete(_dir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
         }
     }
 }
