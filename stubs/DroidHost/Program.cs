@@ -276,6 +276,30 @@ namespace DroidHost
                                 output.WriteLine("the app is not taking a picture");
                             break;
                         }
+                    case "start":
+                        {
+                            // start CLASS [NAME=TEXT | NAME:int=N | NAME:long=N | NAME:double=X | NAME:bool=B ...]: a screen started
+                            // from the one on top with these extras, as the app's own screens start it (a test begins behind a gate).
+                            var rest = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                            var type = rest.Length < 2 ? null : LoadableTypes(AppAssembly).FirstOrDefault(t => typeof(Android.App.Activity).IsAssignableFrom(t) && (t.FullName == rest[1] || t.Name == rest[1]));
+                            if (type == null) { output.WriteLine("no activity " + Arg(1)); break; }
+                            var intent = new Android.Content.Intent(Host.TopActivity, type);
+                            foreach (var extra in rest.Skip(2))
+                            {
+                                var eq = extra.IndexOf('=');
+                                var name = extra.Substring(0, eq);
+                                var value = extra.Substring(eq + 1);
+                                var kind = name.Contains(':') ? name.Substring(name.IndexOf(':') + 1) : "string";
+                                name = name.Split(':')[0];
+                                if (kind == "int") intent.PutExtra(name, int.Parse(value, CultureInfo.InvariantCulture));
+                                else if (kind == "long") intent.PutExtra(name, long.Parse(value, CultureInfo.InvariantCulture));
+                                else if (kind == "double") intent.PutExtra(name, double.Parse(value, CultureInfo.InvariantCulture));
+                                else if (kind == "bool") intent.PutExtra(name, bool.Parse(value));
+                                else intent.PutExtra(name, value);
+                            }
+                            Host.TopActivity.StartActivity(intent);
+                            break;
+                        }
                     case "wait":
                         WaitIdle(TimeSpan.FromSeconds(300));
                         break;
@@ -300,7 +324,7 @@ namespace DroidHost
         }
 
         static string Program_Usage => "commands: screen | tap ID | longtap ID | type ID TEXT | done ID | item ID N | menu ID | back | " +
-                                       "dialog positive|negative|neutral|N | notification N | gps LAT LON | scan TEXT | picture PATH | wait | log | quit";
+                                       "dialog positive|negative|neutral|N | notification N | gps LAT LON | scan TEXT | picture PATH | start CLASS [NAME[:int|long|double|bool]=VALUE ...] | wait | log | quit";
 
         void WithView(string id, Action<Android.Views.View> act)
         {
