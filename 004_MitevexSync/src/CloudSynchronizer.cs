@@ -184,9 +184,11 @@ namespace Mitevex.Sync
         {
             using (var client = CreateClient(_configuration.ServiceUrl, token))
             {
-                var endpoint = _configuration.TokenExchangeEndPoint;
+                // The configured end point names the farm current when it was configured; the
+                // farm asked for replaces it, and farm 0 asks without a farm.
+                var endpoint = _configuration.TokenExchangeEndPoint.Split('?')[0];
                 if (farmId != 0)
-                    endpoint += (endpoint.Contains("?") ? "&" : "?") + "farmId=" + farmId;
+                    endpoint += "?farmId=" + farmId;
                 return await new AccountManager(client).GetConnectedFarmAccessToken(farmId, endpoint);
             }
         }
