@@ -418,7 +418,7 @@ namespace AndroidX.Fragment.App
                 dialog.SetOnDismissListener(this);
             }
             MoveTo(FragmentState.ViewCreated);
-            if (dialog != null && View != null && dialog.ContentRoot == null) dialog.SetContentView(View);
+            if (dialog != null && View != null && dialog.Window.Content.ChildCount == 0) dialog.SetContentView(View);
             MoveTo(m.current > FragmentState.ViewCreated ? m.current : FragmentState.Resumed);
             dialog?.Show();
         }

@@ -62,7 +62,13 @@ namespace Android.Views
         public Android.Graphics.Color NavigationBarColor { get; set; }
         public void SetNavigationBarColor(Android.Graphics.Color c) { NavigationBarColor = c; }
         public bool RequestFeature(WindowFeatures f) => true;
-        public void SetTitle(string t) { }
+        /// <summary>The title shows in the window's title view (android:id/title, above the content), as a dialog's window has one.</summary>
+        public void SetTitle(string t)
+        {
+            var title = DecorView.FindViewById(Android.Resource.Id.Title) as Android.Widget.TextView;
+            if (title == null) ((ViewGroup)DecorView).AddView(title = new Android.Widget.TextView(context) { Id = Android.Resource.Id.Title }, 1);
+            title.Text = t;
+        }
         public Android.Graphics.Color TitleColor { get; private set; }
         public void SetTitleColor(Android.Graphics.Color c) { TitleColor = c; }
         public void SetDimAmount(float a) { Attributes.DimAmount = a; }
