@@ -3378,6 +3378,7 @@ namespace Mitevex.Droid
             public const int activity_container = 0x7f0c0004;
             public const int activity_crop_input_details = 0x7f0c0005;
             public const int activity_field_layers = 0x7f0c0006;
+            public const int activity_field_materials_fertilizer_detail = 0x7f0c01f4;
             public const int activity_field_materials_water_detail = 0x7f0c0007;
             public const int activity_field_operator_detail = 0x7f0c0008;
             public const int activity_harvest_data_questions = 0x7f0c0009;
@@ -4355,6 +4356,8 @@ namespace Mitevex.Droid
             public const int binDescription = 0x7f0e019e;
             public const int binDetailTitle = 0x7f0e019f;
             public const int binEditTitle = 0x7f0e01a0;
+            public const int binGradeUpdateMessage = 0x7f0e0b88;
+            public const int binGradeUpdateTitle = 0x7f0e0b89;
             public const int binListTitle = 0x7f0e01a1;
             public const int binLocation = 0x7f0e01a2;
             public const int binMaterialAdded = 0x7f0e01a3;

@@ -165,6 +165,10 @@ namespace Braverix.CoreUi
         CheckBoxUnSelect = 0xEB81,
         CheckBoxSelect = 0xEB84,
         /// <summary>
+        /// The exclamation glyph (Alert) under the name the scouting disease list gives it.
+        /// </summary>
+        PendingConnectionExclamation = Alert,
+        /// <summary>
         /// The icons the app's screens name besides the ones above. Each has its own code point,
         /// from U+F000 on in name order; a name of the form _NNNNN is the decimal code point NNNNN.
         /// </summary>
@@ -372,5 +376,11 @@ namespace Braverix.CoreUi
         weeds = 0xF0C7,
         xmark_light_2 = 0xF0C8,
         MagnifyingGlass = 0xF0C9,
+        /// <summary>
+        /// The search icon a search box shows while it holds text, and the zone selector of the zone
+        /// grid editor; each has its own code point after the ones above.
+        /// </summary>
+        SearchIconOpaque = 0xF0CA,
+        Zone = 0xF0CB,
     }
 }
