@@ -304,14 +304,17 @@ namespace Android.StandIn
                 lock (gate) f = Activities.LastOrDefault(a => a.IsFinishing && !a.destroyed);
                 if (f == null) return;
                 bool wasTop = f == TopActivity;
+                // As on Android: the finishing activity pauses, the one below gets its result and
+                // comes back, and only then does the finishing one stop and go (so the app never
+                // looks as if it went to the background between two of its own screens).
                 f.CallPause();
-                f.CallStop();
-                f.CallDestroy();
                 lock (gate) Activities.Remove(f);
                 var top = TopActivity;
                 if (f.resultTo != null && !f.resultTo.destroyed && f.requestCode >= 0)
                     f.resultTo.CallActivityResult(f.requestCode, f.resultCode, f.resultData);
                 if (wasTop && top != null && !top.IsFinishing) top.CallRestartResume();
+                f.CallStop();
+                f.CallDestroy();
             }
         }
 
