@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Mitevex.Core;
 using Mitevex.Core.Interfaces;
 using Mitevex.Core.KML;
 using Mitevex.Core.ViewModel;
@@ -51,11 +52,17 @@ namespace Mitevex.Droid.DependencyServices
         }
 
         /// <summary>
-        /// The same boundary polygons, for drawing the field's thumbnail.
+        /// The synced boundary's polygons, read from its KML layer in the geo cache (the boundary
+        /// view model falls back on it when none was drawn on the phone); empty when it has none.
         /// </summary>
         public List<MgmtZonePolygonProperties> GetBoundaryKmlLayerForThumbnail(int fldId, int cropYear)
         {
-            return GetBoundaryKmlLayer(fldId, cropYear);
+            double[] center;
+            var layers = KmlUtil.GetBoundaryKmlLayers(fldId, cropYear, out center);
+            if (layers == null)
+                return new List<MgmtZonePolygonProperties>();
+            return layers.Values.OfType<KmlObject>().SelectMany(BoundaryPolygonUtils.GetKMLBoundaryData)
+                .Select(x => new MgmtZonePolygonProperties(x)).ToList();
         }
     }
 }

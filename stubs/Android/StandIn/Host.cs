@@ -434,7 +434,24 @@ namespace Android.StandIn
             return root.Descendants().FirstOrDefault(v => v.IsShown && (v.Tag?.ToString() == idName || (v is Android.Widget.TextView t && t.Text == idName)));
         }
 
-        public static void Tap(View v) { v.PerformClick(); Pump(); }
+        public static void Tap(View v) { if (!v.PerformClick() && !(v is Android.Widget.CompoundButton)) RowTap(v); Pump(); }
+        /// <summary>A tap on a view of a list row that takes no click itself goes to the nearest view above it that
+        /// does, or to the list as a tap on that row, as on Android.</summary>
+        static void RowTap(View v)
+        {
+            for (View row = v, p = v.Parent as View; p != null; row = p, p = p.Parent as View)
+            {
+                if (p is Android.Widget.AdapterView av)
+                {
+                    if (av is Android.Widget.Spinner) return;
+                    int i = av.IndexOfChild(row);
+                    if (av is Android.Widget.ListView lv && !(av is Android.Widget.ExpandableListView)) i -= lv.HeaderViewsCount;
+                    if (i >= 0) av.PerformItemClick(i);
+                    return;
+                }
+                if (p.HasOnClickListeners) { p.PerformClick(); return; }
+            }
+        }
         public static void LongTap(View v) { v.PerformLongClick(); Pump(); }
         public static void TypeText(View v, string text)
         {

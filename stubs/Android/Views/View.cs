@@ -270,6 +270,9 @@ namespace Android.Views
         {
             foreach (var v in Descendants().ToList()) v.LayoutSelf();
             LayoutSelf();
+            // Rows this pass made may hold lists of their own (a list inside a list row): they are laid out in turn.
+            for (int n = 0, count = -1; n < 8 && count != (count = Descendants().Count()); n++)
+                foreach (var v in Descendants().ToList()) v.LayoutSelf();
         }
         internal virtual void LayoutSelf() { }
 
