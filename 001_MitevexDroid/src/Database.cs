@@ -47,8 +47,9 @@ namespace Mitevex.Droid
             {
                 lock (_connectionLock)
                 {
+                    // Dates as "yyyy-MM-dd HH:mm:ss" text: the Core queries compare date columns with such text.
                     if (_connection == null)
-                        _connection = new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath);
+                        _connection = new SQLiteConnection(new SQLitePlatformAndroid(""), _dbFilePath, false);
                     return _connection;
                 }
             }

@@ -412,7 +412,15 @@ namespace DroidHost
             }
             lock (Host.OutgoingIntents)
             {
-                for (; intentsSeen < Host.OutgoingIntents.Count; intentsSeen++) output.WriteLine("intent out: " + Host.OutgoingIntents[intentsSeen]);
+                for (; intentsSeen < Host.OutgoingIntents.Count; intentsSeen++)
+                {
+                    output.WriteLine("intent out: " + Host.OutgoingIntents[intentsSeen]);
+                    // Its text extras (subject, body), one a line, as the app that takes it would read them.
+                    var extras = Host.OutgoingIntents[intentsSeen].Extras;
+                    if (extras != null)
+                        foreach (var key in extras.KeySet())
+                            if (extras.Get(key) is Java.Lang.String text) output.WriteLine("  extra " + key + ": " + text.ToString().Replace("\n", " ").Replace("\r", ""));
+                }
             }
             lock (Host.Log)
             {

@@ -11,8 +11,8 @@ using SQLitePCL;
 namespace SQLite.Net
 {
     /// <summary>
-    /// One open database file. DateTime, TimeSpan and DateTimeOffset values are stored as ticks,
-    /// Guid as text, enums and bool as integers, decimal as a float, byte[] as a blob.
+    /// One open database file. DateTime values are stored as ticks, or with storeDateTimeAsTicks false
+    /// as "yyyy-MM-dd HH:mm:ss" text; TimeSpan and DateTimeOffset as ticks, Guid as text, enums and bool as integers, decimal as a float, byte[] as a blob.
     /// </summary>
     public class SQLiteConnection : IDisposable
     {
@@ -320,7 +320,7 @@ namespace SQLite.Net
             else if (value is DateTime dt)
                 rc = StoreDateTimeAsTicks
                     ? raw.sqlite3_bind_int64(stmt, index, dt.Ticks)
-                    : raw.sqlite3_bind_text(stmt, index, dt.ToString("yyyy-MM-dd HH:mm:ss.fffffff", System.Globalization.CultureInfo.InvariantCulture));
+                    : raw.sqlite3_bind_text(stmt, index, dt.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture));
             else if (value is TimeSpan ts)
                 rc = raw.sqlite3_bind_int64(stmt, index, ts.Ticks);
             else if (value is DateTimeOffset dto)

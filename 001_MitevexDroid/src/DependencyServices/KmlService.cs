@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Mitevex.Core;
 using Mitevex.Core.Interfaces;
 using Mitevex.Core.KML;
 using Mitevex.Core.ViewModel;
@@ -39,15 +40,29 @@ namespace Mitevex.Droid.DependencyServices
         }
 
         /// <summary>
-        /// The field's boundary for the crop year (the one drawn on the phone, else the synced
-        /// one) as polygons; empty when it has none.
+        /// The field's synced boundary for the crop year (its boundary KML file in the geo cache)
+        /// as polygons; empty when it has none. FieldBoundaryViewModel.GetFeaturesByFieldId asks
+        /// for this when the phone holds no drawn boundary, so it must not ask back.
         /// </summary>
         public List<MgmtZonePolygonProperties> GetBoundaryKmlLayer(int fldId, int cropYear)
         {
-            var feature = FieldBoundaryViewModel.GetFeaturesByFieldId(fldId, cropYear);
-            if (feature == null)
-                return new List<MgmtZonePolygonProperties>();
-            return new FeatureCollection { feature }.ConvertToMgmtZonePolygonProperties();
+            var result = new List<MgmtZonePolygonProperties>();
+            double[] center;
+            var layers = KmlUtil.GetBoundaryKmlLayers(fldId, cropYear, out center);
+            if (layers == null)
+                return result;
+            foreach (var boundary in layers.Values.OfType<KmlObject>())
+                foreach (var polygon in boundary.polygons)
+                {
+                    var properties = new MgmtZonePolygonProperties();
+                    properties.OuterPolygonPoints.AddRange(polygon.OuterBoundary.Coordinates.Select(c => new PolygonPoint(c.Latitude, c.Longitude)));
+                    foreach (var inner in polygon.InnerBoundary)
+                        properties.InnerPolygonList.Add(inner.Coordinates.Select(c => new PolygonPoint(c.Latitude, c.Longitude)).ToList());
+                    if (!string.IsNullOrEmpty(polygon.LineColor)) properties.LineColor = polygon.LineColor;
+                    if (!string.IsNullOrEmpty(polygon.FillColor)) properties.FillColor = polygon.FillColor;
+                    result.Add(properties);
+                }
+            return result;
         }
 
         /// <summary>

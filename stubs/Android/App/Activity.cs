@@ -234,7 +234,45 @@ namespace Android.App
         public void SetFinishOnTouchOutside(bool finish) { }
         public void RegisterForContextMenu(View view) { view.LongClickable = true; }
         public void UnregisterForContextMenu(View view) { }
-        public void OpenContextMenu(View view) { }
+        /// <summary>
+        /// As Android's View.ShowContextMenu: a view inside a list shows the list's context menu for its row (the list
+        /// as the view, the row's menu info); the menu shows as a list dialog, and the item picked goes to
+        /// OnContextItemSelected.
+        /// </summary>
+        public void OpenContextMenu(View view)
+        {
+            View target = view;
+            IContextMenuContextMenuInfo info = null;
+            for (View child = view, parent = view?.Parent as View; parent != null; child = parent, parent = parent.Parent as View)
+            {
+                if (parent is Android.Widget.ExpandableListView list)
+                {
+                    var packed = list.GetExpandableListPosition(list.IndexOfChild(child));
+                    int group = Android.Widget.ExpandableListView.GetPackedPositionGroup(packed), row = Android.Widget.ExpandableListView.GetPackedPositionChild(packed);
+                    var adapter = list.ExpandableListAdapter;
+                    long id = adapter == null ? 0 : row < 0 ? adapter.GetGroupId(group) : adapter.GetChildId(group, row);
+                    info = new Android.Widget.ExpandableListView.ExpandableListContextMenuInfo(child, packed, id);
+                    target = list;
+                    break;
+                }
+                if (parent is Android.Widget.AdapterView adapterView)
+                {
+                    int position = adapterView.IndexOfChild(child);
+                    info = new Android.Widget.AdapterView.AdapterContextMenuInfo(child, position, adapterView.GetItemIdAtPosition(position));
+                    target = adapterView;
+                    break;
+                }
+            }
+            var menu = new MenuImpl();
+            OnCreateContextMenu(menu, target, info);
+            var items = menu.Items.Where(i => i.IsVisible).ToList();
+            if (items.Count == 0) return;
+            foreach (var item in items) item.MenuInfo = info;
+            new AlertDialog.Builder(this).SetItems(items.Select(i => i.Title).ToArray(), (s, e) =>
+            {
+                if (items[e.Which].IsEnabled) OnContextItemSelected(items[e.Which]);
+            }).Show();
+        }
         public void OpenOptionsMenu() { }
         public void CloseOptionsMenu() { }
         public virtual void InvalidateOptionsMenu() { Host.RunOnUi(() => { if (!destroyed) BuildMenu(); }); }
