@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Mitevex.Core;
 using Mitevex.Core.Interfaces;
 using Mitevex.Core.KML;
 using Mitevex.Core.ViewModel;
@@ -44,10 +45,19 @@ namespace Mitevex.Droid.DependencyServices
         /// </summary>
         public List<MgmtZonePolygonProperties> GetBoundaryKmlLayer(int fldId, int cropYear)
         {
-            var feature = FieldBoundaryViewModel.GetFeaturesByFieldId(fldId, cropYear);
-            if (feature == null)
+            // The synced boundary is the field's boundary KML file; FieldBoundaryViewModel asks
+            // here for it after the one drawn on the phone, so this does not ask it back.
+            double[] center;
+            var layers = KmlUtil.GetBoundaryKmlLayers(fldId, cropYear, out center);
+            if (layers == null)
                 return new List<MgmtZonePolygonProperties>();
-            return new FeatureCollection { feature }.ConvertToMgmtZonePolygonProperties();
+            return layers.Values.OfType<KmlObject>().SelectMany(x => x.polygons).Select(x => new MgmtZonePolygonProperties
+            {
+                OuterPolygonPoints = x.OuterBoundary.Coordinates.Select(c => new PolygonPoint(c.Latitude, c.Longitude)).ToList(),
+                InnerPolygonList = x.InnerBoundary.Select(p => p.Coordinates.Select(c => new PolygonPoint(c.Latitude, c.Longitude)).ToList()).ToList(),
+                LineColor = x.LineColor ?? PolygonProperties.DefaultLineColor,
+                FillColor = x.FillColor ?? PolygonProperties.DefaultFillColor,
+            }).ToList();
         }
 
         /// <summary>

@@ -434,7 +434,23 @@ namespace Android.StandIn
             return root.Descendants().FirstOrDefault(v => v.IsShown && (v.Tag?.ToString() == idName || (v is Android.Widget.TextView t && t.Text == idName)));
         }
 
-        public static void Tap(View v) { v.PerformClick(); Pump(); }
+        public static void Tap(View v) { if (!v.PerformClick() && v.Enabled) TapThrough(v); Pump(); }
+        /// <summary>A tap on a view that takes no clicks goes, as Android's touch dispatch sends it, to the
+        /// nearest ancestor that does: a view with click handlers, or the list whose row holds it.</summary>
+        static void TapThrough(View v)
+        {
+            for (View row = v, p = v.Parent as View; p != null; row = p, p = p.Parent as View)
+            {
+                if (p is Android.Widget.AdapterView av)
+                {
+                    int i = av.IndexOfChild(row);
+                    if (av is Android.Widget.ListView lv && !(av is Android.Widget.ExpandableListView)) i -= lv.HeaderViewsCount;
+                    if (i >= 0) av.PerformItemClick(i);
+                    return;
+                }
+                if (p.HasOnClickListeners) { p.PerformClick(); return; }
+            }
+        }
         public static void LongTap(View v) { v.PerformLongClick(); Pump(); }
         public static void TypeText(View v, string text)
         {
