@@ -41,35 +41,10 @@ namespace Mitevex.Droid.DependencyServices
 
         /// <summary>
         /// The field's synced boundary for the crop year (its boundary KML file in the geo cache)
-        /// as polygons; empty when it has none. FieldBoundaryViewModel.GetFeaturesByFieldId asks
-        /// for this when the phone holds no drawn boundary, so it must not ask back.
+        /// as polygons; empty when it has none. FieldBoundaryViewModel asks here for it after the
+        /// one drawn on the phone, so this does not ask it back.
         /// </summary>
         public List<MgmtZonePolygonProperties> GetBoundaryKmlLayer(int fldId, int cropYear)
-        {
-            var result = new List<MgmtZonePolygonProperties>();
-            double[] center;
-            var layers = KmlUtil.GetBoundaryKmlLayers(fldId, cropYear, out center);
-            if (layers == null)
-                return result;
-            foreach (var boundary in layers.Values.OfType<KmlObject>())
-                foreach (var polygon in boundary.polygons)
-                {
-                    var properties = new MgmtZonePolygonProperties();
-                    properties.OuterPolygonPoints.AddRange(polygon.OuterBoundary.Coordinates.Select(c => new PolygonPoint(c.Latitude, c.Longitude)));
-                    foreach (var inner in polygon.InnerBoundary)
-                        properties.InnerPolygonList.Add(inner.Coordinates.Select(c => new PolygonPoint(c.Latitude, c.Longitude)).ToList());
-                    if (!string.IsNullOrEmpty(polygon.LineColor)) properties.LineColor = polygon.LineColor;
-                    if (!string.IsNullOrEmpty(polygon.FillColor)) properties.FillColor = polygon.FillColor;
-                    result.Add(properties);
-                }
-            return result;
-        }
-
-        /// <summary>
-        /// The synced boundary's polygons, read from its KML layer in the geo cache (the boundary
-        /// view model falls back on it when none was drawn on the phone); empty when it has none.
-        /// </summary>
-        public List<MgmtZonePolygonProperties> GetBoundaryKmlLayerForThumbnail(int fldId, int cropYear)
         {
             double[] center;
             var layers = KmlUtil.GetBoundaryKmlLayers(fldId, cropYear, out center);
@@ -77,6 +52,14 @@ namespace Mitevex.Droid.DependencyServices
                 return new List<MgmtZonePolygonProperties>();
             return layers.Values.OfType<KmlObject>().SelectMany(BoundaryPolygonUtils.GetKMLBoundaryData)
                 .Select(x => new MgmtZonePolygonProperties(x)).ToList();
+        }
+
+        /// <summary>
+        /// The same boundary polygons, for drawing the field's thumbnail.
+        /// </summary>
+        public List<MgmtZonePolygonProperties> GetBoundaryKmlLayerForThumbnail(int fldId, int cropYear)
+        {
+            return GetBoundaryKmlLayer(fldId, cropYear);
         }
     }
 }

@@ -441,6 +441,10 @@ namespace Android.StandIn
         /// <summary>A tap on a view of a list row that takes no click itself goes to the nearest view above it that
         /// does, or to the list as a tap on that row, as on Android.</summary>
         static void RowTap(View v)
+        public static void Tap(View v) { if (!v.PerformClick() && v.Enabled) TapThrough(v); Pump(); }
+        /// <summary>A tap on a view that takes no clicks goes, as Android's touch dispatch sends it, to the
+        /// nearest ancestor that does: a view with click handlers, or the list whose row holds it.</summary>
+        static void TapThrough(View v)
         {
             for (View row = v, p = v.Parent as View; p != null; row = p, p = p.Parent as View)
             {
