@@ -155,11 +155,12 @@ namespace Mitevex.Core
     /// <summary>
     /// Access resource ids (ResourceAccessView.acr_id): those the app checks by area are the
     /// AccessResources ids; Account and All stand for every resource and for every field
-    /// resource.
+    /// resource. All is no AccessResources id: the app checks a field with AnyField (-1) as a
+    /// plain resource, which the licence lists grant.
     /// </summary>
     public enum ResourceType
     {
-        All = AccessResources.AnyField,
+        All = -2,
         Account = AccessResources.Any,
         Fields = AccessResources.Fields,
         Field = AccessResources.Fields,

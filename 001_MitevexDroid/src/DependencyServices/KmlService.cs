@@ -44,10 +44,27 @@ namespace Mitevex.Droid.DependencyServices
         /// </summary>
         public List<MgmtZonePolygonProperties> GetBoundaryKmlLayer(int fldId, int cropYear)
         {
-            var feature = FieldBoundaryViewModel.GetFeaturesByFieldId(fldId, cropYear);
-            if (feature == null)
-                return new List<MgmtZonePolygonProperties>();
-            return new FeatureCollection { feature }.ConvertToMgmtZonePolygonProperties();
+            // The synced boundary: the field's boundary KML files in the geo cache (FieldBoundaryViewModel
+            // asks here when the phone holds no drawn boundary, so this must not ask it back).
+            var polygons = new List<MgmtZonePolygonProperties>();
+            double[] center;
+            var layers = KmlUtil.GetBoundaryKmlLayers(fldId, cropYear, out center);
+            if (layers == null)
+                return polygons;
+            foreach (var boundary in layers.Values.OfType<KmlObject>())
+            {
+                foreach (var polygon in boundary.polygons)
+                {
+                    polygons.Add(new MgmtZonePolygonProperties
+                    {
+                        OuterPolygonPoints = polygon.OuterBoundary.Coordinates.Select(c => new Mitevex.Core.PolygonPoint(c.Latitude, c.Longitude)).ToList(),
+                        InnerPolygonList = polygon.InnerBoundary.Select(r => r.Coordinates.Select(c => new Mitevex.Core.PolygonPoint(c.Latitude, c.Longitude)).ToList()).ToList(),
+                        LineColor = polygon.LineColor,
+                        FillColor = polygon.FillColor,
+                    });
+                }
+            }
+            return polygons;
         }
 
         /// <summary>

@@ -59,10 +59,10 @@ namespace Mitevex.Droid.Activities.Field
             etSearchText.TextChanged += SearchTextChanged;
 
             ivBackSpace = ActivityHelper.HookUpImageView(this.view, clear_search_text, Resource.Id.imageBackSpace, null);
-            ivBackSpace.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.Back).ToString(), Resource.Dimension.action_bar_icon_size, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Dimension.action_bar_icon_size)), 125));
+            ivBackSpace.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.Back).ToString(), Resource.Dimension.action_bar_icon_size, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.colorActionBarText)), 125));
 
             ivSearch = ActivityHelper.HookUpImageView(this.view, CloseKeyboard, Resource.Id.imageview_search, null);
-            ivSearch.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.Search).ToString(), Resource.Dimension.action_bar_icon_size, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Dimension.action_bar_icon_size)), 125));
+            ivSearch.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.Search).ToString(), Resource.Dimension.action_bar_icon_size, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.colorActionBarText)), 125));
             view.ViewTreeObserver.AddOnGlobalLayoutListener(this);
         }
      
@@ -218,12 +218,12 @@ namespace Mitevex.Droid.Activities.Field
             {
                 imm.HideSoftInputFromWindow(view.WindowToken, HideSoftInputFlags.None);
                 this.ivBackSpace.Visibility = ViewStates.Gone;
-                ivSearch.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.Search).ToString(), Resource.Dimension.action_bar_icon_size, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Dimension.action_bar_icon_size)), 125));
+                ivSearch.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.Search).ToString(), Resource.Dimension.action_bar_icon_size, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.colorActionBarText)), 125));
             }
             else
             {
                 this.ivBackSpace.Visibility = ViewStates.Visible;
-                ivSearch.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.SearchIconOpaque).ToString(), Resource.Dimension.action_bar_icon_size, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Dimension.action_bar_icon_size)), 125));
+                ivSearch.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)TabsFontIconSymbols.SearchIconOpaque).ToString(), Resource.Dimension.action_bar_icon_size, null, new Android.Graphics.Color(ContextCompat.GetColor(this, Resource.Color.colorActionBarText)), 125));
             }
             InvokeSearchFilter();
         }
