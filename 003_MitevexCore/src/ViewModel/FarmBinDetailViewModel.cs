@@ -19,6 +19,7 @@ namespace Mitevex.Core.ViewModel
         public int FbsId { get; set; }
         public string Code { get; set; }
         public string Description { get; set; }
+        [Groupable("binLocation")]
         public string LocationDescription { get; set; }
         public string StorageNumber { get; set; }
         public string ConstructionType { get; set; }

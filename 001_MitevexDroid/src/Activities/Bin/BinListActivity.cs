@@ -195,7 +195,7 @@ namespace Mitevex.Droid.Activities.Bin
                 // Writes the normalised crop, description and variety selections back to
                 // ViewModelBag, where they persist across screens until OnBackPressed resets them.
                 var cropfitlerData = _cropFilter.SetValues(ViewModelBag.selectedBinCrops, ViewModelBag.selectedCropDescriptions, ViewModelBag.selectedCropVarieties, BinFilterTypeId, IsSelection);
-                ViewModelBag.selectedBinCrops = cropfitlerData[FilterType.Crop];
+                ViewModelBag.selectedBinCrops = cropfitlerData[FilterType.BinCrop];
                 ViewModelBag.selectedCropDescriptions = cropfitlerData[FilterType.CropDescription];
                 ViewModelBag.selectedCropVarieties = cropfitlerData[FilterType.CropVariety];
             });
