@@ -159,15 +159,20 @@ def keep_numbers(r):
         committed = old.get(KINDS.get(kind, kind.capitalize()), {})
         following = max(committed.values()) + 1 if committed else None
         kept = []
+        used = set()
         for name, value in items:
             aliases = names.get('%s/%s' % (kind, name), [name]) if kind in FILE_KINDS else [name]
             number = next((committed[a] for a in aliases if a in committed), None)
+            # a number two branches each gave a new resource stays with the first; the other gets a new one
+            if number in used:
+                number = None
             if number is None:
                 if following is None:
                     number = value
                 else:
                     number = following
                     following += 1
+            used.add(number)
             if kind == 'attr':
                 attr_map[value] = number
             kept.append((name, number))

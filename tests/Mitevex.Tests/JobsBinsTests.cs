@@ -1,0 +1,51 @@
+using Xunit;
+
+namespace Mitevex.Tests
+{
+    /// <summary>
+    /// The storage and marketing jobs (droid.md section 2, jobs 44-52) run from the farm screen on a
+    /// signed-in phone. The seed farm has no storage module, so the bin list (its tile hidden) is
+    /// started as its tile would start it.
+    /// </summary>
+    public class JobsBinsTests : IClassFixture<SignedInPhone>
+    {
+        readonly SignedInPhone _phone;
+
+        public JobsBinsTests(SignedInPhone phone)
+        {
+            _phone = phone;
+        }
+
+        /// <summary>Job 44: a bin's QR code scanned from the bin list opens that bin's details.</summary>
+        [Fact]
+        public void ScanningABinCodeOpensTheBin()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.Bin.BinListActivity");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinListActivity", phone.Transcript.ToString());
+            phone.Run("menu menu_scan");
+            phone.Run("scan https://www.storage-portal.example/bin?id=1-6001");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinDetailsActivity", phone.Transcript.ToString());
+            Assert.Contains("txtBinTitle TextView \"B1: Hopper bin 1\"", phone.Screen);
+            Assert.Contains("txtBinCapacity TextView \"5,000\"", phone.Screen);
+        }
+
+        /// <summary>Job 51: the commodities tile, a commodity's market position, and its budget edited.</summary>
+        [Fact]
+        public void CommodityBudgetIsEditedFromItsMarketPosition()
+        {
+            var phone = _phone.Home();
+            phone.Run("item gvFarmMasterTiles 3");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Commodity.CommodityListActivity", phone.Transcript.ToString());
+            phone.Run("item lvCommodityList 0");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Commodity.MarketPositionSheet", phone.Transcript.ToString());
+            Assert.Contains("txtCommodityDescription TextView \"Canola\"", phone.Screen);
+            phone.Run("menu cropInputActionEdit");
+            phone.Run("type etCommodityPriceBudgeted 14.5");
+            phone.Run("menu menu_save");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Commodity.MarketPositionSheet", phone.Transcript.ToString());
+            Assert.Equal(14.5, _phone.Query<double>("select fcm_price_budgeted from FarmCommodity where fcm_id = ?", 6001));
+        }
+    }
+}
