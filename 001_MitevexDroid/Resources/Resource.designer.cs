@@ -464,6 +464,7 @@ namespace Mitevex.Droid
             public const int round_contact_active = 0x7f0200c1;
             public const int round_contact_default = 0x7f0200c2;
             public const int round_contact_hold = 0x7f0200c3;
+            public const int round_contact_initial = 0x7f0200f2;
             public const int round_fragment_small = 0x7f0200c4;
             public const int rounded_border_colored_bold_left = 0x7f0200c5;
             public const int rounded_corner_amp = 0x7f0200c6;

@@ -36,6 +36,10 @@ namespace SQLite.Net
                 throw new SQLiteException(e.Message, e);
             }
             _open = true;
+            // Android's SQLite takes a double-quoted word that names no column as a string literal
+            // (the library's default); this build of SQLite turns that off, so turn it back on.
+            raw.sqlite3_db_config(_inner.Handle, raw.SQLITE_DBCONFIG_DQS_DML, 1, out int _);
+            raw.sqlite3_db_config(_inner.Handle, raw.SQLITE_DBCONFIG_DQS_DDL, 1, out int _);
             Cipher.SQLiteCipher.ApplyKey(this, platform != null ? platform.Password : null);
         }
 

@@ -157,6 +157,7 @@ namespace Android.Views
             var bg = (string)e.Attribute(A + "background");
             if (bg != null && bg.StartsWith("#")) v.SetBackgroundColor(new Android.Graphics.Color(ResourceTable.ParseColor(bg)));
             else if (bg != null && bg.StartsWith("@color/")) v.SetBackgroundColor(new Android.Graphics.Color(ResourceTable.ParseColor(bg)));
+            else if (bg != null && bg.StartsWith("@drawable/") && ResourceTable.Resolve(bg) != 0) v.SetBackgroundResource(ResourceTable.Resolve(bg));
             var cd = (string)e.Attribute(A + "contentDescription");
             if (cd != null) v.ContentDescription = ResourceTable.Text(cd);
             if (v is Android.Widget.TextView t)

@@ -92,6 +92,16 @@ namespace Android.Graphics.Drawables
                 var b = BitmapFactory.DecodeFile(file);
                 if (b != null) return new BitmapDrawable(res, b) { ResourceId = id };
             }
+            // a <shape> drawable inflates to a GradientDrawable, each time a new one
+            var shape = file != null && file.EndsWith(".xml") ? System.Xml.Linq.XDocument.Load(file).Root : null;
+            if (shape != null && shape.Name.LocalName == "shape")
+            {
+                var g = new GradientDrawable { ResourceId = id };
+                if ((string)shape.Attribute(ResourceTable.AndroidNs + "shape") == "oval") g.SetShape(ShapeType.Oval);
+                var solid = (string)shape.Element("solid")?.Attribute(ResourceTable.AndroidNs + "color");
+                if (solid != null) g.SetColor(ResourceTable.ParseColor(solid));
+                return g;
+            }
             return new ColorDrawable(Color.Transparent) { ResourceId = id };
         }
 
