@@ -45,5 +45,47 @@ namespace Mitevex.Tests
             Assert.Equal("306-555-0199", _phone.Query<string>("select fcn_work_phone from FarmContact where fcn_id = ?", 7001));
             Assert.Equal(1, _phone.Query<int>("select count(*) from SysDataEvent where evt_table = 'FarmContact' and evt_type = 'U'"));
         }
+
+        /// <summary>Job 54: a CRM note added to the farm's notes (the tile sits behind the CRM module).</summary>
+        [Fact]
+        public void AddACrmNoteToTheFarm()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.CRMNotes.CRMNotesMainActivity crm_selected_farm:bool=true");
+            phone.Run("menu menuitem1");
+            Assert.Equal("Mitevex.Droid.Activities.CRMNotes.CRMNotesActivity", phone.TopActivity);
+            phone.Run("type et_subject Wireworm");
+            phone.Run("type et_details Bait traps by the slough");
+            phone.Run("menu menu_save");
+
+            Assert.Equal("Mitevex.Droid.Activities.CRMNotes.CRMNotesDetailsActivity", phone.TopActivity);
+            Assert.Equal("Bait traps by the slough", _phone.Query<string>("select not_text from FarmNote where not_subject = ?", "Wireworm"));
+            Assert.Equal(1, _phone.Query<int>("select ntf_frm_id from NoteFarm join FarmNote on ntf_not_id = not_id where not_subject = ?", "Wireworm"));
+            phone.Run("back");
+            Assert.Contains("\"Wireworm\"", phone.Screen);
+            phone.Run("back");
+            // The farm screen keeps its farm.
+            Assert.Contains("tvFarmMasterName TextView \"Prairie Creek Farm\"", phone.Screen);
+        }
+
+        /// <summary>Job 56: a farm contact clocks in (with the GPS position) and out.</summary>
+        [Fact]
+        public void ClockInAndOut()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.TimeTrack.TimeTrackHome FarmContactId:int=7001");
+            Assert.Contains("\"Sam Hired\"", phone.Screen);
+            phone.Run("gps 51.55 -107.99");
+            phone.Run("tap rlClockIn");
+            phone.Run("wait");
+            Assert.Equal(1, _phone.Query<int>("select tti_tts_id from TimeTrackerItem where tti_fcn_id = ?", 7001));
+            Assert.Equal(51.55, _phone.Query<double>("select tti_start_gps_lat from TimeTrackerItem where tti_fcn_id = ?", 7001), 3);
+            phone.Run("tap rlClockOut");
+            phone.Run("wait");
+
+            Assert.Equal(3, _phone.Query<int>("select tti_tts_id from TimeTrackerItem where tti_fcn_id = ?", 7001));
+            Assert.Equal(1, _phone.Query<int>("select count(*) from TimeTrackerItem where tti_fcn_id = ? and tti_end_time is not null", 7001));
+            Assert.Contains("rlClockIn", phone.Screen);
+        }
     }
 }

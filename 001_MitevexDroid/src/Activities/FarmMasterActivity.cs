@@ -338,8 +338,11 @@ namespace Mitevex.Droid.Activities
                     }
                     break;
                 case TileResource.CRM:
-                    area = typeof(CRMNotesMainActivity);
-                    break;
+                    // The farm's notes: the farm is chosen already.
+                    var notesIntent = new Intent(this, typeof(CRMNotesMainActivity));
+                    notesIntent.PutExtra(CRMNotesMainActivity.CRM_SELECTED_FARM, true);
+                    StartActivity(notesIntent);
+                    return;
                 case TileResource.DataTransfer:
                     area = typeof(DataTransferActivity);
                     break;

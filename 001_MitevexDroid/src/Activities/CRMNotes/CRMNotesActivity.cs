@@ -205,8 +205,10 @@ namespace Mitevex.Droid.Activities.CRMNotes
        
         protected override void OnDestroy()
         {
-            // Clears the selected farm so a later screen does not reuse it.
-            ViewModelBag.FarmMasterId = 0;
+            // Clears the farm picked for the note in GrowerListActivity so a later screen does not
+            // reuse it; a farm the notes were opened from stays the current farm.
+            if (!isFarmSelected)
+                ViewModelBag.FarmMasterId = 0;
             base.OnDestroy();
         }
 
