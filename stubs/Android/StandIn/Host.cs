@@ -437,11 +437,7 @@ namespace Android.StandIn
             return root.Descendants().FirstOrDefault(v => v.IsShown && (v.Tag?.ToString() == idName || (v is Android.Widget.TextView t && t.Text == idName)));
         }
 
-        public static void Tap(View v) { if (!v.PerformClick() && !(v is Android.Widget.CompoundButton)) RowTap(v); Pump(); }
-        /// <summary>A tap on a view of a list row that takes no click itself goes to the nearest view above it that
-        /// does, or to the list as a tap on that row, as on Android.</summary>
-        static void RowTap(View v)
-        public static void Tap(View v) { if (!v.PerformClick() && v.Enabled) TapThrough(v); Pump(); }
+        public static void Tap(View v) { if (!v.PerformClick() && v.Enabled && !(v is Android.Widget.CompoundButton)) TapThrough(v); Pump(); }
         /// <summary>A tap on a view that takes no clicks goes, as Android's touch dispatch sends it, to the
         /// nearest ancestor that does: a view with click handlers, or the list whose row holds it.</summary>
         static void TapThrough(View v)
