@@ -159,15 +159,21 @@ def keep_numbers(r):
         committed = old.get(KINDS.get(kind, kind.capitalize()), {})
         following = max(committed.values()) + 1 if committed else None
         kept = []
+        used = set()
         for name, value in items:
             aliases = names.get('%s/%s' % (kind, name), [name]) if kind in FILE_KINDS else [name]
             number = next((committed[a] for a in aliases if a in committed), None)
+            # Two branches may have given the same new number to different names (a merge keeps
+            # both): the later name gets a free number, so no two resources share one.
+            if number in used:
+                number = None
             if number is None:
                 if following is None:
                     number = value
                 else:
                     number = following
                     following += 1
+            used.add(number)
             if kind == 'attr':
                 attr_map[value] = number
             kept.append((name, number))

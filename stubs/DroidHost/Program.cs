@@ -265,6 +265,18 @@ namespace DroidHost
                             Android.Locations.LocationManager.Instance.Feed(Android.Locations.LocationManager.Fix(lat, lon));
                             break;
                         }
+                    case "maptap":
+                    case "maplongtap":
+                        {
+                            // A tap (or long press) on the map on screen at a position.
+                            var rest = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                            var point = new Android.Gms.Maps.Model.LatLng(double.Parse(rest[1], CultureInfo.InvariantCulture), double.Parse(rest[2], CultureInfo.InvariantCulture));
+                            var mapView = Host.ShownViews().OfType<Android.Gms.Maps.MapView>().FirstOrDefault();
+                            if (mapView == null) { output.WriteLine("no map on screen"); break; }
+                            if (command == "maptap") mapView.Map.TapMap(point); else mapView.Map.LongTapMap(point);
+                            Host.Pump();
+                            break;
+                        }
                     case "scan":
                         ZXing.Mobile.MobileBarcodeScanner.Feed(line.Substring(line.IndexOf(' ') + 1));
                         break;
@@ -324,7 +336,7 @@ namespace DroidHost
         }
 
         static string Program_Usage => "commands: screen | tap ID | longtap ID | type ID TEXT | done ID | item ID N | menu ID | back | " +
-                                       "dialog positive|negative|neutral|N | notification N | gps LAT LON | scan TEXT | picture PATH | start CLASS [NAME[:int|long|double|bool]=VALUE ...] | wait | log | quit";
+                                       "dialog positive|negative|neutral|N | notification N | gps LAT LON | maptap LAT LON | maplongtap LAT LON | scan TEXT | picture PATH | start CLASS [NAME[:int|long|double|bool]=VALUE ...] | wait | log | quit";
 
         void WithView(string id, Action<Android.Views.View> act)
         {

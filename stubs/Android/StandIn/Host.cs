@@ -426,10 +426,17 @@ namespace Android.StandIn
         /// <summary>Finds a shown view by its id name (Resource.Id) in the dialog or the top activity.</summary>
         public static View FindView(string idName)
         {
-            var id = ResourceTable.IdOf("Id", idName);
             var root = ScreenRoot;
             if (root == null) return null;
             root.Layout();
+            // ID#N: the Nth shown view of that id (from 1), as in a list's rows.
+            var hash = idName.LastIndexOf('#');
+            if (hash > 0 && int.TryParse(idName.Substring(hash + 1), out var nth))
+            {
+                var nthId = ResourceTable.IdOf("Id", idName.Substring(0, hash));
+                return root.Descendants().Where(v => v.Id == nthId && v.IsShown).Skip(nth - 1).FirstOrDefault();
+            }
+            var id = ResourceTable.IdOf("Id", idName);
             if (id != 0) { var v = root.FindViewById(id); if (v != null) return v; }
             return root.Descendants().FirstOrDefault(v => v.IsShown && (v.Tag?.ToString() == idName || (v is Android.Widget.TextView t && t.Text == idName)));
         }

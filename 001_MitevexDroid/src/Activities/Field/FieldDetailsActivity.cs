@@ -41,6 +41,8 @@ namespace Mitevex.Droid.Activities.Field
 
             view = ActivityHelper.PerformDefaultActivityFunctions(this, Resource.Layout.FieldDetails);
             fieldMap = SupportFragmentManager.FindFragmentById(Resource.Id.mapFragment) as FieldMapFragment;
+            // The map's panel (field name, distance, the shown layer) is part of this screen.
+            fieldMap?.InitiateDragView(view);
             gvTiles = FindViewById<GridView>(Resource.Id.gvFieldDetailsTiles);
             gvTiles.ItemClick += Tile_ItemClick;
             tvFieldName = FindViewById<TextView>(Resource.Id.tvFieldDetailsName);
