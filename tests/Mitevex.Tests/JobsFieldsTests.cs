@@ -1,0 +1,78 @@
+using System;
+using Xunit;
+
+namespace Mitevex.Tests
+{
+    /// <summary>
+    /// The Fields jobs (droid.md section 2, jobs 10-17), each run from the farm screen of one signed-in phone.
+    /// </summary>
+    public class JobsFieldsTests : IClassFixture<SignedInPhone>
+    {
+        readonly SignedInPhone _phone;
+
+        public JobsFieldsTests(SignedInPhone phone)
+        {
+            _phone = phone;
+        }
+
+        /// <summary>Job 10: the fields tile lists the farm's fields; a field opens its crop zones.</summary>
+        [Fact]
+        public void BrowseFieldsAndCropZones()
+        {
+            var phone = _phone.Home();
+            phone.Run("item gvFarmMasterTiles 0");
+            Assert.Equal("Mitevex.Droid.Activities.Client.ClientListActivity", phone.TopActivity);
+            phone.Run("tap Unassigned");
+            phone.Run("tap txtFieldName");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.CropZoneListActivity", phone.Transcript.ToString());
+            var zone = _phone.Query<string>("select fld_name from FieldDetail where fld_cf_fld_id = 1 and fld_crop_year = 2026");
+            Assert.Contains("txtFieldName TextView \"" + zone + "\"", phone.Screen);
+            Assert.Contains("Text1 TextView \"2026\"", phone.Screen);
+        }
+            /// <summary>Job 13: a field of the client/farm/field list is renamed, then retired and unretired.</summary>
+        [Fact]
+        public void EditAndRetireAField()
+        {
+            var phone = _phone.Home();
+            phone.Run("item gvFarmMasterTiles 0");
+            phone.Run("tap Unassigned");
+            phone.Run("tap ivEdit#2");       // the field row's options
+            phone.Run("dialog 0");           // edit
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Client.CFFieldEditActivity", phone.Transcript.ToString());
+            phone.Run("type etCFFName North Quarter East");
+            phone.Run("menu menu_save");
+            Assert.Equal("North Quarter East", _phone.Query<string>("select Name from Field where Id = 1"));
+
+            phone.Run("tap Unassigned");
+            phone.Run("tap ivEdit#2");
+            phone.Run("dialog 1");           // retire
+            phone.Run("tap btnDialogSave");
+            Assert.True(_phone.Query<bool>("select IsRetired from Field where Id = 1"), phone.Transcript.ToString());
+            Assert.DoesNotContain("North Quarter East", phone.Screen);
+
+            phone.Run("menu menu_client_list_retired");   // show retired
+            phone.Run("tap Unassigned");
+            phone.Run("tap ivEdit#2");
+            phone.Run("dialog 2");           // unretire
+            phone.Run("tap btnDialogSave");
+            phone.Run("menu menu_client_list_retired");
+            Assert.False(_phone.Query<bool>("select IsRetired from Field where Id = 1"), phone.Transcript.ToString());
+        }
+
+        /// <summary>Job 11: a new crop zone from the fields list (its tile is behind a module gate) is saved.</summary>
+        [Fact]
+        public void CreateACropZone()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldListActivity");
+            phone.Run("menu menu_field_list_add");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldEditActivity", phone.Transcript.ToString());
+            phone.Run("type etName South Forty");
+            phone.Run("type etArea 40");
+            phone.Run("menu edit_menu_options_menu_save");
+            Assert.NotEqual("Mitevex.Droid.Activities.Field.FieldEditActivity", phone.TopActivity);
+            Assert.Equal(2026, _phone.Query<int>("select fld_crop_year from FieldDetail where fld_name = 'South Forty'"));
+            Assert.Equal(40m, Math.Round(_phone.Query<decimal>("select fld_area from FieldDetail where fld_name = 'South Forty'") / 4046.8564224m, 2));
+        }
+    }
+}
