@@ -281,11 +281,12 @@ namespace Android.Widget
             if (ItemClick != null) { ItemClick(this, new ItemClickEventArgs(this, view, position, id)); handled = true; }
             return handled;
         }
-        /// <summary>The host taps row N.</summary>
+        /// <summary>The host taps row N; a row view with its own click listener takes the tap, as on a phone.</summary>
         public virtual void PerformItemClick(int position)
         {
             if (position < 0 || position >= Count) return;
             var v = RowView(position);
+            if (v != null && v.HasOnClickListeners) { v.PerformClick(); return; }
             PerformItemClick(v, position, RawAdapter.GetItemId(position));
         }
         public bool PerformItemLongClick(int position)
