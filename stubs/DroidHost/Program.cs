@@ -416,10 +416,16 @@ namespace DroidHost
                 {
                     output.WriteLine("intent out: " + Host.OutgoingIntents[intentsSeen]);
                     // Its text extras (subject, body), one a line, as the app that takes it would read them.
-                    var extras = Host.OutgoingIntents[intentsSeen].Extras;
-                    if (extras != null)
+                    // A chooser's extras hold the intent the picked app takes: its text extras show too.
+                    for (var intent = Host.OutgoingIntents[intentsSeen]; intent != null; )
+                    {
+                        var extras = intent.Extras;
+                        intent = null;
+                        if (extras == null) break;
                         foreach (var key in extras.KeySet())
                             if (extras.Get(key) is Java.Lang.String text) output.WriteLine("  extra " + key + ": " + text.ToString().Replace("\n", " ").Replace("\r", ""));
+                            else if (extras.Get(key) is Android.Content.Intent inner) intent = inner;
+                    }
                 }
             }
             lock (Host.Log)

@@ -33,5 +33,24 @@ namespace Mitevex.Tests
             var group = _phone.Query<string>("select tsk_work_order_group_id from SessionTask where tsk_id = ?", 2001);
             Assert.Contains("/workorder/report/?id=" + group + ",2001", phone.Screen);
         }
+
+        /// <summary>
+        /// Job 18: the farm map tile opens the fleet list (the Forms host), which lists the farm's vehicles
+        /// from the database, and a vehicle opens the farm map page with that vehicle's card on it.
+        /// </summary>
+        [Fact]
+        public void FarmMapTileListsTheFleetAndOpensTheMapOnAVehicle()
+        {
+            var phone = _phone.Home();
+            var vehicle = _phone.Query<string>("select as_name from Asset where as_frm_id = ?", 1);
+            phone.Run("item gvFarmMasterTiles 1");
+            Assert.Equal("Mitevex.Droid.FleetActivity", phone.TopActivity);
+            Assert.Contains("TextView \"" + vehicle + "\"", phone.Screen);
+
+            phone.Run("item groupedVehicleListView 1");
+            Assert.Contains("mapView MitevexMapViewRenderer", phone.Screen);
+            Assert.Contains("vehicleInfoView", phone.Screen);
+            Assert.Contains("TextView \"" + vehicle + "\"", phone.Screen);
+        }
     }
 }

@@ -299,9 +299,22 @@ namespace Android.Gms.Maps
     public class MapView : FrameLayoutHost
     {
         GoogleMap map;
-        public MapView(Context context) : base(context) { }
-        public MapView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public MapView(Context context, GoogleMapOptions options) : base(context) { }
+        public MapView(Context context) : base(context) { AddControls(context); }
+        public MapView(Context context, IAttributeSet attrs) : base(context, attrs) { AddControls(context); }
+        public MapView(Context context, GoogleMapOptions options) : base(context) { AddControls(context); }
+        /// <summary>
+        /// As in Google's map view, its own controls sit in a RelativeLayout inside it: the zoom controls' holder
+        /// has id 1 and the my-location button (an ImageView) id 2; apps look them up to put their buttons beside them.
+        /// </summary>
+        void AddControls(Context context)
+        {
+            var controls = new Android.Widget.RelativeLayout(context);
+            controls.AddView(new View(context) { Id = 1 }, new Android.Widget.RelativeLayout.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent));
+            var locationParams = new Android.Widget.RelativeLayout.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
+            locationParams.AddRule(Android.Widget.LayoutRules.AlignParentTop);
+            controls.AddView(new Android.Widget.ImageView(context) { Id = 2 }, locationParams);
+            AddView(controls);
+        }
         protected MapView(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public GoogleMap Map => map ?? (map = new GoogleMap());
         public void GetMapAsync(IOnMapReadyCallback callback) { var m = Map; Host.Post(() => callback.OnMapReady(m)); }

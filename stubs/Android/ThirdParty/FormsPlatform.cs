@@ -424,11 +424,11 @@ namespace Xamarin.Forms.Platform.Android
         /// <summary>The app's [assembly: ExportRenderer] for the element's type, or a plain renderer that keeps the element.</summary>
         public static IVisualElementRenderer CreateRendererWithContext(VisualElement element, Context context)
         {
-            // A page's named elements (the x:Name fields its XAML generates) show under their names,
-            // as the host shows an activity's views under their ids.
-            if (element is Page page)
-                foreach (var f in page.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
-                    if (f.IsDefined(typeof(System.CodeDom.Compiler.GeneratedCodeAttribute), false) && f.GetValue(page) is Element named)
+            // A page's or XAML content view's named elements (the x:Name fields its XAML generates) show
+            // under their names, as the host shows an activity's views under their ids.
+            if (element is Page || element is ContentView)
+                foreach (var f in element.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
+                    if (f.IsDefined(typeof(System.CodeDom.Compiler.GeneratedCodeAttribute), false) && f.GetValue(element) is Element named)
                         names.AddOrUpdate(named, f.Name);
             IVisualElementRenderer r = null;
             // The renderer Forms.Init registered for the element's type or its nearest base type.
