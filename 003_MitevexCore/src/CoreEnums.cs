@@ -154,12 +154,13 @@ namespace Mitevex.Core
 
     /// <summary>
     /// Access resource ids (ResourceAccessView.acr_id): those the app checks by area are the
-    /// AccessResources ids; Account and All stand for every resource and for every field
-    /// resource.
+    /// AccessResources ids; Account stands for every resource and All for every field
+    /// resource (101-109). AnyField (-1) is a resource of its own: the licences' "any field"
+    /// entries are read for it.
     /// </summary>
     public enum ResourceType
     {
-        All = AccessResources.AnyField,
+        All = 100,
         Account = AccessResources.Any,
         Fields = AccessResources.Fields,
         Field = AccessResources.Fields,
