@@ -81,7 +81,7 @@ namespace Android.Views
             view.Attributes = attrs;
             var id = ResourceTable.Resolve((string)e.Attribute(A + "id"));
             if (id != 0) view.Id = id;
-            Apply(view, e);
+            Apply(view, e, parent);
             if (view is ViewGroup g)
                 foreach (var c in e.Elements()) AddChild(g, c);
             view.FinishInflate();
@@ -141,13 +141,17 @@ namespace Android.Views
             }
         }
 
-        void Apply(View v, XElement e)
+        void Apply(View v, XElement e, ViewGroup parent = null)
         {
             var A = ResourceTable.AndroidNs;
             ApplyVisibility(v, e);
             var w = (string)e.Attribute(A + "layout_width");
             var h = (string)e.Attribute(A + "layout_height");
-            var lp = new ViewGroup.MarginLayoutParams(Size(w), Size(h));
+            // The parent's own kind of layout params, as its generateLayoutParams gives them.
+            ViewGroup.MarginLayoutParams lp = parent is Android.Widget.RelativeLayout ? new Android.Widget.RelativeLayout.LayoutParams(Size(w), Size(h))
+                : parent is Android.Widget.LinearLayout ? new Android.Widget.LinearLayout.LayoutParams(Size(w), Size(h))
+                : parent is Android.Widget.FrameLayout ? new Android.Widget.FrameLayout.LayoutParams(Size(w), Size(h))
+                : new ViewGroup.MarginLayoutParams(Size(w), Size(h));
             v.LayoutParameters = lp;
             if ((string)e.Attribute(A + "enabled") == "false") v.Enabled = false;
             if ((string)e.Attribute(A + "clickable") == "true") v.Clickable = true;
