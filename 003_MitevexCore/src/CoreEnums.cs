@@ -154,13 +154,13 @@ namespace Mitevex.Core
 
     /// <summary>
     /// Access resource ids (ResourceAccessView.acr_id): those the app checks by area are the
-    /// AccessResources ids; Account stands for every resource and All for every field
-    /// resource (101-109). AnyField (-1) is a resource of its own: the licences' "any field"
-    /// entries are read for it.
+    /// AccessResources ids; Account and All stand for every resource and for every field
+    /// resource. All is no AccessResources id: the app checks a field with AnyField (-1) as a
+    /// plain resource, which the licence lists grant.
     /// </summary>
     public enum ResourceType
     {
-        All = 100,
+        All = -2,
         Account = AccessResources.Any,
         Fields = AccessResources.Fields,
         Field = AccessResources.Fields,

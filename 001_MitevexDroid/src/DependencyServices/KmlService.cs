@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Mitevex.Core;
 using Mitevex.Core.Interfaces;
 using Mitevex.Core.KML;
 using Mitevex.Core.ViewModel;
@@ -45,19 +44,27 @@ namespace Mitevex.Droid.DependencyServices
         /// </summary>
         public List<MgmtZonePolygonProperties> GetBoundaryKmlLayer(int fldId, int cropYear)
         {
-            // The synced boundary is the field's boundary KML file; FieldBoundaryViewModel asks
-            // here for it after the one drawn on the phone, so this does not ask it back.
+            // The synced boundary: the field's boundary KML files in the geo cache (FieldBoundaryViewModel
+            // asks here when the phone holds no drawn boundary, so this must not ask it back).
+            var polygons = new List<MgmtZonePolygonProperties>();
             double[] center;
             var layers = KmlUtil.GetBoundaryKmlLayers(fldId, cropYear, out center);
             if (layers == null)
-                return new List<MgmtZonePolygonProperties>();
-            return layers.Values.OfType<KmlObject>().SelectMany(x => x.polygons).Select(x => new MgmtZonePolygonProperties
+                return polygons;
+            foreach (var boundary in layers.Values.OfType<KmlObject>())
             {
-                OuterPolygonPoints = x.OuterBoundary.Coordinates.Select(c => new PolygonPoint(c.Latitude, c.Longitude)).ToList(),
-                InnerPolygonList = x.InnerBoundary.Select(p => p.Coordinates.Select(c => new PolygonPoint(c.Latitude, c.Longitude)).ToList()).ToList(),
-                LineColor = x.LineColor ?? PolygonProperties.DefaultLineColor,
-                FillColor = x.FillColor ?? PolygonProperties.DefaultFillColor,
-            }).ToList();
+                foreach (var polygon in boundary.polygons)
+                {
+                    polygons.Add(new MgmtZonePolygonProperties
+                    {
+                        OuterPolygonPoints = polygon.OuterBoundary.Coordinates.Select(c => new Mitevex.Core.PolygonPoint(c.Latitude, c.Longitude)).ToList(),
+                        InnerPolygonList = polygon.InnerBoundary.Select(r => r.Coordinates.Select(c => new Mitevex.Core.PolygonPoint(c.Latitude, c.Longitude)).ToList()).ToList(),
+                        LineColor = polygon.LineColor,
+                        FillColor = polygon.FillColor,
+                    });
+                }
+            }
+            return polygons;
         }
 
         /// <summary>
