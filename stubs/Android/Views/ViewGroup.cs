@@ -31,6 +31,8 @@ namespace Android.Views
         {
             if (child == null) throw new ArgumentNullException(nameof(child));
             if (child.parent != null) throw new Java.Lang.IllegalStateException("The specified child already has a parent. You must call removeView() on the child's parent first.");
+            // A child without layout params gets the default ones (generateDefaultLayoutParams).
+            if (child.LayoutParameters == null) child.LayoutParameters = new LayoutParams(LayoutParams.WrapContent, LayoutParams.WrapContent);
             if (index < 0 || index > children.Count) children.Add(child); else children.Insert(index, child);
             child.parent = this;
             OnViewAdded(child);
