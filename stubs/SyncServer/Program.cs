@@ -92,7 +92,8 @@ namespace SyncServer
 
         /// <summary>
         /// Seed file: a JSON object of rows per table, named by class or collection;
-        /// "MobileFarmAccess" holds the signed-in user's farms as {frm_id, cmp_id}.
+        /// "MobileFarmAccess" holds the signed-in user's farms as {frm_id, cmp_id};
+        /// "StorageFile" holds stored documents as {storagekey, text}, served by file/storagefile.
         /// </summary>
         static void LoadSeed(string path)
         {
@@ -103,6 +104,11 @@ namespace SyncServer
                 {
                     if (table.Name == "MobileFarmAccess")
                         Db.AddFarmAccess(row.Value<int>("frm_id"), row.Value<int>("cmp_id"));
+                    else if (table.Name == "StorageFile")
+                    {
+                        Directory.CreateDirectory(FilePath("storage"));
+                        File.WriteAllText(FilePath("storage", row.Value<string>("storagekey")), row.Value<string>("text"));
+                    }
                     else
                         Db.Put(Collections.Collection(table.Name), row);
                 }
