@@ -51,11 +51,16 @@ namespace Mitevex.Droid.DependencyServices
         }
 
         /// <summary>
-        /// The same boundary polygons, for drawing the field's thumbnail.
+        /// The field's synced boundary (its connected field's Boundary row) as polygons, which
+        /// FieldBoundaryViewModel.GetFeaturesByFieldId falls back to; empty when it has none.
         /// </summary>
         public List<MgmtZonePolygonProperties> GetBoundaryKmlLayerForThumbnail(int fldId, int cropYear)
         {
-            return GetBoundaryKmlLayer(fldId, cropYear);
+            var cfFieldId = Mitevex.Core.DataModel.FieldDetail.GetByIdAndYear(fldId, cropYear)?.fld_cf_fld_id;
+            var feature = cfFieldId.HasValue ? BoundaryViewModel.GetFeaturesByCFFieldId((int)cfFieldId.Value) : null;
+            if (feature == null)
+                return new List<MgmtZonePolygonProperties>();
+            return new FeatureCollection { feature }.ConvertToMgmtZonePolygonProperties();
         }
     }
 }
