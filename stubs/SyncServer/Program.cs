@@ -68,6 +68,15 @@ namespace SyncServer
             {
                 var seed = Options["seed"] ?? Path.Combine(AppContext.BaseDirectory, "seed.json");
                 if (File.Exists(seed)) LoadSeed(seed);
+                // files the seed's rows name (farm documents), kept as the service keeps them
+                var seedFiles = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(seed)), "seed-files");
+                if (Directory.Exists(seedFiles))
+                    foreach (var file in Directory.GetFiles(seedFiles, "*", SearchOption.AllDirectories))
+                    {
+                        var target = Path.Combine(FilesRoot, Path.GetRelativePath(seedFiles, file));
+                        Directory.CreateDirectory(Path.GetDirectoryName(target));
+                        File.Copy(file, target, true);
+                    }
                 else if (Options["seed"] != null)
                 {
                     Console.Error.WriteLine("seed file not found: " + seed);
@@ -151,6 +160,8 @@ namespace SyncServer
             Route("GET", "File/([^/]+)/([^/]+)/([^/]+)/([^/]+)/([^/]*)", (c, m) => SendFile(c, "File", m.Groups[1].Value, m.Groups[2].Value, m.Groups[3].Value, m.Groups[4].Value, Segment(m.Groups[5].Value), c.Request.Query["file"]));
             Route("POST", "File/([^/]+)/([^/]+)/([^/]+)/([^/]+)/([^/]*)/([^/]*)", UploadReportFile);
             Route("GET", "ContactImage/([^/]+)/([^/]+)", (c, m) => SendFile(c, "ContactImage", m.Groups[1].Value, m.Groups[2].Value));
+            // a farm document (FarmFile row) of the farm's documents, by its file name
+            Route("GET", "data/farm_files/([^/]+)/([^/]+)", (c, m) => SendFile(c, "data", "farm_files", m.Groups[1].Value, Uri.UnescapeDataString(m.Groups[2].Value)));
             Route("POST", "ContactImage/([^/]+)/([^/]+)", UploadContactImage);
             // AutoSync blobs, under DeviceSyncUrl
             Route("PUT", "device-sync(/.*)?", (c, m) => PutBlob(c));

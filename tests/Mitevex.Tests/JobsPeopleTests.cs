@@ -87,5 +87,25 @@ namespace Mitevex.Tests
             Assert.Equal(1, _phone.Query<int>("select count(*) from TimeTrackerItem where tti_fcn_id = ? and tti_end_time is not null", 7001));
             Assert.Contains("rlClockIn", phone.Screen);
         }
+
+        /// <summary>Job 57: a farm document opened from its folder: downloaded from the service, kept, handed to a viewer.</summary>
+        [Fact]
+        public void OpenAFarmDocument()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.FarmDocument.FarmDocumentsActivity");
+            Assert.Contains("title TextView \"Plans\"", phone.Screen);
+            phone.Run("item rvFileList 0");
+            Assert.Contains("title TextView \"Spray plan 2026\"", phone.Screen);
+            var seen = phone.Transcript.Length;
+            phone.Run("item rvFileList 0");
+            phone.Run("wait");
+
+            var file = System.IO.Path.Combine(_phone.PhoneFolder, "Data", "growerorg1", "documents", "1", "Plans", "spray-plan-2026.pdf");
+            Assert.StartsWith("%PDF-1.4\n% Spray plan 2026", System.IO.File.ReadAllText(file));
+            Assert.True(_phone.Query<bool>("select fbfd_downloaded from FarmFileDetails where ff_id = ?", 7001));
+            // the viewer's chooser, on the screen after the tap or after the download
+            Assert.Contains("intent out: Intent { act=android.intent.action.CHOOSER", phone.Transcript.ToString().Substring(seen));
+        }
     }
 }
