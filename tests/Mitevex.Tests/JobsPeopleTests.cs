@@ -107,5 +107,22 @@ namespace Mitevex.Tests
             // the viewer's chooser, on the screen after the tap or after the download
             Assert.Contains("intent out: Intent { act=android.intent.action.CHOOSER", phone.Transcript.ToString().Substring(seen));
         }
+
+        /// <summary>Job 55: a farm notification opened from the farm's notification list is marked read (for upload).</summary>
+        [Fact]
+        public void ReadAFarmNotification()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.Notifications.FarmNotificationListActivity");
+            Assert.Contains("txtMessageHeading TextView \"Spray window\"", phone.Screen);
+            Assert.False(_phone.Query<bool>("select was_read from Notification where notification_id = ?", "7001"));
+            phone.Run("item lvLogbookNotifications 0");
+            phone.Run("wait");
+
+            Assert.Equal("Mitevex.Droid.Activities.Notifications.FarmNotificationDetailsActivity", phone.TopActivity);
+            Assert.Contains("Winds drop below 15 km/h after 6 pm today.", phone.Screen);
+            Assert.True(_phone.Query<bool>("select was_read from Notification where notification_id = ?", "7001"));
+            Assert.Equal(1, _phone.Query<int>("select count(*) from SysDataEvent where evt_table = 'Notification' and evt_type = 'U'"));
+        }
     }
 }
