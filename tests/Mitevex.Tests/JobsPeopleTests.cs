@@ -87,5 +87,42 @@ namespace Mitevex.Tests
             Assert.Equal(1, _phone.Query<int>("select count(*) from TimeTrackerItem where tti_fcn_id = ? and tti_end_time is not null", 7001));
             Assert.Contains("rlClockIn", phone.Screen);
         }
+
+        /// <summary>Job 57: a farm document opened from its folder: downloaded from the service, kept, handed to a viewer.</summary>
+        [Fact]
+        public void OpenAFarmDocument()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.FarmDocument.FarmDocumentsActivity");
+            Assert.Contains("title TextView \"Plans\"", phone.Screen);
+            phone.Run("item rvFileList 0");
+            Assert.Contains("title TextView \"Spray plan 2026\"", phone.Screen);
+            var seen = phone.Transcript.Length;
+            phone.Run("item rvFileList 0");
+            phone.Run("wait");
+
+            var file = System.IO.Path.Combine(_phone.PhoneFolder, "Data", "growerorg1", "documents", "1", "Plans", "spray-plan-2026.pdf");
+            Assert.StartsWith("%PDF-1.4\n% Spray plan 2026", System.IO.File.ReadAllText(file));
+            Assert.True(_phone.Query<bool>("select fbfd_downloaded from FarmFileDetails where ff_id = ?", 7001));
+            // the viewer's chooser, on the screen after the tap or after the download
+            Assert.Contains("intent out: Intent { act=android.intent.action.CHOOSER", phone.Transcript.ToString().Substring(seen));
+        }
+
+        /// <summary>Job 55: a farm notification opened from the farm's notification list is marked read (for upload).</summary>
+        [Fact]
+        public void ReadAFarmNotification()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.Notifications.FarmNotificationListActivity");
+            Assert.Contains("txtMessageHeading TextView \"Spray window\"", phone.Screen);
+            Assert.False(_phone.Query<bool>("select was_read from Notification where notification_id = ?", "7001"));
+            phone.Run("item lvLogbookNotifications 0");
+            phone.Run("wait");
+
+            Assert.Equal("Mitevex.Droid.Activities.Notifications.FarmNotificationDetailsActivity", phone.TopActivity);
+            Assert.Contains("Winds drop below 15 km/h after 6 pm today.", phone.Screen);
+            Assert.True(_phone.Query<bool>("select was_read from Notification where notification_id = ?", "7001"));
+            Assert.Equal(1, _phone.Query<int>("select count(*) from SysDataEvent where evt_table = 'Notification' and evt_type = 'U'"));
+        }
     }
 }
