@@ -145,7 +145,8 @@ namespace Android.Views
         public IBinder WindowToken => new Binder();
         public IBinder ApplicationWindowToken => WindowToken;
         public Handler Handler => new Handler(Looper.MainLooper);
-        public ViewTreeObserver ViewTreeObserver { get; } = new ViewTreeObserver();
+        ViewTreeObserver viewTreeObserver;
+        public ViewTreeObserver ViewTreeObserver => viewTreeObserver ?? (viewTreeObserver = new ViewTreeObserver { owner = this });
         public Android.Content.Res.ColorStateList BackgroundTintList { get; set; }
         public PorterDuff.Mode BackgroundTintMode { get; set; }
         public Android.Views.Animations.Animation Animation { get; private set; }
@@ -387,7 +388,9 @@ namespace Android.Views
         public event EventHandler ScrollChanged;
         public bool IsAlive => true;
         readonly List<IOnGlobalLayoutListener> listeners = new List<IOnGlobalLayoutListener>();
-        public void AddOnGlobalLayoutListener(IOnGlobalLayoutListener l) { listeners.Add(l); Android.StandIn.Host.Post(() => { if (listeners.Contains(l)) l.OnGlobalLayout(); }); }
+        /// <summary>The view whose tree this observes: a global layout follows a layout pass of that tree.</summary>
+        internal View owner;
+        public void AddOnGlobalLayoutListener(IOnGlobalLayoutListener l) { listeners.Add(l); Android.StandIn.Host.Post(() => { if (listeners.Contains(l)) { owner?.RootView.Layout(); l.OnGlobalLayout(); } }); }
         public void RemoveOnGlobalLayoutListener(IOnGlobalLayoutListener l) { listeners.Remove(l); }
         public void RemoveGlobalOnLayoutListener(IOnGlobalLayoutListener l) { listeners.Remove(l); }
         internal void RaiseGlobalLayout() { GlobalLayout?.Invoke(this, EventArgs.Empty); }
