@@ -95,7 +95,7 @@ namespace Mitevex.Tests
             var phone = _phone.Home();
             phone.Run("start Mitevex.Droid.Activities.FarmDocument.FarmDocumentsActivity");
             Assert.Contains("title TextView \"Plans\"", phone.Screen);
-            phone.Run("item rvFileList 0");
+            phone.Run("item rvFileList 1"); // newest first: the bins' Storage folder, then Plans
             Assert.Contains("title TextView \"Spray plan 2026\"", phone.Screen);
             var seen = phone.Transcript.Length;
             phone.Run("item rvFileList 0");
