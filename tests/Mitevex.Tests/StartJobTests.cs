@@ -218,17 +218,22 @@ namespace Mitevex.Tests
     /// A phone signed in at its own stand-in server, past the terms of use, on the farm screen: a job test
     /// class shares one (IClassFixture) and each test starts from the farm screen (Home).
     /// </summary>
-    public sealed class SignedInPhone : IDisposable
+    public class SignedInPhone : IDisposable
     {
         const string FarmScreen = "Mitevex.Droid.Activities.FarmMasterActivity";
         readonly string _dir = Path.Combine(Path.GetTempPath(), "mitevex-job-" + Guid.NewGuid().ToString("N"));
 
-        public SyncServerFixture Server { get; } = new SyncServerFixture();
+        public SyncServerFixture Server { get; }
         public PhoneProcess Phone { get; }
         public string PhoneFolder => Path.Combine(_dir, "external", "SeldeTroMobile");
 
-        public SignedInPhone()
+        public SignedInPhone() : this(null)
         {
+        }
+
+        protected SignedInPhone(JObject addedRows)
+        {
+            Server = new SyncServerFixture(addedRows);
             Phone = new PhoneProcess(_dir, Server.Address, true);
             Phone.Run("wait");
             StartJobTests.AcceptTerms(Phone);
@@ -255,6 +260,28 @@ namespace Mitevex.Tests
             Phone.Dispose();
             Server.Dispose();
             try { Directory.Delete(_dir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+        }
+    }
+
+    /// <summary>
+    /// A signed-in phone whose farm has bought the full farm licence (ABSFarmPro, a year either side of today):
+    /// the test's own setting of the purchase, so jobs behind the licence's access checks run.
+    /// </summary>
+    public sealed class LicensedPhone : SignedInPhone
+    {
+        public LicensedPhone() : base(JObject.FromObject(new
+        {
+            ModuleAccess = new[]
+            {
+                new
+                {
+                    sys_row_id = Guid.NewGuid(), mod_id = 9001, mod_code = "ABSFarmPro", cmp_id = (int?)null, agc_id = (int?)null, frm_id = 1,
+                    mod_active_date = DateTime.UtcNow.AddYears(-1), mod_expiry_date = DateTime.UtcNow.AddYears(1),
+                    active_date = DateTime.UtcNow.AddYears(-1), expiry_date = DateTime.UtcNow.AddYears(1),
+                },
+            },
+        }))
+        {
         }
     }
 }

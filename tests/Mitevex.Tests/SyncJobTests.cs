@@ -25,9 +25,16 @@ namespace Mitevex.Tests
     public sealed class SyncServerFixture : IDisposable
     {
         readonly Process _process;
+        readonly string _seed;
         public string Address { get; }
 
-        public SyncServerFixture()
+        public SyncServerFixture() : this(null)
+        {
+        }
+
+        /// <param name="addedRows">Rows (per table, as the seed holds them) a test adds to the seed farm: what the
+        /// account has bought is the test's own setting.</param>
+        public SyncServerFixture(JObject addedRows)
         {
             var output = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
             var root = output;
@@ -35,6 +42,16 @@ namespace Mitevex.Tests
             var dll = Path.Combine(root.FullName, "stubs", "SyncServer", "bin", output.Parent.Name, output.Name, "SyncServer.dll");
             var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
             foreach (var a in new[] { dll, "--port", "0", "--user", "grower", "--email", "grower@farm.test" }) start.ArgumentList.Add(a);
+            if (addedRows != null)
+            {
+                var seed = JObject.Parse(File.ReadAllText(Path.Combine(Path.GetDirectoryName(dll), "seed.json")));
+                foreach (var table in addedRows.Properties())
+                    if (seed[table.Name] is JArray rows) rows.Merge(table.Value); else seed[table.Name] = table.Value;
+                _seed = Path.Combine(Path.GetDirectoryName(dll), "seed-" + Guid.NewGuid().ToString("N") + ".json");
+                File.WriteAllText(_seed, seed.ToString());
+                start.ArgumentList.Add("--seed");
+                start.ArgumentList.Add(_seed);
+            }
             _process = Process.Start(start);
             _process.ErrorDataReceived += (s, e) => { };
             _process.BeginErrorReadLine();
@@ -49,6 +66,7 @@ namespace Mitevex.Tests
             _process.Kill(true);
             _process.WaitForExit();
             _process.Dispose();
+            if (_seed != null) File.Delete(_seed);
         }
     }
 
