@@ -130,6 +130,7 @@ namespace SyncServer
             Route("GET", "AgriData/Exchange/ConnectedFarm/Mobile", (c, m) => ConnectedFarmExchange(c));
             Route("GET", "OrgAdministration/v2/User", (c, m) => CurrentUser(c));
             Route("GET", "OrgAdministration/v2/Impersonation/Users", (c, m) => ImpersonationUsers(c));
+            Route("GET", "OrgAdministration/v1/Countries", (c, m) => Countries(c));
             Route("POST", "OrgAdministration/v2/Impersonation/Users/([^/]+)", (c, m) => Impersonate(c, Uri.UnescapeDataString(m.Groups[1].Value)));
             Route("PUT", "OrgAdministration/v2/Organizations/([^/]+)", (c, m) => UpdateOrganization(c, m.Groups[1].Value));
             Route("POST", "ClientApplication/v1/NotificationRegistrations", (c, m) => NotificationRegistrations(c));
@@ -363,6 +364,12 @@ namespace SyncServer
                 return;
             }
             await Json(c, new { access_token = Db.Issue("datacenter"), token_type = "Bearer", expires_in = 3600 });
+        }
+
+        /// <summary>The countries an organization can be set in (the seed's Countries rows, {isoCode, name}); open to anyone.</summary>
+        static Task Countries(HttpContext c)
+        {
+            return Json(c, new JArray(Db.All(Collections.Collection("Countries")).Select(x => new JObject { ["isoCode"] = x["isoCode"], ["name"] = x["name"] })));
         }
 
         static Task Organizations(HttpContext c)

@@ -1,6 +1,10 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Mitevex.Tests
@@ -138,6 +142,84 @@ namespace Mitevex.Tests
             Assert.False(File.Exists(marker));
             Assert.True(SystemQuery<long>("select LoginTime from SysLastLogin") > login, phone.Transcript.ToString());
             Assert.Equal("Prairie Creek Farm", _phone.Query<string>("select frm_farm_name from FarmMaster"));
+        }
+
+        /// <summary>
+        /// Job 5: the first-time account settings (started by the account set-up, no tile) save the
+        /// organization's details at the server.
+        /// </summary>
+        [Fact]
+        public void FirstTimeAccountSettings()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.NewAccountUserSetingsActivity");
+            phone.Run("wait");
+            Assert.Contains("txt_country TextView \"Canada\"", phone.Screen);
+            Assert.Contains("txt_timeZone TextView \"Saskatchewan\"", phone.Screen);
+            phone.Run("type txt_organization North Ridge Farms");
+            phone.Run("tap new_user_save_btn");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
+
+            var token = SystemQuery<string>("select AccessKey from SysBrireBexDBMap");
+            using (var server = new HttpClient { BaseAddress = new Uri(_phone.Server.Address) })
+            {
+                server.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+                var organizations = JArray.Parse(server.GetStringAsync("OrgAdministration/v2/User/Organizations").Result);
+                Assert.Equal("North Ridge Farms", (string)organizations[0]["name"]);
+            }
+        }
+
+        /// <summary>
+        /// Job 4: a support user (the stand-in started with --impersonator true, on a phone of its
+        /// own) finds a user from the drawer and signs in as them: a new impersonated account whose
+        /// data is downloaded, landing on its farm.
+        /// </summary>
+        [Fact]
+        public void ImpersonateUser()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "mitevex-impersonate-" + Guid.NewGuid().ToString("N"));
+            var root = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!File.Exists(Path.Combine(root.FullName, "Mitevex.sln"))) root = root.Parent;
+            var output = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
+            var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
+            foreach (var a in new[] { Path.Combine(root.FullName, "stubs", "SyncServer", "bin", output.Parent.Name, output.Name, "SyncServer.dll"),
+                                      "--port", "0", "--user", "support", "--email", "support@farm.test", "--impersonator", "true" })
+                start.ArgumentList.Add(a);
+            using (var server = Process.Start(start))
+            {
+                try
+                {
+                    server.BeginErrorReadLine();
+                    var address = server.StandardOutput.ReadLine().Substring("listening on ".Length).Trim().TrimEnd('/') + "/";
+                    using (var phone = new PhoneProcess(dir, address, true))
+                    {
+                        phone.Run("wait");
+                        StartJobTests.AcceptTerms(phone);
+                        Assert.Contains("btnImpersonateUser Button", phone.Screen);
+                        phone.Run("tap btnImpersonateUser");
+                        phone.Run("type etSearchText scout");
+                        phone.Run("tap ivSearchImg");
+                        Assert.Contains("\"scout@farm.test\"", phone.Screen);
+                        phone.Run("item lvUsers 0");
+                        phone.Run("dialog positive");
+                        phone.Run("wait");
+                        Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
+                    }
+                    using (var db = new Mitevex.Droid.Database(Path.Combine(dir, "external", "SeldeTroMobile", "SeldeTroSystem.db")))
+                    {
+                        var name = db.ExecuteScalar<string>("select DBName from SysBrireBexDBMap where Impersonation = 1");
+                        Assert.False(string.IsNullOrEmpty(name));
+                        Assert.True(File.Exists(Path.Combine(dir, "external", "SeldeTroMobile", name)));
+                    }
+                }
+                finally
+                {
+                    server.Kill(true);
+                    server.WaitForExit();
+                    try { Directory.Delete(dir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+                }
+            }
         }
 
         /// <summary>

@@ -157,10 +157,11 @@ namespace Mitevex.Droid.Activities
                 txtTimeZone.Text = timeZone.First().Value;
             }else
             {
-                // An existing time zone is matched by key, but only the label is updated here. The
-                // stored key is left as it was.
-                var timeZone = (timeZoneDictionary.Where(x => x.Key.Contains((newUser.TimeZone)))
+                // The view model holds the zone's display name (as it does the currency's), so it
+                // is matched on the names and replaced by that zone's key, as the picker sets it.
+                var timeZone = (timeZoneDictionary.Where(x => x.Value.Contains((newUser.TimeZone)))
                     .Select(x => x)).ToList();
+                newUser.TimeZone = timeZone.First().Key;
                 txtTimeZone.Text = timeZone.First().Value;
 
             }

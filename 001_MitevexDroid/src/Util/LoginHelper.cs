@@ -191,8 +191,8 @@ namespace Mitevex.Droid.Util
 			ViewModelBag.IsInitialLoading = false;
 
 			// Failed is routed like Success, so the farm screen opens and the data is downloaded
-			// again from there.
-			if(code == SyncResultCode.Success || code == SyncResultCode.Failed)  // Just re-download 
+			// again from there. A finished download reports NoError (DatabaseSyncService).
+			if(code == SyncResultCode.Success || code == SyncResultCode.NoError || code == SyncResultCode.Failed)  // Just re-download 
 			{
 				Intent intent = null;
 
