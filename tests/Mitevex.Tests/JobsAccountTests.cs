@@ -114,8 +114,9 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 3: sign out goes to the login, and removing the account wipes its data on the phone;
-        /// each time the phone signs in again and lands on the farm.
+        /// Job 3: sign out goes to the login, and deleting the account asks the server to delete it
+        /// and wipes its data on the phone; each time the phone signs in again and lands on the
+        /// farm. (Switching accounts runs in ImpersonateUser, where the phone holds two.)
         /// </summary>
         [Fact]
         public void SignOutAndRemoveAccount()
@@ -129,17 +130,24 @@ namespace Mitevex.Tests
             StartJobTests.AcceptTerms(phone);
             Assert.True(SystemQuery<long>("select LoginTime from SysLastLogin") > login, phone.Transcript.ToString());
 
-            // Removing the account deletes its database and files on the phone.
+            // Deleting the account asks the server to delete it, and (as removing it does)
+            // deletes its database and files on the phone.
             login = SystemQuery<long>("select LoginTime from SysLastLogin");
             var marker = Path.Combine(_phone.PhoneFolder, "Data", "growerorg1", "marker.txt");
             Directory.CreateDirectory(Path.GetDirectoryName(marker));
             File.WriteAllText(marker, "local");
             phone.Run("tap btnLogout");
-            phone.Run("dialog 1");
+            phone.Run("dialog 2");
             phone.Run("dialog positive");
             phone.Run("wait");
             StartJobTests.AcceptTerms(phone);
             Assert.False(File.Exists(marker));
+            using (var server = new HttpClient { BaseAddress = new Uri(_phone.Server.Address + "v1/") })
+            {
+                server.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", SystemQuery<string>("select AccessKey from SysBrireBexDBMap"));
+                var requests = JArray.Parse(server.GetStringAsync("AccountDeleteRequests").Result);
+                Assert.True((bool)requests.Single()["permanent"]);
+            }
             Assert.True(SystemQuery<long>("select LoginTime from SysLastLogin") > login, phone.Transcript.ToString());
             Assert.Equal("Prairie Creek Farm", _phone.Query<string>("select frm_farm_name from FarmMaster"));
         }
@@ -205,12 +213,21 @@ namespace Mitevex.Tests
                         phone.Run("dialog positive");
                         phone.Run("wait");
                         Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
+
+                        // Job 3's switch: the drawer lists the support user's own account; tapping it
+                        // switches back to that account's database.
+                        Assert.Contains("txtSelectedAccount TextView \"support@farm.test\"", phone.Screen);
+                        phone.Run("item lvDrawer 0");
+                        phone.Run("wait");
+                        Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
+                        Assert.Contains("txtSelectedAccount TextView \"support\"", phone.Screen);
                     }
                     using (var db = new Mitevex.Droid.Database(Path.Combine(dir, "external", "SeldeTroMobile", "SeldeTroSystem.db")))
                     {
                         var name = db.ExecuteScalar<string>("select DBName from SysBrireBexDBMap where Impersonation = 1");
                         Assert.False(string.IsNullOrEmpty(name));
                         Assert.True(File.Exists(Path.Combine(dir, "external", "SeldeTroMobile", name)));
+                        Assert.Equal("supportorg1.db", db.ExecuteScalar<string>("select DatabaseFileName from SysAppState"));
                     }
                 }
                 finally
