@@ -217,12 +217,12 @@ namespace Mitevex.Core
         public static readonly string[] ApplicationTypesForDisplayWorkOrders = { "Ground", "Aerial", "Chemigation" };
 
         /// <summary>
-        /// Irrigation kinds (FieldIrrigation detail): the stored key and its label.
+        /// Irrigation kinds: the FarmEvent detail codes (evt_detail) FarmEventViewModel reads.
         /// </summary>
         public enum IrrigationType
         {
-            Rain = 0,
-            Irrigation = 1
+            Rain = 21,
+            Irrigation = 10
         }
 
         public static readonly Dictionary<string, string> IrrigationDetails = new Dictionary<string, string>

@@ -66,6 +66,7 @@ namespace Mitevex.Droid.Activities.Field
         {
             ViewModelBag.OtherExpenseId = expenses[e.Position].Id;
             var intent = new Intent(this, typeof(FieldOtherExpenseDetailsActivity));
+            intent.PutExtra("isExpense", expenses[e.Position].ExpenseType != "10");
             intent.PutExtra("ScreenTitle", GetString(Resource.String.otherExpensesDetails));
             StartActivity(intent);
         }
