@@ -72,5 +72,24 @@ namespace Mitevex.Tests
             Assert.Contains("etCostPerArea EditText \"12.500\"", phone.Screen);
             Assert.Contains("tvExpenseType TextView \"fixed\"", phone.Screen);
         }
+
+        /// <summary>
+        /// Job 31: the field's seeding applications list the seed's canola seeding (date, crop and
+        /// variety, rate) once the list has bound its rows under the loading dialog, which then
+        /// closes. New and deleted seedings are the Seeding resource's (6), which the starter
+        /// licence denies.
+        /// </summary>
+        [Fact]
+        public void SeedingApplicationsOfTheField()
+        {
+            var phone = FieldDetails();
+            phone.Run("start FieldSeedAppListActivity");
+            phone.Run("wait");
+            phone.Run("screen");
+            Assert.DoesNotContain("dialog: ", phone.Screen);
+            Assert.Contains("txtSeedDescription TextView \"Canola  •  L233P\"", phone.Screen);
+            Assert.Contains("txtRate TextView \"5 \"", phone.Screen);
+            Assert.Contains("txtDateMonth TextView \"May\"", phone.Screen);
+        }
     }
 }

@@ -266,6 +266,8 @@ namespace Android.StandIn
         {
             var root = ScreenRoot;
             if (root == null) return new List<View>();
+            // The activity under a dialog is laid out too (its lists bind their rows), as on a phone.
+            if (TopDialog != null) TopActivity?.Window?.DecorView?.Layout();
             root.Layout();
             return root.DescendantsAndSelf().Where(v => v.IsShown).ToList();
         }
