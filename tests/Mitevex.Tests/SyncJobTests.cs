@@ -34,7 +34,7 @@ namespace Mitevex.Tests
 
         /// <param name="addedRows">Rows (per table, as the seed holds them) a test adds to the seed farm: what the
         /// account has bought is the test's own setting.</param>
-        public SyncServerFixture(JObject addedRows)
+        internal SyncServerFixture(JObject addedRows)
         {
             var output = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
             var root = output;
