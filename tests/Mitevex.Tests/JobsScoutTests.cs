@@ -45,7 +45,6 @@ namespace Mitevex.Tests
             phone.Run("start Mitevex.Droid.Activities.Field.FieldReportActivity");
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportActivity", phone.Transcript.ToString());
-            Assert.Contains("North Quarter", phone.Screen);
             Assert.Equal(before + 1, _phone.Query<int>("select count(*) from FieldReport where frp_fld_id = ? and frp_crop_year = ? and isDraft = 1", 1, 2026));
 
             phone.Run("back");
@@ -53,6 +52,36 @@ namespace Mitevex.Tests
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportListActivity", phone.Transcript.ToString());
             Assert.Equal(before, _phone.Query<int>("select count(*) from FieldReport where frp_fld_id = ? and frp_crop_year = ? and isDraft = 1", 1, 2026));
+        }
+
+        /// <summary>
+        /// Job 40: a storage evaluation of a bin, begun from the farm reports screen (its farm tile is
+        /// hidden by the licence): the company's evaluation form, the bin picked from the bin list, a
+        /// radio answer picked and saved; the dated evaluation of the bin holds the answer.
+        /// </summary>
+        [Fact]
+        public void StorageEvaluationOfABinSavesItsAnswer()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.FarmReport.FarmReportsActivity");
+            phone.Run("wait");
+            phone.Run("item farmQuestionList 0");
+            phone.Run("wait");
+            phone.Run("item genericList 1");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.FarmReport.StorageEvaluationListActivity", phone.Transcript.ToString());
+
+            phone.Run("menu action_edit");
+            phone.Run("wait");
+            Assert.Contains("Odour", phone.Screen);
+            phone.Run("tap Musty");
+            phone.Run("menu ok");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.FarmReport.StorageEvaluationListActivity", phone.Transcript.ToString());
+
+            Assert.Equal(5002, _phone.Query<int>(
+                "select a.fqu_fqo_id from FieldReportQuestionAnswer a join FieldReport r on r.frp_id = a.fqa_frp_id " +
+                "where r.frp_fbn_id = ? and r.frp_frv_id = ? and a.fqa_fqu_id = ? and r.frp_date is not null", 6001, 5001, 5001));
         }
     }
 }

@@ -192,6 +192,12 @@ namespace Android.Widget
             CheckedChange?.Invoke(this, new CheckedChangeEventArgs(-1));
         }
         internal void CheckChild(int index) { Buttons.ElementAtOrDefault(index)?.PerformClick(); }
+        /// <summary>A radio button added without an id gets a generated one, as RadioGroup's hierarchy listener gives it.</summary>
+        public override void OnViewAdded(View child)
+        {
+            base.OnViewAdded(child);
+            if (child is RadioButton && child.Id == -1) child.Id = View.GenerateViewId();
+        }
         public interface IOnCheckedChangeListener { void OnCheckedChanged(RadioGroup group, int checkedId); }
         public class CheckedChangeEventArgs : EventArgs { public CheckedChangeEventArgs(int id) { CheckedId = id; } public int CheckedId { get; } }
         public new class LayoutParams : LinearLayout.LayoutParams { public LayoutParams(int w, int h) : base(w, h) { } }
