@@ -24,6 +24,7 @@ namespace Mitevex.Tests
         {
             var phone = _phone.Home();
             phone.Run("start Mitevex.Droid.Activities.WorkOrder.WorkOrderListActivity");
+            phone.Run("wait");
             Assert.Contains("txt_plan_count TextView \"2\"", phone.Screen);
             Assert.Contains("\"Harrow - North Quarter\"", phone.Screen);
 
@@ -51,6 +52,21 @@ namespace Mitevex.Tests
             Assert.Contains("mapView MitevexMapViewRenderer", phone.Screen);
             Assert.Contains("vehicleInfoView", phone.Screen);
             Assert.Contains("TextView \"" + vehicle + "\"", phone.Screen);
+        }
+
+        /// <summary>
+        /// Job 30: equipment activity (its tile is behind the equipment module) fetches the farm's machine
+        /// activities from the service with the farm's connected-farm token and lists them.
+        /// </summary>
+        [Fact]
+        public void EquipmentActivityListsTheFarmsMachineActivitiesFromTheService()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.EquipmentSummaryListActivity");
+            phone.Run("wait");
+            Assert.Contains("tv_equipment_activity_name TextView \"Seeding\"", phone.Screen);
+            Assert.Contains("tv_equipmentActivity_summary TextView \"160.00 ac\"", phone.Screen);
+            Assert.Contains("tv_equipmentActivity_imageName TextView \"Pat Grower - Prairie Creek Farm - North Quarter\"", phone.Screen);
         }
     }
 }

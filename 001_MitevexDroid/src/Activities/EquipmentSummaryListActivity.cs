@@ -89,6 +89,8 @@ namespace Mitevex.Droid.Activities
                 var cloudSync = new CloudSynchronizer(Database.Instance, ViewModelBag.DefaultSyncConfiguration,
                     Convert.ToDecimal(ViewModelBag.Latitude), Convert.ToDecimal(ViewModelBag.Longitude));
                 long adsFarmId = ViewModelBag.GetCurrentFarm().CfOrgId ?? 0;
+                // The service takes the farm's ADS token, which the adaptor's refresh may not have kept yet.
+                await cloudSync.RefreshADSToken(ViewModelBag.AccountKey, ViewModelBag.FarmMasterId);
                 SyncResult result = await Task.Run(() => cloudSync.SynchronizeEquipmenActivitySummaryAsyncWithADSToken(adsFarmId, ViewModelBag.FarmMasterId, ViewModelBag.selectedEquipmentActivityFilters));
                 if (result != null && result.IsSuccess && !string.IsNullOrEmpty(result.ResponseMessage))
                 {
