@@ -234,6 +234,8 @@ namespace DroidHost
                         {
                             var id = ResourceTable.IdOf("Id", Arg(1) ?? "");
                             if (Arg(1) == "home") id = Android.Resource.Id.Home;
+                            // A Forms page's toolbar items stand in the action bar by their x:Name or text.
+                            if (id == 0 && Host.TopActivity is Xamarin.Forms.Platform.Android.FormsApplicationActivity forms && forms.SelectToolbarItem(Arg(1) ?? "")) { Host.Pump(); break; }
                             if (id == 0 || !Host.Menu(id)) output.WriteLine("no menu item " + Arg(1));
                             break;
                         }

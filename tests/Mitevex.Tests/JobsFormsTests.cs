@@ -68,5 +68,24 @@ namespace Mitevex.Tests
             Assert.Contains("tv_equipmentActivity_summary TextView \"160.00 ac\"", phone.Screen);
             Assert.Contains("tv_equipmentActivity_imageName TextView \"Pat Grower - Prairie Creek Farm - North Quarter\"", phone.Screen);
         }
+
+        /// <summary>
+        /// Job 20: machine data transfer (its tile is behind the data-transfer module) lists the farm's
+        /// vehicles that carry a display, and a vehicle's sync settings, switched on, are saved.
+        /// </summary>
+        [Fact]
+        public void DataTransferSavesAVehiclesSyncSettings()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.DataTransferActivity");
+            phone.Run("wait");
+            Assert.Contains("TextView \"Sprayer 4940\"", phone.Screen);
+            Assert.Equal(0L, _phone.Query<long>("select SyncEnabled from AssetSyncSettings where AssetId = ?", 2001));
+
+            phone.Run("item groupedVehicleListView 1");
+            phone.Run("tap syncMainSwitch");
+            phone.Run("menu SaveButton");
+            Assert.Equal(1L, _phone.Query<long>("select SyncEnabled from AssetSyncSettings where AssetId = ?", 2001));
+        }
     }
 }

@@ -207,6 +207,9 @@ namespace Xamarin.Forms.Platform.Android
                 Click += Tapped;
                 if (TapTarget != this) TapTarget.Click += Tapped;
             }
+            // A tap on a switch flips it, as the platform's switch does.
+            if (element is Switch toggle)
+                Click += (s, a) => { if (toggle.IsEnabled) toggle.IsToggled = !toggle.IsToggled; };
             Pack();
         }
         /// <summary>The native view taps on the element land on (a control's own view).</summary>
@@ -419,6 +422,8 @@ namespace Xamarin.Forms.Platform.Android
         static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Element, string> names = new System.Runtime.CompilerServices.ConditionalWeakTable<Element, string>();
         static readonly System.Runtime.CompilerServices.ConditionalWeakTable<VisualElement, IVisualElementRenderer> renderers = new System.Runtime.CompilerServices.ConditionalWeakTable<VisualElement, IVisualElementRenderer>();
         public static readonly BindableProperty RendererProperty = BindableProperty.CreateAttached("Renderer", typeof(IVisualElementRenderer), typeof(Platform), null);
+        /// <summary>The element's x:Name in its page or XAML view, null when it has none.</summary>
+        internal static string NameOf(Element element) => element != null && names.TryGetValue(element, out var name) ? name : null;
         public static IVisualElementRenderer GetRenderer(VisualElement element) => element != null && renderers.TryGetValue(element, out var r) ? r : null;
         public static void SetRenderer(VisualElement element, IVisualElementRenderer renderer) { renderers.AddOrUpdate(element, renderer); }
         /// <summary>The app's [assembly: ExportRenderer] for the element's type, or a plain renderer that keeps the element.</summary>
@@ -502,6 +507,25 @@ namespace Xamarin.Forms.Platform.Android
             base.OnBackPressed();
         }
         public void SetSoftInputMode(SoftInput mode) => Window.SetSoftInputMode(mode);
+        /// <summary>As the platform does, the application's page appears while the activity is in front.</summary>
+        protected override void OnResume()
+        {
+            base.OnResume();
+            if (application?.MainPage is IPageController page) page.SendAppearing();
+        }
+        protected override void OnPause()
+        {
+            if (application?.MainPage is IPageController page) page.SendDisappearing();
+            base.OnPause();
+        }
+        /// <summary>Picks a toolbar item of the shown page by its x:Name or text, as a tap on it in the action bar.</summary>
+        public bool SelectToolbarItem(string name)
+        {
+            var item = CurrentPage?.ToolbarItems.FirstOrDefault(t => Platform.NameOf(t) == name || t.Text == name);
+            if (item == null) return false;
+            ((IMenuItemController)item).Activate();
+            return true;
+        }
     }
 }
 
