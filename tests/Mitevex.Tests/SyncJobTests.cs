@@ -120,7 +120,7 @@ namespace Mitevex.Tests
             // (as another device makes it).
             farm.frm_farm_name = "Prairie Creek Farms Ltd";
             db.Update(farm);
-            var workOrder = db.Query<Session>("select * from Session").Single();
+            var workOrder = db.Query<Session>("select * from Session where ssn_id = ?", 1).Single();
             db.Delete(workOrder);
             var fieldRowId = db.ExecuteScalar<string>("select sys_row_id from Field");
             using (var other = new HttpClient { BaseAddress = new Uri(configuration.SyncServerUrl) })
