@@ -87,5 +87,29 @@ namespace Mitevex.Tests
             phone.Run("menu SaveButton");
             Assert.Equal(1L, _phone.Query<long>("select SyncEnabled from AssetSyncSettings where AssetId = ?", 2001));
         }
+
+        /// <summary>
+        /// Job 22: the equipment activity filter offers the service's crops, and the crop picked filters
+        /// the list the service returns (a wheat harvest drops out when canola is picked).
+        /// </summary>
+        [Fact]
+        public void EquipmentActivityFilterByCropNarrowsTheList()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.EquipmentSummaryListActivity");
+            phone.Run("menu menu_equipment_summary_filter");
+            phone.Run("item lv_filter 0");
+            phone.Run("wait");
+            Assert.Contains("CheckedTextView \"Wheat\"", phone.Screen);
+            phone.Run("item filterTypesListView 0");
+            Assert.Contains("CheckedTextView \"Canola\" [x]", phone.Screen);
+
+            phone.Run("back");
+            phone.Run("back");
+            phone.Run("wait");
+            Assert.Equal("Mitevex.Droid.Activities.EquipmentSummaryListActivity", phone.TopActivity);
+            Assert.Contains("tv_equipment_activity_name TextView \"Seeding\"", phone.Screen);
+            Assert.DoesNotContain("tv_equipment_activity_name TextView \"Harvest\"", phone.Screen);
+        }
     }
 }

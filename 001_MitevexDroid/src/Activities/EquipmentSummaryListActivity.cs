@@ -142,10 +142,11 @@ namespace Mitevex.Droid.Activities
                 case Resource.Id.menu_equipment_summary_filter:
                     var intent = new Intent(this, typeof(FilterActivity));
                     intent.PutExtra("FilterScreen", ActivityHelper.FilterScreen.EquipmentActivity.ToString());
+                    // The filter screen takes the string resources' names and looks them up itself.
                     intent.PutStringArrayListExtra("FilterItemList", new List<string>
                     {
-                        GetString(Resource.String.equipmentSummaryFilterCrop), GetString(Resource.String.equipmentSummaryFilterField),
-                        GetString(Resource.String.equipmentSummaryFilterVehicle), GetString(Resource.String.equipmentSummaryFilterVerified)
+                        "equipmentSummaryFilterCrop", "equipmentSummaryFilterField",
+                        "equipmentSummaryFilterVehicle", "equipmentSummaryFilterVerified"
                     });
                     intent.PutStringArrayListExtra("FilterTypeItemList", new List<string>
                     {
