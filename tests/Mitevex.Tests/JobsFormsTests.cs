@@ -24,6 +24,7 @@ namespace Mitevex.Tests
         {
             var phone = _phone.Home();
             phone.Run("start Mitevex.Droid.Activities.WorkOrder.WorkOrderListActivity");
+            phone.Run("wait");
             Assert.Contains("txt_plan_count TextView \"2\"", phone.Screen);
             Assert.Contains("\"Harrow - North Quarter\"", phone.Screen);
 
@@ -51,6 +52,64 @@ namespace Mitevex.Tests
             Assert.Contains("mapView MitevexMapViewRenderer", phone.Screen);
             Assert.Contains("vehicleInfoView", phone.Screen);
             Assert.Contains("TextView \"" + vehicle + "\"", phone.Screen);
+        }
+
+        /// <summary>
+        /// Job 30: equipment activity (its tile is behind the equipment module) fetches the farm's machine
+        /// activities from the service with the farm's connected-farm token and lists them.
+        /// </summary>
+        [Fact]
+        public void EquipmentActivityListsTheFarmsMachineActivitiesFromTheService()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.EquipmentSummaryListActivity");
+            phone.Run("wait");
+            Assert.Contains("tv_equipment_activity_name TextView \"Seeding\"", phone.Screen);
+            Assert.Contains("tv_equipmentActivity_summary TextView \"160.00 ac\"", phone.Screen);
+            Assert.Contains("tv_equipmentActivity_imageName TextView \"Pat Grower - Prairie Creek Farm - North Quarter\"", phone.Screen);
+        }
+
+        /// <summary>
+        /// Job 20: machine data transfer (its tile is behind the data-transfer module) lists the farm's
+        /// vehicles that carry a display, and a vehicle's sync settings, switched on, are saved.
+        /// </summary>
+        [Fact]
+        public void DataTransferSavesAVehiclesSyncSettings()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.DataTransferActivity");
+            phone.Run("wait");
+            Assert.Contains("TextView \"Sprayer 4940\"", phone.Screen);
+            Assert.Equal(0L, _phone.Query<long>("select SyncEnabled from AssetSyncSettings where AssetId = ?", 2001));
+
+            phone.Run("item groupedVehicleListView 1");
+            phone.Run("tap syncMainSwitch");
+            phone.Run("menu SaveButton");
+            Assert.Equal(1L, _phone.Query<long>("select SyncEnabled from AssetSyncSettings where AssetId = ?", 2001));
+        }
+
+        /// <summary>
+        /// Job 22: the equipment activity filter offers the service's crops, and the crop picked filters
+        /// the list the service returns (a wheat harvest drops out when canola is picked).
+        /// </summary>
+        [Fact]
+        public void EquipmentActivityFilterByCropNarrowsTheList()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.EquipmentSummaryListActivity");
+            phone.Run("menu menu_equipment_summary_filter");
+            phone.Run("item lv_filter 0");
+            phone.Run("wait");
+            Assert.Contains("CheckedTextView \"Wheat\"", phone.Screen);
+            phone.Run("item filterTypesListView 0");
+            Assert.Contains("CheckedTextView \"Canola\" [x]", phone.Screen);
+
+            phone.Run("back");
+            phone.Run("back");
+            phone.Run("wait");
+            Assert.Equal("Mitevex.Droid.Activities.EquipmentSummaryListActivity", phone.TopActivity);
+            Assert.Contains("tv_equipment_activity_name TextView \"Seeding\"", phone.Screen);
+            Assert.DoesNotContain("tv_equipment_activity_name TextView \"Harvest\"", phone.Screen);
         }
     }
 }

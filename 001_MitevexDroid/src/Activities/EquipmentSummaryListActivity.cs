@@ -89,6 +89,8 @@ namespace Mitevex.Droid.Activities
                 var cloudSync = new CloudSynchronizer(Database.Instance, ViewModelBag.DefaultSyncConfiguration,
                     Convert.ToDecimal(ViewModelBag.Latitude), Convert.ToDecimal(ViewModelBag.Longitude));
                 long adsFarmId = ViewModelBag.GetCurrentFarm().CfOrgId ?? 0;
+                // The service takes the farm's ADS token, which the adaptor's refresh may not have kept yet.
+                await cloudSync.RefreshADSToken(ViewModelBag.AccountKey, ViewModelBag.FarmMasterId);
                 SyncResult result = await Task.Run(() => cloudSync.SynchronizeEquipmenActivitySummaryAsyncWithADSToken(adsFarmId, ViewModelBag.FarmMasterId, ViewModelBag.selectedEquipmentActivityFilters));
                 if (result != null && result.IsSuccess && !string.IsNullOrEmpty(result.ResponseMessage))
                 {
@@ -140,10 +142,11 @@ namespace Mitevex.Droid.Activities
                 case Resource.Id.menu_equipment_summary_filter:
                     var intent = new Intent(this, typeof(FilterActivity));
                     intent.PutExtra("FilterScreen", ActivityHelper.FilterScreen.EquipmentActivity.ToString());
+                    // The filter screen takes the string resources' names and looks them up itself.
                     intent.PutStringArrayListExtra("FilterItemList", new List<string>
                     {
-                        GetString(Resource.String.equipmentSummaryFilterCrop), GetString(Resource.String.equipmentSummaryFilterField),
-                        GetString(Resource.String.equipmentSummaryFilterVehicle), GetString(Resource.String.equipmentSummaryFilterVerified)
+                        "equipmentSummaryFilterCrop", "equipmentSummaryFilterField",
+                        "equipmentSummaryFilterVehicle", "equipmentSummaryFilterVerified"
                     });
                     intent.PutStringArrayListExtra("FilterTypeItemList", new List<string>
                     {
