@@ -124,5 +124,24 @@ namespace Mitevex.Tests
             Assert.True(_phone.Query<bool>("select was_read from Notification where notification_id = ?", "7001"));
             Assert.Equal(1, _phone.Query<int>("select count(*) from SysDataEvent where evt_table = 'Notification' and evt_type = 'U'"));
         }
+
+        /// <summary>Job 60: the QR code form (the scan tile's form, behind its tile's module) answered (tag code and a number) and saved.</summary>
+        [Fact]
+        public void AnswerTheQrCodeForm()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.PlantSurvey.PlantDataFormQuestionsActivity FORM_TYPE_ID:int=7001");
+            Assert.Contains("txtQuestion TextView \"Bins filled\"", phone.Screen);
+            // the tag code typed (this screen gives its QR control no scanner)
+            phone.Run("type etBagId BIN-0042");
+            Assert.Contains("etBagId EditText \"BIN-0042\"", phone.Screen);
+            phone.Run("type etNumber 12");
+            phone.Run("menu action_save");
+
+            Assert.Equal("Mitevex.Droid.Activities.FarmMasterActivity", phone.TopActivity);
+            var form = _phone.Query<long>("select cfo_id from CollectionForm where cfo_cft_id = ? and cfo_frm_id = ?", 7001, 1);
+            Assert.Equal("BIN-0042", _phone.Query<string>("select cfa_answer_text from CollectionFormAnswer where cfa_cfo_id = ? and cfa_cqu_id = ?", form, 7001));
+            Assert.Equal(12.0, _phone.Query<double>("select cfa_answer_number from CollectionFormAnswer where cfa_cfo_id = ? and cfa_cqu_id = ?", form, 7002));
+        }
     }
 }

@@ -37,6 +37,23 @@ namespace Android.Views
     {
         Context context;
         internal ViewGroup parent;
+        // a window's decor view is attached from the start; a view added under an attached parent
+        // is attached with its subtree (OnAttachedToWindow), and detached when taken off
+        internal bool attachedToWindow;
+        internal void DispatchAttachedToWindow()
+        {
+            if (attachedToWindow) return;
+            attachedToWindow = true;
+            OnAttachedToWindow();
+            if (this is ViewGroup g) for (int i = 0; i < g.ChildCount; i++) g.GetChildAt(i).DispatchAttachedToWindow();
+        }
+        internal void DispatchDetachedFromWindow()
+        {
+            if (!attachedToWindow) return;
+            if (this is ViewGroup g) for (int i = 0; i < g.ChildCount; i++) g.GetChildAt(i).DispatchDetachedFromWindow();
+            attachedToWindow = false;
+            OnDetachedFromWindow();
+        }
         ViewStates visibility = ViewStates.Visible;
         bool enabled = true;
         ViewGroup.LayoutParams layoutParams;

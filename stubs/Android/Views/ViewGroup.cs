@@ -37,13 +37,14 @@ namespace Android.Views
             child.parent = this;
             OnViewAdded(child);
             ChildViewAdded?.Invoke(this, new ChildViewAddedEventArgs { Parent = this, Child = child });
+            if (attachedToWindow) child.DispatchAttachedToWindow();
         }
         public virtual void AddView(View child, LayoutParams p) { child.LayoutParameters = p; AddView(child); }
         public virtual void AddView(View child, int index, LayoutParams p) { child.LayoutParameters = p; AddView(child, index); }
         public void AddView(View child, int width, int height) { child.LayoutParameters = new LayoutParams(width, height); AddView(child); }
         public virtual void RemoveView(View child)
         {
-            if (child != null && children.Remove(child)) { child.parent = null; OnViewRemoved(child); ChildViewRemoved?.Invoke(this, new ChildViewRemovedEventArgs { Parent = this, Child = child }); }
+            if (child != null && children.Remove(child)) { child.parent = null; child.DispatchDetachedFromWindow(); OnViewRemoved(child); ChildViewRemoved?.Invoke(this, new ChildViewRemovedEventArgs { Parent = this, Child = child }); }
         }
         public void RemoveViewAt(int index) => RemoveView(GetChildAt(index));
         public void RemoveViews(int start, int count) { foreach (var c in children.Skip(start).Take(count).ToList()) RemoveView(c); }

@@ -36,6 +36,7 @@ namespace Android.Views
         {
             this.context = context;
             DecorView = new Android.Widget.FrameLayout(context) { Id = -1 };
+            DecorView.attachedToWindow = true;
             // The platform's action bar title (android:id/action_bar_title), which the app looks up by
             // name to set its font; the host shows the title with the activity, so the view stays hidden.
             ((ViewGroup)DecorView).AddView(new Android.Widget.TextView(context) { Id = ActionBarTitleId, Visibility = ViewStates.Gone });
