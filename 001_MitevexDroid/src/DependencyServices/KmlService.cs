@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Mitevex.Core;
 using Mitevex.Core.Interfaces;
 using Mitevex.Core.KML;
 using Mitevex.Core.ViewModel;
@@ -39,40 +40,31 @@ namespace Mitevex.Droid.DependencyServices
         }
 
         /// <summary>
-        /// The field's boundary for the crop year (the one drawn on the phone, else the synced
-        /// one) as polygons; empty when it has none.
+        /// The field's synced boundary for the crop year (its boundary KML file in the geo cache)
+        /// as polygons; empty when it has none. FieldBoundaryViewModel asks here for it after the
+        /// one drawn on the phone, so this does not ask it back.
         /// </summary>
         public List<MgmtZonePolygonProperties> GetBoundaryKmlLayer(int fldId, int cropYear)
         {
-            // The synced boundary: the field's boundary KML files in the geo cache (FieldBoundaryViewModel
-            // asks here when the phone holds no drawn boundary, so this must not ask it back).
-            var polygons = new List<MgmtZonePolygonProperties>();
             double[] center;
             var layers = KmlUtil.GetBoundaryKmlLayers(fldId, cropYear, out center);
             if (layers == null)
-                return polygons;
-            foreach (var boundary in layers.Values.OfType<KmlObject>())
-            {
-                foreach (var polygon in boundary.polygons)
-                {
-                    polygons.Add(new MgmtZonePolygonProperties
-                    {
-                        OuterPolygonPoints = polygon.OuterBoundary.Coordinates.Select(c => new Mitevex.Core.PolygonPoint(c.Latitude, c.Longitude)).ToList(),
-                        InnerPolygonList = polygon.InnerBoundary.Select(r => r.Coordinates.Select(c => new Mitevex.Core.PolygonPoint(c.Latitude, c.Longitude)).ToList()).ToList(),
-                        LineColor = polygon.LineColor,
-                        FillColor = polygon.FillColor,
-                    });
-                }
-            }
-            return polygons;
+                return new List<MgmtZonePolygonProperties>();
+            return layers.Values.OfType<KmlObject>().SelectMany(BoundaryPolygonUtils.GetKMLBoundaryData)
+                .Select(x => new MgmtZonePolygonProperties(x)).ToList();
         }
 
         /// <summary>
-        /// The same boundary polygons, for drawing the field's thumbnail.
+        /// The field's synced boundary (its connected field's Boundary row) as polygons, which
+        /// FieldBoundaryViewModel.GetFeaturesByFieldId falls back to; empty when it has none.
         /// </summary>
         public List<MgmtZonePolygonProperties> GetBoundaryKmlLayerForThumbnail(int fldId, int cropYear)
         {
-            return GetBoundaryKmlLayer(fldId, cropYear);
+            var cfFieldId = Mitevex.Core.DataModel.FieldDetail.GetByIdAndYear(fldId, cropYear)?.fld_cf_fld_id;
+            var feature = cfFieldId.HasValue ? BoundaryViewModel.GetFeaturesByCFFieldId((int)cfFieldId.Value) : null;
+            if (feature == null)
+                return new List<MgmtZonePolygonProperties>();
+            return new FeatureCollection { feature }.ConvertToMgmtZonePolygonProperties();
         }
     }
 }

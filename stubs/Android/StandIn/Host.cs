@@ -304,14 +304,17 @@ namespace Android.StandIn
                 lock (gate) f = Activities.LastOrDefault(a => a.IsFinishing && !a.destroyed);
                 if (f == null) return;
                 bool wasTop = f == TopActivity;
+                // As on Android: the finishing activity pauses, the one below gets its result and
+                // comes back, and only then does the finishing one stop and go (so the app never
+                // looks as if it went to the background between two of its own screens).
                 f.CallPause();
-                f.CallStop();
-                f.CallDestroy();
                 lock (gate) Activities.Remove(f);
                 var top = TopActivity;
                 if (f.resultTo != null && !f.resultTo.destroyed && f.requestCode >= 0)
                     f.resultTo.CallActivityResult(f.requestCode, f.resultCode, f.resultData);
                 if (wasTop && top != null && !top.IsFinishing) top.CallRestartResume();
+                f.CallStop();
+                f.CallDestroy();
             }
         }
 
@@ -426,15 +429,44 @@ namespace Android.StandIn
         /// <summary>Finds a shown view by its id name (Resource.Id) in the dialog or the top activity.</summary>
         public static View FindView(string idName)
         {
-            var id = ResourceTable.IdOf("Id", idName);
             var root = ScreenRoot;
             if (root == null) return null;
             root.Layout();
+            // ID#N: the Nth shown view of that id (from 1), as in a list's rows.
+            var hash = idName.LastIndexOf('#');
+            if (hash > 0 && int.TryParse(idName.Substring(hash + 1), out var nth))
+            {
+                var nthId = ResourceTable.IdOf("Id", idName.Substring(0, hash));
+                return root.Descendants().Where(v => v.Id == nthId && v.IsShown).Skip(nth - 1).FirstOrDefault();
+            }
+            var id = ResourceTable.IdOf("Id", idName);
             if (id != 0) { var v = root.FindViewById(id); if (v != null) return v; }
             return root.Descendants().FirstOrDefault(v => v.IsShown && (v.Tag?.ToString() == idName || (v is Android.Widget.TextView t && t.Text == idName)));
         }
 
-        public static void Tap(View v) { v.PerformClick(); Pump(); }
+        public static void Tap(View v) { if (!v.PerformClick() && v.Enabled && !(v is Android.Widget.CompoundButton)) TapThrough(v); Pump(); }
+        /// <summary>A tap on a view that takes no clicks goes, as Android's touch dispatch sends it, to the
+        /// nearest ancestor that does: a view with click handlers, or the list whose row holds it.</summary>
+        static void TapThrough(View v)
+        {
+            for (View row = v, p = v.Parent as View; p != null; row = p, p = p.Parent as View)
+            {
+                if (p is Android.Widget.AdapterView av)
+                {
+                    if (av is Android.Widget.Spinner) return;
+                    int i = av.IndexOfChild(row);
+                    if (av is Android.Widget.ListView lv && !(av is Android.Widget.ExpandableListView)) i -= lv.HeaderViewsCount;
+                    if (i >= 0) av.PerformItemClick(i);
+                    return;
+                }
+                if (p.HasOnClickListeners) { p.PerformClick(); return; }
+            }
+        /// <summary>A tap; as a touch on a phone, a view that takes no clicks passes it to the nearest parent that does.</summary>
+        public static void Tap(View v)
+        {
+            for (var t = v; !t.PerformClick() && !t.Clickable && !(t is Android.Widget.Button) && t.Parent is View parent; ) t = parent;
+            Pump();
+        }
         public static void LongTap(View v) { v.PerformLongClick(); Pump(); }
         public static void TypeText(View v, string text)
         {

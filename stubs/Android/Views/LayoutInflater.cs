@@ -147,6 +147,9 @@ namespace Android.Views
             ApplyVisibility(v, e);
             var w = (string)e.Attribute(A + "layout_width");
             var h = (string)e.Attribute(A + "layout_height");
+            // The parent's kind of layout parameters, as its generateLayoutParams makes them.
+            ViewGroup.MarginLayoutParams lp = parent is Android.Widget.RelativeLayout ? new Android.Widget.RelativeLayout.LayoutParams(Size(w), Size(h))
+                : parent is Android.Widget.RadioGroup ? new Android.Widget.RadioGroup.LayoutParams(Size(w), Size(h))
             // The parent's own kind of layout params, as its generateLayoutParams gives them.
             ViewGroup.MarginLayoutParams lp = parent is Android.Widget.RelativeLayout ? new Android.Widget.RelativeLayout.LayoutParams(Size(w), Size(h))
                 : parent is Android.Widget.LinearLayout ? new Android.Widget.LinearLayout.LayoutParams(Size(w), Size(h))

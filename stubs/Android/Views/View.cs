@@ -162,7 +162,8 @@ namespace Android.Views
         public IBinder WindowToken => new Binder();
         public IBinder ApplicationWindowToken => WindowToken;
         public Handler Handler => new Handler(Looper.MainLooper);
-        public ViewTreeObserver ViewTreeObserver { get; } = new ViewTreeObserver();
+        ViewTreeObserver viewTreeObserver;
+        public ViewTreeObserver ViewTreeObserver => viewTreeObserver ?? (viewTreeObserver = new ViewTreeObserver { owner = this });
         public Android.Content.Res.ColorStateList BackgroundTintList { get; set; }
         public PorterDuff.Mode BackgroundTintMode { get; set; }
         public Android.Views.Animations.Animation Animation { get; private set; }
@@ -287,6 +288,9 @@ namespace Android.Views
         {
             foreach (var v in Descendants().ToList()) v.LayoutSelf();
             LayoutSelf();
+            // Rows this pass made may hold lists of their own (a list inside a list row): they are laid out in turn.
+            for (int n = 0, count = -1; n < 8 && count != (count = Descendants().Count()); n++)
+                foreach (var v in Descendants().ToList()) v.LayoutSelf();
         }
         internal virtual void LayoutSelf() { }
 
@@ -404,7 +408,9 @@ namespace Android.Views
         public event EventHandler ScrollChanged;
         public bool IsAlive => true;
         readonly List<IOnGlobalLayoutListener> listeners = new List<IOnGlobalLayoutListener>();
-        public void AddOnGlobalLayoutListener(IOnGlobalLayoutListener l) { listeners.Add(l); Android.StandIn.Host.Post(() => { if (listeners.Contains(l)) l.OnGlobalLayout(); }); }
+        /// <summary>The view whose tree this observes: a global layout follows a layout pass of that tree.</summary>
+        internal View owner;
+        public void AddOnGlobalLayoutListener(IOnGlobalLayoutListener l) { listeners.Add(l); Android.StandIn.Host.Post(() => { if (listeners.Contains(l)) { owner?.RootView.Layout(); l.OnGlobalLayout(); } }); }
         public void RemoveOnGlobalLayoutListener(IOnGlobalLayoutListener l) { listeners.Remove(l); }
         public void RemoveGlobalOnLayoutListener(IOnGlobalLayoutListener l) { listeners.Remove(l); }
         internal void RaiseGlobalLayout() { GlobalLayout?.Invoke(this, EventArgs.Empty); }
