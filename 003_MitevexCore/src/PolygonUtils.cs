@@ -304,11 +304,12 @@ namespace Mitevex.Core
             }
         }
 
-        static List<PolygonPoint> ToPoints(Coordinate[] coordinates)
+        static List<PolygonPoint> ToPoints(Coordinate[] coordinates, bool closed = false)
         {
             var points = new List<PolygonPoint>();
-            // A ring repeats its first point at the end; the drawn lists do not.
-            int count = coordinates.Length > 1 && coordinates[0].Equals2D(coordinates[coordinates.Length - 1]) ? coordinates.Length - 1 : coordinates.Length;
+            // A ring repeats its first point at the end; the drawn lists do not, the boundary's
+            // polygons do (closed), as the GeoJSON conversion needs.
+            int count = !closed && coordinates.Length > 1 && coordinates[0].Equals2D(coordinates[coordinates.Length - 1]) ? coordinates.Length - 1 : coordinates.Length;
             for (int i = 0; i < count; i++)
             {
                 var point = new PolygonPoint(coordinates[i].Y, coordinates[i].X);
@@ -324,8 +325,8 @@ namespace Mitevex.Core
         static PolygonProperties ToProperties(Polygon polygon, PolygonProperties style)
         {
             var properties = new PolygonProperties();
-            properties.OuterPolygonPoints = ToPoints(polygon.ExteriorRing.Coordinates);
-            properties.InnerPolygonList = polygon.InteriorRings.Select(x => ToPoints(x.Coordinates)).ToList();
+            properties.OuterPolygonPoints = ToPoints(polygon.ExteriorRing.Coordinates, true);
+            properties.InnerPolygonList = polygon.InteriorRings.Select(x => ToPoints(x.Coordinates, true)).ToList();
             if (style != null)
             {
                 properties.LineColor = style.LineColor;

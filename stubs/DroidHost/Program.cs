@@ -267,13 +267,16 @@ namespace DroidHost
                         }
                     case "maptap":
                     case "maplongtap":
+                    case "mappan":
                         {
-                            // A tap (or long press) on the map on screen at a position.
+                            // A tap (or long press) on the map on screen at a position, or a drag of the map that centres it there.
                             var rest = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                             var point = new Android.Gms.Maps.Model.LatLng(double.Parse(rest[1], CultureInfo.InvariantCulture), double.Parse(rest[2], CultureInfo.InvariantCulture));
                             var mapView = Host.ShownViews().OfType<Android.Gms.Maps.MapView>().FirstOrDefault();
                             if (mapView == null) { output.WriteLine("no map on screen"); break; }
-                            if (command == "maptap") mapView.Map.TapMap(point); else mapView.Map.LongTapMap(point);
+                            if (command == "maptap") mapView.Map.TapMap(point);
+                            else if (command == "mappan") mapView.Map.MoveCamera(Android.Gms.Maps.CameraUpdateFactory.NewLatLng(point));
+                            else mapView.Map.LongTapMap(point);
                             Host.Pump();
                             break;
                         }
@@ -336,7 +339,7 @@ namespace DroidHost
         }
 
         static string Program_Usage => "commands: screen | tap ID | longtap ID | type ID TEXT | done ID | item ID N | menu ID | back | " +
-                                       "dialog positive|negative|neutral|N | notification N | gps LAT LON | maptap LAT LON | maplongtap LAT LON | scan TEXT | picture PATH | start CLASS [NAME[:int|long|double|bool]=VALUE ...] | wait | log | quit";
+                                       "dialog positive|negative|neutral|N | notification N | gps LAT LON | maptap LAT LON | maplongtap LAT LON | mappan LAT LON | scan TEXT | picture PATH | start CLASS [NAME[:int|long|double|bool]=VALUE ...] | wait | log | quit";
 
         void WithView(string id, Action<Android.Views.View> act)
         {

@@ -74,5 +74,47 @@ namespace Mitevex.Tests
             Assert.Equal(2026, _phone.Query<int>("select fld_crop_year from FieldDetail where fld_name = 'South Forty'"));
             Assert.Equal(40m, Math.Round(_phone.Query<decimal>("select fld_area from FieldDetail where fld_name = 'South Forty'") / 4046.8564224m, 2));
         }
+            /// <summary>Job 12: a crop zone's information, read-only (the screen no tile opens; the field list's tile is gated).</summary>
+        [Fact]
+        public void ViewFieldInformation()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldListActivity");
+            phone.Run("tap txt_var2");       // North Quarter: its details become the current field
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldInformationActivity");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldInformationActivity", phone.Transcript.ToString());
+            Assert.Contains("fieldName TextView \"" + _phone.Query<string>("select fld_name from FieldDetail where fld_id = 1") + "\"", phone.Screen);
+            Assert.Contains("farmName TextView \"Prairie Creek Farm\"", phone.Screen);
+            Assert.Contains("priorCrop TextView \"" + _phone.Query<string>("select fld_prior_crop from FieldDetail where fld_id = 1"), phone.Screen);
+        }
+            /// <summary>Job 14: a field's boundary drawn point by point on the map (the crosshair at the map's centre) is saved.</summary>
+        [Fact]
+        public void DrawAFieldBoundary()
+        {
+            var phone = _phone.Home();
+            phone.Run("item gvFarmMasterTiles 0");
+            phone.Run("tap Unassigned");
+            phone.Run("tap ivEdit#2");
+            phone.Run("dialog 0");
+            phone.Run("tap tvCFFBoundary");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Client.CFFieldBoundaryActivity", phone.Transcript.ToString());
+            phone.Run("tap boundary_draw_view");
+            foreach (var corner in new[] { "51.554 -107.995", "51.554 -107.990", "51.551 -107.990", "51.551 -107.995" })
+            {
+                phone.Run("mappan " + corner);
+                phone.Run("tap cf_update_btn");      // add the point under the crosshair
+            }
+            phone.Run("tap cf_assign_btn");          // done
+            phone.Run("wait");
+            Assert.Contains("1 polygons", phone.Screen);
+            phone.Run("menu menu_boundary_recording_save");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Client.CFFieldEditActivity", phone.Transcript.ToString());
+            var geography = _phone.Query<string>("select Geography from Boundary where CfFieldId = 1");
+            Assert.Contains("\"Polygon\"", geography);
+            Assert.Contains("-107.98999", geography);
+            Assert.Contains("51.55099", geography);
+        }
     }
 }

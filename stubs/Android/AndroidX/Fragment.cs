@@ -137,8 +137,8 @@ namespace AndroidX.Fragment.App
                                 if (IsHidden) view.Visibility = ViewStates.Gone;
                                 OnViewCreated(view, null);
                             }
-                            OnActivityCreated(null);
-                            OnViewStateRestored(null);
+                            if (act != null && act.inOnCreate) act.afterOnCreate.Add(() => { OnActivityCreated(null); OnViewStateRestored(null); });
+                            else { OnActivityCreated(null); OnViewStateRestored(null); }
                             break;
                         case FragmentState.ViewCreated:
                             state = FragmentState.Started;

@@ -22,6 +22,8 @@ namespace Android.App
         Window window;
         ActionBar actionBar;
         internal bool destroyed, finishing, created, started, resumed;
+        internal bool inOnCreate;
+        internal readonly List<Action> afterOnCreate = new List<Action>();
         internal Activity resultTo;
         internal int requestCode = -1;
         internal Result resultCode = Result.Canceled;
@@ -48,7 +50,13 @@ namespace Android.App
         {
             created = true;
             Host.Application?.Dispatch(c => c.OnActivityCreated(this, null));
-            OnCreate(null);
+            inOnCreate = true;
+            try { OnCreate(null); }
+            finally { inOnCreate = false; }
+            // Fragments made during OnCreate hear that the activity is created once it returns.
+            var waiting = afterOnCreate.ToList();
+            afterOnCreate.Clear();
+            foreach (var a in waiting) a();
             if (!finishing) OnPostCreate(null);
         }
         internal void CallStartResume()

@@ -341,9 +341,10 @@ namespace Android.Widget
 
     public class ToggleButton : CompoundButton
     {
-        public ToggleButton(Context context) : base(context) { }
-        public ToggleButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public ToggleButton(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs) { }
+        // The toggle's theme gives it a background drawable (btn_toggle_bg); a plain one stands for it.
+        public ToggleButton(Context context) : base(context) { Background = new Android.Graphics.Drawables.ColorDrawable(Android.Graphics.Color.LightGray); }
+        public ToggleButton(Context context, IAttributeSet attrs) : base(context, attrs) { Background = new Android.Graphics.Drawables.ColorDrawable(Android.Graphics.Color.LightGray); }
+        public ToggleButton(Context context, IAttributeSet attrs, int defStyleAttr) : this(context, attrs) { }
         protected ToggleButton(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public string TextOn { get; set; }
         public string TextOff { get; set; }
