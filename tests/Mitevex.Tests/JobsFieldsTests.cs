@@ -116,5 +116,25 @@ namespace Mitevex.Tests
             Assert.Contains("-107.98999", geography);
             Assert.Contains("51.55099", geography);
         }
+            /// <summary>Job 15: a path drawn on the field's map is saved. The map's add button needs edit access to the
+        /// field, which this account's licence does not give: the test begins behind it, with the editor the path
+        /// name dialog opens and the extras the map passes.</summary>
+        [Fact]
+        public void DrawAFieldPath()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldListActivity");
+            phone.Run("tap txt_var2");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldPathEditActivity PathName=Drainage TypeName=LineString Latitude:double=51.553 Longitude:double=-107.993");
+            phone.Run("wait");
+            phone.Run("maptap 51.5535 -107.994");
+            phone.Run("maptap 51.5525 -107.992");
+            phone.Run("tap btnPathEditSave");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
+            Assert.Equal(1, _phone.Query<int>("select fpt_fld_id from FieldPath where fpt_name = 'Drainage' and fpt_crop_year = 2026"));
+            var data = _phone.Query<string>("select fpt_data from FieldPath where fpt_name = 'Drainage'");
+            Assert.Contains("[[[-107.994,51.5535],[-107.992,51.5525]]]", data);
+        }
     }
 }
