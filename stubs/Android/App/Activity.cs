@@ -206,7 +206,15 @@ namespace Android.App
         public void SetTitle(int titleId) { Title = GetString(titleId); }
         public ScreenOrientation RequestedOrientation { get; set; }
         public AndroidX.Fragment.App.FragmentManager SupportFragmentManager => FragmentManager;
-        public virtual AndroidX.Fragment.App.FragmentManager FragmentManager => fragmentManager ?? (fragmentManager = new AndroidX.Fragment.App.FragmentManager(this));
+        public virtual AndroidX.Fragment.App.FragmentManager FragmentManager => fragmentManager ?? (fragmentManager = NewFragmentManager());
+        /// <summary>A fragment manager first asked for after the activity started or resumed is at the activity's state, as Android's is.</summary>
+        AndroidX.Fragment.App.FragmentManager NewFragmentManager()
+        {
+            var m = new AndroidX.Fragment.App.FragmentManager(this);
+            if (resumed) m.current = AndroidX.Fragment.App.FragmentState.Resumed;
+            else if (started) m.current = AndroidX.Fragment.App.FragmentState.Started;
+            return m;
+        }
         public Intent ParentActivityIntent
         {
             get
