@@ -1,0 +1,52 @@
+using Xunit;
+
+namespace Mitevex.Tests
+{
+    /// <summary>
+    /// Field jobs (droid.md jobs 23-28): a job (session) on a field in FieldTaskActivity, its materials,
+    /// equipment, operators, guidance lines and weather.
+    /// </summary>
+    public class JobsFieldJobTests : IClassFixture<SignedInPhone>
+    {
+        const string JobScreen = "Mitevex.Droid.FieldTaskActivity";
+        readonly SignedInPhone _phone;
+
+        public JobsFieldJobTests(SignedInPhone phone)
+        {
+            _phone = phone;
+        }
+
+        /// <summary>
+        /// From the farm screen to the seed field's crop zone (Clients tile, the farm, the field, its 2026
+        /// zone), then the job screen its Fertility tile opens: the field's tiles are behind the crop zone
+        /// activity module, so the job starts as the tile starts it.
+        /// </summary>
+        PhoneProcess OpenFertilityJob()
+        {
+            var phone = _phone.Home();
+            phone.Run("item gvFarmMasterTiles 0");
+            phone.Run("wait");
+            phone.Run("tap Unassigned");
+            phone.Run("tap txtFieldName");
+            phone.Run("wait");
+            phone.Run("item cropsListView 1");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
+            phone.Run("start Mitevex.Droid.FieldTaskActivity ParentActivity=FertilizerState");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == JobScreen && phone.Screen.Contains("North Quarter"), phone.Transcript.ToString());
+            return phone;
+        }
+
+        [Fact]
+        public void CreateFieldJobSavesTheSession()
+        {
+            var phone = OpenFertilityJob();
+            phone.Run("type task_name Spring top-dress");
+            phone.Run("menu save");
+            phone.Run("wait");
+
+            Assert.Equal(1, _phone.Query<int>("select count(*) from SessionTask where tsk_name = ? and tsk_fld_id = 1 and tsk_crop_year = 2026", "Spring top-dress"));
+        }
+    }
+}
