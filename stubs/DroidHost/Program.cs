@@ -265,6 +265,18 @@ namespace DroidHost
                             Android.Locations.LocationManager.Instance.Feed(Android.Locations.LocationManager.Fix(lat, lon));
                             break;
                         }
+                    case "maptap":
+                    case "maplongtap":
+                        {
+                            // A tap (or long press) on the map on screen at a position.
+                            var rest = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                            var point = new Android.Gms.Maps.Model.LatLng(double.Parse(rest[1], CultureInfo.InvariantCulture), double.Parse(rest[2], CultureInfo.InvariantCulture));
+                            var mapView = Host.ShownViews().OfType<Android.Gms.Maps.MapView>().FirstOrDefault();
+                            if (mapView == null) { output.WriteLine("no map on screen"); break; }
+                            if (command == "maptap") mapView.Map.TapMap(point); else mapView.Map.LongTapMap(point);
+                            Host.Pump();
+                            break;
+                        }
                     case "scan":
                         ZXing.Mobile.MobileBarcodeScanner.Feed(line.Substring(line.IndexOf(' ') + 1));
                         break;
@@ -324,7 +336,7 @@ namespace DroidHost
         }
 
         static string Program_Usage => "commands: screen | tap ID | longtap ID | type ID TEXT | done ID | item ID N | menu ID | back | " +
-                                       "dialog positive|negative|neutral|N | notification N | gps LAT LON | scan TEXT | picture PATH | start CLASS [NAME[:int|long|double|bool]=VALUE ...] | wait | log | quit";
+                                       "dialog positive|negative|neutral|N | notification N | gps LAT LON | maptap LAT LON | maplongtap LAT LON | scan TEXT | picture PATH | start CLASS [NAME[:int|long|double|bool]=VALUE ...] | wait | log | quit";
 
         void WithView(string id, Action<Android.Views.View> act)
         {
@@ -412,7 +424,21 @@ namespace DroidHost
             }
             lock (Host.OutgoingIntents)
             {
-                for (; intentsSeen < Host.OutgoingIntents.Count; intentsSeen++) output.WriteLine("intent out: " + Host.OutgoingIntents[intentsSeen]);
+                for (; intentsSeen < Host.OutgoingIntents.Count; intentsSeen++)
+                {
+                    output.WriteLine("intent out: " + Host.OutgoingIntents[intentsSeen]);
+                    // Its text extras (subject, body), one a line, as the app that takes it would read them.
+                    // A chooser's extras hold the intent the picked app takes: its text extras show too.
+                    for (var intent = Host.OutgoingIntents[intentsSeen]; intent != null; )
+                    {
+                        var extras = intent.Extras;
+                        intent = null;
+                        if (extras == null) break;
+                        foreach (var key in extras.KeySet())
+                            if (extras.Get(key) is Java.Lang.String text) output.WriteLine("  extra " + key + ": " + text.ToString().Replace("\n", " ").Replace("\r", ""));
+                            else if (extras.Get(key) is Android.Content.Intent inner) intent = inner;
+                    }
+                }
             }
             lock (Host.Log)
             {

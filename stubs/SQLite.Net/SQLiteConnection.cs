@@ -11,8 +11,8 @@ using SQLitePCL;
 namespace SQLite.Net
 {
     /// <summary>
-    /// One open database file. DateTime, TimeSpan and DateTimeOffset values are stored as ticks,
-    /// Guid as text, enums and bool as integers, decimal as a float, byte[] as a blob.
+    /// One open database file. DateTime values are stored as ticks, or with storeDateTimeAsTicks false
+    /// as "yyyy-MM-dd HH:mm:ss" text; TimeSpan and DateTimeOffset as ticks, Guid as text, enums and bool as integers, decimal as a float, byte[] as a blob.
     /// </summary>
     public class SQLiteConnection : IDisposable
     {
@@ -36,6 +36,10 @@ namespace SQLite.Net
                 throw new SQLiteException(e.Message, e);
             }
             _open = true;
+            // Android's SQLite takes a double-quoted word that names no column as a string literal
+            // (the library's default); this build of SQLite turns that off, so turn it back on.
+            raw.sqlite3_db_config(_inner.Handle, raw.SQLITE_DBCONFIG_DQS_DML, 1, out int _);
+            raw.sqlite3_db_config(_inner.Handle, raw.SQLITE_DBCONFIG_DQS_DDL, 1, out int _);
             Cipher.SQLiteCipher.ApplyKey(this, platform != null ? platform.Password : null);
         }
 
@@ -320,7 +324,7 @@ namespace SQLite.Net
             else if (value is DateTime dt)
                 rc = StoreDateTimeAsTicks
                     ? raw.sqlite3_bind_int64(stmt, index, dt.Ticks)
-                    : raw.sqlite3_bind_text(stmt, index, dt.ToString("yyyy-MM-dd HH:mm:ss.fffffff", System.Globalization.CultureInfo.InvariantCulture));
+                    : raw.sqlite3_bind_text(stmt, index, dt.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture));
             else if (value is TimeSpan ts)
                 rc = raw.sqlite3_bind_int64(stmt, index, ts.Ticks);
             else if (value is DateTimeOffset dto)

@@ -68,6 +68,15 @@ namespace SyncServer
             {
                 var seed = Options["seed"] ?? Path.Combine(AppContext.BaseDirectory, "seed.json");
                 if (File.Exists(seed)) LoadSeed(seed);
+                // files the seed's rows name (farm documents), kept as the service keeps them
+                var seedFiles = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(seed)), "seed-files");
+                if (Directory.Exists(seedFiles))
+                    foreach (var file in Directory.GetFiles(seedFiles, "*", SearchOption.AllDirectories))
+                    {
+                        var target = Path.Combine(FilesRoot, Path.GetRelativePath(seedFiles, file));
+                        Directory.CreateDirectory(Path.GetDirectoryName(target));
+                        File.Copy(file, target, true);
+                    }
                 else if (Options["seed"] != null)
                 {
                     Console.Error.WriteLine("seed file not found: " + seed);
@@ -92,7 +101,8 @@ namespace SyncServer
 
         /// <summary>
         /// Seed file: a JSON object of rows per table, named by class or collection;
-        /// "MobileFarmAccess" holds the signed-in user's farms as {frm_id, cmp_id}.
+        /// "MobileFarmAccess" holds the signed-in user's farms as {frm_id, cmp_id};
+        /// "StorageFile" holds stored documents as {storagekey, text}, served by file/storagefile.
         /// </summary>
         static void LoadSeed(string path)
         {
@@ -103,6 +113,11 @@ namespace SyncServer
                 {
                     if (table.Name == "MobileFarmAccess")
                         Db.AddFarmAccess(row.Value<int>("frm_id"), row.Value<int>("cmp_id"));
+                    else if (table.Name == "StorageFile")
+                    {
+                        Directory.CreateDirectory(FilePath("storage"));
+                        File.WriteAllText(FilePath("storage", row.Value<string>("storagekey")), row.Value<string>("text"));
+                    }
                     else
                         Db.Put(Collections.Collection(table.Name), row);
                 }
@@ -151,6 +166,8 @@ namespace SyncServer
             Route("GET", "File/([^/]+)/([^/]+)/([^/]+)/([^/]+)/([^/]*)", (c, m) => SendFile(c, "File", m.Groups[1].Value, m.Groups[2].Value, m.Groups[3].Value, m.Groups[4].Value, Segment(m.Groups[5].Value), c.Request.Query["file"]));
             Route("POST", "File/([^/]+)/([^/]+)/([^/]+)/([^/]+)/([^/]*)/([^/]*)", UploadReportFile);
             Route("GET", "ContactImage/([^/]+)/([^/]+)", (c, m) => SendFile(c, "ContactImage", m.Groups[1].Value, m.Groups[2].Value));
+            // a farm document (FarmFile row) of the farm's documents, by its file name
+            Route("GET", "data/farm_files/([^/]+)/([^/]+)", (c, m) => SendFile(c, "data", "farm_files", m.Groups[1].Value, Uri.UnescapeDataString(m.Groups[2].Value)));
             Route("POST", "ContactImage/([^/]+)/([^/]+)", UploadContactImage);
             // AutoSync blobs, under DeviceSyncUrl
             Route("PUT", "device-sync(/.*)?", (c, m) => PutBlob(c));

@@ -147,6 +147,9 @@ namespace Android.Views
             ApplyVisibility(v, e);
             var w = (string)e.Attribute(A + "layout_width");
             var h = (string)e.Attribute(A + "layout_height");
+            // The parent's kind of layout parameters, as its generateLayoutParams makes them.
+            ViewGroup.MarginLayoutParams lp = parent is Android.Widget.RelativeLayout ? new Android.Widget.RelativeLayout.LayoutParams(Size(w), Size(h))
+                : parent is Android.Widget.RadioGroup ? new Android.Widget.RadioGroup.LayoutParams(Size(w), Size(h))
             // The parent's own kind of layout params, as its generateLayoutParams gives them.
             ViewGroup.MarginLayoutParams lp = parent is Android.Widget.RelativeLayout ? new Android.Widget.RelativeLayout.LayoutParams(Size(w), Size(h))
                 : parent is Android.Widget.LinearLayout ? new Android.Widget.LinearLayout.LayoutParams(Size(w), Size(h))
@@ -161,6 +164,7 @@ namespace Android.Views
             var bg = (string)e.Attribute(A + "background");
             if (bg != null && bg.StartsWith("#")) v.SetBackgroundColor(new Android.Graphics.Color(ResourceTable.ParseColor(bg)));
             else if (bg != null && bg.StartsWith("@color/")) v.SetBackgroundColor(new Android.Graphics.Color(ResourceTable.ParseColor(bg)));
+            else if (bg != null && bg.StartsWith("@drawable/") && ResourceTable.Resolve(bg) != 0) v.SetBackgroundResource(ResourceTable.Resolve(bg));
             var cd = (string)e.Attribute(A + "contentDescription");
             if (cd != null) v.ContentDescription = ResourceTable.Text(cd);
             if (v is Android.Widget.TextView t)
