@@ -461,11 +461,6 @@ namespace Android.StandIn
                 }
                 if (p.HasOnClickListeners) { p.PerformClick(); return; }
             }
-        /// <summary>A tap; as a touch on a phone, a view that takes no clicks passes it to the nearest parent that does.</summary>
-        public static void Tap(View v)
-        {
-            for (var t = v; !t.PerformClick() && !t.Clickable && !(t is Android.Widget.Button) && t.Parent is View parent; ) t = parent;
-            Pump();
         }
         public static void LongTap(View v) { v.PerformLongClick(); Pump(); }
         public static void TypeText(View v, string text)

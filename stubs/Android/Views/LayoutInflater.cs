@@ -150,8 +150,6 @@ namespace Android.Views
             // The parent's kind of layout parameters, as its generateLayoutParams makes them.
             ViewGroup.MarginLayoutParams lp = parent is Android.Widget.RelativeLayout ? new Android.Widget.RelativeLayout.LayoutParams(Size(w), Size(h))
                 : parent is Android.Widget.RadioGroup ? new Android.Widget.RadioGroup.LayoutParams(Size(w), Size(h))
-            // The parent's own kind of layout params, as its generateLayoutParams gives them.
-            ViewGroup.MarginLayoutParams lp = parent is Android.Widget.RelativeLayout ? new Android.Widget.RelativeLayout.LayoutParams(Size(w), Size(h))
                 : parent is Android.Widget.LinearLayout ? new Android.Widget.LinearLayout.LayoutParams(Size(w), Size(h))
                 : parent is Android.Widget.FrameLayout ? new Android.Widget.FrameLayout.LayoutParams(Size(w), Size(h))
                 : new ViewGroup.MarginLayoutParams(Size(w), Size(h));
