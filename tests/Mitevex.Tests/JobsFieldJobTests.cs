@@ -48,5 +48,32 @@ namespace Mitevex.Tests
 
             Assert.Equal(1, _phone.Query<int>("select count(*) from SessionTask where tsk_name = ? and tsk_fld_id = 1 and tsk_crop_year = 2026", "Spring top-dress"));
         }
+
+        /// <summary>
+        /// Job 26: an operator (the seed's farm contact Sam) put on the job from the operators tab. Its add
+        /// button is behind the Fertility access right, so the list starts as the button starts it.
+        /// </summary>
+        [Fact]
+        public void AddAnOperatorToTheJob()
+        {
+            var phone = OpenFertilityJob();
+            phone.Run("tap llContacts");
+            phone.Run("wait");
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldOperatorsListActivity");
+            phone.Run("wait");
+            Assert.Contains("Sam Hired", phone.Screen);
+            phone.Run("tap checkbox#2");
+            phone.Run("menu ok");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == JobScreen && phone.Screen.Contains("txtContactsCount TextView \"1\""), phone.Transcript.ToString());
+            phone.Run("tap llSummary");
+            phone.Run("wait");
+            phone.Run("type task_name Operator job");
+            phone.Run("menu save");
+            phone.Run("wait");
+
+            Assert.Equal(1, _phone.Query<int>(@"select count(*) from SessionOperator so join Session s on s.ssn_id = so.sno_ssn_id
+                join SessionTask t on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and so.sno_fcn_id = 7001", "Operator job"));
+        }
     }
 }
