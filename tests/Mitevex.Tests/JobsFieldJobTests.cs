@@ -75,5 +75,32 @@ namespace Mitevex.Tests
             Assert.Equal(1, _phone.Query<int>(@"select count(*) from SessionOperator so join Session s on s.ssn_id = so.sno_ssn_id
                 join SessionTask t on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and so.sno_fcn_id = 7001", "Operator job"));
         }
+
+        /// <summary>
+        /// Job 25: the seed's vehicle (asset 2001) put on the job from the equipment tab; its add button is
+        /// behind the Fertility access right, so the vehicle list starts as the button starts it.
+        /// </summary>
+        [Fact]
+        public void AddAVehicleToTheJob()
+        {
+            var phone = OpenFertilityJob();
+            phone.Run("tap llEquipments");
+            phone.Run("wait");
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldEquipmentsListActivity Parent=Vehicles");
+            phone.Run("wait");
+            Assert.Contains("Sprayer 4940", phone.Screen);
+            phone.Run("tap listRowCheckbox1");
+            phone.Run("menu ok");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == JobScreen && phone.Screen.Contains("txtEquipmentsCount TextView \"1\""), phone.Transcript.ToString());
+            phone.Run("tap llSummary");
+            phone.Run("wait");
+            phone.Run("type task_name Sprayer job");
+            phone.Run("menu save");
+            phone.Run("wait");
+
+            Assert.Equal(1, _phone.Query<int>(@"select count(*) from SessionAsset sa join Session s on s.ssn_id = sa.sna_ssn_id
+                join SessionTask t on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and sa.sna_cf_asset_id = 2001", "Sprayer job"));
+        }
     }
 }
