@@ -102,5 +102,28 @@ namespace Mitevex.Tests
             Assert.Equal(1, _phone.Query<int>(@"select count(*) from SessionAsset sa join Session s on s.ssn_id = sa.sna_ssn_id
                 join SessionTask t on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and sa.sna_cf_asset_id = 2001", "Sprayer job"));
         }
+
+        /// <summary>
+        /// Job 28: the job's spray restrictions, with their note, saved on the session. The summary's
+        /// weather row opens them only with the Fertility access right, so the screen starts as the row
+        /// starts it (the units of the summary, the restrictions view).
+        /// </summary>
+        [Fact]
+        public void SaveTheJobsSprayRestrictions()
+        {
+            var phone = OpenFertilityJob();
+            phone.Run("start Mitevex.Droid.Activities.Field.SessionWeatherActivity TempUnit=F WindUnit=mph WindGustUnit=mph ViewType=Restrictions");
+            phone.Run("wait");
+            phone.Run("type etNotes No spraying above 15 mph");
+            phone.Run("menu menu_check");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == JobScreen, phone.Transcript.ToString());
+            phone.Run("type task_name Weather job");
+            phone.Run("menu save");
+            phone.Run("wait");
+
+            Assert.Equal(1, _phone.Query<int>(@"select count(*) from SessionConditionRestriction r join Session s on s.ssn_id = r.scr_ssn_id
+                join SessionTask t on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and r.scr_notes = ?", "Weather job", "No spraying above 15 mph"));
+        }
     }
 }
