@@ -125,5 +125,34 @@ namespace Mitevex.Tests
             Assert.Equal(1, _phone.Query<int>(@"select count(*) from SessionConditionRestriction r join Session s on s.ssn_id = r.scr_ssn_id
                 join SessionTask t on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and r.scr_notes = ?", "Weather job", "No spraying above 15 mph"));
         }
+
+        /// <summary>
+        /// Job 24: a material (the seed's water product, in acre inches) applied on the job from the
+        /// materials tab; its add button is behind the Fertility access right, so the water screen starts
+        /// as the button starts it and opens on its product list.
+        /// </summary>
+        [Fact]
+        public void AddWaterToTheJob()
+        {
+            var phone = OpenFertilityJob();
+            phone.Run("tap llMaterials");
+            phone.Run("wait");
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldMaterialsWaterDetailActivity");
+            phone.Run("wait");
+            Assert.Contains("Well water", phone.Screen);
+            phone.Run("item lvListSelection 0");
+            phone.Run("type txtQuantityUsed 1");
+            phone.Run("menu menuSave");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == JobScreen && phone.Screen.Contains("txtMaterialsCount TextView \"1\""), phone.Transcript.ToString());
+            phone.Run("tap llSummary");
+            phone.Run("wait");
+            phone.Run("type task_name Water job");
+            phone.Run("menu save");
+            phone.Run("wait");
+
+            Assert.Equal(1, _phone.Query<int>(@"select count(*) from SessionMaterial m join Session s on s.ssn_id = m.snm_ssn_id
+                join SessionTask t on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and m.snm_cf_material_id = 3001 and m.snm_qty = 1", "Water job"));
+        }
     }
 }
