@@ -1,0 +1,158 @@
+using Xunit;
+
+namespace Mitevex.Tests
+{
+    /// <summary>
+    /// Field jobs (droid.md jobs 23-28): a job (session) on a field in FieldTaskActivity, its materials,
+    /// equipment, operators, guidance lines and weather.
+    /// </summary>
+    public class JobsFieldJobTests : IClassFixture<SignedInPhone>
+    {
+        const string JobScreen = "Mitevex.Droid.FieldTaskActivity";
+        readonly SignedInPhone _phone;
+
+        public JobsFieldJobTests(SignedInPhone phone)
+        {
+            _phone = phone;
+        }
+
+        /// <summary>
+        /// From the farm screen to the seed field's crop zone (Clients tile, the farm, the field, its 2026
+        /// zone), then the job screen its Fertility tile opens: the field's tiles are behind the crop zone
+        /// activity module, so the job starts as the tile starts it.
+        /// </summary>
+        PhoneProcess OpenFertilityJob()
+        {
+            var phone = _phone.Home();
+            phone.Run("item gvFarmMasterTiles 0");
+            phone.Run("wait");
+            phone.Run("tap Unassigned");
+            phone.Run("tap txtFieldName");
+            phone.Run("wait");
+            phone.Run("item cropsListView 1");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
+            phone.Run("start Mitevex.Droid.FieldTaskActivity ParentActivity=FertilizerState");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == JobScreen && phone.Screen.Contains("North Quarter"), phone.Transcript.ToString());
+            return phone;
+        }
+
+        [Fact]
+        public void CreateFieldJobSavesTheSession()
+        {
+            var phone = OpenFertilityJob();
+            phone.Run("type task_name Spring top-dress");
+            phone.Run("menu save");
+            phone.Run("wait");
+
+            Assert.Equal(1, _phone.Query<int>("select count(*) from SessionTask where tsk_name = ? and tsk_fld_id = 1 and tsk_crop_year = 2026", "Spring top-dress"));
+        }
+
+        /// <summary>
+        /// Job 26: an operator (the seed's farm contact Sam) put on the job from the operators tab. Its add
+        /// button is behind the Fertility access right, so the list starts as the button starts it.
+        /// </summary>
+        [Fact]
+        public void AddAnOperatorToTheJob()
+        {
+            var phone = OpenFertilityJob();
+            phone.Run("tap llContacts");
+            phone.Run("wait");
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldOperatorsListActivity");
+            phone.Run("wait");
+            Assert.Contains("Sam Hired", phone.Screen);
+            phone.Run("tap checkbox#2");
+            phone.Run("menu ok");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == JobScreen && phone.Screen.Contains("txtContactsCount TextView \"1\""), phone.Transcript.ToString());
+            phone.Run("tap llSummary");
+            phone.Run("wait");
+            phone.Run("type task_name Operator job");
+            phone.Run("menu save");
+            phone.Run("wait");
+
+            Assert.Equal(1, _phone.Query<int>(@"select count(*) from SessionOperator so join Session s on s.ssn_id = so.sno_ssn_id
+                join SessionTask t on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and so.sno_fcn_id = 7001", "Operator job"));
+        }
+
+        /// <summary>
+        /// Job 25: the seed's vehicle (asset 2001) put on the job from the equipment tab; its add button is
+        /// behind the Fertility access right, so the vehicle list starts as the button starts it.
+        /// </summary>
+        [Fact]
+        public void AddAVehicleToTheJob()
+        {
+            var phone = OpenFertilityJob();
+            phone.Run("tap llEquipments");
+            phone.Run("wait");
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldEquipmentsListActivity Parent=Vehicles");
+            phone.Run("wait");
+            Assert.Contains("Sprayer 4940", phone.Screen);
+            phone.Run("tap listRowCheckbox1");
+            phone.Run("menu ok");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == JobScreen && phone.Screen.Contains("txtEquipmentsCount TextView \"1\""), phone.Transcript.ToString());
+            phone.Run("tap llSummary");
+            phone.Run("wait");
+            phone.Run("type task_name Sprayer job");
+            phone.Run("menu save");
+            phone.Run("wait");
+
+            Assert.Equal(1, _phone.Query<int>(@"select count(*) from SessionAsset sa join Session s on s.ssn_id = sa.sna_ssn_id
+                join SessionTask t on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and sa.sna_cf_asset_id = 2001", "Sprayer job"));
+        }
+
+        /// <summary>
+        /// Job 28: the job's spray restrictions, with their note, saved on the session. The summary's
+        /// weather row opens them only with the Fertility access right, so the screen starts as the row
+        /// starts it (the units of the summary, the restrictions view).
+        /// </summary>
+        [Fact]
+        public void SaveTheJobsSprayRestrictions()
+        {
+            var phone = OpenFertilityJob();
+            phone.Run("start Mitevex.Droid.Activities.Field.SessionWeatherActivity TempUnit=F WindUnit=mph WindGustUnit=mph ViewType=Restrictions");
+            phone.Run("wait");
+            phone.Run("type etNotes No spraying above 15 mph");
+            phone.Run("menu menu_check");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == JobScreen, phone.Transcript.ToString());
+            phone.Run("type task_name Weather job");
+            phone.Run("menu save");
+            phone.Run("wait");
+
+            Assert.Equal(1, _phone.Query<int>(@"select count(*) from SessionConditionRestriction r join Session s on s.ssn_id = r.scr_ssn_id
+                join SessionTask t on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and r.scr_notes = ?", "Weather job", "No spraying above 15 mph"));
+        }
+
+        /// <summary>
+        /// Job 24: a material (the seed's water product, in acre inches) applied on the job from the
+        /// materials tab; its add button is behind the Fertility access right, so the water screen starts
+        /// as the button starts it and opens on its product list.
+        /// </summary>
+        [Fact]
+        public void AddWaterToTheJob()
+        {
+            var phone = OpenFertilityJob();
+            phone.Run("tap llMaterials");
+            phone.Run("wait");
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldMaterialsWaterDetailActivity");
+            phone.Run("wait");
+            Assert.Contains("Well water", phone.Screen);
+            phone.Run("item lvListSelection 0");
+            phone.Run("type txtQuantityUsed 1");
+            phone.Run("menu menuSave");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == JobScreen && phone.Screen.Contains("txtMaterialsCount TextView \"1\""), phone.Transcript.ToString());
+            phone.Run("tap llSummary");
+            phone.Run("wait");
+            phone.Run("type task_name Water job");
+            phone.Run("menu save");
+            phone.Run("wait");
+
+            Assert.Equal(1, _phone.Query<int>(@"select count(*) from SessionMaterial m join Session s on s.ssn_id = m.snm_ssn_id
+                join SessionTask t on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and m.snm_cf_material_id = 3001 and m.snm_qty = 1", "Water job"));
+        }
+    }
+}
