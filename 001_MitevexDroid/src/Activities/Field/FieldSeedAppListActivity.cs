@@ -323,7 +323,7 @@ namespace Mitevex.Droid.Activities.Field
             for (var i = listView.ChildCount - 1; i >= 0; i--)
             {
 
-                var checkbox = listView.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.FieldCheckBox);
+                var checkbox = listView.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.chk);
 
                 if (checkbox.Checked)
                 {
@@ -483,7 +483,7 @@ namespace Mitevex.Droid.Activities.Field
             //check to see if any items in the list are being checked. If so, show the delete buttons.
             for (var i = 0; i < listView.ChildCount; i++)
             {
-                var checkbox = listView.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.FieldCheckBox);
+                var checkbox = listView.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.chk);
 
                 if (checkbox.Checked)
                 {

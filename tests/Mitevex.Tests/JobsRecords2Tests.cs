@@ -1,0 +1,72 @@
+using System;
+using Xunit;
+
+namespace Mitevex.Tests
+{
+    /// <summary>
+    /// The field-detail records (droid.md jobs 31-36) saved, on a phone whose farm has bought the
+    /// full farm licence (the test's own setting): each begins on the field's details screen and
+    /// then behind the record tiles with the screen the tile opens, as JobsRecordsTests does.
+    /// </summary>
+    public class JobsRecords2Tests : IClassFixture<LicensedPhone>
+    {
+        readonly LicensedPhone _phone;
+
+        public JobsRecords2Tests(LicensedPhone phone)
+        {
+            _phone = phone;
+        }
+
+        /// <summary>The seed field's details screen, from the farm screen.</summary>
+        PhoneProcess FieldDetails()
+        {
+            var phone = _phone.Home();
+            phone.Run("item gvFarmMasterTiles 0");
+            phone.Run("tap Unassigned");
+            phone.Run("tap txtFieldName");
+            phone.Run("tap txtFieldName");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
+            return phone;
+        }
+
+        /// <summary>Job 34: a new irrigation event of the field is saved with its amount.</summary>
+        [Fact]
+        public void SaveAnIrrigationEvent()
+        {
+            var phone = FieldDetails();
+            phone.Run("start FieldIrrigationListActivity");
+            phone.Run("menu menu_field_irrigation_add_irrigation");
+            phone.Run("type etAmount 2.5");
+            phone.Run("menu mnuSaveMenu");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldIrrigationListActivity", phone.Transcript.ToString());
+            Assert.Equal(1, _phone.Query<int>("select count(*) from FarmEvent e join EventField f on f.evf_evt_id = e.evt_id where f.evf_fld_id = 1 and e.evt_detail = 10 and e.evt_rainfall = 2.5"));
+        }
+
+        /// <summary>Job 36: the field's rock picking, opened from its other expenses, is saved with a new cost per area.</summary>
+        [Fact]
+        public void SaveAnOtherExpense()
+        {
+            var phone = FieldDetails();
+            phone.Run("start FieldOtherExpensesListActivity");
+            phone.Run("item lvFieldOtherExpensesList 0");
+            phone.Run("type etCostPerArea 15");
+            phone.Run("menu menu_save_confirm");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldOtherExpensesListActivity", phone.Transcript.ToString());
+            Assert.Equal(15m, _phone.Query<decimal>("select exp_cost_acre from OtherExpense where exp_id = 4001"));
+        }
+
+        /// <summary>Job 31: the field's canola seeding, checked in its seeding applications, is deleted.</summary>
+        [Fact]
+        public void DeleteASeedingApplication()
+        {
+            var phone = FieldDetails();
+            phone.Run("start FieldSeedAppListActivity");
+            phone.Run("wait");
+            phone.Run("tap chk");
+            phone.Run("menu actionDelete");
+            phone.Run("dialog positive");
+            Assert.True(0 == _phone.Query<int>("select count(*) from SeedDetail where sed_id = 4001"), phone.Transcript.ToString());
+            Assert.DoesNotContain("Canola", phone.Screen);
+        }
+    }
+}
