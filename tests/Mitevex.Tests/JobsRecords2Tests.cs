@@ -68,5 +68,23 @@ namespace Mitevex.Tests
             Assert.True(0 == _phone.Query<int>("select count(*) from SeedDetail where sed_id = 4001"), phone.Transcript.ToString());
             Assert.DoesNotContain("Canola", phone.Screen);
         }
+
+        /// <summary>
+        /// Job 35: a harvest of the field (the tile's job screen) is saved with its average yield
+        /// in the unit picked (the seed's bushels per acre).
+        /// </summary>
+        [Fact]
+        public void SaveAHarvest()
+        {
+            var phone = FieldDetails();
+            phone.Run("start FieldTaskActivity ParentActivity=HarvestState");
+            phone.Run("wait");
+            phone.Run("type task_name Harvest");
+            phone.Run("tap txtAverageYieldUnit");
+            phone.Run("dialog 0");
+            phone.Run("type etAverageYield 40");
+            phone.Run("menu add_entry");
+            Assert.True(1 == _phone.Query<int>("select count(*) from FieldHarvestData where fhd_fld_id = 1 and fhd_yield = 40 and fhd_units = 9001"), phone.Transcript.ToString());
+        }
     }
 }
