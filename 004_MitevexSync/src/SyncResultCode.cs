@@ -27,7 +27,7 @@ namespace Mitevex.Sync
         TokenExpired = 16,
         Slow = 17,
         RequestError = 18,
-        Ok = 19,
+        Ok = None,
         NotAuthorized = 20,
         NotAcceptedTermsOfUse = 21,
         NoUpdatesAvailableFromServer = 22,

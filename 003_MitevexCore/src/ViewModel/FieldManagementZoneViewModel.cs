@@ -79,7 +79,7 @@ namespace Mitevex.Core.ViewModel
                 .Where(x => x.Count >= 3)
                 .Select(x => new NetTopologySuite.Geometries.LinearRing(x.Select(p => new NetTopologySuite.Geometries.Coordinate(p.offsetLon, p.offsetLat)).ToArray()))
                 .ToArray();
-            var geometry = new NetTopologySuite.Geometries.Polygon(new NetTopologySuite.Geometries.LinearRing(coordinates.ToArray()), holes);
+            var geometry = new NetTopologySuite.Geometries.MultiPolygon(new[] { new NetTopologySuite.Geometries.Polygon(new NetTopologySuite.Geometries.LinearRing(coordinates.ToArray()), holes) });
 
             var zone = properties ?? new ManagementZoneGeoProperties();
             foreach (var feature in ZonePolygonList.Where(x => x.Attributes.ZoneCode() == (zone.ZoneCode ?? string.Empty) && IsEditing(x.Attributes)).ToList())
@@ -101,7 +101,7 @@ namespace Mitevex.Core.ViewModel
         {
             properties = null;
             var feature = (ZonePolygonList ?? new NetTopologySuite.Features.FeatureCollection()).FirstOrDefault(x => IsEditing(x.Attributes));
-            var polygon = feature?.Geometry as NetTopologySuite.Geometries.Polygon;
+            var polygon = (feature?.Geometry as NetTopologySuite.Geometries.MultiPolygon)?.Geometries.FirstOrDefault() as NetTopologySuite.Geometries.Polygon;
             if (polygon == null)
             {
                 return null;

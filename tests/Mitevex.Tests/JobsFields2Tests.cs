@@ -1,0 +1,83 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace Mitevex.Tests
+{
+    /// <summary>
+    /// The Fields jobs behind the farm licence (droid.md section 2: job 10's last step, jobs 16 and 17), on a phone
+    /// whose farm has bought it. The seed's field has a boundary layer (a GeoFileLayer with its KML in the geo cache).
+    /// </summary>
+    public class JobsFields2Tests : IClassFixture<LicensedPhone>
+    {
+        readonly LicensedPhone _phone;
+
+        public JobsFields2Tests(LicensedPhone phone)
+        {
+            _phone = phone;
+        }
+
+        /// <summary>Job 10: a crop zone of a field's crop zone list opens its details.</summary>
+        [Fact]
+        public void OpenACropZone()
+        {
+            var phone = OpenCropZone();
+            Assert.Contains("North Quarter", phone.Screen);
+        }
+
+        /// <summary>Job 16: the field's boundary layer, its KML fetched by the file sync after a sync, is offered and chosen on the field map's layers screen.</summary>
+        [Fact]
+        public void ChooseTheBoundaryLayer()
+        {
+            var phone = OpenCropZone();
+            phone.Run("tap ibLayers");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Layers.FieldLayerActivityNew", phone.Transcript.ToString());
+            Assert.True(File.Exists(Path.Combine(_phone.PhoneFolder, "Data", "growerorg1", "1", "geo_cache", "north_quarter_boundary.kml")), phone.Transcript.ToString());
+            Assert.Contains("text1 CheckedTextView \"North Quarter boundary\"", phone.Screen);
+            phone.Run("tap North Quarter boundary");
+            Assert.Contains("text1 CheckedTextView \"North Quarter boundary\" [x]", phone.Screen);
+            phone.Run("menu save");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
+        }
+
+        /// <summary>Job 17: a management zone drawn inside the field's boundary is saved.</summary>
+        [Fact]
+        public void DrawAManagementZone()
+        {
+            var phone = OpenCropZone();
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldManagementZonesMapActivity ManagementZoneName=Lowland");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldManagementZonesMapActivity", phone.Transcript.ToString());
+            phone.Run("tap draw_view");
+            foreach (var corner in new[] { "51.556 -107.996", "51.556 -107.990", "51.552 -107.990", "51.552 -107.996" })
+            {
+                phone.Run("mappan " + corner);
+                phone.Run("tap btnAddPt");
+            }
+            phone.Run("tap btnDone");
+            phone.Run("menu action_done");
+            Assert.Equal("Lowland", _phone.Query<string>("select fgf_name from FieldGeoFeature where fgf_fld_id = 1 and fgf_crop_year = 2026 and fgf_fgt_id = 4"));
+            var data = _phone.Query<string>("select fgf_data from FieldGeoFeature where fgf_name = 'Lowland'");
+            Assert.Contains("-107.99", data);
+            Assert.Contains("51.552", data);
+        }
+
+        PhoneProcess OpenCropZone()
+        {
+            var phone = _phone.Home();
+            if (!File.Exists(Path.Combine(_phone.PhoneFolder, "Data", "growerorg1", "1", "geo_cache", "north_quarter_boundary.kml")))
+            {
+                phone.Run("menu menu_farm_master_sync");   // a sync, then the file sync fetching the layers' KML
+                phone.Run("wait");
+            }
+            phone.Run("item gvFarmMasterTiles 0");
+            phone.Run("tap Unassigned");
+            phone.Run("tap txtFieldName");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.CropZoneListActivity", phone.Transcript.ToString());
+            phone.Run("tap txtFieldName");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
+            return phone;
+        }
+    }
+}
