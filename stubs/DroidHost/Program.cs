@@ -275,6 +275,14 @@ namespace DroidHost
                             var rest = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                             var point = new Android.Gms.Maps.Model.LatLng(double.Parse(rest[1], CultureInfo.InvariantCulture), double.Parse(rest[2], CultureInfo.InvariantCulture));
                             var mapView = Host.ShownViews().OfType<Android.Gms.Maps.MapView>().FirstOrDefault();
+                            var mapboxView = Host.ShownViews().OfType<Com.Mapbox.Mapboxsdk.Maps.MapView>().FirstOrDefault();
+                            if (mapView == null && mapboxView != null && command == "maptap")
+                            {
+                                // a Mapbox map (the plant survey's) is tapped the same way
+                                mapboxView.Map.TapMap(new Com.Mapbox.Mapboxsdk.Geometry.LatLng(point.Latitude, point.Longitude));
+                                Host.Pump();
+                                break;
+                            }
                             if (mapView == null) { output.WriteLine("no map on screen"); break; }
                             if (command == "maptap") mapView.Map.TapMap(point);
                             else if (command == "mappan") mapView.Map.MoveCamera(Android.Gms.Maps.CameraUpdateFactory.NewLatLng(point));

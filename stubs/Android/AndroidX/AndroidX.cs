@@ -432,8 +432,11 @@ namespace AndroidX.ViewPager.Widget
                 current = 0;
                 adapter?.RegisterDataSetObserver(new Obs(this));
                 Populate();
+                AdapterChange?.Invoke(this, EventArgs.Empty);
             }
         }
+        /// <summary>The adapter was set (the platform's OnAdapterChangeListener; a tab layout set up with the pager refreshes its tabs).</summary>
+        public event EventHandler AdapterChange;
         class Obs : Android.Database.DataSetObserver { readonly ViewPager p; public Obs(ViewPager p) { this.p = p; } public override void OnChanged() { p.Refresh(); } }
         void Refresh()
         {

@@ -40,11 +40,18 @@ namespace Google.Android.Material.Tabs
         public void SetupWithViewPager(AndroidX.ViewPager.Widget.ViewPager viewPager, bool autoRefresh)
         {
             pager = viewPager;
-            tabs.Clear(); selected = null;
-            var a = viewPager?.Adapter;
-            if (a == null) return;
-            for (int i = 0; i < a.Count; i++) AddTab(NewTab().SetText(a.GetPageTitle(i)), i == viewPager.CurrentItem);
+            PopulateFromPager();
+            if (viewPager == null) return;
+            // with autoRefresh the tabs follow an adapter set later, as the platform's tab layout does
+            if (autoRefresh) viewPager.AdapterChange += (s, e) => { if (pager == viewPager) PopulateFromPager(); };
             viewPager.PageSelected += (s, e) => { var t = GetTabAt(e.Position); if (t != null && t != selected) SelectTab(t); };
+        }
+        void PopulateFromPager()
+        {
+            tabs.Clear(); selected = null;
+            var a = pager?.Adapter;
+            if (a == null) return;
+            for (int i = 0; i < a.Count; i++) AddTab(NewTab().SetText(a.GetPageTitle(i)), i == pager.CurrentItem);
         }
         AndroidX.ViewPager.Widget.ViewPager pager;
         public void SelectTab(Tab tab)
