@@ -64,22 +64,41 @@ namespace Mitevex.Tests
             return phone;
         }
 
-        /// <summary>Vine R1V1 tapped on the map, its status set to the Nth option of the observation grid (past the no-GPS warning).</summary>
-        PhoneProcess SetStatusOfFirstVine(int option)
+        /// <summary>
+        /// Job 58: on the survey map in cluster count editing, save gives the vines left unrecorded one
+        /// status (chosen in the vines' status sheet) and ends editing.
+        /// </summary>
+        [Fact]
+        public void UpdateTheUnrecordedVinesOnTheMap()
         {
             var phone = VineMap();
-            phone.Run("maptap 51.5501 -107.9899");
-            Assert.Contains("txtVineIdValue TextView \"R1V1\"", phone.Screen);
-            phone.Run("tap vineDataCollection_btnOption#" + option);
+            phone.Run("menu menu_ClusterCountEditing");
+            phone.Run("menu menu_save");
+            phone.Run("dialog 0");
+            phone.Run("tap btnSave");
+            Assert.Contains("theRemaining", phone.Screen);
+            phone.Run("dialog positive");
+
+            Assert.Equal(13001, _phone.Query<int>("select obr_obo_id from ObservationResponse where obr_pcr_id = ? and obr_expiry_date is null", 13003));
+            Assert.Equal(4, _phone.Query<int>("select count(distinct obr_pcr_id) from ObservationResponse where obr_expiry_date is null and obr_pcr_id between 13001 and 13004"));
+        }
+
+        /// <summary>A vine of row 1 tapped on the map, its status set to "Missing" on the observation grid (past the no-GPS warning).</summary>
+        PhoneProcess SetVineMissing(int vine)
+        {
+            var phone = VineMap();
+            phone.Run("maptap 51.5501 " + (vine == 1 ? "-107.9899" : "-107.9898"));
+            Assert.Contains("txtVineIdValue TextView \"R1V" + vine + "\"", phone.Screen);
+            phone.Run("tap vineDataCollection_btnOption#2");
             phone.Run("dialog positive");
             return phone;
         }
 
-        /// <summary>Job 59: a vine's status picked on the observation grid is saved as its response; a new pick replaces it.</summary>
+        /// <summary>Job 59: a vine's status picked on the observation grid is saved as its response.</summary>
         [Fact]
         public void PickAVineStatusOnTheGrid()
         {
-            SetStatusOfFirstVine(2);
+            SetVineMissing(1);
             Assert.Equal(13002, _phone.Query<int>("select obr_obo_id from ObservationResponse where obr_pcr_id = ? and obr_expiry_date is null", 13001));
             Assert.Equal(1, _phone.Query<int>("select count(*) from ObservationResponse where obr_pcr_id = ? and obr_expiry_date is null", 13001));
         }
@@ -88,13 +107,13 @@ namespace Mitevex.Tests
         [Fact]
         public void VineStatusHistoryListsTheSavedStatus()
         {
-            var phone = SetStatusOfFirstVine(1);
+            var phone = SetVineMissing(2);
             phone.Run("menu mnHistory");
             phone.Run("wait");
 
             Assert.Equal("Mitevex.Droid.Activities.VineStatusHistoryActivity", phone.TopActivity);
             Assert.Contains("0=Vine status [x]", phone.Screen);
-            Assert.Contains("statusTextView TextView \"Healthy - Status open\"", phone.Screen);
+            Assert.Contains("statusTextView TextView \"Missing - Status open\"", phone.Screen);
         }
     }
 }

@@ -191,6 +191,11 @@ namespace Mitevex.Droid.Activities.PlantSurvey
                 InvalidateOptionsMenu();
                 return handled;
             }
+            // The map's other items (change map, filter, save) are handled by the map page.
+            if (selectedPage == MapPage && mapFragment != null && mapFragment.OnOptionsItemSelected(item))
+            {
+                return true;
+            }
             return base.OnOptionsItemSelected(item);
         }
 
