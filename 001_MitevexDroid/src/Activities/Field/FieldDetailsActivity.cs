@@ -159,8 +159,13 @@ namespace Mitevex.Droid.Activities.Field
                     intent = new Intent(this, typeof(FieldOtherExpensesListActivity));
                     break;
                 case TileResource.SoilSampling:
-                    intent = new Intent(this, typeof(SoilSamplingGridActivity));
-                    break;
+                    // A new sampling job is named and typed first; the setup screen works on ViewModelBag.CurrentSoilSamplingJob.
+                    ActivityHelper.SpawnAddSoilSamplingName(this, GetString(Resource.String.tile_soil_sampling), (sender, e, name, jobType) =>
+                    {
+                        ViewModelBag.CurrentSoilSamplingJob = new SoilSamplingJobViewModel(fieldDetails.Id) { JobName = name, JobType = jobType };
+                        StartActivity(new Intent(this, typeof(SoilSamplingGridActivity)));
+                    }, new AuthorizationManager().CheckAccountAndResourceAccess(AccessResources.SoilSampling, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.GetCurrentFarm().CmpId ?? 0, fieldDetails.Id));
+                    return;
                 case TileResource.PermanentCropSurvey:
                     intent = new Intent(this, typeof(VineDataActivity));
                     break;
