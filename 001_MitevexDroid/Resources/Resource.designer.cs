@@ -4537,6 +4537,11 @@ namespace Mitevex.Droid
             public const int crm_youmusthaveselected = 0x7f0e0236;
             public const int crmnote = 0x7f0e0237;
             public const int cropCondition = 0x7f0e0238;
+            public const int cropConditionExcellent = 0x7f0e0bc1;
+            public const int cropConditionFair = 0x7f0e0bc2;
+            public const int cropConditionGood = 0x7f0e0bc3;
+            public const int cropConditionPoor = 0x7f0e0bc4;
+            public const int cropConditionVeryPoor = 0x7f0e0bc5;
             public const int cropData = 0x7f0e0239;
             public const int cropDescTitle = 0x7f0e023a;
             public const int cropIdNotValid = 0x7f0e023b;

@@ -1,0 +1,100 @@
+using System;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Mitevex.Tests
+{
+    /// <summary>
+    /// A signed-in phone whose farm has bought the full farm licence and the crop zone activities and soil
+    /// sampling modules (a year either side of today): the test's own setting of the purchase, so the field
+    /// shows its tiles (scouting, soil sampling).
+    /// </summary>
+    public sealed class ScoutPhone : SignedInPhone
+    {
+        public ScoutPhone() : base(JObject.FromObject(new { ModuleAccess = new[] { Module(9001, "ABSFarmPro"), Module(9002, "MDL-CROP-ZONE-ACTIVITIES"), Module(9003, "MDL-SOIL-SAMPLING") } }))
+        {
+        }
+
+        static object Module(int id, string code) => new
+        {
+            sys_row_id = Guid.NewGuid(), mod_id = id, mod_code = code, cmp_id = (int?)null, agc_id = (int?)null, frm_id = 1,
+            mod_active_date = DateTime.UtcNow.AddYears(-1), mod_expiry_date = DateTime.UtcNow.AddYears(1),
+            active_date = DateTime.UtcNow.AddYears(-1), expiry_date = DateTime.UtcNow.AddYears(1),
+        };
+    }
+
+    /// <summary>
+    /// Scouting jobs (droid.md section 2, jobs 37-39 and 41-43) on a farm that has bought them: the field's
+    /// tiles open its scout reports and its soil sampling.
+    /// </summary>
+    public class JobsScout2Tests : IClassFixture<ScoutPhone>
+    {
+        readonly ScoutPhone _phone;
+
+        public JobsScout2Tests(ScoutPhone phone)
+        {
+            _phone = phone;
+        }
+
+        /// <summary>The seed field's details, a tile of them tapped by its label.</summary>
+        PhoneProcess FieldTile(string label)
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.Field.CropZoneListActivity CFFieldId:int=1");
+            phone.Run("wait");
+            phone.Run("item cropsListView 1");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
+            var tiles = Array.ConvertAll(Array.FindAll(phone.Screen.Split('\n'), l => l.Trim().StartsWith("android:Text1 TextView ")), l => l.Substring(l.IndexOf('"')).Trim().Trim('"'));
+            Assert.True(Array.IndexOf(tiles, label) >= 0, phone.Transcript.ToString());
+            phone.Run("item gvFieldDetailsTiles " + Array.IndexOf(tiles, label));
+            phone.Run("wait");
+            return phone;
+        }
+
+        /// <summary>A new scout report from the field's report list, its crop stage and condition given.</summary>
+        PhoneProcess NewReport()
+        {
+            var phone = FieldTile("Field scout");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportListActivity", phone.Transcript.ToString());
+            phone.Run("menu menu_Add");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportActivity", phone.Transcript.ToString());
+            phone.Run("tap rlCropStage");
+            phone.Run("type etComments V4");
+            phone.Run("tap btn_save");
+            phone.Run("tap rlCropCondition");
+            phone.Run("item lvListSelection 1");
+            return phone;
+        }
+
+        /// <summary>Job 37: a new scout report with its crop stage and condition, saved from its menu.</summary>
+        [Fact]
+        public void ScoutReportIsSaved()
+        {
+            var saved = _phone.Query<int>("select count(*) from FieldReport where frp_fld_id = 1 and isDraft = 0 and frp_stage = 'V4'");
+            var phone = NewReport();
+            phone.Run("menu saveReport");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportListActivity", phone.Transcript.ToString());
+            Assert.Equal(saved + 1, _phone.Query<int>("select count(*) from FieldReport where frp_fld_id = 1 and isDraft = 0 and frp_stage = 'V4'"));
+        }
+
+        /// <summary>Job 42: the soil sampling settings (Settings tile, Soil sampling): continuous sampling switched is saved.</summary>
+        [Fact]
+        public void SoilSamplingSettingIsSaved()
+        {
+            var phone = _phone.Home();
+            var tiles = Array.ConvertAll(Array.FindAll(phone.Screen.Split('\n'), l => l.Trim().StartsWith("tvFarmMasterTileName ")), l => l.Substring(l.IndexOf('"')).Trim().Trim('"'));
+            phone.Run("item gvFarmMasterTiles " + Array.IndexOf(tiles, "Settings"));
+            phone.Run("tap llSoilSampling");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.SoilSampling.SoilSamplingSettingsActivity", phone.Transcript.ToString());
+            var on = phone.Screen.Contains("countinous_sampling_switch Switch \"\" [x]");
+            phone.Run("tap countinous_sampling_switch");
+            phone.Run("back");
+            phone.Run("wait");
+            Assert.Equal(on ? 0 : 1, _phone.Query<int>("select gs_continous_Sampling from GridSettings where gs_id = 1"));
+        }
+    }
+}
