@@ -5437,6 +5437,11 @@ namespace Mitevex.Droid
             public const int signout_success_navigate = 0x7f0e052d;
             public const int skipAlertBody = 0x7f0e052e;
             public const int socket_disconnected = 0x7f0e052f;
+            public const int soilMoistureAdequate = 0x7f0e0bc6;
+            public const int soilMoistureDry = 0x7f0e0bc7;
+            public const int soilMoistureVeryDry = 0x7f0e0bc8;
+            public const int soilMoistureVeryWet = 0x7f0e0bc9;
+            public const int soilMoistureWet = 0x7f0e0bca;
             public const int soilSamplingSettings = 0x7f0e0530;
             public const int soilSamplingYourPoints = 0x7f0e0531;
             public const int soilTitle = 0x7f0e0532;

@@ -96,5 +96,39 @@ namespace Mitevex.Tests
             phone.Run("wait");
             Assert.Equal(on ? 0 : 1, _phone.Query<int>("select gs_continous_Sampling from GridSettings where gs_id = 1"));
         }
+
+        /// <summary>Job 38: a weed observation picked from the company's weeds (multi-select, Done) is saved on the report.</summary>
+        [Fact]
+        public void WeedObservationIsSaved()
+        {
+            var weeds = _phone.Query<int>("select count(*) from FieldReportWeed w join FieldReport r on r.frp_id = w.frp_id where w.wed_name = 'Wild oats' and r.frp_fld_id = 1");
+            var phone = NewReport();
+            phone.Run("tap rlWeed");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.ScoutReportSearchActivity", phone.Transcript.ToString());
+            phone.Run("tap cbGenericMultiSearch");
+            phone.Run("tap btnDone");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportActivity", phone.Transcript.ToString());
+            Assert.Equal(weeds + 1, _phone.Query<int>("select count(*) from FieldReportWeed w join FieldReport r on r.frp_id = w.frp_id where w.wed_name = 'Wild oats' and r.frp_fld_id = 1"));
+        }
+
+        /// <summary>Job 39: a soil sample added to a scout report (Soil, add, method typed, saved) is stored with the report.</summary>
+        [Fact]
+        public void SoilSampleOfAReportIsSaved()
+        {
+            const string Samples = "select count(*) from FieldReportSoil s join FieldReport r on r.frp_id = s.frs_frp_id where s.frs_soil_sample_method = 'Probe' and r.frp_fld_id = 1";
+            var samples = _phone.Query<int>(Samples);
+            var phone = NewReport();
+            phone.Run("tap rlSoil");
+            phone.Run("wait");
+            phone.Run("menu buttonSave");
+            phone.Run("wait");
+            phone.Run("type etSoilSampleMethod Probe");
+            phone.Run("tap ivSaveFormData");
+            phone.Run("wait");
+            Assert.Contains("lvSoils ListView", phone.Screen);
+            Assert.Equal(samples + 1, _phone.Query<int>(Samples));
+        }
     }
 }
