@@ -4537,6 +4537,11 @@ namespace Mitevex.Droid
             public const int crm_youmusthaveselected = 0x7f0e0236;
             public const int crmnote = 0x7f0e0237;
             public const int cropCondition = 0x7f0e0238;
+            public const int cropConditionExcellent = 0x7f0e0bc1;
+            public const int cropConditionFair = 0x7f0e0bc2;
+            public const int cropConditionGood = 0x7f0e0bc3;
+            public const int cropConditionPoor = 0x7f0e0bc4;
+            public const int cropConditionVeryPoor = 0x7f0e0bc5;
             public const int cropData = 0x7f0e0239;
             public const int cropDescTitle = 0x7f0e023a;
             public const int cropIdNotValid = 0x7f0e023b;
@@ -5432,6 +5437,11 @@ namespace Mitevex.Droid
             public const int signout_success_navigate = 0x7f0e052d;
             public const int skipAlertBody = 0x7f0e052e;
             public const int socket_disconnected = 0x7f0e052f;
+            public const int soilMoistureAdequate = 0x7f0e0bc6;
+            public const int soilMoistureDry = 0x7f0e0bc7;
+            public const int soilMoistureVeryDry = 0x7f0e0bc8;
+            public const int soilMoistureVeryWet = 0x7f0e0bc9;
+            public const int soilMoistureWet = 0x7f0e0bca;
             public const int soilSamplingSettings = 0x7f0e0530;
             public const int soilSamplingYourPoints = 0x7f0e0531;
             public const int soilTitle = 0x7f0e0532;
