@@ -1,0 +1,100 @@
+using System;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Mitevex.Tests
+{
+    /// <summary>
+    /// A phone whose account has, as this test class's own setting, the farm licence and the storage
+    /// modules the bin screens check (grain storage for the bin list's add, potato storage and its
+    /// inventory for storage applications).
+    /// </summary>
+    public sealed class StoragePhone : SignedInPhone
+    {
+        public StoragePhone() : base(JObject.FromObject(new
+        {
+            ModuleAccess = new[] { "ABSFarmPro", "MDL-GRAIN-STORAGE", "MDL-POTATO-STORAGE", "MDL-POTATO-STORAGE-INVENTORY" }
+                .Select((code, i) => new
+                {
+                    sys_row_id = Guid.NewGuid(), mod_id = 9001 + i, mod_code = code, cmp_id = (int?)null, agc_id = (int?)null, frm_id = 1,
+                    mod_active_date = DateTime.UtcNow.AddYears(-1), mod_expiry_date = DateTime.UtcNow.AddYears(1),
+                    active_date = DateTime.UtcNow.AddYears(-1), expiry_date = DateTime.UtcNow.AddYears(1),
+                }).ToArray(),
+        }))
+        {
+        }
+    }
+
+    /// <summary>
+    /// The storage and marketing jobs blocked by the starter licence (droid.md section 2, jobs 45, 46,
+    /// 50), run on a phone whose account bought the farm licence and the storage modules.
+    /// </summary>
+    public class JobsBins2Tests : IClassFixture<StoragePhone>
+    {
+        readonly StoragePhone _phone;
+
+        public JobsBins2Tests(StoragePhone phone)
+        {
+            _phone = phone;
+        }
+
+        /// <summary>Job 45: a new grain bin added from the bin list is saved.</summary>
+        [Fact]
+        public void NewBinIsSaved()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.Bin.BinListActivity");
+            phone.Run("menu menu_add");
+            phone.Run("dialog 0");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinEditActivity", phone.Transcript.ToString());
+            phone.Run("tap binEdit_pnlCode");
+            phone.Run("type text1 B7");
+            phone.Run("tap save");
+            phone.Run("tap binEdit_pnlName");
+            phone.Run("type text1 Steel bin 7");
+            phone.Run("tap save");
+            phone.Run("type binEdit_etTotalCapacity 3000");
+            phone.Run("menu settings_menu_save");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinListActivity", phone.Transcript.ToString());
+            Assert.Equal(3000.0, _phone.Query<double>("select fbn_TotalCapacity from FarmBinDetails where fbn_Code = ? and fbn_Description = ?", "B7", "Steel bin 7"));
+        }
+
+        /// <summary>Job 46: a load added to a bin from its details is saved as a bin transaction.</summary>
+        [Fact]
+        public void BinLoadIsSaved()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.Bin.BinListActivity");
+            phone.Run("menu menu_scan");
+            phone.Run("scan https://www.storage-portal.example/bin?id=1-6001");
+            phone.Run("tap ibAdd");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.GenericDialogs.GenericTransactionActivity", phone.Transcript.ToString());
+            phone.Run("tap llCrop");
+            phone.Run("item dependencyListView 0");
+            phone.Run("type etAmount 1500");
+            phone.Run("type etTicket T-77");
+            phone.Run("menu bv_save");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinDetailsActivity", phone.Transcript.ToString());
+            Assert.Equal(1500.0, _phone.Query<double>("select fbt_vol_entered from FarmBinTransaction where fbt_ticket_number = ? and fbt_ToId = ? and fbt_CropTypeId = ?", "T-77", 6001, 10001));
+        }
+
+        /// <summary>Job 50: a new contract for the farm's commodity is saved from the contract list.</summary>
+        [Fact]
+        public void NewContractIsSaved()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.Contract.ContractListActivity");
+            phone.Run("menu menu_add");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Contract.ContractEditActivity", phone.Transcript.ToString());
+            phone.Run("tap txtCommodityDesc");
+            phone.Run("item ListView 0");
+            phone.Run("type etContractNum DD-10002");
+            phone.Run("type etBuyerName Rosetown Grain");
+            phone.Run("type etVolume 1200");
+            phone.Run("menu menu_save");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Contract.ContractListActivity", phone.Transcript.ToString());
+            Assert.Equal(1200.0, _phone.Query<double>("select fcn_Volume from FarmContract where fcn_ContractNum = ? and fcn_BuyerName = ? and fcn_CommodityDesc = ?", "DD-10002", "Rosetown Grain", "Canola"));
+        }
+    }
+}
