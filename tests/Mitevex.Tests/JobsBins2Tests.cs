@@ -27,7 +27,7 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// The storage and marketing jobs blocked by the starter licence (droid.md section 2, jobs 45, 46,
+    /// The storage and marketing jobs blocked by the starter licence (droid.md section 2, jobs 45, 46, 47,
     /// 50), run on a phone whose account bought the farm licence and the storage modules.
     /// </summary>
     public class JobsBins2Tests : IClassFixture<StoragePhone>
@@ -77,6 +77,30 @@ namespace Mitevex.Tests
             phone.Run("menu bv_save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinDetailsActivity", phone.Transcript.ToString());
             Assert.Equal(1500.0, _phone.Query<double>("select fbt_vol_entered from FarmBinTransaction where fbt_ticket_number = ? and fbt_ToId = ? and fbt_CropTypeId = ?", "T-77", 6001, 10001));
+        }
+
+        /// <summary>Job 47: a storage application (the bin's lot and a post-harvest product) is saved.</summary>
+        [Fact]
+        public void StorageApplicationIsSaved()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.Bin.BinListActivity");
+            phone.Run("menu menu_scan");
+            phone.Run("scan https://www.storage-portal.example/bin?id=1-6001");
+            phone.Run("tap ibAddApplication");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinApplicationDetailsActivity", phone.Transcript.ToString());
+            phone.Run("type binApplicatorName Sam Applicator");
+            phone.Run("tap IvAddStorage");
+            phone.Run("item ListView 0");
+            phone.Run("tap Button_Dismiss");
+            phone.Run("tap binMenu_pnlMaterials");
+            phone.Run("tap ivAddMaterial");
+            phone.Run("tap llSelectProduct");
+            phone.Run("item lvListSelection 0");
+            phone.Run("menu action_Tick");
+            phone.Run("menu binApps_menu_save");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinDetailsActivity", phone.Transcript.ToString());
+            Assert.Equal(10001, _phone.Query<int>("select p.fbp_pst_id from FarmBinApplicationDetail d join FarmBinApplicationProduct p on p.fbp_fbd_id = d.fbd_id where d.fbd_fbn_id = ? and d.fbd_applicator_name = ?", 6001, "Sam Applicator"));
         }
 
         /// <summary>Job 50: a new contract for the farm's commodity is saved from the contract list.</summary>
