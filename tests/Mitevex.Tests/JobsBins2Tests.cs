@@ -27,8 +27,8 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// The storage and marketing jobs blocked by the starter licence (droid.md section 2, jobs 45, 46, 47,
-    /// 50), run on a phone whose account bought the farm licence and the storage modules.
+    /// The storage and marketing jobs blocked by the starter licence (droid.md section 2, jobs 45, 46, 47, 50, 52)
+    /// run on a phone whose account bought the farm licence and the storage modules.
     /// </summary>
     public class JobsBins2Tests : IClassFixture<StoragePhone>
     {
@@ -101,6 +101,32 @@ namespace Mitevex.Tests
             phone.Run("menu binApps_menu_save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinDetailsActivity", phone.Transcript.ToString());
             Assert.Equal(10001, _phone.Query<int>("select p.fbp_pst_id from FarmBinApplicationDetail d join FarmBinApplicationProduct p on p.fbp_fbd_id = d.fbd_id where d.fbd_fbn_id = ? and d.fbd_applicator_name = ?", 6001, "Sam Applicator"));
+        }
+
+        /// <summary>
+        /// Job 52: a pesticide purchase (a new material with its units, quantity and price) is saved as
+        /// a crop input. The pesticide summary list has no add of its own, so the details screen is
+        /// started as the purchases list's add starts it.
+        /// </summary>
+        [Fact]
+        public void PesticidePurchaseIsSaved()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.CropInput.CropInputSummaryActivity");
+            phone.Run("tap rlPesticides");
+            phone.Run("start Mitevex.Droid.Activities.CropInput.CropInputDetailsActivity");
+            phone.Run("tap rlPesticideProduct");
+            phone.Run("item dependencyListView 0");
+            phone.Run("item sntSpPurchaseUnits 0");
+            phone.Run("item sntSpAppliedUnits 1");
+            phone.Run("tap btnSave");
+            phone.Run("tap llUnit");
+            phone.Run("type etValue 20");
+            phone.Run("tap save");
+            phone.Run("type etProductPrice 45");
+            phone.Run("menu action_save");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.CropInput.CropInputSummaryListActivity", phone.Transcript.ToString());
+            Assert.Equal(900.0, _phone.Query<double>("select e.fex_total_invoiced from FarmExpense e join FarmExpensePesticide p on p.fep_fex_id = e.fex_id where p.fep_pst_id = ? and e.fex_quantity = ? and e.fex_unit = ?", 10001, 20, "gal"));
         }
 
         /// <summary>Job 50: a new contract for the farm's commodity is saved from the contract list.</summary>
