@@ -269,11 +269,15 @@ namespace Mitevex.Core
         };
         public static readonly Dictionary<string, string> WorkOrderFilterStringTags = new Dictionary<string, string>
         {
-            { "Status", "status" },
-            { "OperationType", "operationType" },
-            { "Vehicle", "vehicle" },
-            { "Implement", "implement" },
-            { "Operator", "operator" }
+            { "Crops", "equipmentSummaryFilterCrop" },
+            { "Operations", "operation" },
+            { "Preference", "settings" },
+            { "FieldSelection", "fields" },
+            { "WorkOrderTypes", "type" },
+            { "Resources", "equipment" },
+            { "Materials", "materials" },
+            { "CropSequence", "sequence" },
+            { "HarvestData", "harvests" }
         };
 
         /// <summary>

@@ -255,10 +255,9 @@ namespace Mitevex.Sync
         }
 
         /// <summary>
-        /// Connected-farm data comes from the farm's cloud service with the farm's exchanged
-        /// token. Only the token exchange is part of this service; its failure is reported as it
-        /// is, and no connected-farm data service is reachable from here, so the sync itself
-        /// reports an error.
+        /// Connected-farm data needs the farm's exchanged token; its failure is reported as it
+        /// is. The vehicles' live status (AssetStatus: location, fuel, engine hours), which the
+        /// farm's database sync leaves out, is then merged in from the sync server.
         /// </summary>
         public async Task<SyncResult> SynchronizeCFDataAsyncWithADSToken(string token, int farmId, bool imagerySync, IProgress<string> progress = null, bool forceCheck = false, bool forceUpdateStatus = false)
         {
@@ -284,9 +283,21 @@ namespace Mitevex.Sync
                 var exchange = await GetConnectedFarmAccessToken(token, farmId);
                 if (!exchange.IsSuccess)
                     return exchange;
-                var result = new SyncResult { ResultCode = SyncResultCode.Error, ErrorMessage = name + ": no connected-farm data service is configured" };
-                BraverixLogger.DefaultLogger.WriteLine(result.ErrorMessage);
-                return result;
+                using (var client = CreateSyncClient(token))
+                using (var database = _db.GetSyncDatabase())
+                {
+                    var table = Tables.Table<AssetStatus>();
+                    var assetStatusSync = new LookupTableSynchronizer<AssetStatus>(table, new ServiceClient<AssetStatus>(table, client), _db);
+                    GetEntitiesResult<IDataModel> page;
+                    do
+                    {
+                        var points = _db.Query<SysSyncPoint>("select * from SysSyncPoint where syn_type = 'T' and syn_table = ?", assetStatusSync.GetTypeName).ToList();
+                        page = await assetStatusSync.DownloadAsync(points);
+                        assetStatusSync.CompleteSynchronizeDownload(database, points, page);
+                    }
+                    while (page.PaginationContinue);
+                }
+                return new SyncResult { ResultCode = SyncResultCode.Success };
             }
             catch (Exception ex)
             {
