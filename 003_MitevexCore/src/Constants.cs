@@ -269,8 +269,8 @@ namespace Mitevex.Core
         };
         public static readonly Dictionary<string, string> WorkOrderFilterStringTags = new Dictionary<string, string>
         {
-            { "Crops", "equipmentSummaryFilterCrop" },
-            { "Operations", "operation" },
+            { "Crop", "equipmentSummaryFilterCrop" },
+            { "Operation", "operation" },
             { "Preference", "settings" },
             { "FieldSelection", "fields" },
             { "WorkOrderTypes", "type" },

@@ -120,9 +120,8 @@ namespace Mitevex.Core
         CFFClientFarm,
         CFFFarmFarm,
         VineTask,
-        CFFClient, CFFFarm, CFFRetired, CRMCropYear, ContractType, CropDescriptionModal, CropModal, CropSequenceModal, CropVarietyModal, Date, Deleted, Equipments, FarmCropYear, FarmEquipments, FarmFileContractType, FarmFileType, FarmFileYear, FieldSelection, HarvestData, HarvestTree, Implement, Preference, Resources, ShowBestGuessData, ShowHmsInTables, UseFullDate, WoCropYear, WorkOrderType, WorkOrderTypes,
-        Seed, Fertilizer, Chemical, Equipment,
-        Crops = Crop, Operations = Operation
+        CFFClient, CFFFarm, CFFRetired, CRMCropYear, ContractType, CropDescriptionModal, CropModal, CropSequenceModal, CropVarietyModal, Crops, Date, Deleted, Equipments, FarmCropYear, FarmEquipments, FarmFileContractType, FarmFileType, FarmFileYear, FieldSelection, HarvestData, HarvestTree, Implement, Operations, Preference, Resources, ShowBestGuessData, ShowHmsInTables, UseFullDate, WoCropYear, WorkOrderType, WorkOrderTypes,
+        Seed, Fertilizer, Chemical, Equipment
     }
 
 

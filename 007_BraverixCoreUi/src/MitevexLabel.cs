@@ -15,13 +15,25 @@ namespace Braverix.CoreUi
 		public static readonly BindableProperty ItemTappedParameterProperty =
 			BindableProperty.Create(nameof(ItemTappedParameter), typeof(object), typeof(MitevexLabel), null);
 
-		public event EventHandler ItemTapped;
+		EventHandler itemTapped;
 
-		public MitevexLabel()
+		/// <summary>
+		/// The label takes taps only once something listens, so a plain label leaves its taps to the
+		/// layout around it (as the share, directions and history buttons' layouts take them).
+		/// </summary>
+		public event EventHandler ItemTapped
 		{
-			var tap = new TapGestureRecognizer();
-			tap.Tapped += (sender, e) => ItemTapped?.Invoke(this, e);
-			GestureRecognizers.Add(tap);
+			add
+			{
+				if (itemTapped == null)
+				{
+					var tap = new TapGestureRecognizer();
+					tap.Tapped += (sender, e) => itemTapped?.Invoke(this, e);
+					GestureRecognizers.Add(tap);
+				}
+				itemTapped += value;
+			}
+			remove { itemTapped -= value; }
 		}
 
 		public bool UsesFontIcons

@@ -69,7 +69,7 @@ namespace Mitevex.Tests
 
         /// <summary>
         /// Job 19: the farm's connected-farm sync brings the vehicles' live status into the phone, so the fleet
-        /// list shows the vehicle's state and its card shows where it is.
+        /// list shows the vehicle's state, its card shows where it is and its share button sends that place.
         /// </summary>
         [Fact]
         public void FleetShowsTheVehiclesLocationFromTheConnectedFarmSync()
@@ -83,6 +83,9 @@ namespace Mitevex.Tests
             phone.Run("item groupedVehicleListView 1");
             Assert.Contains("vehicleInfoView", phone.Screen);
             Assert.Matches("locLabel MitevexLabelRenderer\\s+- TextView \"North Quarter\"", phone.Screen);
+
+            phone.Run("tap Share");
+            Assert.Contains("extra android.intent.extra.TEXT: Sprayer 4940 at https://maps.google.com?q=51.5541", phone.Screen);
         }
     }
 }

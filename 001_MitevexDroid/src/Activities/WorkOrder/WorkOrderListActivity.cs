@@ -858,8 +858,8 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     Intent intent = new Intent(this, typeof(Activities.WorkOrder.FilterActivity));
                     intent.PutStringArrayListExtra("FilterItemList", Constants.WorkOrderFilterStringTags.Values.ToList());
                     var list = new List<string>();
-                    list.Add(FilterType.Crops.ToString());
-                    list.Add(FilterType.Operations.ToString());
+                    list.Add(FilterType.Crop.ToString());
+                    list.Add(FilterType.Operation.ToString());
                     list.Add(FilterType.Preference.ToString());
                     list.Add(FilterType.FieldSelection.ToString());
                     list.Add(FilterType.WorkOrderTypes.ToString());
