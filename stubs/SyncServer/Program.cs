@@ -68,6 +68,11 @@ namespace SyncServer
             {
                 var seed = Options["seed"] ?? Path.Combine(AppContext.BaseDirectory, "seed.json");
                 if (File.Exists(seed)) LoadSeed(seed);
+                else if (Options["seed"] != null)
+                {
+                    Console.Error.WriteLine("seed file not found: " + seed);
+                    return 2;
+                }
                 // files the seed's rows name (farm documents), kept as the service keeps them
                 var seedFiles = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(seed)), "seed-files");
                 if (Directory.Exists(seedFiles))
@@ -77,11 +82,6 @@ namespace SyncServer
                         Directory.CreateDirectory(Path.GetDirectoryName(target));
                         File.Copy(file, target, true);
                     }
-                else if (Options["seed"] != null)
-                {
-                    Console.Error.WriteLine("seed file not found: " + seed);
-                    return 2;
-                }
                 Db.MarkSeeded();
             }
             AddRoutes();
