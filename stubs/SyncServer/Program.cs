@@ -27,13 +27,15 @@ namespace SyncServer
     {
         const string Usage = "usage: SyncServer [--port N] [--user NAME] [--email ADDRESS] [--account-id N] [--password P]\n" +
                              "                  [--org-id N] [--org-name NAME] [--db PATH] [--seed PATH] [--files DIR]\n" +
-                             "                  [--page-size N] [--device-key KEY] [--impersonator true|false]";
+                             "                  [--page-size N] [--device-key KEY] [--impersonator true|false]\n" +
+                             "                  [--other-orgs ID:NAME,...] (organizations the user also belongs to, with no profile to sign in with)";
 
         static readonly Dictionary<string, string> Options = new Dictionary<string, string>
         {
             ["port"] = "5080", ["user"] = "grower", ["email"] = "grower@farm.test", ["account-id"] = "1", ["password"] = "password",
             ["org-id"] = "1", ["org-name"] = "Stand-in Farms", ["db"] = null, ["seed"] = null, ["files"] = null,
             ["page-size"] = "500", ["device-key"] = null, ["impersonator"] = "false",
+            ["other-orgs"] = null,
         };
 
         static Store Db;
@@ -392,7 +394,9 @@ namespace SyncServer
         static Task Organizations(HttpContext c)
         {
             if (!Authorized(c, "datacenter", "api", "tid")) return Text(c, 401, "Unauthorized");
-            return Json(c, new[] { new { id = OrgId, loginCapability = (string)null, name = OrgName, isPrimary = true, organizationType = 0, mfaExceptionUtc = (string)null } });
+            var others = (Options["other-orgs"] ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries).Select(x => x.Split(':', 2))
+                .Select(x => new { id = int.Parse(x[0]), loginCapability = (string)null, name = x[1], isPrimary = false, organizationType = 0, mfaExceptionUtc = (string)null });
+            return Json(c, new[] { new { id = OrgId, loginCapability = (string)null, name = OrgName, isPrimary = true, organizationType = 0, mfaExceptionUtc = (string)null } }.Concat(others).ToArray());
         }
 
         /// <summary>
