@@ -121,6 +121,9 @@ namespace Mitevex.Droid.Activities
             switch (e.Position)
             {
                 case FarmsEntry:
+                    // The farm list opened from here is the employee's (CRM status): Back returns
+                    // here and Up acts as Back, as FarmListActivity reads the status.
+                    ViewModelBag.AcctStatus = AccountStatus.CRM;
                     StartActivity(new Intent(this, typeof(FarmListActivity)));
                     break;
                 case NotesEntry:

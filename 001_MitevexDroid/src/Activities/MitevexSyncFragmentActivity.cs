@@ -352,8 +352,9 @@ namespace Mitevex.Droid.Activities
         {
             syncing = false;
 
-            // Only a full Success updates the last sync time.
-            if (resultCode == SyncResultCode.Success)
+            // Only the database sync's success (Ok, as MitevexSyncActivity reads it) updates the
+            // last sync time.
+            if (resultCode == SyncResultCode.Ok)
             {
                 ActivityHelper.UpdateLastSyncTime(ViewModelBag.AccountId);
 
