@@ -1,0 +1,115 @@
+using System;
+using System.IO;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Mitevex.Tests
+{
+    /// <summary>Faults of jobs that the jobs' own tests don't reach, found from the hubs and dialogs that start them.</summary>
+    public class JobsHubs3Tests : IClassFixture<SignedInPhone>
+    {
+        readonly SignedInPhone _phone;
+
+        public JobsHubs3Tests(SignedInPhone phone)
+        {
+            _phone = phone;
+        }
+
+        /// <summary>
+        /// Job 42: the sampling id format (Settings tile, Soil sampling, Sample location id): the letters-and-numbers
+        /// start point typed in its two-field dialog is saved with that format.
+        /// </summary>
+        [Fact]
+        public void AlphanumericSampleIdStartIsSaved()
+        {
+            var phone = _phone.Home();
+            var tiles = Array.ConvertAll(Array.FindAll(phone.Screen.Split('\n'), l => l.Trim().StartsWith("tvFarmMasterTileName ")), l => l.Substring(l.IndexOf('"')).Trim().Trim('"'));
+            phone.Run("item gvFarmMasterTiles " + Array.IndexOf(tiles, "Settings"));
+            phone.Run("tap llSoilSampling");
+            phone.Run("wait");
+            phone.Run("tap containerformat");
+            phone.Run("wait");
+            phone.Run("tap AlphaNumericSettings");
+            phone.Run("type etTwoTextEntryFirst ab");
+            phone.Run("type etTwoTextEntrySecond 12");
+            phone.Run("tap save");
+            phone.Run("back");
+            phone.Run("wait");
+            Assert.Contains("format_type TextView \"Alpha numeric option\"", phone.Screen);
+            Assert.Equal("AB12", _phone.Query<string>("select gs_sampling_start_point from GridSettings where gs_id = 1"));
+        }
+    }
+
+    /// <summary>
+    /// A signed-in employee: the account is an agronomy company's employee (a BrireBex row for its login) whose
+    /// company has bought the CRM dashboard module, the test's own setting of the purchase, so the start opens
+    /// the employee screen (not the farm screen SignedInPhone lands on).
+    /// </summary>
+    public sealed class EmployeePhone : IDisposable
+    {
+        readonly string _dir = Path.Combine(Path.GetTempPath(), "mitevex-employee-" + Guid.NewGuid().ToString("N"));
+        public SyncServerFixture Server { get; }
+        public PhoneProcess Phone { get; }
+
+        public EmployeePhone()
+        {
+            Server = new SyncServerFixture(JObject.FromObject(new
+            {
+                ModuleAccess = new[]
+                {
+                    new
+                    {
+                        sys_row_id = Guid.NewGuid(), mod_id = 87010, mod_code = "MDL-CRM-DASHBOARD", cmp_id = (int?)1, agc_id = (int?)null, frm_id = (int?)null,
+                        mod_active_date = DateTime.UtcNow.AddYears(-1), mod_expiry_date = DateTime.UtcNow.AddYears(1),
+                        active_date = DateTime.UtcNow.AddYears(-1), expiry_date = DateTime.UtcNow.AddYears(1),
+                    },
+                },
+                BrireBex = new[] { new { sys_row_id = Guid.NewGuid(), agc_id = 87001, agc_cmp_id = 1, cmp_name = "Stand-in Agronomy", agc_fname = "Pat", agc_lname = "Grower", agc_login_id = 1 } },
+            }));
+            Phone = new PhoneProcess(_dir, Server.Address, true);
+            Phone.Run("wait");
+            if (Phone.Screen.Contains("dialog: ")) Phone.Run("dialog positive");
+            if (Phone.TopActivity == "Mitevex.Droid.TermsOfUseActivity") Phone.Run("tap btnTermsOfUseAccept");
+            Phone.Run("wait");
+        }
+
+        public void Dispose()
+        {
+            Phone.Dispose();
+            Server.Dispose();
+            try { Directory.Delete(_dir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
+        }
+    }
+
+    public class JobsHubs3EmployeeTests : IClassFixture<EmployeePhone>
+    {
+        const string EmployeeScreen = "Mitevex.Droid.Activities.EmployeeScreenActivity";
+        readonly EmployeePhone _phone;
+
+        public JobsHubs3EmployeeTests(EmployeePhone phone)
+        {
+            _phone = phone;
+        }
+
+        /// <summary>
+        /// Job 7 for an employee: the farm list opened from the employee screen chooses the farm, and Back from
+        /// the list returns to the employee screen.
+        /// </summary>
+        [Fact]
+        public void EmployeeChoosesAFarmAndComesBack()
+        {
+            var phone = _phone.Phone;
+            for (int i = 0; i < 6 && phone.TopActivity != EmployeeScreen; i++) phone.Run("back");
+            Assert.True(phone.TopActivity == EmployeeScreen, phone.Transcript.ToString());
+            phone.Run("item lvEmployeeEntries 0");
+            phone.Run("wait");
+            phone.Run("item lvFarms 0");
+            phone.Run("wait");
+            Assert.Contains("tvFarmMasterName TextView \"Prairie Creek Farm\"", phone.Screen);
+            phone.Run("back");
+            phone.Run("back");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == EmployeeScreen, phone.Transcript.ToString());
+        }
+    }
+}
