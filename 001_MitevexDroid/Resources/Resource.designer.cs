@@ -1393,7 +1393,6 @@ namespace Mitevex.Droid
             public const int imgNoteTakenFrom = 0x7f090a66;
             public const int imgPriceChange = 0x7f090b8e;
             public const int imgSearch = 0x7f090d4c;
-            public const int imgSelected = 0x7f090a62;
             public const int imgTransaction = 0x7f090d6a;
             public const int img_remove = 0x7f0911d0;
             public const int importSampleTextView = 0x7f091168;
@@ -4637,6 +4636,7 @@ namespace Mitevex.Droid
             public const int displayPinLengthNMessage = 0x7f0e0287;
             public const int distance = 0x7f0e0288;
             public const int doNotSave = 0x7f0e0289;
+            public const int doneWorkOrderStatus = 0x7f0e0bcb;
             public const int dontSaveChanges = 0x7f0e028a;
             public const int dont_save = 0x7f0e028b;
             public const int dontsave = 0x7f0e028c;
@@ -4963,6 +4963,7 @@ namespace Mitevex.Droid
             public const int initial_map_cancel_harvest = 0x7f0e0382;
             public const int initial_map_delete_task = 0x7f0e0383;
             public const int initial_map_skip_harvest = 0x7f0e0384;
+            public const int inprogessWorkOrderStatus = 0x7f0e0bcc;
             public const int insect = 0x7f0e0385;
             public const int insectMap = 0x7f0e0386;
             public const int insect_observation = 0x7f0e05b1;

@@ -35,7 +35,7 @@ namespace Mitevex.Droid.Activities.Adaptors
         {
             var view = convertView ?? context.LayoutInflater.Inflate(Resource.Layout.WorkOrderExceptionItem, null);
             var session = sessions[position];
-            var field = ViewModelBag.GetSessionFieldDetails(session.FldId, session.CropYear);
+            var field = FieldDetailViewModel.GetByIdAndYear(session.FldId, session.CropYear);
             view.FindViewById<TextView>(Resource.Id.tvWorkOrderExceptionField).Text = field?.Name;
             view.FindViewById<TextView>(Resource.Id.tvWorkOrderExceptionDate).Text = session.StartDateTimeLocal.ToString("g");
             var error = view.FindViewById<TextView>(Resource.Id.tvWorkOrderExceptionError);

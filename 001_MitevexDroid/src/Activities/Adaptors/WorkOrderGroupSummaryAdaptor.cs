@@ -56,7 +56,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
         public override bool IsChildSelectable(int groupPosition, int childPosition)
         {
-            return false;
+            return true;
         }
 
         public override View GetGroupView(int groupPosition, bool isExpanded, View convertView, ViewGroup parent)

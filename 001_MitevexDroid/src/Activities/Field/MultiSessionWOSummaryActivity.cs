@@ -301,7 +301,7 @@ namespace Mitevex.Droid.Activities.Field
 			for (int i = 0; i < lvInProgressWO.ChildCount; i++)
 			{
 				var parentLayout = (LinearLayout)lvInProgressWO.GetChildAt(i);
-				CheckBox item = (CheckBox)parentLayout.FindViewById(Resource.Id.imgSelected);
+				CheckBox item = (CheckBox)parentLayout.FindViewById(Resource.Id.cbOption);
 				item.Checked = allItemChecked;
 			}
 		}
@@ -331,7 +331,7 @@ namespace Mitevex.Droid.Activities.Field
 			for (int i = 0; i < lvDoneWO.ChildCount; i++)
 			{
 				var parentLayout = (LinearLayout)lvDoneWO.GetChildAt(i);
-				CheckBox item = (CheckBox)parentLayout.FindViewById(Resource.Id.imgSelected);
+				CheckBox item = (CheckBox)parentLayout.FindViewById(Resource.Id.cbOption);
 				item.Checked = allItemChecked;
 			}
 		}
