@@ -378,8 +378,10 @@ namespace Mitevex.Core
         public enum SummarySection
         {
             Farm, Field, Operators, Assets, Vehicles, Implements, Materials, Seeds, Seed, Chemicals, Fertilizer, Water, SoilPlacements, Other,
-            TotalTime, TotalCost, CostAllocation, CostRecap, LaborProductivity, MachineTimePerUnitArea, MaterialsPerUnitArea,
-            ChemicalApplicationPerformance, EmergenceByRange, ProcessPerformance, WorkOrderSummary
+            TotalTime, TotalCost,
+            ChemicalApplicationPerformance, EmergenceByRange, ProcessPerformance, WorkOrderSummary,
+            // The equipment activity screen reads the equipment summary (EquipmentActivityDetailsViewModel) under these names.
+            CostAllocation = Implements, CostRecap = TotalCost, LaborProductivity = Operators, MachineTimePerUnitArea = Vehicles, MaterialsPerUnitArea = Materials
         }
 
         /// <summary>

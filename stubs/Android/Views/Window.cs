@@ -325,10 +325,10 @@ namespace Android.Views
         readonly Context context;
         public MenuInflater(Context context) { this.context = context; }
 
-        /// <summary>Reads Resources/menu/NAME.xml into the menu.</summary>
+        /// <summary>Reads Resources/menu/NAME.xml into the menu (as Android, the XML of another resource folder too).</summary>
         public void Inflate(int menuRes, IMenu menu)
         {
-            var file = ResourceTable.FileOf(menuRes, "menu");
+            var file = ResourceTable.FileOf(menuRes, "menu") ?? ResourceTable.FileOf(menuRes, "layout");
             if (file == null) throw new Android.Content.Res.Resources.NotFoundException("Menu resource ID #0x" + menuRes.ToString("x"));
             Fill(XDocument.Load(file).Root, menu, 0);
         }
