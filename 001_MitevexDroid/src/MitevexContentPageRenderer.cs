@@ -202,7 +202,7 @@ namespace Mitevex.Droid
 									{
 										intent.PutExtra("FilterScreen", ActivityHelper.FilterScreen.FarmMap.ToString());
 										filterItems.Add("equipments");
-										filterTypes.Add(FilterType.FarmEquipments.ToString());
+										filterTypes.Add(FilterType.Equipment.ToString());
 										if (argument2.ContainsKey(FilterType.FarmEquipments))
 											ViewModelBag.selectedEquipmentsGroup = argument2[FilterType.FarmEquipments];
 										if (argument2.ContainsKey(FilterType.Equipments))
@@ -230,7 +230,7 @@ namespace Mitevex.Droid
 								// equipment-only FarmMap filter.
 								intent.PutExtra("FilterScreen", Util.ActivityHelper.FilterScreen.FarmMap.ToString());
 								filterItems.Add("equipments");
-								filterTypes.Add(FilterType.FarmEquipments.ToString());
+								filterTypes.Add(FilterType.Equipment.ToString());
 
 							}
 						}

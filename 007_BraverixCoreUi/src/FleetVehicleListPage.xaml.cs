@@ -130,15 +130,15 @@ namespace Braverix.CoreUi
                 var filters = new Dictionary<FilterType, List<string>>();
                 var defaultValues = new List<string>();
                 defaultValues.Add("equipments".CoreTranslate());
-                filters.Add(FilterType.AssetGroups, selectedAssetGroups);
-                filters.Add(FilterType.AssetTypes, selectedAssetTypes);
+                filters.Add(FilterType.FarmEquipments, selectedAssetGroups);
+                filters.Add(FilterType.Equipments, selectedAssetTypes);
                 // Invoked by the native filter screen with the chosen names per filter type; a
                 // missing key selects nothing of that type.
                 FilterUpdated = (sender2, e2) =>
                     {
                         FilterButton.Text = CommonUtilityMethods.IsFilterEnabled(e2.values) ? '\uEA02'.ToString() : '\uE71C'.ToString();
-                        List<AssetGroup> assetGroupsIE2 = assetGroups != null ? assetGroups.Where(x => e2.values.ContainsKey(FilterType.AssetGroups) && e2.values[FilterType.AssetGroups].Contains(x.ag_name)).ToList() : new List<AssetGroup>();
-                        List<AssetType> assetTypesIE2 = assetTypes != null ? assetTypes.Where(x => e2.values.ContainsKey(FilterType.AssetTypes) && e2.values[FilterType.AssetTypes].Contains(x.ast_name)).ToList() : new List<AssetType>();
+                        List<AssetGroup> assetGroupsIE2 = assetGroups != null ? assetGroups.Where(x => e2.values.ContainsKey(FilterType.EquipmentGroup) && e2.values[FilterType.EquipmentGroup].Contains(x.ag_name)).ToList() : new List<AssetGroup>();
+                        List<AssetType> assetTypesIE2 = assetTypes != null ? assetTypes.Where(x => e2.values.ContainsKey(FilterType.EquipmentType) && e2.values[FilterType.EquipmentType].Contains(x.ast_name)).ToList() : new List<AssetType>();
                         var selectedAssetGroupsIE2 = new List<AssetGroupViewModel>();
                         foreach (var ag in assetGroupsIE2) {
                             selectedAssetGroupsIE2.Add(new AssetGroupViewModel(ag));
