@@ -123,7 +123,7 @@ namespace Mitevex.Core.ViewModel
         /// </summary>
         public static List<SessionGuidancePatternViewModel> GetSessionGuidanceLinesByWorkOrderGroupId(Guid workOrderGroupId, Guid? operationGroupId, int? statusId)
         {
-            return (GetByWorkOrderGroupId(workOrderGroupId) ?? new List<SessionViewModel>())
+            return GetWorkOrderByWorkOrderGroupId(workOrderGroupId)
                 .Where(x => x.OperationGroupId == operationGroupId && x.StsId == statusId)
                 .SelectMany(x => SessionGuidancePatternViewModel.GetBySessionID(x.ID)).ToList();
         }
