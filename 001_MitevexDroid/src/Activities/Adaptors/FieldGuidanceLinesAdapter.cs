@@ -130,8 +130,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             if (view == null)
             {
                 view = context.LayoutInflater.Inflate(Resource.Layout.field_guidance_lines_item, null);
-                holder = new GuidanceLineViewHolder();
-                holder.Initialize(view, itemChecked);
+                holder = new GuidanceLineViewHolder(view, itemChecked);
                 view.Tag = holder;
             }
             else
@@ -150,40 +149,38 @@ namespace Mitevex.Droid.Activities.Adaptors
                 var line = lines[childPosition];
                 view.Id = (int)line.ID;
                 patterns.TryGetValue(line.PatternID, out var pattern);
-                holder.Bind(pattern?.Name, pattern?.Type, isReadOnly);
+                holder.Bind(line, pattern?.Name, pattern?.Type, isReadOnly);
             }
 
             return view;
         }
 
-        private class GuidanceLineViewHolder : Java.Lang.Object
+        /// <summary>
+        /// A line's row: the delete checkbox and the line's name (the checkable row every list of
+        /// checkable rows shares), and its type; a change of the checkbox is reported.
+        /// </summary>
+        private class GuidanceLineViewHolder : CheckableRowViewHolder<SessionGuidancePatternViewModel>
         {
-            private CheckBox cbDelete;
-            private TextView txtGuidanceLineName;
-            private TextView txtGuidanceLineType;
+            private readonly TextView txtGuidanceLineType;
 
-            public void Initialize(View view, Action<CheckBox> itemChecked)
+            public GuidanceLineViewHolder(View view, Action<CheckBox> itemChecked)
+                : base(view, Resource.Id.cbDelete, Resource.Id.txtGuidanceLineName, (box, line) => itemChecked?.Invoke(box))
             {
-                cbDelete = view.FindViewById<CheckBox>(Resource.Id.cbDelete);
-                txtGuidanceLineName = view.FindViewById<TextView>(Resource.Id.txtGuidanceLineName);
                 txtGuidanceLineType = view.FindViewById<TextView>(Resource.Id.txtGuidanceLineType);
-
-                cbDelete.CheckedChange += (s, e) => itemChecked?.Invoke(cbDelete);
             }
 
-            public void Bind(string name, string type, bool isReadOnly)
+            public void Bind(SessionGuidancePatternViewModel line, string name, string type, bool isReadOnly)
             {
-                txtGuidanceLineName.Text = name;
+                Bind(line, name, null);
                 txtGuidanceLineType.Text = type;
                 txtGuidanceLineType.Visibility = ViewStates.Visible;
-                cbDelete.Visibility = isReadOnly ? ViewStates.Gone : ViewStates.Visible;
+                box.Visibility = isReadOnly ? ViewStates.Gone : ViewStates.Visible;
             }
 
             public void BindEmpty(string text)
             {
-                cbDelete.Checked = false;
-                cbDelete.Visibility = ViewStates.Gone;
-                txtGuidanceLineName.Text = text;
+                Bind(null, text, false);
+                box.Visibility = ViewStates.Gone;
                 txtGuidanceLineType.Visibility = ViewStates.Gone;
             }
         }

@@ -864,7 +864,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     list.Add(FilterType.FieldSelection.ToString());
                     list.Add(FilterType.WorkOrderTypes.ToString());
                     list.Add(FilterType.Resources.ToString());
-                    list.Add(FilterType.Materials.ToString());
+                    list.Add(FilterType.Material.ToString());
                     list.Add(FilterType.CropSequence.ToString());
                     list.Add(FilterType.HarvestData.ToString());
                     intent.PutStringArrayListExtra("FilterTypeItemList", list);
