@@ -27,12 +27,8 @@ namespace Mitevex.Droid.Activities.Field
     /// carries "NewPath" (the field path id), "PathId", "TypeName" and "PathName".
     /// </summary>
     [Activity(Label = "@string/fieldPathAddPointTitle", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize, WindowSoftInputMode = SoftInput.AdjustPan, HardwareAccelerated = true)]
-    public class FieldPathAddPointActivity : MitevexMapActivity, IOnMapReadyCallback
+    public class FieldPathAddPointActivity : FieldPathMapActivity
     {
-        private string pathName;
-        private string typeName;
-        private int pathId;
-        private bool isReport;
         private bool isMovePoint;
         private LatLng selectedMarkerPosition;
 
@@ -45,10 +41,7 @@ namespace Mitevex.Droid.Activities.Field
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            pathName = Intent.GetStringExtra("PathName");
-            typeName = Intent.GetStringExtra("TypeName");
-            pathId = Intent.GetIntExtra("PathId", 0);
-            isReport = Intent.GetBooleanExtra("IsReport", false);
+            ReadPathExtras();
             isMovePoint = Intent.GetBooleanExtra("IsMovePoint", false);
             selectedMarkerPosition = Intent.GetParcelableExtra("selectedMarkerPosition") as LatLng;
 
@@ -62,8 +55,7 @@ namespace Mitevex.Droid.Activities.Field
 
             LoadPath();
 
-            mapFragment = (TouchableMap)SupportFragmentManager.FindFragmentById(Resource.Id.fpapMap);
-            mapFragment?.GetMapAsync(this);
+            StartMap(Resource.Id.fpapMap);
         }
 
         private void LoadPath()
@@ -89,10 +81,8 @@ namespace Mitevex.Droid.Activities.Field
             }
         }
 
-        public void OnMapReady(GoogleMap googleMap)
+        protected override void OnPathMapReady()
         {
-            map = googleMap;
-            map.MapType = GoogleMap.MapTypeHybrid;
             DrawPath();
             var all = pathData?.ReportPathList.SelectMany(x => x).ToList() ?? new List<FieldReportPathData>();
             if (selectedMarkerPosition != null)
@@ -191,13 +181,7 @@ namespace Mitevex.Droid.Activities.Field
                 path.Update(pathData, true);
             }
 
-            var result = new Intent();
-            result.PutExtra("NewPath", isReport ? path.FptId ?? 0 : pathId);
-            result.PutExtra("PathId", pathId);
-            result.PutExtra("TypeName", typeName);
-            result.PutExtra("PathName", pathName);
-            SetResult(Result.Ok, result);
-            Finish();
+            FinishWithPath(isReport ? path.FptId ?? 0 : pathId, pathId);
         }
 
         /// <summary>
@@ -249,22 +233,6 @@ namespace Mitevex.Droid.Activities.Field
             t = len == 0 ? 0 : Math.Max(0, Math.Min(1, ((px - ax) * dx + (py - ay) * dy) / len));
             double cx = ax + t * dx - px, cy = ay + t * dy - py;
             return Math.Sqrt(cx * cx + cy * cy);
-        }
-
-        public override bool OnOptionsItemSelected(IMenuItem item)
-        {
-            if (item.ItemId == Android.Resource.Id.Home)
-            {
-                OnBackPressed();
-                return true;
-            }
-            return base.OnOptionsItemSelected(item);
-        }
-
-        public override void OnBackPressed()
-        {
-            SetResult(Result.Canceled);
-            base.OnBackPressed();
         }
     }
 }

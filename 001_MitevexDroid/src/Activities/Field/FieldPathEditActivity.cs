@@ -29,13 +29,9 @@ namespace Mitevex.Droid.Activities.Field
     /// "PathName".
     /// </summary>
     [Activity(Label = "@string/fieldPathEditTitle", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize, WindowSoftInputMode = SoftInput.AdjustPan, HardwareAccelerated = true)]
-    public class FieldPathEditActivity : MitevexMapActivity, IOnMapReadyCallback
+    public class FieldPathEditActivity : FieldPathMapActivity
     {
-        private string pathName;
-        private string typeName;
-        private int pathId;
         private bool isRedraw;
-        private bool isReport;
         private double? latitude, longitude;
 
         private readonly List<LatLng> points = new List<LatLng>();
@@ -50,11 +46,8 @@ namespace Mitevex.Droid.Activities.Field
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            pathName = Intent.GetStringExtra("PathName");
-            typeName = Intent.GetStringExtra("TypeName");
-            pathId = Intent.GetIntExtra("PathId", 0);
+            ReadPathExtras();
             isRedraw = Intent.GetBooleanExtra("IsRedraw", false);
-            isReport = Intent.GetBooleanExtra("IsReport", false);
             if (Intent.HasExtra("Latitude") && Intent.HasExtra("Longitude"))
             {
                 latitude = Intent.GetDoubleExtra("Latitude", 0);
@@ -74,15 +67,12 @@ namespace Mitevex.Droid.Activities.Field
             tvName.Text = string.IsNullOrEmpty(typeName) ? pathName : pathName + " (" + typeName + ")";
             Title = pathName;
 
-            mapFragment = (TouchableMap)SupportFragmentManager.FindFragmentById(Resource.Id.fpeMap);
-            mapFragment?.GetMapAsync(this);
+            StartMap(Resource.Id.fpeMap);
             ShowPointCount();
         }
 
-        public void OnMapReady(GoogleMap googleMap)
+        protected override void OnPathMapReady()
         {
-            map = googleMap;
-            map.MapType = GoogleMap.MapTypeHybrid;
             map.MapClick += (s, e) => AddPoint(e.Point);
             DrawFieldBoundary();
             if (latitude.HasValue && longitude.HasValue)
@@ -108,7 +98,9 @@ namespace Mitevex.Droid.Activities.Field
             }
             foreach (var layer in layers.Values.OfType<KmlObject>())
             {
-                KmlUtil.CreateBoundaryPolygons(this, map, layer, false);
+                // The polygons are added hidden, on the UI thread; they are shown once added.
+                var group = KmlUtil.CreateBoundaryPolygons(this, map, layer, false);
+                RunOnUiThread(() => group.ShowPolygons());
             }
         }
 
@@ -234,29 +226,7 @@ namespace Mitevex.Droid.Activities.Field
                 resultPathId = newFieldPathId;
             }
 
-            var result = new Intent();
-            result.PutExtra("NewPath", newFieldPathId);
-            result.PutExtra("PathId", resultPathId);
-            result.PutExtra("TypeName", typeName);
-            result.PutExtra("PathName", pathName);
-            SetResult(Result.Ok, result);
-            Finish();
-        }
-
-        public override bool OnOptionsItemSelected(IMenuItem item)
-        {
-            if (item.ItemId == Android.Resource.Id.Home)
-            {
-                OnBackPressed();
-                return true;
-            }
-            return base.OnOptionsItemSelected(item);
-        }
-
-        public override void OnBackPressed()
-        {
-            SetResult(Result.Canceled);
-            base.OnBackPressed();
+            FinishWithPath(newFieldPathId, resultPathId);
         }
     }
 }
