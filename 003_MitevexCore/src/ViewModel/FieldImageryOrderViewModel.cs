@@ -44,8 +44,12 @@ namespace Mitevex.Core.ViewModel
             get { return string.IsNullOrEmpty(SubTypeName) ? NameInList : SubTypeName; }
         }
 
+        /// <summary>
+        /// A new one is the layer list's "none" row, which its adaptor knows by a AcquiredDate in 1970.
+        /// </summary>
         public FieldImageryOrderViewModel()
         {
+            AcquiredDate = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
         }
 
         public FieldImageryOrderViewModel(FieldImageryOrder order)

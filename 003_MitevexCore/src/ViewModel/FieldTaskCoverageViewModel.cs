@@ -36,8 +36,12 @@ namespace Mitevex.Core.ViewModel
 
         public List<TaskSensorInfo> sensorInfo { get; set; } = new List<TaskSensorInfo>();
 
+        /// <summary>
+        /// A new one is the layer list's "none" row, which its adaptor knows by a StartDateUTC in 1970.
+        /// </summary>
         public FieldTaskCoverageViewModel()
         {
+            StartDateUTC = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
         }
 
         public FieldTaskCoverageViewModel(FieldTaskCoverage coverage)
