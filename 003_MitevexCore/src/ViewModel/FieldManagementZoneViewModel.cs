@@ -39,8 +39,8 @@ namespace Mitevex.Core.ViewModel
         private NetTopologySuite.Features.IFeature initialBoundary;
 
         /// <summary>
-        /// The field's boundary (its boundary layer) as one feature, drawn under the zones; null
-        /// when the field has no boundary.
+        /// The field's boundary (its boundary layer) as one feature, drawn under the zones, with
+        /// the zone attributes (code, name, fill) the screen reads; null when the field has no boundary.
         /// </summary>
         public NetTopologySuite.Features.IFeature InitialBoundary
         {
@@ -51,7 +51,7 @@ namespace Mitevex.Core.ViewModel
                     var boundary = ServiceLocator.Resolve<IKmlService>().GetBoundaryKmlLayer(FieldId, CropYear);
                     if (boundary != null && boundary.Count > 0)
                     {
-                        initialBoundary = boundary.Cast<PolygonProperties>().ToList().ConvertToNetTopology().FirstOrDefault();
+                        initialBoundary = boundary.ConvertToNetTopology().FirstOrDefault();
                     }
                 }
                 return initialBoundary;
