@@ -220,6 +220,9 @@ namespace Android.StandIn
             {
                 var fw = FrameworkString(id);
                 if (fw != null) return fw;
+                // As Android's getString on a colour resource: the colour as text, "#aarrggbb".
+                var color = ValueOf(id, "color");
+                if (color != null) return "#" + unchecked((uint)ParseColor(color)).ToString("x8");
                 throw new Android.Content.Res.Resources.NotFoundException("String resource ID #0x" + id.ToString("x"));
             }
             return s;
