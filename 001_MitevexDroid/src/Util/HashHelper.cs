@@ -4,18 +4,22 @@ namespace Mitevex.Core
 {
     /// <summary>
     /// One int key for each part (polygon, line or point group) of a map path: the path id and
-    /// the part's index within the path, and back. Part indexes run from 0 to 999, path ids
-    /// (negative for paths made on the phone) within ±2,147,483.
+    /// the part's index within the path, and back. The first part's key is the path id itself,
+    /// as the maps read it (a tapped shape's key looks up the path's markers). Part indexes run
+    /// from 0 to 999, path ids (negative for paths made on the phone) within ±999,999.
     /// </summary>
     public static class HashHelper
     {
         const int PartsPerPath = 1000;
+        const int PathIdsPerPart = 2000000;
 
         public static int CreatePathHashCode(int pathId, int index)
         {
             if (index < 0 || index >= PartsPerPath)
                 throw new ArgumentOutOfRangeException(nameof(index));
-            return checked(pathId < 0 ? pathId * PartsPerPath - index : pathId * PartsPerPath + index);
+            if (pathId <= -PathIdsPerPart / 2 || pathId >= PathIdsPerPart / 2)
+                throw new ArgumentOutOfRangeException(nameof(pathId));
+            return index * PathIdsPerPart + pathId;
         }
 
         /// <summary>
@@ -23,7 +27,8 @@ namespace Mitevex.Core
         /// </summary>
         public static Tuple<int, int> GetInitialHashedValues(int hashCode)
         {
-            return Tuple.Create(hashCode / PartsPerPath, Math.Abs(hashCode % PartsPerPath));
+            int index = (int)Math.Floor((hashCode + PathIdsPerPart / 2.0) / PathIdsPerPart);
+            return Tuple.Create(hashCode - index * PathIdsPerPart, index);
         }
     }
 }

@@ -111,6 +111,7 @@ namespace Mitevex.Droid.Activities.Field
             selectedPolyLine.Clear();
             selectedPolyLine.Add(id);
             fieldPathId = id;
+            PathFptId = id;
 
 
             // Item1 is looked up in visiblePathAnnotations and Item2 must be 0. Only a shape that
