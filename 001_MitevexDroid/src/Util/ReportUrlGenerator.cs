@@ -36,6 +36,7 @@ namespace Mitevex.Droid.Util
                 switch (reportUrlType)
                 {
                     case ReportUrlType.FieldReport:
+                    case ReportUrlType.FieldScouting:
                         controllerName = "fieldReport";
                         break;
 

@@ -15,7 +15,7 @@ namespace Mitevex.Droid.Util
             string IV = "<INIT_VECTOR_IV>";
 
             byte[] ByteEncryptString = System.Text.Encoding.UTF8.GetBytes(ClearText);
-            SymmetricAlgorithm SA = SymmetricAlgorithm.Create();
+            SymmetricAlgorithm SA = Rijndael.Create();
 
             MemoryStream Ms = new System.IO.MemoryStream();
             byte[] bKey = System.Text.Encoding.ASCII.GetBytes(Key);

@@ -1,0 +1,38 @@
+using Xunit;
+
+namespace Mitevex.Tests
+{
+    /// <summary>
+    /// The farm reports job (droid.md section 2, job 41) on a phone whose account bought the farm licence: its
+    /// farm tile is hidden by the starter licence, so the screen is started as the tile starts it.
+    /// </summary>
+    public class JobsBins3Tests : IClassFixture<LicensedPhone>
+    {
+        readonly LicensedPhone _phone;
+
+        public JobsBins3Tests(LicensedPhone phone)
+        {
+            _phone = phone;
+        }
+
+        /// <summary>
+        /// Job 41: the farm's field scouting reports, the seed farm's June report ticked (the start date cleared
+        /// so the list is not cut to the last two weeks) and emailed as its print link.
+        /// </summary>
+        [Fact]
+        public void ScoutingReportIsEmailedAsItsPrintLink()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.FarmReport.FarmReportsActivity");
+            phone.Run("item farmQuestionList 0");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.FarmReport.FieldScoutingReport", phone.Transcript.ToString());
+            phone.Run("tap rl_start_date");
+            phone.Run("dialog negative");
+            Assert.Contains("txtStage TextView \"Rosette\"", phone.Screen);
+            phone.Run("tap cbReport");
+            phone.Run("menu menu_email_reports");
+            Assert.Contains("intent out: Intent { act=android.intent.action.SEND", phone.Screen);
+            Assert.Matches("extra android.intent.extra.TEXT: Field: North Quarter @ 2026-06-15 10:30 AM http://\\S+/mvc/fieldReport/QueryPrint\\?q=\\S+", phone.Screen);
+        }
+    }
+}
