@@ -77,7 +77,7 @@ namespace SyncServer
                         Directory.CreateDirectory(Path.GetDirectoryName(target));
                         File.Copy(file, target, true);
                     }
-                else if (Options["seed"] != null)
+                if (!File.Exists(seed) && Options["seed"] != null)
                 {
                     Console.Error.WriteLine("seed file not found: " + seed);
                     return 2;

@@ -612,6 +612,8 @@ namespace Mitevex.Droid.Activities.Contact
 			{
 				farmContact.Update();
 			}
+			SaveContactAccessGroup();
+			SaveContactAccessRole();
 
 			Finish();
 		}

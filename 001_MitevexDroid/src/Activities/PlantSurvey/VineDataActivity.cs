@@ -90,6 +90,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
 
             cropYear = permanentCropMode == PermanentCropMode.Pick ? ViewModelBag.CropYear : ViewModelBag.GetDefaultVineYear();
             currentObservationType = GetStartObservationType();
+            vineStatusFilter = CreateObservationFilter(currentObservationType);
 
             mapFragment = new VineDataMapFragment(vineStatusFilter, currentObservationType, permanentCropMode, sessionIds);
             SupportFragmentManager.BeginTransaction()
@@ -149,7 +150,26 @@ namespace Mitevex.Droid.Activities.PlantSurvey
             return observationType
                 ?? observationTypes.FirstOrDefault(x => x.IsMapStatus)
                 ?? observationTypes.FirstOrDefault()
-                ?? new ObservationTypeViewModel();
+                ?? new ObservationTypeViewModel { Description = string.Empty };
+        }
+
+        /// <summary>
+        /// The filter of an observation layer in Cluster and ViewOnly: its options, all shown (the
+        /// map draws a plant by its first option shown, and fades it when none is). The pick
+        /// layers and the other modes start empty, and the map fills in their own filter.
+        /// </summary>
+        private Dictionary<LayerFilterObject, bool> CreateObservationFilter(ObservationTypeViewModel observationType)
+        {
+            var filter = new Dictionary<LayerFilterObject, bool>();
+            if ((permanentCropMode == PermanentCropMode.Cluster || permanentCropMode == PermanentCropMode.ViewOnly)
+                && observationType.Id != 0 && !observationType.IsClusterCountPickMap)
+            {
+                foreach (var option in ObservationTypeOptionViewModel.GetByTypeId(observationType.Id))
+                {
+                    filter.Add(new LayerFilterObject { Id = option.Id, Description = option.Description, Color = option.Color }, true);
+                }
+            }
+            return filter;
         }
 
         #region Menu
@@ -242,6 +262,11 @@ namespace Mitevex.Droid.Activities.PlantSurvey
             llyFilter.Visibility = ViewStates.Gone;
             selectedPage = MapPage;
 
+            if (observationType != null && observationType.Id != currentObservationType.Id
+                && (permanentCropMode == PermanentCropMode.Cluster || permanentCropMode == PermanentCropMode.ViewOnly))
+            {
+                vineStatusFilter = CreateObservationFilter(observationType);
+            }
             currentObservationType = observationType ?? currentObservationType;
             mapFragment.ClearVariable();
             mapFragment.UpdateFragmentValues(vineStatusFilter, cropYear, currentObservationType, new List<long>(selectedVineIds), isVineDeleted);
