@@ -367,7 +367,8 @@ namespace DroidHost
             lock (Host.OutgoingIntents) capture = Host.OutgoingIntents.LastOrDefault(i => i.Action == Android.Provider.MediaStore.ActionImageCapture);
             if (capture == null) return false;
             var output = capture.GetParcelableExtra(Android.Provider.MediaStore.ExtraOutput) as Android.Net.Uri;
-            var target = output?.Path;
+            // the camera app writes where the address leads: a content address through the app's file provider
+            var target = output == null ? null : Android.Content.ContentResolver.LocalPath(output) ?? output.Path;
             if (target != null)
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(target));

@@ -1,6 +1,6 @@
 // Stand-in for Android.Media, Android.Provider, Android.Telephony, Android.Bluetooth and
 // Android.Hardware of Mono.Android (stubs/Android): EXIF orientation read from the JPEG through
-// SkiaSharp; the camera, Bluetooth and phone are devices the host feeds or that report nothing.
+// SkiaSharp and its GPS position through MetadataExtractor; the camera, Bluetooth and phone are devices the host feeds or that report nothing.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,7 +13,7 @@ namespace Android.Media
 
     public enum Orientation { Undefined = 0, Normal = 1, FlipHorizontal = 2, Rotate180 = 3, FlipVertical = 4, Transpose = 5, Rotate90 = 6, Transverse = 7, Rotate270 = 8 }
 
-    /// <summary>EXIF tags of a JPEG: orientation read by the decoder; other tags set are kept in memory.</summary>
+    /// <summary>EXIF tags of a JPEG: orientation read by the decoder, the position from its GPS IFD; other tags set are kept in memory.</summary>
     public class ExifInterface : Java.Lang.Object
     {
         public const string TagOrientation = "Orientation";
@@ -29,6 +29,7 @@ namespace Android.Media
         public const int OrientationUndefined = 0, OrientationNormal = 1, OrientationRotate90 = 6, OrientationRotate180 = 3, OrientationRotate270 = 8;
         readonly Dictionary<string, string> tags = new Dictionary<string, string>();
         readonly string path;
+        float[] latLong;
         public ExifInterface(string filename)
         {
             path = filename;
@@ -40,19 +41,39 @@ namespace Android.Media
                 tags[TagImageWidth] = codec.Info.Width.ToString();
                 tags[TagImageLength] = codec.Info.Height.ToString();
             }
+            using (var file = File.OpenRead(filename)) latLong = ReadLatLong(file);
         }
         public ExifInterface(System.IO.Stream stream)
         {
             var ms = new MemoryStream(); stream.CopyTo(ms); ms.Position = 0;
             using var codec = SkiaSharp.SKCodec.Create(ms);
             if (codec != null) tags[TagOrientation] = ((int)codec.EncodedOrigin).ToString();
+            ms.Position = 0;
+            latLong = ReadLatLong(ms);
+        }
+        /// <summary>Latitude and longitude (degrees, south and west negative) of the file's GPS IFD; null when it has none.</summary>
+        static float[] ReadLatLong(System.IO.Stream stream)
+        {
+            try
+            {
+                var gps = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<MetadataExtractor.Formats.Exif.GpsDirectory>(MetadataExtractor.ImageMetadataReader.ReadMetadata(stream)));
+                var location = gps?.GetGeoLocation();
+                return location == null ? null : new[] { (float)location.Latitude, (float)location.Longitude };
+            }
+            catch (MetadataExtractor.ImageProcessingException) { return null; }
         }
         public string GetAttribute(string tag) => tags.TryGetValue(tag, out var v) ? v : null;
         public int GetAttributeInt(string tag, int defaultValue) => int.TryParse(GetAttribute(tag), out var i) ? i : defaultValue;
         public double GetAttributeDouble(string tag, double defaultValue) => double.TryParse(GetAttribute(tag), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var d) ? d : defaultValue;
         public void SetAttribute(string tag, string value) { tags[tag] = value; }
         public void SaveAttributes() { }
-        public bool GetLatLong(float[] output) => false;
+        public bool GetLatLong(float[] output)
+        {
+            if (latLong == null) return false;
+            output[0] = latLong[0];
+            output[1] = latLong[1];
+            return true;
+        }
     }
 
     public class MediaScannerConnection : Java.Lang.Object
