@@ -376,10 +376,16 @@ namespace DroidHost
             return Host.Reply(capture, Android.App.Result.Ok, new Android.Content.Intent());
         }
 
-        /// <summary>Lets what a command set off run a little: the UI queue for work due soon.</summary>
+        /// <summary>Lets what a command set off run a little: the UI queue for work due soon, and the requests it sent.</summary>
         void Settle()
         {
-            Host.PumpUntilIdle(TimeSpan.FromMilliseconds(500), TimeSpan.FromSeconds(5));
+            var end = DateTime.UtcNow + TimeSpan.FromSeconds(5);
+            do
+            {
+                Host.PumpUntilIdle(TimeSpan.FromMilliseconds(500), end - DateTime.UtcNow);
+                if (ModernHttpClient.NativeMessageHandler.InFlight == 0) break;
+                Thread.Sleep(20);
+            } while (DateTime.UtcNow < end);
         }
 
         static readonly TimeSpan QuietTime = TimeSpan.FromSeconds(2.5);

@@ -63,7 +63,29 @@ namespace Android.StandIn
         public static bool IsUiThread => Thread.CurrentThread.ManagedThreadId == uiThreadId;
 
         /// <summary>Makes the calling thread the UI thread (the host's main loop).</summary>
-        public static void BecomeUiThread() { uiThreadId = Thread.CurrentThread.ManagedThreadId; }
+        public static void BecomeUiThread()
+        {
+            uiThreadId = Thread.CurrentThread.ManagedThreadId;
+            SynchronizationContext.SetSynchronizationContext(new UiSynchronizationContext());
+        }
+
+        /// <summary>The UI thread's context, as the main looper's on Android: an await begun on the UI thread resumes there.</summary>
+        sealed class UiSynchronizationContext : SynchronizationContext
+        {
+            public override void Post(SendOrPostCallback d, object state) => Host.Post(() => d(state));
+
+            public override void Send(SendOrPostCallback d, object state)
+            {
+                if (IsUiThread) { d(state); return; }
+                using (var done = new ManualResetEventSlim())
+                {
+                    Host.Post(() => { try { d(state); } finally { done.Set(); } });
+                    done.Wait();
+                }
+            }
+
+            public override SynchronizationContext CreateCopy() => this;
+        }
 
         public static void Post(Action action) { PostDelayed(action, 0); }
 
