@@ -4746,7 +4746,7 @@ namespace Mitevex.Droid
             public const int fieldDetailTitle_crop_zone = 0x7f0e02df;
             public const int fieldDetailsTitle = 0x7f0e0b07;
             public const int fieldEditLocationTitle = 0x7f0e0b96;
-            public const int fieldEquipmentsListEmpty = 0x7f0e0bcb;
+            public const int fieldEquipmentsListEmpty = 0x7f0e0bcd;
             public const int fieldEquipmentsListTitle = 0x7f0e0b20;
             public const int fieldEquipmentsVehicleTitle = 0x7f0e0b21;
             public const int fieldExceptionsEmpty = 0x7f0e0b97;
