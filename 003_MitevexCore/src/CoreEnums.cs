@@ -304,7 +304,7 @@ namespace Mitevex.Core
     /// </summary>
     public enum FieldGeoFeatureType
     {
-        Boundary = 1
+        Boundary = 3
     }
 
     /// <summary>

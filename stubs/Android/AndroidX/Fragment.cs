@@ -119,7 +119,7 @@ namespace AndroidX.Fragment.App
                     {
                         case FragmentState.Initial:
                             state = FragmentState.Attached;
-                            OnAttach(act); OnAttach((Activity)act);
+                            OnAttach((Context)act); OnAttach((Activity)act);
                             act?.OnAttachFragment(this);
                             break;
                         case FragmentState.Attached:
@@ -129,6 +129,7 @@ namespace AndroidX.Fragment.App
                         case FragmentState.Created:
                             state = FragmentState.ViewCreated;
                             var inflater = LayoutInflater.From(act);
+                            inflater.ChildFragments = ChildFragmentManager;
                             if (container == null && containerId != 0 && containerId != -1) container = act?.FindViewById(containerId) as ViewGroup ?? manager?.parentFragment?.View?.FindViewById(containerId) as ViewGroup;
                             view = OnCreateView(inflater, container, null);
                             if (view != null)

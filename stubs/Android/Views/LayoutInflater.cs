@@ -21,6 +21,8 @@ namespace Android.Views
         public Context Context => context;
         public LayoutInflater CloneInContext(Context c) => new LayoutInflater(c);
         public IFactory Factory { get; set; }
+        // A fragment's inflater: <fragment> elements of its layout go to its child fragment manager, as on Android.
+        internal AndroidX.Fragment.App.FragmentManager ChildFragments { get; set; }
 
         public View Inflate(int resource, ViewGroup root) => Inflate(resource, root, root != null);
 
@@ -99,7 +101,9 @@ namespace Android.Views
                 var id = ResourceTable.Resolve((string)e.Attribute(A + "id"));
                 var tag = (string)e.Attribute(A + "tag");
                 var fragment = Activator.CreateInstance(type);
-                if (fragment is AndroidX.Fragment.App.Fragment f && context is AndroidX.Fragment.App.FragmentActivity fa)
+                if (fragment is AndroidX.Fragment.App.Fragment child && ChildFragments != null)
+                    ChildFragments.AddFromLayout(child, container, id, tag);
+                else if (fragment is AndroidX.Fragment.App.Fragment f && context is AndroidX.Fragment.App.FragmentActivity fa)
                     fa.SupportFragmentManager.AddFromLayout(f, container, id, tag);
                 else if (fragment is AndroidX.Fragment.App.Fragment f2 && context is Android.App.Activity a)
                     a.FragmentManager.AddFromLayout(f2, container, id, tag);
