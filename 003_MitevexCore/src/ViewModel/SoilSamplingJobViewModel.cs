@@ -11,7 +11,7 @@ namespace Mitevex.Core.ViewModel
     using Index = Mitevex.Core.SoilSampling.Index;
 
     public class SoilSamplingJobViewModel : ISearchable, IViewModel {
-        public enum JobState { Incomplete, StartedSampling, Completed, Deleted, Synced, EditTargets, EditDirection, Attributed, HAS_STARTED, InProgress, Initial = Incomplete, Editing = EditTargets, SetupComplete = Attributed };
+        public enum JobState { Incomplete, StartedSampling, Completed, Deleted, Synced, EditTargets, EditDirection, Initial = Incomplete, HAS_STARTED = Incomplete, InProgress = StartedSampling, Editing = EditTargets, Attributed = EditDirection, SetupComplete = EditDirection };
         public enum JobTypes { Grid, Zone, Field = Grid, GRID_JOB = Grid, ZONE_JOB = Zone };
         public const char SamplingDepthSeparator = ';';
 

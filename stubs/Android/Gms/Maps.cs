@@ -138,6 +138,11 @@ namespace Android.Gms.Maps
         /// <summary>The host taps the map at a position: a polygon under it gets the click first if clickable, else the map.</summary>
         public void TapMap(LatLng point)
         {
+            // A tap on a shown marker (within its touch area, about 24 px around its point) is the marker's click, as on Android.
+            var at = Projection.ToScreenLocation(point);
+            Marker hit;
+            lock (Markers) hit = Markers.LastOrDefault(m => m.Visible && Math.Pow(Projection.ToScreenLocation(m.Position).X - at.X, 2) + Math.Pow(Projection.ToScreenLocation(m.Position).Y - at.Y, 2) <= 24 * 24);
+            if (hit != null) { TapMarker(hit); return; }
             var poly = Polygons.LastOrDefault(p => p.Clickable && p.Visible && Android.Gms.Maps.Utils.PolyUtil.ContainsLocation(point, p.Points, p.Geodesic));
             if (poly != null)
             {

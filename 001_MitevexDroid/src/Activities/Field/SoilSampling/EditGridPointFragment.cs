@@ -53,6 +53,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         private Dictionary<string, Marker> markers = new Dictionary<string, Marker>();
         private List<Polyline> gridLines = new List<Polyline>();
         private FieldDetailViewModel fieldDetail;
+        private bool mapDrawn;
         private IMenu menu;
         private View view;
 
@@ -130,50 +131,28 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         }
 
         /// <summary>
-        /// The boundary is read off the UI thread and drawn on it, then the grid.
+        /// The boundary, then the grid (SoilSamplingMap); once per showing of the page, as the map
+        /// keeps it until the page is left.
         /// </summary>
         private void SetupMap()
         {
-            if (map == null)
+            if (map == null || mapDrawn)
             {
                 return;
             }
-            fieldDetail = FieldDetailViewModel.GetByIdAndYear(ViewModelBag.FieldDetailId, ViewModelBag.CropYear);
-            new Thread(() =>
+            mapDrawn = true;
+            SoilSamplingMap.LoadBoundary(activity, () => map, boundary =>
             {
-                try
+                getBoundaryPolygon = boundary;
+                if (getBoundaryPolygon != null)
                 {
-                    var viewModels = FieldBoundaryViewModel.GetAllByFieldId(fieldDetail.Id, fieldDetail.CropYear);
-                    if (viewModels == null || viewModels.Count == 0)
-                    {
-                        fieldDetail.KmlLayers = KmlUtil.GetBoundaryKmlLayers(fieldDetail.Id, ViewModelBag.CropYear, out fieldDetail.BoundaryCenter);
-                    }
-                    activity.RunOnUiThread(() =>
-                    {
-                        if (map == null)
-                        {
-                            return;
-                        }
-                        if (viewModels != null && viewModels.Count > 0)
-                        {
-                            getBoundaryPolygon = KmlUtil.CreateExistingFieldPolygons(activity, viewModels[0].GetFieldBoundaryData(), map, "#8DF2F0", false);
-                            if (getBoundaryPolygon != null)
-                            {
-                                KmlUtil.CenterFieldPolygons(getBoundaryPolygon, map);
-                                displayGridPoints();
-                            }
-                        }
-                        else
-                        {
-                            CreatePolygons();
-                        }
-                    });
+                    displayGridPoints();
                 }
-                catch (Exception e)
-                {
-                    FileLogger.Instance.LogAndFlush(e);
-                }
-            }).Start();
+            }, field =>
+            {
+                fieldDetail = field;
+                CreatePolygons();
+            });
         }
 
         /// <summary>
@@ -181,24 +160,10 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         /// </summary>
         protected virtual void CreatePolygons()
         {
-            if (fieldDetail?.KmlLayers == null)
+            var boundary = SoilSamplingMap.DrawKmlBoundary(activity, map, fieldDetail);
+            if (boundary != null)
             {
-                return;
-            }
-            foreach (var layer in fieldDetail.KmlLayers.Values)
-            {
-                if (layer.Type.ToLower() == "boundary")
-                {
-                    getBoundaryPolygon = KmlUtil.CreateBoundaryPolygons(activity, map, (KmlObject)layer, false);
-                    getBoundaryPolygon.ShowPolygons();
-                    if (getBoundaryPolygon.innerBounds != null)
-                    {
-                        map.MoveCamera(CameraUpdateFactory.NewLatLngBounds(getBoundaryPolygon.innerBounds, 20));
-                    }
-                }
-            }
-            if (getBoundaryPolygon != null)
-            {
+                getBoundaryPolygon = boundary;
                 displayGridPoints();
             }
         }
@@ -341,6 +306,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
 
         public virtual void onPauseFragment()
         {
+            mapDrawn = false;
             selectedGeoPoint = null;
             markers.Clear();
             gridLines.Clear();

@@ -101,51 +101,21 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         }
 
         /// <summary>
-        /// The boundary is read off the UI thread and drawn on it, then the job's points.
+        /// The boundary (SoilSamplingMap), then the job's points.
         /// </summary>
         private void LoadBoundary()
         {
-            var fieldDetail = FieldDetailViewModel.GetByIdAndYear(ViewModelBag.FieldDetailId, ViewModelBag.CropYear);
-            new Thread(() =>
+            SoilSamplingMap.LoadBoundary(this, () => map, boundary =>
             {
-                try
-                {
-                    var viewModels = FieldBoundaryViewModel.GetAllByFieldId(fieldDetail.Id, fieldDetail.CropYear);
-                    if (viewModels == null || viewModels.Count == 0)
-                    {
-                        fieldDetail.KmlLayers = KmlUtil.GetBoundaryKmlLayers(fieldDetail.Id, ViewModelBag.CropYear, out fieldDetail.BoundaryCenter);
-                    }
-                    RunOnUiThread(() =>
-                    {
-                        if (viewModels != null && viewModels.Count > 0)
-                        {
-                            boundaryPolygon = KmlUtil.CreateExistingFieldPolygons(this, viewModels[0].GetFieldBoundaryData(), map, "#8DF2F0", false);
-                            if (boundaryPolygon != null)
-                            {
-                                KmlUtil.CenterFieldPolygons(boundaryPolygon, map);
-                            }
-                        }
-                        else if (fieldDetail.KmlLayers != null)
-                        {
-                            foreach (var layer in fieldDetail.KmlLayers.Values.Where(x => x.Type.ToLower() == "boundary"))
-                            {
-                                boundaryPolygon = KmlUtil.CreateBoundaryPolygons(this, map, (KmlObject)layer, false);
-                                boundaryPolygon.ShowPolygons();
-                                if (boundaryPolygon.innerBounds != null)
-                                {
-                                    map.MoveCamera(CameraUpdateFactory.NewLatLngBounds(boundaryPolygon.innerBounds, 20));
-                                }
-                            }
-                        }
-                        InitSampleCreation();
-                        displayGridInfo();
-                    });
-                }
-                catch (Exception e)
-                {
-                    FileLogger.Instance.LogAndFlush(e);
-                }
-            }).Start();
+                boundaryPolygon = boundary;
+                InitSampleCreation();
+                displayGridInfo();
+            }, fieldDetail =>
+            {
+                boundaryPolygon = SoilSamplingMap.DrawKmlBoundary(this, map, fieldDetail) ?? boundaryPolygon;
+                InitSampleCreation();
+                displayGridInfo();
+            });
         }
 
         /// <summary>

@@ -1,0 +1,62 @@
+using System;
+using System.IO;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Mitevex.Tests
+{
+    /// <summary>
+    /// Soil sampling on the map (droid.md section 2, job 43) on a farm that has bought soil sampling (ScoutPhone):
+    /// a grid job started from the field's details tile, its grid laid over the field's boundary and saved.
+    /// </summary>
+    public class JobsSampling3Tests : IClassFixture<ScoutPhone>
+    {
+        readonly ScoutPhone _phone;
+
+        public JobsSampling3Tests(ScoutPhone phone)
+        {
+            _phone = phone;
+        }
+
+        /// <summary>
+        /// Job 43: a new grid job (Soil sampling tile, named, Save) lays its grid over the field's boundary; on the
+        /// sampling-order page two target points are tapped in turn; leaving saves the job with the grid's target
+        /// points and the order given (their sample IDs 1 and 2).
+        /// </summary>
+        [Fact]
+        public void GridJobIsSavedWithItsTargetsAndOrder()
+        {
+            var phone = _phone.Home();
+            if (!File.Exists(Path.Combine(_phone.PhoneFolder, "Data", "growerorg1", "1", "geo_cache", "north_quarter_boundary.kml")))
+            {
+                phone.Run("menu menu_farm_master_sync");   // a sync, then the file sync fetching the boundary layer's KML
+                phone.Run("wait");
+            }
+            phone.Run("start Mitevex.Droid.Activities.Field.CropZoneListActivity CFFieldId:int=1");
+            phone.Run("wait");
+            phone.Run("item cropsListView 1");
+            phone.Run("wait");
+            var tiles = Array.ConvertAll(Array.FindAll(phone.Screen.Split('\n'), l => l.Trim().StartsWith("android:Text1 TextView ")), l => l.Substring(l.IndexOf('"')).Trim().Trim('"'));
+            phone.Run("item gvFieldDetailsTiles " + Array.IndexOf(tiles, "Soil sampling"));
+            phone.Run("type etName Grid 43");
+            phone.Run("tap buttonSave");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.SoilSampling.SoilSamplingGridActivity", phone.Transcript.ToString());
+            phone.Run("tap nextBtn");
+            phone.Run("wait");
+            phone.Run("tap nextBtn");
+            phone.Run("wait");
+            phone.Run("maptap 51.557248 -107.997673");   // the north-west cell's target, then its neighbour to the east
+            phone.Run("maptap 51.557248 -107.996219");
+            phone.Run("back");
+            phone.Run("wait");
+
+            var data = JObject.Parse(_phone.Query<string>("select fgf_data from FieldGeoFeature where fgf_fld_id = 1 and fgf_fgt_id = 1 and fgf_name = 'Grid 43'"));
+            var targets = ((JArray)data["FeatureCollection"]["features"]).Select(f => f["properties"]).ToList();
+            Assert.Equal(64, targets.Count);
+            var ordered = targets.Where(p => !string.IsNullOrEmpty((string)p["attributeId"])).OrderBy(p => (string)p["attributeId"]).Select(p => (string)p["attributeId"] + "@" + p["rowNumber"] + "," + p["columnNumber"]);
+            Assert.Equal(new[] { "1@0,0", "2@0,1" }, ordered);
+        }
+    }
+}
