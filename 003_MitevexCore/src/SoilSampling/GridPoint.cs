@@ -42,7 +42,7 @@ namespace Mitevex.Core.SoilSampling
         public int PointOrderNumber { get; set; }
         public int GridOrderNumber { get; set; }
         public string Title { get; set; }
-        public string ZoneCode { get; set; }
+        public string ZoneCode { get; set; } = string.Empty;
         public int ZoneDetailId { get; set; }
         public string MapMarkerId { get; set; }
 

@@ -108,6 +108,16 @@ namespace AndroidX.Fragment.App
         public virtual void OnCreateContextMenu(IContextMenu menu, View v, IContextMenuContextMenuInfo menuInfo) { }
         public virtual bool OnContextItemSelected(IMenuItem item) => false;
 
+        bool activityCreated;
+        readonly List<Action> afterActivityCreated = new List<Action>();
+        void ActivityCreated()
+        {
+            OnActivityCreated(null); OnViewStateRestored(null);
+            activityCreated = true;
+            foreach (var a in afterActivityCreated.ToList()) a();
+            afterActivityCreated.Clear();
+        }
+
         internal void MoveTo(FragmentState target)
         {
             var act = manager?.activity;
@@ -138,8 +148,11 @@ namespace AndroidX.Fragment.App
                                 if (IsHidden) view.Visibility = ViewStates.Gone;
                                 OnViewCreated(view, null);
                             }
-                            if (act != null && act.inOnCreate) act.afterOnCreate.Add(() => { OnActivityCreated(null); OnViewStateRestored(null); });
-                            else { OnActivityCreated(null); OnViewStateRestored(null); }
+                            // A child fragment (from its parent's layout) gets OnActivityCreated after its parent's, as on Android.
+                            var parent = manager?.parentFragment;
+                            if (parent != null && !parent.activityCreated) parent.afterActivityCreated.Add(ActivityCreated);
+                            else if (act != null && act.inOnCreate) act.afterOnCreate.Add(ActivityCreated);
+                            else ActivityCreated();
                             break;
                         case FragmentState.ViewCreated:
                             state = FragmentState.Started;
@@ -162,6 +175,7 @@ namespace AndroidX.Fragment.App
                         case FragmentState.ViewCreated:
                             childManager?.MoveTo(FragmentState.Destroyed);
                             state = FragmentState.Created;
+                            activityCreated = false;
                             OnDestroyView();
                             if (view != null) (view.Parent as ViewGroup)?.RemoveView(view);
                             view = null;
