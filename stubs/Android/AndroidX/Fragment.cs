@@ -283,9 +283,10 @@ namespace AndroidX.Fragment.App
             foreach (var f in fragments.ToList())
                 f.MoveTo(s == FragmentState.Created && f.state >= FragmentState.ViewCreated ? FragmentState.ViewCreated : s);
         }
-        internal void DispatchActivityResult(int requestCode, Result resultCode, Intent data)
+        internal bool DispatchActivityResult(int requestCode, Result resultCode, Intent data)
         {
-            if (resultFragments.TryGetValue(requestCode, out var f)) { resultFragments.Remove(requestCode); f.OnActivityResult(requestCode, (int)resultCode, data); }
+            if (resultFragments.TryGetValue(requestCode, out var f)) { resultFragments.Remove(requestCode); f.OnActivityResult(requestCode, (int)resultCode, data); return true; }
+            return false;
         }
         internal void DispatchRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] results)
         {

@@ -104,8 +104,10 @@ namespace Android.App
         }
         internal void CallActivityResult(int code, Result result, Intent data)
         {
-            FragmentManagerInternal?.DispatchActivityResult(code, result, data);
-            OnActivityResult(code, result, data);
+            // A result a fragment asked for goes to the fragment; the activity sees it under a code with the
+            // fragment's mark in the high 16 bits, as on Android, so it is not taken for its own request.
+            var toFragment = FragmentManagerInternal?.DispatchActivityResult(code, result, data) ?? false;
+            OnActivityResult(toFragment ? (1 << 16) | code : code, result, data);
         }
         internal void CallNewIntent(Intent i) { OnNewIntent(i); intent = intent ?? i; CallStartResume(); }
         internal bool CallOptionsItemSelected(IMenuItem item)

@@ -298,6 +298,14 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         public override void OnActivityResult(int requestCode, int resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
+            if (requestCode == ADD_TARGET_POINT && resultCode == (int)Result.Ok && data != null)
+            {
+                // The points added on the map screen ([latitude, longitude] pairs) join the grid cells they lie in.
+                foreach (var point in Newtonsoft.Json.JsonConvert.DeserializeObject<double[][]>(data.GetStringExtra(AddTargetPointActivity.COORDINATES) ?? "[]"))
+                {
+                    _newGridPointHelper.CreateGridPoint(point[0], point[1]);
+                }
+            }
             if (requestCode == ADD_TARGET_POINT && map != null && getBoundaryPolygon != null)
             {
                 displayGridPoints();
