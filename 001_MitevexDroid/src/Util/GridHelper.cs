@@ -143,7 +143,7 @@ namespace Mitevex.Droid.Util
         }
 
         /// <summary>
-        /// Draws the grid lines: one line along every row and every column of MidPoints.
+        /// Every point of every cell of the grid, row by row.
         /// </summary>
         public static IEnumerable<GridPoint> AllGridPoints(GridContainerViewModel container)
         {
@@ -164,6 +164,9 @@ namespace Mitevex.Droid.Util
             }
         }
 
+        /// <summary>
+        /// Draws the grid lines: one line along every row and every column of MidPoints.
+        /// </summary>
         public static List<Polyline> displayGridSquares(GridContainerViewModel container, GoogleMap map, Context context)
         {
             var lines = new List<Polyline>();

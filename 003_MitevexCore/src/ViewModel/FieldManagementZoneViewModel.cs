@@ -52,6 +52,8 @@ namespace Mitevex.Core.ViewModel
                     if (boundary != null && boundary.Count > 0)
                     {
                         initialBoundary = boundary.Cast<PolygonProperties>().ToList().ConvertToNetTopology().FirstOrDefault();
+                        // The zone map reads every drawn feature's attributes (its fill): the boundary has none of its own.
+                        if (initialBoundary != null && initialBoundary.Attributes == null) initialBoundary.Attributes = new NetTopologySuite.Features.AttributesTable();
                     }
                 }
                 return initialBoundary;

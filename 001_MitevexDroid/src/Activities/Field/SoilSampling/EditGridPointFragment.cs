@@ -94,8 +94,9 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         {
             currentJobViewModel = ViewModelBag.CurrentSoilSamplingJob;
             currentGridContainer = currentJobViewModel.GridContainerInstance;
+            // A zone job's helper reads its zone, chosen on the first page: made when this page is shown.
             _newGridPointHelper = currentJobViewModel.JobType == SoilSamplingJobViewModel.JobTypes.Zone
-                ? new AddNewZonePointHelper(currentGridContainer)
+                ? (currentJobViewModel.ZoneId != 0 ? new AddNewZonePointHelper(currentGridContainer) : null)
                 : new AddNewGridPointHelper(currentGridContainer);
         }
 
