@@ -108,6 +108,16 @@ namespace AndroidX.Fragment.App
         public virtual void OnCreateContextMenu(IContextMenu menu, View v, IContextMenuContextMenuInfo menuInfo) { }
         public virtual bool OnContextItemSelected(IMenuItem item) => false;
 
+        bool activityCreated;
+        readonly List<Action> afterActivityCreated = new List<Action>();
+        void ActivityCreated()
+        {
+            OnActivityCreated(null); OnViewStateRestored(null);
+            activityCreated = true;
+            foreach (var a in afterActivityCreated.ToList()) a();
+            afterActivityCreated.Clear();
+        }
+
         internal void MoveTo(FragmentState target)
         {
             var act = manager?.activity;
@@ -119,7 +129,7 @@ namespace AndroidX.Fragment.App
                     {
                         case FragmentState.Initial:
                             state = FragmentState.Attached;
-                            OnAttach(act); OnAttach((Activity)act);
+                            OnAttach((Context)act); OnAttach((Activity)act);
                             act?.OnAttachFragment(this);
                             break;
                         case FragmentState.Attached:
@@ -129,6 +139,7 @@ namespace AndroidX.Fragment.App
                         case FragmentState.Created:
                             state = FragmentState.ViewCreated;
                             var inflater = LayoutInflater.From(act);
+                            inflater.ChildFragments = ChildFragmentManager;
                             if (container == null && containerId != 0 && containerId != -1) container = act?.FindViewById(containerId) as ViewGroup ?? manager?.parentFragment?.View?.FindViewById(containerId) as ViewGroup;
                             view = OnCreateView(inflater, container, null);
                             if (view != null)
@@ -137,8 +148,11 @@ namespace AndroidX.Fragment.App
                                 if (IsHidden) view.Visibility = ViewStates.Gone;
                                 OnViewCreated(view, null);
                             }
-                            if (act != null && act.inOnCreate) act.afterOnCreate.Add(() => { OnActivityCreated(null); OnViewStateRestored(null); });
-                            else { OnActivityCreated(null); OnViewStateRestored(null); }
+                            // A child fragment (from its parent's layout) gets OnActivityCreated after its parent's, as on Android.
+                            var parent = manager?.parentFragment;
+                            if (parent != null && !parent.activityCreated) parent.afterActivityCreated.Add(ActivityCreated);
+                            else if (act != null && act.inOnCreate) act.afterOnCreate.Add(ActivityCreated);
+                            else ActivityCreated();
                             break;
                         case FragmentState.ViewCreated:
                             state = FragmentState.Started;
@@ -161,6 +175,7 @@ namespace AndroidX.Fragment.App
                         case FragmentState.ViewCreated:
                             childManager?.MoveTo(FragmentState.Destroyed);
                             state = FragmentState.Created;
+                            activityCreated = false;
                             OnDestroyView();
                             if (view != null) (view.Parent as ViewGroup)?.RemoveView(view);
                             view = null;
@@ -268,9 +283,10 @@ namespace AndroidX.Fragment.App
             foreach (var f in fragments.ToList())
                 f.MoveTo(s == FragmentState.Created && f.state >= FragmentState.ViewCreated ? FragmentState.ViewCreated : s);
         }
-        internal void DispatchActivityResult(int requestCode, Result resultCode, Intent data)
+        internal bool DispatchActivityResult(int requestCode, Result resultCode, Intent data)
         {
-            if (resultFragments.TryGetValue(requestCode, out var f)) { resultFragments.Remove(requestCode); f.OnActivityResult(requestCode, (int)resultCode, data); }
+            if (resultFragments.TryGetValue(requestCode, out var f)) { resultFragments.Remove(requestCode); f.OnActivityResult(requestCode, (int)resultCode, data); return true; }
+            return false;
         }
         internal void DispatchRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] results)
         {

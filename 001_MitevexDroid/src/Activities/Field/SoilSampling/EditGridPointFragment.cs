@@ -53,6 +53,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         private Dictionary<string, Marker> markers = new Dictionary<string, Marker>();
         private List<Polyline> gridLines = new List<Polyline>();
         private FieldDetailViewModel fieldDetail;
+        private bool mapDrawn;
         private IMenu menu;
         private View view;
 
@@ -93,8 +94,9 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         {
             currentJobViewModel = ViewModelBag.CurrentSoilSamplingJob;
             currentGridContainer = currentJobViewModel.GridContainerInstance;
+            // A zone job's helper reads its zone, chosen on the first page: made when this page is shown.
             _newGridPointHelper = currentJobViewModel.JobType == SoilSamplingJobViewModel.JobTypes.Zone
-                ? new AddNewZonePointHelper(currentGridContainer)
+                ? (currentJobViewModel.ZoneId != 0 ? new AddNewZonePointHelper(currentGridContainer) : null)
                 : new AddNewGridPointHelper(currentGridContainer);
         }
 
@@ -130,50 +132,28 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         }
 
         /// <summary>
-        /// The boundary is read off the UI thread and drawn on it, then the grid.
+        /// The boundary, then the grid (SoilSamplingMap); once per showing of the page, as the map
+        /// keeps it until the page is left.
         /// </summary>
         private void SetupMap()
         {
-            if (map == null)
+            if (map == null || mapDrawn)
             {
                 return;
             }
-            fieldDetail = FieldDetailViewModel.GetByIdAndYear(ViewModelBag.FieldDetailId, ViewModelBag.CropYear);
-            new Thread(() =>
+            mapDrawn = true;
+            SoilSamplingMap.LoadBoundary(activity, () => map, boundary =>
             {
-                try
+                getBoundaryPolygon = boundary;
+                if (getBoundaryPolygon != null)
                 {
-                    var viewModels = FieldBoundaryViewModel.GetAllByFieldId(fieldDetail.Id, fieldDetail.CropYear);
-                    if (viewModels == null || viewModels.Count == 0)
-                    {
-                        fieldDetail.KmlLayers = KmlUtil.GetBoundaryKmlLayers(fieldDetail.Id, ViewModelBag.CropYear, out fieldDetail.BoundaryCenter);
-                    }
-                    activity.RunOnUiThread(() =>
-                    {
-                        if (map == null)
-                        {
-                            return;
-                        }
-                        if (viewModels != null && viewModels.Count > 0)
-                        {
-                            getBoundaryPolygon = KmlUtil.CreateExistingFieldPolygons(activity, viewModels[0].GetFieldBoundaryData(), map, "#8DF2F0", false);
-                            if (getBoundaryPolygon != null)
-                            {
-                                KmlUtil.CenterFieldPolygons(getBoundaryPolygon, map);
-                                displayGridPoints();
-                            }
-                        }
-                        else
-                        {
-                            CreatePolygons();
-                        }
-                    });
+                    displayGridPoints();
                 }
-                catch (Exception e)
-                {
-                    FileLogger.Instance.LogAndFlush(e);
-                }
-            }).Start();
+            }, field =>
+            {
+                fieldDetail = field;
+                CreatePolygons();
+            });
         }
 
         /// <summary>
@@ -181,24 +161,10 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         /// </summary>
         protected virtual void CreatePolygons()
         {
-            if (fieldDetail?.KmlLayers == null)
+            var boundary = SoilSamplingMap.DrawKmlBoundary(activity, map, fieldDetail);
+            if (boundary != null)
             {
-                return;
-            }
-            foreach (var layer in fieldDetail.KmlLayers.Values)
-            {
-                if (layer.Type.ToLower() == "boundary")
-                {
-                    getBoundaryPolygon = KmlUtil.CreateBoundaryPolygons(activity, map, (KmlObject)layer, false);
-                    getBoundaryPolygon.ShowPolygons();
-                    if (getBoundaryPolygon.innerBounds != null)
-                    {
-                        map.MoveCamera(CameraUpdateFactory.NewLatLngBounds(getBoundaryPolygon.innerBounds, 20));
-                    }
-                }
-            }
-            if (getBoundaryPolygon != null)
-            {
+                getBoundaryPolygon = boundary;
                 displayGridPoints();
             }
         }
@@ -333,6 +299,14 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         public override void OnActivityResult(int requestCode, int resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
+            if (requestCode == ADD_TARGET_POINT && resultCode == (int)Result.Ok && data != null)
+            {
+                // The points added on the map screen ([latitude, longitude] pairs) join the grid cells they lie in.
+                foreach (var point in Newtonsoft.Json.JsonConvert.DeserializeObject<double[][]>(data.GetStringExtra(AddTargetPointActivity.COORDINATES) ?? "[]"))
+                {
+                    _newGridPointHelper.CreateGridPoint(point[0], point[1]);
+                }
+            }
             if (requestCode == ADD_TARGET_POINT && map != null && getBoundaryPolygon != null)
             {
                 displayGridPoints();
@@ -341,6 +315,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
 
         public virtual void onPauseFragment()
         {
+            mapDrawn = false;
             selectedGeoPoint = null;
             markers.Clear();
             gridLines.Clear();
