@@ -242,7 +242,7 @@ namespace Mitevex.Core
         ViewRec = 1,
         Normal = 2,
         ActualizeRec = 3,
-        Edit = 4, Recording = 5, Report = 6, FieldDetail = 7, FieldTaskRec = 8, CatalogContext = 9, SessionSummaryContext = 10, CopyPlannedWithActualsFromPlanned = 11, FieldReport = 12
+        Edit = 4, Recording = 5, Report = 6, FieldDetail = 7, FieldTaskRec = 8, CatalogContext = 9, SessionSummaryContext = 10, CopyPlannedWithActualsFromPlanned = 11, FieldReport = Report
     }
 
     public enum ProfileType

@@ -1,0 +1,110 @@
+using System;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Mitevex.Tests
+{
+    /// <summary>
+    /// A signed-in phone whose farm has bought the full farm licence and the crop zone activities
+    /// module (a year either side of today): the test's own setting of the purchase, so the field
+    /// shows its record tiles (fertility, crop protection, scouting).
+    /// </summary>
+    public sealed class RecordsPhone : SignedInPhone
+    {
+        public RecordsPhone() : base(JObject.FromObject(new { ModuleAccess = new[] { Module(9001, "ABSFarmPro"), Module(9002, "MDL-CROP-ZONE-ACTIVITIES") } }))
+        {
+        }
+
+        static object Module(int id, string code) => new
+        {
+            sys_row_id = Guid.NewGuid(), mod_id = id, mod_code = code, cmp_id = (int?)null, agc_id = (int?)null, frm_id = 1,
+            mod_active_date = DateTime.UtcNow.AddYears(-1), mod_expiry_date = DateTime.UtcNow.AddYears(1),
+            active_date = DateTime.UtcNow.AddYears(-1), expiry_date = DateTime.UtcNow.AddYears(1),
+        };
+    }
+
+    /// <summary>
+    /// The field-detail records of droid.md jobs 32 (fertility) and 33 (crop protection), each
+    /// begun from the seed field's tile of that record.
+    /// </summary>
+    public class JobsRecords3Tests : IClassFixture<RecordsPhone>
+    {
+        readonly RecordsPhone _phone;
+
+        public JobsRecords3Tests(RecordsPhone phone)
+        {
+            _phone = phone;
+        }
+
+        /// <summary>The seed field's details, a tile of them tapped by its label.</summary>
+        PhoneProcess FieldTile(string label)
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.Field.CropZoneListActivity CFFieldId:int=1");
+            phone.Run("wait");
+            phone.Run("item cropsListView 1");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
+            var tiles = Array.ConvertAll(Array.FindAll(phone.Screen.Split('\n'), l => l.Trim().StartsWith("android:Text1 TextView ")), l => l.Substring(l.IndexOf('"')).Trim().Trim('"'));
+            Assert.True(Array.IndexOf(tiles, label) >= 0, phone.Transcript.ToString());
+            phone.Run("item gvFieldDetailsTiles " + Array.IndexOf(tiles, label));
+            phone.Run("wait");
+            return phone;
+        }
+
+        /// <summary>
+        /// Job 32: the Fertility tile's job, a fertilizer product (the seed's farm urea) added to its
+        /// materials at 120 lb/ac, is saved as the field's soil placement with its product.
+        /// </summary>
+        [Fact]
+        public void FertilizerApplicationIsSaved()
+        {
+            var phone = FieldTile("Fertility");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.FieldTaskActivity", phone.Transcript.ToString());
+            phone.Run("tap llMaterials");
+            phone.Run("wait");
+            phone.Run("tap ivAddFertilizer");
+            phone.Run("dialog 0");
+            phone.Run("item dependencyListView 0");
+            phone.Run("tap rlRate");
+            phone.Run("type etValue 120");
+            phone.Run("tap save");
+            phone.Run("menu menuSave");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.FieldTaskActivity", phone.Transcript.ToString());
+            phone.Run("tap llSummary");
+            phone.Run("type task_name Urea top-dress");
+            phone.Run("menu save");
+            phone.Run("wait");
+            Assert.True(1 == _phone.Query<int>("select count(*) from SoilPlacementActual s join ActualApplicationProduct a on a.aap_spa_id = s.spa_id where s.spa_fld_id = 1 and s.spa_rate = 120 and a.aap_prd_id = 83001 and s.spa_ssn_id is not null"), phone.Transcript.ToString());
+        }
+
+        /// <summary>
+        /// Job 33: a crop protection recommendation in a new scout report of the field (its product
+        /// screen, a product added at 2.5 gal/ac, saved) is saved as the report's pesticide
+        /// application.
+        /// </summary>
+        [Fact]
+        public void CropProtectionRecommendationIsSaved()
+        {
+            var phone = FieldTile("Field scout");
+            phone.Run("menu menu_Add");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportActivity", phone.Transcript.ToString());
+            phone.Run("tap rlProduct");
+            phone.Run("wait");
+            phone.Run("tap addProduct");
+            phone.Run("wait");
+            phone.Run("item dependencyListView 0");
+            phone.Run("tap rlRate");
+            phone.Run("type etValue 2.5");
+            phone.Run("tap save");
+            phone.Run("tap btSave");
+            phone.Run("wait");
+            Assert.Contains("2.50 gal/ac", phone.Screen);
+            phone.Run("tap iv_save");
+            phone.Run("wait");
+            Assert.True(1 == _phone.Query<int>("select count(*) from PesticideApplication a join FieldReport r on r.frp_id = a.pta_frp_id where r.frp_fld_id = 1 and a.pta_pst_id = 10001 and a.pta_rate = 2.5 and a.pta_units = 'gal/ac'"), phone.Transcript.ToString());
+        }
+    }
+}
