@@ -80,14 +80,33 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 33: a crop protection recommendation in a new scout report of the field (its product
-        /// screen, a product added at 2.5 gal/ac, saved) is saved as the report's pesticide
-        /// application.
+        /// Job 33: the Crop protection tile's job, a product (the seed's pesticide) added to its
+        /// materials at 1.5 gal/ac, is saved as the field's product application with its pesticide;
+        /// and a recommendation in a new scout report (its product screen, the product at 2.5 gal/ac)
+        /// is saved as the report's pesticide application.
         /// </summary>
         [Fact]
-        public void CropProtectionRecommendationIsSaved()
+        public void CropProtectionApplicationAndRecommendationAreSaved()
         {
-            var phone = FieldTile("Field scout");
+            var phone = FieldTile("Crop protection");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.FieldTaskActivity", phone.Transcript.ToString());
+            phone.Run("tap llMaterials");
+            phone.Run("wait");
+            phone.Run("tap ivAddChemical");
+            phone.Run("wait");
+            phone.Run("item dependencyListView 0");
+            phone.Run("tap rlRate");
+            phone.Run("type etValue 1.5");
+            phone.Run("tap save");
+            phone.Run("menu actionSave");
+            phone.Run("wait");
+            phone.Run("tap llSummary");
+            phone.Run("type task_name Spray");
+            phone.Run("menu save");
+            phone.Run("wait");
+            Assert.True(1 == _phone.Query<int>("select count(*) from ProductApplicationDetail d join PesticideApplication a on a.pta_pad_id = d.pad_id where d.pad_fld_id = 1 and a.pta_pst_id = 10001 and a.pta_rate = 1.5 and a.pta_ssn_id is not null"), phone.Transcript.ToString());
+
+            phone = FieldTile("Field scout");
             phone.Run("menu menu_Add");
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportActivity", phone.Transcript.ToString());
@@ -105,6 +124,10 @@ namespace Mitevex.Tests
             phone.Run("tap iv_save");
             phone.Run("wait");
             Assert.True(1 == _phone.Query<int>("select count(*) from PesticideApplication a join FieldReport r on r.frp_id = a.pta_frp_id where r.frp_fld_id = 1 and a.pta_pst_id = 10001 and a.pta_rate = 2.5 and a.pta_units = 'gal/ac'"), phone.Transcript.ToString());
+            // the report itself is left unsaved ("No")
+            phone.Run("back");
+            phone.Run("dialog neutral");
+            phone.Run("wait");
         }
     }
 }

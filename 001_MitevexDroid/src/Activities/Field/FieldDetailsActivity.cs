@@ -143,7 +143,9 @@ namespace Mitevex.Droid.Activities.Field
                     intent.PutExtra("ParentActivity", Constants.FertilizerState);
                     break;
                 case TileResource.CropProtection:
-                    intent = new Intent(this, typeof(FieldProductAppActivity));
+                    // A crop protection application is a job of the field (FieldProductAppActivity's fragments need a session too).
+                    intent = new Intent(this, typeof(FieldTaskActivity));
+                    intent.PutExtra("ParentActivity", Constants.ProductAppState);
                     break;
                 case TileResource.FieldScout:
                     intent = new Intent(this, typeof(FieldReportListActivity));
