@@ -634,6 +634,8 @@ namespace Android.Widget
             {
                 if (SelectedItemPosition == lastNotified) return;
                 lastNotified = SelectedItemPosition;
+                // Android lays the selected row out before it reports the selection, so a listener finds it in the spinner.
+                LayoutSelf();
                 RaiseSelected(SelectedItemPosition);
             });
         }
