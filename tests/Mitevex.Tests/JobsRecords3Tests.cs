@@ -83,7 +83,7 @@ namespace Mitevex.Tests
         /// Job 33: the Crop protection tile's job, a product (the seed's pesticide) added to its
         /// materials at 1.5 gal/ac, is saved as the field's product application with its pesticide;
         /// and a recommendation in a new scout report (its product screen, the product at 2.5 gal/ac)
-        /// is saved as the report's pesticide application.
+        /// is saved as the report's recommendation, which the report then counts.
         /// </summary>
         [Fact]
         public void CropProtectionApplicationAndRecommendationAreSaved()
@@ -123,7 +123,8 @@ namespace Mitevex.Tests
             Assert.Contains("2.50 gal/ac", phone.Screen);
             phone.Run("tap iv_save");
             phone.Run("wait");
-            Assert.True(1 == _phone.Query<int>("select count(*) from PesticideApplication a join FieldReport r on r.frp_id = a.pta_frp_id where r.frp_fld_id = 1 and a.pta_pst_id = 10001 and a.pta_rate = 2.5 and a.pta_units = 'gal/ac'"), phone.Transcript.ToString());
+            Assert.True(1 == _phone.Query<int>("select count(*) from PesticideApplication a join FieldReport r on r.frp_id = a.pta_frp_id where r.frp_fld_id = 1 and a.pta_type = 'R' and a.pta_pst_id = 10001 and a.pta_rate = 2.5 and a.pta_units = 'gal/ac'"), phone.Transcript.ToString());
+            Assert.Contains("tvRecommendationCount TextView \"1\"", phone.Screen);
             // the report itself is left unsaved ("No")
             phone.Run("back");
             phone.Run("dialog neutral");

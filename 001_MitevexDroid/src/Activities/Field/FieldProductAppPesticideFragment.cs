@@ -621,7 +621,7 @@ namespace Mitevex.Droid.Activities.Field
                     fieldDetails.Get(ViewModelBag.FieldDetailId);
                 }
 
-                pestApplication.Type = GetString(Resource.String.fieldReport);
+                pestApplication.Type = "R";
                 pestApplication.FrpId = ViewModelBag.FieldReportId;
 
                 // In the field-report path nothing is written to the database here. New records
