@@ -77,7 +77,7 @@ namespace SyncServer
                         Directory.CreateDirectory(Path.GetDirectoryName(target));
                         File.Copy(file, target, true);
                     }
-                else if (Options["seed"] != null)
+                else if (Options["seed"] != null && !File.Exists(seed))
                 {
                     Console.Error.WriteLine("seed file not found: " + seed);
                     return 2;
