@@ -254,8 +254,10 @@ namespace Mitevex.Core
 
     public enum ReportUrlType
     {
-        FieldReport, RiskAssessment, FieldScoutRisk,
-        FieldScouting, ReportPdf, StorageHistoryReport
+        FieldReport, RiskAssessment,
+        // the report lists' names of the two kinds: scouting, report PDFs and storage histories are field reports
+        FieldScoutRisk = RiskAssessment,
+        FieldScouting = FieldReport, ReportPdf = FieldReport, StorageHistoryReport = FieldReport
     }
 
     public enum TransactionContextType

@@ -36,7 +36,6 @@ namespace Mitevex.Droid.Util
                 switch (reportUrlType)
                 {
                     case ReportUrlType.FieldReport:
-                    case ReportUrlType.FieldScouting:
                         controllerName = "fieldReport";
                         break;
 
