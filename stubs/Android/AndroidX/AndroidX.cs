@@ -431,6 +431,8 @@ namespace AndroidX.ViewPager.Widget
                 adapter = value;
                 current = 0;
                 adapter?.RegisterDataSetObserver(new Obs(this));
+                // the pager's first layout pass (after the activity's start, before work posted since) scrolls to the page shown and tells its listeners
+                if (adapter != null) Android.StandIn.Host.Post(() => { if (adapter == value) foreach (var l in listeners.ToList()) l.OnPageScrolled(current, 0, 0); });
                 Populate();
                 AdapterChange?.Invoke(this, EventArgs.Empty);
             }
