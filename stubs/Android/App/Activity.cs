@@ -293,7 +293,8 @@ namespace Android.App
         }
         public void OpenOptionsMenu() { }
         public void CloseOptionsMenu() { }
-        public virtual void InvalidateOptionsMenu() { Host.RunOnUi(() => { if (!destroyed) BuildMenu(); }); }
+        // As on Android, the menu is rebuilt later on the UI thread (after fragment transactions committed before).
+        public virtual void InvalidateOptionsMenu() { Host.Post(() => { if (!destroyed) BuildMenu(); }); }
         public void SupportInvalidateOptionsMenuInternal() => InvalidateOptionsMenu();
         public void OverridePendingTransition(int enterAnim, int exitAnim) { }
         public void SetRequestedOrientation(ScreenOrientation o) { RequestedOrientation = o; }
