@@ -28,7 +28,8 @@ namespace Android.App
         protected Dialog(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public Context Context => context;
-        public Window Window => window ?? (window = new Window(context));
+        /// <summary>A dialog's window has a title view (android:id/title) above its content, as the platform's dialog theme gives it, until the dialog asks for no title.</summary>
+        public Window Window { get { if (window == null) { window = new Window(context); window.SetTitle(TitleText); } return window; } }
         public bool IsShowing { get; private set; }
         public string TitleText { get; protected set; }
         public Activity OwnerActivity { get; set; }
@@ -97,8 +98,8 @@ namespace Android.App
         public void SetOnCancelListener(IDialogInterfaceOnCancelListener l) { cancelListener = l; }
         public void SetOnShowListener(IDialogInterfaceOnShowListener l) { showListener = l; }
         public void SetOnKeyListener(IDialogInterfaceOnKeyListener l) { }
-        public bool RequestWindowFeature(int featureId) => true;
-        public bool RequestWindowFeature(WindowFeatures f) => true;
+        public bool RequestWindowFeature(int featureId) => Window.RequestFeature((WindowFeatures)featureId);
+        public bool RequestWindowFeature(WindowFeatures f) => Window.RequestFeature(f);
         public LayoutInflater LayoutInflater => LayoutInflater.From(context);
 
         /// <summary>The host presses a button (positive, negative, neutral).</summary>
@@ -158,6 +159,8 @@ namespace Android.App
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
+            // The alert shows its title in its own layout, so its window has no title view (as the platform's alert asks for none).
+            Window.RequestFeature(WindowFeatures.NoTitle);
             root = new LinearLayout(Context) { Orientation = Orientation.Vertical };
             if (TitleText != null) root.AddView(new TextView(Context) { Id = Android.Resource.Id.Title, Text = TitleText });
             if (message != null) root.AddView(messageView = new TextView(Context) { Id = Android.Resource.Id.Message, Text = message });

@@ -62,7 +62,12 @@ namespace Android.Views
         public Android.Graphics.Color StatusBarColor { get; set; }
         public Android.Graphics.Color NavigationBarColor { get; set; }
         public void SetNavigationBarColor(Android.Graphics.Color c) { NavigationBarColor = c; }
-        public bool RequestFeature(WindowFeatures f) => true;
+        /// <summary>NoTitle takes the window's title view (android:id/title) away, as a dialog asking for no title has none.</summary>
+        public bool RequestFeature(WindowFeatures f)
+        {
+            if (f == WindowFeatures.NoTitle && DecorView.FindViewById(Android.Resource.Id.Title) is View title && title.Parent == DecorView) ((ViewGroup)DecorView).RemoveView(title);
+            return true;
+        }
         /// <summary>The title shows in the window's title view (android:id/title, above the content), as a dialog's window has one.</summary>
         public void SetTitle(string t)
         {
