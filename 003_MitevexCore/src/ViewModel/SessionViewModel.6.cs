@@ -80,32 +80,21 @@ namespace Mitevex.Core.ViewModel
         }
 
         /// <summary>
-        /// The photos and documents of the session, kept under the field report of its task.
+        /// The photos of the session, kept under the session's id as SESSION_PHOTO files of the farm
+        /// (where the work order screens store them).
         /// </summary>
         public List<FarmFile> GetFarmFiles()
         {
-            if (FieldReportId == null)
-            {
-                return new List<FarmFile>();
-            }
-            FarmFiles = FarmFile.GetAllTypesFarmFilesByReportId(FieldReportId.Value) ?? new List<FarmFile>();
-            return FarmFiles;
+            return GetFarmFiles(ID);
         }
 
         /// <summary>
-        /// The photos and documents of the session with the id given (this one's, or another
-        /// session's, as for a copy taken of the session being edited).
+        /// The photos of the session with the id given (this one's, or another session's, as for a
+        /// copy taken of the session being edited).
         /// </summary>
         public List<FarmFile> GetFarmFiles(long sessionId)
         {
-            var reportId = FieldReportId;
-            if (sessionId != ID)
-            {
-                var session = new SessionViewModel();
-                session.Get(sessionId);
-                reportId = session.FieldReportId;
-            }
-            FarmFiles = reportId == null ? new List<FarmFile>() : FarmFile.GetAllTypesFarmFilesByReportId(reportId.Value) ?? new List<FarmFile>();
+            FarmFiles = FarmFile.GetFilesByType(ViewModelBag.FarmMasterId, (int)sessionId, "SESSION_PHOTO");
             return FarmFiles;
         }
 
