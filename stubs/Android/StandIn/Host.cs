@@ -214,6 +214,9 @@ namespace Android.StandIn
             if (type == null || !typeof(Activity).IsAssignableFrom(type))
             {
                 lock (gate) { OutgoingIntents.Add(intent); pendingReplies[intent] = (from as Activity, requestCode); }
+                // The phone's app that answers (camera, gallery) covers the caller until it replies, as on Android:
+                // the caller pauses and stops now, and comes back after its result (Reply).
+                if (requestCode >= 0 && from is Activity covered) Post(() => { if (covered == TopActivity && !covered.IsFinishing) { covered.CallPause(); covered.CallStop(); } });
                 return;
             }
             var caller = from as Activity;
@@ -276,7 +279,7 @@ namespace Android.StandIn
             (Activity caller, int requestCode) r;
             lock (gate) { if (!pendingReplies.TryGetValue(outgoing, out r)) return false; pendingReplies.Remove(outgoing); }
             if (r.caller == null || r.requestCode < 0 || r.caller.destroyed) return false;
-            Post(() => r.caller.CallActivityResult(r.requestCode, result, data));
+            Post(() => { r.caller.CallActivityResult(r.requestCode, result, data); if (r.caller == TopActivity && !r.caller.IsFinishing) r.caller.CallRestartResume(); });
             return true;
         }
 
