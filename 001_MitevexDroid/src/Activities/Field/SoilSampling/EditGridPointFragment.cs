@@ -29,7 +29,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
     /// saves the job. A moved point is filed again into the grid cell it now lies nearest to.
     /// EditZoneGridPointFragment adds the zones.
     /// </summary>
-    public class EditGridPointFragment : AndroidX.Fragment.App.Fragment, FragmentLifecycle, FragmentCommunicator, IOnMapReadyCallback
+    public class EditGridPointFragment : GridMapPageFragment, FragmentLifecycle, FragmentCommunicator, IOnMapReadyCallback
     {
         /// <summary>
         /// The page's host: opens the move screen for the point at {column, row, index in cell}.
@@ -41,19 +41,14 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
 
         protected const int ADD_TARGET_POINT = 10;
 
-        protected GoogleMap map;
-        protected Activity activity;
         protected TouchableMap mapFragment;
         protected SoilSamplingJobViewModel currentJobViewModel;
         protected GridContainerViewModel currentGridContainer;
-        protected PolygonGroup getBoundaryPolygon;
         protected AddNewGridPointHelper _newGridPointHelper;
         protected GridPoint selectedGeoPoint;
 
         private Dictionary<string, Marker> markers = new Dictionary<string, Marker>();
         private List<Polyline> gridLines = new List<Polyline>();
-        private FieldDetailViewModel fieldDetail;
-        private bool mapDrawn;
         private IMenu menu;
         private View view;
 
@@ -131,43 +126,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
             }
         }
 
-        /// <summary>
-        /// The boundary, then the grid (SoilSamplingMap); once per showing of the page, as the map
-        /// keeps it until the page is left.
-        /// </summary>
-        private void SetupMap()
-        {
-            if (map == null || mapDrawn)
-            {
-                return;
-            }
-            mapDrawn = true;
-            SoilSamplingMap.LoadBoundary(activity, () => map, boundary =>
-            {
-                getBoundaryPolygon = boundary;
-                if (getBoundaryPolygon != null)
-                {
-                    displayGridPoints();
-                }
-            }, field =>
-            {
-                fieldDetail = field;
-                CreatePolygons();
-            });
-        }
-
-        /// <summary>
-        /// The boundary from the field's KML layers (those typed "boundary"), then the grid.
-        /// </summary>
-        protected virtual void CreatePolygons()
-        {
-            var boundary = SoilSamplingMap.DrawKmlBoundary(activity, map, fieldDetail);
-            if (boundary != null)
-            {
-                getBoundaryPolygon = boundary;
-                displayGridPoints();
-            }
-        }
+        protected override void DrawGrid() => displayGridPoints();
 
         /// <summary>
         /// Draws the grid squares and its points; returns the squares' lines.

@@ -28,7 +28,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
     /// and the host's sampling button is enabled once every point of the grid is in the path.
     /// GridZoneAttributeFragment numbers per management zone instead.
     /// </summary>
-    public class GridAttributeFragment : AndroidX.Fragment.App.Fragment, FragmentLifecycle, IOnMapReadyCallback
+    public class GridAttributeFragment : GridMapPageFragment, FragmentLifecycle, IOnMapReadyCallback
     {
         /// <summary>
         /// The page's host: told whether sampling may start.
@@ -38,12 +38,9 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
             void setSamplingButtonState(bool isEnabled);
         }
 
-        protected GoogleMap map;
-        protected Activity activity;
         protected TouchableMap mapFragment;
         protected SoilSamplingJobViewModel currentJobViewModel;
         protected GridContainerViewModel currentGridContainer;
-        protected PolygonGroup getBoundaryPolygon;
         protected List<Marker> markerlist = new List<Marker>();
         protected List<Polyline> polyLineList = new List<Polyline>();
         protected string selectedMarkerId;
@@ -52,8 +49,6 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         private GridPoint previousGridPoint;
         private Marker previousMarker;
         private string lastTitle = string.Empty;
-        private FieldDetailViewModel fieldDetail;
-        private bool mapDrawn;
         private IMenu menu;
         private View view;
 
@@ -108,43 +103,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
             }
         }
 
-        /// <summary>
-        /// The boundary, then the grid (SoilSamplingMap); once per showing of the page, as the map
-        /// keeps it until the page is left.
-        /// </summary>
-        private void SetupMap()
-        {
-            if (map == null || mapDrawn)
-            {
-                return;
-            }
-            mapDrawn = true;
-            SoilSamplingMap.LoadBoundary(activity, () => map, boundary =>
-            {
-                getBoundaryPolygon = boundary;
-                if (getBoundaryPolygon != null)
-                {
-                    displayGridPoints();
-                }
-            }, field =>
-            {
-                fieldDetail = field;
-                CreatePolygons();
-            });
-        }
-
-        /// <summary>
-        /// The boundary from the field's KML layers (those typed "boundary"), then the grid.
-        /// </summary>
-        protected virtual void CreatePolygons()
-        {
-            var boundary = SoilSamplingMap.DrawKmlBoundary(activity, map, fieldDetail);
-            if (boundary != null)
-            {
-                getBoundaryPolygon = boundary;
-                displayGridPoints();
-            }
-        }
+        protected override void DrawGrid() => displayGridPoints();
 
         /// <summary>
         /// Draws the grid points and squares, then the traverse path kept so far.
