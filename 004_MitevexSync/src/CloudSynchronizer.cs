@@ -257,11 +257,15 @@ namespace Mitevex.Sync
         /// <summary>
         /// Connected-farm data needs the farm's exchanged token; its failure is reported as it
         /// is. The vehicles' live status (AssetStatus: location, fuel, engine hours), which the
-        /// farm's database sync leaves out, is then merged in from the sync server.
+        /// farm's database sync leaves out, is then merged in from the sync server, and with
+        /// imagerySync the imagery orders of the farm's grown crops too.
         /// </summary>
         public async Task<SyncResult> SynchronizeCFDataAsyncWithADSToken(string token, int farmId, bool imagerySync, IProgress<string> progress = null, bool forceCheck = false, bool forceUpdateStatus = false)
         {
-            return await ConnectedFarmSync(token, farmId, "SynchronizeCFDataAsyncWithADSToken");
+            var result = await ConnectedFarmSync(token, farmId, "SynchronizeCFDataAsyncWithADSToken");
+            if (result.IsSuccess && imagerySync)
+                result = await ImageryCoverageSync(token, farmId, null, "SynchronizeCFDataAsyncWithADSToken");
+            return result;
         }
 
         public async Task<SyncResult> SynchronizeCFRealTimeDataAsync(string adstoken, string cftoken, int farmId)
@@ -269,11 +273,53 @@ namespace Mitevex.Sync
             return await ConnectedFarmSync(adstoken, farmId, "SynchronizeCFRealTimeDataAsync");
         }
 
+        /// <summary>
+        /// The imagery orders and task coverages of the farm's grown crop (the layers screen's
+        /// FieldImageryOrder and FieldTaskCoverage rows), reported to the progress when done.
+        /// </summary>
         public async Task<SyncResult> SynchronizeImageryCoverageAsyncWithADSToken(string token, int farmId, int grownCropId, IProgress<SyncResult> progress = null, bool forceCheck = false)
         {
-            var result = await ConnectedFarmSync(token, farmId, "SynchronizeImageryCoverageAsyncWithADSToken");
+            var result = await ImageryCoverageSync(token, farmId, grownCropId, "SynchronizeImageryCoverageAsyncWithADSToken");
             progress?.Report(result);
             return result;
+        }
+
+        /// <summary>
+        /// After the farm's token exchange, downloads from the sync server the imagery orders of
+        /// the farm, or of one grown crop with its task coverages, and merges them in by order and
+        /// task id. An order's fio_fld_id is its grown crop, as the layers screen reads it.
+        /// </summary>
+        async Task<SyncResult> ImageryCoverageSync(string token, int farmId, int? grownCropId, string name)
+        {
+            try
+            {
+                var exchange = await GetConnectedFarmAccessToken(token, farmId);
+                if (!exchange.IsSuccess)
+                    return exchange;
+                var query = "?farmId=" + farmId + (grownCropId.HasValue ? "&grownCropId=" + grownCropId.Value : "");
+                using (var client = CreateSyncClient(token))
+                {
+                    var orders = await GetRowsAsync<FieldImageryOrder>(client, Tables.Table<FieldImageryOrder>().Collection + query);
+                    foreach (var grownCrop in orders.GroupBy(x => x.fio_fld_id))
+                        FieldImageryOrder.InsertOrReplace(grownCrop.ToList(), grownCrop.Key);
+                    if (grownCropId.HasValue)
+                        FieldTaskCoverage.InsertOrReplace(await GetRowsAsync<FieldTaskCoverage>(client, Tables.Table<FieldTaskCoverage>().Collection + query), grownCropId.Value);
+                }
+                return new SyncResult { ResultCode = SyncResultCode.Success };
+            }
+            catch (Exception ex)
+            {
+                return Failure(ex, name);
+            }
+        }
+
+        static async Task<List<T>> GetRowsAsync<T>(HttpClient client, string path)
+        {
+            using (var response = await client.GetAsync(path))
+            {
+                response.EnsureSuccessStatusCode();
+                return JsonConvert.DeserializeObject<List<T>>(await response.Content.ReadAsStringAsync()) ?? new List<T>();
+            }
         }
 
         async Task<SyncResult> ConnectedFarmSync(string token, int farmId, string name)

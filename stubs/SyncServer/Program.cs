@@ -160,6 +160,9 @@ namespace SyncServer
             Route("GET", "EquipmentActivity/([^/]+)", (c, m) => EquipmentActivity(c, m.Groups[1].Value));
             Route("POST", "NewCropYear/(-?[0-9]+)", (c, m) => NewCropYear(c, int.Parse(m.Groups[1].Value)));
             Route("POST", "Notification/([^/]+)", (c, m) => TriggerNotification(c, m.Groups[1].Value));
+            // connected-farm imagery orders and task coverages of a farm or grown crop (SyncServerUrl)
+            Route("GET", "FieldOrderItems", (c, m) => FarmRows(c, "FieldOrderItems", "fio_org_id", "fio_fld_id"));
+            Route("GET", "FieldTaskCoverages", (c, m) => FarmRows(c, "FieldTaskCoverages", "ftc_farm_id", "ftc_grown_crop_id"));
             // device identity (DeviceSyncUrl, DeviceCertificateUrl is the "token" route above)
             Route("POST", "Certificate", (c, m) => Certificate(c));
             // commands and files
@@ -636,6 +639,19 @@ namespace SyncServer
             if (!Authorized(c)) return Text(c, 401, "Unauthorized");
             var row = Db.All(Collections.Collection("EquipmentActivityFilters")).FirstOrDefault(x => string.Equals((string)x["FilterType"], filterType, StringComparison.OrdinalIgnoreCase));
             return Json(c, row ?? new JObject { ["FilterType"] = filterType });
+        }
+
+        /// <summary>
+        /// Imagery orders or task coverages, all at once: the stored rows of the farm asked for
+        /// (farmId, the row's farm column) and, when grownCropId is given, of that grown crop.
+        /// </summary>
+        static Task FarmRows(HttpContext c, string collection, string farmColumn, string grownCropColumn)
+        {
+            if (!Authorized(c)) return Text(c, 401, "Unauthorized");
+            string farmId = c.Request.Query["farmId"], grownCropId = c.Request.Query["grownCropId"];
+            var rows = Db.All(collection)
+                .Where(x => (string)x[farmColumn] == farmId && (string.IsNullOrEmpty(grownCropId) || (string)x[grownCropColumn] == grownCropId));
+            return Json(c, new JArray(rows));
         }
 
         /// <summary>A notification the app triggers, kept with its type name.</summary>

@@ -6,7 +6,8 @@ namespace Mitevex.Tests
 {
     /// <summary>
     /// The Fields jobs behind the farm licence (droid.md section 2: job 10's last step, jobs 16 and 17), on a phone
-    /// whose farm has bought it. The seed's field has a boundary layer (a GeoFileLayer with its KML in the geo cache).
+    /// whose farm has bought it. The seed's field has a boundary layer (a GeoFileLayer with its KML in the geo cache), and its crop
+    /// zone (grown crop 27001) an imagery order and a task coverage on the stand-in service.
     /// </summary>
     public class JobsFields2Tests : IClassFixture<LicensedPhone>
     {
@@ -25,9 +26,11 @@ namespace Mitevex.Tests
             Assert.Contains("North Quarter", phone.Screen);
         }
 
-        /// <summary>Job 16: the field's boundary layer, its KML fetched by the file sync after a sync, is offered and chosen on the field map's layers screen.</summary>
+        /// <summary>Job 16: the field's boundary layer, its KML fetched by the file sync after a sync, is offered and chosen on the field map's layers
+        /// screen; the crop zone's imagery order and task coverage, downloaded as the screen opens, are listed in their tabs and each chosen is put on
+        /// the field map.</summary>
         [Fact]
-        public void ChooseTheBoundaryLayer()
+        public void ChooseTheMapLayers()
         {
             var phone = OpenCropZone();
             phone.Run("tap ibLayers");
@@ -38,6 +41,19 @@ namespace Mitevex.Tests
             Assert.Contains("text1 CheckedTextView \"North Quarter boundary\" [x]", phone.Screen);
             phone.Run("menu save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
+            foreach (var (tab, name) in new[] { (2, "North Quarter NDVI"), (1, "Seed canola - North Quarter") })
+            {
+                phone.Run("tap ibLayers");
+                phone.Run("wait");
+                phone.Run("item tabs " + tab);
+                Assert.Contains("\"" + name + "\"", phone.Screen);
+                phone.Run("item listViewWithSingleSelect#1 1");
+                phone.Run("menu save");
+                Assert.Contains("tvLayerName TextView \"" + name, phone.Screen);
+                Assert.Contains("1 tile overlays", phone.Screen);
+            }
+            Assert.Equal("North Quarter NDVI", _phone.Query<string>("select fio_order_name from FieldImageryOrder where fio_fld_id = 27001 and fio_org_id = 1"));
+            Assert.Equal("Seed canola - North Quarter", _phone.Query<string>("select ftc_task_name from FieldTaskCoverage where ftc_grown_crop_id = '27001' and ftc_farm_id = 1"));
         }
 
         /// <summary>Job 17: a management zone drawn inside the field's boundary is saved.</summary>
