@@ -62,7 +62,7 @@ namespace Mitevex.Tests
             phone.Run("start Mitevex.Droid.Activities.Field.FieldOperatorsListActivity");
             phone.Run("wait");
             Assert.Contains("Sam Hired", phone.Screen);
-            phone.Run("tap checkbox#2");
+            phone.Run("tap checkbox#3"); // Sam, after the group and the signed-in user's own contact
             phone.Run("menu ok");
             phone.Run("wait");
             Assert.True(phone.TopActivity == JobScreen && phone.Screen.Contains("txtContactsCount TextView \"1\""), phone.Transcript.ToString());
