@@ -117,6 +117,15 @@ namespace Mitevex.Tests
             Assert.True(_phone.Query<bool>("select fbfd_downloaded from FarmFileDetails where ff_id = ?", 7001));
             // the viewer's chooser, on the screen after the tap or after the download
             Assert.Contains("intent out: Intent { act=android.intent.action.CHOOSER", phone.Transcript.ToString().Substring(seen));
+
+            // the bins' document in the Storage folder is the seed's file (it was the service's 404 text)
+            phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.FarmDocument.FarmDocumentsActivity");
+            phone.Run("item rvFileList 0");
+            phone.Run("item rvFileList 0");
+            phone.Run("wait");
+            var moisture = System.IO.Path.Combine(_phone.PhoneFolder, "Data", "growerorg1", "documents", "1", "Storage", "b1-moisture-6001.txt");
+            Assert.Equal("2026-09-20 B1 canola moisture 8.5 %\n", System.IO.File.ReadAllText(moisture));
         }
 
         /// <summary>Job 55: a farm notification opened from the farm's notification list is marked read (for upload).</summary>
@@ -143,8 +152,9 @@ namespace Mitevex.Tests
             var phone = _phone.Home();
             phone.Run("start Mitevex.Droid.Activities.PlantSurvey.PlantDataFormQuestionsActivity FORM_TYPE_ID:int=7001");
             Assert.Contains("txtQuestion TextView \"Bins filled\"", phone.Screen);
-            // the tag code typed (this screen gives its QR control no scanner)
-            phone.Run("type etBagId BIN-0042");
+            // the tag code scanned with the camera (the screen gave its QR control no camera permission or scanner)
+            phone.Run("tap ibScanQr");
+            phone.Run("scan BIN-0042");
             Assert.Contains("etBagId EditText \"BIN-0042\"", phone.Screen);
             phone.Run("type etNumber 12");
             phone.Run("menu action_save");

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.ViewModel;
 using Mitevex.Core.ViewModel.Plant;
@@ -26,8 +27,10 @@ namespace Mitevex.Droid.Activities.PlantSurvey
         ConfigurationChanges = Android.Content.PM.ConfigChanges.ScreenSize,
         ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait
         )]
-    public class PlantDataFormQuestionsActivity : MitevexActivity
+    public class PlantDataFormQuestionsActivity : MitevexActivity, ICameraPermission, IScannerCallback
     {
+        // Not MitevexActivity's request code 0 (PermissionHelper), whose camera grant takes a photo.
+        private const int CameraPermissionRequestCode = 2;
         public const string PERMANENT_CROP_ID = "PERMANENT_CROP_ID";
         public const string FORM_TYPE_ID = "FORM_TYPE_ID";
         public const string COLLECTION_FORM_ID = "COLLECTION_FORM_ID";
@@ -39,11 +42,14 @@ namespace Mitevex.Droid.Activities.PlantSurvey
         private long formId;
         private int formTypeId;
         private string PlantId;
+        private TaskCompletionSource<bool> tcs;
+        private NautizScannerHelper scannerHelper;
 
         public override void FindViews()
         {
             view = ActivityHelper.PerformDefaultActivityFunctions(this, Resource.Layout.activity_harvest_data_questions);
             lvQuestionList = ActivityHelper.HookUpListView(view, null, null, Resource.Id.activity_harvest_data_questions_list);
+            scannerHelper = NautizScannerHelper.getScannerInstance(this, this);
         }
 
         public override void GetData()
@@ -85,11 +91,38 @@ namespace Mitevex.Droid.Activities.PlantSurvey
         public override void Bind()
         {
             lvQuestionList.Adapter =
-                new PlantDataQuestionAdaptor(formViewModel.SingleForm.QuestionsWithAnswers,null, null,this);
+                new PlantDataQuestionAdaptor(formViewModel.SingleForm.QuestionsWithAnswers, this, scannerHelper, this);
         }
 
         public override void ReBind()
         { }
+
+        // The camera permission and the scanner's codes for the QR question, as on PlantDataSingleSelectQuestionsFragment.
+        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)
+        {
+            base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+            if (requestCode == CameraPermissionRequestCode)
+                tcs?.TrySetResult(permissions.Length > 0 && grantResults.Length > 0 && permissions[0] == Android.Manifest.Permission.Camera &&
+                                  grantResults[0] == Android.Content.PM.Permission.Granted);
+        }
+
+        public async Task<bool> CheckPermission()
+        {
+            tcs = new TaskCompletionSource<bool>();
+            if (AndroidX.Core.Content.ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.Camera) == Android.Content.PM.Permission.Denied)
+            {
+                RequestPermissions(new[] { Android.Manifest.Permission.Camera }, CameraPermissionRequestCode);
+                return await tcs.Task;
+            }
+            return true;
+        }
+
+        public void ScanReport(string scannedText)
+        {
+            // Only the first visible row gets the scan, and only when it is a QR control.
+            if (lvQuestionList.GetChildAt(0) is Controls.Questions.QrCodeItemControl qrCode)
+                qrCode.ScanReport(scannedText);
+        }
 
         public override void Refresh()
         { }
