@@ -293,6 +293,18 @@ namespace DroidHost
                     case "scan":
                         ZXing.Mobile.MobileBarcodeScanner.Feed(line.Substring(line.IndexOf(' ') + 1));
                         break;
+                    case "push":
+                        {
+                            // push JSON: a push message's data (an object of strings) handed to the app's messaging service, the
+                            // service the manifest names for com.google.firebase.MESSAGING_EVENT, as the platform hands it on
+                            var data = Newtonsoft.Json.Linq.JObject.Parse(line.Substring(line.IndexOf(' ') + 1)).Properties().ToDictionary(p => p.Name, p => (string)p.Value);
+                            var service = LoadableTypes(AppAssembly).FirstOrDefault(t => typeof(Firebase.Messaging.FirebaseMessagingService).IsAssignableFrom(t)
+                                && t.GetCustomAttributes(typeof(Android.App.IntentFilterAttribute), false).Cast<Android.App.IntentFilterAttribute>().Any(f => f.Actions.Contains("com.google.firebase.MESSAGING_EVENT")));
+                            if (service == null) { output.WriteLine("no messaging service"); break; }
+                            Firebase.Messaging.FirebaseMessagingService.Deliver(service, data);
+                            Host.Pump();
+                            break;
+                        }
                     case "picture":
                         {
                             var path = line.Substring(line.IndexOf(' ') + 1).Trim();

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Mitevex.Tests
@@ -128,7 +129,10 @@ namespace Mitevex.Tests
             Assert.Equal("2026-09-20 B1 canola moisture 8.5 %\n", System.IO.File.ReadAllText(moisture));
         }
 
-        /// <summary>Job 55: a farm notification opened from the farm's notification list is marked read (for upload).</summary>
+        /// <summary>
+        /// Job 55: a farm notification opened from the farm's notification list is marked read (for upload); then a farm
+        /// and an account-wide (CRM) notification pushed to the app's messaging service, shown, tapped and marked read.
+        /// </summary>
         [Fact]
         public void ReadAFarmNotification()
         {
@@ -143,6 +147,21 @@ namespace Mitevex.Tests
             Assert.Contains("Winds drop below 15 km/h after 6 pm today.", phone.Screen);
             Assert.True(_phone.Query<bool>("select was_read from Notification where notification_id = ?", "7001"));
             Assert.Equal(1, _phone.Query<int>("select count(*) from SysDataEvent where evt_table = 'Notification' and evt_type = 'U'"));
+
+            void PushAndTap(string id, string farmId, string title, string message, string screen)
+            {
+                var data = new JObject { ["id"] = id, ["accountId"] = "1", ["title"] = title, ["message"] = message, ["createdUtc"] = "2026-05-21 14:00:00" };
+                if (farmId != null) data["farmId"] = farmId;
+                _phone.Home().Run("push " + data.ToString(Newtonsoft.Json.Formatting.None));
+                var shown = phone.Screen.Split('\n').Single(l => l.StartsWith("notification ") && l.Contains(": " + title + " — " + message));
+                phone.Run("wait");
+                phone.Run(shown.Substring(0, shown.IndexOf(':')));
+                phone.Run("wait");
+                Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Notifications." + screen && phone.Screen.Contains("\"" + message + "\""), phone.Transcript.ToString());
+                Assert.True(_phone.Query<bool>("select was_read from Notification where notification_id = ?", id));
+            }
+            PushAndTap("7002", "1", "Frost warning", "Frost expected overnight; cover the seedlings.", "FarmNotificationDetailsActivity");
+            PushAndTap("7003", null, "Grain market", "Canola bids are up 3 percent this week.", "CRMNotificationDetailsActivity");
         }
 
         /// <summary>Job 60: the QR code form (the scan tile's form, behind its tile's module) answered (tag code and a number) and saved.</summary>
