@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Mitevex.Tests
@@ -32,7 +33,7 @@ namespace Mitevex.Tests
             var phone = _phone.Home();
             TapTile(phone, "Tab contacts");
             Assert.Contains("Sam Hired", phone.Screen);
-            phone.Run("item lvContactList 0");
+            phone.Run("item lvContactList 1"); // after the signed-in user's own contact, Pat Grower
             Assert.Equal("Mitevex.Droid.Activities.Contact.ContactDetailActivity", phone.TopActivity);
             phone.Run("menu menu_contact_detail_edit");
             phone.Run("type et_contactRelationship Foreman");
@@ -68,7 +69,7 @@ namespace Mitevex.Tests
             Assert.Contains("tvFarmMasterName TextView \"Prairie Creek Farm\"", phone.Screen);
         }
 
-        /// <summary>Job 56: a farm contact clocks in (with the GPS position) and out.</summary>
+        /// <summary>Job 56: a farm contact clocks in (with the GPS position), takes a note in a new category, and clocks out.</summary>
         [Fact]
         public void ClockInAndOut()
         {
@@ -80,6 +81,17 @@ namespace Mitevex.Tests
             phone.Run("wait");
             Assert.Equal(1, _phone.Query<int>("select tti_tts_id from TimeTrackerItem where tti_fcn_id = ?", 7001));
             Assert.Equal(51.55, _phone.Query<double>("select tti_start_gps_lat from TimeTrackerItem where tti_fcn_id = ?", 7001), 3);
+            // the note's category screen (it threw while the signed-in user was no farm contact)
+            phone.Run("menu tthNote");
+            phone.Run("tap rl_category");
+            phone.Run("menu create");
+            phone.Run("type text1 Fencing");
+            phone.Run("tap save");
+            phone.Run("item recycleview 0");
+            phone.Run("type et_comments Fixed the east fence");
+            phone.Run("menu menu_save");
+            Assert.Equal("Fencing", _phone.Query<string>(@"select ttc_description from TimeTrackerComment join TimeTrackerCategory on ttc_id = ttm_ttc_id
+                join TimeTrackerItem on tti_id = ttm_tti_id where tti_fcn_id = ? and ttm_comment = ?", 7001, "Fixed the east fence"));
             phone.Run("tap rlClockOut");
             phone.Run("wait");
 
@@ -106,9 +118,21 @@ namespace Mitevex.Tests
             Assert.True(_phone.Query<bool>("select fbfd_downloaded from FarmFileDetails where ff_id = ?", 7001));
             // the viewer's chooser, on the screen after the tap or after the download
             Assert.Contains("intent out: Intent { act=android.intent.action.CHOOSER", phone.Transcript.ToString().Substring(seen));
+
+            // the bins' document in the Storage folder is the seed's file (it was the service's 404 text)
+            phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.FarmDocument.FarmDocumentsActivity");
+            phone.Run("item rvFileList 0");
+            phone.Run("item rvFileList 0");
+            phone.Run("wait");
+            var moisture = System.IO.Path.Combine(_phone.PhoneFolder, "Data", "growerorg1", "documents", "1", "Storage", "b1-moisture-6001.txt");
+            Assert.Equal("2026-09-20 B1 canola moisture 8.5 %\n", System.IO.File.ReadAllText(moisture));
         }
 
-        /// <summary>Job 55: a farm notification opened from the farm's notification list is marked read (for upload).</summary>
+        /// <summary>
+        /// Job 55: a farm notification opened from the farm's notification list is marked read (for upload); then a farm
+        /// and an account-wide (CRM) notification pushed to the app's messaging service, shown, tapped and marked read.
+        /// </summary>
         [Fact]
         public void ReadAFarmNotification()
         {
@@ -123,6 +147,21 @@ namespace Mitevex.Tests
             Assert.Contains("Winds drop below 15 km/h after 6 pm today.", phone.Screen);
             Assert.True(_phone.Query<bool>("select was_read from Notification where notification_id = ?", "7001"));
             Assert.Equal(1, _phone.Query<int>("select count(*) from SysDataEvent where evt_table = 'Notification' and evt_type = 'U'"));
+
+            void PushAndTap(string id, string farmId, string title, string message, string screen)
+            {
+                var data = new JObject { ["id"] = id, ["accountId"] = "1", ["title"] = title, ["message"] = message, ["createdUtc"] = "2026-05-21 14:00:00" };
+                if (farmId != null) data["farmId"] = farmId;
+                _phone.Home().Run("push " + data.ToString(Newtonsoft.Json.Formatting.None));
+                var shown = phone.Screen.Split('\n').Single(l => l.StartsWith("notification ") && l.Contains(": " + title + " — " + message));
+                phone.Run("wait");
+                phone.Run(shown.Substring(0, shown.IndexOf(':')));
+                phone.Run("wait");
+                Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Notifications." + screen && phone.Screen.Contains("\"" + message + "\""), phone.Transcript.ToString());
+                Assert.True(_phone.Query<bool>("select was_read from Notification where notification_id = ?", id));
+            }
+            PushAndTap("7002", "1", "Frost warning", "Frost expected overnight; cover the seedlings.", "FarmNotificationDetailsActivity");
+            PushAndTap("7003", null, "Grain market", "Canola bids are up 3 percent this week.", "CRMNotificationDetailsActivity");
         }
 
         /// <summary>Job 60: the QR code form (the scan tile's form, behind its tile's module) answered (tag code and a number) and saved.</summary>
@@ -132,8 +171,9 @@ namespace Mitevex.Tests
             var phone = _phone.Home();
             phone.Run("start Mitevex.Droid.Activities.PlantSurvey.PlantDataFormQuestionsActivity FORM_TYPE_ID:int=7001");
             Assert.Contains("txtQuestion TextView \"Bins filled\"", phone.Screen);
-            // the tag code typed (this screen gives its QR control no scanner)
-            phone.Run("type etBagId BIN-0042");
+            // the tag code scanned with the camera (the screen gave its QR control no camera permission or scanner)
+            phone.Run("tap ibScanQr");
+            phone.Run("scan BIN-0042");
             Assert.Contains("etBagId EditText \"BIN-0042\"", phone.Screen);
             phone.Run("type etNumber 12");
             phone.Run("menu action_save");
