@@ -4271,6 +4271,7 @@ namespace Mitevex.Droid
             public const int add_vine_distance_error = 0x7f0e014b;
             public const int add_vine_title = 0x7f0e014c;
             public const int addingApplicationIsDisabledTxt = 0x7f0e014d;
+            public const int adminApproval = 0x7f0e0bce;
             public const int advancedFieldDetails = 0x7f0e014e;
             public const int advancedFieldDetails_crop_zone = 0x7f0e014f;
             public const int aggrateHistory = 0x7f0e0150;
@@ -4290,12 +4291,14 @@ namespace Mitevex.Droid
             public const int alert_syncTitle = 0x7f0e015e;
             public const int alive = 0x7f0e015f;
             public const int all = 0x7f0e0160;
+            public const int allCategories = 0x7f0e0bcf;
             public const int all_label = 0x7f0e0161;
             public const int all_txt = 0x7f0e0162;
             public const int all_vehicles_and_implements = 0x7f0e0163;
             public const int all_years = 0x7f0e0164;
             public const int alltime = 0x7f0e0165;
             public const int always = 0x7f0e0166;
+            public const int amountRequired = 0x7f0e0bd0;
             public const int amountUnitTitle = 0x7f0e0167;
             public const int analyticsMaterialsScreen = 0x7f0e0168;
             public const int api_key = 0x7f0e0169;
@@ -4317,6 +4320,7 @@ namespace Mitevex.Droid
             public const int approvedBy = 0x7f0e0179;
             public const int apptheme_dark = 0x7f0e017a;
             public const int apptheme_light = 0x7f0e017b;
+            public const int areMarkedAs = 0x7f0e0bd1;
             public const int are_you_sure_to_cancel_session_text = 0x7f0e017c;
             public const int are_you_sure_to_delete_text = 0x7f0e017d;
             public const int are_you_sure_to_delete_wo_text = 0x7f0e017e;
@@ -4335,6 +4339,7 @@ namespace Mitevex.Droid
             public const int asset_state = 0x7f0e0b56;
             public const int assignedTo = 0x7f0e018a;
             public const int assignedToMustNotBeEmpty = 0x7f0e018b;
+            public const int assignedtome = 0x7f0e0bd2;
             public const int attached_path = 0x7f0e018c;
             public const int attemptDeleteRecording = 0x7f0e018d;
             public const int attemptStopRecording = 0x7f0e018f;
@@ -4421,6 +4426,7 @@ namespace Mitevex.Droid
             public const int cant_add_duplicate_target_point = 0x7f0e01dc;
             public const int cant_filter_title = 0x7f0e01dd;
             public const int categoryExists = 0x7f0e01de;
+            public const int centimetersAbbr = 0x7f0e0bd3;
             public const int cf_dialog_desc = 0x7f0e01df;
             public const int cffEditArea = 0x7f0e0b3a;
             public const int cffEditFsaNumber = 0x7f0e0b3b;
@@ -4444,6 +4450,7 @@ namespace Mitevex.Droid
             public const int chb_autoClose_off = 0x7f0e01ed;
             public const int chb_autoClose_on = 0x7f0e01ee;
             public const int check_network_connection = 0x7f0e01ef;
+            public const int chemicalDetails = 0x7f0e0bd4;
             public const int chemical_sequence = 0x7f0e01f0;
             public const int choose = 0x7f0e01f1;
             public const int chooseOrigin = 0x7f0e01f2;
@@ -4456,6 +4463,7 @@ namespace Mitevex.Droid
             public const int close_title = 0x7f0e01f6;
             public const int close_yes = 0x7f0e01f7;
             public const int cluster_onclick_message = 0x7f0e01f8;
+            public const int cluster_pick_map = 0x7f0e0bd5;
             public const int cm_caps = 0x7f0e01f9;
             public const int colorSelectAColor = 0x7f0e01fa;
             public const int com_ixrilia_braverix_importing_data = 0x7f0e01fb;
@@ -4494,6 +4502,7 @@ namespace Mitevex.Droid
             public const int contactDetailSendEmail = 0x7f0e0b2a;
             public const int contactKeyNumber = 0x7f0e020f;
             public const int contigus = 0x7f0e0210;
+            public const int continueConfirmQuestion = 0x7f0e0bd6;
             public const int continueOn = 0x7f0e0211;
             public const int continueTitle = 0x7f0e0212;
             public const int contractDetails = 0x7f0e0213;
@@ -4527,6 +4536,7 @@ namespace Mitevex.Droid
             public const int coverage_options = 0x7f0e022e;
             public const int createWorkOrder = 0x7f0e0b57;
             public const int creating_crop_year_format_text_message = 0x7f0e022f;
+            public const int creationDate = 0x7f0e0bd7;
             public const int crm_DueDate = 0x7f0e0230;
             public const int crm_DueDatePast = 0x7f0e0231;
             public const int crm_NoteComplete = 0x7f0e0232;
@@ -4543,6 +4553,7 @@ namespace Mitevex.Droid
             public const int cropConditionVeryPoor = 0x7f0e0bc5;
             public const int cropData = 0x7f0e0239;
             public const int cropDescTitle = 0x7f0e023a;
+            public const int cropDetails = 0x7f0e0bd8;
             public const int cropIdNotValid = 0x7f0e023b;
             public const int cropInputFertilizers = 0x7f0e0b26;
             public const int cropInputList = 0x7f0e023c;
@@ -4615,6 +4626,7 @@ namespace Mitevex.Droid
             public const int denyButton = 0x7f0e0276;
             public const int depthcap = 0x7f0e0277;
             public const int detail = 0x7f0e0278;
+            public const int detailRequired = 0x7f0e0bd9;
             public const int detection_distance = 0x7f0e0279;
             public const int detection_gps = 0x7f0e027a;
             public const int device_not_connected_to_internet = 0x7f0e027b;
@@ -4728,9 +4740,12 @@ namespace Mitevex.Droid
             public const int farm_documents = 0x7f0e02cf;
             public const int farm_fields_TITLE = 0x7f0e02d0;
             public const int farms_selected_for_work_order = 0x7f0e02d1;
+            public const int fastMapBoundaries = 0x7f0e0bda;
             public const int fastMapCannotDisable = 0x7f0e0b60;
             public const int fastMapConfirmation = 0x7f0e0b61;
             public const int fertility = 0x7f0e02d2;
+            public const int fertilizer = 0x7f0e0bdb;
+            public const int fertilizerDetails = 0x7f0e0bdc;
             public const int fertilizerProduct = 0x7f0e02d3;
             public const int fertilizerProductAlreadyExists = 0x7f0e02d4;
             public const int fertilizerProductType_dryFertilizer = 0x7f0e02d5;
@@ -4845,6 +4860,7 @@ namespace Mitevex.Droid
             public const int finalSeason = 0x7f0e0318;
             public const int findBrand = 0x7f0e0319;
             public const int firebase_databaseUrl = 0x7f0e031a;
+            public const int @fixed = 0x7f0e0bdd;
             public const int fixedExpenses = 0x7f0e031b;
             public const int flash_farm_access_changed = 0x7f0e031c;
             public const int flash_show_ok = 0x7f0e031d;
@@ -4852,12 +4868,15 @@ namespace Mitevex.Droid
             public const int flash_sync_failed = 0x7f0e031f;
             public const int flash_token_refresh_failed = 0x7f0e0320;
             public const int fleet = 0x7f0e0321;
+            public const int foliar = 0x7f0e0bde;
             public const int followUpDate = 0x7f0e0322;
             public const int forContractsIn = 0x7f0e0323;
             public const int forcesyncDialog = 0x7f0e0324;
             public const int fragment_settings_grid_title = 0x7f0e0325;
             public const int fromIs_SameAs_To = 0x7f0e0326;
             public const int ft = 0x7f0e0327;
+            public const int fumigant = 0x7f0e0bdf;
+            public const int fungicide = 0x7f0e0be0;
             public const int futures_last = 0x7f0e0328;
             public const int g_Ok = 0x7f0e0329;
             public const int g_Updating = 0x7f0e032a;
@@ -4908,6 +4927,7 @@ namespace Mitevex.Droid
             public const int group_title_two_week = 0x7f0e066f;
             public const int group_title_yesterday = 0x7f0e0670;
             public const int groups = 0x7f0e0b65;
+            public const int growerApproval = 0x7f0e0be1;
             public const int growerTitle = 0x7f0e034f;
             public const int guidanceLines = 0x7f0e0350;
             public const int guidanceLinesTitle = 0x7f0e0351;
@@ -4919,6 +4939,7 @@ namespace Mitevex.Droid
             public const int hectares = 0x7f0e0357;
             public const int hectaresAbbreviation = 0x7f0e0358;
             public const int hectaresTitle = 0x7f0e0359;
+            public const int herbicide = 0x7f0e0be2;
             public const int hideNote = 0x7f0e035a;
             public const int high = 0x7f0e035b;
             public const int hintNumberOf = 0x7f0e035c;
@@ -4927,6 +4948,7 @@ namespace Mitevex.Droid
             public const int historyObserved = 0x7f0e035e;
             public const int hour = 0x7f0e035f;
             public const int hours = 0x7f0e0360;
+            public const int hoursAbbreviation = 0x7f0e0be3;
             public const int hours_title = 0x7f0e0361;
             public const int howMuch = 0x7f0e0362;
             public const int hr = 0x7f0e0363;
@@ -4944,6 +4966,7 @@ namespace Mitevex.Droid
             public const int icon_fields = 0x7f0e036f;
             public const int icon_reports = 0x7f0e0370;
             public const int icon_support_services_label = 0x7f0e0371;
+            public const int icreated = 0x7f0e0be4;
             public const int imageViewerTitle = 0x7f0e0372;
             public const int imagery = 0x7f0e0373;
             public const int imageryLayerOptionsMessage = 0x7f0e0374;
@@ -4958,6 +4981,7 @@ namespace Mitevex.Droid
             public const int in_caps = 0x7f0e037c;
             public const int in_progress = 0x7f0e037d;
             public const int inches = 0x7f0e037e;
+            public const int incomplete = 0x7f0e0be5;
             public const int incorrectUsernamePassword = 0x7f0e037f;
             public const int incorrect_password = 0x7f0e0380;
             public const int indexincountstring = 0x7f0e0381;
@@ -4968,6 +4992,7 @@ namespace Mitevex.Droid
             public const int insect = 0x7f0e0385;
             public const int insectMap = 0x7f0e0386;
             public const int insect_observation = 0x7f0e05b1;
+            public const int insecticide = 0x7f0e0be6;
             public const int internetAccessMessagePlural = 0x7f0e0387;
             public const int invalidCropYear = 0x7f0e0388;
             public const int invalidData = 0x7f0e0389;
@@ -4979,6 +5004,7 @@ namespace Mitevex.Droid
             public const int irSource = 0x7f0e038e;
             public const int irrigationDetails = 0x7f0e038f;
             public const int irrigationDetailsTitle = 0x7f0e0390;
+            public const int isMarkedAs = 0x7f0e0be7;
             public const int jumpToField_crop_zone = 0x7f0e0391;
             public const int keepPoint = 0x7f0e0392;
             public const int kmh = 0x7f0e0393;
@@ -5105,6 +5131,7 @@ namespace Mitevex.Droid
             public const int measurement_camera_not_available = 0x7f0e0404;
             public const int measurement_km_hr = 0x7f0e0405;
             public const int measurement_km_hr_long = 0x7f0e0406;
+            public const int mechanical = 0x7f0e0be8;
             public const int mechanicalExpenseAdd = 0x7f0e0bb2;
             public const int mechanicalExpensesEmpty = 0x7f0e0bb3;
             public const int mechanicalExpensesTitle = 0x7f0e0bb4;
@@ -5206,6 +5233,8 @@ namespace Mitevex.Droid
             public const int noneOf = 0x7f0e0459;
             public const int normal = 0x7f0e045a;
             public const int normalMap = 0x7f0e045b;
+            public const int notAdded = 0x7f0e0be9;
+            public const int notSeeded = 0x7f0e0bea;
             public const int note = 0x7f0e045c;
             public const int noteCategory = 0x7f0e045d;
             public const int notes = 0x7f0e045e;
@@ -5244,9 +5273,11 @@ namespace Mitevex.Droid
             public const int otherExpensesDetails = 0x7f0e047d;
             public const int others = 0x7f0e047e;
             public const int outline_boundary = 0x7f0e047f;
+            public const int outstanding = 0x7f0e0beb;
             public const int pallets = 0x7f0e0480;
             public const int password = 0x7f0e0481;
             public const int path = 0x7f0e0482;
+            public const int pathName = 0x7f0e0bec;
             public const int pathPolygonEdit = 0x7f0e0483;
             public const int pathPolygonEditCancel = 0x7f0e0484;
             public const int pathPolygonRemove = 0x7f0e0485;
@@ -5284,11 +5315,14 @@ namespace Mitevex.Droid
             public const int planted = 0x7f0e04a5;
             public const int plantedArea = 0x7f0e04a6;
             public const int plating_to_harvest_dates_not_available = 0x7f0e04a7;
+            public const int pleaseEnterCategoryName = 0x7f0e0bed;
+            public const int pleaseSelectCategory = 0x7f0e0bee;
             public const int please_complete_workorder = 0x7f0e04a8;
             public const int please_enter_required = 0x7f0e04a9;
             public const int pleasewait = 0x7f0e04aa;
             public const int point_outside_grid = 0x7f0e04ab;
             public const int pointsInWrongDirection = 0x7f0e04ac;
+            public const int polygonName = 0x7f0e0bef;
             public const int potatoStorageEditTitle = 0x7f0e0b36;
             public const int potatoStorageNewTitle = 0x7f0e0b37;
             public const int potatoStorageNotes = 0x7f0e0b38;
@@ -5372,6 +5406,7 @@ namespace Mitevex.Droid
             public const int retire_grower_message = 0x7f0e04f6;
             public const int retire_grower_title = 0x7f0e04f7;
             public const int retry = 0x7f0e04f8;
+            public const int revenue = 0x7f0e0bf0;
             public const int row = 0x7f0e04f9;
             public const int sampleId = 0x7f0e0b83;
             public const int sampleIdInUse = 0x7f0e0b84;
@@ -5444,6 +5479,7 @@ namespace Mitevex.Droid
             public const int soilMoistureVeryDry = 0x7f0e0bc8;
             public const int soilMoistureVeryWet = 0x7f0e0bc9;
             public const int soilMoistureWet = 0x7f0e0bca;
+            public const int soilSamplingJob = 0x7f0e0bf1;
             public const int soilSamplingSettings = 0x7f0e0530;
             public const int soilSamplingYourPoints = 0x7f0e0531;
             public const int soilTitle = 0x7f0e0532;
@@ -5595,6 +5631,7 @@ namespace Mitevex.Droid
             public const int text_search_tasks = 0x7f0e05bd;
             public const int text_settings = 0x7f0e05be;
             public const int text_yield_sampling_local = 0x7f0e05bf;
+            public const int theRemaining = 0x7f0e0bf2;
             public const int theme = 0x7f0e05c0;
             public const int there_are_unsaved_changes = 0x7f0e05c1;
             public const int ticketValidatorMessage = 0x7f0e05c2;
@@ -5670,6 +5707,7 @@ namespace Mitevex.Droid
             public const int units = 0x7f0e05f5;
             public const int unknown = 0x7f0e05f6;
             public const int unknownErrorOccurred = 0x7f0e05f7;
+            public const int unlockField_crop_zone = 0x7f0e0bf3;
             public const int unmatchedUnit = 0x7f0e05f8;
             public const int unretire_field_message = 0x7f0e05f9;
             public const int unretire_field_title = 0x7f0e05fa;
@@ -5682,6 +5720,7 @@ namespace Mitevex.Droid
             public const int unsavedWarning = 0x7f0e0601;
             public const int unsaved_changes = 0x7f0e0602;
             public const int unsaved_changes_message = 0x7f0e08b0;
+            public const int upcoming = 0x7f0e0bf4;
             public const int update = 0x7f0e0603;
             public const int updateDistance = 0x7f0e0604;
             public const int update_area_message = 0x7f0e0605;
@@ -5697,6 +5736,7 @@ namespace Mitevex.Droid
             public const int value_out_of_range = 0x7f0e060f;
             public const int variable = 0x7f0e0610;
             public const int variableRateNotSupported_crop_zone = 0x7f0e0611;
+            public const int varied = 0x7f0e0bf5;
             public const int vehicle = 0x7f0e0612;
             public const int vendor = 0x7f0e0613;
             public const int verifyPlant = 0x7f0e0614;
@@ -5706,11 +5746,13 @@ namespace Mitevex.Droid
             public const int vineNoOption = 0x7f0e0617;
             public const int vineOptions = 0x7f0e0618;
             public const int vineStatusHistory = 0x7f0e0619;
+            public const int vineTitle = 0x7f0e0bf6;
             public const int vineUnknownOption = 0x7f0e061a;
             public const int vineVerification = 0x7f0e061b;
             public const int vineYesOption = 0x7f0e061c;
             public const int vineid = 0x7f0e061d;
             public const int vineidlabel = 0x7f0e061e;
+            public const int vines = 0x7f0e0bf7;
             public const int void_cannont_be_done = 0x7f0e061f;
             public const int void_message = 0x7f0e0620;
             public const int volumeIsRequired = 0x7f0e0621;
@@ -5733,6 +5775,7 @@ namespace Mitevex.Droid
             public const int westerneurope = 0x7f0e0630;
             public const int wet_subtitle = 0x7f0e0631;
             public const int wifiOnly = 0x7f0e0632;
+            public const int willBeMarkedAs = 0x7f0e0bf8;
             public const int windDirection = 0x7f0e0633;
             public const int windGust = 0x7f0e0635;
             public const int windSpeed = 0x7f0e0636;
@@ -5744,6 +5787,7 @@ namespace Mitevex.Droid
             public const int workOrder = 0x7f0e063c;
             public const int workOrderDetails = 0x7f0e063d;
             public const int workOrderDisclaimer = 0x7f0e0b06;
+            public const int workOrderEmailBody = 0x7f0e0bf9;
             public const int workOrderExceptionMaterials = 0x7f0e0b25;
             public const int workOrderSkipHelper = 0x7f0e063e;
             public const int workOrderSummary = 0x7f0e063f;
@@ -5762,6 +5806,7 @@ namespace Mitevex.Droid
             public const int work_order_void = 0x7f0e064c;
             public const int workedToday = 0x7f0e064d;
             public const int worked_area = 0x7f0e064e;
+            public const int working = 0x7f0e0bfa;
             public const int workorder_cancelcurrent = 0x7f0e064f;
             public const int wouldYouLikeToSaveYourWork = 0x7f0e0650;
             public const int wrongNumberFormatMessage = 0x7f0e0651;
@@ -5778,6 +5823,7 @@ namespace Mitevex.Droid
             public const int yieldPerAcre = 0x7f0e065c;
             public const int yieldPerHectare = 0x7f0e065d;
             public const int yield_units = 0x7f0e065e;
+            public const int you = 0x7f0e0bfb;
             public const int youMustFillInNumber = 0x7f0e065f;
             public const int zero_acres = 0x7f0e0660;
             public const int zoneCode = 0x7f0e0661;

@@ -77,6 +77,10 @@ namespace Mitevex.Tests
             phone.Run("menu bv_save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinDetailsActivity", phone.Transcript.ToString());
             Assert.Equal(1500.0, _phone.Query<double>("select fbt_vol_entered from FarmBinTransaction where fbt_ticket_number = ? and fbt_ToId = ? and fbt_CropTypeId = ?", "T-77", 6001, 10001));
+            // The load's volume in bushels, added to the seed's 2,000 bu in the bin's stock.
+            Assert.Equal(1500.0, _phone.Query<double>("select fbt_Volume from FarmBinTransaction where fbt_ticket_number = ?", "T-77"));
+            phone.Run("wait");
+            Assert.Contains("txtCurrentInv TextView \"3,500\"", phone.Screen);
         }
 
         /// <summary>Job 47: a storage application (the bin's lot and a post-harvest product) is saved.</summary>
@@ -145,6 +149,7 @@ namespace Mitevex.Tests
             phone.Run("menu menu_save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Contract.ContractListActivity", phone.Transcript.ToString());
             Assert.Equal(1200.0, _phone.Query<double>("select fcn_Volume from FarmContract where fcn_ContractNum = ? and fcn_BuyerName = ? and fcn_CommodityDesc = ?", "DD-10002", "Rosetown Grain", "Canola"));
+            Assert.Equal("bu", _phone.Query<string>("select fcn_VolumeUnit from FarmContract where fcn_ContractNum = ?", "DD-10002"));
         }
     }
 }

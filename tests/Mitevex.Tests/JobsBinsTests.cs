@@ -60,6 +60,9 @@ namespace Mitevex.Tests
             phone.Run("item lvCommodityList 0");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Commodity.MarketPositionSheet", phone.Transcript.ToString());
             Assert.Contains("txtCommodityDescription TextView \"Canola\"", phone.Screen);
+            // In bushels, the sheet counts the seed's 2,000 bu contract as sold.
+            Assert.Contains("txtSheetUnit TextView \"bu\"", phone.Screen);
+            Assert.Contains("txtTotalSoldValue TextView \"2,000.000\"", phone.Screen);
             phone.Run("menu cropInputActionEdit");
             phone.Run("type etCommodityPriceBudgeted 14.5");
             phone.Run("menu menu_save");

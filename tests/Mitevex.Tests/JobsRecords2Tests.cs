@@ -36,6 +36,8 @@ namespace Mitevex.Tests
             var phone = FieldDetails();
             phone.Run("start FieldIrrigationListActivity");
             phone.Run("menu menu_field_irrigation_add_irrigation");
+            phone.Run("menu mnuSaveMenu");
+            Assert.Contains("toast: Amount is required", phone.Screen);
             phone.Run("type etAmount 2.5");
             phone.Run("menu mnuSaveMenu");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldIrrigationListActivity", phone.Transcript.ToString());

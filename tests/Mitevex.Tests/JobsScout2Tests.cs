@@ -92,9 +92,15 @@ namespace Mitevex.Tests
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.SoilSampling.SoilSamplingSettingsActivity", phone.Transcript.ToString());
             var on = phone.Screen.Contains("countinous_sampling_switch Switch \"\" [x]");
             phone.Run("tap countinous_sampling_switch");
+            phone.Run("tap depth_container");
+            phone.Run("type et_depth_from 0");
+            phone.Run("type et_depth_to 6");
+            phone.Run("tap btn_add_depth");
+            phone.Run("back");
             phone.Run("back");
             phone.Run("wait");
             Assert.Equal(on ? 0 : 1, _phone.Query<int>("select gs_continous_Sampling from GridSettings where gs_id = 1"));
+            Assert.Equal("in", _phone.Query<string>("select gs_sampling_depth_unit from GridSettings where gs_id = 1"));
         }
 
         /// <summary>Job 38: a weed observation picked from the company's weeds (multi-select, Done) is saved on the report.</summary>

@@ -72,7 +72,7 @@ namespace Mitevex.Core.ViewModel
         public bool IsSelected { get; set; }
 
         /// <summary>
-        /// Pounds per bushel of the crop in the bin, 0 when it has none.
+        /// Bushels per tonne of the crop in the bin, 0 when it has none.
         /// </summary>
         public decimal BushelToTonne
         {
@@ -84,18 +84,18 @@ namespace Mitevex.Core.ViewModel
         }
 
         /// <summary>
-        /// The inventory (kept in pounds) in the bin's capacity unit.
+        /// The inventory (kept in bushels, as a load's volume is saved) in the bin's capacity unit.
         /// </summary>
         public decimal ConvertedCurrentInv
         {
             get
             {
                 var inventory = CurrentInventory.GetValueOrDefault();
-                if (string.IsNullOrEmpty(CapacityUnits) || !Unit.CanConvert("lb", CapacityUnits, null, BushelToTonne))
+                if (string.IsNullOrEmpty(CapacityUnits) || !Unit.CanConvert("bu", CapacityUnits, null, BushelToTonne))
                 {
                     return inventory;
                 }
-                return Unit.Convert("lb", CapacityUnits, inventory, null, BushelToTonne);
+                return Unit.Convert("bu", CapacityUnits, inventory, null, BushelToTonne);
             }
         }
 

@@ -234,7 +234,7 @@ namespace Mitevex.Core.ViewModel
 
         /// <summary>
         /// The volume in CapacityUnitsToDisplay: a delivery to a contract as entered, a weight
-        /// converted from the stored pounds (by the crop's bushel weight where it has one).
+        /// converted from the stored bushels (by the crop's bushels per tonne where it has one).
         /// </summary>
         public decimal VolumeInCurrentUnits
         {
@@ -248,7 +248,7 @@ namespace Mitevex.Core.ViewModel
                 var units = CapacityUnitsToDisplay;
                 if (Unit.IsWeight(units))
                 {
-                    return BushelToTonne > 0 ? Unit.Convert("lb", units, quantity, null, BushelToTonne) : Unit.Convert("lb", units, quantity);
+                    return BushelToTonne > 0 ? Unit.Convert("bu", units, quantity, null, BushelToTonne) : Unit.Convert("bu", units, quantity);
                 }
                 return quantity;
             }

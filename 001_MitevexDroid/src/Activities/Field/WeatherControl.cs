@@ -236,7 +236,7 @@ namespace Mitevex.Droid.Activities.Field
 				if (accountSettings.SpeedMetric == true)
 				{
 					// In the metric branch the speed is shown as it is received and labelled
-					// knots; otherwise it is converted with ToMph.
+					// km/h (WindUnitKnots); otherwise it is converted with ToMph.
 					var windResult = ActivityHelper.HookUpTextView(view, null, Resource.Id.txtWindSpeed, weatherData.WindSpeed);
 					txtWindUnit.Text = activity.GetString(Resource.String.WindUnitKnots);
                     WindUnit = activity.GetString(Resource.String.WindUnitKnots);
