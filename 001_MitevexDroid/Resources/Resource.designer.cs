@@ -4318,6 +4318,7 @@ namespace Mitevex.Droid
             public const int applyToCurrent = 0x7f0e0177;
             public const int apply_wo_to_all_per_field = 0x7f0e0178;
             public const int approvedBy = 0x7f0e0179;
+            public const int approvingField_crop_zone = 0x7f0e0bfc;
             public const int apptheme_dark = 0x7f0e017a;
             public const int apptheme_light = 0x7f0e017b;
             public const int areMarkedAs = 0x7f0e0bd1;
@@ -5708,6 +5709,7 @@ namespace Mitevex.Droid
             public const int unknown = 0x7f0e05f6;
             public const int unknownErrorOccurred = 0x7f0e05f7;
             public const int unlockField_crop_zone = 0x7f0e0bf3;
+            public const int unlockingField_crop_zone = 0x7f0e0bfd;
             public const int unmatchedUnit = 0x7f0e05f8;
             public const int unretire_field_message = 0x7f0e05f9;
             public const int unretire_field_title = 0x7f0e05fa;
