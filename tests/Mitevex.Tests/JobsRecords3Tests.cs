@@ -76,7 +76,7 @@ namespace Mitevex.Tests
             phone.Run("type task_name Urea top-dress");
             phone.Run("menu save");
             phone.Run("wait");
-            Assert.True(1 == _phone.Query<int>("select count(*) from SoilPlacementActual s join ActualApplicationProduct a on a.aap_spa_id = s.spa_id where s.spa_fld_id = 1 and s.spa_rate = 120 and a.aap_prd_id = 83001 and s.spa_ssn_id is not null"), phone.Transcript.ToString());
+            Assert.True(1 == _phone.Query<int>("select count(*) from SoilPlacementActual s join ActualApplicationProduct a on a.aap_spa_id = s.spa_id where s.spa_fld_id = 1 and s.spa_rate = 120 and a.aap_prd_id = 83001 and s.spa_ssn_id is not null and s.spa_type = 'A'"), phone.Transcript.ToString());
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace Mitevex.Tests
             phone.Run("type task_name Spray");
             phone.Run("menu save");
             phone.Run("wait");
-            Assert.True(1 == _phone.Query<int>("select count(*) from ProductApplicationDetail d join PesticideApplication a on a.pta_pad_id = d.pad_id where d.pad_fld_id = 1 and a.pta_pst_id = 10001 and a.pta_rate = 1.5 and a.pta_ssn_id is not null"), phone.Transcript.ToString());
+            Assert.True(1 == _phone.Query<int>("select count(*) from ProductApplicationDetail d join PesticideApplication a on a.pta_pad_id = d.pad_id where d.pad_fld_id = 1 and a.pta_pst_id = 10001 and a.pta_rate = 1.5 and a.pta_ssn_id is not null and a.pta_type = 'A'"), phone.Transcript.ToString());
 
             phone = FieldTile("Field scout");
             phone.Run("menu menu_Add");
