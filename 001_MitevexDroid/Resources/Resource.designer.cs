@@ -2026,13 +2026,16 @@ namespace Mitevex.Droid
             public const int menu_equipment_summary_filter = 0x7f0913db;
             public const int menu_exit = 0x7f091333;
             public const int menu_farm_master_add_crop_year = 0x7f0913c3;
+            public const int menu_farm_master_notifications = 0x7f091491;
             public const int menu_farm_master_sort = 0x7f0913c4;
             public const int menu_farm_master_sync = 0x7f0913c5;
+            public const int menu_farm_master_sync_events = 0x7f091492;
             public const int menu_field_irrigation_add_irrigation = 0x7f0913dc;
             public const int menu_field_irrigation_add_rain = 0x7f0913dd;
             public const int menu_field_list_add = 0x7f0913d0;
             public const int menu_field_other_expenses_add_expense = 0x7f0913de;
             public const int menu_field_other_expenses_add_revenue = 0x7f0913df;
+            public const int menu_field_other_expenses_mechanical = 0x7f091493;
             public const int menu_filter = 0x7f091340;
             public const int menu_frequent = 0x7f091357;
             public const int menu_item_delete = 0x7f09146a;
@@ -4577,6 +4580,7 @@ namespace Mitevex.Droid
             public const int da = 0x7f0e0255;
             public const int damaged = 0x7f0e0256;
             public const int dataIncompleteDisclaimer = 0x7f0e0257;
+            public const int dataSyncEventsTitle = 0x7f0e0bce;
             public const int dataTransfer = 0x7f0e0b5a;
             public const int dataTransferHelpText = 0x7f0e0b5b;
             public const int datacolumn_costarea = 0x7f0e0258;

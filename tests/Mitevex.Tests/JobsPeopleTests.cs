@@ -130,14 +130,14 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 55: a farm notification opened from the farm's notification list is marked read (for upload); then a farm
+        /// Job 55: a farm notification opened from the farm's notification list (farm menu) is marked read (for upload); then a farm
         /// and an account-wide (CRM) notification pushed to the app's messaging service, shown, tapped and marked read.
         /// </summary>
         [Fact]
         public void ReadAFarmNotification()
         {
             var phone = _phone.Home();
-            phone.Run("start Mitevex.Droid.Activities.Notifications.FarmNotificationListActivity");
+            phone.Run("menu menu_farm_master_notifications");
             Assert.Contains("txtMessageHeading TextView \"Spray window\"", phone.Screen);
             Assert.False(_phone.Query<bool>("select was_read from Notification where notification_id = ?", "7001"));
             phone.Run("item lvLogbookNotifications 0");
@@ -147,6 +147,9 @@ namespace Mitevex.Tests
             Assert.Contains("Winds drop below 15 km/h after 6 pm today.", phone.Screen);
             Assert.True(_phone.Query<bool>("select was_read from Notification where notification_id = ?", "7001"));
             Assert.Equal(1, _phone.Query<int>("select count(*) from SysDataEvent where evt_table = 'Notification' and evt_type = 'U'"));
+            // Job 63: the farm menu's sync event list shows the read's upload entry.
+            _phone.Home().Run("menu menu_farm_master_sync_events");
+            Assert.Contains(" Notification U  6a1f0c52-3d7e-4c1b-9b0e-ab0000007001\"", phone.Screen);
 
             void PushAndTap(string id, string farmId, string title, string message, string screen)
             {

@@ -42,7 +42,7 @@ namespace Mitevex.Tests
             Assert.Equal(1, _phone.Query<int>("select count(*) from FarmEvent e join EventField f on f.evf_evt_id = e.evt_id where f.evf_fld_id = 1 and e.evt_detail = 10 and e.evt_rainfall = 2.5"));
         }
 
-        /// <summary>Job 36: the field's rock picking, opened from its other expenses, is saved with a new cost per area.</summary>
+        /// <summary>Job 36: the field's rock picking, opened from its other expenses, is saved with a new cost per area; a farm mechanical expense added from their menu.</summary>
         [Fact]
         public void SaveAnOtherExpense()
         {
@@ -53,6 +53,13 @@ namespace Mitevex.Tests
             phone.Run("menu menu_save_confirm");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldOtherExpensesListActivity", phone.Transcript.ToString());
             Assert.Equal(15m, _phone.Query<decimal>("select exp_cost_acre from OtherExpense where exp_id = 4001"));
+            phone.Run("menu menu_field_other_expenses_mechanical");
+            phone.Run("menu menu_mechanical_expense_add");
+            phone.Run("type et_name Fuel hauling");
+            phone.Run("type et_cost 4.5");
+            phone.Run("menu menuSave");
+            Assert.Contains("Text1 TextView \"Fuel hauling  $4.500\"", phone.Screen);
+            Assert.Equal(4.5m, _phone.Query<decimal>("select fme_cost from FarmMechanicalExpense where fme_name = ?", "Fuel hauling"));
         }
 
         /// <summary>Job 31: the field's canola seeding, checked in its seeding applications, is deleted.</summary>

@@ -385,6 +385,12 @@ namespace Mitevex.Droid.Activities
                     dialog.YearAdded = ReloadScreen;
                     dialog.Show(FragmentManager, "AddCropYear");
                     return true;
+                case Resource.Id.menu_farm_master_notifications:
+                    StartActivity(new Intent(this, typeof(Notifications.FarmNotificationListActivity)));
+                    return true;
+                case Resource.Id.menu_farm_master_sync_events:
+                    StartActivity(new Intent(this, typeof(DataSyncEventActivity)));
+                    return true;
             }
             return base.OnOptionsItemSelected(item);
         }

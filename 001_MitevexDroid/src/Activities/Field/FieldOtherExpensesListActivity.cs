@@ -100,6 +100,9 @@ namespace Mitevex.Droid.Activities.Field
                 case Resource.Id.menu_field_other_expenses_add_revenue:
                     AddEntry(false);
                     return true;
+                case Resource.Id.menu_field_other_expenses_mechanical:
+                    StartActivity(new Intent(this, typeof(FieldOtherExpenseDetailsMechanicalListActivity)));
+                    return true;
             }
             return base.OnOptionsItemSelected(item);
         }
