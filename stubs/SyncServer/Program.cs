@@ -23,7 +23,7 @@ using Newtonsoft.Json.Linq;
 
 namespace SyncServer
 {
-    public static class Program
+    public static partial class Program
     {
         const string Usage = "usage: SyncServer [--port N] [--user NAME] [--email ADDRESS] [--account-id N] [--password P]\n" +
                              "                  [--org-id N] [--org-name NAME] [--db PATH] [--seed PATH] [--files DIR]\n" +
@@ -179,6 +179,8 @@ namespace SyncServer
             Route("PUT", "device-sync(/.*)?", (c, m) => PutBlob(c));
             Route("POST", "device-sync(/.*)?", (c, m) => PutBlob(c));
             Route("GET", "device-sync(/.*)?", (c, m) => SendFile(c, BlobSegments(c)));
+            // weather (SysEnvironmentUrl + "mvc/WeatherApi/"), in Weather.cs
+            AddWeatherRoutes();
         }
 
         static async Task Dispatch(HttpContext c)

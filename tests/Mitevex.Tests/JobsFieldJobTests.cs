@@ -104,14 +104,17 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 28: the job's spray restrictions, with their note, saved on the session. The summary's
-        /// weather row opens them only with the Fertility access right, so the screen starts as the row
-        /// starts it (the units of the summary, the restrictions view).
+        /// Job 28: the job's conditions, from the service for the field's place and the job's time (the seed's
+        /// weather row of today at the station by the field: partly cloudy, 19 °C, 52 %), and its spray
+        /// restrictions, with their note, saved on the session. The summary's weather row opens them only with
+        /// the Fertility access right, so the screen starts as the row starts it (the units of the summary,
+        /// the restrictions view).
         /// </summary>
         [Fact]
         public void SaveTheJobsSprayRestrictions()
         {
             var phone = OpenFertilityJob();
+            Assert.True(phone.Screen.Contains("task_condition_value TextView \"Partly cloudy\"") && phone.Screen.Contains("task_temp_value TextView \"66°F\""), phone.Transcript.ToString());
             phone.Run("start Mitevex.Droid.Activities.Field.SessionWeatherActivity TempUnit=F WindUnit=mph WindGustUnit=mph ViewType=Restrictions");
             phone.Run("wait");
             phone.Run("type etNotes No spraying above 15 mph");
@@ -124,6 +127,8 @@ namespace Mitevex.Tests
 
             Assert.Equal(1, _phone.Query<int>(@"select count(*) from SessionConditionRestriction r join Session s on s.ssn_id = r.scr_ssn_id
                 join SessionTask t on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and r.scr_notes = ?", "Weather job", "No spraying above 15 mph"));
+            Assert.Equal(1, _phone.Query<int>(@"select count(*) from SessionCondition c join Session s on s.ssn_id = c.snc_ssn_id join SessionTask t
+                on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and c.snc_sky_conditions = ? and round(c.snc_temperature) = 19 and c.snc_humidity = 52", "Weather job", "Partly cloudy"));
         }
 
         /// <summary>
