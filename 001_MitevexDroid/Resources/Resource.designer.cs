@@ -1931,6 +1931,7 @@ namespace Mitevex.Droid
             public const int lvDrawer = 0x7f091431;
             public const int lvEmployeeEntries = 0x7f0913c1;
             public const int lvErrorLog = 0x7f090d11;
+            public const int lvFarmWeather = 0x7f091491;
             public const int lvFarms = 0x7f090d49;
             public const int lvFertlizer = 0x7f090f17;
             public const int lvFieldEquipmentsList = 0x7f0913f0;
@@ -3529,6 +3530,7 @@ namespace Mitevex.Droid
             public const int FarmReports = 0x7f0c0084;
             public const int FarmSearchHeaderView = 0x7f0c0085;
             public const int FarmSearchItemView = 0x7f0c0086;
+            public const int FarmWeather = 0x7f0c0202;
             public const int FarmWeatherItemView = 0x7f0c0087;
             public const int fbt_transaction_table_header = 0x7f0c0088;
             public const int fbt_transaction_transaction = 0x7f0c0089;

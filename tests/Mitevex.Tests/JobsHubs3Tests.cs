@@ -38,6 +38,21 @@ namespace Mitevex.Tests
             Assert.Contains("format_type TextView \"Alpha numeric option\"", phone.Screen);
             Assert.Equal("AB12", _phone.Query<string>("select gs_sampling_start_point from GridSettings where gs_id = 1"));
         }
+
+        /// <summary>
+        /// The weather tile: the farm's daily forecast from the service for the farm's place, the 14 days from
+        /// today of the seed's weather rows at the station by the farm (today: 25 / 12 °C).
+        /// </summary>
+        [Fact]
+        public void WeatherTileListsTheFarmsForecast()
+        {
+            var phone = _phone.Home();
+            var tiles = Array.ConvertAll(Array.FindAll(phone.Screen.Split('\n'), l => l.Trim().StartsWith("tvFarmMasterTileName ")), l => l.Substring(l.IndexOf('"')).Trim().Trim('"'));
+            phone.Run("item gvFarmMasterTiles " + Array.IndexOf(tiles, "Tab weather"));
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.FarmWeatherActivity" && phone.Screen.Contains("txtTemp TextView \"77 / 54°F\""), phone.Transcript.ToString());
+            Assert.Equal(14, Array.FindAll(phone.Screen.Split('\n'), l => l.Trim().StartsWith("txtTemp ")).Length);
+        }
     }
 
     /// <summary>

@@ -304,6 +304,9 @@ namespace Mitevex.Droid.Activities
                 case TileResource.FarmContact:
                     area = typeof(ContactListActivity);
                     break;
+                case TileResource.Weather:
+                    area = typeof(FarmWeatherActivity);
+                    break;
                 case TileResource.FarmDocuments:
                     area = typeof(FarmDocumentsActivity);
                     break;
@@ -350,7 +353,6 @@ namespace Mitevex.Droid.Activities
 
             if (area == null)
             {
-                // The weather tile has no screen of its own in the app.
                 Toast.MakeText(this, GetString(Resource.String.farmMasterTileNotAvailable), ToastLength.Short).Show();
                 return;
             }
