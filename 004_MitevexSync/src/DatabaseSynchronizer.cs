@@ -766,6 +766,9 @@ namespace Mitevex.Sync
             AddLookupTableSync(Tables.Table<MaterialFormUnitOfMeasure>());
             AddLookupTableSync(Tables.Table<OperationType>());
             AddLookupTableSync(Tables.Table<SoilType>());
+            AddLookupTableSync(Tables.Table<AssetIcon>());
+            AddLookupTableSync(Tables.Table<AssetMake>());
+            AddLookupTableSync(Tables.Table<AssetType>());
             AddLookupTableSync(Tables.Table<Asset>());
             AddLookupTableSync(Tables.Table<FarmImplement>());
             AddLookupTableSync(Tables.Table<AssetSyncActivity>());
