@@ -188,12 +188,12 @@ namespace Mitevex.Droid
 										filterItems.Add("cropYear");
 										filterTypes.Add(FilterType.FarmCropYear.ToString());
 										ViewModelBag.selectedCRMCropYear = ViewModelBag.CRMCropYear;
-										if (argument2.ContainsKey(FilterType.FarmCropYear) && argument2[FilterType.FarmCropYear] != null && argument2[FilterType.FarmCropYear].Count > 0)
+										if (argument2.ContainsKey(FilterType.CropYear) && argument2[FilterType.CropYear] != null && argument2[FilterType.CropYear].Count > 0)
 										{
 											// Only the first crop-year value is used; a
 											// non-numeric value throws and falls back to the
 											// equipment filter.
-											ViewModelBag.selectedCRMCropYear = System.Int32.Parse(argument2[FilterType.FarmCropYear][0]);
+											ViewModelBag.selectedCRMCropYear = System.Int32.Parse(argument2[FilterType.CropYear][0]);
 										}
 									}
 									// With equipment present the filter opens in FarmMap mode,
@@ -203,10 +203,10 @@ namespace Mitevex.Droid
 										intent.PutExtra("FilterScreen", ActivityHelper.FilterScreen.FarmMap.ToString());
 										filterItems.Add("equipments");
 										filterTypes.Add(FilterType.Equipment.ToString());
-										if (argument2.ContainsKey(FilterType.FarmEquipments))
-											ViewModelBag.selectedEquipmentsGroup = argument2[FilterType.FarmEquipments];
-										if (argument2.ContainsKey(FilterType.Equipments))
-											ViewModelBag.selectedEquipmentsType = argument2[FilterType.Equipments];
+										if (argument2.ContainsKey(FilterType.EquipmentGroup))
+											ViewModelBag.selectedEquipmentsGroup = argument2[FilterType.EquipmentGroup];
+										if (argument2.ContainsKey(FilterType.EquipmentType))
+											ViewModelBag.selectedEquipmentsType = argument2[FilterType.EquipmentType];
 									}
 									else
 									{

@@ -62,25 +62,25 @@ namespace Braverix.CoreUi
                 // A crop-year section is offered only in all-farms mode, preselected with the year
                 // currently shown.
                 filterSections.Add("cropYear".CoreTranslate());
-                filterValues.Add(FilterType.cropYear, new List<string>() { farmCropYear.ToString() });
+                filterValues.Add(FilterType.CropYear, new List<string>() { farmCropYear.ToString() });
             }
 
             if (this.ShowAssets)
             {
-                filterValues.Add(FilterType.assetGroup, selectAssetGroups);
+                filterValues.Add(FilterType.EquipmentGroup, selectAssetGroups);
             }
 
             if (contractTypesEnabled)
             {
                 filterSections.Add("contractType".CoreTranslate());
-                filterValues.Add(FilterType.contractType,
+                filterValues.Add(FilterType.ContractType,
                                  this.ContractTypes != null && ViewModelBag.ContractTypeIds != null ?
                                  this.ContractTypes.Where(x => ViewModelBag.ContractTypeIds.Contains(x.Id)).Select(x => x.Name).ToList() : new List<string>());
             }
 
             if (this.ShowAssets)
             {
-                filterValues.Add(FilterType.assetType, selectAssetTypes);
+                filterValues.Add(FilterType.EquipmentType, selectAssetTypes);
             }
 
             FilterUpdated = (sender2, e2) =>
@@ -88,14 +88,14 @@ namespace Braverix.CoreUi
                 FilterButton.Text = CommonUtilityMethods.IsFilterEnabled(e2.values) ? '\uEA02'.ToString() : '\uE71C'.ToString();
 
                 var yearChange = false;
-                if (ShowAllFarms && e2.values.ContainsKey(FilterType.cropYear))
+                if (ShowAllFarms && e2.values.ContainsKey(FilterType.CropYear))
                 {
                     int selectedCropYear = 0;
-                    if (e2.values[FilterType.cropYear].Count() > 0)
+                    if (e2.values[FilterType.CropYear].Count() > 0)
                     {
                         // The value is parsed as an integer, so crop-year entries must stay
                         // numeric strings, as the preselected farmCropYear.ToString() is.
-                        selectedCropYear = Int32.Parse(e2.values[FilterType.cropYear].First());
+                        selectedCropYear = Int32.Parse(e2.values[FilterType.CropYear].First());
                     }
                     else
                     {
@@ -117,8 +117,8 @@ namespace Braverix.CoreUi
                 }
 
                 var selectedContractTypesList = this.ContractTypes != null ?
-                    this.ContractTypes.Where(x => e2.values.ContainsKey(FilterType.contractType) &&
-                                             e2.values[FilterType.contractType].Contains(x.Name)).ToList() : new List<FarmContractTypeViewModel>();
+                    this.ContractTypes.Where(x => e2.values.ContainsKey(FilterType.ContractType) &&
+                                             e2.values[FilterType.ContractType].Contains(x.Name)).ToList() : new List<FarmContractTypeViewModel>();
                 var contractTypeIds = selectedContractTypesList != null ? selectedContractTypesList.Select(x => x.Id).ToList() : new List<int>();
                 // SequenceEqual is order-sensitive and a null stored list counts as empty, so [3,
                 // 5] against [5, 3] is treated as a change and reloads the boundaries.
@@ -133,12 +133,12 @@ namespace Braverix.CoreUi
                 if (this.ShowAssets)
                 {
 
-                    var selectedAssetGroupList = assetGroups != null ? assetGroups.Where(x => e2.values.ContainsKey(FilterType.assetGroup) &&
-                                             e2.values[FilterType.assetGroup].Contains(x.ag_name)).ToList() : new List<AssetGroup>();
+                    var selectedAssetGroupList = assetGroups != null ? assetGroups.Where(x => e2.values.ContainsKey(FilterType.EquipmentGroup) &&
+                                             e2.values[FilterType.EquipmentGroup].Contains(x.ag_name)).ToList() : new List<AssetGroup>();
 
 
-                    var selectedAssetTypeList = assetTypes != null ? assetTypes.Where(x => e2.values.ContainsKey(FilterType.assetType) &&
-                                           e2.values[FilterType.assetType].Contains(x.ast_name)).ToList() : new List<AssetType>();
+                    var selectedAssetTypeList = assetTypes != null ? assetTypes.Where(x => e2.values.ContainsKey(FilterType.EquipmentType) &&
+                                           e2.values[FilterType.EquipmentType].Contains(x.ast_name)).ToList() : new List<AssetType>();
 
                     var args = new FarmMapsFilterPageCloseEventArgs(
                     selectedAssetGroupList.Select(x => new AssetGroupViewModel(x)).ToList(),

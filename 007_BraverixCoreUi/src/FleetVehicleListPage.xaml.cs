@@ -130,8 +130,8 @@ namespace Braverix.CoreUi
                 var filters = new Dictionary<FilterType, List<string>>();
                 var defaultValues = new List<string>();
                 defaultValues.Add("equipments".CoreTranslate());
-                filters.Add(FilterType.FarmEquipments, selectedAssetGroups);
-                filters.Add(FilterType.Equipments, selectedAssetTypes);
+                filters.Add(FilterType.EquipmentGroup, selectedAssetGroups);
+                filters.Add(FilterType.EquipmentType, selectedAssetTypes);
                 // Invoked by the native filter screen with the chosen names per filter type; a
                 // missing key selects nothing of that type.
                 FilterUpdated = (sender2, e2) =>
