@@ -49,6 +49,11 @@ namespace Braverix.CoreUi
 		/// <summary>The region a new map starts on.</summary>
 		public static MapSpan MapSpanToInitControl { get; set; }
 
+		/// <summary>A new map starts on MapSpanToInitControl, which its page sets before creating it.</summary>
+		public MitevexMapView() : base(MapSpanToInitControl)
+		{
+		}
+
 		/// <summary>
 		/// Makes FarmBounds the box of the given region.
 		/// </summary>

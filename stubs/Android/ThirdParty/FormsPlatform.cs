@@ -554,8 +554,23 @@ namespace Xamarin.Forms.Maps.Android
     {
         public MapRenderer(Context context) : base(context) { }
         [Obsolete] public MapRenderer() { }
-        protected global::Android.Gms.Maps.GoogleMap NativeMap { get; set; }
+        global::Android.Gms.Maps.GoogleMap nativeMap;
+        /// <summary>The ready map: it shows the region the Forms map was last moved to, and each later MoveToRegion.</summary>
+        protected global::Android.Gms.Maps.GoogleMap NativeMap { get => nativeMap; set { nativeMap = value; MoveToRegion(); } }
         protected Xamarin.Forms.Maps.Map Map => Element;
+        protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == nameof(Xamarin.Forms.Maps.Map.LastMoveToRegion)) MoveToRegion();
+        }
+        void MoveToRegion()
+        {
+            var span = Element?.LastMoveToRegion;
+            if (nativeMap == null || span == null) return;
+            double lat = span.LatitudeDegrees / 2, lon = span.LongitudeDegrees / 2;
+            nativeMap.MoveCamera(global::Android.Gms.Maps.CameraUpdateFactory.NewLatLngBounds(new global::Android.Gms.Maps.Model.LatLngBounds(
+                new global::Android.Gms.Maps.Model.LatLng(span.Center.Latitude - lat, span.Center.Longitude - lon),
+                new global::Android.Gms.Maps.Model.LatLng(span.Center.Latitude + lat, span.Center.Longitude + lon)), 0));
+        }
         protected override void OnElementChanged(Xamarin.Forms.Platform.Android.ElementChangedEventArgs<Xamarin.Forms.Maps.Map> e)
         {
             if (Control == null && e.NewElement != null)
