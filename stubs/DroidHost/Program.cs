@@ -225,6 +225,8 @@ namespace DroidHost
                 switch (command)
                 {
                     case "screen": Host.Pump(); break;
+                    // a number: a view whose id the app set in code, with no id name (the farm map's layers button, 10001)
+                    case "tap" when int.TryParse(Arg(1), NumberStyles.None, CultureInfo.InvariantCulture, out var viewId) && Host.ScreenRoot?.FindViewById(viewId) is Android.Views.View numbered: Host.Tap(numbered); break;
                     case "tap": WithView(Arg(1), Host.Tap); break;
                     case "longtap": WithView(Arg(1), Host.LongTap); break;
                     case "type": WithView(Arg(1), v => Host.TypeText(v, Arg(2) ?? "")); break;
