@@ -4327,6 +4327,7 @@ namespace Mitevex.Droid
             public const int ask_add_vine_question = 0x7f0e0184;
             public const int assInsects = 0x7f0e0185;
             public const int assWeeds = 0x7f0e0188;
+            public const int assetSyncDisabledHelpText = 0x7f0e0bce;
             public const int assetSyncEnabledHelpText = 0x7f0e0b51;
             public const int assetSyncNotAvailableHelpText = 0x7f0e0b52;
             public const int asset_filter_by_group = 0x7f0e0b53;
@@ -4728,6 +4729,7 @@ namespace Mitevex.Droid
             public const int farm_documents = 0x7f0e02cf;
             public const int farm_fields_TITLE = 0x7f0e02d0;
             public const int farms_selected_for_work_order = 0x7f0e02d1;
+            public const int fastMapBoundaries = 0x7f0e0bcf;
             public const int fastMapCannotDisable = 0x7f0e0b60;
             public const int fastMapConfirmation = 0x7f0e0b61;
             public const int fertility = 0x7f0e02d2;

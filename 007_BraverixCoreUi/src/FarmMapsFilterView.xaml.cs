@@ -67,6 +67,9 @@ namespace Braverix.CoreUi
         void OnAssetGroupSelection(object sender, SelectedItemChangedEventArgs e)
         {
             var listview = sender as ListView;
+            // a tapped row checks or unchecks its group
+            if (e.SelectedItem is CheckedItem<AssetGroupViewModel> group)
+                group.IsSelected = !group.IsSelected;
             // Row state lives in each item's IsSelected, so the list selection is cleared at once
             // to allow tapping the same row again.
             listview.SelectedItem = null;
@@ -81,6 +84,8 @@ namespace Braverix.CoreUi
         void OnAssetTypeSelection(object sender, SelectedItemChangedEventArgs e)
         {
             var listView = sender as ListView;
+            if (e.SelectedItem is CheckedItem<AssetTypeViewModel> type)
+                type.IsSelected = !type.IsSelected;
             listView.SelectedItem = null;
         }
 

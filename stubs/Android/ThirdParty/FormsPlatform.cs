@@ -453,6 +453,10 @@ namespace Xamarin.Forms.Platform.Android
             {
                 foreach (var p in nav.Navigation.NavigationStack.ToList()) if (GetRenderer(p) == null) CreateRendererWithContext(p, context);
                 nav.Pushed += (s, e) => { if (GetRenderer(e.Page) == null) CreateRendererWithContext(e.Page, context); };
+                // and, as its page containers do, a page popped disappears and the page under it appears again
+                // (a page pushed appears and the one it covers disappears)
+                nav.Pushed += (s, e) => { var under = nav.Navigation.NavigationStack.Reverse().Skip(1).FirstOrDefault(); ((IPageController)under)?.SendDisappearing(); ((IPageController)e.Page).SendAppearing(); };
+                nav.Popped += (s, e) => { ((IPageController)e.Page).SendDisappearing(); ((IPageController)nav.CurrentPage)?.SendAppearing(); };
             }
             return r;
         }
@@ -555,12 +559,15 @@ namespace Xamarin.Forms.Maps.Android
         public MapRenderer(Context context) : base(context) { }
         [Obsolete] public MapRenderer() { }
         global::Android.Gms.Maps.GoogleMap nativeMap;
-        /// <summary>The ready map: it shows the region the Forms map was last moved to, and each later MoveToRegion.</summary>
+        /// <summary>The ready map: it shows the region the Forms map was last moved to, and each later MoveToRegion, and the map type set later.</summary>
         protected global::Android.Gms.Maps.GoogleMap NativeMap { get => nativeMap; set { nativeMap = value; MoveToRegion(); } }
         protected Xamarin.Forms.Maps.Map Map => Element;
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (e.PropertyName == nameof(Xamarin.Forms.Maps.Map.LastMoveToRegion)) MoveToRegion();
+            if (e.PropertyName == Xamarin.Forms.Maps.Map.MapTypeProperty.PropertyName && nativeMap != null)
+                nativeMap.MapType = Element.MapType == Xamarin.Forms.Maps.MapType.Satellite ? global::Android.Gms.Maps.GoogleMap.MapTypeSatellite
+                    : Element.MapType == Xamarin.Forms.Maps.MapType.Hybrid ? global::Android.Gms.Maps.GoogleMap.MapTypeHybrid : global::Android.Gms.Maps.GoogleMap.MapTypeNormal;
         }
         void MoveToRegion()
         {
