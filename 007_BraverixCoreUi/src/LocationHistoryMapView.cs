@@ -36,6 +36,9 @@ namespace Braverix.CoreUi
 				VerticalOptions = LayoutOptions.FillAndExpand
 			};
 			Content = mapView;
+			// The renderer draws the track when the id changes on a ready map: the id set below, before
+			// there is a renderer, is set again once the map is ready.
+			mapView.MapReady += RefreshHistory;
 
 			var rangeButton = new MitevexToolbarItem
 			{
