@@ -39,6 +39,20 @@ namespace Mitevex.Core.ViewModel
         public bool IsSelected { get; set; }
 
         /// <summary>
+        /// The asset's machine data-transfer settings (the data-transfer list's status line), read
+        /// from the database each time they are asked for.
+        /// </summary>
+        public AssetSyncSettingsViewModel SyncSettings
+        {
+            get
+            {
+                var settings = new AssetSyncSettingsViewModel { FrmId = FrmId };
+                settings.Get(Id, FrmId);
+                return settings;
+            }
+        }
+
+        /// <summary>
         /// The names of the asset's profiles, comma separated.
         /// </summary>
         public string Profiles { get; set; }
