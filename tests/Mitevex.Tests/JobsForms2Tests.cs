@@ -1,3 +1,4 @@
+using System;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -5,7 +6,9 @@ namespace Mitevex.Tests
 {
     /// <summary>
     /// A signed-in phone whose farm has, as the test's own data, a second 2026 field sown to a crop no work order
-    /// is on (Lentils) and a second standard operation no work order does (Spraying).
+    /// is on (Lentils) and a second standard operation no work order does (Spraying); and the fleet module rows
+    /// (the full farm licence, as LicensedPhone) with its vehicles in two groups: the seed's sprayer (a Sprayer, in
+    /// Sprayers) and a tractor (a Tractor, in Tractors) working elsewhere.
     /// </summary>
     public sealed class Forms2Phone : SignedInPhone
     {
@@ -22,6 +25,40 @@ namespace Mitevex.Tests
                 },
             },
             OperationType = new[] { new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-070000014001", ID = 14001, Name = "Spraying", Filter = 0 } },
+            ModuleAccess = new[]
+            {
+                new
+                {
+                    sys_row_id = Guid.NewGuid(), mod_id = 9001, mod_code = "ABSFarmPro", cmp_id = (int?)null, agc_id = (int?)null, frm_id = 1,
+                    mod_active_date = DateTime.UtcNow.AddYears(-1), mod_expiry_date = DateTime.UtcNow.AddYears(1),
+                    active_date = DateTime.UtcNow.AddYears(-1), expiry_date = DateTime.UtcNow.AddYears(1),
+                },
+            },
+            AssetGroup = new[]
+            {
+                new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-a90000014001", ag_id = 14001, ag_name = "Sprayers", ag_dummy_id = 0, ag_orgId = 1, ag_as_id = 0, ag_frm_id = 1 },
+                new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-a90000014002", ag_id = 14002, ag_name = "Tractors", ag_dummy_id = 0, ag_orgId = 1, ag_as_id = 0, ag_frm_id = 1 },
+            },
+            AssetType = new[]
+            {
+                new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-a10000014001", ast_id = 14001, ast_name = "Sprayer", ast_frm_id = 0 },
+                new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-a10000014002", ast_id = 14002, ast_name = "Tractor", ast_frm_id = 0 },
+            },
+            Asset = new[]
+            {
+                new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-a50000002001", as_id = 2001, as_orgID = 1, as_serialNumber = "SN-2001", as_name = "Sprayer 4940", as_typeID = 14001, as_iconID = 0, as_unitCost = 0, as_isRetired = false, as_updateUTC = "2026-05-01T12:00:00", ExternalUpdateUtc = "2026-05-01T12:00:00", as_frm_id = 1, as_ass_id = 2001, as_ag_id = 14001 },
+                new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-a50000014002", as_id = 14002, as_orgID = 1, as_serialNumber = "SN-14002", as_name = "Tractor 8370", as_typeID = 14002, as_iconID = 0, as_unitCost = 0, as_isRetired = false, as_updateUTC = "2026-05-01T12:00:00", ExternalUpdateUtc = "2026-05-01T12:00:00", as_frm_id = 1, as_ass_id = 14002, as_ag_id = 14002 },
+            },
+            AssetStatus = new[]
+            {
+                new
+                {
+                    sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-a60000014002", ass_id = 14002, ass_name = "Tractor 8370", ass_latitude = 51.6012, ass_longitude = -107.9001,
+                    ass_updatedUTC = "2026-05-01T12:00:00", ass_fieldName = "South Quarter", ass_fieldId = 14001, ass_speed = 0, ass_heading = 0, ass_status = "Working",
+                    ass_engineHours = 800, ass_fuelLevel = 60, ass_appliedOffset = 0, ass_alarmCount = 0, ass_lastLocationUTC = "2026-05-01T12:00:00",
+                    ass_lastFuelLevelUTC = "2026-05-01T12:00:00", ass_as_id = 14002, ass_frm_id = 1,
+                },
+            },
         }))
         {
         }
@@ -69,7 +106,8 @@ namespace Mitevex.Tests
 
         /// <summary>
         /// Job 19: the farm's connected-farm sync brings the vehicles' live status into the phone, so the fleet
-        /// list shows the vehicle's state, its card shows where it is and its share button sends that place.
+        /// list shows the vehicle's state, its card shows where it is and its share button sends that place, and
+        /// its history shows its track.
         /// </summary>
         [Fact]
         public void FleetShowsTheVehiclesLocationFromTheConnectedFarmSync()
@@ -86,6 +124,11 @@ namespace Mitevex.Tests
 
             phone.Run("tap Share");
             Assert.Contains("extra android.intent.extra.TEXT: Sprayer 4940 at https://maps.google.com?q=51.5541", phone.Screen);
+
+            // its History page draws the vehicle's track overlay
+            phone.Run("tap historyLabel");
+            Assert.Contains("TextView \"Sprayer 4940\"", phone.Screen);
+            Assert.Contains("1 tile overlays", phone.Screen);
         }
     }
 }
