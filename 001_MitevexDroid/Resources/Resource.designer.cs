@@ -4337,6 +4337,7 @@ namespace Mitevex.Droid
             public const int ask_add_vine_question = 0x7f0e0184;
             public const int assInsects = 0x7f0e0185;
             public const int assWeeds = 0x7f0e0188;
+            public const int assetSyncDisabledHelpText = 0x7f0e0bff;
             public const int assetSyncEnabledHelpText = 0x7f0e0b51;
             public const int assetSyncNotAvailableHelpText = 0x7f0e0b52;
             public const int asset_filter_by_group = 0x7f0e0b53;
