@@ -285,7 +285,7 @@ namespace DroidHost
                             }
                             if (mapView == null) { output.WriteLine("no map on screen"); break; }
                             if (command == "maptap") mapView.Map.TapMap(point);
-                            else if (command == "mappan") mapView.Map.MoveCamera(Android.Gms.Maps.CameraUpdateFactory.NewLatLng(point));
+                            else if (command == "mappan") Host.Drag(mapView, () => mapView.Map.MoveCamera(Android.Gms.Maps.CameraUpdateFactory.NewLatLng(point)));
                             else mapView.Map.LongTapMap(point);
                             Host.Pump();
                             break;

@@ -22,7 +22,8 @@ namespace Mitevex.Tests
         /// <summary>
         /// Job 43: a new grid job (Soil sampling tile, named, Save) lays its grid over the field's boundary; on the
         /// sampling-order page two target points are tapped in turn; leaving saves the job with the grid's target
-        /// points and the order given (their sample IDs 1 and 2).
+        /// points and the order given (their sample IDs 1 and 2); a target moved on the grid page first (Move point, a drag
+        /// of the map, accept) is saved at its new place.
         /// </summary>
         [Fact]
         public void GridJobIsSavedWithItsTargetsAndOrder()
@@ -45,6 +46,12 @@ namespace Mitevex.Tests
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.SoilSampling.SoilSamplingGridActivity", phone.Transcript.ToString());
             phone.Run("tap nextBtn");
             phone.Run("wait");
+            phone.Run("maptap 51.557248 -107.994763");   // the third cell's target, moved by a drag of the map under the pointer
+            phone.Run("menu action_movePoint");
+            phone.Run("wait");
+            phone.Run("mappan 51.5573 -107.9946");
+            phone.Run("menu locationAccept");
+            phone.Run("wait");
             phone.Run("tap nextBtn");
             phone.Run("wait");
             phone.Run("maptap 51.557248 -107.997673");   // the north-west cell's target, then its neighbour to the east
@@ -57,6 +64,8 @@ namespace Mitevex.Tests
             Assert.Equal(64, targets.Count);
             var ordered = targets.Where(p => !string.IsNullOrEmpty((string)p["attributeId"])).OrderBy(p => (string)p["attributeId"]).Select(p => (string)p["attributeId"] + "@" + p["rowNumber"] + "," + p["columnNumber"]);
             Assert.Equal(new[] { "1@0,0", "2@0,1" }, ordered);
+            var moved = ((JArray)data["FeatureCollection"]["features"]).First(f => (int)f["properties"]["rowNumber"] == 0 && (int)f["properties"]["columnNumber"] == 2);
+            Assert.Equal("-107.9946,51.5573", string.Join(",", moved["geometry"]["coordinates"].Select(c => ((double)c).ToString(System.Globalization.CultureInfo.InvariantCulture))));
         }
     }
 }

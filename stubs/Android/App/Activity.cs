@@ -175,7 +175,8 @@ namespace Android.App
         public virtual bool OnKeyUp(Keycode keyCode, KeyEvent e) => false;
         public virtual bool DispatchKeyEvent(KeyEvent e) => e.Action == KeyEventActions.Down ? OnKeyDown(e.KeyCode, e) : OnKeyUp(e.KeyCode, e);
         public virtual bool OnTouchEvent(MotionEvent e) => false;
-        public virtual bool DispatchTouchEvent(MotionEvent e) => OnTouchEvent(e);
+        /// <summary>As Android's: the window's views first, then the activity's own OnTouchEvent.</summary>
+        public virtual bool DispatchTouchEvent(MotionEvent e) => Window.DecorView.DispatchTouchEvent(e) || OnTouchEvent(e);
         public virtual void OnWindowFocusChanged(bool hasFocus) { }
         public virtual void OnUserInteraction() { }
         public virtual void OnLowMemory() { }

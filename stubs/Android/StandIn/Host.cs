@@ -490,6 +490,22 @@ namespace Android.StandIn
             }
         }
         public static void LongTap(View v) { v.PerformLongClick(); Pump(); }
+        /// <summary>A finger's drag on a view (a map): down, a move, up, dispatched from the screen's root to the views
+        /// holding it as Android's touch dispatch sends them; <paramref name="moved"/> is what the view does with the move.</summary>
+        public static void Drag(View v, Action moved)
+        {
+            var top = TopDialog == null ? TopActivity : null;
+            var root = ScreenRoot;
+            long time = Android.OS.SystemClock.UptimeMillis();
+            foreach (var action in new[] { MotionEventActions.Down, MotionEventActions.Move, MotionEventActions.Up })
+            {
+                var e = MotionEvent.Obtain(time, time, action, v.Width / 2f, v.Height / 2f, 0);
+                e.Target = v;
+                if (top != null) top.DispatchTouchEvent(e); else root?.DispatchTouchEvent(e);
+                if (action == MotionEventActions.Move) moved();
+                Pump();
+            }
+        }
         public static void TypeText(View v, string text)
         {
             if (v is Android.Widget.TextView t) { t.RequestFocus(); t.Text = text; }

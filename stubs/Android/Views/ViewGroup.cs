@@ -59,6 +59,13 @@ namespace Android.Views
         public virtual void OnViewRemoved(View child) { }
         public virtual void RequestDisallowInterceptTouchEvent(bool disallow) { parent?.RequestDisallowInterceptTouchEvent(disallow); }
         public override bool OnInterceptTouchEvent(MotionEvent e) => false;
+        /// <summary>As Android's dispatch: unless the group intercepts it, a touch goes to the child under the finger (the one
+        /// holding the event's target view); if no child takes it, to the group's own touch handlers.</summary>
+        public override bool DispatchTouchEvent(MotionEvent e)
+        {
+            var child = e.Target == null || OnInterceptTouchEvent(e) ? null : children.FirstOrDefault(c => c.DescendantsAndSelf().Contains(e.Target));
+            return child != null && child.DispatchTouchEvent(e) || base.DispatchTouchEvent(e);
+        }
         public void SetClipChildren(bool c) { ClipChildren = c; }
         public void SetClipToPadding(bool c) { ClipToPadding = c; }
 

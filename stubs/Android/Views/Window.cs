@@ -95,7 +95,9 @@ namespace Android.Views
         float x, y;
         public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
             => new MotionEvent { Action = action, x = x, y = y, DownTime = downTime, EventTime = eventTime };
-        public static MotionEvent Obtain(MotionEvent other) => new MotionEvent { Action = other.Action, x = other.x, y = other.y };
+        public static MotionEvent Obtain(MotionEvent other) => new MotionEvent { Action = other.Action, x = other.x, y = other.y, Target = other.Target };
+        /// <summary>The view under the finger (the stand-in lays out no positions): a ViewGroup hands the event to its child holding it.</summary>
+        internal View Target;
         public MotionEventActions Action { get; set; }
         public MotionEventActions ActionMasked => Action & MotionEventActions.Mask;
         public long DownTime { get; private set; }
