@@ -59,7 +59,7 @@ namespace Mitevex.Tests
             Assert.False(_phone.Query<bool>("select IsRetired from Field where Id = 1"), phone.Transcript.ToString());
         }
 
-        /// <summary>Job 11: a new crop zone from the fields list (its tile is behind a module gate) is saved.</summary>
+        /// <summary>Job 11: a new crop zone from the fields list (its tile is behind a module gate) is saved; without an area it is refused.</summary>
         [Fact]
         public void CreateACropZone()
         {
@@ -68,6 +68,8 @@ namespace Mitevex.Tests
             phone.Run("menu menu_field_list_add");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldEditActivity", phone.Transcript.ToString());
             phone.Run("type etName South Forty");
+            phone.Run("menu edit_menu_options_menu_save");   // refused: no area, the app's error on the field
+            Assert.Contains("etArea EditText \"\" error \"Field area validation1\"", phone.Screen);
             phone.Run("type etArea 40");
             phone.Run("menu edit_menu_options_menu_save");
             Assert.NotEqual("Mitevex.Droid.Activities.Field.FieldEditActivity", phone.TopActivity);

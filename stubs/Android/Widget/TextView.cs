@@ -184,7 +184,8 @@ namespace Android.Widget
             public ImeAction ActionId { get; }
             public KeyEvent Event { get; }
         }
-        public override string ToString() => base.ToString() + " \"" + text + "\"";
+        /// <summary>Its text, and the error set on it (an empty one shows none, as on Android).</summary>
+        public override string ToString() => base.ToString() + " \"" + text + "\"" + (string.IsNullOrEmpty(Error) ? "" : " error \"" + Error + "\"");
     }
 
     public enum AutoSizeTextType { None = 0, Uniform = 1 }
