@@ -218,6 +218,8 @@ namespace DroidHost
         {
             var parts = line.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
             var command = parts[0].ToLowerInvariant();
+            // tap TEXT, longtap TEXT: a label of several words is one argument
+            if (command == "tap" || command == "longtap") parts = line.Split(new[] { ' ' }, 2, StringSplitOptions.RemoveEmptyEntries);
             string Arg(int n) => parts.Length > n ? parts[n] : null;
             bool printAlways = command == "screen" || command == "wait";
             try

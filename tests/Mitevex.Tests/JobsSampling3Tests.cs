@@ -20,7 +20,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 43: a new grid job (Soil sampling tile, named, Save) lays its grid over the field's boundary; on the
+        /// Job 43: a new grid job (Soil sampling tile tapped by its label, named, Save) lays its grid over the field's boundary; on the
         /// sampling-order page two target points are tapped in turn; leaving saves the job with the grid's target
         /// points and the order given (their sample IDs 1 and 2); a target moved on the grid page first (Move point, a drag
         /// of the map, accept) is saved at its new place.
@@ -38,8 +38,7 @@ namespace Mitevex.Tests
             phone.Run("wait");
             phone.Run("item cropsListView 1");
             phone.Run("wait");
-            var tiles = Array.ConvertAll(Array.FindAll(phone.Screen.Split('\n'), l => l.Trim().StartsWith("android:Text1 TextView ")), l => l.Substring(l.IndexOf('"')).Trim().Trim('"'));
-            phone.Run("item gvFieldDetailsTiles " + Array.IndexOf(tiles, "Soil sampling"));
+            phone.Run("tap Soil sampling");   // the tile, by its label of two words
             phone.Run("type etName Grid 43");
             phone.Run("tap buttonSave");
             phone.Run("wait");
