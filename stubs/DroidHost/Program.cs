@@ -299,7 +299,7 @@ namespace DroidHost
                         {
                             var path = line.Substring(line.IndexOf(' ') + 1).Trim();
                             if (!File.Exists(path)) { output.WriteLine("no file " + path); break; }
-                            if (!Android.Hardware.Camera.FeedPicture(File.ReadAllBytes(path)) && !ReplyToCameraIntent(path))
+                            if (!Android.Hardware.Camera.FeedPicture(File.ReadAllBytes(path)) && !ReplyToPictureIntent(path))
                                 output.WriteLine("the app is not taking a picture");
                             break;
                         }
@@ -361,13 +361,26 @@ namespace DroidHost
             act(v);
         }
 
+        int galleryPictures;
+
         /// <summary>A camera app the app started (an outgoing image-capture intent): the picture is written to
-        /// the address the app gave and the app gets its result.</summary>
-        bool ReplyToCameraIntent(string path)
+        /// the address the app gave and the app gets its result. A gallery the app started (a pick, ACTION_PICK or
+        /// ACTION_GET_CONTENT): the picture is put among the phone's pictures and the app gets its media address.</summary>
+        bool ReplyToPictureIntent(string path)
         {
             Android.Content.Intent capture;
-            lock (Host.OutgoingIntents) capture = Host.OutgoingIntents.LastOrDefault(i => i.Action == Android.Provider.MediaStore.ActionImageCapture);
+            lock (Host.OutgoingIntents) capture = Host.OutgoingIntents.LastOrDefault(i => i.Action == Android.Provider.MediaStore.ActionImageCapture
+                || i.Action == Android.Content.Intent.ActionPick || i.Action == Android.Content.Intent.ActionGetContent);
             if (capture == null) return false;
+            if (capture.Action != Android.Provider.MediaStore.ActionImageCapture)
+            {
+                var picture = Path.Combine(Host.DataDir, "external", "Pictures", Path.GetFileName(path));
+                Directory.CreateDirectory(Path.GetDirectoryName(picture));
+                File.Copy(path, picture, true);
+                var uri = Android.Net.Uri.Parse("content://media/external/images/media/" + ++galleryPictures);
+                lock (Android.Content.ContentResolver.HostContent) Android.Content.ContentResolver.HostContent[uri.ToString()] = picture;
+                return Host.Reply(capture, Android.App.Result.Ok, new Android.Content.Intent().SetData(uri));
+            }
             var output = capture.GetParcelableExtra(Android.Provider.MediaStore.ExtraOutput) as Android.Net.Uri;
             // the camera app writes where the address leads: a content address through the app's file provider
             var target = output == null ? null : Android.Content.ContentResolver.LocalPath(output) ?? output.Path;

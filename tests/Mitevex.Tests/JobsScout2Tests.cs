@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -68,16 +69,26 @@ namespace Mitevex.Tests
             return phone;
         }
 
-        /// <summary>Job 37: a new scout report with its crop stage and condition, saved from its menu.</summary>
+        /// <summary>Job 37: a new scout report with its crop stage and condition, saved from its menu; job 64: a photo
+        /// picked with its gallery button is attached to it with the original's EXIF kept.</summary>
         [Fact]
         public void ScoutReportIsSaved()
         {
             var saved = _phone.Query<int>("select count(*) from FieldReport where frp_fld_id = 1 and isDraft = 0 and frp_stage = 'V4'");
             var phone = NewReport();
+            var exif = PhotoJobTests.ExifBlock(6);
+            var picture = Path.Combine(Path.GetTempPath(), "mitevex-gallery-" + Guid.NewGuid().ToString("N") + ".jpg");
+            File.WriteAllBytes(picture, PhotoJobTests.CameraJpeg(40, 20, exif));
+            phone.Run("tap reportChooseFile");
+            phone.Run("picture " + picture);
+            phone.Run("wait");
+            File.Delete(picture);
             phone.Run("menu saveReport");
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportListActivity", phone.Transcript.ToString());
             Assert.Equal(saved + 1, _phone.Query<int>("select count(*) from FieldReport where frp_fld_id = 1 and isDraft = 0 and frp_stage = 'V4'"));
+            var photo = _phone.Query<string>("select f.fil_filename from FarmFile f join FieldReport r on r.frp_id = f.fil_ref_id where f.fil_type = 'FIELD_SCOUTER' and r.isDraft = 0 and r.frp_stage = 'V4'");
+            Assert.True(photo != null && PhotoJobTests.IndexOf(File.ReadAllBytes(photo), exif) > 0, phone.Transcript.ToString());
         }
 
         /// <summary>Job 42: the soil sampling settings (Settings tile, Soil sampling): continuous sampling switched is saved.</summary>

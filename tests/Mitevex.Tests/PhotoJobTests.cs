@@ -38,7 +38,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>The data of an APP1 Exif segment: a little-endian TIFF block whose one IFD0 entry is Orientation.</summary>
-        static byte[] ExifBlock(ushort orientation)
+        internal static byte[] ExifBlock(ushort orientation)
         {
             var ms = new MemoryStream();
             var w = new BinaryWriter(ms);
@@ -54,7 +54,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>A camera's JPEG: width x height pixels, stored sideways with the given EXIF block after SOI.</summary>
-        static byte[] CameraJpeg(int width, int height, byte[] exif)
+        internal static byte[] CameraJpeg(int width, int height, byte[] exif)
         {
             using var bitmap = new SKBitmap(width, height);
             bitmap.Erase(SKColors.SeaGreen);
@@ -63,7 +63,7 @@ namespace Mitevex.Tests
             return plain.Take(2).Concat(new byte[] { 0xFF, 0xE1, (byte)(length >> 8), (byte)length }).Concat(exif).Concat(plain.Skip(2)).ToArray();
         }
 
-        static int IndexOf(byte[] data, byte[] part)
+        internal static int IndexOf(byte[] data, byte[] part)
         {
             for (int i = 0; i + part.Length <= data.Length; i++)
                 if (data.Skip(i).Take(part.Length).SequenceEqual(part))
