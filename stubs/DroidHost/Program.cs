@@ -231,7 +231,12 @@ namespace DroidHost
                     case "longtap": WithView(Arg(1), Host.LongTap); break;
                     case "type": WithView(Arg(1), v => Host.TypeText(v, Arg(2) ?? "")); break;
                     case "done": WithView(Arg(1), v => Host.Editor(v, Android.Views.InputMethods.ImeAction.Done)); break;
-                    case "item": WithView(Arg(1), v => Host.Item(v, int.Parse(Arg(2) ?? "0", CultureInfo.InvariantCulture))); break;
+                    case "item":
+                        WithView(Arg(1), v =>
+                        {
+                            if (!Host.Item(v, int.Parse(Arg(2) ?? "0", CultureInfo.InvariantCulture))) output.WriteLine("no item " + (Arg(2) ?? "0") + " in " + Arg(1));
+                        });
+                        break;
                     case "menu":
                         {
                             var id = ResourceTable.IdOf("Id", Arg(1) ?? "");
@@ -310,6 +315,7 @@ namespace DroidHost
                             var rest = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                             var type = rest.Length < 2 ? null : LoadableTypes(AppAssembly).FirstOrDefault(t => typeof(Android.App.Activity).IsAssignableFrom(t) && (t.FullName == rest[1] || t.Name == rest[1]));
                             if (type == null) { output.WriteLine("no activity " + Arg(1)); break; }
+                            if (Host.TopActivity == null) { output.WriteLine("no screen on top to start " + Arg(1) + " from"); break; }
                             var intent = new Android.Content.Intent(Host.TopActivity, type);
                             foreach (var extra in rest.Skip(2))
                             {

@@ -516,9 +516,16 @@ namespace Android.StandIn
             if (v is Android.Widget.TextView t) t.OnEditorActionDone(action);
             Pump();
         }
-        /// <summary>Picks item N of a list, spinner, recycler view, pager or tab layout.</summary>
-        public static void Item(View v, int position)
+        /// <summary>Picks item N of a list, spinner, recycler view, pager or tab layout; false (nothing picked) when it has no item N.</summary>
+        public static bool Item(View v, int position)
         {
+            int? count = v is Android.Widget.ExpandableListView el ? RowCount(el)
+                : v is Android.Widget.AdapterView av0 ? av0.Count
+                : v is AndroidX.RecyclerView.Widget.RecyclerView rv0 ? rv0.GetAdapter()?.ItemCount ?? 0
+                : v is AndroidX.ViewPager.Widget.ViewPager vp0 ? vp0.Adapter?.Count ?? 0
+                : v is Google.Android.Material.Tabs.TabLayout tl0 ? tl0.TabCount
+                : v is Android.Widget.RadioGroup rg0 ? rg0.Descendants().OfType<Android.Widget.RadioButton>().Count() : (int?)null;
+            if (position < 0 || position >= count) return false;
             if (v is Android.Widget.Spinner sp) sp.SetSelection(position);
             else if (v is Android.Widget.AdapterView av) av.PerformItemClick(position);
             else if (v is AndroidX.RecyclerView.Widget.RecyclerView rv) rv.TapRow(position);
@@ -526,7 +533,10 @@ namespace Android.StandIn
             else if (v is Google.Android.Material.Tabs.TabLayout tl) tl.GetTabAt(position)?.Select();
             else if (v is Android.Widget.RadioGroup rg) rg.CheckChild(position);
             Pump();
+            return true;
         }
+        /// <summary>An expandable list's flat rows (groups and the open groups' children), laid out.</summary>
+        static int RowCount(Android.Widget.ExpandableListView el) { el.Layout(); return el.ChildCount; }
         public static void DialogButton(DialogButtonType which)
         {
             var d = TopDialog;
