@@ -218,6 +218,8 @@ namespace DroidHost
         {
             var parts = line.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
             var command = parts[0].ToLowerInvariant();
+            // tap TEXT, longtap TEXT: a label of several words is one argument
+            if (command == "tap" || command == "longtap") parts = line.Split(new[] { ' ' }, 2, StringSplitOptions.RemoveEmptyEntries);
             string Arg(int n) => parts.Length > n ? parts[n] : null;
             bool printAlways = command == "screen" || command == "wait";
             try
@@ -231,7 +233,12 @@ namespace DroidHost
                     case "longtap": WithView(Arg(1), Host.LongTap); break;
                     case "type": WithView(Arg(1), v => Host.TypeText(v, Arg(2) ?? "")); break;
                     case "done": WithView(Arg(1), v => Host.Editor(v, Android.Views.InputMethods.ImeAction.Done)); break;
-                    case "item": WithView(Arg(1), v => Host.Item(v, int.Parse(Arg(2) ?? "0", CultureInfo.InvariantCulture))); break;
+                    case "item":
+                        WithView(Arg(1), v =>
+                        {
+                            if (!Host.Item(v, int.Parse(Arg(2) ?? "0", CultureInfo.InvariantCulture))) output.WriteLine("no item " + (Arg(2) ?? "0") + " in " + Arg(1));
+                        });
+                        break;
                     case "menu":
                         {
                             var id = ResourceTable.IdOf("Id", Arg(1) ?? "");
@@ -287,7 +294,7 @@ namespace DroidHost
                             }
                             if (mapView == null) { output.WriteLine("no map on screen"); break; }
                             if (command == "maptap") mapView.Map.TapMap(point);
-                            else if (command == "mappan") mapView.Map.MoveCamera(Android.Gms.Maps.CameraUpdateFactory.NewLatLng(point));
+                            else if (command == "mappan") Host.Drag(mapView, () => mapView.Map.MoveCamera(Android.Gms.Maps.CameraUpdateFactory.NewLatLng(point)));
                             else mapView.Map.LongTapMap(point);
                             Host.Pump();
                             break;
@@ -311,7 +318,7 @@ namespace DroidHost
                         {
                             var path = line.Substring(line.IndexOf(' ') + 1).Trim();
                             if (!File.Exists(path)) { output.WriteLine("no file " + path); break; }
-                            if (!Android.Hardware.Camera.FeedPicture(File.ReadAllBytes(path)) && !ReplyToCameraIntent(path))
+                            if (!Android.Hardware.Camera.FeedPicture(File.ReadAllBytes(path)) && !ReplyToPictureIntent(path))
                                 output.WriteLine("the app is not taking a picture");
                             break;
                         }
@@ -322,6 +329,7 @@ namespace DroidHost
                             var rest = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                             var type = rest.Length < 2 ? null : LoadableTypes(AppAssembly).FirstOrDefault(t => typeof(Android.App.Activity).IsAssignableFrom(t) && (t.FullName == rest[1] || t.Name == rest[1]));
                             if (type == null) { output.WriteLine("no activity " + Arg(1)); break; }
+                            if (Host.TopActivity == null) { output.WriteLine("no screen on top to start " + Arg(1) + " from"); break; }
                             var intent = new Android.Content.Intent(Host.TopActivity, type);
                             foreach (var extra in rest.Skip(2))
                             {
@@ -373,13 +381,26 @@ namespace DroidHost
             act(v);
         }
 
+        int galleryPictures;
+
         /// <summary>A camera app the app started (an outgoing image-capture intent): the picture is written to
-        /// the address the app gave and the app gets its result.</summary>
-        bool ReplyToCameraIntent(string path)
+        /// the address the app gave and the app gets its result. A gallery the app started (a pick, ACTION_PICK or
+        /// ACTION_GET_CONTENT): the picture is put among the phone's pictures and the app gets its media address.</summary>
+        bool ReplyToPictureIntent(string path)
         {
             Android.Content.Intent capture;
-            lock (Host.OutgoingIntents) capture = Host.OutgoingIntents.LastOrDefault(i => i.Action == Android.Provider.MediaStore.ActionImageCapture);
+            lock (Host.OutgoingIntents) capture = Host.OutgoingIntents.LastOrDefault(i => i.Action == Android.Provider.MediaStore.ActionImageCapture
+                || i.Action == Android.Content.Intent.ActionPick || i.Action == Android.Content.Intent.ActionGetContent);
             if (capture == null) return false;
+            if (capture.Action != Android.Provider.MediaStore.ActionImageCapture)
+            {
+                var picture = Path.Combine(Host.DataDir, "external", "Pictures", Path.GetFileName(path));
+                Directory.CreateDirectory(Path.GetDirectoryName(picture));
+                File.Copy(path, picture, true);
+                var uri = Android.Net.Uri.Parse("content://media/external/images/media/" + ++galleryPictures);
+                lock (Android.Content.ContentResolver.HostContent) Android.Content.ContentResolver.HostContent[uri.ToString()] = picture;
+                return Host.Reply(capture, Android.App.Result.Ok, new Android.Content.Intent().SetData(uri));
+            }
             var output = capture.GetParcelableExtra(Android.Provider.MediaStore.ExtraOutput) as Android.Net.Uri;
             // the camera app writes where the address leads: a content address through the app's file provider
             var target = output == null ? null : Android.Content.ContentResolver.LocalPath(output) ?? output.Path;

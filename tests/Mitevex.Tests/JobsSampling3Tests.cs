@@ -20,9 +20,10 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 43: a new grid job (Soil sampling tile, named, Save) lays its grid over the field's boundary; on the
+        /// Job 43: a new grid job (Soil sampling tile tapped by its label, named, Save) lays its grid over the field's boundary; on the
         /// sampling-order page two target points are tapped in turn; leaving saves the job with the grid's target
-        /// points and the order given (their sample IDs 1 and 2).
+        /// points and the order given (their sample IDs 1 and 2); a target moved on the grid page first (Move point, a drag
+        /// of the map, accept) is saved at its new place.
         /// </summary>
         [Fact]
         public void GridJobIsSavedWithItsTargetsAndOrder()
@@ -37,13 +38,18 @@ namespace Mitevex.Tests
             phone.Run("wait");
             phone.Run("item cropsListView 1");
             phone.Run("wait");
-            var tiles = Array.ConvertAll(Array.FindAll(phone.Screen.Split('\n'), l => l.Trim().StartsWith("android:Text1 TextView ")), l => l.Substring(l.IndexOf('"')).Trim().Trim('"'));
-            phone.Run("item gvFieldDetailsTiles " + Array.IndexOf(tiles, "Soil sampling"));
+            phone.Run("tap Soil sampling");   // the tile, by its label of two words
             phone.Run("type etName Grid 43");
             phone.Run("tap buttonSave");
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.SoilSampling.SoilSamplingGridActivity", phone.Transcript.ToString());
             phone.Run("tap nextBtn");
+            phone.Run("wait");
+            phone.Run("maptap 51.557248 -107.994763");   // the third cell's target, moved by a drag of the map under the pointer
+            phone.Run("menu action_movePoint");
+            phone.Run("wait");
+            phone.Run("mappan 51.5573 -107.9946");
+            phone.Run("menu locationAccept");
             phone.Run("wait");
             phone.Run("tap nextBtn");
             phone.Run("wait");
@@ -57,6 +63,8 @@ namespace Mitevex.Tests
             Assert.Equal(64, targets.Count);
             var ordered = targets.Where(p => !string.IsNullOrEmpty((string)p["attributeId"])).OrderBy(p => (string)p["attributeId"]).Select(p => (string)p["attributeId"] + "@" + p["rowNumber"] + "," + p["columnNumber"]);
             Assert.Equal(new[] { "1@0,0", "2@0,1" }, ordered);
+            var moved = ((JArray)data["FeatureCollection"]["features"]).First(f => (int)f["properties"]["rowNumber"] == 0 && (int)f["properties"]["columnNumber"] == 2);
+            Assert.Equal("-107.9946,51.5573", string.Join(",", moved["geometry"]["coordinates"].Select(c => ((double)c).ToString(System.Globalization.CultureInfo.InvariantCulture))));
         }
     }
 }
