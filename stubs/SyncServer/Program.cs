@@ -27,14 +27,14 @@ namespace SyncServer
     {
         const string Usage = "usage: SyncServer [--port N] [--user NAME] [--email ADDRESS] [--account-id N] [--password P]\n" +
                              "                  [--org-id N] [--org-name NAME] [--db PATH] [--seed PATH] [--files DIR]\n" +
-                             "                  [--page-size N] [--device-key KEY] [--impersonator true|false]\n" +
+                             "                  [--page-size N] [--device-key KEY] [--impersonator true|false] [--new-account true|false]\n" +
                              "                  [--other-orgs ID:NAME,...] (organizations the user also belongs to, with no profile to sign in with)";
 
         static readonly Dictionary<string, string> Options = new Dictionary<string, string>
         {
             ["port"] = "5080", ["user"] = "grower", ["email"] = "grower@farm.test", ["account-id"] = "1", ["password"] = "password",
             ["org-id"] = "1", ["org-name"] = "Stand-in Farms", ["db"] = null, ["seed"] = null, ["files"] = null,
-            ["page-size"] = "500", ["device-key"] = null, ["impersonator"] = "false",
+            ["page-size"] = "500", ["device-key"] = null, ["impersonator"] = "false", ["new-account"] = "false",
             ["other-orgs"] = null,
         };
 
@@ -121,7 +121,11 @@ namespace SyncServer
                         File.WriteAllText(FilePath("storage", row.Value<string>("storagekey")), row.Value<string>("text"));
                     }
                     else
+                    {
+                        // The seed's farms are the organization's the server was started with.
+                        if (table.Name == "FarmMaster") row["frm_cf_org_id"] = OrgId;
                         Db.Put(Collections.Collection(table.Name), row);
+                    }
                 }
             }
         }
@@ -150,6 +154,7 @@ namespace SyncServer
             Route("GET", "OrgAdministration/v1/Countries", (c, m) => Countries(c));
             Route("POST", "OrgAdministration/v2/Impersonation/Users/([^/]+)", (c, m) => Impersonate(c, Uri.UnescapeDataString(m.Groups[1].Value)));
             Route("PUT", "OrgAdministration/v2/Organizations/([^/]+)", (c, m) => UpdateOrganization(c, m.Groups[1].Value));
+            Route("GET", "OrgAdministration/v2/Organizations/([^/]+)", (c, m) => Organization(c, m.Groups[1].Value));
             Route("POST", "ClientApplication/v1/NotificationRegistrations", (c, m) => NotificationRegistrations(c));
             Route("DELETE", "ClientApplication/v1/NotificationRegistrations", (c, m) => NotificationRegistrations(c));
             Route("POST", "ClientApplication/v1/LogStorage", (c, m) => LogStorage(c));
@@ -250,7 +255,8 @@ namespace SyncServer
 
         static object AccountInfo(string accessToken)
         {
-            return new { AccountId, AccountName = User, AccountEmail = Email, AccessToken = accessToken, NewAccount = false };
+            // A new account (--new-account true) stays new until its organization's details are saved.
+            return new { AccountId, AccountName = User, AccountEmail = Email, AccessToken = accessToken, NewAccount = Options["new-account"] == "true" && Db.Meta("org-details") == null };
         }
 
         static JObject CFAccountInfo(string accessToken)
@@ -503,6 +509,16 @@ namespace SyncServer
             if (!string.IsNullOrEmpty((string)details["name"])) Db.SetMeta("org-name", (string)details["name"]);
             Db.SetMeta("org-details", details.ToString(Formatting.None));
             await Json(c, details);
+        }
+
+        /// <summary>The organization's details as last saved (its id and name else).</summary>
+        static Task Organization(HttpContext c, string orgId)
+        {
+            if (!Authorized(c, "datacenter", "api")) return Text(c, 401, "Unauthorized");
+            if (orgId != OrgId.ToString()) return Text(c, 404, "Unknown organization " + orgId);
+            var details = Db.Meta("org-details") is string saved ? JsonText.ParseObject(saved) : new JObject { ["id"] = OrgId };
+            details["name"] = OrgName;
+            return Json(c, details);
         }
 
         /// <summary>A device's push registration for notification types, kept per account; DELETE removes the account's registrations of that device token.</summary>

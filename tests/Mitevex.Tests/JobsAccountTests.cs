@@ -153,28 +153,50 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 5: the first-time account settings (started by the account set-up, no tile) save the
-        /// organization's details at the server.
+        /// Job 5: a new account (the stand-in started with --new-account true, for organization 5, on a phone
+        /// of its own) is shown the first-time account settings after its first download; they save the
+        /// organization's details at the server, metric units chosen as metric.
         /// </summary>
         [Fact]
         public void FirstTimeAccountSettings()
         {
-            var phone = _phone.Home();
-            phone.Run("start Mitevex.Droid.Activities.NewAccountUserSetingsActivity");
-            phone.Run("wait");
-            Assert.Contains("txt_country TextView \"Canada\"", phone.Screen);
-            Assert.Contains("txt_timeZone TextView \"Saskatchewan\"", phone.Screen);
-            phone.Run("type txt_organization North Ridge Farms");
-            phone.Run("tap new_user_save_btn");
-            phone.Run("wait");
-            Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
-
-            var token = SystemQuery<string>("select AccessKey from SysBrireBexDBMap");
-            using (var server = new HttpClient { BaseAddress = new Uri(_phone.Server.Address) })
+            var dir = Path.Combine(Path.GetTempPath(), "mitevex-newaccount-" + Guid.NewGuid().ToString("N"));
+            try
             {
-                server.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-                var organizations = JArray.Parse(server.GetStringAsync("OrgAdministration/v2/User/Organizations").Result);
-                Assert.Equal("North Ridge Farms", (string)organizations[0]["name"]);
+                using (var server = new SyncServerFixture(null, "--new-account", "true", "--org-id", "5"))
+                using (var phone = new PhoneProcess(dir, server.Address, true))
+                {
+                    phone.Run("wait");
+                    // The terms-of-use prompt stands over each screen opened (the farm screen and the settings).
+                    for (int i = 0; i < 6 && phone.Screen.Contains("dialog: "); i++) phone.Run("dialog positive");
+                    for (int i = 0; i < 6 && phone.TopActivity == "Mitevex.Droid.TermsOfUseActivity"; i++) phone.Run("tap btnTermsOfUseAccept");
+                    phone.Run("wait");
+                    Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.NewAccountUserSetingsActivity", phone.Transcript.ToString());
+                    Assert.Contains("txt_country TextView \"Canada\"", phone.Screen);
+                    Assert.Contains("txt_timeZone TextView \"Saskatchewan\"", phone.Screen);
+                    phone.Run("tap txt_unitOfMeasure");
+                    phone.Run("dialog 0");
+                    Assert.Contains("txt_unitOfMeasure TextView \"Metric\"", phone.Screen);
+                    phone.Run("type txt_organization North Ridge Farms");
+                    phone.Run("tap new_user_save_btn");
+                    phone.Run("wait");
+                    Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
+
+                    string token;
+                    using (var db = new Mitevex.Droid.Database(Path.Combine(dir, "external", "SeldeTroMobile", "SeldeTroSystem.db")))
+                        token = db.ExecuteScalar<string>("select AccessKey from SysBrireBexDBMap");
+                    using (var client = new HttpClient { BaseAddress = new Uri(server.Address) })
+                    {
+                        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+                        var organization = JObject.Parse(client.GetStringAsync("OrgAdministration/v2/Organizations/5").Result);
+                        Assert.Equal("North Ridge Farms", (string)organization["name"]);
+                        Assert.True((bool)organization["metric"]);
+                    }
+                }
+            }
+            finally
+            {
+                try { Directory.Delete(dir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
             }
         }
 

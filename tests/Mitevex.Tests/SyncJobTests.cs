@@ -34,14 +34,15 @@ namespace Mitevex.Tests
 
         /// <param name="addedRows">Rows (per table, as the seed holds them) a test adds to the seed farm: what the
         /// account has bought is the test's own setting.</param>
-        internal SyncServerFixture(JObject addedRows)
+        /// <param name="options">More of the stand-in's options (README), as "--name", "value".</param>
+        internal SyncServerFixture(JObject addedRows, params string[] options)
         {
             var output = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
             var root = output;
             while (!File.Exists(Path.Combine(root.FullName, "Mitevex.sln"))) root = root.Parent;
             var dll = Path.Combine(root.FullName, "stubs", "SyncServer", "bin", output.Parent.Name, output.Name, "SyncServer.dll");
             var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
-            foreach (var a in new[] { dll, "--port", "0", "--user", "grower", "--email", "grower@farm.test" }) start.ArgumentList.Add(a);
+            foreach (var a in new[] { dll, "--port", "0", "--user", "grower", "--email", "grower@farm.test" }.Concat(options)) start.ArgumentList.Add(a);
             if (addedRows != null)
             {
                 var seed = JObject.Parse(File.ReadAllText(Path.Combine(Path.GetDirectoryName(dll), "seed.json")));

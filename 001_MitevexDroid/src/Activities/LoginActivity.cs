@@ -577,6 +577,13 @@ namespace Mitevex.Droid.Activities
                     // Tells the next screen to sync at once.
                     intent.PutExtra("isForceSync", true);
                     StartActivity(intent);
+                    // A new account (the service's AccountInfo.NewAccount) first sets up its
+                    // organization, over its farm screen, once.
+                    if (ViewModelBag.NewAccount && ViewModelBag.AcctStatus != AccountStatus.NoAccess)
+                    {
+                        ViewModelBag.NewAccount = false;
+                        StartActivity(typeof(NewAccountUserSetingsActivity));
+                    }
                 }
             }
             else if (code == SyncResultCode.InvalidAccount || code == SyncResultCode.NoDevicePermission)
