@@ -2026,6 +2026,7 @@ namespace Mitevex.Droid
             public const int menu_equipment_summary_filter = 0x7f0913db;
             public const int menu_exit = 0x7f091333;
             public const int menu_farm_master_add_crop_year = 0x7f0913c3;
+            public const int menu_farm_master_new_crop_year = 0x7f091491;
             public const int menu_farm_master_sort = 0x7f0913c4;
             public const int menu_farm_master_sync = 0x7f0913c5;
             public const int menu_field_irrigation_add_irrigation = 0x7f0913dc;

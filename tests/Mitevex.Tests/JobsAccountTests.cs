@@ -95,13 +95,13 @@ namespace Mitevex.Tests
             Assert.Equal(15, _phone.Query<int>("select RealTimeRefreshInterval from ApplicationSettings"));
         }
 
-        /// <summary>Job 8: the next crop year made on the server from the latest one, then synced down.</summary>
+        /// <summary>Job 8: the next crop year made on the server from the latest one (from the farm menu), then synced down.</summary>
         [Fact]
         public void StartNewCropYearOnServer()
         {
             var phone = _phone.Home();
             var next = _phone.Query<int>("select max(scp_year) from StrategicCropPlan where scp_frm_id = 1") + 1;
-            phone.Run("start Mitevex.Droid.NewCropyearFormActivity");
+            phone.Run("menu menu_farm_master_new_crop_year");
             Assert.Contains((next - 1) + " " + next, phone.Screen);
             phone.Run("tap newCropsYearNextButton");
             phone.Run("dialog positive");

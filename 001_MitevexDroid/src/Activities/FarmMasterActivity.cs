@@ -385,6 +385,9 @@ namespace Mitevex.Droid.Activities
                     dialog.YearAdded = ReloadScreen;
                     dialog.Show(FragmentManager, "AddCropYear");
                     return true;
+                case Resource.Id.menu_farm_master_new_crop_year:
+                    StartActivity(new Intent(this, typeof(NewCropyearFormActivity)));
+                    return true;
             }
             return base.OnOptionsItemSelected(item);
         }
