@@ -37,7 +37,10 @@ namespace Mitevex.Tests
                 .Select(l => l.Substring(l.IndexOf('"')).Trim().Trim('"')).ToArray();
         }
 
-        /// <summary>Job 9: a tile hidden on the sort screen is saved and leaves the farm screen.</summary>
+        /// <summary>
+        /// Job 9: the sort screen names the tiles as the farm screen does; the tile hidden there (the row
+        /// labelled weather) is saved and leaves the farm screen.
+        /// </summary>
         [Fact]
         public void CustomiseHomeTiles()
         {
@@ -45,13 +48,16 @@ namespace Mitevex.Tests
             var before = Tiles(phone);
             phone.Run("menu menu_farm_master_sort");
             Assert.Equal("Mitevex.Droid.Activities.FarmMasterSortActivity", phone.TopActivity);
-            phone.Run("tap fragment_cropzone_reorder_delete");
+            var rows = phone.Screen.Split('\n').Where(l => l.Trim().StartsWith("textView1 "))
+                .Select(l => l.Substring(l.IndexOf('"')).Trim().Trim('"')).ToArray();
+            Assert.Equal(before.OrderBy(x => x), rows.OrderBy(x => x));
+            phone.Run("tap fragment_cropzone_reorder_delete#" + (Array.IndexOf(rows, "Tab weather") + 1));
             phone.Run("back");
 
             Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
-            // The first tile is hidden; the others stay (the farm screen places commodities itself).
-            Assert.DoesNotContain(before[0], Tiles(phone));
-            Assert.Equal(before.Skip(1).OrderBy(x => x), Tiles(phone).OrderBy(x => x));
+            // The weather tile is hidden; the others stay (the farm screen places commodities itself).
+            Assert.DoesNotContain("Tab weather", Tiles(phone));
+            Assert.Equal(before.Where(x => x != "Tab weather").OrderBy(x => x), Tiles(phone).OrderBy(x => x));
             Assert.Equal(1, SystemQuery<int>("select count(*) from SysAppTile where Active = 0"));
             Assert.Equal(before.Length - 1, SystemQuery<int>("select count(*) from SysAppTile where Active = 1"));
         }

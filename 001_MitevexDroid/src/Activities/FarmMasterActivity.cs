@@ -448,9 +448,9 @@ namespace Mitevex.Droid.Activities
 
         /// <summary>
         /// One dashboard tile per row of the grid: its label and picture, dimmed when the user
-        /// has no access to the tile's area.
+        /// has no access to the tile's area. Its table of tiles serves the sort screen too.
         /// </summary>
-        private class FarmMasterTileAdaptor : BaseAdapter<SysAppTile>
+        internal class FarmMasterTileAdaptor : BaseAdapter<SysAppTile>
         {
             private readonly Activity context;
             private List<SysAppTile> items;
@@ -485,8 +485,13 @@ namespace Mitevex.Droid.Activities
             /// </summary>
             public bool HasAccess(SysAppTile tile)
             {
+                return HasAccess(tile.TileResourceId, authorizationManager, cmpId);
+            }
+
+            internal static bool HasAccess(int tileResourceId, AuthorizationManager authorizationManager, int cmpId)
+            {
                 int? resource = null;
-                switch (tile.TileResourceId)
+                switch (tileResourceId)
                 {
                     case TileResource.Fields: resource = (int)ResourceType.CropZones; break;
                     case TileResource.Clients: resource = (int)ResourceType.Fields; break;
@@ -519,7 +524,7 @@ namespace Mitevex.Droid.Activities
                 return view;
             }
 
-            private static int LabelOf(int tileResourceId)
+            internal static int LabelOf(int tileResourceId)
             {
                 switch (tileResourceId)
                 {
@@ -546,7 +551,7 @@ namespace Mitevex.Droid.Activities
                 }
             }
 
-            private static int ImageOf(int tileResourceId)
+            internal static int ImageOf(int tileResourceId)
             {
                 switch (tileResourceId)
                 {
