@@ -122,8 +122,10 @@ namespace SyncServer
                     }
                     else
                     {
-                        // The seed's farms are the organization's the server was started with.
+                        // The seed's farms are the organization's the server was started with,
                         if (table.Name == "FarmMaster") row["frm_cf_org_id"] = OrgId;
+                        // and its account settings the signed-in account's.
+                        if (table.Name == "AccountSettings") row["AccountId"] = AccountId;
                         Db.Put(Collections.Collection(table.Name), row);
                     }
                 }

@@ -85,7 +85,7 @@ namespace Mitevex.Tests
             Assert.Equal(1, SystemQuery<int>("select FarmMasterId from SysAppState"));
         }
 
-        /// <summary>Job 62: a setting changed on the settings tile is saved.</summary>
+        /// <summary>Job 62: settings changed on the settings tile (units in the account's settings row) are saved and stay.</summary>
         [Fact]
         public void ChangeSettings()
         {
@@ -95,10 +95,15 @@ namespace Mitevex.Tests
             phone.Run("tap llRefreshInterval");
             phone.Run("dialog 2");
             Assert.Contains("txtRefresh TextView \"15 Minutes\"", phone.Screen);
+            phone.Run("tap llArea");
+            phone.Run("dialog 0");
             phone.Run("menu menu_save");
 
             Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
             Assert.Equal(15, _phone.Query<int>("select RealTimeRefreshInterval from ApplicationSettings"));
+            Assert.Equal(1, _phone.Query<int>("select AreaMetric from AccountSettings where AccountId = 1"));
+            phone.Run("item gvFarmMasterTiles " + Array.IndexOf(Tiles(phone), "Settings"));
+            Assert.Contains("txtArea TextView \"Metric\"", phone.Screen);
         }
 
         /// <summary>Job 8: the next crop year made on the server from the latest one (from the farm menu), then synced down.</summary>
