@@ -196,7 +196,7 @@ namespace Mitevex.Droid
                 ViewModelBag.PhoneDatabaseDir = mitevexDir + "/";
                 // RetreiveState runs after the system database exists, so AccountAccessName is
                 // available for the account database path below.
-                Mitevex.Core.DataModel.Database.SetSystemInstance(new SystemDatabase(ViewModelBag.PhoneDatabaseDir + "AgriDataSystem.db"));
+                Mitevex.Core.DataModel.Database.SetSystemInstance(new SystemDatabase(ViewModelBag.PhoneDatabaseDir + "SeldeTroSystem.db"));
                 ViewModelBag.RetreiveState();
             }
 

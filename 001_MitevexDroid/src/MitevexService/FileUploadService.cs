@@ -72,7 +72,7 @@ namespace Mitevex.Droid.MitevexService
             // RetreiveState can load the account values used to open it.
             if (Mitevex.Core.DataModel.Database.SystemInstance == null)
             {
-                Mitevex.Core.DataModel.Database.SetSystemInstance(new SystemDatabase(ViewModelBag.PhoneDatabaseDir + "AgriDataSystem.db"));
+                Mitevex.Core.DataModel.Database.SetSystemInstance(new SystemDatabase(ViewModelBag.PhoneDatabaseDir + "SeldeTroSystem.db"));
                 ViewModelBag.RetreiveState();
             }
 

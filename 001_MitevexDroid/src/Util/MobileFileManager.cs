@@ -101,20 +101,27 @@ namespace Mitevex.Droid.Util
             try
             {
                 DeleteFile(zipFilePath);
-                using (var archive = ZipFile.Open(zipFilePath, ZipArchiveMode.Create))
+                // The app's log is held open by its writer (FileLoggerImp opens it unshared): the
+                // writer closes it while the files are read, and opens it again at its next line.
+                var log = FileLogger.Instance;
+                lock (log)
                 {
-                    foreach (var file in files.Where(x => x != null && x.Exists))
+                    log.CloseLog();
+                    using (var archive = ZipFile.Open(zipFilePath, ZipArchiveMode.Create))
                     {
-                        // A database file may be open; it is read through a shared stream.
-                        var entry = archive.CreateEntry(file.Name, CompressionLevel.Optimal);
-                        using (var input = new FileStream(file.FullName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-                        using (var output = entry.Open())
+                        foreach (var file in files.Where(x => x != null && x.Exists))
                         {
-                            input.CopyTo(output);
+                            // A database file may be open; it is read through a shared stream.
+                            var entry = archive.CreateEntry(file.Name, CompressionLevel.Optimal);
+                            using (var input = new FileStream(file.FullName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                            using (var output = entry.Open())
+                            {
+                                input.CopyTo(output);
+                            }
                         }
+                        if (!string.IsNullOrEmpty(description))
+                            archive.Comment = description;
                     }
-                    if (!string.IsNullOrEmpty(description))
-                        archive.Comment = description;
                 }
                 return true;
             }

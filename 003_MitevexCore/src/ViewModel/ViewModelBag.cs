@@ -14,7 +14,7 @@ namespace Mitevex.Core.ViewModel
 {
     public static class ViewModelBag
     {
-        public const string SYSTEM_DB_NAME = "AgriDataSystem.db";
+        public const string SYSTEM_DB_NAME = "SeldeTroSystem.db";
         public const string ROOT_FOLDER_NAME = "AgriDataMobile";
         public const string DATA_DIR_NAME = "Data";
 

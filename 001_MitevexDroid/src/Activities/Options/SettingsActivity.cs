@@ -678,7 +678,7 @@ namespace Mitevex.Droid.Activities.Options
                 FileInfo[] filesToCompress = new FileInfo[3];
                 filesToCompress[0] = new FileInfo($"{ViewModelBag.PhoneDatabaseDir}logs/{"Agrilog.txt"}");
                 filesToCompress[1] = new FileInfo(ViewModelBag.PhoneDBFilePath);
-                filesToCompress[2] = new FileInfo($"{ViewModelBag.PhoneDatabaseDir}{"AgriDataSystem.db"}");
+                filesToCompress[2] = new FileInfo($"{ViewModelBag.PhoneDatabaseDir}{"SeldeTroSystem.db"}");
 
                 // Compression runs on a worker thread so the UI thread can keep showing the
                 // progress dialog.
