@@ -854,16 +854,16 @@ namespace SyncServer
             if (string.IsNullOrEmpty(comment) && commentPart != null)
                 using (var reader = new StreamReader(commentPart.OpenReadStream())) comment = await reader.ReadToEndAsync();
             var farmFiles = Collections.Collection("FarmFile");
-            var row = Db.Put(farmFiles, new JObject
+            var row = Db.PutWithNextKey(farmFiles, new JObject
             {
-                ["sys_row_id"] = Guid.NewGuid().ToString(), ["fil_id"] = Db.NextKeyOf(farmFiles, "fil_id"),
+                ["sys_row_id"] = Guid.NewGuid().ToString(),
                 ["fil_frm_id"] = int.TryParse(farm, out var f) ? f : null, ["fil_fld_id"] = int.TryParse(field, out var fl) ? fl : null,
                 ["fil_crop_year"] = int.TryParse(year, out var y) ? y : null, ["fil_name"] = fileName, ["fil_filename"] = fileName,
                 ["fil_file_ext"] = Path.GetExtension(fileName).TrimStart('.'), ["fil_description"] = comment,
                 ["fil_date"] = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss"), ["fil_file_size"] = (int)file.Length,
                 ["fil_type"] = type.ToUpperInvariant(), ["fil_ref_id"] = int.TryParse(report, out var r) ? r : null,
                 ["fil_fqu_id"] = int.TryParse(id, out var q) ? q : null,
-            });
+            }, "fil_id");
             await Json(c, row);
         }
 

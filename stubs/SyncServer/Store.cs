@@ -201,6 +201,19 @@ namespace SyncServer
             lock (_lock) return NextKey(collection, column);
         }
 
+        /// <summary>
+        /// Stores a new row under the next key of its column, taken under the same lock, so rows
+        /// added at once get keys of their own.
+        /// </summary>
+        public JObject PutWithNextKey(string collection, JObject row, string column)
+        {
+            lock (_lock)
+            {
+                row[column] = NextKey(collection, column);
+                return Put(collection, row);
+            }
+        }
+
         // ---- farm access ----
 
         public List<(int FrmId, int CmpId)> FarmAccess()

@@ -157,6 +157,24 @@ namespace Mitevex.Tests
                 Assert.Equal("Prairie Creek Farms Ltd", (string)serverFarm["frm_farm_name"]);
                 Assert.Equal(System.Net.HttpStatusCode.NotFound, (await other.GetAsync("Session/" + workOrder.sys_row_id)).StatusCode);
             }
+
+            // Job 6: two photos of a scout report upload at once; their rows come down with keys of
+            // their own, and later syncs succeed.
+            foreach (var (id, name) in new[] { (-1, "scout-a.jpg"), (-2, "scout-b.jpg") })
+            {
+                var photo = Path.Combine(_dir, "photos", name);
+                Directory.CreateDirectory(Path.GetDirectoryName(photo));
+                File.WriteAllBytes(photo, new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+                db.Insert(new FarmFile { sys_row_id = Guid.NewGuid(), fil_id = id, fil_frm_id = 1, fil_fld_id = 1, fil_ref_id = 5, fil_type = "FIELD_SCOUTER",
+                    fil_name = photo, fil_filename = photo, fil_file_ext = "jpg", fil_date = DateTime.Now });
+            }
+            Assert.True((await cloud.SynchronizeFilesUploadAsync(token)).IsSuccess);
+            for (int i = 0; i < 2; i++)
+            {
+                var again = await cloud.SynchronizeDatabaseAsync(token);
+                Assert.True(again.IsSuccess, again.ErrorMessage);
+            }
+            Assert.Equal(2, db.ExecuteScalar<int>("select count(distinct fil_id) from FarmFile where fil_name like 'scout-%' and fil_id > 0"));
             Assert.Equal("North Quarter West", db.ExecuteScalar<string>("select Name from Field"));
             Assert.Equal(0, db.ExecuteScalar<int>("select count(*) from SysDataEvent where evt_table in ('FarmMaster', 'Session')"));
         }
