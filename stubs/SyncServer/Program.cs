@@ -255,8 +255,19 @@ namespace SyncServer
             return Convert.ToBase64String(bytes).TrimEnd('=').Replace('+', '-').Replace('/', '_');
         }
 
+        /// <summary>The user a token was issued for by impersonation (their Users row), else null.</summary>
+        static JObject ImpersonatedUser(string token)
+        {
+            var userId = Db.Lookup(token)?.Data;
+            return userId == null ? null : Db.All(Collections.Collection("Users")).FirstOrDefault(x => (string)x["ID"] == userId);
+        }
+
         static object AccountInfo(string accessToken)
         {
+            // Once impersonating, the account is the impersonated user's.
+            var user = ImpersonatedUser(accessToken);
+            if (user != null)
+                return new { AccountId = int.Parse((string)user["ID"]), AccountName = (string)user["Username"], AccountEmail = (string)user["Username"], AccessToken = accessToken, NewAccount = false };
             // A new account (--new-account true) stays new until its organization's details are saved.
             return new { AccountId, AccountName = User, AccountEmail = Email, AccessToken = accessToken, NewAccount = Options["new-account"] == "true" && Db.Meta("org-details") == null };
         }
@@ -361,7 +372,8 @@ namespace SyncServer
                 candidates.Insert(0, (string)token["id_token"]);
                 candidates.Insert(1, (string)token["access_token"]);
             }
-            if (!candidates.Any(x => Db.Lookup(x)?.Kind == "tid"))
+            var tid = candidates.Select(x => Db.Lookup(x)).FirstOrDefault(x => x?.Kind == "tid");
+            if (tid == null)
             {
                 await Text(c, 401, "The TID token was not issued by this server.");
                 return;
@@ -372,7 +384,8 @@ namespace SyncServer
                 await Text(c, 400, "User account does not have any active profile that matches the OrgId provided.");
                 return;
             }
-            var accessToken = Db.Issue("api");
+            // An impersonation token's user (its data) goes with the access token.
+            var accessToken = Db.Issue("api", tid.Value.Data);
             c.Response.Headers["Authorization"] = "Bearer " + accessToken;
             await Json(c, AccountInfo(accessToken));
         }

@@ -245,11 +245,17 @@ namespace Mitevex.Tests
                         phone.Run("item lvUsers 0");
                         phone.Run("dialog positive");
                         phone.Run("wait");
-                        Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
+                        // The account is the impersonated user's: their own terms, their name, and it
+                        // cannot be deleted from the phone.
+                        StartJobTests.AcceptTerms(phone);
+                        Assert.Contains("txtSelectedAccount TextView \"scout@farm.test\"", phone.Screen);
+                        phone.Run("tap btnLogout");
+                        Assert.Contains("\"Remove account\"", phone.Screen);
+                        Assert.DoesNotContain("Delete account", phone.Screen);
+                        phone.Run("back");
 
                         // Job 3's switch: the drawer lists the support user's own account; tapping it
                         // switches back to that account's database.
-                        Assert.Contains("txtSelectedAccount TextView \"support@farm.test\"", phone.Screen);
                         phone.Run("item lvDrawer 0");
                         phone.Run("wait");
                         Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
