@@ -525,7 +525,9 @@ namespace DroidHost
             settings.DeviceCertificateUrl = environment.DeviceCertificateUrl;
             settings.DeviceSyncUrl = environment.DeviceSyncUrl;
             settings.Update();
-            output.WriteLine("settings: the app's sync, data center and sign-in addresses point at " + server);
+            // The phone's S3 client (log uploads, to the storage the service hands out) is pointed there too.
+            Environment.SetEnvironmentVariable("AWS_ENDPOINT_URL_S3", server);
+            output.WriteLine("settings: the app's sync, data center, sign-in and storage addresses point at " + server);
         }
     }
 

@@ -160,6 +160,8 @@ namespace SyncServer
             Route("POST", "ClientApplication/v1/NotificationRegistrations", (c, m) => NotificationRegistrations(c));
             Route("DELETE", "ClientApplication/v1/NotificationRegistrations", (c, m) => NotificationRegistrations(c));
             Route("POST", "ClientApplication/v1/LogStorage", (c, m) => LogStorage(c));
+            // the storage LogStorage hands out (S3 PutObject in path style: /{bucket}/{key})
+            Route("PUT", "syncserver-logs/logs/([^/]+)/([^/]+)", (c, m) => PutLogFile(c, m.Groups[1].Value, m.Groups[2].Value));
             Route("POST", "Account/deleterequest", (c, m) => AccountDeleteRequest(c));
             // connected-farm data (ServiceUrl) and farm commands (SyncServerUrl)
             Route("GET", "EquipmentActivity/Filter/([^/]+)", (c, m) => EquipmentActivityFilter(c, m.Groups[1].Value));
@@ -579,6 +581,37 @@ namespace SyncServer
             device["StorageKey"] = info["StorageKey"];
             Db.Put(Collections.Collection("LogStorageRequests"), device);
             await Json(c, info);
+        }
+
+        /// <summary>
+        /// A log upload to the storage key LogStorage handed out, with its session token; the file (sent in
+        /// signed aws-chunked pieces or whole) is kept under logs/{applicationId}/, answered with its MD5 as ETag.
+        /// </summary>
+        static async Task PutLogFile(HttpContext c, string applicationId, string fileName)
+        {
+            var issued = Db.Lookup(c.Request.Headers["x-amz-security-token"]);
+            if (issued?.Kind != "storage" || issued.Value.Data + ".zip" != fileName) { await Text(c, 403, "AccessDenied"); return; }
+            var body = new MemoryStream();
+            await c.Request.Body.CopyToAsync(body);
+            var data = body.ToArray();
+            if (((string)c.Request.Headers["x-amz-content-sha256"] ?? "").StartsWith("STREAMING-"))
+            {
+                // aws-chunked: "{hex size};chunk-signature=...\r\n{bytes}\r\n" until a piece of size 0
+                var whole = new MemoryStream();
+                for (int at = 0; ;)
+                {
+                    var end = Array.IndexOf(data, (byte)'\n', at);
+                    var size = Convert.ToInt32(Encoding.ASCII.GetString(data, at, end - at).Split(';')[0].Trim(), 16);
+                    if (size == 0) break;
+                    whole.Write(data, end + 1, size);
+                    at = end + 1 + size + 2;
+                }
+                data = whole.ToArray();
+            }
+            Directory.CreateDirectory(FilePath("logs", applicationId));
+            await File.WriteAllBytesAsync(FilePath("logs", applicationId, fileName), data);
+            c.Response.Headers["ETag"] = "\"" + Convert.ToHexString(MD5.HashData(data)).ToLowerInvariant() + "\"";
+            c.Response.StatusCode = 200;
         }
 
         /// <summary>The account's request to be deleted, kept for the service's staff.</summary>

@@ -85,7 +85,7 @@ namespace Mitevex.Tests
             Assert.Equal(1, SystemQuery<int>("select FarmMasterId from SysAppState"));
         }
 
-        /// <summary>Job 62: settings changed on the settings tile (units in the account's settings row) are saved and stay.</summary>
+        /// <summary>Job 62: settings changed on the settings tile (units in the account's settings row) are saved and stay; logs upload.</summary>
         [Fact]
         public void ChangeSettings()
         {
@@ -104,6 +104,18 @@ namespace Mitevex.Tests
             Assert.Equal(1, _phone.Query<int>("select AreaMetric from AccountSettings where AccountId = 1"));
             phone.Run("item gvFarmMasterTiles " + Array.IndexOf(Tiles(phone), "Settings"));
             Assert.Contains("txtArea TextView \"Metric\"", phone.Screen);
+
+            // The logs (the open log, the account's and the system database) upload to the storage handed out.
+            phone.Run("tap btnZipAndUpload");
+            phone.Run("type userdescription slow sync");
+            phone.Run("tap Button_Save");
+            for (int i = 0; i < 40 && !phone.Screen.Contains("message: Log upload"); i++)
+            {
+                System.Threading.Thread.Sleep(500);
+                phone.Run("screen");
+            }
+            Assert.True(phone.Screen.Contains("message: Log uploaded;"), phone.Transcript.ToString());
+            phone.Run("dialog positive");
         }
 
         /// <summary>Job 8: the next crop year made on the server from the latest one (from the farm menu), then synced down.</summary>
