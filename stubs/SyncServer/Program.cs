@@ -27,14 +27,14 @@ namespace SyncServer
     {
         const string Usage = "usage: SyncServer [--port N] [--user NAME] [--email ADDRESS] [--account-id N] [--password P]\n" +
                              "                  [--org-id N] [--org-name NAME] [--db PATH] [--seed PATH] [--files DIR]\n" +
-                             "                  [--page-size N] [--device-key KEY] [--impersonator true|false]\n" +
+                             "                  [--page-size N] [--device-key KEY] [--impersonator true|false] [--new-account true|false]\n" +
                              "                  [--other-orgs ID:NAME,...] (organizations the user also belongs to, with no profile to sign in with)";
 
         static readonly Dictionary<string, string> Options = new Dictionary<string, string>
         {
             ["port"] = "5080", ["user"] = "grower", ["email"] = "grower@farm.test", ["account-id"] = "1", ["password"] = "password",
             ["org-id"] = "1", ["org-name"] = "Stand-in Farms", ["db"] = null, ["seed"] = null, ["files"] = null,
-            ["page-size"] = "500", ["device-key"] = null, ["impersonator"] = "false",
+            ["page-size"] = "500", ["device-key"] = null, ["impersonator"] = "false", ["new-account"] = "false",
             ["other-orgs"] = null,
         };
 
@@ -121,7 +121,13 @@ namespace SyncServer
                         File.WriteAllText(FilePath("storage", row.Value<string>("storagekey")), row.Value<string>("text"));
                     }
                     else
+                    {
+                        // The seed's farms are the organization's the server was started with,
+                        if (table.Name == "FarmMaster") row["frm_cf_org_id"] = OrgId;
+                        // and its account settings the signed-in account's.
+                        if (table.Name == "AccountSettings") row["AccountId"] = AccountId;
                         Db.Put(Collections.Collection(table.Name), row);
+                    }
                 }
             }
         }
@@ -150,9 +156,12 @@ namespace SyncServer
             Route("GET", "OrgAdministration/v1/Countries", (c, m) => Countries(c));
             Route("POST", "OrgAdministration/v2/Impersonation/Users/([^/]+)", (c, m) => Impersonate(c, Uri.UnescapeDataString(m.Groups[1].Value)));
             Route("PUT", "OrgAdministration/v2/Organizations/([^/]+)", (c, m) => UpdateOrganization(c, m.Groups[1].Value));
+            Route("GET", "OrgAdministration/v2/Organizations/([^/]+)", (c, m) => Organization(c, m.Groups[1].Value));
             Route("POST", "ClientApplication/v1/NotificationRegistrations", (c, m) => NotificationRegistrations(c));
             Route("DELETE", "ClientApplication/v1/NotificationRegistrations", (c, m) => NotificationRegistrations(c));
             Route("POST", "ClientApplication/v1/LogStorage", (c, m) => LogStorage(c));
+            // the storage LogStorage hands out (S3 PutObject in path style: /{bucket}/{key})
+            Route("PUT", "syncserver-logs/logs/([^/]+)/([^/]+)", (c, m) => PutLogFile(c, m.Groups[1].Value, m.Groups[2].Value));
             Route("POST", "Account/deleterequest", (c, m) => AccountDeleteRequest(c));
             // connected-farm data (ServiceUrl) and farm commands (SyncServerUrl)
             Route("GET", "EquipmentActivity/Filter/([^/]+)", (c, m) => EquipmentActivityFilter(c, m.Groups[1].Value));
@@ -253,9 +262,21 @@ namespace SyncServer
             return Convert.ToBase64String(bytes).TrimEnd('=').Replace('+', '-').Replace('/', '_');
         }
 
+        /// <summary>The user a token was issued for by impersonation (their Users row), else null.</summary>
+        static JObject ImpersonatedUser(string token)
+        {
+            var userId = Db.Lookup(token)?.Data;
+            return userId == null ? null : Db.All(Collections.Collection("Users")).FirstOrDefault(x => (string)x["ID"] == userId);
+        }
+
         static object AccountInfo(string accessToken)
         {
-            return new { AccountId, AccountName = User, AccountEmail = Email, AccessToken = accessToken, NewAccount = false };
+            // Once impersonating, the account is the impersonated user's.
+            var user = ImpersonatedUser(accessToken);
+            if (user != null)
+                return new { AccountId = int.Parse((string)user["ID"]), AccountName = (string)user["Username"], AccountEmail = (string)user["Username"], AccessToken = accessToken, NewAccount = false };
+            // A new account (--new-account true) stays new until its organization's details are saved.
+            return new { AccountId, AccountName = User, AccountEmail = Email, AccessToken = accessToken, NewAccount = Options["new-account"] == "true" && Db.Meta("org-details") == null };
         }
 
         static JObject CFAccountInfo(string accessToken)
@@ -358,7 +379,8 @@ namespace SyncServer
                 candidates.Insert(0, (string)token["id_token"]);
                 candidates.Insert(1, (string)token["access_token"]);
             }
-            if (!candidates.Any(x => Db.Lookup(x)?.Kind == "tid"))
+            var tid = candidates.Select(x => Db.Lookup(x)).FirstOrDefault(x => x?.Kind == "tid");
+            if (tid == null)
             {
                 await Text(c, 401, "The TID token was not issued by this server.");
                 return;
@@ -369,7 +391,8 @@ namespace SyncServer
                 await Text(c, 400, "User account does not have any active profile that matches the OrgId provided.");
                 return;
             }
-            var accessToken = Db.Issue("api");
+            // An impersonation token's user (its data) goes with the access token.
+            var accessToken = Db.Issue("api", tid.Value.Data);
             c.Response.Headers["Authorization"] = "Bearer " + accessToken;
             await Json(c, AccountInfo(accessToken));
         }
@@ -510,6 +533,16 @@ namespace SyncServer
             await Json(c, details);
         }
 
+        /// <summary>The organization's details as last saved (its id and name else).</summary>
+        static Task Organization(HttpContext c, string orgId)
+        {
+            if (!Authorized(c, "datacenter", "api")) return Text(c, 401, "Unauthorized");
+            if (orgId != OrgId.ToString()) return Text(c, 404, "Unknown organization " + orgId);
+            var details = Db.Meta("org-details") is string saved ? JsonText.ParseObject(saved) : new JObject { ["id"] = OrgId };
+            details["name"] = OrgName;
+            return Json(c, details);
+        }
+
         /// <summary>A device's push registration for notification types, kept per account; DELETE removes the account's registrations of that device token.</summary>
         static async Task NotificationRegistrations(HttpContext c)
         {
@@ -553,6 +586,37 @@ namespace SyncServer
             device["StorageKey"] = info["StorageKey"];
             Db.Put(Collections.Collection("LogStorageRequests"), device);
             await Json(c, info);
+        }
+
+        /// <summary>
+        /// A log upload to the storage key LogStorage handed out, with its session token; the file (sent in
+        /// signed aws-chunked pieces or whole) is kept under logs/{applicationId}/, answered with its MD5 as ETag.
+        /// </summary>
+        static async Task PutLogFile(HttpContext c, string applicationId, string fileName)
+        {
+            var issued = Db.Lookup(c.Request.Headers["x-amz-security-token"]);
+            if (issued?.Kind != "storage" || issued.Value.Data + ".zip" != fileName) { await Text(c, 403, "AccessDenied"); return; }
+            var body = new MemoryStream();
+            await c.Request.Body.CopyToAsync(body);
+            var data = body.ToArray();
+            if (((string)c.Request.Headers["x-amz-content-sha256"] ?? "").StartsWith("STREAMING-"))
+            {
+                // aws-chunked: "{hex size};chunk-signature=...\r\n{bytes}\r\n" until a piece of size 0
+                var whole = new MemoryStream();
+                for (int at = 0; ;)
+                {
+                    var end = Array.IndexOf(data, (byte)'\n', at);
+                    var size = Convert.ToInt32(Encoding.ASCII.GetString(data, at, end - at).Split(';')[0].Trim(), 16);
+                    if (size == 0) break;
+                    whole.Write(data, end + 1, size);
+                    at = end + 1 + size + 2;
+                }
+                data = whole.ToArray();
+            }
+            Directory.CreateDirectory(FilePath("logs", applicationId));
+            await File.WriteAllBytesAsync(FilePath("logs", applicationId, fileName), data);
+            c.Response.Headers["ETag"] = "\"" + Convert.ToHexString(MD5.HashData(data)).ToLowerInvariant() + "\"";
+            c.Response.StatusCode = 200;
         }
 
         /// <summary>The account's request to be deleted, kept for the service's staff.</summary>
@@ -854,16 +918,16 @@ namespace SyncServer
             if (string.IsNullOrEmpty(comment) && commentPart != null)
                 using (var reader = new StreamReader(commentPart.OpenReadStream())) comment = await reader.ReadToEndAsync();
             var farmFiles = Collections.Collection("FarmFile");
-            var row = Db.Put(farmFiles, new JObject
+            var row = Db.PutWithNextKey(farmFiles, new JObject
             {
-                ["sys_row_id"] = Guid.NewGuid().ToString(), ["fil_id"] = Db.NextKeyOf(farmFiles, "fil_id"),
+                ["sys_row_id"] = Guid.NewGuid().ToString(),
                 ["fil_frm_id"] = int.TryParse(farm, out var f) ? f : null, ["fil_fld_id"] = int.TryParse(field, out var fl) ? fl : null,
                 ["fil_crop_year"] = int.TryParse(year, out var y) ? y : null, ["fil_name"] = fileName, ["fil_filename"] = fileName,
                 ["fil_file_ext"] = Path.GetExtension(fileName).TrimStart('.'), ["fil_description"] = comment,
                 ["fil_date"] = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss"), ["fil_file_size"] = (int)file.Length,
                 ["fil_type"] = type.ToUpperInvariant(), ["fil_ref_id"] = int.TryParse(report, out var r) ? r : null,
                 ["fil_fqu_id"] = int.TryParse(id, out var q) ? q : null,
-            });
+            }, "fil_id");
             await Json(c, row);
         }
 

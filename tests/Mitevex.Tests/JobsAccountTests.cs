@@ -37,7 +37,10 @@ namespace Mitevex.Tests
                 .Select(l => l.Substring(l.IndexOf('"')).Trim().Trim('"')).ToArray();
         }
 
-        /// <summary>Job 9: a tile hidden on the sort screen is saved and leaves the farm screen.</summary>
+        /// <summary>
+        /// Job 9: the sort screen names the tiles as the farm screen does; the tile hidden there (the row
+        /// labelled weather) is saved and leaves the farm screen.
+        /// </summary>
         [Fact]
         public void CustomiseHomeTiles()
         {
@@ -45,13 +48,16 @@ namespace Mitevex.Tests
             var before = Tiles(phone);
             phone.Run("menu menu_farm_master_sort");
             Assert.Equal("Mitevex.Droid.Activities.FarmMasterSortActivity", phone.TopActivity);
-            phone.Run("tap fragment_cropzone_reorder_delete");
+            var rows = phone.Screen.Split('\n').Where(l => l.Trim().StartsWith("textView1 "))
+                .Select(l => l.Substring(l.IndexOf('"')).Trim().Trim('"')).ToArray();
+            Assert.Equal(before.OrderBy(x => x), rows.OrderBy(x => x));
+            phone.Run("tap fragment_cropzone_reorder_delete#" + (Array.IndexOf(rows, "Tab weather") + 1));
             phone.Run("back");
 
             Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
-            // The first tile is hidden; the others stay (the farm screen places commodities itself).
-            Assert.DoesNotContain(before[0], Tiles(phone));
-            Assert.Equal(before.Skip(1).OrderBy(x => x), Tiles(phone).OrderBy(x => x));
+            // The weather tile is hidden; the others stay (the farm screen places commodities itself).
+            Assert.DoesNotContain("Tab weather", Tiles(phone));
+            Assert.Equal(before.Where(x => x != "Tab weather").OrderBy(x => x), Tiles(phone).OrderBy(x => x));
             Assert.Equal(1, SystemQuery<int>("select count(*) from SysAppTile where Active = 0"));
             Assert.Equal(before.Length - 1, SystemQuery<int>("select count(*) from SysAppTile where Active = 1"));
         }
@@ -79,7 +85,7 @@ namespace Mitevex.Tests
             Assert.Equal(1, SystemQuery<int>("select FarmMasterId from SysAppState"));
         }
 
-        /// <summary>Job 62: a setting changed on the settings tile is saved.</summary>
+        /// <summary>Job 62: settings changed on the settings tile (units in the account's settings row) are saved and stay; logs upload.</summary>
         [Fact]
         public void ChangeSettings()
         {
@@ -89,19 +95,36 @@ namespace Mitevex.Tests
             phone.Run("tap llRefreshInterval");
             phone.Run("dialog 2");
             Assert.Contains("txtRefresh TextView \"15 Minutes\"", phone.Screen);
+            phone.Run("tap llArea");
+            phone.Run("dialog 0");
             phone.Run("menu menu_save");
 
             Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
             Assert.Equal(15, _phone.Query<int>("select RealTimeRefreshInterval from ApplicationSettings"));
+            Assert.Equal(1, _phone.Query<int>("select AreaMetric from AccountSettings where AccountId = 1"));
+            phone.Run("item gvFarmMasterTiles " + Array.IndexOf(Tiles(phone), "Settings"));
+            Assert.Contains("txtArea TextView \"Metric\"", phone.Screen);
+
+            // The logs (the open log, the account's and the system database) upload to the storage handed out.
+            phone.Run("tap btnZipAndUpload");
+            phone.Run("type userdescription slow sync");
+            phone.Run("tap Button_Save");
+            for (int i = 0; i < 40 && !phone.Screen.Contains("message: Log upload"); i++)
+            {
+                System.Threading.Thread.Sleep(500);
+                phone.Run("screen");
+            }
+            Assert.True(phone.Screen.Contains("message: Log uploaded;"), phone.Transcript.ToString());
+            phone.Run("dialog positive");
         }
 
-        /// <summary>Job 8: the next crop year made on the server from the latest one, then synced down.</summary>
+        /// <summary>Job 8: the next crop year made on the server from the latest one (from the farm menu), then synced down.</summary>
         [Fact]
         public void StartNewCropYearOnServer()
         {
             var phone = _phone.Home();
             var next = _phone.Query<int>("select max(scp_year) from StrategicCropPlan where scp_frm_id = 1") + 1;
-            phone.Run("start Mitevex.Droid.NewCropyearFormActivity");
+            phone.Run("menu menu_farm_master_new_crop_year");
             Assert.Contains((next - 1) + " " + next, phone.Screen);
             phone.Run("tap newCropsYearNextButton");
             phone.Run("dialog positive");
@@ -153,28 +176,50 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 5: the first-time account settings (started by the account set-up, no tile) save the
-        /// organization's details at the server.
+        /// Job 5: a new account (the stand-in started with --new-account true, for organization 5, on a phone
+        /// of its own) is shown the first-time account settings after its first download; they save the
+        /// organization's details at the server, metric units chosen as metric.
         /// </summary>
         [Fact]
         public void FirstTimeAccountSettings()
         {
-            var phone = _phone.Home();
-            phone.Run("start Mitevex.Droid.Activities.NewAccountUserSetingsActivity");
-            phone.Run("wait");
-            Assert.Contains("txt_country TextView \"Canada\"", phone.Screen);
-            Assert.Contains("txt_timeZone TextView \"Saskatchewan\"", phone.Screen);
-            phone.Run("type txt_organization North Ridge Farms");
-            phone.Run("tap new_user_save_btn");
-            phone.Run("wait");
-            Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
-
-            var token = SystemQuery<string>("select AccessKey from SysBrireBexDBMap");
-            using (var server = new HttpClient { BaseAddress = new Uri(_phone.Server.Address) })
+            var dir = Path.Combine(Path.GetTempPath(), "mitevex-newaccount-" + Guid.NewGuid().ToString("N"));
+            try
             {
-                server.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-                var organizations = JArray.Parse(server.GetStringAsync("OrgAdministration/v2/User/Organizations").Result);
-                Assert.Equal("North Ridge Farms", (string)organizations[0]["name"]);
+                using (var server = new SyncServerFixture(null, "--new-account", "true", "--org-id", "5"))
+                using (var phone = new PhoneProcess(dir, server.Address, true))
+                {
+                    phone.Run("wait");
+                    // The terms-of-use prompt stands over each screen opened (the farm screen and the settings).
+                    for (int i = 0; i < 6 && phone.Screen.Contains("dialog: "); i++) phone.Run("dialog positive");
+                    for (int i = 0; i < 6 && phone.TopActivity == "Mitevex.Droid.TermsOfUseActivity"; i++) phone.Run("tap btnTermsOfUseAccept");
+                    phone.Run("wait");
+                    Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.NewAccountUserSetingsActivity", phone.Transcript.ToString());
+                    Assert.Contains("txt_country TextView \"Canada\"", phone.Screen);
+                    Assert.Contains("txt_timeZone TextView \"Saskatchewan\"", phone.Screen);
+                    phone.Run("tap txt_unitOfMeasure");
+                    phone.Run("dialog 0");
+                    Assert.Contains("txt_unitOfMeasure TextView \"Metric\"", phone.Screen);
+                    phone.Run("type txt_organization North Ridge Farms");
+                    phone.Run("tap new_user_save_btn");
+                    phone.Run("wait");
+                    Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
+
+                    string token;
+                    using (var db = new Mitevex.Droid.Database(Path.Combine(dir, "external", "SeldeTroMobile", "SeldeTroSystem.db")))
+                        token = db.ExecuteScalar<string>("select AccessKey from SysBrireBexDBMap");
+                    using (var client = new HttpClient { BaseAddress = new Uri(server.Address) })
+                    {
+                        client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+                        var organization = JObject.Parse(client.GetStringAsync("OrgAdministration/v2/Organizations/5").Result);
+                        Assert.Equal("North Ridge Farms", (string)organization["name"]);
+                        Assert.True((bool)organization["metric"]);
+                    }
+                }
+            }
+            finally
+            {
+                try { Directory.Delete(dir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
             }
         }
 
@@ -212,11 +257,17 @@ namespace Mitevex.Tests
                         phone.Run("item lvUsers 0");
                         phone.Run("dialog positive");
                         phone.Run("wait");
-                        Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
+                        // The account is the impersonated user's: their own terms, their name, and it
+                        // cannot be deleted from the phone.
+                        StartJobTests.AcceptTerms(phone);
+                        Assert.Contains("txtSelectedAccount TextView \"scout@farm.test\"", phone.Screen);
+                        phone.Run("tap btnLogout");
+                        Assert.Contains("\"Remove account\"", phone.Screen);
+                        Assert.DoesNotContain("Delete account", phone.Screen);
+                        phone.Run("back");
 
                         // Job 3's switch: the drawer lists the support user's own account; tapping it
                         // switches back to that account's database.
-                        Assert.Contains("txtSelectedAccount TextView \"support@farm.test\"", phone.Screen);
                         phone.Run("item lvDrawer 0");
                         phone.Run("wait");
                         Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
