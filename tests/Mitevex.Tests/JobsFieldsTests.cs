@@ -73,6 +73,7 @@ namespace Mitevex.Tests
             Assert.NotEqual("Mitevex.Droid.Activities.Field.FieldEditActivity", phone.TopActivity);
             Assert.Equal(2026, _phone.Query<int>("select fld_crop_year from FieldDetail where fld_name = 'South Forty'"));
             Assert.Equal(40m, Math.Round(_phone.Query<decimal>("select fld_area from FieldDetail where fld_name = 'South Forty'") / 4046.8564224m, 2));
+            Assert.Equal(1, _phone.Query<int>("select fld_frm_id from FieldDetail where fld_name = 'South Forty'"));   // the current farm's
         }
             /// <summary>Job 12: a crop zone's information, read-only (the screen no tile opens; the field list's tile is gated).</summary>
         [Fact]

@@ -339,6 +339,8 @@ namespace Mitevex.Core.ViewModel
             {
                 Id = Database.Instance.GetNextNegativeId("FieldDetail", "fld_id");
             }
+            // a new crop zone belongs to the current farm
+            FrmId = FrmId ?? ViewModelBag.FarmMasterId;
             FromViewModel(model);
             model.Insert();
         }
