@@ -143,15 +143,16 @@ namespace Mitevex.Core
         public static readonly Dictionary<int, string> WorkOrderOperationTypeNameDic = new Dictionary<int, string>();
 
         /// <summary>
-        /// The screens of a field task (the bundle value under CurrentState).
+        /// The screens of a field task (the bundle value under CurrentState), as the list screens and
+        /// FieldSummaryFragment send and read them ("Seed", "Fertilizer", ...).
         /// </summary>
-        public const string SeedState = "SeedState";
-        public const string FertilizerState = "FertilizerState";
-        public const string PesticideState = "PesticideState";
-        public const string ProductAppState = "ProductAppState";
-        public const string WaterState = "WaterState";
-        public const string HarvestState = "HarvestState";
-        public const string OtherExpenseState = "OtherExpenseState";
+        public const string SeedState = "Seed";
+        public const string FertilizerState = "Fertilizer";
+        public const string PesticideState = "Pesticide";
+        public const string ProductAppState = "ProductApp";
+        public const string WaterState = "Water";
+        public const string HarvestState = "Harvest";
+        public const string OtherExpenseState = "OtherExpense";
 
         /// <summary>
         /// Bundle and intent keys.

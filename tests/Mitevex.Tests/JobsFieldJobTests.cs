@@ -32,7 +32,7 @@ namespace Mitevex.Tests
             phone.Run("item cropsListView 1");
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
-            phone.Run("start Mitevex.Droid.FieldTaskActivity ParentActivity=FertilizerState");
+            phone.Run("start Mitevex.Droid.FieldTaskActivity ParentActivity=Fertilizer");
             phone.Run("wait");
             Assert.True(phone.TopActivity == JobScreen && phone.Screen.Contains("North Quarter"), phone.Transcript.ToString());
             return phone;
