@@ -429,6 +429,7 @@ namespace Mitevex.Droid.Activities.Field
 
 			llMultiYear.Click += new EventHandler(MultiCrop_Click);
 			llSeason.Click += new EventHandler(Season_Click);
+			llAdvancedFieldDetails.Click += AdvancedFieldClicked;
 
 			if (!AccessCheckHelper.CropZoneActivityComponentEnabled(ViewModelBag.CurrentFarm.Id, ViewModelBag.CurrentFarm.CmpId ?? 0))
 			{
