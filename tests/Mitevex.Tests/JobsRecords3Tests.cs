@@ -5,13 +5,14 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// A signed-in phone whose farm has bought the full farm licence and the crop zone activities
-    /// module (a year either side of today): the test's own setting of the purchase, so the field
-    /// shows its record tiles (fertility, crop protection, scouting).
+    /// A signed-in phone whose farm has bought the full farm licence, the crop zone activities
+    /// module and the company contract module (a year either side of today): the test's own setting
+    /// of the purchase, so the field shows its record tiles (fertility, crop protection, scouting)
+    /// and the crop zone editor its advanced details row.
     /// </summary>
     public sealed class RecordsPhone : SignedInPhone
     {
-        public RecordsPhone() : base(JObject.FromObject(new { ModuleAccess = new[] { Module(9001, "ABSFarmPro"), Module(9002, "MDL-CROP-ZONE-ACTIVITIES") } }))
+        public RecordsPhone() : base(JObject.FromObject(new { ModuleAccess = new[] { Module(9001, "ABSFarmPro"), Module(9002, "MDL-CROP-ZONE-ACTIVITIES"), Module(9003, "MDL-COMPANY-CONTRACT") } }))
         {
         }
 
@@ -68,15 +69,32 @@ namespace Mitevex.Tests
             phone.Run("item dependencyListView 0");
             phone.Run("tap rlRate");
             phone.Run("type etValue 120");
+            phone.Run("item spUnits 1");     // lb/ac
             phone.Run("tap save");
             phone.Run("menu menuSave");
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.FieldTaskActivity", phone.Transcript.ToString());
+            Assert.Contains("txtVar1 TextView \"Urea 46-0-0  •  55-0-0-0\"", phone.Screen);   // product, then N-P-K-S per acre
             phone.Run("tap llSummary");
             phone.Run("type task_name Urea top-dress");
             phone.Run("menu save");
             phone.Run("wait");
             Assert.True(1 == _phone.Query<int>("select count(*) from SoilPlacementActual s join ActualApplicationProduct a on a.aap_spa_id = s.spa_id where s.spa_fld_id = 1 and s.spa_rate = 120 and a.aap_prd_id = 83001 and s.spa_ssn_id is not null"), phone.Transcript.ToString());
+        }
+
+        /// <summary>Job 12: the crop zone editor's advanced details row (shown with the contract module) opens the advanced details.</summary>
+        [Fact]
+        public void AdvancedFieldDetailsOpen()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldListActivity");
+            phone.Run("menu menu_field_list_add");
+            phone.Run("tap llAdvancedFieldDetails");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsAdvancedActivity", phone.Transcript.ToString());
+            phone.Run("back");
+            phone.Run("back");
+            phone.Run("dialog neutral");     // the new crop zone is discarded
+            phone.Run("tap txt_var2");       // North Quarter is the current field again
         }
 
         /// <summary>
