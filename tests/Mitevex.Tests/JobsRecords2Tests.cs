@@ -62,6 +62,15 @@ namespace Mitevex.Tests
             var phone = FieldDetails();
             phone.Run("start FieldSeedAppListActivity");
             phone.Run("wait");
+            phone.Run("tap txtSeedDescription");     // the seeding's job screen opens, loaded
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.FieldTaskActivity" && !phone.Screen.Contains("dialog: "), phone.Transcript.ToString());
+            phone.Run("tap llMaterials");
+            phone.Run("tap ivAddSeed");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldMaterialsSeedDetailActivity", phone.Transcript.ToString());
+            phone = FieldDetails();
+            phone.Run("start FieldSeedAppListActivity");
+            phone.Run("wait");
             phone.Run("tap chk");
             phone.Run("menu actionDelete");
             phone.Run("dialog positive");
@@ -77,7 +86,7 @@ namespace Mitevex.Tests
         public void SaveAHarvest()
         {
             var phone = FieldDetails();
-            phone.Run("start FieldTaskActivity ParentActivity=HarvestState");
+            phone.Run("start FieldTaskActivity ParentActivity=Harvest");
             phone.Run("wait");
             phone.Run("type task_name Harvest");
             phone.Run("tap txtAverageYieldUnit");
@@ -85,6 +94,7 @@ namespace Mitevex.Tests
             phone.Run("type etAverageYield 40");
             phone.Run("menu add_entry");
             Assert.True(1 == _phone.Query<int>("select count(*) from FieldHarvestData where fhd_fld_id = 1 and fhd_yield = 40 and fhd_units = 9001"), phone.Transcript.ToString());
+            Assert.DoesNotContain("PhotoProcessUtil.LoadImages", phone.Run("log"));   // the photo strip
         }
     }
 }
