@@ -471,6 +471,7 @@ namespace Mitevex.Droid
             public const int rounded_corner_border_amp = 0x7f0200c7;
             public const int rounded_corner_border_mitevex = 0x7f0200c8;
             public const int rounded_corner_mitevex = 0x7f0200c9;
+            public const int rounded_fill = 0x7f0200f3;
             public const int rounded_rect_bg = 0x7f0200ca;
             public const int rounded_rect_red = 0x7f0200cb;
             public const int RoundRectButtonBraverixTheme = 0x7f0200cc;

@@ -111,6 +111,16 @@ namespace Mitevex.Tests
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportActivity", phone.Transcript.ToString());
             Assert.Equal(weeds + 1, _phone.Query<int>("select count(*) from FieldReportWeed w join FieldReport r on r.frp_id = w.frp_id where w.wed_name = 'Wild oats' and r.frp_fld_id = 1"));
+
+            // the observation opens; its position is the GPS fix (my location), saved with it
+            phone.Run("gps 51.553517 -107.993812");
+            phone.Run("item lv_data 0");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldScoutReportDetailsActivity", phone.Transcript.ToString());
+            phone.Run("tap ibTrackMode");
+            phone.Run("menu action_save_observation");
+            Assert.Equal(1, _phone.Query<int>("select count(*) from FieldReportWeed where wed_latitude = 51.553517 and wed_longitude = -107.993812"));
+            Assert.DoesNotContain("FieldScoutReportDetailsActivity.", phone.Run("log"));   // no exception of the screen
         }
 
         /// <summary>Job 39: a soil sample added to a scout report (Soil, add, method typed, saved) is stored with the report.</summary>
@@ -125,10 +135,12 @@ namespace Mitevex.Tests
             phone.Run("menu buttonSave");
             phone.Run("wait");
             phone.Run("type etSoilSampleMethod Probe");
+            phone.Run("mappan 51.553517 -107.993812");   // the sample's point, under the map's pointer
             phone.Run("tap ivSaveFormData");
             phone.Run("wait");
             Assert.Contains("lvSoils ListView", phone.Screen);
             Assert.Equal(samples + 1, _phone.Query<int>(Samples));
+            Assert.Equal(1, _phone.Query<int>(Samples + " and s.frs_gps_lat = 51.553517 and s.frs_gps_long = -107.993812"));
         }
     }
 }
