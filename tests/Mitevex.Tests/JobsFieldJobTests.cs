@@ -18,8 +18,9 @@ namespace Mitevex.Tests
 
         /// <summary>
         /// From the farm screen to the seed field's crop zone (Clients tile, the farm, the field, its 2026
-        /// zone), then the job screen its Fertility tile opens: the field's tiles are behind the crop zone
-        /// activity module, so the job starts as the tile starts it.
+        /// zone), then a job screen of the field: the field's tiles are behind the crop zone activity module,
+        /// so the job starts as a tile starts it, in the other-expense state (the Fertility tile's state,
+        /// "Fertilizer", asks for a fertilizer or pesticide before a save, which these jobs don't add).
         /// </summary>
         PhoneProcess OpenFertilityJob()
         {
@@ -32,7 +33,7 @@ namespace Mitevex.Tests
             phone.Run("item cropsListView 1");
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
-            phone.Run("start Mitevex.Droid.FieldTaskActivity ParentActivity=Fertilizer");
+            phone.Run("start Mitevex.Droid.FieldTaskActivity ParentActivity=OtherExpense");
             phone.Run("wait");
             Assert.True(phone.TopActivity == JobScreen && phone.Screen.Contains("North Quarter"), phone.Transcript.ToString());
             return phone;
