@@ -76,7 +76,7 @@ namespace Mitevex.Tests
             phone.Run("menu menu_save");
             phone.Run("dialog 0");
             phone.Run("tap btnSave");
-            Assert.Contains("theRemaining", phone.Screen);
+            Assert.Contains("The remaining", phone.Screen);
             phone.Run("dialog positive");
 
             Assert.Equal(13001, _phone.Query<int>("select obr_obo_id from ObservationResponse where obr_pcr_id = ? and obr_expiry_date is null", 13003));

@@ -70,7 +70,7 @@ namespace Mitevex.Tests
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldOtherExpenseDetailsActivity", phone.Transcript.ToString());
             Assert.Contains("tvDescription TextView \"Rock picking\"", phone.Screen);
             Assert.Contains("etCostPerArea EditText \"12.500\"", phone.Screen);
-            Assert.Contains("tvExpenseType TextView \"fixed\"", phone.Screen);
+            Assert.Contains("tvExpenseType TextView \"Fixed\"", phone.Screen);
         }
 
         /// <summary>
