@@ -4,13 +4,14 @@ namespace Mitevex.Tests
 {
     /// <summary>
     /// The Forms group's jobs (droid.md section 2: 18-22, 29, 30), each run from the farm screen of one
-    /// signed-in phone; screens behind the account's module or access gates begin behind them with `start`.
+    /// licensed phone (a work order's materials are behind the licence); screens behind the account's module
+    /// or access gates begin behind them with `start`.
     /// </summary>
-    public class JobsFormsTests : IClassFixture<SignedInPhone>
+    public class JobsFormsTests : IClassFixture<LicensedPhone>
     {
-        readonly SignedInPhone _phone;
+        readonly LicensedPhone _phone;
 
-        public JobsFormsTests(SignedInPhone phone)
+        public JobsFormsTests(LicensedPhone phone)
         {
             _phone = phone;
         }
@@ -33,6 +34,30 @@ namespace Mitevex.Tests
             Assert.Contains("intent out: Intent { act=android.intent.action.SEND", phone.Screen);
             var group = _phone.Query<string>("select tsk_work_order_group_id from SessionTask where tsk_id = ?", 2001);
             Assert.Contains("/workorder/report/?id=" + group + ",2001", phone.Screen);
+
+            // The order, given the urea its operation asks for, is marked done ("Upload" at a time):
+            // it is completed and a completed copy (type A) with its fertilizer is written.
+            phone.Run("tap lbltaskname");
+            phone.Run("wait");
+            phone.Run("tap llMaterials");
+            phone.Run("wait");
+            phone.Run("tap ivAddFertilizer");
+            phone.Run("dialog 0");
+            phone.Run("item dependencyListView 0");
+            phone.Run("tap rlRate");
+            phone.Run("type etValue 120");
+            phone.Run("tap save");
+            phone.Run("menu menuSave");
+            phone.Run("back");
+            phone.Run("wait");
+            phone.Run("tap ivFarmTile");
+            phone.Run("menu ChangeStatus");
+            phone.Run("dialog 1");
+            phone.Run("tap okButton");
+            phone.Run("wait");
+            Assert.True(phone.Screen.Contains("txt_done_count TextView \"1\"") && !phone.Screen.Contains("\"Harrow - North Quarter\""), phone.Transcript.ToString());
+            Assert.Equal(4, _phone.Query<int>("select tsk_sts_id from SessionTask where tsk_id = ?", 2001));
+            Assert.Equal(1, _phone.Query<int>("select count(*) from SessionTask t join Session s on s.ssn_tsk_id = t.tsk_id join SoilPlacementActual p on p.spa_ssn_id = s.ssn_id where t.tsk_work_order_group_id = ? and t.tsk_type = 'A' and t.tsk_sts_id = 4", group));
         }
 
         /// <summary>

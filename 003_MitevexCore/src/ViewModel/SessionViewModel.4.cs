@@ -591,7 +591,7 @@ namespace Mitevex.Core.ViewModel
             this.fertilizers.Clear();
             foreach (SoilPlacementActualLight spa in fertilizers)
             {
-                this.fertilizers.Add(new SoilPlacementActualLightViewModel(spa, withQueries: false));
+                this.fertilizers.Add(new SoilPlacementActualLightViewModel(spa));
             }
             // With no linked fertilizers, the open placement is used. A zoned placement pulls in
             // every prescription row of the same tank and pass that has no session yet. An unzoned

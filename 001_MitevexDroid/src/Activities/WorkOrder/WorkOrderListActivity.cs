@@ -1833,7 +1833,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
             WorkOrderAnalytics.MarkWorkOrderAsDone(ViewModelBag.SelectedWorkOrderIds);
             var toBeProcessed = new List<SessionViewModel>();
             var updatedSessions = new List<SessionViewModel>();
-            foreach (int sessionID in ViewModelBag.SelectedWorkOrderIds)
+            foreach (long sessionID in ViewModelBag.SelectedWorkOrderIds)
             {
                 var session = new SessionViewModel();
                 session.Get(sessionID);
