@@ -58,7 +58,13 @@ namespace Mitevex.Tests
             phone.Run("item lv_filter 0");
             phone.Run("wait");
             Assert.Contains("CheckedTextView \"Lentils\"", phone.Screen);
+            // "Filter all" checks every crop, and a second tap unchecks them.
+            phone.Run("item filterTypesListView 0");
+            Assert.Contains("CheckedTextView \"Lentils\" [x]", phone.Screen);
+            phone.Run("item filterTypesListView 0");
+            Assert.Contains("CheckedTextView \"Lentils\" [ ]", phone.Screen);
             phone.Run("item filterTypesListView 1");
+            Assert.Contains("CheckedTextView \"Lentils\" [x]", phone.Screen);
             phone.Run("back");
             phone.Run("back");
             phone.Run("wait");

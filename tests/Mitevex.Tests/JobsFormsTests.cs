@@ -135,6 +135,14 @@ namespace Mitevex.Tests
             Assert.Equal("Mitevex.Droid.Activities.EquipmentSummaryListActivity", phone.TopActivity);
             Assert.Contains("tv_equipment_activity_name TextView \"Seeding\"", phone.Screen);
             Assert.DoesNotContain("tv_equipment_activity_name TextView \"Harvest\"", phone.Screen);
+
+            // The work-order filter's crop list of a farm whose fields have no crop code: "Filter all" is tapped.
+            phone.Run("start Mitevex.Droid.Activities.WorkOrder.WorkOrderListActivity");
+            phone.Run("menu action_filterflags");
+            phone.Run("item lv_filter 0");
+            phone.Run("wait");
+            phone.Run("item filterTypesListView 0");
+            Assert.True(phone.Screen.Contains("CheckedTextView \"Filter all\"") && !phone.Screen.Contains("! "), phone.Transcript.ToString());
         }
     }
 }

@@ -33,7 +33,12 @@ namespace Mitevex.Droid.Activities.Adaptors
 
         private void ReadSelection()
         {
-            selectedItems = ActivityHelper.GetSelectedItemListFromType(filterType) ?? new List<string>();
+            // The work-order filter screen names its lists Crop, Operation, Vehicle, Implement and
+            // Operator; their selections are the work order's.
+            var selectionType = filterType == FilterType.Crop ? FilterType.WorkOrderCrop : filterType == FilterType.Operation ? FilterType.WorkOrderOperation
+                : filterType == FilterType.Vehicle ? FilterType.WorkOrderAsset : filterType == FilterType.Implement ? FilterType.WorkOrderImplement
+                : filterType == FilterType.Operator ? FilterType.WorkOrderOperator : filterType;
+            selectedItems = ActivityHelper.GetSelectedItemListFromType(selectionType) ?? new List<string>();
         }
 
         /// <summary>
@@ -63,7 +68,8 @@ namespace Mitevex.Droid.Activities.Adaptors
             {
                 row.TextSize = textSize;
             }
-            var isSelected = selectedItems.Contains(items[position]);
+            // A leading "Filter all" row is checked while every other row is.
+            var isSelected = selectedItems.Contains(items[position]) || (position == 0 && items[0] == context.GetString(Resource.String.filter_all) && items.Count > 1 && items.Skip(1).All(selectedItems.Contains));
             row.Checked = isSelected;
             (parent as ListView)?.SetItemChecked(position, isSelected);
             return view;

@@ -1725,7 +1725,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                 case FilterType.Crop:
                     cropFilters = new List<string>();
                     cropFilters.Add(GetString(Resource.String.filter_all));
-                    var data = Core.DataModel.CodeCropType.GetFilterCropNamesForWorkOrder(Core.ViewModel.ViewModelBag.FarmMasterId, this.CropYear);
+                    var data = Core.DataModel.CodeCropType.GetFilterCropNamesForWorkOrder(Core.ViewModel.ViewModelBag.FarmMasterId, this.CropYear) ?? new List<Core.DataModel.CodeCropType>();
                     // Crops are grouped by name, and each group keeps the id of its first row, so
                     // crops sharing a name appear as one entry.
                     this.cropFilterinfos = data.GroupBy(x => x.cct_name).Select(x => new FilterInfo(x.FirstOrDefault().cct_id, x.FirstOrDefault().cct_name, false, FilterType.FieldName)).ToList();
