@@ -57,6 +57,29 @@ namespace Mitevex.Tests
             Assert.Equal(64, targets.Count);
             var ordered = targets.Where(p => !string.IsNullOrEmpty((string)p["attributeId"])).OrderBy(p => (string)p["attributeId"]).Select(p => (string)p["attributeId"] + "@" + p["rowNumber"] + "," + p["columnNumber"]);
             Assert.Equal(new[] { "1@0,0", "2@0,1" }, ordered);
+
+            // A second new job's grid size changed to 10 ac in its settings: the grid is laid anew (16 targets) and saved so.
+            phone.Run("item gvFieldDetailsTiles " + Array.IndexOf(tiles, "Soil sampling"));
+            phone.Run("type etName Grid 10");
+            phone.Run("tap buttonSave");
+            phone.Run("wait");
+            phone.Run("tap setting_button");
+            phone.Run("tap grid_container");
+            phone.Run("type etGridSizeEntry 10");
+            phone.Run("tap save");
+            phone.Run("back");
+            phone.Run("wait");
+            Assert.True(phone.Screen.Contains("16 markers") && !phone.Screen.Contains("! "), phone.Transcript.ToString());
+            phone.Run("tap nextBtn");
+            phone.Run("wait");
+            Assert.Contains("16 markers", phone.Screen);
+            phone.Run("tap nextBtn");
+            phone.Run("wait");
+            phone.Run("back");
+            phone.Run("wait");
+            data = JObject.Parse(_phone.Query<string>("select fgf_data from FieldGeoFeature where fgf_fld_id = 1 and fgf_fgt_id = 1 and fgf_name = 'Grid 10'"));
+            Assert.Equal("10", (string)data["GridSize"]);
+            Assert.Equal(16, ((JArray)data["FeatureCollection"]["features"]).Count);
         }
     }
 }

@@ -64,12 +64,13 @@ namespace Mitevex.Core.ViewModel
         }
 
         /// <summary>
-        /// Drops the built grid, its rotation and offset and the path, so the grid is built anew
-        /// (after the grid size or type changed). Sampled points stay.
+        /// Drops the built grid, its spacing, rotation and offset and the path, so the grid is built
+        /// anew (after the grid size or type changed). Sampled points stay.
         /// </summary>
         public void ClearVariables()
         {
             TotalGridObjects = null;
+            GridSpacing = 0;
             MidPoints = null;
             CenterGridPoints = null;
             FirstCenterPoint = null;

@@ -161,10 +161,11 @@ namespace Mitevex.Droid.Activities.Field
                     intent = new Intent(this, typeof(FieldOtherExpensesListActivity));
                     break;
                 case TileResource.SoilSampling:
-                    // A new sampling job is named and typed first; the setup screen works on ViewModelBag.CurrentSoilSamplingJob.
+                    // A new sampling job is named, typed and saved first; the setup screen works on ViewModelBag.CurrentSoilSamplingJob.
                     ActivityHelper.SpawnAddSoilSamplingName(this, GetString(Resource.String.tile_soil_sampling), (sender, e, name, jobType) =>
                     {
                         ViewModelBag.CurrentSoilSamplingJob = new SoilSamplingJobViewModel(fieldDetails.Id) { JobName = name, JobType = jobType };
+                        ViewModelBag.CurrentSoilSamplingJob.InsertModel();
                         StartActivity(new Intent(this, typeof(SoilSamplingGridActivity)));
                     }, new AuthorizationManager().CheckAccountAndResourceAccess(AccessResources.SoilSampling, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.GetCurrentFarm().CmpId ?? 0, fieldDetails.Id));
                     return;

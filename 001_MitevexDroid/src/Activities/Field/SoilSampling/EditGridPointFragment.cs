@@ -283,6 +283,8 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
 
         public virtual void onResumeFragment()
         {
+            // The page made beside the one shown drew its map then; shown, it is drawn anew with the grid as it is now.
+            onPauseFragment();
             InitJob();
             activity?.RunOnUiThread(SetupMap);
         }
