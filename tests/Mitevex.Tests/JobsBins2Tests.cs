@@ -129,12 +129,19 @@ namespace Mitevex.Tests
             Assert.Equal(900.0, _phone.Query<double>("select e.fex_total_invoiced from FarmExpense e join FarmExpensePesticide p on p.fep_fex_id = e.fex_id where p.fep_pst_id = ? and e.fex_quantity = ? and e.fex_unit = ?", 10001, 20, "gal"));
         }
 
-        /// <summary>Job 50: a new contract for the farm's commodity is saved from the contract list.</summary>
+        /// <summary>
+        /// Job 50: the Contracts tile lists the farm's contracts by commodity; a new contract for the farm's commodity
+        /// is saved from its contract list, linked to the commodity.
+        /// </summary>
         [Fact]
         public void NewContractIsSaved()
         {
             var phone = _phone.Home();
-            phone.Run("start Mitevex.Droid.Activities.Contract.ContractListActivity");
+            var tiles = phone.Screen.Split('\n').Where(l => l.Contains("ivFarmMasterTileImage")).ToList();
+            phone.Run("item gvFarmMasterTiles " + tiles.FindIndex(l => l.Contains("@icon_apptile_contracts")));
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Contract.ContractSummaryListActivity" && phone.Screen.Contains("txtType TextView \"Canola\""), phone.Transcript.ToString());
+            phone.Run("item lvContractSummaries 0");
+            Assert.Contains("txtId TextView \"DD-6001\"", phone.Screen);
             phone.Run("menu menu_add");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Contract.ContractEditActivity", phone.Transcript.ToString());
             phone.Run("tap txtCommodityDesc");
@@ -144,7 +151,7 @@ namespace Mitevex.Tests
             phone.Run("type etVolume 1200");
             phone.Run("menu menu_save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Contract.ContractListActivity", phone.Transcript.ToString());
-            Assert.Equal(1200.0, _phone.Query<double>("select fcn_Volume from FarmContract where fcn_ContractNum = ? and fcn_BuyerName = ? and fcn_CommodityDesc = ?", "DD-10002", "Rosetown Grain", "Canola"));
+            Assert.Equal(1200.0, _phone.Query<double>("select fcn_Volume from FarmContract where fcn_ContractNum = ? and fcn_BuyerName = ? and fcn_CommodityDesc = ? and fcn_fcm_id = ?", "DD-10002", "Rosetown Grain", "Canola", 6001));
         }
     }
 }

@@ -314,7 +314,7 @@ namespace Mitevex.Droid.Activities
                     area = typeof(BinListActivity);
                     break;
                 case TileResource.Contracts:
-                    area = typeof(ContractListActivity);
+                    area = typeof(ContractSummaryListActivity);
                     break;
                 case TileResource.FarmReports:
                     area = typeof(FarmReportsActivity);

@@ -56,6 +56,8 @@ namespace Mitevex.Core.ViewModel
         public string VolumeUnit { get; set; }
         public int? GrowerFarmId { get; set; }
         public int FcnType { get; set; }
+        /// <summary>The commodity (FarmCommodity) the contract sells, picked with its crop and description.</summary>
+        public int? FcmId { get; set; }
 
         #endregion
 
@@ -175,6 +177,7 @@ namespace Mitevex.Core.ViewModel
                 VolumeUnit = fcn.fcn_VolumeUnit;
                 GrowerFarmId = fcn.fcn_gfm_id;
                 FcnType = fcn.fcn_type;
+                FcmId = fcn.fcn_fcm_id;
 
                 // CropTypeString stays as it was if the id has no match in the crop type list.
                 if (CropTypeId.HasValue)
@@ -251,6 +254,7 @@ namespace Mitevex.Core.ViewModel
                 fcn.fcn_VolumeUnit = VolumeUnit;
                 fcn.fcn_gfm_id = GrowerFarmId;
                 fcn.fcn_type = FcnType;
+                fcn.fcn_fcm_id = FcmId;
             }
         }
         public IDataModel FromViewModel()

@@ -293,6 +293,7 @@ namespace Mitevex.Droid.Activities.Contract
 						contract.CropTypeId = commodity.CropId;
 						contract.CropTypeString = commodity.CropString;
 						contract.CommodityDesc = commodity.Description;
+						contract.FcmId = commodity.Id;
 						// defaultUnit keeps the commodity's unit id, falling back to 0 when it has
 						// none.
 						defaultUnit = commodity.YumId ?? 0;
@@ -888,6 +889,7 @@ namespace Mitevex.Droid.Activities.Contract
 				contract.CropTypeId = commodity.CropId;
 				contract.CropTypeString = commodity.CropString;
 				contract.CommodityDesc = commodity.Description;
+				contract.FcmId = commodity.Id;
 			
 				if (!string.IsNullOrEmpty(commodity.SellingUnitString))
 				{
