@@ -61,6 +61,11 @@ namespace Mitevex.Tests
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Commodity.MarketPositionSheet", phone.Transcript.ToString());
             Assert.Contains("txtCommodityDescription TextView \"Canola\"", phone.Screen);
             phone.Run("menu cropInputActionEdit");
+            // A price that is no number is refused and the budgeted price kept.
+            phone.Run("type etCommodityPriceBudgeted 1x.5");
+            phone.Run("menu menu_save");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Commodity.CommodityEditActivity" && phone.Screen.Contains("toast: "), phone.Transcript.ToString());
+            Assert.Equal(13.0, _phone.Query<double>("select fcm_price_budgeted from FarmCommodity where fcm_id = ?", 6001));
             phone.Run("type etCommodityPriceBudgeted 14.5");
             phone.Run("menu menu_save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Commodity.MarketPositionSheet", phone.Transcript.ToString());

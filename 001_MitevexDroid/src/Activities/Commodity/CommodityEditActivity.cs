@@ -134,6 +134,14 @@ namespace Mitevex.Droid.Activities.Commodity
                 Toast.MakeText(this, GetString(Resource.String.commodityDescriptionRequired), ToastLength.Short).Show();
                 return;
             }
+            // A number that does not parse is refused with a message, as the other edit screens refuse one.
+            var badNumber = new[] { etYieldBudgeted, etPriceBudgeted, etAreaBudgeted, etBasis }.FirstOrDefault(x => !string.IsNullOrWhiteSpace(x.Text) && Parse(x.Text) == null);
+            if (badNumber != null)
+            {
+                badNumber.Error = GetString(Resource.String.wrongNumberFormatMessage);
+                Toast.MakeText(this, badNumber.Error, ToastLength.Short).Show();
+                return;
+            }
             commodityViewModel.Description = etDescription.Text.Trim();
             commodityViewModel.YieldBudgeted = Parse(etYieldBudgeted.Text);
             commodityViewModel.PriceBudgeted = Parse(etPriceBudgeted.Text);
