@@ -105,7 +105,7 @@ namespace Mitevex.Tests
 
         /// <summary>
         /// Job 52: a pesticide purchase (a new material with its units, quantity and price) is saved as
-        /// a crop input. The pesticide summary list has no add of its own, so the details screen is
+        /// a crop input and listed among the pesticides. The pesticide summary list has no add of its own, so the details screen is
         /// started as the purchases list's add starts it.
         /// </summary>
         [Fact]
@@ -126,6 +126,8 @@ namespace Mitevex.Tests
             phone.Run("type etProductPrice 45");
             phone.Run("menu action_save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.CropInput.CropInputSummaryListActivity", phone.Transcript.ToString());
+            Assert.Contains("txtProduct TextView \"Sprout guard\"", phone.Screen);
+            Assert.Contains("txtTotal TextView \"$ 900.00\"", phone.Screen);
             Assert.Equal(900.0, _phone.Query<double>("select e.fex_total_invoiced from FarmExpense e join FarmExpensePesticide p on p.fep_fex_id = e.fex_id where p.fep_pst_id = ? and e.fex_quantity = ? and e.fex_unit = ?", 10001, 20, "gal"));
         }
 
