@@ -17,7 +17,7 @@ namespace Mitevex.Tests
                 new
                 {
                     sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-fd0000014001", fld_id = 14001, fld_crop_year = 2026, fld_frm_id = 1, fld_scp_id = 1,
-                    fld_field_number = 2, fld_name = "South Quarter", fld_num_acres = 160, fld_area = 160, fld_intended_crop = "Lentils",
+                    fld_field_number = 2, fld_name = "South Quarter", fld_num_acres = 160, fld_area = 647497.03, fld_intended_crop = "Lentils",
                     fld_intended_crop_id = 14001, fld_crop_sequence = 1, fld_parent_type = 0, fld_cf_fld_id = 14001,
                 },
             },

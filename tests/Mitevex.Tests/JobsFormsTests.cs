@@ -39,6 +39,7 @@ namespace Mitevex.Tests
             // it is completed and a completed copy (type A) with its fertilizer is written.
             phone.Run("tap lbltaskname");
             phone.Run("wait");
+            Assert.Contains("totalarea_value EditText \"160\"", phone.Screen);   // the quarter's 160 ac (the seed's area in square metres)
             phone.Run("tap llMaterials");
             phone.Run("wait");
             phone.Run("tap ivAddFertilizer");
