@@ -4,7 +4,7 @@ namespace Mitevex.Tests
 {
     /// <summary>
     /// The Forms group's jobs (droid.md section 2: 18-22, 29, 30), each run from the farm screen of one
-    /// signed-in phone (its farm with the fleet module and vehicles in two groups, Forms2Phone); screens behind
+    /// signed-in phone (its farm with the licence, the fleet module and vehicles in two groups, Forms2Phone); screens behind
     /// the account's module or access gates begin behind them with `start`.
     /// </summary>
     public class JobsFormsTests : IClassFixture<Forms2Phone>
@@ -34,6 +34,31 @@ namespace Mitevex.Tests
             Assert.Contains("intent out: Intent { act=android.intent.action.SEND", phone.Screen);
             var group = _phone.Query<string>("select tsk_work_order_group_id from SessionTask where tsk_id = ?", 2001);
             Assert.Contains("/workorder/report/?id=" + group + ",2001", phone.Screen);
+
+            // The order, given the urea its operation asks for, is marked done ("Upload" at a time):
+            // it is completed and a completed copy (type A) with its fertilizer is written.
+            phone.Run("tap lbltaskname");
+            phone.Run("wait");
+            Assert.Contains("totalarea_value EditText \"160\"", phone.Screen);   // the quarter's 160 ac (the seed's area in square metres)
+            phone.Run("tap llMaterials");
+            phone.Run("wait");
+            phone.Run("tap ivAddFertilizer");
+            phone.Run("dialog 0");
+            phone.Run("item dependencyListView 0");
+            phone.Run("tap rlRate");
+            phone.Run("type etValue 120");
+            phone.Run("tap save");
+            phone.Run("menu menuSave");
+            phone.Run("back");
+            phone.Run("wait");
+            phone.Run("tap ivFarmTile");
+            phone.Run("menu ChangeStatus");
+            phone.Run("dialog 1");
+            phone.Run("tap okButton");
+            phone.Run("wait");
+            Assert.True(phone.Screen.Contains("txt_done_count TextView \"1\"") && !phone.Screen.Contains("\"Harrow - North Quarter\""), phone.Transcript.ToString());
+            Assert.Equal(4, _phone.Query<int>("select tsk_sts_id from SessionTask where tsk_id = ?", 2001));
+            Assert.Equal(1, _phone.Query<int>("select count(*) from SessionTask t join Session s on s.ssn_tsk_id = t.tsk_id join SoilPlacementActual p on p.spa_ssn_id = s.ssn_id where t.tsk_work_order_group_id = ? and t.tsk_type = 'A' and t.tsk_sts_id = 4", group));
         }
 
         /// <summary>
@@ -141,6 +166,14 @@ namespace Mitevex.Tests
             Assert.Equal("Mitevex.Droid.Activities.EquipmentSummaryListActivity", phone.TopActivity);
             Assert.Contains("tv_equipment_activity_name TextView \"Seeding\"", phone.Screen);
             Assert.DoesNotContain("tv_equipment_activity_name TextView \"Harvest\"", phone.Screen);
+
+            // The work-order filter's crop list of a farm whose fields have no crop code: "Filter all" is tapped.
+            phone.Run("start Mitevex.Droid.Activities.WorkOrder.WorkOrderListActivity");
+            phone.Run("menu action_filterflags");
+            phone.Run("item lv_filter 0");
+            phone.Run("wait");
+            phone.Run("item filterTypesListView 0");
+            Assert.True(phone.Screen.Contains("CheckedTextView \"Filter all\"") && !phone.Screen.Contains("! "), phone.Transcript.ToString());
         }
     }
 }
