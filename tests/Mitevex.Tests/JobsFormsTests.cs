@@ -47,6 +47,7 @@ namespace Mitevex.Tests
             phone.Run("item dependencyListView 0");
             phone.Run("tap rlRate");
             phone.Run("type etValue 120");
+            phone.Run("item spUnits 1");     // lb/ac
             phone.Run("tap save");
             phone.Run("menu menuSave");
             phone.Run("back");
