@@ -649,9 +649,8 @@ namespace SyncServer
             {
                 plan = (JObject)(Db.All(plans).FirstOrDefault(x => x.Value<int?>("scp_frm_id") == farmId && x.Value<int?>("scp_year") == from)?.DeepClone() ?? new JObject { ["scp_frm_id"] = farmId });
                 plan["sys_row_id"] = Guid.NewGuid().ToString();
-                plan["scp_id"] = Db.NextKeyOf(plans, "scp_id");
                 plan["scp_year"] = to;
-                plan = Db.Put(plans, plan);
+                plan = Db.PutWithNextKey(plans, plan, "scp_id");
             }
             var copied = 0;
             var existing = Db.All(details).Where(x => x.Value<int?>("fld_frm_id") == farmId && x.Value<int?>("fld_crop_year") == to).Select(x => x.Value<int>("fld_id")).ToHashSet();
@@ -859,12 +858,12 @@ namespace SyncServer
             }
             else
             {
-                Db.Put(audits, new JObject
+                Db.PutWithNextKey(audits, new JObject
                 {
-                    ["fad_id"] = Db.NextKeyOf(audits, "fad_id"), ["fad_crop_year"] = cropYear, ["fad_fld_id"] = fieldId,
+                    ["fad_crop_year"] = cropYear, ["fad_fld_id"] = fieldId,
                     ["fad_agc_id"] = profileType == "agc" ? profileId : null, ["fad_frm_id"] = farmId, ["fad_fcn_id"] = profileType == "fcn" ? profileId : null,
                     ["fad_action"] = true, ["fad_datetime"] = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss"), ["fad_fullname"] = User, ["sys_row_id"] = Guid.NewGuid().ToString(),
-                });
+                }, "fad_id");
             }
             await Json(c, response);
         }

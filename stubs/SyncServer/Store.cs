@@ -196,11 +196,6 @@ namespace SyncServer
             return max is long value && value > 0 ? value + 1 : 1;
         }
 
-        public long NextKeyOf(string collection, string column)
-        {
-            lock (_lock) return NextKey(collection, column);
-        }
-
         /// <summary>
         /// Stores a new row under the next key of its column, taken under the same lock, so rows
         /// added at once get keys of their own.
