@@ -307,9 +307,9 @@ namespace Mitevex.Droid
         int InsertWithEvent(SQLiteConnection connection, IDataModel obj)
         {
             // A row made on the phone needs its own row id: the upload finds rows by it and the
-            // server keys the row by it.
-            if (obj.sys_row_id == Guid.Empty)
-                obj.sys_row_id = Guid.NewGuid();
+            // server keys the row by it. An insert is a new row even when its model carried one (a
+            // work order's completed copy inserts its products through the order's own models).
+            obj.sys_row_id = Guid.NewGuid();
             return WriteWithEvent(connection, obj, "I", connection.Insert(obj));
         }
 

@@ -1,3 +1,8 @@
+using System;
+using System.IO;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Mitevex.Tests
@@ -60,6 +65,24 @@ namespace Mitevex.Tests
             Assert.True(phone.Screen.Contains("txt_done_count TextView \"1\"") && !phone.Screen.Contains("\"Harrow - North Quarter\""), phone.Transcript.ToString());
             Assert.Equal(4, _phone.Query<int>("select tsk_sts_id from SessionTask where tsk_id = ?", 2001));
             Assert.Equal(1, _phone.Query<int>("select count(*) from SessionTask t join Session s on s.ssn_tsk_id = t.tsk_id join SoilPlacementActual p on p.spa_ssn_id = s.ssn_id where t.tsk_work_order_group_id = ? and t.tsk_type = 'A' and t.tsk_sts_id = 4", group));
+
+            // Two syncs then succeed (the copy's fertilizer row had the order's row id, and every sync
+            // failed), and the stand-in holds the copy's fertilizer under the copy's placement.
+            phone.Run("back");
+            for (int i = 0; i < 2; i++)
+            {
+                phone.Run("menu menu_farm_master_sync");
+                phone.Run("wait");
+                Assert.True(!phone.Screen.Contains("Unable to sync"), phone.Transcript.ToString());
+            }
+            const string copy = " from SessionTask t join Session s on s.ssn_tsk_id = t.tsk_id join SoilPlacementActual p on p.spa_ssn_id = s.ssn_id join ActualApplicationProduct a on a.aap_spa_id = p.spa_id where t.tsk_work_order_group_id = ? and t.tsk_type = 'A'";
+            using (var server = new HttpClient { BaseAddress = new Uri(_phone.Server.Address + "v1/") })
+            using (var system = new Mitevex.Droid.Database(Path.Combine(_phone.PhoneFolder, "SeldeTroSystem.db")))
+            {
+                server.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", system.ExecuteScalar<string>("select AccessKey from SysBrireBexDBMap"));
+                var product = JObject.Parse(server.GetStringAsync("ActualApplicationProducts/" + _phone.Query<string>("select a.sys_row_id" + copy, group)).Result);
+                Assert.Equal(_phone.Query<int>("select p.spa_id" + copy, group), (int)product["aap_spa_id"]);
+            }
         }
 
         /// <summary>
@@ -121,6 +144,11 @@ namespace Mitevex.Tests
             Assert.Contains("tv_equipment_activity_name TextView \"Seeding\"", phone.Screen);
             Assert.Contains("tv_equipmentActivity_summary TextView \"160.00 ac\"", phone.Screen);
             Assert.Contains("tv_equipmentActivity_imageName TextView \"Pat Grower - Prairie Creek Farm - North Quarter\"", phone.Screen);
+
+            // The activity's field is the 160-acre quarter (the service gives its area in square metres).
+            phone.Run("wait");   // the rows take their taps once their details are fetched
+            phone.Run("tap Seeding");
+            Assert.True(phone.Screen.Contains("field_area TextView \"160 ac\""), phone.Transcript.ToString());
         }
 
         /// <summary>
