@@ -52,6 +52,25 @@ namespace Mitevex.Droid.MitevexService
         }
 
         /// <summary>
+        /// Each start (re)starts the full wait; the upload pass runs when it elapses.
+        /// </summary>
+        public override StartCommandResult OnStartCommand(Intent intent, StartCommandFlags flags, int startId)
+        {
+            Init();
+            lock (syncObject)
+            {
+                if (countdownTimer == null)
+                {
+                    countdownTimer = new Timer(WaitingPeriod);
+                    countdownTimer.Elapsed += CountdownTimer_Elapsed;
+                }
+                countdownTimer.Stop();
+                countdownTimer.Start();
+            }
+            return StartCommandResult.NotSticky;
+        }
+
+        /// <summary>
         /// Rebuilds the static database state when the process was started only for this service.
         /// It returns early, leaving no database open, if the data folder, the account name or the
         /// account .db file is missing.
@@ -59,7 +78,7 @@ namespace Mitevex.Droid.MitevexService
         private void Init()
         {
             ActivityHelper.SetPhoneRootDir(Android.App.Application.Context);
-            var databaseDir = new DirectoryInfo(ViewModelBag.PhoneRootDir + "/AgriDataMobile");
+            var databaseDir = new DirectoryInfo(ViewModelBag.PhoneRootDir + "/SeldeTroMobile");
             ViewModelBag.PhoneDatabaseDir = databaseDir + "/";
 
             if (!databaseDir.Exists || string.IsNullOrEmpty(ViewModelBag.AccountAccessName)
