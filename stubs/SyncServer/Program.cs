@@ -897,7 +897,8 @@ namespace SyncServer
 
         /// <summary>
         /// A report image: kept under File/{farm}/{year}/{field}/{type}/{report}/{id}/ and recorded
-        /// as a FarmFile row for the report, which the app downloads on its next sync.
+        /// as a FarmFile row for the report, which the app downloads on its next sync. The app's
+        /// uploader puts year 0 in every path, as its row has no crop year: the row gets none.
         /// </summary>
         static async Task UploadReportFile(HttpContext c, Match m)
         {
@@ -910,8 +911,13 @@ namespace SyncServer
             var fileName = Path.GetFileName(file.FileName);
             var folder = FilePath("File", farm, year, field, type, Segment(report), Segment(id));
             Directory.CreateDirectory(folder);
-            using (var target = File.Create(FilePath("File", farm, year, field, type, Segment(report), Segment(id), fileName)))
+            var stored = FilePath("File", farm, year, field, type, Segment(report), Segment(id), fileName);
+            using (var target = File.Create(stored))
                 await file.CopyToAsync(target);
+            // the photo's position, as the phone read it into its row: the GPS block of the EXIF the photo keeps
+            MetadataExtractor.GeoLocation place = null;
+            try { place = MetadataExtractor.ImageMetadataReader.ReadMetadata(stored).OfType<MetadataExtractor.Formats.Exif.GpsDirectory>().FirstOrDefault()?.GetGeoLocation(); }
+            catch (MetadataExtractor.ImageProcessingException) { }
             string comment = form["file_comment"];
             var commentPart = form.Files.GetFile("file_comment");
             if (string.IsNullOrEmpty(comment) && commentPart != null)
@@ -921,7 +927,8 @@ namespace SyncServer
             {
                 ["sys_row_id"] = Guid.NewGuid().ToString(),
                 ["fil_frm_id"] = int.TryParse(farm, out var f) ? f : null, ["fil_fld_id"] = int.TryParse(field, out var fl) ? fl : null,
-                ["fil_crop_year"] = int.TryParse(year, out var y) ? y : null, ["fil_name"] = fileName, ["fil_filename"] = fileName,
+                ["fil_crop_year"] = int.TryParse(year, out var y) && y != 0 ? y : null, ["fil_name"] = fileName, ["fil_filename"] = fileName,
+                ["fil_lat"] = ((float?)place?.Latitude)?.ToString(System.Globalization.CultureInfo.InvariantCulture), ["fil_long"] = ((float?)place?.Longitude)?.ToString(System.Globalization.CultureInfo.InvariantCulture),
                 ["fil_file_ext"] = Path.GetExtension(fileName).TrimStart('.'), ["fil_description"] = comment,
                 ["fil_date"] = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss"), ["fil_file_size"] = (int)file.Length,
                 ["fil_type"] = type.ToUpperInvariant(), ["fil_ref_id"] = int.TryParse(report, out var r) ? r : null,
