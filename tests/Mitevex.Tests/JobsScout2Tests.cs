@@ -70,13 +70,15 @@ namespace Mitevex.Tests
         }
 
         /// <summary>Job 37: a new scout report with its crop stage and condition, saved from its menu; job 64: a photo
-        /// picked with its gallery button is attached to it with the original's EXIF kept.</summary>
+        /// picked with its gallery button is attached to it with the original's EXIF kept; job 6: a manual sync on the
+        /// work-order list uploads it within the upload service's countdown, and its row keeps its crop year and
+        /// position through two more syncs.</summary>
         [Fact]
         public void ScoutReportIsSaved()
         {
             var saved = _phone.Query<int>("select count(*) from FieldReport where frp_fld_id = 1 and isDraft = 0 and frp_stage = 'V4'");
             var phone = NewReport();
-            var exif = PhotoJobTests.ExifBlock(6);
+            var exif = PhotoJobTests.ExifBlock(6, 51.5541, 107.9926);
             var picture = Path.Combine(Path.GetTempPath(), "mitevex-gallery-" + Guid.NewGuid().ToString("N") + ".jpg");
             File.WriteAllBytes(picture, PhotoJobTests.CameraJpeg(40, 20, exif));
             phone.Run("tap reportChooseFile");
@@ -89,6 +91,25 @@ namespace Mitevex.Tests
             Assert.Equal(saved + 1, _phone.Query<int>("select count(*) from FieldReport where frp_fld_id = 1 and isDraft = 0 and frp_stage = 'V4'"));
             var photo = _phone.Query<string>("select f.fil_filename from FarmFile f join FieldReport r on r.frp_id = f.fil_ref_id where f.fil_type = 'FIELD_SCOUTER' and r.isDraft = 0 and r.frp_stage = 'V4'");
             Assert.True(photo != null && PhotoJobTests.IndexOf(File.ReadAllBytes(photo), exif) > 0, phone.Transcript.ToString());
+
+            const string Row = "select ifnull(fil_crop_year, '') || ' ' || fil_lat || ' ' || fil_long from FarmFile where fil_type = 'FIELD_SCOUTER' and fil_id ";
+            var held = _phone.Query<string>(Row + "< 0");
+            Assert.EndsWith(" 51.5541 -107.9926", held);
+            phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.WorkOrder.WorkOrderListActivity");
+            phone.Run("wait");
+            phone.Run("tap swipeWithWO");
+            phone.Run("wait");
+            for (int i = 0; i < 40 && _phone.Query<string>(Row + "< 0") != null; i++)
+                System.Threading.Thread.Sleep(500);
+            Assert.True(_phone.Query<string>(Row + "< 0") == null, phone.Transcript.ToString());
+            phone = _phone.Home();
+            for (int i = 0; i < 2; i++)
+            {
+                phone.Run("menu menu_farm_master_sync");
+                phone.Run("wait");
+            }
+            Assert.Equal(held, _phone.Query<string>(Row + "> 0"));
         }
 
         /// <summary>Job 42: the soil sampling settings (Settings tile, Soil sampling): continuous sampling switched is saved.</summary>

@@ -37,19 +37,31 @@ namespace Mitevex.Tests
             Directory.Delete(_dir, true);
         }
 
-        /// <summary>The data of an APP1 Exif segment: a little-endian TIFF block whose one IFD0 entry is Orientation.</summary>
-        internal static byte[] ExifBlock(ushort orientation)
+        /// <summary>The data of an APP1 Exif segment: a little-endian TIFF block whose IFD0 entry is Orientation, and
+        /// with a place (north, west) a GPS IFD holding it in degrees.</summary>
+        internal static byte[] ExifBlock(ushort orientation, double north = 0, double west = 0)
         {
             var ms = new MemoryStream();
             var w = new BinaryWriter(ms);
             w.Write(new byte[] { (byte)'E', (byte)'x', (byte)'i', (byte)'f', 0, 0, (byte)'I', (byte)'I', 42, 0 });
             w.Write(8u);                 // IFD0 offset
-            w.Write((ushort)1);          // one entry
+            w.Write((ushort)(north == 0 ? 1 : 2));
             w.Write((ushort)0x0112);     // Orientation
             w.Write((ushort)3);          // SHORT
             w.Write(1u);                 // count
             w.Write(orientation); w.Write((ushort)0);
+            if (north != 0) { w.Write((ushort)0x8825); w.Write((ushort)4); w.Write(1u); w.Write(38u); }   // GPS IFD at 38
             w.Write(0u);                 // no next IFD
+            if (north == 0) return ms.ToArray();
+            w.Write((ushort)4);          // LatitudeRef N, Latitude, LongitudeRef W, Longitude (rationals at 92 and 116)
+            foreach (var (tag, at) in new[] { (1, 'N'), (3, 'W') })
+            {
+                w.Write((ushort)tag); w.Write((ushort)2); w.Write(2u); w.Write((byte)at); w.Write(new byte[3]);
+                w.Write((ushort)(tag + 1)); w.Write((ushort)5); w.Write(3u); w.Write(tag == 1 ? 92u : 116u);
+            }
+            w.Write(0u);
+            foreach (var degrees in new[] { north, west })
+                foreach (var part in new[] { (uint)Math.Round(degrees * 10000), 10000u, 0u, 1u, 0u, 1u }) w.Write(part);
             return ms.ToArray();
         }
 
