@@ -2033,6 +2033,8 @@ namespace Mitevex.Droid
             public const int menu_farm_master_sort = 0x7f0913c4;
             public const int menu_farm_master_sync = 0x7f0913c5;
             public const int menu_farm_master_sync_events = 0x7f091492;
+            public const int menu_field_details_edit = 0x7f091496;
+            public const int menu_field_details_information = 0x7f091497;
             public const int menu_field_irrigation_add_irrigation = 0x7f0913dc;
             public const int menu_field_irrigation_add_rain = 0x7f0913dd;
             public const int menu_field_list_add = 0x7f0913d0;
@@ -3842,6 +3844,7 @@ namespace Mitevex.Droid
             public const int farm_master_menu = 0x7f0d005b;
             public const int FarmDetail = 0x7f0d001d;
             public const int FarmerMasterSettingsMenu = 0x7f0d001e;
+            public const int field_details_menu = 0x7f0d0067;
             public const int field_insect_back_menu = 0x7f0d001f;
             public const int field_insect_select_search = 0x7f0d0020;
             public const int field_irrigation_list_menu = 0x7f0d005f;

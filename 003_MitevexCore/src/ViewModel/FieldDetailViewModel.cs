@@ -20,6 +20,7 @@ namespace Mitevex.Core.ViewModel
         public int CropYear { get; set; }
         public int? FrmId { get; set; }
         public int? GfmId { get; set; }
+        [Required("warning_name_required")]
         public string Name { get; set; }
         public string Legal { get; set; }
         public string FarmName { get; set; }

@@ -199,11 +199,23 @@ namespace Mitevex.Droid.Activities.Field
             }
         }
 
+        public override bool OnCreateOptionsMenu(IMenu menu)
+        {
+            MenuInflater.Inflate(Resource.Menu.field_details_menu, menu);
+            return base.OnCreateOptionsMenu(menu);
+        }
+
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
             if (item.ItemId == Android.Resource.Id.Home)
             {
                 OnBackPressed();
+                return true;
+            }
+            // The crop zone's edit and information screens work on the open one (FieldDetailId and CropYear).
+            if (item.ItemId == Resource.Id.menu_field_details_edit || item.ItemId == Resource.Id.menu_field_details_information)
+            {
+                StartActivity(new Intent(this, item.ItemId == Resource.Id.menu_field_details_edit ? typeof(FieldEditActivity) : typeof(FieldInformationActivity)));
                 return true;
             }
             return base.OnOptionsItemSelected(item);
