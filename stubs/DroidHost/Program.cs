@@ -539,7 +539,7 @@ namespace DroidHost
             environment.ApplicationUrl = server;
             environment.DataCenterUrl = server;
             environment.CFSyncUrl = server;
-            environment.CFTileUrl = settings.CFTileUrl;
+            environment.CFTileUrl = server + "tile";   // the tile address is joined to its paths with a "/"
             environment.IntegrationsUrl = settings.IntegrationsUrl;
             environment.AnonymousReportUrl = settings.AnonymousReportUrl;
             environment.CertificateUrl = settings.CertificateUrl;
@@ -556,13 +556,14 @@ namespace DroidHost
             settings.ApplicationUrl = environment.ApplicationUrl;
             settings.DataCenterUrl = environment.DataCenterUrl;
             settings.CFSyncUrl = environment.CFSyncUrl;
+            settings.CFTileUrl = environment.CFTileUrl;
             settings.TIDAuthorityUri = environment.TIDAuthorityUri;
             settings.DeviceCertificateUrl = environment.DeviceCertificateUrl;
             settings.DeviceSyncUrl = environment.DeviceSyncUrl;
             settings.Update();
             // The phone's S3 client (log uploads, to the storage the service hands out) is pointed there too.
             Environment.SetEnvironmentVariable("AWS_ENDPOINT_URL_S3", server);
-            output.WriteLine("settings: the app's sync, data center, sign-in and storage addresses point at " + server);
+            output.WriteLine("settings: the app's sync, data center, sign-in, map tile and storage addresses point at " + server);
         }
     }
 

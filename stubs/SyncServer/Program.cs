@@ -2,6 +2,8 @@
 // stand-in"): serves on 127.0.0.1 what 004_MitevexSync and 002_MitevexAutoSync call - the TID
 // sign-in of the one user it was started with, the account, data-center and token-exchange calls,
 // the row-versioned database sync, files and images, and the device certificate and token calls.
+// The map tile service (the app's CFTileUrl, which the host points at "tile" under this server) is
+// not rebuilt: its imagery and coverage tiles, legends and thumbnails are answered with a blank image.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -190,6 +192,8 @@ namespace SyncServer
             Route("GET", "device-sync(/.*)?", (c, m) => SendFile(c, BlobSegments(c)));
             // weather (SysEnvironmentUrl + "mvc/WeatherApi/"), in Weather.cs
             AddWeatherRoutes();
+            // map tiles, legends and thumbnails (CFTileUrl): no renderer, a blank image
+            Route("GET", "tile/.+", (c, m) => BlankImage(c));
         }
 
         static async Task Dispatch(HttpContext c)
@@ -884,6 +888,15 @@ namespace SyncServer
                     throw new FormatException("bad path segment '" + part + "'");
             }
             return Path.Combine(new[] { FilesRoot }.Concat(parts).ToArray());
+        }
+
+        /// <summary>A transparent 256 x 256 PNG (a map tile's size; RGBA, all 0).</summary>
+        static readonly byte[] BlankPng = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAQAAAAEACAYAAABccqhmAAABFUlEQVR42u3BMQEAAADCoPVP7WsIoAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAeAMBPAAB2ClDBAAAAABJRU5ErkJggg==");
+
+        static Task BlankImage(HttpContext c)
+        {
+            c.Response.ContentType = "image/png";
+            return c.Response.Body.WriteAsync(BlankPng).AsTask();
         }
 
         static async Task SendFile(HttpContext c, params string[] parts)
