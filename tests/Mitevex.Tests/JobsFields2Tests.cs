@@ -28,7 +28,7 @@ namespace Mitevex.Tests
 
         /// <summary>Job 16: the field's boundary layer, its KML fetched by the file sync after a sync, is offered and chosen on the field map's layers
         /// screen; the crop zone's imagery order and task coverage, downloaded as the screen opens, are listed in their tabs and each chosen is put on
-        /// the field map.</summary>
+        /// the field map, its legend fetched from the tile address (the stand-in's); the layer removed takes its name off the map.</summary>
         [Fact]
         public void ChooseTheMapLayers()
         {
@@ -41,7 +41,7 @@ namespace Mitevex.Tests
             Assert.Contains("text1 CheckedTextView \"North Quarter boundary\" [x]", phone.Screen);
             phone.Run("menu save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
-            foreach (var (tab, name) in new[] { (2, "North Quarter NDVI"), (1, "Seed canola - North Quarter") })
+            foreach (var (tab, name, shownIn) in new[] { (2, "North Quarter NDVI", "imagerylistname"), (1, "Seed canola - North Quarter", "tvLayerName") })
             {
                 phone.Run("tap ibLayers");
                 phone.Run("wait");
@@ -49,9 +49,15 @@ namespace Mitevex.Tests
                 Assert.Contains("\"" + name + "\"", phone.Screen);
                 phone.Run("item listViewWithSingleSelect#1 1");
                 phone.Run("menu save");
-                Assert.Contains("tvLayerName TextView \"" + name, phone.Screen);
+                Assert.Contains(shownIn + " TextView \"" + name, phone.Screen);
                 Assert.Contains("1 tile overlays", phone.Screen);
+                Assert.Contains("ivLegend ImageView BitmapDrawable\n", phone.Screen);   // the legend image, not the failed download's frame
             }
+            phone.Run("tap ivRemoveLayer");
+            Assert.DoesNotContain("tvLayerName", phone.Screen);
+            Assert.Contains("0 tile overlays", phone.Screen);
+            phone.Run("log");
+            Assert.DoesNotContain("Picasso:", phone.Screen);
             Assert.Equal("North Quarter NDVI", _phone.Query<string>("select fio_order_name from FieldImageryOrder where fio_fld_id = 27001 and fio_org_id = 1"));
             Assert.Equal("Seed canola - North Quarter", _phone.Query<string>("select ftc_task_name from FieldTaskCoverage where ftc_grown_crop_id = '27001' and ftc_farm_id = 1"));
         }

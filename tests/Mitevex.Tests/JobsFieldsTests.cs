@@ -59,7 +59,8 @@ namespace Mitevex.Tests
             Assert.False(_phone.Query<bool>("select IsRetired from Field where Id = 1"), phone.Transcript.ToString());
         }
 
-        /// <summary>Job 11: a new crop zone from the fields list (its tile is behind a module gate) is saved; without an area it is refused.</summary>
+        /// <summary>Job 11: a new crop zone from the fields list (its tile is behind a module gate) is saved; without a name or an area
+        /// it is refused; each row's label opens its picker. An existing crop zone is edited from its screen's menu.</summary>
         [Fact]
         public void CreateACropZone()
         {
@@ -67,6 +68,20 @@ namespace Mitevex.Tests
             phone.Run("start Mitevex.Droid.Activities.Field.FieldListActivity");
             phone.Run("menu menu_field_list_add");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldEditActivity", phone.Transcript.ToString());
+            foreach (var (label, picker) in new[] { ("txtFarm", "DialogFragmentTwoButtonGenericList"), ("txtCrop", "DialogFragmentGenericSearch"), ("txtSeason", "NumberPickerDialog") })
+            {
+                if (label == "txtSeason") phone.Run("tap txtMultiYear");   // a multi-year crop shows its season row
+                phone.Run("tap " + label);
+                Assert.True(phone.Screen.Contains("dialog: " + picker), phone.Transcript.ToString());
+                phone.Run("back");
+            }
+            phone.Run("tap txtMultiYear");
+            Assert.DoesNotContain("txtadvancedFieldDetails", phone.Screen);   // its row is hidden without the company-contract module
+            phone.Run("type etArea 40");
+            phone.Run("menu edit_menu_options_menu_save");   // refused: no name, the app's message
+            Assert.Contains("toast: Warning name required", phone.Screen);
+            Assert.Contains("etName EditText \"\" error \"Warning name required\"", phone.Screen);
+            phone.Run("type etArea");
             phone.Run("type etName South Forty");
             phone.Run("menu edit_menu_options_menu_save");   // refused: no area, the app's error on the field
             Assert.Contains("etArea EditText \"\" error \"Field area validation1\"", phone.Screen);
@@ -76,6 +91,17 @@ namespace Mitevex.Tests
             Assert.Equal(2026, _phone.Query<int>("select fld_crop_year from FieldDetail where fld_name = 'South Forty'"));
             Assert.Equal(40m, Math.Round(_phone.Query<decimal>("select fld_area from FieldDetail where fld_name = 'South Forty'") / 4046.8564224m, 2));
             Assert.Equal(1, _phone.Query<int>("select fld_frm_id from FieldDetail where fld_name = 'South Forty'"));   // the current farm's
+
+            phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldListActivity");
+            phone.Run("tap txt_var2");       // North Quarter's crop zone
+            phone.Run("menu menu_field_details_edit");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldEditActivity", phone.Transcript.ToString());
+            Assert.Contains("etName EditText \"" + _phone.Query<string>("select fld_name from FieldDetail where fld_id = 1") + "\"", phone.Screen);
+            phone.Run("type etLegalDescription NE-12-31-15-W3 east half");
+            phone.Run("menu edit_menu_options_menu_save");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
+            Assert.Equal("NE-12-31-15-W3 east half", _phone.Query<string>("select fld_legal from FieldDetail where fld_id = 1"));
         }
             /// <summary>Job 12: a crop zone's information, read-only (the screen no tile opens; the field list's tile is gated).</summary>
         [Fact]
@@ -85,7 +111,7 @@ namespace Mitevex.Tests
             phone.Run("start Mitevex.Droid.Activities.Field.FieldListActivity");
             phone.Run("tap txt_var2");       // North Quarter: its details become the current field
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
-            phone.Run("start Mitevex.Droid.Activities.Field.FieldInformationActivity");
+            phone.Run("menu menu_field_details_information");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldInformationActivity", phone.Transcript.ToString());
             Assert.Contains("fieldName TextView \"" + _phone.Query<string>("select fld_name from FieldDetail where fld_id = 1") + "\"", phone.Screen);
             Assert.Contains("farmName TextView \"Prairie Creek Farm\"", phone.Screen);
