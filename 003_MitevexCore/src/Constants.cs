@@ -260,7 +260,7 @@ namespace Mitevex.Core
         /// String keys of the filter sections of the storage, farm file and work order lists.
         /// </summary>
         public static readonly string[] StorageFilterStringTags = { "cropYear", "crop", "binType" };
-        public static readonly string[] FarmFileFilterStringTags = { "folder", "fileType" };
+        public static readonly string[] FarmFileFilterStringTags = { "type", "year", "field" };
         public static readonly Dictionary<string, string> ContractFilterStringTags = new Dictionary<string, string>
         {
             { "CropYear", "cropYear" },

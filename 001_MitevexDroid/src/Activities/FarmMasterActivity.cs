@@ -323,8 +323,11 @@ namespace Mitevex.Droid.Activities
                     area = typeof(FarmReportsActivity);
                     break;
                 case TileResource.TimeTracker:
-                    area = typeof(TimeTrackHome);
-                    break;
+                    // The signed-in user's own time, as their farm contact.
+                    var timeIntent = new Intent(this, typeof(TimeTrackHome));
+                    timeIntent.PutExtra("FarmContactId", FarmContactViewModel.GetFarmContactIdByLoginId(ViewModelBag.AccountId, ViewModelBag.FarmMasterId));
+                    StartActivity(timeIntent);
+                    return;
                 case TileResource.Setting:
                     area = typeof(SettingsActivity);
                     break;
