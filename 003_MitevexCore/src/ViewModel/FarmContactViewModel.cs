@@ -12,6 +12,7 @@ namespace Mitevex.Core.ViewModel
     public class FarmContactViewModel : IViewModel, ISearchable
     {
         private IDataModel model;
+        private bool pictureChanged;
 
         public int Id { get; set; }
         public int? FrmId { get; set; }
@@ -138,6 +139,7 @@ namespace Mitevex.Core.ViewModel
             }
             FromViewModel(model);
             model.Insert();
+            RecordPictureForUpload();
         }
 
         public void Update()
@@ -153,6 +155,7 @@ namespace Mitevex.Core.ViewModel
             }
             FromViewModel(model);
             model.Update();
+            RecordPictureForUpload();
         }
 
         public void Delete()
@@ -161,11 +164,21 @@ namespace Mitevex.Core.ViewModel
         }
 
         /// <summary>
-        /// Keeps the file name of the contact's new picture.
+        /// Keeps the file name of the contact's new picture; saving the contact records the file, in
+        /// the farm's contacts folder, for upload.
         /// </summary>
         public void SetPicture(string fileName)
         {
             Picture = fileName;
+            pictureChanged = true;
+        }
+
+        private void RecordPictureForUpload()
+        {
+            if (!pictureChanged)
+                return;
+            Database.Instance.TriggerFileEvent("FarmContact", "I", ViewModelBag.PhoneDataDir + ViewModelBag.FarmMasterId + "/contacts/" + Picture, ((FarmContact)model).sys_row_id);
+            pictureChanged = false;
         }
 
         public static FarmContactViewModel GetById(int id)
