@@ -73,12 +73,16 @@ namespace Mitevex.Tests
             phone.Run("tap llCrop");
             phone.Run("item dependencyListView 0");
             phone.Run("type etAmount 1500");
+            phone.Run("type etNetAmount 1450");
+            Assert.Contains("txtNetUnits TextView \"bu\"", phone.Screen);
             phone.Run("type etTicket T-77");
             phone.Run("menu bv_save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinDetailsActivity", phone.Transcript.ToString());
             Assert.Equal(1500.0, _phone.Query<double>("select fbt_vol_entered from FarmBinTransaction where fbt_ticket_number = ? and fbt_ToId = ? and fbt_CropTypeId = ?", "T-77", 6001, 10001));
             // The load's volume in bushels, added to the seed's 2,000 bu in the bin's stock.
             Assert.Equal(1500.0, _phone.Query<double>("select fbt_Volume from FarmBinTransaction where fbt_ticket_number = ?", "T-77"));
+            // The net volume in the bin's unit, bushels (it was 0 with no net unit: the farm had no weight yield units).
+            Assert.Equal(1450.0, _phone.Query<double>("select fbt_net_volume from FarmBinTransaction where fbt_ticket_number = ? and fbt_net_vol_entered_unit = ?", "T-77", "bu"));
             phone.Run("wait");
             Assert.Contains("txtCurrentInv TextView \"3,500\"", phone.Screen);
         }

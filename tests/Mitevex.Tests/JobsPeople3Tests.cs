@@ -75,5 +75,28 @@ namespace Mitevex.Tests
                 File.Delete(picture);
             }
         }
+
+        /// <summary>
+        /// Job 56 from its tile (the farm licence and the time tracker bought): the signed-in user's own time, as their
+        /// farm contact Pat Grower, clocked in and out and on the time sheet (the tile started with no contact).
+        /// </summary>
+        [Fact]
+        public void TheTimeTrackerTileClocksTheSignedInUser()
+        {
+            var phone = _phone.Home();
+            var tiles = phone.Screen.Split('\n').Where(l => l.Trim().StartsWith("tvFarmMasterTileName ")).ToList();
+            phone.Run("item gvFarmMasterTiles " + tiles.FindIndex(l => l.Contains("\"Time tracker\"")));
+            Assert.Contains("txtName TextView \"Pat Grower\"", phone.Screen);
+            phone.Run("gps 51.55 -107.99");
+            phone.Run("tap rlClockIn");
+            phone.Run("wait");
+            phone.Run("tap rlClockOut");
+            phone.Run("wait");
+            Assert.Equal(1, _phone.Query<int>("select count(*) from TimeTrackerItem where tti_fcn_id = ? and tti_end_time is not null", 7002));
+            Assert.Equal(0, _phone.Query<int>("select count(*) from TimeTrackerItem where tti_fcn_id = 0"));
+            phone.Run("menu tthTimeSheet");
+            Assert.Contains("tvTimeSheetListName TextView \"Pat Grower\"", phone.Screen);
+            Assert.Contains("txtDate TextView \"" + DateTime.Now.ToString("MMMM d, yyyy", System.Globalization.CultureInfo.InvariantCulture) + "\"", phone.Screen);
+        }
     }
 }

@@ -36,6 +36,18 @@ namespace Mitevex.Tests
             phone.Run("item lvContactList 1"); // after the signed-in user's own contact, Pat Grower
             Assert.Equal("Mitevex.Droid.Activities.Contact.ContactDetailActivity", phone.TopActivity);
             phone.Run("menu menu_contact_detail_edit");
+            // a new photo taken with the camera, then the edits
+            var picture = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "mitevex-contact-" + Guid.NewGuid().ToString("N") + ".jpg");
+            using (var bitmap = new SkiaSharp.SKBitmap(32, 24))
+            {
+                bitmap.Erase(SkiaSharp.SKColors.SeaGreen);
+                System.IO.File.WriteAllBytes(picture, SkiaSharp.SKImage.FromBitmap(bitmap).Encode(SkiaSharp.SKEncodedImageFormat.Jpeg, 90).ToArray());
+            }
+            phone.Run("tap photoholder");
+            phone.Run("dialog 0");
+            phone.Run("picture " + picture);
+            phone.Run("wait");
+            System.IO.File.Delete(picture);
             phone.Run("type et_contactRelationship Foreman");
             phone.Run("type et_WorkNumber 306-555-0199");
             phone.Run("menu save");
@@ -45,6 +57,10 @@ namespace Mitevex.Tests
             Assert.Equal("Foreman", _phone.Query<string>("select fcn_relationship from FarmContact where fcn_id = ?", 7001));
             Assert.Equal("306-555-0199", _phone.Query<string>("select fcn_work_phone from FarmContact where fcn_id = ?", 7001));
             Assert.Equal(1, _phone.Query<int>("select count(*) from SysDataEvent where evt_table = 'FarmContact' and evt_type = 'U'"));
+            // the photo's file is recorded for upload (the contact image upload reads these rows); only its name was kept
+            var photo = _phone.Query<string>("select sfe_file from SysFileEvent e join FarmContact c on c.sys_row_id = e.sfe_sys_row_id where sfe_table = 'FarmContact' and fcn_id = ?", 7001);
+            Assert.Equal(_phone.Query<string>("select fcn_picture from FarmContact where fcn_id = ?", 7001), System.IO.Path.GetFileName(photo));
+            Assert.True(System.IO.File.Exists(photo), photo);
         }
 
         /// <summary>Job 54: a CRM note added to the farm's notes (the tile sits behind the CRM module).</summary>
@@ -127,6 +143,22 @@ namespace Mitevex.Tests
             phone.Run("wait");
             var moisture = System.IO.Path.Combine(_phone.PhoneFolder, "Data", "growerorg1", "documents", "1", "Storage", "b1-moisture-6001.txt");
             Assert.Equal("2026-09-20 B1 canola moisture 8.5 %\n", System.IO.File.ReadAllText(moisture));
+
+            // The filter (it opened empty): its sections, and a field chosen narrows the list to that field's spray plan.
+            phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.FarmDocument.FarmDocumentsActivity");
+            phone.Run("log");
+            phone.Run("menu action_filter");
+            Assert.Contains("lblfilterName TextView \"Type\"", phone.Screen);
+            Assert.Contains("lblfilterName TextView \"Year\"", phone.Screen);
+            phone.Run("item lv_filter 2");
+            Assert.Contains("txt_var2 TextView \"North Quarter\"", phone.Screen);
+            phone.Run("tap grd_box_agrTask#2");
+            phone.Run("back");
+            phone.Run("back");
+            Assert.Contains("title TextView \"Plans/Spray plan 2026\"", phone.Screen);
+            Assert.DoesNotContain("B1 moisture readings", phone.Screen);
+            Assert.DoesNotContain("Exception", phone.Run("log"));
         }
 
         /// <summary>

@@ -264,15 +264,15 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// A signed-in phone whose farm has bought the full farm licence (ABSFarmPro, a year either side of today) and
-    /// the imagery and coverage map layers: the test's own setting of the purchase, so jobs behind the licence's
-    /// access checks run.
+    /// A signed-in phone whose farm has bought the full farm licence (ABSFarmPro, a year either side of today),
+    /// the imagery and coverage map layers and the time tracker: the test's own setting of the purchase, so jobs
+    /// behind the licence's access checks run.
     /// </summary>
     public sealed class LicensedPhone : SignedInPhone
     {
         public LicensedPhone() : base(JObject.FromObject(new
         {
-            ModuleAccess = new[] { "ABSFarmPro", "MDL-MAP-LAYER-IMAGERY", "MDL-MAP-LAYER-COVERAGE" }
+            ModuleAccess = new[] { "ABSFarmPro", "MDL-MAP-LAYER-IMAGERY", "MDL-MAP-LAYER-COVERAGE", "ABSTimeTracker" }
                 .Select((code, i) => new
                 {
                     sys_row_id = Guid.NewGuid(), mod_id = 9001 + i, mod_code = code, cmp_id = (int?)null, agc_id = (int?)null, frm_id = 1,
