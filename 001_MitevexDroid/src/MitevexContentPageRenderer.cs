@@ -186,7 +186,7 @@ namespace Mitevex.Droid
 									if (argument1.Contains(cropYearStr))
 									{
 										filterItems.Add("cropYear");
-										filterTypes.Add(FilterType.FarmCropYear.ToString());
+										filterTypes.Add(FilterType.CRMCropYear.ToString());
 										ViewModelBag.selectedCRMCropYear = ViewModelBag.CRMCropYear;
 										if (argument2.ContainsKey(FilterType.CropYear) && argument2[FilterType.CropYear] != null && argument2[FilterType.CropYear].Count > 0)
 										{
@@ -216,7 +216,7 @@ namespace Mitevex.Droid
 									if (argument1.Contains(contractTypeStr))
 									{
 										filterItems.Add("contractType");
-										filterTypes.Add(FilterType.ContractType.ToString());
+										filterTypes.Add(FilterType.FarmFileContractType.ToString());
 									}
 								}
 								else

@@ -26,12 +26,12 @@ namespace Braverix.CoreUi
             List<AssetGroup> assetGroups = AssetGroup.GetAll(ViewModelBag.FarmMasterId);
             List<string> selectAssetGroups = new List<string>();
             if (assetGroups != null && this.assetSettings != null && !string.IsNullOrEmpty(this.assetSettings.SelectedGroups))
-                selectAssetGroups = assetGroups.Where(x => this.assetSettings.SelectedGroups.Contains(x.ag_id.ToString())).Select(x => x.ag_name).ToList();
+                selectAssetGroups = assetGroups.Where(x => this.assetSettings.SelectedGroups.Split(',').Contains(x.ag_id.ToString())).Select(x => x.ag_name).ToList();
 
             List<AssetType> assetTypes = AssetType.GetAll();
             List<string> selectAssetTypes = new List<string>();
             if (assetTypes != null && this.assetSettings != null && !string.IsNullOrEmpty(this.assetSettings.SelectedTypes))
-                selectAssetTypes = assetTypes.Where(x => this.assetSettings.SelectedTypes.Contains(x.ast_id.ToString())).Select(x => x.ast_name).ToList();
+                selectAssetTypes = assetTypes.Where(x => this.assetSettings.SelectedTypes.Split(',').Contains(x.ast_id.ToString())).Select(x => x.ast_name).ToList();
 
             var filterValues = new Dictionary<FilterType, List<string>>();
             var filterSections = new List<string>();

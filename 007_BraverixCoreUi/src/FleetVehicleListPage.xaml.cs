@@ -114,17 +114,17 @@ namespace Braverix.CoreUi
                 List<string> selectedAssetGroups = new List<string>();
                 if (assetGroups != null && _settings != null && !String.IsNullOrEmpty(_settings.SelectedGroups))
                 {
-                    // Saved IDs are matched by substring against the CSV, and the filter screen
+                    // Saved IDs are matched against the ids of the CSV, and the filter screen
                     // works with names, so IDs are turned into names here and back into models in
                     // the callback below.
-                    selectedAssetGroups = assetGroups.Where(x => _settings.SelectedGroups.Contains(x.ag_id.ToString())).Select(x => x.ag_name).ToList();
+                    selectedAssetGroups = assetGroups.Where(x => _settings.SelectedGroups.Split(',').Contains(x.ag_id.ToString())).Select(x => x.ag_name).ToList();
                 }
 
                 List<AssetType> assetTypes = AssetType.GetAll();
                 List<string> selectedAssetTypes = new List<string>();
                 if (assetTypes != null && _settings != null && !String.IsNullOrEmpty(_settings.SelectedTypes))
                 {
-                    selectedAssetTypes = assetTypes.Where(x => _settings.SelectedTypes.Contains(x.ast_id.ToString())).Select(x => x.ast_name).ToList();
+                    selectedAssetTypes = assetTypes.Where(x => _settings.SelectedTypes.Split(',').Contains(x.ast_id.ToString())).Select(x => x.ast_name).ToList();
                 }
 
                 var filters = new Dictionary<FilterType, List<string>>();

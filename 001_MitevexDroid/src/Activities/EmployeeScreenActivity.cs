@@ -29,6 +29,7 @@ namespace Mitevex.Droid.Activities
         private const int FarmsEntry = 0;
         private const int NotesEntry = 1;
         private const int NotificationsEntry = 2;
+        private const int MapEntry = 3;
 
         /// <summary>
         /// How often the farm count is read again while the screen is shown, so farms that a
@@ -97,7 +98,8 @@ namespace Mitevex.Droid.Activities
             {
                 GetString(Resource.String.farmList) + " (" + farmCount + ")",
                 GetString(Resource.String.crm_notes),
-                GetString(Resource.String.employeeScreenNotifications)
+                GetString(Resource.String.employeeScreenNotifications),
+                GetString(Resource.String.tile_farm_map)
             };
         }
 
@@ -133,6 +135,9 @@ namespace Mitevex.Droid.Activities
                     break;
                 case NotificationsEntry:
                     StartActivity(new Intent(this, typeof(CRMNotificationListActivity)));
+                    break;
+                case MapEntry:
+                    StartActivity(new Intent(this, typeof(FarmMapActivity)).PutExtra(FarmMapActivity.ShowAllFarms, true));
                     break;
             }
         }

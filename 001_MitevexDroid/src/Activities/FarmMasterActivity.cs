@@ -288,8 +288,9 @@ namespace Mitevex.Droid.Activities
                     area = typeof(ClientListActivity);
                     break;
                 case TileResource.FarmMap:
+                    area = typeof(FarmMapActivity);
+                    break;
                 case TileResource.Fleet:
-                    // The fleet list is the Forms host that pushes the farm map.
                     area = typeof(FleetActivity);
                     break;
                 case TileResource.EquipmentActivity:

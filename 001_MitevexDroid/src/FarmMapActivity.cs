@@ -1,0 +1,28 @@
+using Android.App;
+using Android.Content.PM;
+using Android.OS;
+using Mitevex.Core;
+using Mitevex.Droid.Activities;
+
+namespace Mitevex.Droid
+{
+    /// <summary>
+    /// Displays the farm map: the farm's fields, weather and machines, or with the extra ShowAllFarms the
+    /// fields of all the account's farms (the advisor's map).
+    /// </summary>
+    [Activity(Label = "@string/tile_farm_map", ParentActivity = typeof(FarmMasterActivity), ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize, HardwareAccelerated = true)]
+    public class FarmMapActivity : MitevexFormsBaseActivity
+    {
+        public const string ShowAllFarms = "ShowAllFarms";
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            OnPreInitCreate(savedInstanceState);
+
+            bool allFarms = Intent.GetBooleanExtra(ShowAllFarms, false);
+            var rootPage = new Braverix.CoreUi.FarmMasterMapView(allFarms, true, !allFarms, allFarms ? AnalyticsManager.FarmMapScreen.CrmMap : AnalyticsManager.FarmMapScreen.FarmMap);
+
+            base.OnCreate(savedInstanceState, rootPage);
+        }
+    }
+}
