@@ -24,5 +24,19 @@ namespace Mitevex.Droid
 
             base.OnCreate(savedInstanceState, rootPage);
         }
+
+        /// <summary>
+        /// As FleetActivity: the map page is re-initialised after the filter is applied, so it shows the
+        /// chosen vehicles, and its title is copied onto the navigation page.
+        /// </summary>
+        protected override void OnResume()
+        {
+            base.OnResume();
+            if (navPage != null && navPage.CurrentPage is Braverix.CoreUi.FarmMasterMapView)
+            {
+                (navPage.CurrentPage as Braverix.CoreUi.FarmMasterMapView).InitUIForAppearing();
+                this.navPage.Title = this.navPage.CurrentPage.Title;
+            }
+        }
     }
 }

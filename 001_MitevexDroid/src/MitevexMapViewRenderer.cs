@@ -251,7 +251,7 @@ namespace Mitevex.Droid
                 else
                 {
                     _allEarthBoundaries = FarmMasterViewModel.GetFieldBoundariesInBoundsForAllFarms(
-                        ViewModelBag.CropYear, BOTTOM_LEFT_LATITUDE, BOTTOM_LEFT_LONGITUDE,
+                        ViewModelBag.CRMCropYear, BOTTOM_LEFT_LATITUDE, BOTTOM_LEFT_LONGITUDE,
                         TOP_RIGHT_LATITUDE, TOP_RIGHT_LONGITUDE);
                 }
             }
@@ -480,8 +480,8 @@ namespace Mitevex.Droid
                     var fieldId = updatedField.fieldId;
                     var cropYear = updatedField.cropYear;
                     (sender as MitevexMapView).SelectedFieldArgs = null;
-                    RedrawAllBoundariesInViewBounds();
                 }
+                RedrawAllBoundariesInViewBounds();
 
             }
             else if (e.PropertyName == MitevexMapView.WorkOrderModeProperty.PropertyName)
@@ -655,7 +655,7 @@ namespace Mitevex.Droid
             else
             {
                 _allEarthBoundaries = FarmMasterViewModel.GetFieldBoundariesInBoundsForAllFarms(
-                    ViewModelBag.CropYear, BOTTOM_LEFT_LATITUDE, BOTTOM_LEFT_LONGITUDE,
+                    ViewModelBag.CRMCropYear, BOTTOM_LEFT_LATITUDE, BOTTOM_LEFT_LONGITUDE,
                     TOP_RIGHT_LATITUDE, TOP_RIGHT_LONGITUDE); 
             }
             // currentBounds may be null here; UpdateMapViewInBounds then returns early only if

@@ -384,6 +384,8 @@ namespace Braverix.CoreUi
 		{
 			Device.BeginInvokeOnMainThread(() =>
 			 {
+				InitializeMapRegion();
+				mapView.RefreshFieldBoundary();
 			 });
 		}
 

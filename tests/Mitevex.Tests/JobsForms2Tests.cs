@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -7,8 +8,9 @@ namespace Mitevex.Tests
     /// <summary>
     /// A signed-in phone whose farm has, as the test's own data, a second 2026 field sown to a crop no work order
     /// is on (Lentils) and a second standard operation no work order does (Spraying); and the fleet module rows
-    /// (the full farm licence, as LicensedPhone) with its vehicles in two groups: the seed's sprayer (a Sprayer, in
-    /// Sprayers) and a tractor (a Tractor, in Tractors) working elsewhere.
+    /// (the full farm licence, as LicensedPhone, and the fleet module) with its vehicles in two groups: the seed's sprayer
+    /// (a Sprayer, in Sprayers) and a tractor (a Tractor, in Tractors) working elsewhere; and the company contract module
+    /// with two contract types, the second field's contract of the second (Deferred).
     /// </summary>
     public sealed class Forms2Phone : SignedInPhone
     {
@@ -21,19 +23,23 @@ namespace Mitevex.Tests
                 {
                     sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-fd0000014001", fld_id = 14001, fld_crop_year = 2026, fld_frm_id = 1, fld_scp_id = 1,
                     fld_field_number = 2, fld_name = "South Quarter", fld_num_acres = 160, fld_area = 647497.03, fld_intended_crop = "Lentils",
-                    fld_intended_crop_id = 14001, fld_crop_sequence = 1, fld_parent_type = 0, fld_cf_fld_id = 14001,
+                    fld_intended_crop_id = 14001, fld_crop_sequence = 1, fld_parent_type = 0, fld_cf_fld_id = 14001, fld_gps_lat = 51.6012, fld_gps_long = -107.9001,
                 },
             },
             OperationType = new[] { new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-070000014001", ID = 14001, Name = "Spraying", Filter = 0 } },
-            ModuleAccess = new[]
+            ModuleAccess = new[] { "ABSFarmPro", "MDL-FLEET", "MDL-COMPANY-CONTRACT" }.Select((code, i) => new
             {
-                new
-                {
-                    sys_row_id = Guid.NewGuid(), mod_id = 9001, mod_code = "ABSFarmPro", cmp_id = (int?)null, agc_id = (int?)null, frm_id = 1,
-                    mod_active_date = DateTime.UtcNow.AddYears(-1), mod_expiry_date = DateTime.UtcNow.AddYears(1),
-                    active_date = DateTime.UtcNow.AddYears(-1), expiry_date = DateTime.UtcNow.AddYears(1),
-                },
+                sys_row_id = Guid.NewGuid(), mod_id = 9001 + i, mod_code = code, cmp_id = (int?)null, agc_id = (int?)null, frm_id = 1,
+                mod_active_date = DateTime.UtcNow.AddYears(-1), mod_expiry_date = DateTime.UtcNow.AddYears(1),
+                active_date = DateTime.UtcNow.AddYears(-1), expiry_date = DateTime.UtcNow.AddYears(1),
+            }).ToArray(),
+            FarmContractType = new[]
+            {
+                new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-cf0000014001", fcy_id = 14001, fcy_cmp_id = 1, fcy_name = "Production", fcy_order = 1, fcy_deleted = false },
+                new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-cf0000014002", fcy_id = 14002, fcy_cmp_id = 1, fcy_name = "Deferred", fcy_order = 2, fcy_deleted = false },
             },
+            FarmContract = new[] { new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-c70000014001", fcn_id = 14001, fcn_frm_id = 1, fcn_Status = "Open", fcn_CropYear = 2026, fcn_ContractType = "Deferred delivery", fcn_ContractNum = "DD-14001", fcn_type = 0, fcn_fcy_id = 14002, fcn_deleted = false } },
+            FieldContract = new[] { new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-cc0000014001", fcc_id = 14001, fcc_crop_year = 2026, fcc_fld_id = 14001, fcc_fcn_id = 14001 } },
             AssetGroup = new[]
             {
                 new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-a90000014001", ag_id = 14001, ag_name = "Sprayers", ag_dummy_id = 0, ag_orgId = 1, ag_as_id = 0, ag_frm_id = 1 },
@@ -65,7 +71,9 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// The Forms2 group's jobs (droid.md section 2: 19 fleet, 22 work-order filter), run from the farm screen.
+    /// The Forms2 group's jobs (droid.md section 2: 18 farm map, 19 fleet, 22 work-order filter), run from the farm screen
+    /// (job 18 here, not with the other Forms jobs: a sync after job 21's completed order fails there, and its map needs the
+    /// synced boundary).
     /// </summary>
     public class JobsForms2Tests : IClassFixture<Forms2Phone>
     {
@@ -111,8 +119,78 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
+        /// Job 18: the farm map tile opens the farm's map: its fields (the camera on their middle), the boundary of
+        /// the field that has one, and, once its settings are saved, its vehicles as markers. The map's filter lists
+        /// the farm's contract types and vehicle groups and applies them (Deferred, the South Quarter's, leaves
+        /// out the North Quarter's boundary; the Tractors group the sprayer); reopened untouched it changes nothing.
+        /// </summary>
+        [Fact]
+        public void FarmMapTileOpensTheFarmsMapAndItsFilterApplies()
+        {
+            var phone = _phone.Home();
+            if (!System.IO.File.Exists(System.IO.Path.Combine(_phone.PhoneFolder, "Data", "growerorg1", "1", "geo_cache", "north_quarter_boundary.kml")))
+            {
+                phone.Run("menu menu_farm_master_sync");   // the file sync fetches the boundary's KML
+                phone.Run("wait");
+            }
+            phone.Run("tap Farm map");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.FarmMapActivity", phone.Transcript.ToString());
+            Assert.Contains("MapView camera 51.57565,-107.94635", phone.Screen);
+            Assert.Contains("1 polygons", phone.Screen);
+
+            // the filter: the contract types listed, Deferred picked
+            phone.Run("menu FilterButton");
+            phone.Run("item lv_filter 1");
+            Assert.Contains("CheckedTextView \"Production\"", phone.Screen);
+            phone.Run("item filterTypesListView 2");
+            phone.Run("back");
+            phone.Run("back");
+            phone.Run("wait");
+            Assert.Contains("0 polygons", phone.Screen);
+            Assert.Matches("marker titles: .*Sprayer 4940", phone.Screen);
+
+            // the Tractors group hides the sprayer
+            phone.Run("menu FilterButton");
+            phone.Run("item lv_filter 0");
+            phone.Run("wait");
+            phone.Run("item equipmentsExpListView 2");
+            phone.Run("back");
+            phone.Run("back");
+            phone.Run("wait");
+            Assert.Equal("14002", _phone.Query<string>("select as_sel_grp from AssetSettings"));
+            var map = MapLine(phone.Screen);
+            Assert.True(map.Contains("Tractor 8370") && !map.Contains("Sprayer 4940"), phone.Transcript.ToString());
+
+            // reopened untouched: Tractors alone is selected (not Unassigned, id 0) and the map stays as it was
+            phone.Run("menu FilterButton");
+            phone.Run("item lv_filter 0");
+            phone.Run("wait");
+            Assert.Matches("\\[x\\]\\s+txtFilterName TextView \"Tractors\"", phone.Screen);
+            Assert.Matches("\\[ \\]\\s+txtFilterName TextView \"Unassigned\"", phone.Screen);
+            phone.Run("back");
+            phone.Run("back");
+            phone.Run("wait");
+            Assert.Equal(map, MapLine(phone.Screen));
+            Assert.Equal("14002", _phone.Query<string>("select as_sel_grp from AssetSettings"));
+
+            // no group again (every vehicle, for the fleet list)
+            phone.Run("menu FilterButton");
+            phone.Run("item lv_filter 0");
+            phone.Run("wait");
+            phone.Run("item equipmentsExpListView 2");
+            phone.Run("back");
+            phone.Run("back");
+            phone.Run("wait");
+            Assert.Null(_phone.Query<string>("select as_sel_grp from AssetSettings"));
+        }
+
+        static string MapLine(string screen) => System.Text.RegularExpressions.Regex.Match(screen, "MapView camera .*").Value;
+
+        /// <summary>
         /// Job 19: the farm's connected-farm sync brings the vehicles' live status into the phone, so the fleet
-        /// list shows the vehicle's state, its card shows where it is and its share button sends that place, and
+        /// list (its tile) shows the vehicle's state, the vehicle opens the map on it (the camera where it is) with its card,
+        /// which shows where it is and whose share button sends that place, and
         /// its history shows its track.
         /// </summary>
         [Fact]
@@ -120,11 +198,12 @@ namespace Mitevex.Tests
         {
             var phone = _phone.Home();
             Assert.Equal(51.5541, _phone.Query<double>("select ass_latitude from AssetStatus where ass_as_id = ?", 2001), 3);
-            phone.Run("item gvFarmMasterTiles 1");
+            phone.Run("tap Fleet");
             Assert.Equal("Mitevex.Droid.FleetActivity", phone.TopActivity);
             Assert.Contains("TextView \"Idle\"", phone.Screen);
 
             phone.Run("item groupedVehicleListView 1");
+            Assert.Contains("MapView camera 51.55410,-107.99260", phone.Screen);
             Assert.Contains("vehicleInfoView", phone.Screen);
             Assert.Matches("locLabel MitevexLabelRenderer\\s+- TextView \"North Quarter\"", phone.Screen);
 

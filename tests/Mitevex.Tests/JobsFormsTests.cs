@@ -3,7 +3,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// The Forms group's jobs (droid.md section 2: 18-22, 29, 30), each run from the farm screen of one
+    /// The Forms group's jobs (droid.md section 2: 20-22, 29, 30; 18 in JobsForms2Tests), each run from the farm screen of one
     /// signed-in phone (its farm with the licence, the fleet module and vehicles in two groups, Forms2Phone); screens behind
     /// the account's module or access gates begin behind them with `start`.
     /// </summary>
@@ -61,52 +61,6 @@ namespace Mitevex.Tests
             Assert.Equal(4, _phone.Query<int>("select tsk_sts_id from SessionTask where tsk_id = ?", 2001));
             Assert.Equal(1, _phone.Query<int>("select count(*) from SessionTask t join Session s on s.ssn_tsk_id = t.tsk_id join SoilPlacementActual p on p.spa_ssn_id = s.ssn_id where t.tsk_work_order_group_id = ? and t.tsk_type = 'A' and t.tsk_sts_id = 4", group));
         }
-
-        /// <summary>
-        /// Job 18: the farm map tile opens the fleet list (the Forms host), which lists the farm's vehicles
-        /// from the database, and a vehicle opens the farm map page on that vehicle (the camera where it is) with
-        /// its card, its type downloaded with the farm's vehicle types. The map's filter and its settings page
-        /// (the map's layers button) apply a vehicle group and a map type to the map.
-        /// </summary>
-        [Fact]
-        public void FarmMapTileListsTheFleetAndOpensTheMapOnAVehicle()
-        {
-            var phone = _phone.Home();
-            var vehicle = _phone.Query<string>("select as_name from Asset where as_id = ?", 2001);
-            phone.Run("item gvFarmMasterTiles 1");
-            Assert.Equal("Mitevex.Droid.FleetActivity", phone.TopActivity);
-            Assert.Contains("TextView \"" + vehicle + "\"", phone.Screen);
-
-            phone.Run("item groupedVehicleListView 1");
-            Assert.Contains("mapView MitevexMapViewRenderer", phone.Screen);
-            Assert.Contains("MapView camera 51.55410,-107.99260", phone.Screen);
-            Assert.Contains("vehicleInfoView", phone.Screen);
-            Assert.Contains("TextView \"" + vehicle + "\"", phone.Screen);
-            Assert.Matches("typeLabel MitevexLabelRenderer\\s+- TextView \"Sprayer\"", phone.Screen);
-            int markers = Markers(phone.Screen);
-
-            // the filter: the Tractors group hides the sprayer
-            phone.Run("menu FilterButton");
-            phone.Run("item lv_filter 0");
-            Assert.Contains("txtFilterName TextView \"Tractor\"", phone.Screen);
-            phone.Run("item equipmentsExpListView 2");
-            phone.Run("back");
-            phone.Run("back");
-            Assert.Equal("14002", _phone.Query<string>("select as_sel_grp from AssetSettings"));
-            Assert.Equal(markers - 1, Markers(phone.Screen));
-
-            // the settings page: a satellite map, and no group (every vehicle) again
-            phone.Run("tap 10001");
-            phone.Run("tap Satellite");
-            phone.Run("tap mapFilterButton");
-            phone.Run("tap Tractors");
-            phone.Run("back");
-            Assert.Contains("satellite map", phone.Screen);
-            Assert.Equal(markers, Markers(phone.Screen));
-            Assert.Null(_phone.Query<string>("select as_sel_grp from AssetSettings"));
-        }
-
-        static int Markers(string screen) => int.Parse(System.Text.RegularExpressions.Regex.Match(screen, "MapView camera .*?; (\\d+) markers").Groups[1].Value);
 
         /// <summary>
         /// Job 30: equipment activity (its tile is behind the equipment module) fetches the farm's machine
@@ -171,6 +125,7 @@ namespace Mitevex.Tests
             // The work-order filter's crop list of a farm whose fields have no crop code: "Filter all" is tapped.
             phone.Run("start Mitevex.Droid.Activities.WorkOrder.WorkOrderListActivity");
             phone.Run("menu action_filterflags");
+            phone.Run("wait");
             phone.Run("item lv_filter 0");
             phone.Run("wait");
             phone.Run("item filterTypesListView 0");

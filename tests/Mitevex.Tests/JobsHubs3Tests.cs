@@ -58,7 +58,7 @@ namespace Mitevex.Tests
     /// <summary>
     /// A signed-in employee: the account is an agronomy company's employee (a BrireBex row for its login) whose
     /// company has bought the CRM dashboard module, the test's own setting of the purchase, so the start opens
-    /// the employee screen (not the farm screen SignedInPhone lands on).
+    /// the employee screen (not the farm screen SignedInPhone lands on); its farm has a field of 2025 too.
     /// </summary>
     public sealed class EmployeePhone : IDisposable
     {
@@ -80,6 +80,15 @@ namespace Mitevex.Tests
                     },
                 },
                 BrireBex = new[] { new { sys_row_id = Guid.NewGuid(), agc_id = 87001, agc_cmp_id = 1, cmp_name = "Stand-in Agronomy", agc_fname = "Pat", agc_lname = "Grower", agc_login_id = 1 } },
+                FieldDetail = new[]
+                {
+                    new
+                    {
+                        sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-fd0000087001", fld_id = 87001, fld_crop_year = 2025, fld_frm_id = 1, fld_scp_id = 1,
+                        fld_field_number = 3, fld_name = "East Quarter", fld_num_acres = 160, fld_area = 647497.03, fld_crop_sequence = 1,
+                        fld_parent_type = 0, fld_cf_fld_id = 87001, fld_gps_lat = 51.5641, fld_gps_long = -107.9626,
+                    },
+                },
             }));
             Phone = new PhoneProcess(_dir, Server.Address, true);
             Phone.Run("wait");
@@ -125,6 +134,31 @@ namespace Mitevex.Tests
             phone.Run("back");
             phone.Run("wait");
             Assert.True(phone.TopActivity == EmployeeScreen, phone.Transcript.ToString());
+        }
+
+        /// <summary>
+        /// Job 18 for an employee: the employee screen opens the map of all the farms' fields of the latest crop year,
+        /// and its filter's crop year shows that year's fields.
+        /// </summary>
+        [Fact]
+        public void EmployeeOpensTheAllFarmsMapAndPicksACropYear()
+        {
+            var phone = _phone.Phone;
+            for (int i = 0; i < 6 && phone.TopActivity != EmployeeScreen; i++) phone.Run("back");
+            phone.Run("item lvEmployeeEntries 3");
+            phone.Run("wait");
+            Assert.Contains("TextView \"2026 Map title\"", phone.Screen);
+            Assert.Matches("marker titles: 1, 13001\r?\n", phone.Screen);
+
+            phone.Run("menu FilterButton");
+            phone.Run("item lv_filter 0");
+            phone.Run("wait");
+            Assert.Contains("CheckedTextView \"2026\" [x]", phone.Screen);
+            phone.Run("item filterTypesListView 1");
+            phone.Run("back");
+            phone.Run("back");
+            phone.Run("wait");
+            Assert.Matches("MapView camera 51.56410,-107.96260 .*marker titles: 87001\r?\n", phone.Screen);
         }
     }
 }

@@ -66,6 +66,7 @@ namespace Mitevex.Droid.Util
                     return inputList;
                 case FilterType.WorkOrderContractType:
                     return ViewModelBag.selectedFieldContractType;
+                case FilterType.CRMCropYear:
                 case FilterType.WorkOrderCRMPlantingSeason:
                     // Exactly one label is always shown, even when the crop year is 0, which is
                     // the value RemoveSelectedItem resets it to.

@@ -373,7 +373,7 @@ namespace Android.Gms.Maps
         {
             if (map == null) return "(map not ready)";
             var c = map.CameraPosition;
-            return $"camera {c.Target.Latitude:F5},{c.Target.Longitude:F5} z{c.Zoom:F1}; {map.Markers.Count(m => m.Visible)} markers, {map.Polygons.Count(p => p.Visible)} polygons, {map.Polylines.Count(p => p.Visible)} polylines, {map.TileOverlays.Count} tile overlays; {new[] { "no", "normal", "satellite", "terrain", "hybrid" }[map.MapType]} map";
+            return $"camera {c.Target.Latitude:F5},{c.Target.Longitude:F5} z{c.Zoom:F1}; {map.Markers.Count(m => m.Visible)} markers, {map.Polygons.Count(p => p.Visible)} polygons, {map.Polylines.Count(p => p.Visible)} polylines, {map.TileOverlays.Count} tile overlays; {new[] { "no", "normal", "satellite", "terrain", "hybrid" }[map.MapType]} map; marker titles: {string.Join(", ", map.Markers.Where(m => m.Visible && !string.IsNullOrEmpty(m.Title)).Select(m => m.Title))}";
         }
     }
 }
