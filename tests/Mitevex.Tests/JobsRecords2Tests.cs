@@ -64,7 +64,10 @@ namespace Mitevex.Tests
             Assert.Equal(4.5m, _phone.Query<decimal>("select fme_cost from FarmMechanicalExpense where fme_name = ?", "Fuel hauling"));
         }
 
-        /// <summary>Job 31: the field's canola seeding, checked in its seeding applications, is deleted.</summary>
+        /// <summary>
+        /// Job 31: the field's canola seeding, checked in its seeding applications, is deleted; a new seeding
+        /// (canola at 5 bu/ac), saved on its job screen, is recorded and the screen closes back to the list.
+        /// </summary>
         [Fact]
         public void DeleteASeedingApplication()
         {
@@ -85,6 +88,25 @@ namespace Mitevex.Tests
             phone.Run("dialog positive");
             Assert.True(0 == _phone.Query<int>("select count(*) from SeedDetail where sed_id = 4001"), phone.Transcript.ToString());
             Assert.DoesNotContain("Canola", phone.Screen);
+
+            phone.Run("menu actionNewSeed");
+            phone.Run("wait");
+            phone.Run("tap llMaterials");
+            phone.Run("tap ivAddSeed");
+            phone.Run("tap llCrop");
+            phone.Run("item dependencyListView 0");
+            phone.Run("tap ScrollCropSeedRate");
+            phone.Run("type etValue 5");
+            phone.Run("tap save");
+            phone.Run("menu save_item_menu_item");
+            phone.Run("dialog positive");
+            phone.Run("tap llSummary");
+            phone.Run("type task_name Spring seeding");
+            phone.Run("menu save");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldSeedAppListActivity", phone.Transcript.ToString());
+            Assert.DoesNotContain("Uncaught", phone.Run("log"));
+            Assert.Equal(1, _phone.Query<int>("select count(*) from SeedDetail d join Session s on s.ssn_id = d.sed_ssn_id join SessionTask t on t.tsk_id = s.ssn_tsk_id where d.sed_fld_id = 1 and d.sed_rate = 5 and t.tsk_name = 'Spring seeding'"));
         }
 
         /// <summary>

@@ -825,6 +825,7 @@ namespace Mitevex.Droid.Activities.Field
 
                     //Reset session tasks that were used for saving the actual records
                      ViewModelBag.ResetSessionData();
+                    exitImmediately = true;
                 }
 
                 // When actuals were copied the session data has already been reset, and it is
