@@ -55,7 +55,8 @@ namespace Mitevex.Tests
 
         /// <summary>
         /// Job 32: the Fertility tile's job, a fertilizer product (the seed's farm urea) added to its
-        /// materials at 120 lb/ac, is saved as the field's soil placement with its product.
+        /// materials at 120 lb/ac, is saved as the field's soil placement with its product; a dry
+        /// fertilizer entered by analysis (11-52-0-0 at 60 lb/ac) shows its nutrients per acre.
         /// </summary>
         [Fact]
         public void FertilizerApplicationIsSaved()
@@ -75,6 +76,21 @@ namespace Mitevex.Tests
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.FieldTaskActivity", phone.Transcript.ToString());
             Assert.Contains("txtVar1 TextView \"Urea 46-0-0  •  55-0-0-0\"", phone.Screen);   // product, then N-P-K-S per acre
+            phone.Run("tap ivAddFertilizer");
+            phone.Run("dialog 1");
+            phone.Run("type gperacreInput 11");
+            phone.Run("type ppperacreInput 52");
+            phone.Run("type kgperacreInput 0");
+            phone.Run("type sgperacreInput 0");
+            phone.Run("tap typeRow");
+            phone.Run("item lvListSelection 0");   // Dry
+            phone.Run("tap rlRate");
+            phone.Run("type etValue 60");
+            phone.Run("item spUnits 1");     // lb/ac
+            phone.Run("tap save");
+            phone.Run("menu menuSave");
+            phone.Run("wait");
+            Assert.Contains("txtVar1 TextView \"7-31-0-0\"", phone.Screen);
             phone.Run("tap llSummary");
             phone.Run("type task_name Urea top-dress");
             phone.Run("menu save");
