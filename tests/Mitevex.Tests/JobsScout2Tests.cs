@@ -114,7 +114,8 @@ namespace Mitevex.Tests
             Assert.Equal("in", _phone.Query<string>("select gs_sampling_depth_unit from GridSettings where gs_id = 1"));
         }
 
-        /// <summary>Job 38: a weed observation picked from the company's weeds (multi-select, Done) is saved on the report.</summary>
+        /// <summary>Job 38: a weed observation picked from the company's weeds (multi-select, Done) is saved on the report, with its
+        /// position and the colour picked for it.</summary>
         [Fact]
         public void WeedObservationIsSaved()
         {
@@ -135,8 +136,10 @@ namespace Mitevex.Tests
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldScoutReportDetailsActivity", phone.Transcript.ToString());
             phone.Run("tap ibTrackMode");
+            phone.Run("tap btnPickColor");
+            phone.Run("tap orange");
             phone.Run("menu action_save_observation");
-            Assert.Equal(1, _phone.Query<int>("select count(*) from FieldReportWeed where wed_latitude = 51.553517 and wed_longitude = -107.993812"));
+            Assert.Equal(1, _phone.Query<int>("select count(*) from FieldReportWeed where wed_latitude = 51.553517 and wed_longitude = -107.993812 and wed_color = '#F57C00'"));
             Assert.DoesNotContain("FieldScoutReportDetailsActivity.", phone.Run("log"));   // no exception of the screen
         }
 
