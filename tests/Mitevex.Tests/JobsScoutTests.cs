@@ -56,8 +56,9 @@ namespace Mitevex.Tests
 
         /// <summary>
         /// Job 40: a storage evaluation of a bin, begun from the farm reports screen (its farm tile is
-        /// hidden by the licence): the company's evaluation form, the bin picked from the bin list, a
-        /// radio answer picked and saved; the dated evaluation of the bin holds the answer.
+        /// hidden by the licence): the company's evaluation form (with its photo question), the bin picked
+        /// from the bin list, a radio answer picked and saved; the dated evaluation of the bin holds the
+        /// answer and, ticked in the list once synced, is emailed.
         /// </summary>
         [Fact]
         public void StorageEvaluationOfABinSavesItsAnswer()
@@ -74,6 +75,7 @@ namespace Mitevex.Tests
             phone.Run("menu action_edit");
             phone.Run("wait");
             Assert.Contains("Odour", phone.Screen);
+            Assert.Contains("tvQuestion TextView \"Bin photo\"", phone.Screen);
             phone.Run("tap Musty");
             phone.Run("menu ok");
             phone.Run("wait");
@@ -82,6 +84,19 @@ namespace Mitevex.Tests
             Assert.Equal(5002, _phone.Query<int>(
                 "select a.fqu_fqo_id from FieldReportQuestionAnswer a join FieldReport r on r.frp_id = a.fqa_frp_id " +
                 "where r.frp_fbn_id = ? and r.frp_frv_id = ? and a.fqa_fqu_id = ? and r.frp_date is not null", 6001, 5001, 5001));
+
+            phone = _phone.Home();
+            phone.Run("menu menu_farm_master_sync");
+            phone.Run("wait");
+            phone.Run("start Mitevex.Droid.Activities.FarmReport.FarmReportsActivity");
+            phone.Run("wait");
+            phone.Run("item farmQuestionList 0");
+            phone.Run("wait");
+            phone.Run("item genericList 1");
+            phone.Run("wait");
+            phone.Run("tap cbOption");
+            phone.Run("menu action_email");
+            Assert.Contains("intent out: Intent { act=android.intent.action.SEND", phone.Screen);
         }
     }
 }

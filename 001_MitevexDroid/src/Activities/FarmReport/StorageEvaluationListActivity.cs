@@ -367,7 +367,7 @@ namespace Mitevex.Droid.Activities.FarmReport
             // IsSelected on reports[i], and the action bar items appear if any box is checked.
             for (int i = 0; i < lvEvaluations.ChildCount; i++)
             {
-                var chk = lvEvaluations.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.chk);
+                var chk = lvEvaluations.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.cbOption);
                 var currentStatus = chk.Checked;
                 reports[i].IsSelected = currentStatus;
 
@@ -413,7 +413,7 @@ namespace Mitevex.Droid.Activities.FarmReport
             // visited unchanged.
             for (int i = lvEvaluations.ChildCount - 1; i >= 0; i--)
             {
-                var chk = lvEvaluations.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.chk);
+                var chk = lvEvaluations.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.cbOption);
 
                 if (chk.Checked)
                 {

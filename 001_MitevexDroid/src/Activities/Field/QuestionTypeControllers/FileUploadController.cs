@@ -57,12 +57,12 @@ namespace Mitevex.Droid.Activities.Field.QuestionTypeControllers
         private void Init()
         {
             ibAddPic = view.FindViewById<ImageButton>(Resource.Id.ibAddPic);
-            // Both buttons get a font-icon image sized by the standard_20 dimension instead of a
-            // drawable resource.
-            PhotoProcessUtil.SetPhotoIcon(activity, ibAddPic, TabsFontIconSymbols.plus, Resource.Dimension.standard_20);
+            // Both buttons get a font-icon image in the primary colour instead of a drawable
+            // resource.
+            PhotoProcessUtil.SetPhotoIcon(activity, ibAddPic, TabsFontIconSymbols.plus, Resource.Color.primary_color);
 
             ibAttachPic = view.FindViewById<ImageButton>(Resource.Id.ibAttachPic);
-            PhotoProcessUtil.SetPhotoIcon(activity, ibAttachPic, TabsFontIconSymbols.attachment, Resource.Dimension.standard_20);
+            PhotoProcessUtil.SetPhotoIcon(activity, ibAttachPic, TabsFontIconSymbols.attachment, Resource.Color.primary_color);
 
             // The buttons are made visible here because Dispose hides them again, so a reused view
             // starts hidden.
