@@ -61,6 +61,20 @@ namespace Mitevex.Tests
             var photo = _phone.Query<string>("select sfe_file from SysFileEvent e join FarmContact c on c.sys_row_id = e.sfe_sys_row_id where sfe_table = 'FarmContact' and fcn_id = ?", 7001);
             Assert.Equal(_phone.Query<string>("select fcn_picture from FarmContact where fcn_id = ?", 7001), System.IO.Path.GetFileName(photo));
             Assert.True(System.IO.File.Exists(photo), photo);
+
+            // a manual sync on the work-order list starts the upload service, whose pass sends the photo
+            phone.Run("start Mitevex.Droid.Activities.WorkOrder.WorkOrderListActivity");
+            phone.Run("wait");
+            phone.Run("tap swipeWithWO");
+            phone.Run("wait");
+            for (int i = 0; i < 40 && _phone.Query<int>("select count(*) from SysFileEvent where sfe_table = 'FarmContact'") > 0; i++)
+                System.Threading.Thread.Sleep(500);
+            using (var server = new System.Net.Http.HttpClient { BaseAddress = new Uri(_phone.Server.Address + "v1/") })
+            using (var system = new Mitevex.Droid.Database(System.IO.Path.Combine(_phone.PhoneFolder, "SeldeTroSystem.db")))
+            {
+                server.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", system.ExecuteScalar<string>("select AccessKey from SysBrireBexDBMap"));
+                Assert.Equal(System.IO.File.ReadAllBytes(photo), server.GetByteArrayAsync("ContactImage/1/7001").Result);
+            }
         }
 
         /// <summary>Job 54: a CRM note added to the farm's notes (the tile sits behind the CRM module).</summary>
