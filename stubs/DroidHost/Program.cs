@@ -228,7 +228,7 @@ namespace DroidHost
                 {
                     case "screen": Host.Pump(); break;
                     // a number: a view whose id the app set in code, with no id name (the farm map's layers button, 10001)
-                    case "tap" when int.TryParse(Arg(1), NumberStyles.None, CultureInfo.InvariantCulture, out var viewId) && Host.ScreenRoot?.FindViewById(viewId) is Android.Views.View numbered: Host.Tap(numbered); break;
+                    case "tap" when int.TryParse(Arg(1), NumberStyles.None, CultureInfo.InvariantCulture, out var viewId) && Host.ScreenRoot?.FindViewById(viewId) is Android.Views.View numbered: if (numbered.IsShown) Host.Tap(numbered); else output.WriteLine("view " + Arg(1) + " is hidden"); break;
                     case "tap": WithView(Arg(1), Host.Tap); break;
                     case "longtap": WithView(Arg(1), Host.LongTap); break;
                     case "type": WithView(Arg(1), v => Host.TypeText(v, Arg(2) ?? "")); break;
@@ -377,7 +377,7 @@ namespace DroidHost
         {
             if (id == null) { output.WriteLine("which view?"); return; }
             var v = Host.FindView(id);
-            if (v == null) { output.WriteLine("no view " + id + " on screen"); return; }
+            if (v == null) { output.WriteLine(Host.ScreenRoot?.FindViewById(ResourceTable.IdOf("Id", id)) != null ? "view " + id + " is hidden" : "no view " + id + " on screen"); return; }
             act(v);
         }
 

@@ -467,7 +467,7 @@ namespace Android.StandIn
                 return root.Descendants().Where(v => v.Id == nthId && v.IsShown).Skip(nth - 1).FirstOrDefault();
             }
             var id = ResourceTable.IdOf("Id", idName);
-            if (id != 0) { var v = root.FindViewById(id); if (v != null) return v; }
+            if (id != 0) { var v = root.Descendants().FirstOrDefault(d => d.Id == id && d.IsShown); if (v != null) return v; }
             return root.Descendants().FirstOrDefault(v => v.IsShown && (v.Tag?.ToString() == idName || (v is Android.Widget.TextView t && t.Text == idName)));
         }
 
