@@ -146,8 +146,8 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 22: the equipment activity filter offers the service's crops, and the crop picked filters
-        /// the list the service returns (a wheat harvest drops out when canola is picked).
+        /// Job 22: the equipment activity filter offers the service's crops, one ticked at a time, and the crop picked
+        /// filters the list the service returns (a wheat harvest drops out when canola is picked).
         /// </summary>
         [Fact]
         public void EquipmentActivityFilterByCropNarrowsTheList()
@@ -158,8 +158,11 @@ namespace Mitevex.Tests
             phone.Run("item lv_filter 0");
             phone.Run("wait");
             Assert.Contains("CheckedTextView \"Wheat\"", phone.Screen);
+            phone.Run("item filterTypesListView 1");
             phone.Run("item filterTypesListView 0");
+            // a single choice: one tick, the earlier one cleared
             Assert.Contains("CheckedTextView \"Canola\" [x]", phone.Screen);
+            Assert.Contains("CheckedTextView \"Wheat\" [ ]", phone.Screen);
 
             phone.Run("back");
             phone.Run("back");

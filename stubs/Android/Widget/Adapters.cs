@@ -390,8 +390,9 @@ namespace Android.Widget
         {
             if (ChoiceMode == ChoiceMode.Single && value) checkedItems.Clear();
             checkedItems.Put(position, value);
-            if (GetChildAt(position) is ICheckable c) c.Checked = value;
-            else if (GetChildAt(position)?.FindViewById(Android.Resource.Id.Text1) is ICheckable c1) c1.Checked = value;
+            // every row on screen shows its state, as Android's updateOnScreenCheckedViews does
+            for (int i = 0; i < ChildCount; i++)
+                if ((GetChildAt(i) as ICheckable ?? GetChildAt(i).FindViewById(Android.Resource.Id.Text1) as ICheckable) is ICheckable c) c.Checked = IsItemChecked(i);
         }
         public void ClearChoices() { checkedItems.Clear(); }
         /// <summary>The row whose bounds hold the point, or InvalidPosition.</summary>
