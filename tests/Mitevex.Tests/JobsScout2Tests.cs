@@ -114,7 +114,8 @@ namespace Mitevex.Tests
             Assert.Equal("in", _phone.Query<string>("select gs_sampling_depth_unit from GridSettings where gs_id = 1"));
         }
 
-        /// <summary>Job 38: a weed observation picked from the company's weeds (multi-select, Done) is saved on the report.</summary>
+        /// <summary>Job 38: a weed observation picked from the company's weeds (multi-select, Done) is saved on the report,
+        /// and the report is saved from its menu after the observation list.</summary>
         [Fact]
         public void WeedObservationIsSaved()
         {
@@ -138,6 +139,12 @@ namespace Mitevex.Tests
             phone.Run("menu action_save_observation");
             Assert.Equal(1, _phone.Query<int>("select count(*) from FieldReportWeed where wed_latitude = 51.553517 and wed_longitude = -107.993812"));
             Assert.DoesNotContain("FieldScoutReportDetailsActivity.", phone.Run("log"));   // no exception of the screen
+
+            // back from the observation list, the report's menu is built again: its Save item saves it
+            phone.Run("back");
+            phone.Run("menu saveReport");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportListActivity", phone.Transcript.ToString());
         }
 
         /// <summary>Job 39: a soil sample added to a scout report (Soil, add, method typed, saved) is stored with the report.</summary>

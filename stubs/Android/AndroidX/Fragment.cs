@@ -239,6 +239,7 @@ namespace AndroidX.Fragment.App
             var r = backStack[backStack.Count - 1];
             backStack.RemoveAt(backStack.Count - 1);
             r.Reverse();
+            activity?.InvalidateOptionsMenu();
             foreach (var l in backStackListeners.ToList()) l.OnBackStackChanged();
             BackStackChanged?.Invoke(this, EventArgs.Empty);
             return true;
