@@ -70,7 +70,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>Job 37: a new scout report with its crop stage and condition, saved from its menu; job 64: a photo
-        /// picked with its gallery button is attached to it with the original's EXIF kept.</summary>
+        /// picked with its gallery button is attached to it upright with the original's EXIF kept, its Orientation 1.</summary>
         [Fact]
         public void ScoutReportIsSaved()
         {
@@ -88,7 +88,7 @@ namespace Mitevex.Tests
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportListActivity", phone.Transcript.ToString());
             Assert.Equal(saved + 1, _phone.Query<int>("select count(*) from FieldReport where frp_fld_id = 1 and isDraft = 0 and frp_stage = 'V4'"));
             var photo = _phone.Query<string>("select f.fil_filename from FarmFile f join FieldReport r on r.frp_id = f.fil_ref_id where f.fil_type = 'FIELD_SCOUTER' and r.isDraft = 0 and r.frp_stage = 'V4'");
-            Assert.True(photo != null && PhotoJobTests.IndexOf(File.ReadAllBytes(photo), exif) > 0, phone.Transcript.ToString());
+            Assert.True(photo != null && PhotoJobTests.IndexOf(File.ReadAllBytes(photo), PhotoJobTests.ExifBlock(1)) > 0, phone.Transcript.ToString());
         }
 
         /// <summary>Job 42: the soil sampling settings (Settings tile, Soil sampling): continuous sampling switched is saved.</summary>

@@ -86,7 +86,7 @@ namespace Mitevex.Tests
             var bytes = File.ReadAllBytes(stored.fil_filename);
             using (var saved = SKBitmap.Decode(bytes))
                 Assert.Equal((20, 40), (saved.Width, saved.Height));
-            Assert.True(IndexOf(bytes, exif) > 0, "the original's EXIF block is copied onto the stored photo");
+            Assert.True(IndexOf(bytes, ExifBlock(1)) > 0, "the original's EXIF block is copied onto the stored photo, its Orientation 1 as the pixels are turned");
 
             var row = Database.Instance.Query<FarmFile>("select * from FarmFile where fil_id = ?", stored.fil_id).Single();
             Assert.Equal((1, 7, 3, "FIELD_SCOUTER", "jpg"), (row.fil_frm_id, row.fil_fld_id.Value, row.fil_ref_id, row.fil_type, row.fil_file_ext));

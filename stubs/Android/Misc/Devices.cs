@@ -1,6 +1,6 @@
 // Stand-in for Android.Media, Android.Provider, Android.Telephony, Android.Bluetooth and
 // Android.Hardware of Mono.Android (stubs/Android): EXIF orientation read from the JPEG through
-// SkiaSharp and its GPS position through MetadataExtractor; the camera, Bluetooth and phone are devices the host feeds or that report nothing.
+// SkiaSharp (the Orientation set written back in place) and its GPS position through MetadataExtractor; the camera, Bluetooth and phone are devices the host feeds or that report nothing.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,7 +13,7 @@ namespace Android.Media
 
     public enum Orientation { Undefined = 0, Normal = 1, FlipHorizontal = 2, Rotate180 = 3, FlipVertical = 4, Transpose = 5, Rotate90 = 6, Transverse = 7, Rotate270 = 8 }
 
-    /// <summary>EXIF tags of a JPEG: orientation read by the decoder, the position from its GPS IFD; other tags set are kept in memory.</summary>
+    /// <summary>EXIF tags of a JPEG: orientation read by the decoder (and written back by SaveAttributes), the position from its GPS IFD; other tags set are kept in memory.</summary>
     public class ExifInterface : Java.Lang.Object
     {
         public const string TagOrientation = "Orientation";
@@ -66,7 +66,29 @@ namespace Android.Media
         public int GetAttributeInt(string tag, int defaultValue) => int.TryParse(GetAttribute(tag), out var i) ? i : defaultValue;
         public double GetAttributeDouble(string tag, double defaultValue) => double.TryParse(GetAttribute(tag), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var d) ? d : defaultValue;
         public void SetAttribute(string tag, string value) { tags[tag] = value; }
-        public void SaveAttributes() { }
+        /// <summary>Writes the tags set into the file's EXIF, as Android does: the Orientation the app sets, in place in
+        /// the APP1 Exif segment's IFD0, the image data untouched.</summary>
+        public void SaveAttributes()
+        {
+            var jpeg = File.ReadAllBytes(path);
+            for (int pos = 2; pos + 10 < jpeg.Length && jpeg[pos] == 0xFF && jpeg[pos + 1] != 0xDA; pos += 2 + (jpeg[pos + 2] << 8 | jpeg[pos + 3]))
+            {
+                if (jpeg[pos + 1] != 0xE1 || jpeg[pos + 4] != 'E' || jpeg[pos + 5] != 'x') continue;
+                int tiff = pos + 10;
+                bool le = jpeg[tiff] == 'I';
+                int U16(int at) => le ? jpeg[at] | jpeg[at + 1] << 8 : jpeg[at] << 8 | jpeg[at + 1];
+                int ifd0 = tiff + (le ? U16(tiff + 4) | U16(tiff + 6) << 16 : U16(tiff + 4) << 16 | U16(tiff + 6));
+                for (int e = ifd0 + 2; e < ifd0 + 2 + 12 * U16(ifd0); e += 12)
+                {
+                    if (U16(e) != 0x0112 || !tags.TryGetValue(TagOrientation, out var o)) continue;
+                    int v = int.Parse(o);
+                    jpeg[e + 8] = (byte)(le ? v : v >> 8);
+                    jpeg[e + 9] = (byte)(le ? v >> 8 : v);
+                    File.WriteAllBytes(path, jpeg);
+                }
+                return;
+            }
+        }
         public bool GetLatLong(float[] output)
         {
             if (latLong == null) return false;
