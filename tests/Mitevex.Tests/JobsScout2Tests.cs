@@ -70,9 +70,9 @@ namespace Mitevex.Tests
         }
 
         /// <summary>Job 37: a new scout report with its crop stage and condition, saved from its menu; job 64: a photo
-        /// picked with its gallery button is attached to it with the original's EXIF kept; job 6: a manual sync on the
-        /// work-order list uploads it within the upload service's countdown, and its row keeps its crop year and
-        /// position through two more syncs.</summary>
+        /// picked with its gallery button is attached to it upright with the original's EXIF kept, its Orientation 1; job 6:
+        /// a manual sync on the work-order list uploads it within the upload service's countdown, and its row keeps its crop
+        /// year and position through two more syncs.</summary>
         [Fact]
         public void ScoutReportIsSaved()
         {
@@ -90,7 +90,7 @@ namespace Mitevex.Tests
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportListActivity", phone.Transcript.ToString());
             Assert.Equal(saved + 1, _phone.Query<int>("select count(*) from FieldReport where frp_fld_id = 1 and isDraft = 0 and frp_stage = 'V4'"));
             var photo = _phone.Query<string>("select f.fil_filename from FarmFile f join FieldReport r on r.frp_id = f.fil_ref_id where f.fil_type = 'FIELD_SCOUTER' and r.isDraft = 0 and r.frp_stage = 'V4'");
-            Assert.True(photo != null && PhotoJobTests.IndexOf(File.ReadAllBytes(photo), exif) > 0, phone.Transcript.ToString());
+            Assert.True(photo != null && PhotoJobTests.IndexOf(File.ReadAllBytes(photo), PhotoJobTests.ExifBlock(1, 51.5541, 107.9926)) > 0, phone.Transcript.ToString());
 
             const string Row = "select ifnull(fil_crop_year, '') || ' ' || fil_lat || ' ' || fil_long from FarmFile where fil_type = 'FIELD_SCOUTER' and fil_id ";
             var held = _phone.Query<string>(Row + "< 0");
@@ -136,7 +136,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>Job 38: a weed observation picked from the company's weeds (multi-select, Done) is saved on the report, with its
-        /// position and the colour picked for it.</summary>
+        /// position and the colour picked for it, and the report is saved from its menu after the observation list.</summary>
         [Fact]
         public void WeedObservationIsSaved()
         {
@@ -162,6 +162,12 @@ namespace Mitevex.Tests
             phone.Run("menu action_save_observation");
             Assert.Equal(1, _phone.Query<int>("select count(*) from FieldReportWeed where wed_latitude = 51.553517 and wed_longitude = -107.993812 and wed_color = '#F57C00'"));
             Assert.DoesNotContain("FieldScoutReportDetailsActivity.", phone.Run("log"));   // no exception of the screen
+
+            // back from the observation list, the report's menu is built again: its Save item saves it
+            phone.Run("back");
+            phone.Run("menu saveReport");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportListActivity", phone.Transcript.ToString());
         }
 
         /// <summary>Job 39: a soil sample added to a scout report (Soil, add, method typed, saved) is stored with the report.</summary>
