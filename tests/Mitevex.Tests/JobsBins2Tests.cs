@@ -70,6 +70,11 @@ namespace Mitevex.Tests
             phone.Run("scan https://www.storage-portal.example/bin?id=1-6001");
             phone.Run("tap ibAdd");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.GenericDialogs.GenericTransactionActivity", phone.Transcript.ToString());
+            // The harvest pick's name row, hidden for a load, hides its field; the truck's label opens the truck list.
+            Assert.DoesNotContain("etPickName", phone.Screen);
+            phone.Run("tap txtTruckLabel");
+            Assert.Contains("Vehicle number", phone.Screen);
+            phone.Run("back");
             phone.Run("tap llCrop");
             phone.Run("item dependencyListView 0");
             phone.Run("type etAmount 1500");

@@ -147,6 +147,12 @@ namespace Mitevex.Tests
             phone.Run("wait");
             Assert.Contains("Well water", phone.Screen);
             phone.Run("item lvListSelection 0");
+            // The rate's label sits in the row that opens the rate entry; the cost row, hidden
+            // without the cost component, hides its values with it.
+            phone.Run("tap txtRateLabel");
+            Assert.Contains("DialogFragmentGenericNumericUnits", phone.Screen);
+            phone.Run("tap dismiss");
+            Assert.DoesNotContain("txtCostValue", phone.Screen);
             phone.Run("type txtQuantityUsed 1");
             phone.Run("menu menuSave");
             phone.Run("wait");
