@@ -70,8 +70,9 @@ namespace Mitevex.Tests
             phone.Run("scan https://www.storage-portal.example/bin?id=1-6001");
             phone.Run("tap ibAdd");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.GenericDialogs.GenericTransactionActivity", phone.Transcript.ToString());
-            // The harvest pick's name row, hidden for a load, hides its field; the truck's label opens the truck list.
+            // The harvest pick's rows, hidden for a load, hide their fields; the truck's label opens the truck list.
             Assert.DoesNotContain("etPickName", phone.Screen);
+            Assert.DoesNotContain("btnPickColor", phone.Screen);
             phone.Run("tap txtTruckLabel");
             Assert.Contains("Vehicle number", phone.Screen);
             phone.Run("back");
@@ -155,6 +156,7 @@ namespace Mitevex.Tests
             Assert.Contains("txtId TextView \"DD-6001\"", phone.Screen);
             phone.Run("menu menu_add");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Contract.ContractEditActivity", phone.Transcript.ToString());
+            Assert.DoesNotContain("txtStatus", phone.Screen);   // a new contract's status row is hidden with its value
             phone.Run("tap txtCommodityDesc");
             phone.Run("item ListView 0");
             phone.Run("type etContractNum DD-10002");
