@@ -4661,6 +4661,7 @@ namespace Mitevex.Droid
             public const int displayPinLengthNMessage = 0x7f0e0287;
             public const int distance = 0x7f0e0288;
             public const int doNotSave = 0x7f0e0289;
+            public const int documents = 0x7f0e0c00;
             public const int doneWorkOrderStatus = 0x7f0e0bcb;
             public const int dontSaveChanges = 0x7f0e028a;
             public const int dont_save = 0x7f0e028b;

@@ -172,6 +172,7 @@ namespace Mitevex.Tests
             phone.Run("back");
             Assert.Contains("title TextView \"Plans/Spray plan 2026\"", phone.Screen);
             Assert.DoesNotContain("B1 moisture readings", phone.Screen);
+            Assert.Contains("FarmDocumentsActivity \"Documents\"", phone.Screen);   // the filtered list's title (it showed the key)
             Assert.DoesNotContain("Exception", phone.Run("log"));
         }
 
