@@ -43,7 +43,7 @@ namespace Mitevex.Tests
                 bitmap.Erase(SkiaSharp.SKColors.SeaGreen);
                 System.IO.File.WriteAllBytes(picture, SkiaSharp.SKImage.FromBitmap(bitmap).Encode(SkiaSharp.SKEncodedImageFormat.Jpeg, 90).ToArray());
             }
-            phone.Run("tap photoholder");
+            phone.Run("tap txt_contactPic");   // the initial shown in place of a picture
             phone.Run("dialog 0");
             phone.Run("picture " + picture);
             phone.Run("wait");
