@@ -155,6 +155,7 @@ namespace Mitevex.Tests
 
             // the Tractors group hides the sprayer
             phone.Run("menu FilterButton");
+            Assert.Contains("\"Deferred\"", phone.Screen);   // the contract type picked, on its row
             phone.Run("item lv_filter 0");
             phone.Run("wait");
             phone.Run("item equipmentsExpListView 2");

@@ -64,6 +64,7 @@ namespace Mitevex.Droid.Util
                     if (ViewModelBag.selectedWorkOrderChemicals != null)
                         inputList.AddRange(ViewModelBag.selectedWorkOrderChemicals?.Select(x => x.DisplayValue).ToList());
                     return inputList;
+                case FilterType.FarmFileContractType:
                 case FilterType.WorkOrderContractType:
                     return ViewModelBag.selectedFieldContractType;
                 case FilterType.CRMCropYear:
@@ -214,6 +215,7 @@ namespace Mitevex.Droid.Util
                     ViewModelBag.selectedWorkOrderFertilizers?.RemoveAll(x => string.Equals(x.DisplayValue, removedItem));
                     ViewModelBag.selectedWorkOrderChemicals?.RemoveAll(x => string.Equals(x.DisplayValue, removedItem));
                     break;
+                case FilterType.FarmFileContractType:
                 case FilterType.WorkOrderContractType:
                     ViewModelBag.selectedFieldContractType.RemoveAll(s => string.Equals(s, removedItem));
                     break;

@@ -34,11 +34,10 @@ namespace Mitevex.Droid.Activities.Adaptors
         private void ReadSelection()
         {
             // The work-order filter screen names its lists Crop, Operation, Vehicle, Implement and
-            // Operator; their selections are the work order's, as is the farm map's contract types.
+            // Operator; their selections are the work order's.
             var selectionType = filterType == FilterType.Crop ? FilterType.WorkOrderCrop : filterType == FilterType.Operation ? FilterType.WorkOrderOperation
                 : filterType == FilterType.Vehicle ? FilterType.WorkOrderAsset : filterType == FilterType.Implement ? FilterType.WorkOrderImplement
-                : filterType == FilterType.Operator ? FilterType.WorkOrderOperator
-                : filterType == FilterType.FarmFileContractType ? FilterType.WorkOrderContractType : filterType;
+                : filterType == FilterType.Operator ? FilterType.WorkOrderOperator : filterType;
             selectedItems = ActivityHelper.GetSelectedItemListFromType(selectionType) ?? new List<string>();
         }
 
