@@ -924,7 +924,7 @@ namespace SyncServer
             var fileName = Path.GetFileName(file.FileName);
             var folder = FilePath("File", farm, year, field, type, Segment(report), Segment(id));
             Directory.CreateDirectory(folder);
-            var stored = FilePath("File", farm, year, field, type, Segment(report), Segment(id), fileName);
+            var stored = Path.Combine(folder, fileName);
             using (var target = File.Create(stored))
                 await file.CopyToAsync(target);
             // the photo's position, as the phone read it into its row: the GPS block of the EXIF the photo keeps
