@@ -183,8 +183,8 @@ namespace SyncServer
             Route("GET", "File/([^/]+)/([^/]+)/([^/]+)/([^/]+)/([^/]*)", (c, m) => SendFile(c, "File", m.Groups[1].Value, m.Groups[2].Value, m.Groups[3].Value, m.Groups[4].Value, Segment(m.Groups[5].Value), c.Request.Query["file"]));
             Route("POST", "File/([^/]+)/([^/]+)/([^/]+)/([^/]+)/([^/]*)/([^/]*)", UploadReportFile);
             Route("GET", "ContactImage/([^/]+)/([^/]+)", (c, m) => SendFile(c, "ContactImage", m.Groups[1].Value, m.Groups[2].Value));
-            // a farm document (FarmFile row) of the farm's documents, by its file name
-            Route("GET", "data/farm_files/([^/]+)/([^/]+)", (c, m) => SendFile(c, "data", "farm_files", m.Groups[1].Value, Uri.UnescapeDataString(m.Groups[2].Value)));
+            // a farm's file (FarmFile row) by its file name: a farm document, or a report photo uploaded under File/
+            Route("GET", "data/farm_files/([^/]+)/([^/]+)", (c, m) => SendFarmFile(c, m.Groups[1].Value, Uri.UnescapeDataString(m.Groups[2].Value)));
             Route("POST", "ContactImage/([^/]+)/([^/]+)", UploadContactImage);
             // AutoSync blobs, under DeviceSyncUrl
             Route("PUT", "device-sync(/.*)?", (c, m) => PutBlob(c));
@@ -903,6 +903,21 @@ namespace SyncServer
         {
             if (!Authorized(c)) { await Text(c, 401, "Unauthorized"); return; }
             var path = FilePath(parts);
+            if (!File.Exists(path)) { await Text(c, 404, "Not found"); return; }
+            c.Response.ContentType = "application/octet-stream";
+            await c.Response.SendFileAsync(path);
+        }
+
+        /// <summary>
+        /// A farm's file as the service serves it, with no token (the app's photo strip and viewer send none): the farm's
+        /// document, else the report photo of that name uploaded under File/{farm}/. A size query (w, h, mode) is not applied.
+        /// </summary>
+        static async Task SendFarmFile(HttpContext c, string farm, string name)
+        {
+            var path = FilePath("data", "farm_files", farm, name);
+            var uploads = FilePath("File", farm);
+            if (!File.Exists(path) && Directory.Exists(uploads))
+                path = Directory.EnumerateFiles(uploads, "*", SearchOption.AllDirectories).FirstOrDefault(f => Path.GetFileName(f) == name) ?? path;
             if (!File.Exists(path)) { await Text(c, 404, "Not found"); return; }
             c.Response.ContentType = "application/octet-stream";
             await c.Response.SendFileAsync(path);

@@ -190,11 +190,11 @@ namespace Mitevex.Tests
                 using (var phone = new PhoneProcess(dir, server.Address, true))
                 {
                     phone.Run("wait");
-                    // The terms-of-use prompt stands over each screen opened (the farm screen and the settings).
-                    for (int i = 0; i < 6 && phone.Screen.Contains("dialog: "); i++) phone.Run("dialog positive");
-                    for (int i = 0; i < 6 && phone.TopActivity == "Mitevex.Droid.TermsOfUseActivity"; i++) phone.Run("tap btnTermsOfUseAccept");
+                    // The terms of use are asked once, over the settings.
+                    phone.Run("dialog positive");
+                    phone.Run("tap btnTermsOfUseAccept");
                     phone.Run("wait");
-                    Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.NewAccountUserSetingsActivity", phone.Transcript.ToString());
+                    Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.NewAccountUserSetingsActivity" && !phone.Screen.Contains("dialog: "), phone.Transcript.ToString());
                     Assert.Contains("txt_country TextView \"Canada\"", phone.Screen);
                     Assert.Contains("txt_timeZone TextView \"Saskatchewan\"", phone.Screen);
                     phone.Run("tap txt_unitOfMeasure");
@@ -203,7 +203,7 @@ namespace Mitevex.Tests
                     phone.Run("type txt_organization North Ridge Farms");
                     phone.Run("tap new_user_save_btn");
                     phone.Run("wait");
-                    Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
+                    Assert.True(phone.TopActivity == FarmScreen && !phone.Screen.Contains("Custom forecast title"), phone.Transcript.ToString());   // no second terms prompt
 
                     string token;
                     using (var db = new Mitevex.Droid.Database(Path.Combine(dir, "external", "SeldeTroMobile", "SeldeTroSystem.db")))

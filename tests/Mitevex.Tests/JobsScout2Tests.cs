@@ -110,6 +110,13 @@ namespace Mitevex.Tests
                 phone.Run("wait");
             }
             Assert.Equal(held, _phone.Query<string>(Row + "> 0"));
+
+            // job 64: the phone's copy is gone after the upload; the report's thumbnail is the photo from the server
+            Assert.False(File.Exists(photo));
+            phone = FieldTile("Field scout");
+            phone.Run("item listView 0");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportActivity" && phone.Screen.Contains("\n  - ImageView BitmapDrawable\n"), phone.Transcript.ToString());
         }
 
         /// <summary>Job 42: the soil sampling settings (Settings tile, Soil sampling): continuous sampling switched is saved.</summary>

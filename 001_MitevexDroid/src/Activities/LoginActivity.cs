@@ -58,6 +58,9 @@ namespace Mitevex.Droid.Activities
 
         private TaskCompletionSource<int> tcs;
         private int OrgResultCode;
+        // The new account's settings screen, and the home screen opened after it.
+        const int NewAccountSettingsRequest = 1;
+        Intent homeIntent;
         private string sourcePage;
 
         void Init()
@@ -357,6 +360,11 @@ namespace Mitevex.Droid.Activities
         protected override void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
+            if (requestCode == NewAccountSettingsRequest)
+            {
+                StartActivity(homeIntent);
+                return;
+            }
             // OrgResultCode is never assigned, so it stays 0 and any result with request code 0 is
             // treated as an organization pick.
             if (requestCode == OrgResultCode)
@@ -576,13 +584,18 @@ namespace Mitevex.Droid.Activities
                 {
                     // Tells the next screen to sync at once.
                     intent.PutExtra("isForceSync", true);
-                    StartActivity(intent);
                     // A new account (the service's AccountInfo.NewAccount) first sets up its
-                    // organization, over its farm screen, once.
+                    // organization, once; its farm screen opens when that screen closes, so only
+                    // one screen asks for the terms of use.
                     if (ViewModelBag.NewAccount && ViewModelBag.AcctStatus != AccountStatus.NoAccess)
                     {
                         ViewModelBag.NewAccount = false;
-                        StartActivity(typeof(NewAccountUserSetingsActivity));
+                        homeIntent = intent;
+                        StartActivityForResult(new Intent(this, typeof(NewAccountUserSetingsActivity)), NewAccountSettingsRequest);
+                    }
+                    else
+                    {
+                        StartActivity(intent);
                     }
                 }
             }
