@@ -2,6 +2,7 @@ using Android.App;
 using Android.Content.PM;
 using Android.OS;
 using Mitevex.Core;
+using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities;
 
 namespace Mitevex.Droid
@@ -20,6 +21,13 @@ namespace Mitevex.Droid
             OnPreInitCreate(savedInstanceState);
 
             bool allFarms = Intent.GetBooleanExtra(ShowAllFarms, false);
+            // The page reads the farm's vehicle settings (ShowAssets) as it is built; a farm without its
+            // phone-local row gets it first, with Insert's defaults.
+            var assetSettings = new AssetSettingsViewModel();
+            if (!allFarms && !assetSettings.GetByFarmId(ViewModelBag.FarmMasterId))
+            {
+                assetSettings.Insert();
+            }
             var rootPage = new Braverix.CoreUi.FarmMasterMapView(allFarms, true, !allFarms, allFarms ? AnalyticsManager.FarmMapScreen.CrmMap : AnalyticsManager.FarmMapScreen.FarmMap);
 
             base.OnCreate(savedInstanceState, rootPage);
@@ -35,7 +43,8 @@ namespace Mitevex.Droid
             if (navPage != null && navPage.CurrentPage is Braverix.CoreUi.FarmMasterMapView)
             {
                 (navPage.CurrentPage as Braverix.CoreUi.FarmMasterMapView).InitUIForAppearing();
-                this.navPage.Title = this.navPage.CurrentPage.Title;
+                // posted after the page's own queued update (a filter's crop year), which sets its title
+                Xamarin.Forms.Device.BeginInvokeOnMainThread(() => this.navPage.Title = this.navPage.CurrentPage.Title);
             }
         }
     }

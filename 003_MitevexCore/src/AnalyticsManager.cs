@@ -27,7 +27,7 @@ public class AnalyticsManager
         MyLocation,
         VehicleInfoScreen,
         List,
-        FarmMapPage = FarmMap, CRM = CrmMap
+        FarmMapPage, CRM = CrmMap
     }
 
     /// <summary>The predefined date ranges of the farm map, in days.</summary>

@@ -5,7 +5,8 @@
 // WeatherData columns at a station, wes_location_id, in Celsius, km/h and mm, dated in the place's local
 // time by wet_date, or by wet_day: days from the day the store was seeded; plus wet_condition, the sky's
 // description, and wet_precip_prob, the chance of precipitation in %). A place is answered by the nearest
-// station within StationReach; the weather of a day is that day's rows.
+// station within StationReach; the weather of a day is that day's rows. The weather tile index (SyncServerUrl
+// v1/weather/tileindex) lists the weather overlay tiles, which the blank tile/ route serves.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -27,6 +28,40 @@ namespace SyncServer
             Route("GET", "mvc/WeatherApi/CurrentHourlyConditions", (c, m) => WeatherCurrentHourly(c));
             Route("GET", "mvc/WeatherApi/DailyConditions", (c, m) => WeatherDaily(c));
             Route("GET", "mvc/WeatherApi/PremiumWeather(HighTemperature|LowTemperature|Gdd|Precipitation)Contours", (c, m) => WeatherContours(c, m.Groups[1].Value));
+            Route("GET", "v1/weather/tileindex", (c, m) => WeatherTileIndex(c));
+        }
+
+        /// <summary>The weather tile sources and the extents they cover ([[lat1, lon1], [lat2, lon2]]).</summary>
+        static readonly (string Source, double[] Extent)[] WeatherTileSources =
+        {
+            ("global", new double[] { -90, -180, 90, 180 }), ("southerncanada", new double[] { 41, -141, 60, -52 }),
+            ("contigus", new double[] { 24, -125, 50, -66 }), ("westerneurope", new double[] { 35, -11, 60, 20 }),
+            ("australia", new double[] { -44, 112, -10, 154 }),
+        };
+
+        /// <summary>The weather overlay layers every source draws.</summary>
+        static readonly string[] WeatherTileLayers =
+        {
+            "precip_acc_last_24hr", "precip_acc_next_24hr", "hail_last_24hr", "air_temp", "air_temp_max_last_24hr", "air_temp_min_last_24hr",
+            "radar", "soil_moisture", "soil_temp", "wind_speed", "wind_speed_max_next_24hr",
+        };
+
+        /// <summary>
+        /// v1/weather/tileindex: the tile index, domain_extents (each source's extent) and display_intervals[0].layers
+        /// (per source, per layer, its tile_url: the folder under this server's blank tile/ route that holds the
+        /// layer's {z}/{x}/{y}.png tiles).
+        /// </summary>
+        static Task WeatherTileIndex(HttpContext c)
+        {
+            var tiles = c.Request.Scheme + "://" + c.Request.Host + c.Request.PathBase + "/tile/weather/";
+            var extents = new JObject();
+            var layers = new JObject();
+            foreach (var (source, extent) in WeatherTileSources)
+            {
+                extents[source] = new JArray(new JArray(extent[0], extent[1]), new JArray(extent[2], extent[3]));
+                layers[source] = new JObject(WeatherTileLayers.Select(l => new JProperty(l, new JObject { ["tile_url"] = tiles + source + "/" + l + "/" })));
+            }
+            return Json(c, new JObject { ["domain_extents"] = extents, ["display_intervals"] = new JArray(new JObject { ["layers"] = layers }) });
         }
 
         static double QueryNumber(HttpContext c, string name)

@@ -10,8 +10,7 @@ namespace Mitevex.Tests
     /// is on (Lentils) and a second standard operation no work order does (Spraying); and the fleet module rows
     /// (the full farm licence, as LicensedPhone, and the fleet module) with its vehicles in two groups: the seed's sprayer
     /// (a Sprayer, in Sprayers) and a tractor (a Tractor, in Tractors) working elsewhere; and the company contract module
-    /// with two contract types, the second field's contract of the second (Deferred); the farm's vehicle settings show them
-    /// on the map.
+    /// with two contract types, the second field's contract of the second (Deferred).
     /// </summary>
     public sealed class Forms2Phone : SignedInPhone
     {
@@ -40,7 +39,6 @@ namespace Mitevex.Tests
                 new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-cf0000014002", fcy_id = 14002, fcy_cmp_id = 1, fcy_name = "Deferred", fcy_order = 2, fcy_deleted = false },
             },
             FarmContract = new[] { new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-c70000014001", fcn_id = 14001, fcn_frm_id = 1, fcn_Status = "Open", fcn_CropYear = 2026, fcn_ContractType = "Deferred delivery", fcn_ContractNum = "DD-14001", fcn_type = 0, fcn_fcy_id = 14002, fcn_deleted = false } },
-            AssetSettings = new[] { new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-a80000014001", as_id = 14001, as_frm_id = 1, as_show_assets = true, as_show_tile_boundaries = false } },
             FieldContract = new[] { new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-cc0000014001", fcc_id = 14001, fcc_crop_year = 2026, fcc_fld_id = 14001, fcc_fcn_id = 14001 } },
             AssetGroup = new[]
             {
@@ -124,7 +122,8 @@ namespace Mitevex.Tests
         /// Job 18: the farm map tile opens the farm's map: its fields (the camera on their middle), the boundary of
         /// the field that has one, and its vehicles as markers. The map's filter lists
         /// the farm's contract types and vehicle groups and applies them (Deferred, the South Quarter's, leaves
-        /// out the North Quarter's boundary; the Tractors group the sprayer); reopened untouched it changes nothing.
+        /// out the North Quarter's boundary; the Tractors group the sprayer); reopened untouched it changes nothing. Its
+        /// settings page leaves the farm as it was.
         /// </summary>
         [Fact]
         public void FarmMapTileOpensTheFarmsMapAndItsFilterApplies()
@@ -187,6 +186,13 @@ namespace Mitevex.Tests
             phone.Run("back");
             phone.Run("wait");
             Assert.Null(_phone.Query<string>("select as_sel_grp from AssetSettings"));
+
+            // the map's settings page (its layers button) leaves the farm as it was
+            phone.Run("tap 10001");
+            Assert.Contains("TextView \"Tractors\"", phone.Screen);
+            phone.Run("back");
+            phone.Run("back");
+            Assert.Contains("tvFarmMasterName TextView \"Prairie Creek Farm\"", phone.Screen);
         }
 
         static string MapLine(string screen) => System.Text.RegularExpressions.Regex.Match(screen, "MapView camera .*").Value;

@@ -138,7 +138,7 @@ namespace Mitevex.Tests
 
         /// <summary>
         /// Job 18 for an employee: the employee screen opens the map of all the farms' fields of the latest crop year,
-        /// and its filter's crop year shows that year's fields.
+        /// and its filter's crop year shows that year's fields, in that year's title.
         /// </summary>
         [Fact]
         public void EmployeeOpensTheAllFarmsMapAndPicksACropYear()
@@ -159,6 +159,7 @@ namespace Mitevex.Tests
             phone.Run("back");
             phone.Run("wait");
             Assert.Matches("MapView camera 51.56410,-107.96260 .*marker titles: 87001\r?\n", phone.Screen);
+            Assert.Contains("TextView \"2025 Map title\"", phone.Screen);
         }
     }
 }
