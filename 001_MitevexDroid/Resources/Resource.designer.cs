@@ -948,7 +948,6 @@ namespace Mitevex.Droid
             public const int chkOptionToUse = 0x7f09112e;
             public const int chkProgram = 0x7f091154;
             public const int ckbx = 0x7f090fa5;
-            public const int ckbxSelectedInfo = 0x7f090f95;
             public const int clWOstatus = 0x7f090fe6;
             public const int clear = 0x7f090cca;
             public const int clearCheckboxLayout = 0x7f091015;

@@ -69,7 +69,8 @@ namespace Mitevex.Tests
             return phone;
         }
 
-        /// <summary>Job 37: a new scout report with its crop stage and condition, saved from its menu; job 64: a photo
+        /// <summary>Job 37: a new scout report with its crop stage and condition, saved from its menu, and ticked in the list
+        /// asks for a sync before its email, while a synced one is mailed as its link; job 64: a photo
         /// picked with its gallery button is attached to it upright with the original's EXIF kept, its Orientation 1; job 6:
         /// a manual sync on the work-order list uploads it within the upload service's countdown, and its row keeps its crop
         /// year and position through two more syncs.</summary>
@@ -89,6 +90,14 @@ namespace Mitevex.Tests
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportListActivity", phone.Transcript.ToString());
             Assert.Equal(saved + 1, _phone.Query<int>("select count(*) from FieldReport where frp_fld_id = 1 and isDraft = 0 and frp_stage = 'V4'"));
+            phone.Run("tap checkBoxControl1");   // the new report (the first row) asks for a sync before its email
+            phone.Run("menu menu_email");
+            Assert.Contains("Sync email", phone.Screen);
+            phone.Run("dialog positive");
+            phone.Run("tap checkBoxControl1");
+            phone.Run("tap checkBoxControl1#" + (phone.Screen.Split("checkBoxControl1 CheckBox").Length - 1));   // the seed's synced report
+            phone.Run("menu menu_email");
+            Assert.Contains("mvc/fieldReport/QueryPrint", phone.Screen);
             var photo = _phone.Query<string>("select f.fil_filename from FarmFile f join FieldReport r on r.frp_id = f.fil_ref_id where f.fil_type = 'FIELD_SCOUTER' and r.isDraft = 0 and r.frp_stage = 'V4'");
             Assert.True(photo != null && PhotoJobTests.IndexOf(File.ReadAllBytes(photo), PhotoJobTests.ExifBlock(1, 51.5541, 107.9926)) > 0, phone.Transcript.ToString());
 

@@ -776,7 +776,7 @@ namespace Mitevex.Droid.Util
 			// Confirm runs only when every checked row has a positive Id.
 			for (int i = listView.ChildCount - 1; i >= 0; i--)
 			{
-				var chk = listView.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.check_delete);
+				var chk = listView.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.checkBoxControl1);
 				if (chk != null && chk.Checked && listView.GetChildAt(i).Id < 1)
 				{
 					hasLessThanZero = true;

@@ -386,9 +386,9 @@ namespace Mitevex.Droid.Activities.Field
             {
                 // Reads the checkbox state from the on-screen rows rather than from IsSelected on
                 // the adapter items, and clears each checkbox as it is collected.
-                if (((CheckBox)listView.GetChildAt(i).FindViewById(Resource.Id.ckbxSelectedInfo)).Checked == true)
+                if (((CheckBox)listView.GetChildAt(i).FindViewById(Resource.Id.checkBoxControl1)).Checked == true)
                 {
-                    ((CheckBox)listView.GetChildAt(i).FindViewById(Resource.Id.ckbxSelectedInfo)).Checked = false;
+                    ((CheckBox)listView.GetChildAt(i).FindViewById(Resource.Id.checkBoxControl1)).Checked = false;
                     // Reports with no date take the current time, so they are labelled with
                     // today's date in the subject line.
                     reportObjects.Add(new ReportUrlGenerator.ReportEmailObject
