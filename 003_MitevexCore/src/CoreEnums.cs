@@ -219,8 +219,8 @@ namespace Mitevex.Core
 
     public enum EnumFertilizerForm
     {
-        Blend = 0,
-        Nh4 = MaterialForm.Gas
+        Blend = 1,
+        Nh4 = 1
     }
 
     public enum EnumSeedForm

@@ -76,6 +76,7 @@ namespace Mitevex.Tests
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.FieldTaskActivity", phone.Transcript.ToString());
             Assert.Contains("txtVar1 TextView \"Urea 46-0-0  •  55-0-0-0\"", phone.Screen);   // product, then N-P-K-S per acre
+            phone.Run("log");
             phone.Run("tap ivAddFertilizer");
             phone.Run("dialog 1");
             phone.Run("type gperacreInput 11");
@@ -91,6 +92,7 @@ namespace Mitevex.Tests
             phone.Run("menu menuSave");
             phone.Run("wait");
             Assert.Contains("txtVar1 TextView \"7-31-0-0\"", phone.Screen);
+            Assert.DoesNotContain("InsertIntoSessionMaterial", phone.Run("log"));   // no caught exception of its save
             phone.Run("tap llSummary");
             phone.Run("type task_name Urea top-dress");
             phone.Run("menu save");

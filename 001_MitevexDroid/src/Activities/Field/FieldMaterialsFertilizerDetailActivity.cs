@@ -109,11 +109,12 @@ namespace Mitevex.Droid.Activities.Field
 			else
 			{
 				soilPlacement.Date = DateTime.Now;
+				// An entry holds one product, as a stored record does (SoilPlacementActualViewModel.Get);
+				// a product entry's is the whole (100 %) of the blend, an analysis entry's stays empty.
+				soilPlacement.ActualApplications = new List<ActualApplicationProductViewModel>();
+				soilPlacement.ActualApplications.Add(new ActualApplicationProductViewModel());
 				if (!byAnalysis)
 				{
-					// A product entry holds its one product at the whole (100 %) of the blend.
-					soilPlacement.ActualApplications = new List<ActualApplicationProductViewModel>();
-					soilPlacement.ActualApplications.Add(new ActualApplicationProductViewModel());
 					soilPlacement.ActualApplications[0].Rate = 100;
 				}
 				if (ViewModelBag.CurrentSessionTask.DisplayArea != 0)
