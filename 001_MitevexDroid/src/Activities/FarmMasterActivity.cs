@@ -324,9 +324,13 @@ namespace Mitevex.Droid.Activities
                     area = typeof(FarmReportsActivity);
                     break;
                 case TileResource.TimeTracker:
-                    // The signed-in user's own time, as their farm contact.
+                    // The signed-in user's own time, as their farm contact, or as the advisor they are when not a contact of the farm.
                     var timeIntent = new Intent(this, typeof(TimeTrackHome));
-                    timeIntent.PutExtra("FarmContactId", FarmContactViewModel.GetFarmContactIdByLoginId(ViewModelBag.AccountId, ViewModelBag.FarmMasterId));
+                    var timeContactId = FarmContactViewModel.GetFarmContactIdByLoginId(ViewModelBag.AccountId, ViewModelBag.FarmMasterId);
+                    if (timeContactId > 0)
+                        timeIntent.PutExtra("FarmContactId", timeContactId);
+                    else
+                        timeIntent.PutExtra("BrireBexId", BrireBexViewModel.GetBrireBexIdByLoginId(ViewModelBag.AccountId));
                     StartActivity(timeIntent);
                     return;
                 case TileResource.Setting:

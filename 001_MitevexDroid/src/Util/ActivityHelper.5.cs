@@ -89,8 +89,10 @@ namespace Mitevex.Droid.Util
 
                 case FilterType.FarmFileField:
                     return Field.GetByFldId(ViewModelBag.selectedFarmFileFields).Select(x => x.Name).ToList();
+                case FilterType.FarmFileYear:
                 case FilterType.DocumentListYear:
                     return ViewModelBag.selectedFarmFileYears.Select(x => x.ToString()).ToList();
+                case FilterType.FarmFileType:
                 case FilterType.DocumentListType:
                     return ViewModelBag.selectedFarmFileType.Select(x => x.DisplayName()).ToList();
 
@@ -240,12 +242,14 @@ namespace Mitevex.Droid.Util
                     // The nullable id is cast to int before it is removed from the list.
                     ViewModelBag.selectedFarmFileFields.Remove((int)(itemId ?? 0));
                     break;
+                case FilterType.FarmFileYear:
                 case FilterType.DocumentListYear:
                     // A year chip is removed only when its text parses as an integer. Remove drops
                     // only the first matching year.
                     if (int.TryParse(removedItem, out int year))
                         ViewModelBag.selectedFarmFileYears.Remove(year);
                     break;
+                case FilterType.FarmFileType:
                 case FilterType.DocumentListType:
                     ViewModelBag.selectedFarmFileType.RemoveAll(x => string.Equals(x.DisplayName(), removedItem));
                     break;

@@ -456,6 +456,8 @@ namespace Mitevex.Droid.Activities.Contact
 									BitmapUtils.CopyExifInfo(file, this.file.AbsolutePath);
 
 									PerformCrop(Uri.FromFile(this.file));
+
+									farmContact.SetPicture(this.file.Name);
 								}
 							}
 						}
