@@ -36,17 +36,20 @@ namespace Mitevex.Tests
             phone.Run("item lvContactList 1"); // after the signed-in user's own contact, Pat Grower
             Assert.Equal("Mitevex.Droid.Activities.Contact.ContactDetailActivity", phone.TopActivity);
             phone.Run("menu menu_contact_detail_edit");
-            // a new photo taken with the camera, then the edits
+            // a new photo taken with the camera, then one picked from the gallery (40 wide) in its place, then the edits
             var picture = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "mitevex-contact-" + Guid.NewGuid().ToString("N") + ".jpg");
-            using (var bitmap = new SkiaSharp.SKBitmap(32, 24))
+            for (int pick = 0; pick < 2; pick++)
             {
-                bitmap.Erase(SkiaSharp.SKColors.SeaGreen);
-                System.IO.File.WriteAllBytes(picture, SkiaSharp.SKImage.FromBitmap(bitmap).Encode(SkiaSharp.SKEncodedImageFormat.Jpeg, 90).ToArray());
+                using (var bitmap = new SkiaSharp.SKBitmap(32 + 8 * pick, 24))
+                {
+                    bitmap.Erase(SkiaSharp.SKColors.SeaGreen);
+                    System.IO.File.WriteAllBytes(picture, SkiaSharp.SKImage.FromBitmap(bitmap).Encode(SkiaSharp.SKEncodedImageFormat.Jpeg, 90).ToArray());
+                }
+                phone.Run("tap txt_contactPic");   // the initial shown in place of a picture
+                phone.Run("dialog " + pick);
+                phone.Run("picture " + picture);
+                phone.Run("wait");
             }
-            phone.Run("tap txt_contactPic");   // the initial shown in place of a picture
-            phone.Run("dialog 0");
-            phone.Run("picture " + picture);
-            phone.Run("wait");
             System.IO.File.Delete(picture);
             phone.Run("type et_contactRelationship Foreman");
             phone.Run("type et_WorkNumber 306-555-0199");
@@ -61,6 +64,8 @@ namespace Mitevex.Tests
             var photo = _phone.Query<string>("select sfe_file from SysFileEvent e join FarmContact c on c.sys_row_id = e.sfe_sys_row_id where sfe_table = 'FarmContact' and fcn_id = ?", 7001);
             Assert.Equal(_phone.Query<string>("select fcn_picture from FarmContact where fcn_id = ?", 7001), System.IO.Path.GetFileName(photo));
             Assert.True(System.IO.File.Exists(photo), photo);
+            using (var kept = SkiaSharp.SKBitmap.Decode(photo))
+                Assert.Equal(40, kept.Width);   // the gallery's photo (it was never set on the contact)
 
             // a manual sync on the work-order list starts the upload service, whose pass sends the photo
             phone.Run("start Mitevex.Droid.Activities.WorkOrder.WorkOrderListActivity");
@@ -174,6 +179,20 @@ namespace Mitevex.Tests
             Assert.DoesNotContain("B1 moisture readings", phone.Screen);
             Assert.Contains("FarmDocumentsActivity \"Documents\"", phone.Screen);   // the filtered list's title (it showed the key)
             Assert.DoesNotContain("Exception", phone.Run("log"));
+
+            // A year chosen (after "all" is cleared) is ticked, shows its chip and narrows the list to that year's file.
+            phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.FarmDocument.FarmDocumentsActivity");
+            phone.Run("menu action_filter");
+            phone.Run("item lv_filter 1");
+            phone.Run("item filterTypesListView 0");
+            phone.Run("item filterTypesListView 1");
+            Assert.Contains("CheckedTextView \"2025\" [x]", phone.Screen);
+            phone.Run("back");
+            Assert.Contains("Chip \"2025\"", phone.Screen);
+            phone.Run("back");
+            Assert.Contains("title TextView \"Plans/Spray plan 2025\"", phone.Screen);
+            Assert.DoesNotContain("Spray plan 2026", phone.Screen);
         }
 
         /// <summary>
