@@ -50,6 +50,7 @@ namespace Mitevex.Tests
                 phone.Run("item listViewWithSingleSelect#1 1");
                 phone.Run("menu save");
                 Assert.Contains(shownIn + " TextView \"" + name, phone.Screen);
+                if (tab == 2) Assert.Contains("view next_Image is hidden", phone.Run("tap next_Image"));   // the only image is the last
                 Assert.Contains("1 tile overlays", phone.Screen);
                 Assert.Contains("ivLegend ImageView BitmapDrawable\n", phone.Screen);   // the legend image, not the failed download's frame
             }
