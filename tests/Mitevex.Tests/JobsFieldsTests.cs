@@ -98,9 +98,13 @@ namespace Mitevex.Tests
             phone.Run("menu menu_field_details_edit");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldEditActivity", phone.Transcript.ToString());
             Assert.Contains("etName EditText \"" + _phone.Query<string>("select fld_name from FieldDetail where fld_id = 1") + "\"", phone.Screen);
+            Assert.Contains("txtCrop TextView \"Canola\"", phone.Screen);
             phone.Run("type etLegalDescription NE-12-31-15-W3 east half");
+            phone.Run("type etName North Quarter A");
             phone.Run("menu edit_menu_options_menu_save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldDetailsActivity", phone.Transcript.ToString());
+            Assert.Contains("txtFieldName TextView \"North Quarter A\"", phone.Screen);   // the map panel's name too
+            Assert.Equal(10001, _phone.Query<int>("select fld_intended_crop_id from FieldDetail where fld_id = 1"));   // the crop kept
             Assert.Equal("NE-12-31-15-W3 east half", _phone.Query<string>("select fld_legal from FieldDetail where fld_id = 1"));
         }
             /// <summary>Job 12: a crop zone's information, read-only (the screen no tile opens; the field list's tile is gated).</summary>

@@ -79,6 +79,7 @@ namespace Mitevex.Droid.Activities.Field
             }
             Title = fieldDetails.Name;
             tvFieldName.Text = fieldDetails.Name;
+            FindViewById<TextView>(Resource.Id.txtFieldName).Text = fieldDetails.Name;   // the map panel's name, set once by FieldMapFragment
             tvFieldCrop.Text = ViewModelBag.CropYear + " " + (fieldDetails.CropDescription ?? string.Empty);
             gvTiles.Adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleListItem1, tiles.Select(x => GetString(LabelOf(x.TileResourceId))).ToList());
         }
