@@ -110,7 +110,8 @@ namespace Mitevex.Tests
             Assert.Contains("CheckedTextView \"Lentils\" [x]", phone.Screen);
             phone.Run("item filterTypesListView 0");
             Assert.Contains("CheckedTextView \"Lentils\" [ ]", phone.Screen);
-            phone.Run("item filterTypesListView 1");
+            Assert.Contains("CheckedTextView \"Canola\" [ ]", phone.Screen);   // North Quarter's crop, by its id
+            phone.Run("tap Lentils");
             Assert.Contains("CheckedTextView \"Lentils\" [x]", phone.Screen);
             phone.Run("back");
             phone.Run("back");

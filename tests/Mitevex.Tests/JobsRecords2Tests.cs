@@ -87,7 +87,7 @@ namespace Mitevex.Tests
             phone.Run("menu actionDelete");
             phone.Run("dialog positive");
             Assert.True(0 == _phone.Query<int>("select count(*) from SeedDetail where sed_id = 4001"), phone.Transcript.ToString());
-            Assert.DoesNotContain("Canola", phone.Screen);
+            Assert.DoesNotContain("L233P", phone.Screen);   // the seeding's row (the header keeps the crop)
 
             phone.Run("menu actionNewSeed");
             phone.Run("wait");
