@@ -815,8 +815,10 @@ namespace Mitevex.Core.ViewModel
         public void UpdatePesticideApplicationForTankMix(decimal? rateValue, TankMixViewModel selectedTankMix)
         {
             // Recomputes rate, total and cost after the tank mix's rate changes. The ratio and
-            // purchase unit come from the session material linked by SessionId and MaterialId.
-            var currentSessionMaterialViewModel = TankMixIngredientViewModel.GetTankMixIngrediantBySessionMaterialId(this.SessionId, this.MaterialId);
+            // purchase unit come from the session material linked by SessionId and MaterialId; a
+            // new application has no session material yet, so its ingredient in the mix is used.
+            var currentSessionMaterialViewModel = MaterialId == null ? selectedTankMix.TankMixIngrediants.First(x => x.PesticideApplication == this)
+                : TankMixIngredientViewModel.GetTankMixIngrediantBySessionMaterialId(this.SessionId, this.MaterialId);
 
             string purchaseUofM = string.Empty;
             if (currentSessionMaterialViewModel.Material != null)
@@ -830,12 +832,10 @@ namespace Mitevex.Core.ViewModel
                 purchaseUofM = ProductRate.UnitOfMeasureFromRateUnit(selectedTankMix.DefaultRateUnit);
             }
 
+            // The rate is kept in this application's units (per the user's area unit), as on creation.
             ProductRate rateResult = ProductRate.ConvertRate(selectedTankMix.DefaultRateUnit, this.Units, rateValue.GetValueOrDefault());
-            // The converted rate is moved from the user's area unit to a per-hectare figure before
-            // the ratio is applied.
-            var convertedRate = Unit.Convert(ViewModelBag.GetAreaUnit(), "ha", rateResult.Rate);
 
-            this.Rate = MitevexConvert.ToDouble(convertedRate.ToString()) * currentSessionMaterialViewModel.Ratio;
+            this.Rate = MitevexConvert.ToDouble(rateResult.Rate.ToString()) * currentSessionMaterialViewModel.Ratio;
 
             var totalQuantityTuple = CalculateQuantityUsed(selectedTankMix.Material.ConversionFactor, purchaseUofM, MitevexConvert.ToDecimal(this.Rate.ToString()), this.Units, this.DisplayArea);
 

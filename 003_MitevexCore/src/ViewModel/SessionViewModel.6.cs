@@ -520,13 +520,21 @@ namespace Mitevex.Core.ViewModel
 
         /// <summary>
         /// Gives the session's materials (seeds, fertilizers, pesticides) the task type given, as
-        /// the session itself takes it ("W", "I" or "A").
+        /// the session itself takes it ("W", "I" or "A"), and writes it: Update does not rewrite
+        /// them for a work order whose operation type is not 1, 2, 3 or 7.
         /// </summary>
         public void SetMaterialsType(string type)
         {
-            Seeds?.ForEach(x => x.Type = type);
-            Fertilizers?.ForEach(x => x.Type = type);
-            Pesticides?.ForEach(x => x.Type = type);
+            Seeds?.ForEach(x => { x.Type = type; x.Update(); });
+            Fertilizers?.ForEach(x =>
+            {
+                x.Type = type;
+                var fertilizer = new SoilPlacementActualViewModel();
+                fertilizer.Get(x.Id);
+                fertilizer.Type = type;
+                fertilizer.Update();
+            });
+            Pesticides?.ForEach(x => { x.Type = type; x.Update(); });
         }
 
         /// <summary>

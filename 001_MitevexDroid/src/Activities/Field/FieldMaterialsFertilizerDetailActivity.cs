@@ -267,7 +267,9 @@ namespace Mitevex.Droid.Activities.Field
 				soilPlacement.S = string.IsNullOrEmpty(etS.Text) ? (double?)null : MitevexConvert.ToDouble(etS.Text);
 			}
 			soilPlacement.Cost = string.IsNullOrEmpty(etCostPerArea.Text) ? (decimal?)null : MitevexConvert.ToDecimal(etCostPerArea.Text, 2);
-			soilPlacement.Type = GetString(Resource.String.applied);
+			// The fertilizer takes the open session's task type (a planned work order's is "W"),
+			// "A" while the session has none yet.
+			soilPlacement.Type = ViewModelBag.CurrentSessionTask.TskType ?? GetString(Resource.String.applied);
 		}
 
 		private bool Validate()
