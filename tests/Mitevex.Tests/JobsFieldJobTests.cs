@@ -1,17 +1,37 @@
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Mitevex.Tests
 {
     /// <summary>
+    /// A signed-in phone whose farm has a tank mix (Guard mix: 10 gal/ac, of which a tenth is the pesticide Sprout
+    /// guard, at $20/gal), as the service sends the farm's mixes (TankMix, TankMixIngredient, their Material rows).
+    /// </summary>
+    public sealed class TankMixPhone : SignedInPhone
+    {
+        public TankMixPhone() : base(JObject.Parse(@"{
+            Material: [
+              { sys_row_id: '6a1f0c52-3d7e-4c1b-9b0e-a70000024001', ID: 24001, OrgID: 1, TypeID: 4, Name: 'Sprout guard', FormID: 1, PurchaseUofMID: 10001,
+                AppliedUofMID: 10001, ConversionFactor: 1.0, UnitCost: 20, ads_Pesticides_ID: 10001, IsRetired: false, frm_id: 1 },
+              { sys_row_id: '6a1f0c52-3d7e-4c1b-9b0e-a70000024002', ID: 24002, OrgID: 1, TypeID: 7, Name: 'Guard mix', FormID: 1, PurchaseUofMID: 10001,
+                AppliedUofMID: 10001, ConversionFactor: 1.0, UnitCost: 0, DefaultTargetRate: 24.7105, IsRetired: false, frm_id: 1 } ],
+            TankMix: [ { sys_row_id: '6a1f0c52-3d7e-4c1b-9b0e-a70000024003', MaterialId: 24002, Carrier: 'Water', Definition: true, Amount: 100 } ],
+            TankMixIngredient: [ { sys_row_id: '6a1f0c52-3d7e-4c1b-9b0e-a70000024004', TankMixId: 24002, MaterialId: 24001, Ratio: 0.1, ShowRatio: true } ]
+        }"))
+        {
+        }
+    }
+
+    /// <summary>
     /// Field jobs (droid.md jobs 23-28): a job (session) on a field in FieldTaskActivity, its materials,
     /// equipment, operators, guidance lines and weather.
     /// </summary>
-    public class JobsFieldJobTests : IClassFixture<SignedInPhone>
+    public class JobsFieldJobTests : IClassFixture<TankMixPhone>
     {
         const string JobScreen = "Mitevex.Droid.FieldTaskActivity";
-        readonly SignedInPhone _phone;
+        readonly TankMixPhone _phone;
 
-        public JobsFieldJobTests(SignedInPhone phone)
+        public JobsFieldJobTests(TankMixPhone phone)
         {
             _phone = phone;
         }
@@ -165,6 +185,34 @@ namespace Mitevex.Tests
 
             Assert.Equal(1, _phone.Query<int>(@"select count(*) from SessionMaterial m join Session s on s.ssn_id = m.snm_ssn_id
                 join SessionTask t on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and m.snm_cf_material_id = 3001 and m.snm_qty = 1", "Water job"));
+        }
+
+        /// <summary>
+        /// Job 24: a new tank mix whose rate is changed (10 to 20 gal/ac) before its first save stores its
+        /// pesticide at the rate's share, 2 gal/ac, 320 gal on the 160 ac (it was 0).
+        /// </summary>
+        [Fact]
+        public void AddATankMixAtAChangedRate()
+        {
+            var phone = OpenFertilityJob();
+            phone.Run("tap llMaterials");
+            phone.Run("wait");
+            phone.Run("start Mitevex.Droid.Activities.Field.TankMixDetailsActivity IsNewTankMix:bool=true");
+            phone.Run("wait");
+            phone.Run("item dependencyListView 0");
+            phone.Run("tap RateEntry");
+            phone.Run("type etValue 20");
+            phone.Run("tap save");
+            phone.Run("menu action_save");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == JobScreen, phone.Transcript.ToString());
+            phone.Run("tap llSummary");
+            phone.Run("wait");
+            phone.Run("type task_name Tank mix job");
+            phone.Run("menu save");
+            phone.Run("wait");
+
+            Assert.Equal(1, _phone.Query<int>("select count(*) from PesticideApplication where pta_pst_id = 10001 and pta_rate = 2 and pta_total_material = 320"));
         }
     }
 }

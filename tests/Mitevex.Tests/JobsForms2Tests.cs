@@ -7,7 +7,8 @@ namespace Mitevex.Tests
 {
     /// <summary>
     /// A signed-in phone whose farm has, as the test's own data, a second 2026 field sown to a crop no work order
-    /// is on (Lentils) and a second standard operation no work order does (Spraying); and the fleet module rows
+    /// is on (Lentils), a second standard operation no work order does (Spraying) and the seed's harrowing order as a
+    /// Cultivating one; and the fleet module rows
     /// (the full farm licence, as LicensedPhone, and the fleet module) with its vehicles in two groups: the seed's sprayer
     /// (a Sprayer, in Sprayers) and a tractor (a Tractor, in Tractors) working elsewhere; and the company contract module
     /// with two contract types, the second field's contract of the second (Deferred); the farm's vehicle settings show them
@@ -27,7 +28,22 @@ namespace Mitevex.Tests
                     fld_intended_crop_id = 14001, fld_crop_sequence = 1, fld_parent_type = 0, fld_cf_fld_id = 14001, fld_gps_lat = 51.6012, fld_gps_long = -107.9001,
                 },
             },
-            OperationType = new[] { new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-070000014001", ID = 14001, Name = "Spraying", Filter = 0 } },
+            OperationType = new[]
+            {
+                new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-070000014001", ID = 14001, Name = "Spraying", Filter = 0 },
+                new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-070000014002", ID = 14002, Name = "Cultivating", Filter = 0 },
+            },
+            // the seed's harrowing order, a Cultivating one here (not of the operation types 1, 2, 3, 7)
+            SessionTask = new[]
+            {
+                new
+                {
+                    sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-7a0000002001", tsk_id = 2001, tsk_fld_id = 1, tsk_crop_year = 2026, tsk_task_id = "6a1f0c52-3d7e-4c1b-9b0e-7b0000002001",
+                    tsk_name = "Harrow - North Quarter", tsk_cf_operation_type_id = 14002, tsk_insert_utc = "2026-04-22T15:00:00", tsk_update_utc = "2026-04-22T15:00:00",
+                    tsk_type = "W", tsk_sts_id = 1, tsk_order = 1, tsk_work_order_group_id = "6a1f0c52-3d7e-4c1b-9b0e-7c0000002001",
+                    tsk_operation_group_id = "6a1f0c52-3d7e-4c1b-9b0e-7d0000002001", tsk_source = 0, tsk_is_brimeto = false, tsk_work_order_num = 2001, tsk_login_id = 1,
+                },
+            },
             ModuleAccess = new[] { "ABSFarmPro", "MDL-FLEET", "MDL-COMPANY-CONTRACT" }.Select((code, i) => new
             {
                 sys_row_id = Guid.NewGuid(), mod_id = 9001 + i, mod_code = code, cmp_id = (int?)null, agc_id = (int?)null, frm_id = 1,

@@ -57,6 +57,9 @@ namespace Mitevex.Tests
             phone.Run("menu menuSave");
             phone.Run("back");
             phone.Run("wait");
+            // The order is a Cultivating one (Forms2Phone): its fertilizer is planned ("W"), its completed copy's applied ("A").
+            const string planned = " from SoilPlacementActual p join Session s on p.spa_ssn_id = s.ssn_id where s.ssn_tsk_id = 2001";
+            Assert.Equal("W", _phone.Query<string>("select p.spa_type" + planned));
             phone.Run("tap ivFarmTile");
             phone.Run("menu ChangeStatus");
             phone.Run("dialog 1");
@@ -64,7 +67,7 @@ namespace Mitevex.Tests
             phone.Run("wait");
             Assert.True(phone.Screen.Contains("txt_done_count TextView \"1\"") && !phone.Screen.Contains("\"Harrow - North Quarter\""), phone.Transcript.ToString());
             Assert.Equal(4, _phone.Query<int>("select tsk_sts_id from SessionTask where tsk_id = ?", 2001));
-            Assert.Equal(1, _phone.Query<int>("select count(*) from SessionTask t join Session s on s.ssn_tsk_id = t.tsk_id join SoilPlacementActual p on p.spa_ssn_id = s.ssn_id where t.tsk_work_order_group_id = ? and t.tsk_type = 'A' and t.tsk_sts_id = 4", group));
+            Assert.Equal(1, _phone.Query<int>("select count(*) from SessionTask t join Session s on s.ssn_tsk_id = t.tsk_id join SoilPlacementActual p on p.spa_ssn_id = s.ssn_id where t.tsk_work_order_group_id = ? and t.tsk_type = 'A' and t.tsk_sts_id = 4 and p.spa_type = 'A'", group));
 
             // Two syncs then succeed (the copy's fertilizer row had the order's row id, and every sync
             // failed), and the stand-in holds the copy's fertilizer under the copy's placement.
@@ -82,6 +85,8 @@ namespace Mitevex.Tests
                 server.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", system.ExecuteScalar<string>("select AccessKey from SysBrireBexDBMap"));
                 var product = JObject.Parse(server.GetStringAsync("ActualApplicationProducts/" + _phone.Query<string>("select a.sys_row_id" + copy, group)).Result);
                 Assert.Equal(_phone.Query<int>("select p.spa_id" + copy, group), (int)product["aap_spa_id"]);
+                Assert.Equal("A", (string)JObject.Parse(server.GetStringAsync("SoilPlacementActuals/" + _phone.Query<string>("select p.sys_row_id" + copy, group)).Result)["spa_type"]);
+                Assert.Equal("W", (string)JObject.Parse(server.GetStringAsync("SoilPlacementActuals/" + _phone.Query<string>("select p.sys_row_id" + planned)).Result)["spa_type"]);
             }
         }
 
