@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -65,20 +66,21 @@ namespace Mitevex.Tests
         readonly string _dir = Path.Combine(Path.GetTempPath(), "mitevex-employee-" + Guid.NewGuid().ToString("N"));
         public SyncServerFixture Server { get; }
         public PhoneProcess Phone { get; }
+        public string PhoneFolder => Path.Combine(_dir, "external", "SeldeTroMobile");
 
         public EmployeePhone()
         {
             Server = new SyncServerFixture(JObject.FromObject(new
             {
-                ModuleAccess = new[]
-                {
-                    new
+                ModuleAccess = new[] { ("MDL-CRM-DASHBOARD", (int?)1, (int?)null), ("ABSFarmPro", null, 87002), ("ABSTimeTracker", null, 87002) }
+                    .Select((m, i) => new
                     {
-                        sys_row_id = Guid.NewGuid(), mod_id = 87010, mod_code = "MDL-CRM-DASHBOARD", cmp_id = (int?)1, agc_id = (int?)null, frm_id = (int?)null,
+                        sys_row_id = Guid.NewGuid(), mod_id = 87010 + i, mod_code = m.Item1, cmp_id = m.Item2, agc_id = (int?)null, frm_id = m.Item3,
                         mod_active_date = DateTime.UtcNow.AddYears(-1), mod_expiry_date = DateTime.UtcNow.AddYears(1),
                         active_date = DateTime.UtcNow.AddYears(-1), expiry_date = DateTime.UtcNow.AddYears(1),
-                    },
-                },
+                    }).ToArray(),
+                MobileFarmAccess = new[] { new { frm_id = 87002, cmp_id = 1 } },
+                FarmMaster = new[] { new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-1f0000087002", frm_id = 87002, frm_cmp_id = 1, frm_active_status = true, frm_farm_name = "Willow Farm" } },
                 BrireBex = new[] { new { sys_row_id = Guid.NewGuid(), agc_id = 87001, agc_cmp_id = 1, cmp_name = "Stand-in Agronomy", agc_fname = "Pat", agc_lname = "Grower", agc_login_id = 1 } },
                 FieldDetail = new[]
                 {
@@ -160,6 +162,33 @@ namespace Mitevex.Tests
             phone.Run("wait");
             Assert.Matches("MapView camera 51.56410,-107.96260 .*marker titles: 87001\r?\n", phone.Screen);
             Assert.Contains("TextView \"2025 Map title\"", phone.Screen);
+        }
+
+        /// <summary>
+        /// Job 56 for the advisor on a farm they are no contact of (its farm licence and time tracker bought): the
+        /// Time tracker tile clocks the advisor in and out under their own id, and the time sheet lists the record.
+        /// </summary>
+        [Fact]
+        public void AdvisorsTimeTrackerTileClocksTheAdvisor()
+        {
+            var phone = _phone.Phone;
+            for (int i = 0; i < 6 && phone.TopActivity != EmployeeScreen; i++) phone.Run("back");
+            phone.Run("item lvEmployeeEntries 0");
+            phone.Run("wait");
+            phone.Run("item lvFarms 1");
+            phone.Run("wait");
+            var tiles = phone.Screen.Split('\n').Where(l => l.Trim().StartsWith("tvFarmMasterTileName ")).ToList();
+            phone.Run("item gvFarmMasterTiles " + tiles.FindIndex(l => l.Contains("\"Time tracker\"")));
+            phone.Run("gps 51.55 -107.99");
+            phone.Run("tap rlClockIn");
+            phone.Run("wait");
+            phone.Run("tap rlClockOut");
+            phone.Run("wait");
+            using (var db = new Mitevex.Droid.Database(Path.Combine(_phone.PhoneFolder, "growerorg1.db")))
+                Assert.Equal(1, db.ExecuteScalar<int>("select count(*) from TimeTrackerItem where tti_agc_id = ? and tti_end_time is not null", 87001));
+            phone.Run("menu tthTimeSheet");
+            Assert.Contains("tvTimeSheetListName TextView \"Pat Grower\"", phone.Screen);
+            Assert.Contains("txtDate TextView \"" + DateTime.Now.ToString("MMMM d, yyyy", System.Globalization.CultureInfo.InvariantCulture) + "\"", phone.Screen);
         }
     }
 }
