@@ -59,7 +59,8 @@ namespace Mitevex.Tests
     /// <summary>
     /// A signed-in employee: the account is an agronomy company's employee (a BrireBex row for its login) whose
     /// company has bought the CRM dashboard module, the test's own setting of the purchase, so the start opens
-    /// the employee screen (not the farm screen SignedInPhone lands on); its farm has a field of 2025 too.
+    /// the employee screen (not the farm screen SignedInPhone lands on); its farm has a field of 2025 too,
+    /// and a second farm (Willow Farm, the employee no contact of it) has bought the farm licence and the time tracker.
     /// </summary>
     public sealed class EmployeePhone : IDisposable
     {
