@@ -235,12 +235,13 @@ namespace Mitevex.Core
     }
 
     /// <summary>
-    /// FarmExpense.fex_type values.
+    /// FarmExpense.fex_type values, as the app's queries and switches read them (FarmAppliedDetail's
+    /// type_id, FarmExpenseViewModel, the crop input screens): 1 fertilizer, 2 seed, 3 pesticide.
     /// </summary>
     public static class FarmExpenseType
     {
-        public const int SEED = 1;
-        public const int FERTILIZER = 2;
+        public const int SEED = 2;
+        public const int FERTILIZER = 1;
         public const int CHEMICAL = 3;
     }
 

@@ -109,7 +109,7 @@ namespace Mitevex.Tests
             phone.Run("tap Button_Dismiss");
             phone.Run("tap binMenu_pnlMaterials");
             phone.Run("tap ivAddMaterial");
-            phone.Run("tap llSelectProduct");
+            phone.Run("tap lblProduct");   // the product's label opens the product list
             phone.Run("item lvListSelection 0");
             phone.Run("menu action_Tick");
             phone.Run("menu binApps_menu_save");
@@ -119,8 +119,8 @@ namespace Mitevex.Tests
 
         /// <summary>
         /// Job 52: a pesticide purchase (a new material with its units, quantity and price) is saved as
-        /// a crop input and listed among the pesticides. The pesticide summary list has no add of its own, so the details screen is
-        /// started as the purchases list's add starts it.
+        /// a crop input and listed among the pesticides, entered from the pesticide summary list's add; the quantity and vendor
+        /// open from their shown values. The seed and fertilizer adds open purchases of their own kind.
         /// </summary>
         [Fact]
         public void PesticidePurchaseIsSaved()
@@ -128,21 +128,32 @@ namespace Mitevex.Tests
             var phone = _phone.Home();
             phone.Run("start Mitevex.Droid.Activities.CropInput.CropInputSummaryActivity");
             phone.Run("tap rlPesticides");
-            phone.Run("start Mitevex.Droid.Activities.CropInput.CropInputDetailsActivity");
+            phone.Run("menu add");
             phone.Run("tap rlPesticideProduct");
             phone.Run("item dependencyListView 0");
             phone.Run("item sntSpPurchaseUnits 0");
             phone.Run("item sntSpAppliedUnits 1");
             phone.Run("tap btnSave");
-            phone.Run("tap llUnit");
+            phone.Run("tap txtQuantity");
             phone.Run("type etValue 20");
+            phone.Run("tap save");
+            phone.Run("tap txtVendor");
+            phone.Run("type text1 Valley Ag");
             phone.Run("tap save");
             phone.Run("type etProductPrice 45");
             phone.Run("menu action_save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.CropInput.CropInputSummaryListActivity", phone.Transcript.ToString());
             Assert.Contains("txtProduct TextView \"Sprout guard\"", phone.Screen);
             Assert.Contains("txtTotal TextView \"$ 900.00\"", phone.Screen);
-            Assert.Equal(900.0, _phone.Query<double>("select e.fex_total_invoiced from FarmExpense e join FarmExpensePesticide p on p.fep_fex_id = e.fex_id where p.fep_pst_id = ? and e.fex_quantity = ? and e.fex_unit = ?", 10001, 20, "gal"));
+            Assert.Equal(900.0, _phone.Query<double>("select e.fex_total_invoiced from FarmExpense e join FarmExpensePesticide p on p.fep_fex_id = e.fex_id where p.fep_pst_id = ? and e.fex_quantity = ? and e.fex_unit = ? and e.fex_purchase_from = ?", 10001, 20, "gal", "Valley Ag"));
+            foreach (var (tile, type) in new[] { ("rlSeed", "Seed"), ("rlFertilizers", "Fertilizer") })
+            {
+                phone.Run("back");
+                phone.Run("tap " + tile);
+                phone.Run("menu add");
+                Assert.Contains("txtType TextView \"" + type + "\"", phone.Screen);
+                phone.Run("back");
+            }
         }
 
         /// <summary>
