@@ -120,7 +120,7 @@ namespace Mitevex.Tests
         /// <summary>
         /// Job 52: a pesticide purchase (a new material with its units, quantity and price) is saved as
         /// a crop input and listed among the pesticides, entered from the pesticide summary list's add; the quantity and vendor
-        /// open from their shown values. The seed and fertilizer adds open purchases of their own kind.
+        /// open from their shown values. The seed and fertilizer adds open and save purchases of their own kind and units.
         /// </summary>
         [Fact]
         public void PesticidePurchaseIsSaved()
@@ -146,13 +146,15 @@ namespace Mitevex.Tests
             Assert.Contains("txtProduct TextView \"Sprout guard\"", phone.Screen);
             Assert.Contains("txtTotal TextView \"$ 900.00\"", phone.Screen);
             Assert.Equal(900.0, _phone.Query<double>("select e.fex_total_invoiced from FarmExpense e join FarmExpensePesticide p on p.fep_fex_id = e.fex_id where p.fep_pst_id = ? and e.fex_quantity = ? and e.fex_unit = ? and e.fex_purchase_from = ?", 10001, 20, "gal", "Valley Ag"));
-            foreach (var (tile, type) in new[] { ("rlSeed", "Seed"), ("rlFertilizers", "Fertilizer") })
+            foreach (var (tile, type, pick, typeId, unit) in new[] { ("rlSeed", "Seed", "tap llCrop|item dependencyListView 0|tap llVar", 2, "lb"), ("rlFertilizers", "Fertilizer", "tap llProduct", 1, "lbs") })
             {
                 phone.Run("back");
                 phone.Run("tap " + tile);
                 phone.Run("menu add");
                 Assert.Contains("txtType TextView \"" + type + "\"", phone.Screen);
-                phone.Run("back");
+                foreach (var line in (pick + "|item dependencyListView 0|tap btnSave|tap txtQuantity|type etValue 10|tap save|menu action_save").Split('|'))
+                    phone.Run(line);
+                Assert.Equal(unit, _phone.Query<string>("select fex_unit from FarmExpense where fex_type = ? and fex_quantity = ?", typeId, 10));
             }
         }
 
