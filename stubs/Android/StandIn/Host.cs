@@ -348,8 +348,7 @@ namespace Android.StandIn
         /// <summary>The back key on the top activity (or its open dialog).</summary>
         public static void Back()
         {
-            Dialog d;
-            lock (gate) d = OpenDialogs.LastOrDefault();
+            var d = TopDialog;
             if (d != null) { d.OnBackPressed(); Pump(); return; }
             var top = TopActivity;
             if (top == null) return;
@@ -438,7 +437,8 @@ namespace Android.StandIn
         internal static void AddNotification(Notification n) { lock (gate) Notifications.Add(n); }
         internal static void DialogShown(Dialog d) { lock (gate) { if (!OpenDialogs.Contains(d)) OpenDialogs.Add(d); } }
         internal static void DialogGone(Dialog d) { lock (gate) OpenDialogs.Remove(d); }
-        public static Dialog TopDialog { get { lock (gate) return OpenDialogs.LastOrDefault(); } }
+        /// <summary>The last open dialog of the top activity: a screen opened on top covers its opener's dialogs.</summary>
+        public static Dialog TopDialog { get { lock (gate) return OpenDialogs.LastOrDefault(d => !(d.Context is Activity a) || a == TopActivity); } }
 
         /// <summary>The root view of what is on screen: the top dialog's, else the top activity's.</summary>
         public static View ScreenRoot
@@ -474,7 +474,7 @@ namespace Android.StandIn
         public static void Tap(View v) { if (!v.PerformClick() && v.Enabled && !(v is Android.Widget.CompoundButton)) TapThrough(v); Pump(); }
         /// <summary>A tap on a view that takes no clicks goes, as Android's touch dispatch sends it, to the
         /// nearest ancestor that does: a view with click handlers, or the list whose row holds it.</summary>
-        static void TapThrough(View v)
+        static void TapThrough(View v, bool longPress = false)
         {
             for (View row = v, p = v.Parent as View; p != null; row = p, p = p.Parent as View)
             {
@@ -483,13 +483,15 @@ namespace Android.StandIn
                     if (av is Android.Widget.Spinner) return;
                     int i = av.IndexOfChild(row);
                     if (av is Android.Widget.ListView lv && !(av is Android.Widget.ExpandableListView)) i -= lv.HeaderViewsCount;
-                    if (i >= 0) av.PerformItemClick(i);
+                    if (i >= 0) { if (longPress) av.PerformItemLongClick(i); else av.PerformItemClick(i); }
                     return;
                 }
+                if (longPress && (p.HasOnLongClickListeners || p.HasOnClickListeners)) { p.PerformLongClick(); return; }
                 if (p.HasOnClickListeners) { p.PerformClick(); return; }
             }
         }
-        public static void LongTap(View v) { v.PerformLongClick(); Pump(); }
+        /// <summary>A long press not taken by the view (nor its clicks) goes up as a tap does.</summary>
+        public static void LongTap(View v) { if (!v.PerformLongClick() && v.Enabled && !v.HasOnClickListeners && !(v is Android.Widget.CompoundButton)) TapThrough(v, true); Pump(); }
         /// <summary>A finger's drag on a view (a map): down, a move, up, dispatched from the screen's root to the views
         /// holding it as Android's touch dispatch sends them; <paramref name="moved"/> is what the view does with the move.</summary>
         public static void Drag(View v, Action moved)

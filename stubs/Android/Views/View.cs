@@ -200,6 +200,7 @@ namespace Android.Views
         public void SetOnDragListener(IOnDragListener l) { }
         public void SetOnScrollChangeListener(IOnScrollChangeListener l) { }
         public bool HasOnClickListeners => clickListener != null || Click != null;
+        internal bool HasOnLongClickListeners => longClickListener != null || LongClick != null;
 
         /// <summary>A tap: touch down/up, then the click handlers (if enabled).</summary>
         public virtual bool PerformClick()
