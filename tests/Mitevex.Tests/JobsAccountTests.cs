@@ -237,7 +237,8 @@ namespace Mitevex.Tests
             var output = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
             var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
             foreach (var a in new[] { Path.Combine(root.FullName, "stubs", "SyncServer", "bin", output.Parent.Name, output.Name, "SyncServer.dll"),
-                                      "--port", "0", "--user", "support", "--email", "support@farm.test", "--impersonator", "true" })
+                                      "--port", "0", "--user", "support", "--email", "support@farm.test", "--impersonator", "true",
+                                      "--other-orgs", "501:North Farms,502:South Farms" })
                 start.ArgumentList.Add(a);
             using (var server = Process.Start(start))
             {
@@ -247,6 +248,8 @@ namespace Mitevex.Tests
                     var address = server.StandardOutput.ReadLine().Substring("listening on ".Length).Trim().TrimEnd('/') + "/";
                     using (var phone = new PhoneProcess(dir, address, true))
                     {
+                        // Three organizations: the sign-in, and the impersonation, ask which (the stand-in's own is the last).
+                        phone.Run("item lvOrganizations 2");
                         phone.Run("wait");
                         StartJobTests.AcceptTerms(phone);
                         Assert.Contains("btnImpersonateUser Button", phone.Screen);
@@ -256,6 +259,8 @@ namespace Mitevex.Tests
                         Assert.Contains("\"scout@farm.test\"", phone.Screen);
                         phone.Run("item lvUsers 0");
                         phone.Run("dialog positive");
+                        phone.Run("wait");
+                        phone.Run("item lvOrganizations 2");
                         phone.Run("wait");
                         // The account is the impersonated user's: their own terms, their name, and it
                         // cannot be deleted from the phone.

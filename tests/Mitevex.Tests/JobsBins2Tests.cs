@@ -76,6 +76,10 @@ namespace Mitevex.Tests
             phone.Run("tap txtTruckLabel");
             Assert.Contains("Vehicle number", phone.Screen);
             phone.Run("back");
+            // A long press on it opens the truck's text entry.
+            phone.Run("longtap txtTruckLabel");
+            Assert.Contains("text1 EditText", phone.Screen);
+            phone.Run("back");
             phone.Run("tap llCrop");
             phone.Run("item dependencyListView 0");
             phone.Run("type etAmount 1500");

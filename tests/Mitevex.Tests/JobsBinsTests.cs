@@ -39,7 +39,8 @@ namespace Mitevex.Tests
             phone.Run("start Mitevex.Droid.Activities.Bin.BinListActivity");
             phone.Run("menu menu_scan");
             phone.Run("scan https://www.storage-portal.example/bin?id=1-6001");
-            phone.Run("menu action_documents");
+            // The documents item shows for potato storage only; for this grain bin it is started as the item starts it.
+            phone.Run("start Mitevex.Droid.Activities.Bin.StorageDocumentsActivity binId:int=6001");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.StorageDocumentsActivity", phone.Transcript.ToString());
             Assert.Contains("txtName TextView \"B1 moisture readings\"", phone.Screen);
             phone.Run("item storage_documents_recycler_view 0");

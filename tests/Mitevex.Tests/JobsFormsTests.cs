@@ -155,8 +155,8 @@ namespace Mitevex.Tests
 
             // The work-order filter's crop list of a farm whose fields have no crop code: "Filter all" is tapped.
             phone.Run("start Mitevex.Droid.Activities.WorkOrder.WorkOrderListActivity");
-            phone.Run("menu action_filterflags");
             phone.Run("wait");
+            phone.Run("menu action_filterflags");
             phone.Run("item lv_filter 0");
             phone.Run("wait");
             phone.Run("item filterTypesListView 0");
