@@ -5,7 +5,8 @@ namespace Mitevex.Tests
 {
     /// <summary>
     /// A signed-in phone whose farm has a tank mix (Guard mix: 10 gal/ac, of which a tenth is the pesticide Sprout
-    /// guard, at $20/gal), as the service sends the farm's mixes (TankMix, TankMixIngredient, their Material rows).
+    /// guard, at $20/gal), as the service sends the farm's mixes (TankMix, TankMixIngredient, their Material rows), and
+    /// the full farm licence (ABSFarmPro), whose work-order write access the restrictions' save asks.
     /// </summary>
     public sealed class TankMixPhone : SignedInPhone
     {
@@ -16,7 +17,9 @@ namespace Mitevex.Tests
               { sys_row_id: '6a1f0c52-3d7e-4c1b-9b0e-a70000024002', ID: 24002, OrgID: 1, TypeID: 7, Name: 'Guard mix', FormID: 1, PurchaseUofMID: 10001,
                 AppliedUofMID: 10001, ConversionFactor: 1.0, UnitCost: 0, DefaultTargetRate: 24.7105, IsRetired: false, frm_id: 1 } ],
             TankMix: [ { sys_row_id: '6a1f0c52-3d7e-4c1b-9b0e-a70000024003', MaterialId: 24002, Carrier: 'Water', Definition: true, Amount: 100 } ],
-            TankMixIngredient: [ { sys_row_id: '6a1f0c52-3d7e-4c1b-9b0e-a70000024004', TankMixId: 24002, MaterialId: 24001, Ratio: 0.1, ShowRatio: true } ]
+            TankMixIngredient: [ { sys_row_id: '6a1f0c52-3d7e-4c1b-9b0e-a70000024004', TankMixId: 24002, MaterialId: 24001, Ratio: 0.1, ShowRatio: true } ],
+            ModuleAccess: [ { sys_row_id: '6a1f0c52-3d7e-4c1b-9b0e-a70000024005', mod_id: 24005, mod_code: 'ABSFarmPro', frm_id: 1,
+              mod_active_date: '2020-01-01', mod_expiry_date: '2099-01-01', active_date: '2020-01-01', expiry_date: '2099-01-01' } ]
         }"))
         {
         }
@@ -129,7 +132,7 @@ namespace Mitevex.Tests
         /// weather row of today at the station by the field: partly cloudy, 19 °C, 52 %), and its spray
         /// restrictions, with their note, saved on the session. The summary's weather row opens them only with
         /// the Fertility access right, so the screen starts as the row starts it (the units of the summary,
-        /// the restrictions view).
+        /// the restrictions view, saved by its save item, shown with work-order write access).
         /// </summary>
         [Fact]
         public void SaveTheJobsSprayRestrictions()
@@ -139,7 +142,7 @@ namespace Mitevex.Tests
             phone.Run("start Mitevex.Droid.Activities.Field.SessionWeatherActivity TempUnit=F WindUnit=mph WindGustUnit=mph ViewType=Restrictions");
             phone.Run("wait");
             phone.Run("type etNotes No spraying above 15 mph");
-            phone.Run("menu menu_check");
+            phone.Run("menu menu_save");
             phone.Run("wait");
             Assert.True(phone.TopActivity == JobScreen, phone.Transcript.ToString());
             phone.Run("type task_name Weather job");

@@ -78,7 +78,7 @@ namespace Mitevex.Tests
 
         /// <summary>
         /// Job 56 from its tile (the farm licence and the time tracker bought): the signed-in user's own time, as their
-        /// farm contact Pat Grower, clocked in and out and on the time sheet (the tile started with no contact).
+        /// farm contact Pat Grower, clocked in, a note in a new category, clocked out and on the time sheet (the tile started with no contact).
         /// </summary>
         [Fact]
         public void TheTimeTrackerTileClocksTheSignedInUser()
@@ -90,6 +90,17 @@ namespace Mitevex.Tests
             phone.Run("gps 51.55 -107.99");
             phone.Run("tap rlClockIn");
             phone.Run("wait");
+            // a note in a new category (the category's add is the time tracker's, hidden without it)
+            phone.Run("menu tthNote");
+            phone.Run("tap rl_category");
+            phone.Run("menu create");
+            phone.Run("type text1 Fencing");
+            phone.Run("tap save");
+            phone.Run("item recycleview 0");
+            phone.Run("type et_comments Fixed the east fence");
+            phone.Run("menu menu_save");
+            Assert.Equal("Fencing", _phone.Query<string>(@"select ttc_description from TimeTrackerComment join TimeTrackerCategory on ttc_id = ttm_ttc_id
+                join TimeTrackerItem on tti_id = ttm_tti_id where tti_fcn_id = ? and ttm_comment = ?", 7002, "Fixed the east fence"));
             phone.Run("tap rlClockOut");
             phone.Run("wait");
             Assert.Equal(1, _phone.Query<int>("select count(*) from TimeTrackerItem where tti_fcn_id = ? and tti_end_time is not null", 7002));

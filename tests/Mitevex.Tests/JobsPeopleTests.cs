@@ -104,7 +104,7 @@ namespace Mitevex.Tests
             Assert.Contains("tvFarmMasterName TextView \"Prairie Creek Farm\"", phone.Screen);
         }
 
-        /// <summary>Job 56: a farm contact clocks in (with the GPS position), takes a note in a new category, and clocks out.</summary>
+        /// <summary>Job 56: a farm contact clocks in (with the GPS position) and clocks out.</summary>
         [Fact]
         public void ClockInAndOut()
         {
@@ -116,17 +116,6 @@ namespace Mitevex.Tests
             phone.Run("wait");
             Assert.Equal(1, _phone.Query<int>("select tti_tts_id from TimeTrackerItem where tti_fcn_id = ?", 7001));
             Assert.Equal(51.55, _phone.Query<double>("select tti_start_gps_lat from TimeTrackerItem where tti_fcn_id = ?", 7001), 3);
-            // the note's category screen (it threw while the signed-in user was no farm contact)
-            phone.Run("menu tthNote");
-            phone.Run("tap rl_category");
-            phone.Run("menu create");
-            phone.Run("type text1 Fencing");
-            phone.Run("tap save");
-            phone.Run("item recycleview 0");
-            phone.Run("type et_comments Fixed the east fence");
-            phone.Run("menu menu_save");
-            Assert.Equal("Fencing", _phone.Query<string>(@"select ttc_description from TimeTrackerComment join TimeTrackerCategory on ttc_id = ttm_ttc_id
-                join TimeTrackerItem on tti_id = ttm_tti_id where tti_fcn_id = ? and ttm_comment = ?", 7001, "Fixed the east fence"));
             phone.Run("tap rlClockOut");
             phone.Run("wait");
 
