@@ -107,6 +107,7 @@ namespace Mitevex.Tests
             // The activity's field is the 160-acre quarter (the service gives its area in square metres).
             phone.Run("wait");   // the rows take their taps once their details are fetched
             phone.Run("tap Seeding");
+            phone.Run("wait");   // the details' search (its progress dialog) ends
             Assert.True(phone.Screen.Contains("field_area TextView \"160 ac\""), phone.Transcript.ToString());
         }
 
@@ -141,6 +142,7 @@ namespace Mitevex.Tests
         {
             var phone = _phone.Home();
             phone.Run("start Mitevex.Droid.Activities.EquipmentSummaryListActivity");
+            phone.Run("wait");   // the list's loading dialog closes before the action bar is reached
             phone.Run("menu menu_equipment_summary_filter");
             phone.Run("item lv_filter 0");
             phone.Run("wait");
