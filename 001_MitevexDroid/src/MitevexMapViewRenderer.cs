@@ -481,7 +481,8 @@ namespace Mitevex.Droid
                     var cropYear = updatedField.cropYear;
                     (sender as MitevexMapView).SelectedFieldArgs = null;
                 }
-                RedrawAllBoundariesInViewBounds();
+                if (currentBounds != null)
+                    RedrawAllBoundariesInViewBounds();
 
             }
             else if (e.PropertyName == MitevexMapView.WorkOrderModeProperty.PropertyName)

@@ -10,7 +10,8 @@ namespace Mitevex.Tests
     /// is on (Lentils), a second standard operation no work order does (Spraying) and the seed's harrowing order as a
     /// Cultivating one; and the fleet module rows
     /// (the full farm licence, as LicensedPhone, and the fleet module) with its vehicles in two groups: the seed's sprayer
-    /// (a Sprayer, in Sprayers) and a tractor (a Tractor, in Tractors) working elsewhere; and the company contract module
+    /// (a Sprayer, in Sprayers), a tractor (a Tractor, in Tractors) working elsewhere and Semi 42 (in Tractors) that has never
+    /// reported a position; and the company contract module
     /// with two contract types, the second field's contract of the second (Deferred).
     /// </summary>
     public sealed class Forms2Phone : SignedInPhone
@@ -70,6 +71,8 @@ namespace Mitevex.Tests
             {
                 new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-a50000002001", as_id = 2001, as_orgID = 1, as_serialNumber = "SN-2001", as_name = "Sprayer 4940", as_typeID = 14001, as_iconID = 0, as_unitCost = 0, as_isRetired = false, as_updateUTC = "2026-05-01T12:00:00", ExternalUpdateUtc = "2026-05-01T12:00:00", as_frm_id = 1, as_ass_id = 2001, as_ag_id = 14001 },
                 new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-a50000014002", as_id = 14002, as_orgID = 1, as_serialNumber = "SN-14002", as_name = "Tractor 8370", as_typeID = 14002, as_iconID = 0, as_unitCost = 0, as_isRetired = false, as_updateUTC = "2026-05-01T12:00:00", ExternalUpdateUtc = "2026-05-01T12:00:00", as_frm_id = 1, as_ass_id = 14002, as_ag_id = 14002 },
+                // a vehicle that has never reported where it is: no status row
+                new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-a50000014042", as_id = 14042, as_orgID = 1, as_serialNumber = "SN-14042", as_name = "Semi 42", as_typeID = 14002, as_iconID = 0, as_unitCost = 0, as_isRetired = false, as_updateUTC = "2026-05-01T12:00:00", ExternalUpdateUtc = "2026-05-01T12:00:00", as_frm_id = 1, as_ass_id = 0, as_ag_id = 14002 },
             },
             AssetStatus = new[]
             {
@@ -228,6 +231,14 @@ namespace Mitevex.Tests
             phone.Run("tap Fleet");
             Assert.Equal("Mitevex.Droid.FleetActivity", phone.TopActivity);
             Assert.Contains("TextView \"Idle\"", phone.Screen);
+
+            // the session's first vehicle map: a vehicle with no position opens the map with its card
+            phone.Run("item groupedVehicleListView 4");
+            phone.Run("wait");
+            Assert.Contains("MapView camera", phone.Screen);
+            Assert.Matches("vehicleInfoView DefaultRenderer\\s+vehicleImage DefaultRenderer\\s+- TextView \"Semi 42\"", phone.Screen);
+            Assert.DoesNotContain("Uncaught", phone.Run("log"));
+            phone.Run("back");
 
             phone.Run("item groupedVehicleListView 1");
             Assert.Contains("MapView camera 51.55410,-107.99260", phone.Screen);
