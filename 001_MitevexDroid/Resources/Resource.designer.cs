@@ -1898,6 +1898,7 @@ namespace Mitevex.Droid
             public const int llweather = 0x7f090d9b;
             public const int lmfMapContainer = 0x7f090ec4;
             public const int lnrCheckbox = 0x7f090aac;
+            public const int load = 0x7f091498;
             public const int loader = 0x7f090a50;
             public const int loadingTaskText = 0x7f091121;
             public const int loading_innerlayout = 0x7f09111f;

@@ -152,7 +152,8 @@ namespace Mitevex.Tests
         }
 
         /// <summary>Job 38: a weed observation picked from the company's weeds (multi-select, Done) is saved on the report, with its
-        /// position and the colour picked for it, and the report is saved from its menu after the observation list.</summary>
+        /// position and the colour picked for it, the list's map opens and closes by its close item, and the report is saved from its
+        /// menu after the observation list.</summary>
         [Fact]
         public void WeedObservationIsSaved()
         {
@@ -178,6 +179,15 @@ namespace Mitevex.Tests
             phone.Run("menu action_save_observation");
             Assert.Equal(1, _phone.Query<int>("select count(*) from FieldReportWeed where wed_latitude = 51.553517 and wed_longitude = -107.993812 and wed_color = '#F57C00'"));
             Assert.DoesNotContain("FieldScoutReportDetailsActivity.", phone.Run("log"));   // no exception of the screen
+
+            // the list's map button opens the report's weeds on a map with no exception, and its close item leaves it
+            phone.Run("tap iv_map");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldScoutReportMapActivity", phone.Transcript.ToString());
+            Assert.DoesNotContain("Exception", phone.Run("log"));
+            phone.Run("menu delete");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportActivity", phone.Transcript.ToString());
 
             // back from the observation list, the report's menu is built again: its Save item saves it
             phone.Run("back");
