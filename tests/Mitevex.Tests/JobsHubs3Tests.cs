@@ -167,7 +167,8 @@ namespace Mitevex.Tests
 
         /// <summary>
         /// Job 56 for the advisor on a farm they are no contact of (its farm licence and time tracker bought): the
-        /// Time tracker tile clocks the advisor in and out under their own id, and the time sheet lists the record.
+        /// Time tracker tile clocks the advisor in and out under their own id, and the time sheet lists the record;
+        /// a note in a new category, which is the advisor's company's (listed, and on the phone and at the stand-in after the sync the clock-out starts).
         /// </summary>
         [Fact]
         public void AdvisorsTimeTrackerTileClocksTheAdvisor()
@@ -183,13 +184,45 @@ namespace Mitevex.Tests
             phone.Run("gps 51.55 -107.99");
             phone.Run("tap rlClockIn");
             phone.Run("wait");
+            // a note in a new category: the advisor's company's category, listed for the advisor
+            phone.Run("menu tthNote");
+            phone.Run("tap rl_category");
+            phone.Run("menu create");
+            phone.Run("type text1 Fencing");
+            phone.Run("tap save");
+            Assert.True(phone.Screen.Contains("txtCategory TextView \"Fencing\""), phone.Transcript.ToString());
+            phone.Run("item recycleview 0");
+            phone.Run("type et_comments Fixed the east fence");
+            phone.Run("menu menu_save");
             phone.Run("tap rlClockOut");
             phone.Run("wait");
+            const string note = @" from TimeTrackerComment join TimeTrackerCategory on ttc_id = ttm_ttc_id join TimeTrackerItem on tti_id = ttm_tti_id
+                where tti_agc_id = ? and ttm_comment = ?";
             using (var db = new Mitevex.Droid.Database(Path.Combine(_phone.PhoneFolder, "growerorg1.db")))
+            {
                 Assert.Equal(1, db.ExecuteScalar<int>("select count(*) from TimeTrackerItem where tti_agc_id = ? and tti_end_time is not null", 87001));
+                Assert.Equal("Fencing", db.ExecuteScalar<string>("select ttc_description" + note, 87001, "Fixed the east fence"));
+                Assert.Equal(1, db.ExecuteScalar<int>("select ttc_cmp_id" + note, 87001, "Fixed the east fence"));
+            }
             phone.Run("menu tthTimeSheet");
             Assert.Contains("tvTimeSheetListName TextView \"Pat Grower\"", phone.Screen);
             Assert.Contains("txtDate TextView \"" + DateTime.Now.ToString("MMMM d, yyyy", System.Globalization.CultureInfo.InvariantCulture) + "\"", phone.Screen);
+
+            // after the sync the note's save and the clock-out start, the stand-in holds the category under the company and the note in it
+            using (var db = new Mitevex.Droid.Database(Path.Combine(_phone.PhoneFolder, "growerorg1.db")))
+            using (var system = new Mitevex.Droid.Database(Path.Combine(_phone.PhoneFolder, "SeldeTroSystem.db")))
+            using (var server = new System.Net.Http.HttpClient { BaseAddress = new Uri(_phone.Server.Address + "v1/") })
+            {
+                server.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", system.ExecuteScalar<string>("select AccessKey from SysBrireBexDBMap"));
+                for (int i = 0; i < 40 && db.ExecuteScalar<int>("select count(*) from SysDataEvent where evt_table like 'TimeTracker%'") > 0; i++)
+                    System.Threading.Thread.Sleep(500);
+                var category = JObject.Parse(server.GetStringAsync("TimeTrackerCategories/" + db.ExecuteScalar<string>("select TimeTrackerCategory.sys_row_id" + note, 87001, "Fixed the east fence")).Result);
+                var comment = JObject.Parse(server.GetStringAsync("TimeTrackerComments/" + db.ExecuteScalar<string>("select TimeTrackerComment.sys_row_id" + note, 87001, "Fixed the east fence")).Result);
+                Assert.Equal("Fencing", (string)category["ttc_description"]);
+                Assert.Equal(1, (int)category["ttc_cmp_id"]);
+                Assert.Equal((int)category["ttc_id"], (int)comment["ttm_ttc_id"]);
+                Assert.Equal(db.ExecuteScalar<int>("select ttc_id" + note, 87001, "Fixed the east fence"), (int)category["ttc_id"]);
+            }
         }
     }
 }

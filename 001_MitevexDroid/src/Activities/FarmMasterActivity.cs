@@ -330,7 +330,10 @@ namespace Mitevex.Droid.Activities
                     if (timeContactId > 0)
                         timeIntent.PutExtra("FarmContactId", timeContactId);
                     else
+                    {
                         timeIntent.PutExtra("BrireBexId", BrireBexViewModel.GetBrireBexIdByLoginId(ViewModelBag.AccountId));
+                        ViewModelBag.BrireBexCompanyId = BrireBexViewModel.GetBrireBexByLoginId(ViewModelBag.AccountId)?.CompanyId ?? 0;
+                    }
                     StartActivity(timeIntent);
                     return;
                 case TileResource.Setting:
