@@ -243,9 +243,11 @@ namespace DroidHost
                         {
                             var id = ResourceTable.IdOf("Id", Arg(1) ?? "");
                             if (Arg(1) == "home") id = Android.Resource.Id.Home;
-                            // A modal dialog covers the action bar, and an item the app made invisible is not shown.
+                            // A modal dialog covers the action bar, an item the app made invisible is not shown, and one it disabled does not answer a finger.
                             if (Host.TopDialog != null) { output.WriteLine("a dialog is open"); break; }
-                            if (Host.TopActivity?.OptionsMenu?.FindItem(id) is Android.Views.IMenuItem shown && !shown.IsVisible) { output.WriteLine("menu item " + Arg(1) + " is hidden"); break; }
+                            var shown = Host.TopActivity?.OptionsMenu?.FindItem(id);
+                            if (shown != null && !shown.IsVisible) { output.WriteLine("menu item " + Arg(1) + " is hidden"); break; }
+                            if (shown != null && !shown.IsEnabled) { output.WriteLine("menu item " + Arg(1) + " is disabled"); break; }
                             // A Forms page's toolbar items stand in the action bar by their x:Name or text.
                             if (id == 0 && Host.TopActivity is Xamarin.Forms.Platform.Android.FormsApplicationActivity forms && forms.SelectToolbarItem(Arg(1) ?? "")) { Host.Pump(); break; }
                             if (id == 0 || !Host.Menu(id)) output.WriteLine("no menu item " + Arg(1));

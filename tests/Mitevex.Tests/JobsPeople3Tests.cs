@@ -88,10 +88,13 @@ namespace Mitevex.Tests
             phone.Run("item gvFarmMasterTiles " + tiles.FindIndex(l => l.Contains("\"Time tracker\"")));
             Assert.Contains("txtName TextView \"Pat Grower\"", phone.Screen);
             phone.Run("gps 51.55 -107.99");
+            // a note is added only while clocked in: before, its item is disabled
+            Assert.Contains("menu item tthNote is disabled", phone.Run("menu tthNote"));
             phone.Run("tap rlClockIn");
             phone.Run("wait");
             // a note in a new category (the category's add is the time tracker's, hidden without it)
             phone.Run("menu tthNote");
+            Assert.Equal("Mitevex.Droid.Activities.TimeTrack.TimeTrackNoteActivtiy", phone.TopActivity);
             phone.Run("tap rl_category");
             phone.Run("menu create");
             phone.Run("type text1 Fencing");
@@ -105,9 +108,18 @@ namespace Mitevex.Tests
             phone.Run("wait");
             Assert.Equal(1, _phone.Query<int>("select count(*) from TimeTrackerItem where tti_fcn_id = ? and tti_end_time is not null", 7002));
             Assert.Equal(0, _phone.Query<int>("select count(*) from TimeTrackerItem where tti_fcn_id = 0"));
+            phone.Run("menu tthMap");
+            Assert.Equal("Mitevex.Droid.Activities.TimeTrack.TimeTrackMapActivity", phone.TopActivity);
+            phone.Run("back");
             phone.Run("menu tthTimeSheet");
             Assert.Contains("tvTimeSheetListName TextView \"Pat Grower\"", phone.Screen);
             Assert.Contains("txtDate TextView \"" + DateTime.Now.ToString("MMMM d, yyyy", System.Globalization.CultureInfo.InvariantCulture) + "\"", phone.Screen);
+            // the time tracker opened from the time sheet hides its time sheet item (by index, as it hides the timer), the map's stays
+            phone.Run("start Mitevex.Droid.Activities.TimeTrack.TimeTrackHome FarmContactId:int=7002 sourcePage=TimeSheetList");
+            phone.Run("wait");
+            Assert.Contains("menu item tthTimeSheet is hidden", phone.Run("menu tthTimeSheet"));
+            phone.Run("menu tthMap");
+            Assert.Equal("Mitevex.Droid.Activities.TimeTrack.TimeTrackMapActivity", phone.TopActivity);
         }
     }
 }
