@@ -27,7 +27,7 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// The storage and marketing jobs blocked by the starter licence (droid.md section 2, jobs 45, 46, 47, 50, 52)
+    /// The storage and marketing jobs blocked by the starter licence (droid.md section 2, jobs 45, 46, 47, 48, 50, 52)
     /// run on a phone whose account bought the farm licence and the storage modules.
     /// </summary>
     public class JobsBins2Tests : IClassFixture<StoragePhone>
@@ -119,6 +119,39 @@ namespace Mitevex.Tests
             phone.Run("menu binApps_menu_save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinDetailsActivity", phone.Transcript.ToString());
             Assert.Equal(10001, _phone.Query<int>("select p.fbp_pst_id from FarmBinApplicationDetail d join FarmBinApplicationProduct p on p.fbp_fbd_id = d.fbd_id where d.fbd_fbn_id = ? and d.fbd_applicator_name = ?", 6001, "Sam Applicator"));
+        }
+
+        /// <summary>
+        /// Job 48: from the farm screen's bin tile, a potato storage bin's documents item (its action view, with the
+        /// new-documents badge) lists the bin's storage documents, and one is downloaded from the service and opened.
+        /// The grain bin shows no documents item.
+        /// </summary>
+        [Fact]
+        public void StorageDocumentIsDownloadedAndOpened()
+        {
+            var phone = _phone.Home();
+            var tiles = phone.Screen.Split('\n').Where(l => l.Contains("ivFarmMasterTileImage")).ToList();
+            phone.Run("item gvFarmMasterTiles " + tiles.FindIndex(l => l.Contains("@icon_apptile_bins")));
+            phone.Run("wait");
+            phone.Run("tap B1: Hopper bin 1");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinDetailsActivity", phone.Transcript.ToString());
+            Assert.Contains("menu item action_documents is hidden", phone.Run("menu action_documents"));
+            phone.Run("back");
+            phone.Run("tap P1: Potato storage 1");
+            phone.Run("wait");
+            Assert.Contains("txtBinTitle TextView \"P1: Potato storage 1\"", phone.Screen);
+            Assert.Contains("ibStatusIcon ImageView BitmapDrawable(@green_tick_badge_mitevex)", phone.Screen);
+            phone.Run("tap ibAttachmentIcon");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.StorageDocumentsActivity", phone.Transcript.ToString());
+            Assert.Contains("txtName TextView \"P1 pile temperatures\"", phone.Screen);
+            phone.Run("item storage_documents_recycler_view 0");
+            phone.Run("wait");
+            Assert.Contains("intent out: Intent { act=android.intent.action.CHOOSER", phone.Transcript.ToString());
+            var file = System.IO.Path.Combine(_phone.PhoneFolder, "Data", "growerorg1", "documents", "1", "Storage", "p1-temperature-6002.txt");
+            Assert.Contains("P1 Russet pile temperature", System.IO.File.ReadAllText(file));
+            Assert.Equal(1, _phone.Query<int>("select fbfd_downloaded from FarmFileDetails where ff_id = ?", 6002));
+            Assert.DoesNotContain("Uncaught", phone.Run("log"));
         }
 
         /// <summary>

@@ -3,7 +3,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// The storage and marketing jobs (droid.md section 2, jobs 44-52) run from the farm screen on a
+    /// The storage and marketing jobs (droid.md section 2, jobs 44-52; the others in JobsBins2Tests) run from the farm screen on a
     /// signed-in phone. The seed farm has no storage module, so the bin list (its tile hidden) is
     /// started as its tile would start it.
     /// </summary>
@@ -29,26 +29,6 @@ namespace Mitevex.Tests
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinDetailsActivity", phone.Transcript.ToString());
             Assert.Contains("txtBinTitle TextView \"B1: Hopper bin 1\"", phone.Screen);
             Assert.Contains("txtBinCapacity TextView \"5,000\"", phone.Screen);
-        }
-
-        /// <summary>Job 48: a bin's storage document is downloaded from the service and opened.</summary>
-        [Fact]
-        public void StorageDocumentIsDownloadedAndOpened()
-        {
-            var phone = _phone.Home();
-            phone.Run("start Mitevex.Droid.Activities.Bin.BinListActivity");
-            phone.Run("menu menu_scan");
-            phone.Run("scan https://www.storage-portal.example/bin?id=1-6001");
-            // The documents item shows for potato storage only; for this grain bin it is started as the item starts it.
-            phone.Run("start Mitevex.Droid.Activities.Bin.StorageDocumentsActivity binId:int=6001");
-            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.StorageDocumentsActivity", phone.Transcript.ToString());
-            Assert.Contains("txtName TextView \"B1 moisture readings\"", phone.Screen);
-            phone.Run("item storage_documents_recycler_view 0");
-            phone.Run("wait");
-            Assert.Contains("intent out: Intent { act=android.intent.action.CHOOSER", phone.Transcript.ToString());
-            var file = System.IO.Path.Combine(_phone.PhoneFolder, "Data", "growerorg1", "documents", "1", "Storage", "b1-moisture-6001.txt");
-            Assert.Contains("B1 canola moisture", System.IO.File.ReadAllText(file));
-            Assert.Equal(1, _phone.Query<int>("select fbfd_downloaded from FarmFileDetails where ff_id = ?", 6001));
         }
 
         /// <summary>Job 51: the commodities tile, a commodity's market position, and its budget edited.</summary>

@@ -294,8 +294,11 @@ namespace Android.StandIn
             // The activity under a dialog is laid out too (its lists bind their rows), as on a phone.
             if (TopDialog != null) TopActivity?.Window?.DecorView?.Layout();
             root.Layout();
-            return root.DescendantsAndSelf().Where(v => v.IsShown).ToList();
+            return root.DescendantsAndSelf().Concat(ActionBarViews()).Where(v => v.IsShown).ToList();
         }
+
+        /// <summary>The action views of the top activity's shown menu items: on a phone they stand in its action bar.</summary>
+        static IEnumerable<View> ActionBarViews() => TopDialog == null && TopActivity?.OptionsMenu is MenuImpl m ? m.Items.Where(i => i.IsVisible && i.ActionView != null).SelectMany(i => i.ActionView.DescendantsAndSelf()) : Enumerable.Empty<View>();
 
         /// <summary>The screen as text lines: the top activity, its shown views (id name, type, text or
         /// state), and an open dialog.</summary>
@@ -364,6 +367,8 @@ namespace Android.StandIn
             var item = top.OptionsMenu?.FindItem(itemId);
             if (item == null && itemId != Android.Resource.Id.Home) return false;
             if (item == null) item = new Android.Views.MenuItemImpl(itemId, "Home");
+            // An item shown as an action view is its view on the action bar: a finger taps the view, not the item.
+            if (item.ActionView != null) { Tap(item.ActionView); return true; }
             var handled = top.CallOptionsItemSelected(item);
             Pump();
             return handled;
@@ -467,7 +472,7 @@ namespace Android.StandIn
                 return root.Descendants().Where(v => v.Id == nthId && v.IsShown).Skip(nth - 1).FirstOrDefault();
             }
             var id = ResourceTable.IdOf("Id", idName);
-            if (id != 0) { var v = root.Descendants().FirstOrDefault(d => d.Id == id && d.IsShown); if (v != null) return v; }
+            if (id != 0) { var v = root.Descendants().Concat(ActionBarViews()).FirstOrDefault(d => d.Id == id && d.IsShown); if (v != null) return v; }
             return root.Descendants().FirstOrDefault(v => v.IsShown && (v.Tag?.ToString() == idName || (v is Android.Widget.TextView t && t.Text == idName)));
         }
 
