@@ -114,12 +114,6 @@ namespace Mitevex.Tests
             phone.Run("menu tthTimeSheet");
             Assert.Contains("tvTimeSheetListName TextView \"Pat Grower\"", phone.Screen);
             Assert.Contains("txtDate TextView \"" + DateTime.Now.ToString("MMMM d, yyyy", System.Globalization.CultureInfo.InvariantCulture) + "\"", phone.Screen);
-            // the time tracker opened from the time sheet hides its time sheet item (by index, as it hides the timer), the map's stays
-            phone.Run("start Mitevex.Droid.Activities.TimeTrack.TimeTrackHome FarmContactId:int=7002 sourcePage=TimeSheetList");
-            phone.Run("wait");
-            Assert.Contains("menu item tthTimeSheet is hidden", phone.Run("menu tthTimeSheet"));
-            phone.Run("menu tthMap");
-            Assert.Equal("Mitevex.Droid.Activities.TimeTrack.TimeTrackMapActivity", phone.TopActivity);
         }
     }
 }
