@@ -45,6 +45,7 @@ namespace Mitevex.Tests
         {
             var phone = _phone.Home();
             phone.Run("start Mitevex.Droid.Activities.Bin.BinListActivity");
+            phone.Run("wait");   // the list's loading dialog
             phone.Run("menu menu_add");
             phone.Run("dialog 0");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinEditActivity", phone.Transcript.ToString());
@@ -66,6 +67,7 @@ namespace Mitevex.Tests
         {
             var phone = _phone.Home();
             phone.Run("start Mitevex.Droid.Activities.Bin.BinListActivity");
+            phone.Run("wait");   // the list's loading dialog
             phone.Run("menu menu_scan");
             phone.Run("scan https://www.storage-portal.example/bin?id=1-6001");
             phone.Run("tap ibAdd");
@@ -103,6 +105,7 @@ namespace Mitevex.Tests
         {
             var phone = _phone.Home();
             phone.Run("start Mitevex.Droid.Activities.Bin.BinListActivity");
+            phone.Run("wait");   // the list's loading dialog
             phone.Run("menu menu_scan");
             phone.Run("scan https://www.storage-portal.example/bin?id=1-6001");
             phone.Run("tap ibAddApplication");
