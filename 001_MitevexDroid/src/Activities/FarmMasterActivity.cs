@@ -331,8 +331,9 @@ namespace Mitevex.Droid.Activities
                         timeIntent.PutExtra("FarmContactId", timeContactId);
                     else
                     {
-                        timeIntent.PutExtra("BrireBexId", BrireBexViewModel.GetBrireBexIdByLoginId(ViewModelBag.AccountId));
-                        ViewModelBag.BrireBexCompanyId = BrireBexViewModel.GetBrireBexByLoginId(ViewModelBag.AccountId)?.CompanyId ?? 0;
+                        var advisor = BrireBexViewModel.GetBrireBexByLoginId(ViewModelBag.AccountId);
+                        timeIntent.PutExtra("BrireBexId", advisor?.Id ?? 0);
+                        ViewModelBag.BrireBexCompanyId = advisor?.CompanyId ?? 0;
                     }
                     StartActivity(timeIntent);
                     return;
