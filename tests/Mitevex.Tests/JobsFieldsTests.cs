@@ -139,6 +139,9 @@ namespace Mitevex.Tests
                 phone.Run("mappan " + corner);
                 phone.Run("tap cf_update_btn");      // add the point under the crosshair
             }
+            // while the first polygon is drawn, delete is hidden and save is off
+            Assert.Contains("menu item menu_boundary_recording_delete is hidden", phone.Run("menu menu_boundary_recording_delete"));
+            Assert.Contains("menu item menu_boundary_recording_save is disabled", phone.Run("menu menu_boundary_recording_save"));
             phone.Run("tap cf_assign_btn");          // done
             phone.Run("wait");
             Assert.Contains("1 polygons", phone.Screen);
