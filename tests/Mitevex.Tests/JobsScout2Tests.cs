@@ -152,7 +152,8 @@ namespace Mitevex.Tests
         }
 
         /// <summary>Job 38: a weed observation picked from the company's weeds (multi-select, Done) is saved on the report, with its
-        /// position and the colour picked for it, the list's map opens and closes by its close item, and the report is saved from its
+        /// position and the colour picked for it, the list's map item opens the map and closes by its close item, its delete item
+        /// (hidden until a row is checked) deletes the checked row, and the report is saved from its
         /// menu after the observation list.</summary>
         [Fact]
         public void WeedObservationIsSaved()
@@ -180,14 +181,19 @@ namespace Mitevex.Tests
             Assert.Equal(1, _phone.Query<int>("select count(*) from FieldReportWeed where wed_latitude = 51.553517 and wed_longitude = -107.993812 and wed_color = '#F57C00'"));
             Assert.DoesNotContain("FieldScoutReportDetailsActivity.", phone.Run("log"));   // no exception of the screen
 
-            // the list's map button opens the report's weeds on a map with no exception, and its close item leaves it
-            phone.Run("tap iv_map");
+            // the list's map item opens the report's weeds on a map with no exception, and its close item leaves it;
+            // its delete item stays hidden until a row is checked, and then deletes that row
+            Assert.Contains("menu item deleteFieldWeed is hidden", phone.Run("menu deleteFieldWeed"));
+            phone.Run("menu fieldMap");
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldScoutReportMapActivity", phone.Transcript.ToString());
             Assert.DoesNotContain("Exception", phone.Run("log"));
             phone.Run("menu delete");
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportActivity", phone.Transcript.ToString());
+            phone.Run("tap box");
+            phone.Run("menu deleteFieldWeed");
+            Assert.Equal(weeds, _phone.Query<int>("select count(*) from FieldReportWeed w join FieldReport r on r.frp_id = w.frp_id where w.wed_name = 'Wild oats' and r.frp_fld_id = 1"));
 
             // back from the observation list, the report's menu is built again: its Save item saves it
             phone.Run("back");
