@@ -1,4 +1,8 @@
 using System;
+using System.IO;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Mitevex.Tests
@@ -29,7 +33,7 @@ namespace Mitevex.Tests
             Assert.Contains("txtFieldName TextView \"" + zone + "\"", phone.Screen);
             Assert.Contains("Text1 TextView \"2026\"", phone.Screen);
         }
-            /// <summary>Job 13: a field of the client/farm/field list is renamed, then retired and unretired.</summary>
+            /// <summary>Job 13: a field of the client/farm/field list is renamed, then retired and unretired; another is edited through its boundary editor.</summary>
         [Fact]
         public void EditAndRetireAField()
         {
@@ -57,6 +61,40 @@ namespace Mitevex.Tests
             phone.Run("tap btnDialogSave");
             phone.Run("menu menu_client_list_retired");
             Assert.False(_phone.Query<bool>("select IsRetired from Field where Id = 1"), phone.Transcript.ToString());
+
+            // Vineyard Block, here without an area (the boundary screen gives it one): a typed name and legal
+            // description outlast the boundary editor and are saved with the boundary's area, then synced.
+            _phone.Query<int>("update Field set Area = 0 where Id = 13001");
+            phone.Run("tap Unassigned");
+            phone.Run("tap ivEdit#3");
+            phone.Run("dialog 0");
+            phone.Run("type etCFFName Vineyard Block West");
+            phone.Run("type etCFFLegalDescription SE-12 west half");
+            phone.Run("tap tvCFFBoundary");
+            phone.Run("wait");
+            phone.Run("tap boundary_draw_view");
+            foreach (var corner in new[] { "51.551 -107.992", "51.551 -107.988", "51.549 -107.988" })
+            {
+                phone.Run("mappan " + corner);
+                phone.Run("tap cf_update_btn");
+            }
+            phone.Run("tap cf_assign_btn");
+            phone.Run("wait");
+            phone.Run("menu menu_boundary_recording_save");
+            phone.Run("menu menu_save");
+            const string saved = " from Field where Id = 13001 and Name = 'Vineyard Block West' and LegalDescription = 'SE-12 west half'";
+            Assert.True(_phone.Query<double>("select Area" + saved) > 10000, phone.Transcript.ToString());
+            phone = _phone.Home();
+            phone.Run("menu menu_farm_master_sync");
+            phone.Run("wait");
+            using (var server = new HttpClient { BaseAddress = new Uri(_phone.Server.Address + "v1/") })
+            using (var system = new Mitevex.Droid.Database(Path.Combine(_phone.PhoneFolder, "SeldeTroSystem.db")))
+            {
+                server.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", system.ExecuteScalar<string>("select AccessKey from SysBrireBexDBMap"));
+                var field = JObject.Parse(server.GetStringAsync("Fields/" + _phone.Query<string>("select sys_row_id" + saved)).Result);
+                Assert.Equal("Vineyard Block West|SE-12 west half", field["Name"] + "|" + field["LegalDescription"]);
+                Assert.Equal(_phone.Query<double>("select Area" + saved), (double)field["Area"], 0);
+            }
         }
 
         /// <summary>Job 11: a new crop zone from the fields list (its tile is behind a module gate) is saved; without a name or an area

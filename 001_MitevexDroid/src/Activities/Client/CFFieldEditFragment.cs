@@ -244,10 +244,15 @@ namespace Mitevex.Droid.Activities.Client
             base.OnActivityResult(requestCode, resultCode, data);
             if (requestCode == BoundaryRequestCode && resultCode == (int)Result.Ok)
             {
-                // The boundary screen saves the field (a new one gets its id) and its area.
+                // The boundary screen saves the field (a new one gets its id) and its area; the typed
+                // name and legal description are kept.
+                var name = etName.Text;
+                var legalDescription = etLegalDescription.Text;
                 field = ViewModelBag.CurrentCFField;
                 cffId = (int)field.Id;
                 BindField();
+                etName.Text = name;
+                etLegalDescription.Text = legalDescription;
             }
         }
     }
