@@ -5212,11 +5212,16 @@ namespace Mitevex.Droid
             public const int noCameraApp = 0x7f0e043d;
             public const int noCaps = 0x7f0e043e;
             public const int noCommoditiesForThisYear = 0x7f0e043f;
+            public const int noConnectivity = 0x7f0e0c01;
             public const int noContractsIn = 0x7f0e0bb9;
             public const int noCrop = 0x7f0e0440;
             public const int noCropInCrop = 0x7f0e0441;
+            public const int noDocuments = 0x7f0e0c02;
             public const int noFarmListMessage = 0x7f0e0aff;
             public const int noFarmListTitle = 0x7f0e0b00;
+            public const int noFiles = 0x7f0e0c03;
+            public const int noFilesInFilter = 0x7f0e0c04;
+            public const int noFilesInSearch = 0x7f0e0c05;
             public const int noInternet = 0x7f0e0442;
             public const int noInternetConnection = 0x7f0e0443;
             public const int noInternetMessage = 0x7f0e0444;

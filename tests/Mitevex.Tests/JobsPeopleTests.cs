@@ -143,7 +143,7 @@ namespace Mitevex.Tests
             // the viewer's chooser, on the screen after the tap or after the download
             Assert.Contains("intent out: Intent { act=android.intent.action.CHOOSER", phone.Transcript.ToString().Substring(seen));
 
-            // the bins' document in the Storage folder is the seed's file (it was the service's 404 text)
+            // the bins' documents in the Storage folder are the seed's files (they were the service's 404 text)
             phone = _phone.Home();
             phone.Run("start Mitevex.Droid.Activities.FarmDocument.FarmDocumentsActivity");
             phone.Run("item rvFileList 0");
@@ -151,6 +151,11 @@ namespace Mitevex.Tests
             phone.Run("wait");
             var moisture = System.IO.Path.Combine(_phone.PhoneFolder, "Data", "growerorg1", "documents", "1", "Storage", "b1-moisture-6001.txt");
             Assert.Equal("2026-09-20 B1 canola moisture 8.5 %\n", System.IO.File.ReadAllText(moisture));
+            phone.Run("item rvFileList 1");   // and the potato storage's beside it
+            phone.Run("wait");
+            Assert.Equal("2026-09-10 P1 Russet pile temperature 7.0 C\n", System.IO.File.ReadAllText(moisture.Replace("b1-moisture-6001", "p1-temperature-6002")));
+            // a search that leaves no document says so (it showed the string's name)
+            Assert.Contains("tvNoFiles TextView \"No documents match the search.\"", phone.Run("type searchText zzzz"));
 
             // The filter (it opened empty): its sections, and a field chosen narrows the list to that field's spray plan.
             phone = _phone.Home();
