@@ -104,17 +104,17 @@ namespace Mitevex.Droid.Activities.Client
                     break;
                 default:
                     tvTitle.Text = GetString(Resource.String.field);
-                    BindField();
+                    etName.Text = field?.Name;
+                    etLegalDescription.Text = field?.LegalDescription;
+                    BindAreaAndBoundary();
                     break;
             }
         }
 
-        private void BindField()
+        private void BindAreaAndBoundary()
         {
-            etName.Text = field?.Name;
             etArea.Text = field != null ? Math.Round(field.GetDisplayArea(), 2).ToString(CultureInfo.CurrentCulture) : string.Empty;
             tvAreaUnit.Text = ViewModelBag.GetAreaUnit();
-            etLegalDescription.Text = field?.LegalDescription;
             bool hasBoundary = field != null && field.Id != 0 && BoundaryViewModel.GetByCfFieldId(field.Id) != null;
             tvBoundary.Text = GetString(hasBoundary ? Resource.String.cffe_header_edit_boundary : Resource.String.cffe_header_new_boundary);
         }
@@ -245,14 +245,10 @@ namespace Mitevex.Droid.Activities.Client
             if (requestCode == BoundaryRequestCode && resultCode == (int)Result.Ok)
             {
                 // The boundary screen saves the field (a new one gets its id) and its area; the typed
-                // name and legal description are kept.
-                var name = etName.Text;
-                var legalDescription = etLegalDescription.Text;
+                // name and legal description stay as they are.
                 field = ViewModelBag.CurrentCFField;
                 cffId = (int)field.Id;
-                BindField();
-                etName.Text = name;
-                etLegalDescription.Text = legalDescription;
+                BindAreaAndBoundary();
             }
         }
     }
