@@ -39,7 +39,7 @@ namespace Mitevex.Tests
             _phone = phone;
         }
 
-        /// <summary>Job 45: a new grain bin added from the bin list is saved.</summary>
+        /// <summary>Job 45: a new grain bin added from the bin list is saved; a potato storage's capacity is edited.</summary>
         [Fact]
         public void NewBinIsSaved()
         {
@@ -59,6 +59,16 @@ namespace Mitevex.Tests
             phone.Run("menu settings_menu_save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinListActivity", phone.Transcript.ToString());
             Assert.Equal(3000.0, _phone.Query<double>("select fbn_TotalCapacity from FarmBinDetails where fbn_Code = ? and fbn_Description = ?", "B7", "Steel bin 7"));
+
+            // a potato storage's edit refuses a blank capacity as it does 0 (it stored none), and saves a typed one
+            phone.Run("tap P1: Potato storage 1");
+            phone.Run("wait");
+            phone.Run("menu action_add_edit");
+            phone.Run("type potatoEdit_etTotalCapacity ");
+            Assert.Contains("potatoEdit_etTotalCapacity EditText \"\" error \"Err bin capacity not zero\"", phone.Run("menu settings_menu_save"));
+            phone.Run("type potatoEdit_etTotalCapacity 42000");
+            phone.Run("menu settings_menu_save");
+            Assert.Equal(42000.0, _phone.Query<double>("select fbn_TotalCapacity from FarmBinDetails where fbn_Code = ?", "P1"));
         }
 
         /// <summary>Job 46: a load added to a bin from its details is saved as a bin transaction.</summary>

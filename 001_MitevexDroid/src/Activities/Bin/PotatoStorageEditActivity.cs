@@ -154,7 +154,7 @@ namespace Mitevex.Droid.Activities.Bin
         void Save()
         {
             bin.FbsId = (int)StorageType.Potato;
-            bin.TotalCapacity = string.IsNullOrEmpty(etTotalCapacity.Text) ? (decimal?)null : MitevexConvert.ToDecimal(etTotalCapacity.Text);
+            bin.TotalCapacity = MitevexConvert.ToDecimal(etTotalCapacity.Text);
             bin.CapacityUnits = txtCapacityUnit.Text;
             bin.GPSLat = string.IsNullOrEmpty(etLat.Text) ? (decimal?)null : MitevexConvert.ToDecimal(etLat.Text);
             bin.GPSLong = string.IsNullOrEmpty(etLong.Text) ? (decimal?)null : MitevexConvert.ToDecimal(etLong.Text);

@@ -115,7 +115,7 @@ namespace Mitevex.Droid.Activities.Client
         {
             etArea.Text = field != null ? Math.Round(field.GetDisplayArea(), 2).ToString(CultureInfo.CurrentCulture) : string.Empty;
             tvAreaUnit.Text = ViewModelBag.GetAreaUnit();
-            bool hasBoundary = field != null && field.Id != 0 && BoundaryViewModel.GetByCfFieldId(field.Id) != null;
+            bool hasBoundary = field != null && field.Id != 0 && BoundaryViewModel.GetByCfFieldId(field.Id).boundaryId != 0;
             tvBoundary.Text = GetString(hasBoundary ? Resource.String.cffe_header_edit_boundary : Resource.String.cffe_header_new_boundary);
         }
 
