@@ -174,6 +174,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 else
                 {
                     box.Enabled = false;
+                    box.Checked = pa.IsSelected;
                 }
             }
 
