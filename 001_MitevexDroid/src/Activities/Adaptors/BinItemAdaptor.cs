@@ -319,14 +319,16 @@ namespace Mitevex.Droid.Activities.Adaptors
                                 }
                                 else
                                 {
-                                    // Bins without a crop type only overwrite the unit label and
-                                    // add nothing to the total.
-                                    x.Unit = item.CapacityUnits;
+                                    // Bins without a crop type only set the unit label while the
+                                    // group has no crop bin, and add nothing to the total.
+                                    if (!x.Items.Any(i => i.CropTypeId != null && i.CropTypeId != 0))
+                                        x.Unit = item.CapacityUnits;
                                 }
                             }
                             else
                             {
-                                x.Unit = item.CapacityUnits;
+                                if (!x.Items.Any(i => i.CropTypeId != null && i.CropTypeId != 0))
+                                    x.Unit = item.CapacityUnits;
                             }
                         }
                     }
@@ -434,10 +436,12 @@ namespace Mitevex.Droid.Activities.Adaptors
 
             TextView txtBinName, txtCrop, txtCurrentInv, txtCurrentInvUnit, txtProgress, txtCapacityInv, txtCapacityInvUnit, txtAvailInv, txtAvailInvUnit, txtGradeQuality;
             RadialProgressBar rpbProgress;
+            Drawable defaultBackground;
 
             public void Initialize(View view, string fontToUse, Action<CheckBox> chkd)
             {
                 this.view = view;
+                defaultBackground = view.Background;
 
                 txtBinName = view.FindViewById<TextView>(Resource.Id.binname);
                 txtBinName.SetFont(fontToUse);
@@ -508,11 +512,14 @@ namespace Mitevex.Droid.Activities.Adaptors
                 rpbProgress.Progress = percentFull;
                 txtProgress.Text = percentFull.ToString() + "%";
 
-                // The grey background is never reset, so a recycled view keeps it after it is
-                // rebound to an unfiltered bin.
+                // Filtered bins are greyed out; others get the layout's own background back.
                 if (filtered)
                 {
                     view.Background = new ColorDrawable(Color.Gray);
+                }
+                else
+                {
+                    view.Background = defaultBackground;
                 }
 
                 if (!string.IsNullOrEmpty(grade))
