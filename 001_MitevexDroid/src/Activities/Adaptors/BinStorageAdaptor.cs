@@ -123,13 +123,17 @@ namespace Mitevex.Droid.Activities.Adaptors
                 ActivityHelper.SetFont(txtInfo1, fontToUse);
                 txtInfo1.TextSize = 16;
 
-                // When Lot is empty txtInfo2 is left as set by an earlier bind, so a recycled row
-                // can show another lot's text.
+                // When Lot is empty txtInfo2 is cleared, so a recycled row does not show another
+                // lot's text.
                 if (!String.IsNullOrEmpty(av.Lot))
                 {
                     txtInfo2.Text = activity.GetString(Resource.String.bini_lot) + " " + av.Lot;
                     ActivityHelper.SetFont(txtInfo2, fontToUse);
                     txtInfo2.TextSize = 16;
+                }
+                else
+                {
+                    txtInfo2.Text = String.Empty;
                 }
 
 
@@ -147,9 +151,9 @@ namespace Mitevex.Droid.Activities.Adaptors
                 }
                 else
                 {
-                    // In read-only mode Checked is left alone, so a recycled row can show the
-                    // previous lot's tick.
+                    // In read-only mode Checked still follows the lot, but the box is disabled.
                     box.Enabled = false;
+                    box.Checked = av.IsSelected;
                 }
             }
 
