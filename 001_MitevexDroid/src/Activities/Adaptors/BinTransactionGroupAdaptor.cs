@@ -128,11 +128,11 @@ namespace Mitevex.Droid.Activities.Adaptors
             var quantity = i.Volume ?? 0.00m;
             
             // Contract rows show the volume exactly as it was entered, in its own units, with no
-            // conversion. The units can be null here, and Bind calls Equals on them.
+            // conversion. Null units show as blank.
             if (i.ToType == "Contract")
             {
                 quantity = i.VolEntered ?? 0;
-                units = i.VolEnteredUnits;
+                units = i.VolEnteredUnits ?? "";
             }
             else if (Unit.IsWeight(units))
             {
