@@ -163,8 +163,8 @@ namespace Mitevex.Droid.Activities.Adaptors
                 txtTransDetail.Text = transDetail;
             }
 
-            // A locked transaction can never be toggled here, but OnBindChildViewHolder overwrites
-            // Enabled afterwards from the access level alone.
+            // A locked transaction can never be toggled here; OnBindChildViewHolder also applies
+            // the access level to Enabled afterwards.
             if (locked)
             {
                 box.Enabled = false;
@@ -423,8 +423,8 @@ namespace Mitevex.Droid.Activities.Adaptors
                         );
             }
 
-            // Applied after Bind, so in edit mode a locked row's checkbox ends up enabled again.
-            vh.box.Enabled = !isReadOnly;
+            // Applied after Bind, so it must keep a locked row's checkbox disabled.
+            vh.box.Enabled = !isReadOnly && !transaction.Locked;
             vh.box.Focusable = !isReadOnly;
             vh.OnItemClickListener = this.OnItemClickListener;
         }
