@@ -222,16 +222,15 @@ namespace Mitevex.Droid.Activities.Adaptors
                 this.txtGrossRevenue.Text = ViewModelBag.GetCurrentFarmCurrencySymbol() + " " + (item.GrossRevenue ?? 0).ToString("#,##0");
                 this.txtChange.Text = ViewModelBag.GetCurrentFarmCurrencySymbol() + " " + (item.Change ?? 0).ToString("#,##0.00");
 
-                // A null FChange fails every comparison and so lands in the red, down-arrow
-                // branch, even though the text above shows 0.000. The same applies to Change
-                // below.
+                // A null FChange is treated as zero, matching the 0.000 shown above. The same
+                // applies to Change below.
                 if (item.FChange > 0)
                 {
                     this.txtPriceChange.SetTextColor(Color.ParseColor("#8BC541"));
                     this.ivPriceChange.Visibility = ViewStates.Visible;
                     this.ivPriceChange.SetImageDrawable(ContextCompat.GetDrawable(context, Resource.Drawable.commodity_arrow_up));
                 }
-                else if (item.FChange == 0)
+                else if ((item.FChange ?? 0) == 0)
                 {
                     this.txtPriceChange.SetTextColor(Color.ParseColor("#000000"));
                     this.ivPriceChange.Visibility = ViewStates.Invisible;
@@ -250,7 +249,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                     this.ivChange.Visibility = ViewStates.Visible;
                     this.ivChange.SetImageDrawable(ContextCompat.GetDrawable(context, Resource.Drawable.commodity_arrow_up));
                 }
-                else if (item.Change == 0)
+                else if ((item.Change ?? 0) == 0)
                 {
                     this.txtChange.SetTextColor(Color.ParseColor("#000000"));
                     this.ivChange.Visibility = ViewStates.Invisible;
