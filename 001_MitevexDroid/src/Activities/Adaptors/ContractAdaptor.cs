@@ -142,9 +142,9 @@ namespace Mitevex.Droid.Activities.Adaptors
             count.Text = item.Contracts.Count().ToString();
 
             // Whole numbers print with no decimals and fractional ones with two. Example: 1500
-            // shows "1,500", 1500.25 shows "1,500.25". The dot test depends on the current
-            // culture's decimal separator.
-            if (item.TotalInventory.ToString().Contains('.'))
+            // shows "1,500", 1500.25 shows "1,500.25". The dot test uses the invariant culture's
+            // decimal separator.
+            if (item.TotalInventory.ToString(System.Globalization.CultureInfo.InvariantCulture).Contains('.'))
             {
                 total.Text = string.Format("{0:n2}", item.TotalInventory);
             }
@@ -153,7 +153,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 total.Text = string.Format("{0:n0}", item.TotalInventory);
             }
 
-            if (item.AverageWeightedPrice.ToString().Contains('.'))
+            if (item.AverageWeightedPrice.ToString(System.Globalization.CultureInfo.InvariantCulture).Contains('.'))
             {
                 average.Text = string.Format("{0:n2}", item.AverageWeightedPrice);
             }
@@ -240,11 +240,11 @@ namespace Mitevex.Droid.Activities.Adaptors
                     txtBuyer.Text += " - " + item.DeliveryLocation;
                 }
 
-                // Volume and price are left unchanged when null, so a recycled row can show the
+                // Volume and price are cleared when null, so a recycled row does not show the
                 // previous contract's values.
                 if (item.Volume != null)
                 {
-                    if (item.Volume.Value.ToString().Contains('.'))
+                    if (item.Volume.Value.ToString(System.Globalization.CultureInfo.InvariantCulture).Contains('.'))
                     {
                         txtVolume.Text = string.Format("{0:n2}", item.Volume.Value);
                     }
@@ -254,10 +254,14 @@ namespace Mitevex.Droid.Activities.Adaptors
                     }
                     
                 }
+                else
+                {
+                    txtVolume.Text = string.Empty;
+                }
 
                 if (item.Price != null)
                 {
-                    if (item.Price.Value.ToString().Contains('.'))
+                    if (item.Price.Value.ToString(System.Globalization.CultureInfo.InvariantCulture).Contains('.'))
                     {
                         txtPrice.Text = string.Format("{0:n2}", item.Price.Value);
                     }
@@ -267,12 +271,16 @@ namespace Mitevex.Droid.Activities.Adaptors
                     }
                     
                 }
+                else
+                {
+                    txtPrice.Text = string.Empty;
+                }
 
                 txtProgress.Text = item.PercentComplete + "%";
                 rpbProgress.Progress = item.PercentComplete;
                 txtVolumeUnit.Text = item.VolumeUnit;
-                // When a contract has neither variety nor grade, the text is not cleared, so a
-                // recycled row may keep a previous value and stay visible.
+                // When a contract has neither variety nor grade, the text is cleared and the
+                // view hidden.
                 if (hasGradeAccess)
                 {
                     txtVarietyGrade.Visibility = ViewStates.Visible;
@@ -287,6 +295,10 @@ namespace Mitevex.Droid.Activities.Adaptors
                     else if (!string.IsNullOrEmpty(item.Grade))
                     {
                         txtVarietyGrade.Text = item.Grade;
+                    }
+                    else
+                    {
+                        txtVarietyGrade.Text = string.Empty;
                     }
 
                     if (string.IsNullOrEmpty(txtVarietyGrade.Text))
