@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Globalization;
 using Android.App;
 using Android.Graphics;
 using Android.Content;
@@ -79,8 +80,8 @@ namespace Mitevex.Droid.Activities.Adaptors
             count.Text = item.Contracts.Count().ToString();
 
             // Whole numbers print with no decimals and fractional ones with two, e.g. 2000 as
-            // "2,000" and 12.5 as "12.50"; the dot test follows the current culture.
-            if (item.TotalInventory.ToString().Contains('.'))
+            // "2,000" and 12.5 as "12.50"; the dot test uses the invariant culture.
+            if (item.TotalInventory.ToString(CultureInfo.InvariantCulture).Contains('.'))
             {
                 total.Text = string.Format("{0:n2}", item.TotalInventory);
             }
@@ -89,7 +90,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 total.Text = string.Format("{0:n0}", item.TotalInventory);
             }
 
-            if (item.AverageWeightedPrice.ToString().Contains('.'))
+            if (item.AverageWeightedPrice.ToString(CultureInfo.InvariantCulture).Contains('.'))
             {
                 average.Text = string.Format("{0:n2}", item.AverageWeightedPrice);
             }
