@@ -31,6 +31,7 @@ namespace Mitevex.Droid.Activities.Adaptors
         private bool isReadOnly;
         private bool isGrouped;
         private Activity context;
+        private HashSet<int> checkedIds = new HashSet<int>();
 
         /// <summary>
         /// Edit access is granted only for AccessType.ADMERA; every other access type makes rows
@@ -100,6 +101,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 view = context.LayoutInflater.Inflate(Resource.Layout.bin_transaction_child_list_item, null);
                 holder = new ViewHolder();
                 holder.Initialize(view, FontToUse, ItemWasChecked);
+                holder.CheckedIds = checkedIds;
                 view.Tag = holder;
                 if (isReadOnly)
                     ActivityHelper.SetViewForReadOnly(view.FindViewById<LinearLayout>(Resource.Id.lnrCheckbox));
@@ -117,6 +119,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             // Volumes are stored in pounds and converted with the row's own bushel-to-tonne
             // factor. The adaptor-wide factor passed to Bind is used only for display.
             var vHome = Unit.Convert("lb", ContractUnit, v, null, bushelToTonne: item.BushelToTonne);
+            holder.ItemId = item.Id;
             holder.Bind(item.SearchDate, vHome, item.VolEnteredUnits, ContractUnit, item.Ticket, BushelToTonne, item.Protein ?? 0, item.Moisture ?? 0, item.Locked);
             view.Id = item.Id;
             return view;
@@ -267,6 +270,9 @@ namespace Mitevex.Droid.Activities.Adaptors
             TextView txtProteinPercent;
             CheckBox box;
             Action<CheckBox> Checked;
+            public HashSet<int> CheckedIds;
+            public int ItemId;
+            bool binding;
             public void Initialize(View view, string fontToUse, Action<CheckBox> chkd)
             {
                 txtDateDay = view.FindViewById<TextView>(Resource.Id.date);
@@ -339,10 +345,22 @@ namespace Mitevex.Droid.Activities.Adaptors
                 else
                     box.Enabled = true;
 
+                binding = true;
+                box.Checked = CheckedIds != null && CheckedIds.Contains(ItemId);
+                binding = false;
+
             }
 
             void box_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
             {
+                if (binding) return;
+                if (CheckedIds != null)
+                {
+                    if (e.IsChecked)
+                        CheckedIds.Add(ItemId);
+                    else
+                        CheckedIds.Remove(ItemId);
+                }
                 if (Checked != null) Checked(sender as CheckBox);
             }
         }
