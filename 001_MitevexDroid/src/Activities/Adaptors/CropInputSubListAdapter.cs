@@ -146,14 +146,19 @@ namespace Mitevex.Droid.Activities.Adaptors
             }
             public void Bind(DateTime? DisplayValue1, string DisplayValue2, string DisplayValue3, string DisplayValue4)
             {
-                // When the date is null, the date fields are left unchanged, so a recycled row can
-                // keep showing the previous item's date.
+                // When the date is null, the date fields are cleared.
                 if (DisplayValue1!=null)
                 {
                     txtDateDay.Text = DisplayValue1.Value.ToString("dd");
                     txtDateMonth.Text = DisplayValue1.Value.ToString("MMM");
                     txtDateWeekDay.Text = DisplayValue1.Value.ToString("dddd");
                 
+                }
+                else
+                {
+                    txtDateDay.Text = string.Empty;
+                    txtDateMonth.Text = string.Empty;
+                    txtDateWeekDay.Text = string.Empty;
                 }
                 txtVar1.Text= DisplayValue2;
                 txtVar2.Text = DisplayValue3;
