@@ -333,9 +333,13 @@ namespace Mitevex.Droid.Activities.Adaptors
                 checkBox.Tag = groupPosition;
                 checkBox.Clickable = true;
                 checkBox.CheckedChange -= GroupCheckChanged;
+                if (!selectedItemIds.Contains(groupItem.Key))
+                {
+                    checkBox.Checked = false;
+                }
                 checkBox.CheckedChange += GroupCheckChanged;
-                // As with children, the group box is set to checked when selected but never
-                // cleared for a recycled view.
+                // The group box is cleared above while detached from the handler, and set to
+                // checked here when selected.
                 if (selectedItemIds.Contains(groupItem.Key))
                 {
                     checkBox.Checked = true;
