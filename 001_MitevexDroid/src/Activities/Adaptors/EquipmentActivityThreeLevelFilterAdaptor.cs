@@ -243,11 +243,17 @@ namespace Mitevex.Droid.Activities.Adaptors
                 leftico.SetBackgroundDrawable(ledft);
 
                 // The handler is already attached at this point, so restoring a selected group
-                // raises the group-checked callback. The box is only ever set to checked here,
-                // never cleared.
+                // raises the group-checked callback. A box left checked by a recycled row is
+                // cleared without raising it.
                 if ((selectedItemIds.Contains(child.Key)))
                 {
                     box.Checked = true;
+                }
+                else
+                {
+                    box.CheckedChange -= GroupCheckChanged;
+                    box.Checked = false;
+                    box.CheckedChange += GroupCheckChanged;
                 }
 
                 if (isSecondLevel)
