@@ -64,9 +64,10 @@ namespace Mitevex.Droid.Activities.Adaptors
             // Clears the previous thumbnail so a recycled row does not show an old image while the
             // new one loads.
             image.SetImageResource(Android.Resource.Color.Transparent);
+            image.Tag = new Java.Lang.String(item.ID.ToString("D"));
 
-            // Loading runs off the UI thread; the row may be recycled before it finishes, and the
-            // image is then applied to whatever row now holds this view.
+            // Loading runs off the UI thread; the row may be recycled before it finishes, so the
+            // image is applied only if the view is still bound to this item.
             await Task.Run(async () =>
             {
                 var imageUrl = image;
@@ -90,7 +91,11 @@ namespace Mitevex.Droid.Activities.Adaptors
                     // with null.
                     imageThumbNailUrl = tileServerConfig.ThumbNailImageUrl((uint)iconSizeInPixels);
                 }
-                ((cx as Activity)).RunOnUiThread(() => BitmapUtils.DownloadImageUsingPicasso(cx as Activity, imageThumbNailUrl, imageUrl));
+                ((cx as Activity)).RunOnUiThread(() =>
+                {
+                    if (imageUrl.Tag?.ToString() == item.ID.ToString("D"))
+                        BitmapUtils.DownloadImageUsingPicasso(cx as Activity, imageThumbNailUrl, imageUrl);
+                });
             });
 
             ((EquipmentSummaryItemViewHolder)holder).ItemView.SetOnClickListener(this);
