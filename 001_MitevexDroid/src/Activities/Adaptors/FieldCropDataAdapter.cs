@@ -51,8 +51,7 @@ namespace Mitevex.Droid.Activities.Adaptors
         // return the item id
         public override long GetItemId(int position)
         {
-            // Ids and rows come from questions, but Count comes from answers; the two lists must
-            // line up by position.
+            // Ids, rows and Count come from questions; answers are matched to them by position.
             return questions[position].Id;
         }
 
@@ -69,7 +68,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
         public override int Count
         {
-            get { return answers.Count; }
+            get { return questions.Count; }
         }
 
         public override View GetView(int position, View convertView, ViewGroup parent)
