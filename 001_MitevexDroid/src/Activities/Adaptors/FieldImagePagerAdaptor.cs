@@ -257,6 +257,11 @@ namespace Mitevex.Droid.Activities.Adaptors
 			return view == @object;
 		}
 
+		public override int GetItemPosition(Java.Lang.Object @object)
+		{
+			return PositionNone;
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			base.Dispose(disposing);
