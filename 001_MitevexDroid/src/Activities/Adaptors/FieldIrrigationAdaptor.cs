@@ -202,7 +202,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
             public void Bind(DateTime? DisplayValue1, string DisplayValue2, decimal rate,string rateUnit,decimal? cost, long? sessionId,bool viewOnly)
             {
-                // Without a date, the previous values of a recycled row stay on screen.
+                // Without a date, the date fields are cleared so a recycled row shows none.
                 if (DisplayValue1.HasValue)
                 {
                     // For example, 2024-03-05 shows as "05", "Mar" and "Tuesday" in the current
@@ -210,6 +210,12 @@ namespace Mitevex.Droid.Activities.Adaptors
                     txtDateDay.Text = DisplayValue1.Value.ToString("dd");
                     txtDateMonth.Text = DisplayValue1.Value.ToString("MMM");
                     txtDateWeekDay.Text = DisplayValue1.Value.ToString("dddd");
+                }
+                else
+                {
+                    txtDateDay.Text = string.Empty;
+                    txtDateMonth.Text = string.Empty;
+                    txtDateWeekDay.Text = string.Empty;
                 }
 
                 txtDescription.Text = DisplayValue2 ?? "";
