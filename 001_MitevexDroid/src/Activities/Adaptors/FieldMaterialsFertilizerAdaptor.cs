@@ -332,6 +332,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                     txtVar4.Text = ((averageCost != null) ? (ViewModelBag.GetCurrentFarmCurrencySymbol() + " " + averageCost?.ToString("#,##0.##")) : string.Empty);
                     txtRate.Text = Rate;
                     txtNutrient.Text = SessionDisplayValue1;
+                    txtCost.Text = null;
 
                     if (!string.IsNullOrEmpty(sp.CostAreaUnit))
                     {
@@ -352,8 +353,8 @@ namespace Mitevex.Droid.Activities.Adaptors
                         {
                             // The cost is rescaled by the ratio of the area in the cost unit to
                             // the area in the display unit, to give cost per display area. If
-                            // either area is null or the display area is zero, the previous text
-                            // stays.
+                            // either area is null or the display area is zero, the cost stays
+                            // blank.
                             var cost = Mitevex.Core.Util.Unit.ConvertToDisplayArea(sp.CostAreaUnit, sp.Area);
                             var displayArea = Mitevex.Core.Util.Unit.ConvertToDisplayArea(ViewModelBag.GetAreaUnit(), sp.Area);
 
@@ -410,6 +411,8 @@ namespace Mitevex.Droid.Activities.Adaptors
                     llZonePrescription.Visibility = ViewStates.Gone;
                     llPrescriptionLabel.Visibility = ViewStates.Gone;
                     llPrescriptionData.Visibility = ViewStates.Gone;
+                    llMaterialLayout.Visibility = ViewStates.Visible;
+                    llZone.Visibility = ViewStates.Visible;
                 }
 
                 // Setting Checked raises CheckedChange, which writes the same value back to Sp and
