@@ -271,7 +271,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 			}
 			void box_CheckedChange (object sender, CompoundButton.CheckedChangeEventArgs e)
 			{
-				if (box.Checked) {
+				if (box.Checked && Fr != null) {
 					// A check on an already selected report is ignored, so rebinding a selected
 					// row does not report it again. An uncheck is always reported, even during a
 					// rebind.
@@ -283,7 +283,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 						}
 					}
 
-				} else {
+				} else if (!box.Checked && Fr != null) {
 					// Since itemSelected fires for unchecks too, the receiver has to read
 					// IsSelected to tell a selection from a deselection.
 					Fr.IsSelected = false;
