@@ -176,7 +176,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 				}
 
 				// Setting Checked raises CheckedChange. An unselected report on a row that was
-				// checked is then reported as a deselection during binding.
+				// checked is not reported, as the handler ignores an uncheck of an unselected report.
 				if (frd.IsSelected) {
 					box.Checked = true;
 				}
@@ -188,12 +188,15 @@ namespace Mitevex.Droid.Activities.Adaptors
 
 			public void Bind (DateTime? DisplayValue1, string DisplayValue2, string DisplayValue3, int NumCols, bool useDate, FieldReportDiseaseViewModel frd) {
 				Frd = frd;
-				// A null date leaves the date views holding text from the report this recycled row
-				// showed before.
+				// A null date clears the date views.
 				if (DisplayValue1 != null) {
 					txtDateDay.Text = DisplayValue1.Value.ToString ("dd");
 					txtDateMonth.Text = DisplayValue1.Value.ToString ("MMM");
 					txtDateWeekDay.Text = DisplayValue1.Value.ToString ("dddd");
+				} else {
+					txtDateDay.Text = string.Empty;
+					txtDateMonth.Text = string.Empty;
+					txtDateWeekDay.Text = string.Empty;
 				}
 				txtVar2.Text = DisplayValue2;
 				txtVar3.Text = DisplayValue3;
@@ -220,7 +223,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 			{
 				if (box.Checked) {
 					// A check on an already selected report is ignored, so rebinding a selected
-					// row does not report it again. An uncheck is always reported.
+					// row does not report it again. An uncheck is reported only for a selected report.
 					if (!Frd.IsSelected) {
 
 						Frd.IsSelected = true;
@@ -230,6 +233,9 @@ namespace Mitevex.Droid.Activities.Adaptors
 					}
 
 				} else {
+					if (!Frd.IsSelected) {
+						return;
+					}
 					Frd.IsSelected = false;
 					if (itemSelected != null) {
 						itemSelected (Frd.Id);
