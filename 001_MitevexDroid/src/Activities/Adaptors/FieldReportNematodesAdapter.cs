@@ -228,8 +228,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             public void Bind(DateTime? DisplayValue1, string DisplayValue2, string DisplayValue3, int NumCols, bool useDate, FieldReportNematodeViewModel frn)
             {
                 this.Frn = frn;
-                // A null date leaves the day, month and weekday fields unchanged. A recycled row
-                // can therefore still show the previous record's date.
+                // A null date clears the day, month and weekday fields.
                 if (DisplayValue1.HasValue)
                 {
                     // The date parts use the current culture. For 5 March the fields show "05",
@@ -237,6 +236,12 @@ namespace Mitevex.Droid.Activities.Adaptors
                     txtDateDay.Text = DisplayValue1.Value.ToString("dd");
                     txtDateMonth.Text = DisplayValue1.Value.ToString("MMM");
                     txtDateWeekDay.Text = DisplayValue1.Value.ToString("dddd");
+                }
+                else
+                {
+                    txtDateDay.Text = string.Empty;
+                    txtDateMonth.Text = string.Empty;
+                    txtDateWeekDay.Text = string.Empty;
                 }
 
                 txtVar2.Text = DisplayValue2;
