@@ -230,8 +230,8 @@ namespace Mitevex.Droid.Activities.Adaptors
             {
 
                 this.Frw = frw;
-                // A null date leaves the day, month and weekday fields unchanged. A recycled row
-                // can therefore still show the previous record's date.
+                // A null date clears the day, month and weekday fields, so a recycled row does
+                // not show the previous record's date.
                 if (DisplayValue1.HasValue)
                 {
                     // The date parts use the current culture. For 5 March the fields show "05",
@@ -239,6 +239,12 @@ namespace Mitevex.Droid.Activities.Adaptors
                     txtDateDay.Text = DisplayValue1.Value.ToString("dd");
                     txtDateMonth.Text = DisplayValue1.Value.ToString("MMM");
                     txtDateWeekDay.Text = DisplayValue1.Value.ToString("dddd");
+                }
+                else
+                {
+                    txtDateDay.Text = string.Empty;
+                    txtDateMonth.Text = string.Empty;
+                    txtDateWeekDay.Text = string.Empty;
                 }
 
                 txtVar2.Text = DisplayValue2;
@@ -263,7 +269,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
             /// <summary>
             /// Checking reports itemSelected only when the record was not already selected.
-            /// Unchecking always clears the selection and reports it. The ItemWasChecked callback
+            /// Unchecking reports itemSelected only when the record was selected. The ItemWasChecked callback
             /// runs for every change, including ones made by Bind.
             /// </summary>
             void box_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
@@ -281,9 +287,12 @@ namespace Mitevex.Droid.Activities.Adaptors
                 }
                 else
                 {
-                    this.Frw.IsSelected = false;
-                    if (this.itemSelected != null)
-                        this.itemSelected(this.Frw.Id);
+                    if (this.Frw.IsSelected)
+                    {
+                        this.Frw.IsSelected = false;
+                        if (this.itemSelected != null)
+                            this.itemSelected(this.Frw.Id);
+                    }
                 }
                 if (this.Checked != null)
                     this.Checked((CheckBox)sender);
