@@ -263,6 +263,11 @@ namespace Mitevex.Droid.Activities.Adaptors
                     box.Enabled = !viewOnly;
                 }
 
+                // Cleared without raising the callback so a recycled row does not keep an old tick.
+                box.CheckedChange -= box_CheckedChange;
+                box.Checked = false;
+                box.CheckedChange += box_CheckedChange;
+
 
                 if (seedOrder.HasValue)
                 {
