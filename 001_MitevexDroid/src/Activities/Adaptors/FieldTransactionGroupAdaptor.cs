@@ -27,6 +27,7 @@ namespace Mitevex.Droid.Activities.Adaptors
         public FilterGroupType GroupedProperty;
         public bool isReadOnly;
         Activity context;
+        HashSet<int> checkedIds = new HashSet<int>();
 
         /// <summary>
         /// RefreshData must be called before the list is shown, since ItemGroups stays null until
@@ -95,7 +96,15 @@ namespace Mitevex.Droid.Activities.Adaptors
                     }
 
                     holder = new ViewHolder();
-                    holder.Initialize(layout, FontToUse, ItemWasChecked);
+                    var row = layout;
+                    holder.Initialize(layout, FontToUse, cb =>
+                    {
+                        if (cb.Checked)
+                            checkedIds.Add(row.Id);
+                        else
+                            checkedIds.Remove(row.Id);
+                        ItemWasChecked?.Invoke(cb);
+                    });
                     layout.Tag = holder;
                 }
 
@@ -154,6 +163,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
                 holder.Bind(a.SearchDate, volume, unit, label, a.Protein ?? 0.0M, a.Moisture ?? 0.0M, a.Locked);
                 layout.Id = a.Id;
+                holder.SetChecked(checkedIds.Contains(a.Id));
                 // For one specific company id, rows that have both VecSrc and Usr set get a
                 // highlight background. Recycled views keep that colour, because nothing resets it
                 // for other rows.
@@ -167,20 +177,14 @@ namespace Mitevex.Droid.Activities.Adaptors
         }
 
         /// <summary>
-        /// Builds new group and child views rather than reading the ones on screen, so the returned
-        /// state is whatever Bind set. That state comes from the transaction's Locked flag and the
-        /// layout default, not from the user's tap.
+        /// Returns the checked state the user set for the row's transaction, as recorded when its
+        /// checkbox changed.
         /// </summary>
         public bool GetChildChecked(int groupPosition, int childPosition, ExpandableListView lv)
         {
-            var groupView = this.GetGroupView(groupPosition, true, null, lv);
+            var item = GetItem(groupPosition, childPosition);
 
-            var childView = GetChildView(groupPosition, childPosition, false, null, groupView as ViewGroup);
-
-            var chk = childView.FindViewById<CheckBox>(Next.Resource.Id.cbTrans);
-            var txtV = childView.FindViewById<TextView>(Next.Resource.Id.txtVolume);
-
-            return chk.Checked;
+            return item != null && checkedIds.Contains(item.Id);
 
         }
 
@@ -364,6 +368,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             TextView txtProteinPercent;
             CheckBox box;
             Action<CheckBox> Checked;
+            bool binding;
 
             public void Initialize(View view, string fontToUse, Action<CheckBox> chkd)
             {
@@ -451,10 +456,17 @@ namespace Mitevex.Droid.Activities.Adaptors
 
            
 
+            public void SetChecked(bool isChecked)
+            {
+                binding = true;
+                box.Checked = isChecked;
+                binding = false;
+            }
+
             void box_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
             {
 
-                if (Checked != null)
+                if (Checked != null && !binding)
                 {
                     Checked((CheckBox)sender);
                 }
