@@ -206,10 +206,10 @@ namespace Mitevex.Droid.Activities.Adaptors
                 }
 
                 group.Items.Add(item as ISearchable);
+                var previousUnit = group.Unit;
 
                 // Bin and contract destinations replace the group unit with their own. The last
-                // matching transaction decides the unit, even after earlier items were already
-                // totalled in a different unit.
+                // matching transaction decides the unit.
                 if (item.ToType.ToLower() == "bin" && item.ToId.HasValue)
                 {
                     group.Unit = item.CapacityUnits;
@@ -231,6 +231,12 @@ namespace Mitevex.Droid.Activities.Adaptors
                     {
                         group.Unit = "Lbs";
                     }
+                }
+
+                // A changed unit restates the earlier items' total in the new unit.
+                if (!string.IsNullOrEmpty(previousUnit) && previousUnit != group.Unit)
+                {
+                    group.Total = group.Items.Take(group.Items.Count - 1).OfType<FarmBinTransactionViewModel>().Sum(x => AmountInUnit(x, group.Unit));
                 }
 
                 // For a non-weight unit the raw volume is summed without conversion, and a null
@@ -262,6 +268,14 @@ namespace Mitevex.Droid.Activities.Adaptors
                     this.ItemGroups.RemoveAt(i);
                 }
             }
+        }
+        private static decimal AmountInUnit(FarmBinTransactionViewModel item, string unit)
+        {
+            if (!Core.Util.Unit.IsWeight(unit))
+                return item.Volume ?? 0.00M;
+            if (item.BushelToTonne > 0)
+                return Core.Util.Unit.Convert("lb", unit, item.Volume ?? 0, bushelToTonne: item.BushelToTonne);
+            return Core.Util.Unit.Convert("lb", unit, item.Volume ?? 0);
         }
         /// <summary>
         /// Holds the child row's views and callbacks. It is attached to the row through Tag, which
