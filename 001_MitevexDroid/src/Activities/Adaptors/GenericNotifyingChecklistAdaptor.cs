@@ -201,7 +201,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             // The clicked view's Tag is the product id boxed by BindActiveIngredients; the first
             // item whose product matches opens the dialog, so two items sharing a product show the
             // first one's ingredients.
-            var pesticide = items.FirstOrDefault(x => (x as PesticideApplicationViewModel)?.ProductActiveIngridientsViewModel.ProductId == (int)v.Tag) as PesticideApplicationViewModel;
+            var pesticide = items.FirstOrDefault(x => (x as PesticideApplicationViewModel)?.ProductActiveIngridientsViewModel?.ProductId == (int)v.Tag) as PesticideApplicationViewModel;
             if (pesticide != null)
             {
                 var dialog = new DialogFragmentActiveIngredients(pesticide.ProductActiveIngridientsViewModel.ActiveIngredientViewModels, showConcentration: true) {Title = pesticide.ProductActiveIngridientsViewModel.ProductName };
@@ -249,7 +249,10 @@ namespace Mitevex.Droid.Activities.Adaptors
                 // Resized only when positive; txtVar1 exists only in the non-date layout.
                 if (TextSize > 0)
                 {
-                    txtVar1.TextSize = TextSize;
+                    if (txtVar1 != null)
+                    {
+                        txtVar1.TextSize = TextSize;
+                    }
                     txtVar2.TextSize = TextSize;
                     txtVar3.TextSize = TextSize;
                 }
