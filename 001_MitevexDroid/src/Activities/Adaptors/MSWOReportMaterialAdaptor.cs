@@ -84,9 +84,9 @@ namespace Mitevex.Droid.Activities.Adaptors
 
         public override int GetChildrenCount(int groupPosition)
         {
-            // One child per summary entry; child 0 shows the first entry's total cost and every
-            // later child inflates the full nested list.
-            return Materials.Count;
+            // Two children when there is a summary entry: child 0 shows the first entry's total
+            // cost and child 1 inflates the full nested list.
+            return Materials.Count == 0 ? 0 : 2;
         }
 
         public override Android.Views.View GetChildView(int groupPosition, int childPosition, bool isLastChild, Android.Views.View convertView, Android.Views.ViewGroup parent)
