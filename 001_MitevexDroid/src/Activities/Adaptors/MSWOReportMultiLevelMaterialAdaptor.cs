@@ -380,9 +380,9 @@ namespace Mitevex.Droid.Activities.Adaptors
 
         public void OnClick(View v)
         {
-            // Looks only in the first group, which holds chemicals only when chemicals were added
-            // first. First throws if no entry has the tagged product id.
-            var singleDetailViewModel = MaterialSummary.ElementAt(0).Value.First(x => x.ProductActiveIngredientsViewModel != null && x.ProductActiveIngredientsViewModel.ProductId == (int)v.Tag);
+            // Looks in the chemical group, wherever it sits in the dictionary. First throws if no
+            // entry has the tagged product id.
+            var singleDetailViewModel = MaterialSummary[context.GetString(Resource.String.title_chemical)].First(x => x.ProductActiveIngredientsViewModel != null && x.ProductActiveIngredientsViewModel.ProductId == (int)v.Tag);
 
             new DialogFragmentActiveIngredients(singleDetailViewModel.ProductActiveIngredientsViewModel.ActiveIngredientViewModels, true) { Title = singleDetailViewModel.ProductActiveIngredientsViewModel.ProductName }.Show(context.FragmentManager, "dialog");
         }
