@@ -28,6 +28,7 @@ namespace Mitevex.Droid.Activities.Adaptors
         public int TextSize;
 
         private bool isReadOnly;
+        private HashSet<int> checkedIds = new HashSet<int>();
 
 
         public MechanicalExpenseAdaptor(Activity context, List<FarmMechanicalExpense> items, Action<CheckBox> checkChanged, AccessType accessType)
@@ -96,9 +97,9 @@ namespace Mitevex.Droid.Activities.Adaptors
             // identified from its view hierarchy in the callback.
             view.Id = item.fme_id;
 
-            // The checkbox state is never bound here, so a recycled row keeps the checked state of
-            // the row it showed before.
+            // The checkbox state is bound from the tracked ids, so a recycled row shows its own state.
             holder.Bind(item.fme_name);
+            holder.BindChecked(item.fme_id, checkedIds);
 
             return view;
         }
@@ -108,6 +109,9 @@ namespace Mitevex.Droid.Activities.Adaptors
             TextView txtVar1;
             CheckBox box;
             Action<CheckBox> Checked;
+            HashSet<int> checkedIds;
+            int itemId;
+            bool isBinding;
 
             public void Initialize(View view, string fontToUse, Action<CheckBox> chkd, int TextSize)
             {
@@ -127,6 +131,15 @@ namespace Mitevex.Droid.Activities.Adaptors
 
             private void box_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
             {
+                if (isBinding)
+                    return;
+                if (checkedIds != null)
+                {
+                    if (e.IsChecked)
+                        checkedIds.Add(itemId);
+                    else
+                        checkedIds.Remove(itemId);
+                }
                 if (Checked != null)
                     Checked((CheckBox)sender);
             }
@@ -134,6 +147,15 @@ namespace Mitevex.Droid.Activities.Adaptors
             public void Bind(string name)
             {
                 this.txtVar1.Text = name;
+            }
+
+            public void BindChecked(int id, HashSet<int> ids)
+            {
+                itemId = id;
+                checkedIds = ids;
+                isBinding = true;
+                box.Checked = ids.Contains(id);
+                isBinding = false;
             }
         }
 
