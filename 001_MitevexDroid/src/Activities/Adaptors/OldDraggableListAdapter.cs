@@ -102,7 +102,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             }
 
             // Set explicitly because a recycled view may have been made Gone for the cockpit tile.
-            view.Visibility = ViewStates.Visible;
+            view.Visibility = this.mMobileCellPosition == position ? ViewStates.Invisible : ViewStates.Visible;
             separator.Visibility = ViewStates.Visible;
 
             return view;
