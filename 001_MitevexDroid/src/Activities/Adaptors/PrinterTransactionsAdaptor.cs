@@ -58,8 +58,8 @@ namespace Mitevex.Droid.Activities.Adaptors
             var view = convertView;
             if (view == null)
             {
-                // Each row holds its own radio buttons and edit field, and their state is not
-                // restored in Bind.
+                // Each row holds its own radio buttons and edit field, and their state is
+                // restored from the model in Bind.
                 view = context.LayoutInflater.Inflate(Resource.Layout.BinTransactionDetailAssets, null);
                 holder = new ViewHolder();
                 holder.Initialize(view);
@@ -139,6 +139,11 @@ namespace Mitevex.Droid.Activities.Adaptors
                 // The handlers act on whichever model was bound last, so a recycled row writes
                 // into its new transaction.
                 printerHelperModel = helperModel;
+                bool custom = !string.IsNullOrEmpty(helperModel.CustomPage);
+                rbAll.Checked = !custom;
+                rbCustom.Checked = custom;
+                etCustom.Enabled = custom;
+                etCustom.Text = custom ? helperModel.CustomPage : string.Empty;
                 var item = helperModel.Data as FarmBinTransactionViewModel;
                 this.context = context;
                 txtTransactionId.Text = item.Id.ToString();
