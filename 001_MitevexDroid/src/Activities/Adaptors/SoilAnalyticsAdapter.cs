@@ -111,8 +111,8 @@ namespace Mitevex.Droid.Activities.Adaptors
                 // differ between rows.
                 holder = (ViewHolder)view.Tag;
 
-            // Tests without a zone bind with empty code and colour. The holder then leaves the
-            // zone text untouched, so it may still show a previous row's zone.
+            // Tests without a zone bind with empty code and colour. The holder then clears the
+            // zone text, so a previous row's zone is not shown.
             if (item.SoilZonId != null)
                 holder.Bind(item.Id, item.TestDesc, item.DepthStart, item.DepthEnd, item.SoilZonId, item.ZonCode, item.ZonColor);
             else holder.Bind(item.Id, item.TestDesc, item.DepthStart, item.DepthEnd, null, "", "");
@@ -271,6 +271,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             CheckBox box;
 
             Action<CheckBox> Checked;
+            bool binding;
 
             public void Initialize(View view, string fontToUse, Action<CheckBox> chkd)
             {
@@ -286,8 +287,8 @@ namespace Mitevex.Droid.Activities.Adaptors
 
                 Checked = chkd;
 
-                // The handler is attached once per inflated view, not per Bind. Because Bind sets
-                // box.Checked, a programmatic change also raises the callback.
+                // The handler is attached once per inflated view, not per Bind. Changes made by
+                // Bind itself do not raise the callback.
                 box.CheckedChange += new EventHandler<Android.Widget.CompoundButton.CheckedChangeEventArgs>(box_CheckedChange);
             }
 
@@ -303,6 +304,11 @@ namespace Mitevex.Droid.Activities.Adaptors
                     else txtZone.SetBackgroundColor(Color.White);
 
                 }
+                else
+                {
+                    txtZone.Text = string.Empty;
+                    txtZone.SetBackgroundColor(Color.White);
+                }
                 txtVar2.Text = desc;
                 // Shows depths as start-end followed by an inch mark, for example 0-6". A missing
                 // end gives "0-".
@@ -312,6 +318,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 // dangling dash.
                 if (depthStart == null && depthEnd == null)
                     txtVar3.Text = string.Empty;
+                binding = true;
                     if (Mitevex.Core.ViewModel.SoilTestLightViewModel.selectedSoilIds.Contains(id))
                 {
                     box.Checked = true;
@@ -320,11 +327,13 @@ namespace Mitevex.Droid.Activities.Adaptors
                 {
                     box.Checked = false;
                 }
+                binding = false;
 
             }
 
             void box_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
             {
+                if (binding) return;
                 var checkBox = (CheckBox)sender;
                 if (Checked != null)
                 {
