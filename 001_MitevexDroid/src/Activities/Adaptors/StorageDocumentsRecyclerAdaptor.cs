@@ -66,6 +66,8 @@ namespace Mitevex.Droid.Activities.Adaptors
         private void ItemClick(object sender, System.EventArgs e)
         {
             var pos = _recyclerView.GetChildAdapterPosition((View) sender);
+            if (pos < 0 || pos >= _items.Count)
+                return;
             var vm = _items[pos];
             ItemClickCommand?.Execute(vm);
         }
