@@ -27,6 +27,8 @@ namespace Mitevex.Droid.Activities.Adaptors
         Activity context;
         string FontToUse = "OpenSans-Regular.ttf";
         private Action<CheckBox> ItemWasChecked;
+        private System.Collections.Generic.HashSet<int> checkedIds = new System.Collections.Generic.HashSet<int>();
+        private bool binding;
 
         public StorageEvaluationListAdaptor(Activity context, FieldReportViewModel[] items, Action<CheckBox> checkChanged)
             : base()
@@ -72,7 +74,13 @@ namespace Mitevex.Droid.Activities.Adaptors
                     view = context.LayoutInflater.Inflate(Resource.Layout.storage_list_item, null);
 
                     holder = new EvaluationsViewHolder();
-                    holder.Initialize(view, FontToUse, ItemWasChecked, context);
+                    var row = view;
+                    holder.Initialize(view, FontToUse, cb =>
+                    {
+                        if (binding) return;
+                        if (cb.Checked) checkedIds.Add(row.Id); else checkedIds.Remove(row.Id);
+                        if (ItemWasChecked != null) ItemWasChecked(cb);
+                    }, context);
 
                     view.Tag = holder;
                 }
@@ -83,6 +91,9 @@ namespace Mitevex.Droid.Activities.Adaptors
                 // callback has back to the item.
                 view.Id = item.Id;
                 holder.Bind(item.Date);
+                binding = true;
+                view.FindViewById<CheckBox>(Resource.Id.cbOption).Checked = checkedIds.Contains(item.Id);
+                binding = false;
 
                 return view;
 		}
