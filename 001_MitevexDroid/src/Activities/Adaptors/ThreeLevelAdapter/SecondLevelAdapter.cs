@@ -172,7 +172,7 @@ namespace Mitevex.Droid.Activities.Adaptors.ThreeLevelAdapter
             {
                 holder.moreOptionPopup.Menu.Clear();
                 for (int i = 0; i < moreOptionsFarm.Length; i++)
-                    holder.moreOptionPopup.Menu.Add(item.Id.Value, i, i + 1, moreOptionsFarm[i]);
+                    holder.moreOptionPopup.Menu.Add(item.Id.GetValueOrDefault(), i, i + 1, moreOptionsFarm[i]);
                 // A farm with Id 0 can only be edited; both retire and unretire are disabled.
                 if (item.Id==0) {
                     holder.moreOptionPopup.Menu.GetItem(retireIndexFarm).SetEnabled(false);
