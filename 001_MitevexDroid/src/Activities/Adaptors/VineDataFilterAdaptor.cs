@@ -95,7 +95,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                     if (fieldDetail != null)
                     {
                         // The estimate comes from the transaction whose Id equals the filter's Id;
-                        // with no match the estimate fields keep whatever they showed before.
+                        // with no match the estimate fields are cleared.
                         var transaction = fieldDetail.Transactions.FirstOrDefault(x => x.Id == item.Id);
                         if (transaction != null)
                         {
@@ -109,6 +109,12 @@ namespace Mitevex.Droid.Activities.Adaptors
                             localizesEstimate.Text = localizedTxt + " Tons";
                             bulkAverageEstimate.Text = bulkAverageTxt + " Tons";
                             vinesTextView.Text = transaction.PermanentCropTransactionCount + " " + context.GetString(Resource.String.count_vines);
+                        }
+                        else
+                        {
+                            localizesEstimate.Text = string.Empty;
+                            bulkAverageEstimate.Text = string.Empty;
+                            vinesTextView.Text = string.Empty;
                         }
                     }
 
