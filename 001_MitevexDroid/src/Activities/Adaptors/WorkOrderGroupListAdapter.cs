@@ -131,9 +131,8 @@ namespace Mitevex.Droid.Activities.Adaptors
             {
                 convertView = context.LayoutInflater.Inflate(Resource.Layout.worklistitem, null);
                 view = new WorkOrderGroupListAdapter.ViewHolder();
-                // Edit, selection and click wiring is decided once when the row is inflated, using
-                // IsBrimeto of the first item shown; a recycled row keeps that setup when later
-                // bound to a different item.
+                // Edit and selection wiring is decided once when the row is inflated; the
+                // thumbnail click is set again on each bind from IsBrimeto of the item bound.
                 view.Initialize(convertView, context, FontToUse, TextSize, ImageWasClicked, ItemSelected, hideEditEpsilon, isReadOnly, item.IsBrimeto, ShouldShowFullDate);
                 convertView.Tag = view;
 
@@ -223,6 +222,8 @@ namespace Mitevex.Droid.Activities.Adaptors
             bool ShouldShowFullDate;
             private Action<long> itemSelected;
             private bool isFieldLocked;
+            private bool isReadOnly;
+            private bool hideEditEpsilon;
 
             public void Initialize(View view, Activity context, string fontToUse, int TextSize, Action<LinearLayout> EditPressed, Action<long> itemSelected, bool hideEditEpsilon,bool isReadOnly, bool isBrimeto, bool isFulldate)
             {
@@ -243,6 +244,8 @@ namespace Mitevex.Droid.Activities.Adaptors
                 ActivityHelper.SetFont(txtWorkOrderNumber, fontToUse);
 
                 ShouldShowFullDate = isFulldate;
+                this.isReadOnly = isReadOnly;
+                this.hideEditEpsilon = hideEditEpsilon;
 
                 ivWorkOrder = view.FindViewById<ImageView>(Resource.Id.ivFarmTile);
 
@@ -302,6 +305,9 @@ namespace Mitevex.Droid.Activities.Adaptors
             public void Bind(WorkOrderSummaryViewModel item, Activity context, int position, bool lastTab)
             {
                 vm = item;
+                ivWorkOrder.Click -= clickEvent;
+                if (!hideEditEpsilon && (!isReadOnly || !item.IsBrimeto))
+                    ivWorkOrder.Click += clickEvent;
                 var taskname = item.TaskName;
                 var fieldname = item.FieldName;
                 var growername = item.GrowerName;
