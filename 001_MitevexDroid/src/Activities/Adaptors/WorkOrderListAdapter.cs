@@ -110,9 +110,9 @@ namespace Mitevex.Droid.Activities.Adaptors
 			{
 				view = context.LayoutInflater.Inflate(Resource.Layout.WorkOrderListItem, null);
 				holder = new ViewHolder();
-				// Initialize runs only for a newly inflated row and uses this item's IsBrimeto and
-				// the current ShouldShowFullDate. A recycled row keeps the values from when it was
-				// created, even after RefreshData changes the date format.
+				// Initialize runs only for a newly inflated row and uses the current
+				// ShouldShowFullDate. A recycled row keeps the value from when it was created, even
+				// after RefreshData changes the date format.
 				holder.Initialize(view, context, FontToUse, TextSize, ImageWasClicked, ItemSelected, hideEditEpsilon, isReadOnly, item.IsBrimeto, ShouldShowFullDate);
 				view.Tag = holder;
 
@@ -167,6 +167,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 			Action<long> itemSelected;
 
 			bool isFieldLocked;
+			bool isReadOnly;
 
 			/// <summary>
 			/// Hooks up the row's controls once per inflated view. The field lock, selection state
@@ -236,14 +237,11 @@ namespace Mitevex.Droid.Activities.Adaptors
 						ivSelected.Visibility = ViewStates.Gone;
 					}
 
-					// The tap-to-select handler is skipped only for read-only rows of Brimeto
-					// items. It is removed before being added so the handler is never attached
-					// twice.
-					if (!isReadOnly || !isBrimeto)
-					{
-						ivWorkOrder.Click -= clickEvent;
-						ivWorkOrder.Click += clickEvent;
-					}
+					// Taps on read-only rows of Brimeto items are ignored in clickEvent. The
+					// handler is removed before being added so it is never attached twice.
+					this.isReadOnly = isReadOnly;
+					ivWorkOrder.Click -= clickEvent;
+					ivWorkOrder.Click += clickEvent;
 				}
 
 				// A TextSize of 0 keeps the sizes from the layout. The date and work order number
@@ -434,6 +432,11 @@ namespace Mitevex.Droid.Activities.Adaptors
 			{
 				// Cancelled and completed orders ignore taps and cannot be selected.
 				if (vm.StsId == (int)TaskStatusEnum.Cancelled || vm.StsId == (int)TaskStatusEnum.Complete)
+				{
+					return;
+				}
+
+				if (isReadOnly && vm.IsBrimeto)
 				{
 					return;
 				}
