@@ -86,15 +86,15 @@ namespace Mitevex.Droid.Activities.Bin
         //Remove items on click of delete icon
         public void RemoveItems()
         {
-            // Only the visible child rows are scanned, and child index i is used as the list
-            // index, so this matches the data only while the list is not scrolled; walking
+            // Only the visible child rows are scanned, and child index i is offset by the first
+            // visible position to give the list index; walking
             // backwards keeps lower indices valid after each removal.
             for (int i = lvMaterial.ChildCount - 1; i >= 0; i--)
             {
                 var checkBox = lvMaterial.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.chckSelect);
                 if (checkBox.Checked)
                 {
-                    var applicatinProduct = applicationProducts[i];
+                    var applicatinProduct = applicationProducts[lvMaterial.FirstVisiblePosition + i];
                     applicationProducts.Remove(applicatinProduct);
                     applicatinProduct.Delete();
                     checkBox.Checked = false;
