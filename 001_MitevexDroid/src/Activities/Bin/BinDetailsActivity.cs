@@ -306,8 +306,8 @@ namespace Mitevex.Droid.Activities.Bin
                 ibCollapseExpand.SetImageResource(Resource.Drawable.chevron_space);
             }
 
-            // The empty-transactions message and the treatments list visibility are both driven by
-            // the transaction count, not the treatment count.
+            // The empty-transactions message is driven by the transaction count. The treatments
+            // list visibility is set again below from the treatment count.
             if (bin.Transactions.Count == 0)
             {
                 llNoTransactions.Visibility = ViewStates.Visible;
@@ -325,10 +325,12 @@ namespace Mitevex.Droid.Activities.Bin
             if (bin.Applications.Count == 0)
             {
                 llNoApplications.Visibility = ViewStates.Visible;
+                lvBinApplications.Visibility = ViewStates.Gone;
             }
             else
             {
                 llNoApplications.Visibility = ViewStates.Gone;
+                lvBinApplications.Visibility = ViewStates.Visible;
             }
 
             // Whole-number format for most units. Tonne-like units (MT, T, Troughs) keep up to
@@ -727,8 +729,8 @@ namespace Mitevex.Droid.Activities.Bin
 
         void delete_pressed(object sender, EventArgs e)
         {
-            // Both branches check the transaction adaptor's SelectedItems. The visible panel only
-            // decides which removal runs after confirmation.
+            // The visible panel decides which selection is checked and which removal runs after
+            // confirmation.
             BinTransactionRecyclerAdaptor adaptor = (BinTransactionRecyclerAdaptor)recyclerBinTransactions.GetAdapter();
             
             if (llTransactions.Visibility == ViewStates.Visible)
@@ -740,7 +742,7 @@ namespace Mitevex.Droid.Activities.Bin
             }
             else
             {
-                ActivityHelper.CheckForPositiveIDsForDeleteVerification(this, adaptor.SelectedItems, () =>
+                ActivityHelper.CheckForPositiveIDsForDeleteVerification(this, binApplicationAdaptor.items.Where(x => x.IsSelected).Select(x => x.Id).ToList(), () =>
                 {
                     RemoveApplicationItems();
                 }, null);
@@ -773,13 +775,13 @@ namespace Mitevex.Droid.Activities.Bin
         void RemoveApplicationItems()
         {
             // Runs from the last child down, so removing from bin.Applications by index does not
-            // shift the indices still to be visited. Each child index is used as the index into
-            // bin.Applications.
+            // shift the indices still to be visited. Each child index plus the first visible
+            // position is used as the index into bin.Applications.
             for (int i = lvBinApplications.ChildCount - 1; i >= 0; i--)
             {
                 if (lvBinApplications.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.cbApplicationInclude).Checked)
                 {
-                    FarmBinApplicationDetailLightViewModel app = bin.Applications[i];
+                    FarmBinApplicationDetailLightViewModel app = bin.Applications[lvBinApplications.FirstVisiblePosition + i];
                     bin.Applications.Remove(app);
                     app.Delete();
 
