@@ -512,7 +512,14 @@ namespace Mitevex.Droid.Activities.Bin
             Geocoder geocoder = new Geocoder(this, Locale.Default);
             // Reverse geocoding asks for at most one match. When there is no match, the location
             // description is left unchanged.
-            var addresses = geocoder.GetFromLocation(ViewModelBag.Latitude, ViewModelBag.Longitude, 1);
+            IList<Address> addresses = null;
+            try
+            {
+                addresses = geocoder.GetFromLocation(ViewModelBag.Latitude, ViewModelBag.Longitude, 1);
+            }
+            catch (Java.IO.IOException)
+            {
+            }
             if(addresses != null && addresses.Count > 0)
             {
                 var locality = addresses[0].Locality;
