@@ -61,6 +61,7 @@ namespace Mitevex.Droid.Activities.Bin
         private int pageIndex;
         private int offset;
         private int totalTransactions;
+        private bool navHandlersAdded;
         Dictionary<int, List<FarmBinTransactionViewModel>> binTransactions = new Dictionary<int, List<FarmBinTransactionViewModel>>();
 
         public BinTransactionListActivity() : base()
@@ -145,7 +146,7 @@ namespace Mitevex.Droid.Activities.Bin
             DateTime dt2 = DateTime.Today;
             DateTime dt1 = dt2.AddDays(-14);
 
-            if (!endDate.HasValue)
+            if (!endDate.HasValue && !endDateClearClicked)
             {
                 endDate = dt2.Date;
                 txtEndDateDay.Text = dt2.Date.ToString("dd");
@@ -153,7 +154,7 @@ namespace Mitevex.Droid.Activities.Bin
                 txtEndDateWeekDay.Text = dt2.Date.ToString("dddd");
             }
 
-            if (!startDate.HasValue)
+            if (!startDate.HasValue && !startDateClearClicked)
             {
                 startDate = dt1.Date;
                 txtStartDateDay.Text = dt1.Date.ToString("dd");
@@ -162,6 +163,12 @@ namespace Mitevex.Droid.Activities.Bin
             }
             
             GetRefreshableData();
+
+            if (navHandlersAdded)
+            {
+                return;
+            }
+            navHandlersAdded = true;
 
             //calendar view
             ivStartDate.Click += (s, args) =>
@@ -218,10 +225,10 @@ namespace Mitevex.Droid.Activities.Bin
                     offset += 100;
                     GetRefreshableData();
                 }
-                // This compares the page number with totalTransactions, the value also printed
+                // This compares the page number with the page total, the value also printed
                 // after the "/" in the page counter, so Next turns off once the shown page number
                 // reaches that figure.
-                if (pageIndex + 1 == totalTransactions)
+                if (pageIndex + 1 >= totalTransactions)
                 {
                     rlNextItemView.Enabled = false;
                 }
@@ -486,9 +493,8 @@ namespace Mitevex.Droid.Activities.Bin
             // The count query takes the same farm and date bounds as the page query, so a cleared
             // date widens both to DateTime.MinValue or DateTime.MaxValue in the same way.
             totalTransactions = FarmBinTransactionViewModel.GetAllTransactionsCountByFarmId(ViewModelBag.FarmMasterId, startDate.GetValueOrDefault(DateTime.MinValue), endDate.GetValueOrDefault(DateTime.MaxValue));
-            // Previous is always turned off here because this runs after a rebind or a range
-            // change, when the view is on the first page.
-            rlPreviousItemView.Enabled = false;
+            // Previous is enabled only when the view is past the first page.
+            rlPreviousItemView.Enabled = pageIndex > 0;
             // The indexer throws if no list is cached for pageIndex, so GetRefreshableData must
             // have run for this page first.
             if (binTransactions[pageIndex].Count == 0)
@@ -499,9 +505,9 @@ namespace Mitevex.Droid.Activities.Bin
                 return;
             }
             txtTotalPages.Text = (pageIndex + 1).ToString() + "/" + totalTransactions.ToString();
-            // Next is enabled only when the count is above 1, matching the check in the Next
-            // handler that turns it off once pageIndex + 1 equals the count.
-            if (totalTransactions > 1)
+            // Next is enabled only when a page follows the current one, matching the check in the
+            // Next handler that turns it off once pageIndex + 1 reaches the page total.
+            if (pageIndex + 1 < totalTransactions)
             {
                 rlNextItemView.Enabled = true;
                 return;
