@@ -244,10 +244,10 @@ namespace Mitevex.Droid.Activities.Bin
             {
                 var transaction = SupportFragmentManager.BeginTransaction();
                 this.mapFragment = new TouchableMap();
-                this.mapFragment.MapDrawCompleted += mapFragment_MapDrawCompleted;
                 transaction.Add(Resource.Id.map, this.mapFragment, "map");
                 transaction.Commit();
             }
+            this.mapFragment.MapDrawCompleted += mapFragment_MapDrawCompleted;
         }
 
         void mapFragment_MapDrawCompleted(object sender, MapDrawCompletedEventArgs e)
@@ -358,9 +358,8 @@ namespace Mitevex.Droid.Activities.Bin
                     {
                         ViewModelBag.CurrentZoom = 13.3f;
                     }
-                    // The camera uses the previous fix stored in ViewModelBag, which is only
-                    // updated from this location further down.
-                    var position = new LatLng(ViewModelBag.Latitude, ViewModelBag.Longitude);
+                    // The camera uses the newly received fix.
+                    var position = new LatLng(location.Latitude, location.Longitude);
 
                     map.AnimateCamera(CameraUpdateFactory.NewLatLngZoom(position, ViewModelBag.CurrentZoom), 100, null);
                     if(latitude != 0 && longitude !=0)
@@ -371,7 +370,7 @@ namespace Mitevex.Droid.Activities.Bin
                     }
                 }
 
-                // Stored after the camera move, so the next fix animates to this one; the distance
+                // Stored after the camera move; the distance
                 // display then uses the last known location.
                 ViewModelBag.Latitude = location.Latitude;
                 ViewModelBag.Longitude = location.Longitude;
