@@ -44,6 +44,7 @@ namespace Mitevex.Droid.Activities.CRMNotes
         
         List<BrireBexViewModel> assigneeeList;
         List<BrireBexDisplayView> displayAssigneeList;
+        List<int> hiddenFollowUpIds = new List<int>();
 
         DateTime selectedDueDate;
 
@@ -108,9 +109,14 @@ namespace Mitevex.Droid.Activities.CRMNotes
                 {
                     foreach (NoteFollowUpViewModel vm in currentViewModel.NoteFollowUps)
                     {
-                        // Every follow-up user must be in the company group list; an assignee
-                        // missing from that list gives null here and the next line throws.
+                        // A follow-up user missing from the company group list gives null here
+                        // and is not shown as a token; SaveNote keeps its follow-up.
                         var assignee = this.displayAssigneeList.Find(obj => obj.getId() == vm.UserId);
+                        if (assignee == null)
+                        {
+                            hiddenFollowUpIds.Add(vm.Id);
+                            continue;
+                        }
                         // Storing the follow-up id marks this token as an existing row, so
                         // SaveNote keeps it instead of inserting a duplicate.
                         assignee.FollowUpId = vm.Id; 
@@ -288,7 +294,7 @@ namespace Mitevex.Droid.Activities.CRMNotes
             // The stored follow-ups are copied before new ones are inserted; rows inserted below
             // are not in this copy, so the deletes never remove them.
             this.currentViewModel.GetAllFollowUps();
-            List<NoteFollowUpViewModel> allFollowUps = new List<NoteFollowUpViewModel>(this.currentViewModel.NoteFollowUps);
+            List<NoteFollowUpViewModel> allFollowUps = new List<NoteFollowUpViewModel>(this.currentViewModel.NoteFollowUps.Where(x => !hiddenFollowUpIds.Contains(x.Id)));
             List<NoteFollowUpViewModel> existing = new List<NoteFollowUpViewModel>();
 
             foreach(object o in tvExistingAssignees.Objects)
