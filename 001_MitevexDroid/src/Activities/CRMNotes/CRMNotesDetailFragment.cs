@@ -58,6 +58,9 @@ namespace Mitevex.Droid.Activities.CRMNotes
 
         bool isCommentSection;
 
+        EventHandler llCommentsClick;
+        EventHandler llDetailsClick;
+
         PopupWindow StatusPopupWindow;
         ListView StatusList;
         TextView tvComments;
@@ -123,6 +126,8 @@ namespace Mitevex.Droid.Activities.CRMNotes
         {
             if (detailsFragment != null) { detailsFragment.Dispose(); detailsFragment = null; }
             if (commentFragment != null) { commentFragment.Dispose(); commentFragment = null; }
+            if (llComments != null) { llComments.Click -= llCommentsClick; }
+            if (llDetails != null) { llDetails.Click -= llDetailsClick; }
             // This calls base.OnDestroy, not base.OnDestroyView, from inside OnDestroyView.
             base.OnDestroy();
         }
@@ -183,9 +188,13 @@ namespace Mitevex.Droid.Activities.CRMNotes
             llComments = Activity.FindViewById<LinearLayout>(Resource.Id.llComments);
             llDetails = Activity.FindViewById<LinearLayout>(Resource.Id.llDetails);
 
-            // These handlers are added again on every Init against views owned by the Activity.
-            llComments.Click += delegate { CommentsPressed(); };
-            llDetails.Click += delegate { DetailsPressed(); };
+            // These handlers are on views owned by the Activity, so they are removed in OnDestroyView.
+            llComments.Click -= llCommentsClick;
+            llDetails.Click -= llDetailsClick;
+            llCommentsClick = delegate { CommentsPressed(); };
+            llDetailsClick = delegate { DetailsPressed(); };
+            llComments.Click += llCommentsClick;
+            llDetails.Click += llDetailsClick;
 
             spNoteStatus.Text = GetString(Resource.String.spNoteStatus);
             spNoteStatus.SetOnClickListener(this);
