@@ -684,6 +684,10 @@ namespace Mitevex.Droid.Activities.CRMNotes
                 {
                     pdSync.Dismiss();
                 }
+                if (!IsAdded)
+                {
+                    return;
+                }
                 // The result is assumed not to be null. The list is refreshed only on success.
                 if (result.IsSuccess)
                 {
@@ -698,9 +702,16 @@ namespace Mitevex.Droid.Activities.CRMNotes
             }
             catch (Exception exc)
             {
-                pdSync.Dismiss();
+                if (pdSync != null && pdSync.IsShowing &&
+                                   pdSync.OwnerActivity != null && !pdSync.OwnerActivity.IsDestroyed && !pdSync.OwnerActivity.IsFinishing)
+                {
+                    pdSync.Dismiss();
+                }
                 BraverixLogger.DefaultLogger.Info("CRMNotes Sync on Farm Dashboard failed: " + exc);
-                Android.Widget.Toast.MakeText(Context, string.Format(Resources.GetString(Resource.String.sync_error), exc.Message), ToastLength.Short).Show();
+                if (IsAdded)
+                {
+                    Android.Widget.Toast.MakeText(Context, string.Format(Resources.GetString(Resource.String.sync_error), exc.Message), ToastLength.Short).Show();
+                }
                 // The shared connection is reopened so that a failed sync does not leave it in an
                 // unusable state.
                 Database.Instance.CloseConnection();
