@@ -200,6 +200,10 @@ namespace Mitevex.Droid.Activities.CRMNotes
             { SetContentView(Resource.Layout.CRMNotesMain); }
 
             isFarmSelected = Intent.GetBooleanExtra(CRM_SELECTED_FARM, false);
+            if (isTabletLandscapeMode(this))
+            {
+                DetailsFragment = SupportFragmentManager.FindFragmentByTag("CRMNotesDetailFragment") as CRMNotesDetailFragment;
+            }
         }
 
         /// <summary>
