@@ -48,7 +48,7 @@ namespace Mitevex.Droid.Activities.CRMNotes
         public override void Bind()
         {
             // With no growers the adaptor and list view are never created, so the search handlers
-            // below would hit a null adaptor.
+            // below check for a null adaptor and list view.
             if (farmMasters != null && farmMasters.Count > 0)
             {
                 this.adaptor = new GenericSimpleSingleTextWithSearchAdaptor(this, farmMasters.ToArray());
@@ -90,8 +90,11 @@ namespace Mitevex.Droid.Activities.CRMNotes
         {
             // FilterText is set before filtering so the adaptor can use the current text when
             // showing matches.
-            this.adaptor.FilterText = this.etSearchText.Text;
-            this.adaptor.Filter.InvokeFilter(this.etSearchText.Text);
+            if (this.adaptor != null)
+            {
+                this.adaptor.FilterText = this.etSearchText.Text;
+                this.adaptor.Filter.InvokeFilter(this.etSearchText.Text);
+            }
             // Clearing the search text hides the keyboard.
             if (String.IsNullOrEmpty(etSearchText.Text))
             {
@@ -106,7 +109,7 @@ namespace Mitevex.Droid.Activities.CRMNotes
         {
             var selectedStrings = new List<FarmMasterViewModel>();
 
-            SparseBooleanArray checkedItems = lvGrowers.CheckedItemPositions;
+            SparseBooleanArray checkedItems = lvGrowers?.CheckedItemPositions;
 
             if (checkedItems == null)
             {
