@@ -2191,7 +2191,7 @@ namespace Mitevex.Droid.Activities.Client
             {
                 // On the confirm path the offset points are post-processed before the
                 // self-intersection fix. The discard path runs the fix on the points unchanged.
-                PolygonUtils.PostProcessingPoints(currentBoundaryPolygon.OuterPolygonPoints);
+                PolygonUtils.PostProcessingPoints(boundaryOption == PolygonPointsMode.Outer ? currentBoundaryPolygon.OuterPolygonPoints : currentBoundaryPolygon.InnerPolygonList[0]);
                 CheckforSelfIntersectingPolygon();
             }
             else if (dialogId == DIALOG_REDRAW_BOUNDARY)
