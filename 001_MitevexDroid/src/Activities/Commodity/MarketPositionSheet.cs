@@ -421,13 +421,13 @@ namespace Mitevex.Droid.Activities.Commodity
 
             if (yearList.Count > 0)
             {
-                // Every year between the minimum and maximum is queried, including years not in
-                // the list. For example, allowed years 2019 and 2022 also cause 2020 and 2021 to
-                // be checked.
+                // Every year between the minimum and maximum is walked, but only years in the list
+                // are added. For example, allowed years 2019 and 2022 give no page for 2020 or
+                // 2021.
                 for (int maxYear = yearList.Max(), year = yearList.Min(); year <= maxYear; year++)
                 {
                     var yearCommodityList = FarmCommodityViewModel.GetAllForFarmAndYear(ViewModelBag.FarmMasterId, year);
-                    if (yearCommodityList != null)
+                    if (yearCommodityList != null && yearList.Contains(year))
                     {
                         foreach (var yearCommodity in yearCommodityList)
                         {
