@@ -463,7 +463,7 @@ namespace Mitevex.Droid.Activities.Contract
 						 where x.Id == (int)contract.GrowerFarmId
 						 select x).FirstOrDefault();
 
-				farmName = gf.FarmName;
+				farmName = gf?.FarmName ?? "";
 			}
 
 			var names = new List<string>();
