@@ -604,11 +604,11 @@ namespace Mitevex.Droid.Activities.CropInput
             catch (System.Exception)
             {
                 Toast.MakeText(this, Resource.String.youMustFillInNumber, ToastLength.Short).Show();
+                return;
             }
 
-            // ReadValuesIntoActivity may have thrown part way; Validate still runs on whatever
-            // fields were copied before the exception, so a bad number shows the toast and then
-            // usually fails validation on quantity.
+            // ReadValuesIntoActivity may have thrown part way; a bad number shows the toast and
+            // nothing is validated or saved.
             if (Validate())
             {
                 Mitevex.Core.DataModel.Database.Instance.OpenConnection();
@@ -1220,6 +1220,9 @@ namespace Mitevex.Droid.Activities.CropInput
                 else
                 {
                     newMaterialConversionFactor = null;
+                    MaterialCreationCancelled();
+                    Toast.MakeText(this, Resource.String.youMustFillInNumber, ToastLength.Short).Show();
+                    return;
                 }
             }
 
@@ -1231,8 +1234,7 @@ namespace Mitevex.Droid.Activities.CropInput
 
         void CreateNewMaterialIfNeeded()
         {
-            // All three values must be set; a conversion factor string that fails to parse leaves
-            // the factor null and silently skips material creation.
+            // All three values must be set; a null conversion factor skips material creation.
             if (newMaterPurchaseUnit != null && newMaterialAppliedUnit != null && newMaterialConversionFactor != null)
             {
                 string subTypeName = null;
@@ -1383,8 +1385,7 @@ namespace Mitevex.Droid.Activities.CropInput
             }
             else
             {
-                // This branch runs only when a factor string was given, but the parse above may
-                // still have left the factor null, in which case Value throws.
+                // This branch runs only when a factor string was given and parsed into the factor.
                 farmExpense.PurchaseConversionRate = (decimal)newMaterialConversionFactor.Value;
                 etConversion.Text = farmExpense.PurchaseConversionRate == null ? string.Empty : farmExpense.PurchaseConversionRate.Value.ToString("0.#####");
                 txtConverstionUnits.Text = newMaterialAppliedUnit.Abbrev + " / " + newMaterPurchaseUnit.Abbrev;
