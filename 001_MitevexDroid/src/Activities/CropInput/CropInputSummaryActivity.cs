@@ -110,6 +110,10 @@ namespace Mitevex.Droid.Activities.CropInput
 					break;
 				}
 			}
+			if (yearsList.Count > 0)
+			{
+				ViewModelBag.CropYear = yearsList[yearIndex];
+			}
 		}
 
 		public override void GetRefreshableData()
