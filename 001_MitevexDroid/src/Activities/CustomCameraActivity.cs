@@ -161,6 +161,10 @@ namespace Mitevex.Droid.Activities
 			base.OnConfigurationChanged(newConfig);
 
 			rotation = WindowManager.DefaultDisplay.Rotation;
+			if (camera == null || camParams == null)
+			{
+				return;
+			}
 			// Display rotation is mapped to camera rotation as 0 to 90, 180 to 270, 270 to 180 and
 			// 90 to 0; SurfaceCreated uses the same mapping.
 			if (rotation == SurfaceOrientation.Rotation0)
@@ -268,6 +272,7 @@ namespace Mitevex.Droid.Activities
 				camera.Unlock();
 				camera.StopPreview();
 				camera.Release();
+				camera = null;
 			}
 		}
 	
