@@ -91,6 +91,7 @@ namespace Mitevex.Droid.Activities
 
         ImageButton btnVerified;
         ImageButton btnLocked;
+        private bool dataBound = false;
         /// <summary>
         /// Each read refreshes the token first and then returns the saved one. One coverage load
         /// reads this once per session, plus once for the legend.
@@ -174,13 +175,13 @@ namespace Mitevex.Droid.Activities
             pdLoading.SetCancelable(false);
             pdLoading.Show();
             bool parseSuceed = false;
-            // Loading runs off the UI thread behind a non-cancelable dialog. Views are touched
-            // only after the await returns to the calling context.
+            VerifyAccessType();
+            // Loading runs off the UI thread behind a non-cancelable dialog. Inside the task no
+            // views are touched; they are updated after the await returns to the calling context.
             await Task.Run(async () =>
             {
                 try
                 {
-                    VerifyAccessType();
                     // cloudSync is null only on the first load. Later calls come from a session
                     // filter change and just refilter the details already fetched, so no network
                     // request is made again.
@@ -315,7 +316,7 @@ namespace Mitevex.Droid.Activities
             // The first successful load runs the full Bind (title, icons, map boundary). Later
             // loads, and any load that failed, only rebind the lists and coverage. On failure a
             // toast is shown and the activity closes after two seconds.
-            if (lvWONonMaterialAdaptor == null && parseSuceed)
+            if (!dataBound && parseSuceed)
             {
                 Bind();
 
@@ -343,6 +344,7 @@ namespace Mitevex.Droid.Activities
         }
         public void Bind()
         {
+            dataBound = true;
             Title = taskDetailViewModel.TaskName ?? "";
             FindViewById(Resource.Id.rlLayerNameDisplay).Visibility = ViewStates.Gone;
             FindViewById(Resource.Id.rlLayerInfo).Visibility = ViewStates.Gone;
@@ -527,6 +529,10 @@ namespace Mitevex.Droid.Activities
                 this.map = map;
                 bxe = true;
                 SetupMapFragment();
+                if (dataBound)
+                {
+                    DisplayBoundaryAndEquipmentActivityOnMap();
+                }
             }
         }
         private void SetupMapFragment()
