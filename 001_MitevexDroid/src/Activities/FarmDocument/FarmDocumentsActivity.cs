@@ -305,6 +305,8 @@ namespace Mitevex.Droid.Activities.FarmDocument
         {
             // For the items in the list
             int position = _recyclerView.GetChildAdapterPosition(sender);
+            if (position == RecyclerView.NoPosition || position >= _items.Count)
+                return;
             var item = _items[position];
             ItemClickCommand?.Execute(item);
         }
