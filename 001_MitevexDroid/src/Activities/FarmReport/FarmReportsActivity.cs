@@ -187,9 +187,10 @@ namespace Mitevex.Droid.Activities.FarmReport
             }
 
             // The lookup matches on name, so it relies on a type-4 row's ftp_name having been
-            // replaced with its view's frv_name in Bind; when no view matches, FirstOrDefault
-            // yields null and reading frv_id throws.
-            FieldReportView fieldReportView = fieldReportViews.Where(x => x.frv_name == tableItems[e.Position].ftp_name).Select(x => x).FirstOrDefault();
+            // replaced with its view's frv_name in Bind; when no view matches by name, the view
+            // whose report type matches the tapped row is used instead.
+            FieldReportView fieldReportView = fieldReportViews.Where(x => x.frv_name == tableItems[e.Position].ftp_name).Select(x => x).FirstOrDefault()
+                ?? fieldReportViews.FirstOrDefault(x => x.frv_ftp_id == tableItems[e.Position].ftp_id);
 
             //Show Bin Listing Activity
             Intent farmReportDetailsIntent = new Intent(this, typeof(Bin.BinListActivity));
