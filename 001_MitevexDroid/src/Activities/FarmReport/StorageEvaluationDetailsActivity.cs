@@ -303,8 +303,7 @@ namespace Mitevex.Droid.Activities.FarmReport
 			menu.FindItem(Resource.Id.ok).SetIcon(BitmapUtils.GetActionBarImage(this, Braverix.CoreUi.TabsFontIconSymbols.Check));
 			menu.FindItem(Resource.Id.share).SetIcon(BitmapUtils.GetActionBarImage(this, Braverix.CoreUi.TabsFontIconSymbols.Email));
 			VerifyAccessType();
-			// A dimmed check icon signals read-only access. The icon still dispatches Save when
-			// tapped.
+			// A dimmed check icon signals read-only access. Tapping it then does not save.
 			menu.FindItem (Resource.Id.ok).Icon.SetAlpha (accessType == AccessType.ReadWrite?255:100);
 			menu.FindItem(Resource.Id.action_attach_document).SetVisible(false);
 			return base.OnCreateOptionsMenu(menu);
@@ -317,13 +316,16 @@ namespace Mitevex.Droid.Activities.FarmReport
 				case Resource.Id.share:
 					var reportEmailObject = new ReportUrlGenerator.ReportEmailObject
 					{
-						ReportId = ViewModelBag.FieldReportId,
+						ReportId = fieldReport.Id,
 						DateTime = (fieldReport.Date ?? DateTime.Now).ToString("ddd, MMM. dd")
 					};
 					ReportUrlGenerator.SendReportEmail(this, new[] { reportEmailObject }, FarmMaster.GetFarmOrGrowerName(ViewModelBag.FarmMasterId) + " - " + reportEmailObject.DateTime, ReportUrlType.FieldReport);
 					return true;
 				case Resource.Id.ok:
-					Save();
+					if (accessType == AccessType.ReadWrite)
+					{
+						Save();
+					}
 					return true;
 				case Android.Resource.Id.Home:
 					OnBackPressed();
@@ -476,9 +478,8 @@ namespace Mitevex.Droid.Activities.FarmReport
 
         private void OnDateSet (object sender, DatePickerDialog.DateSetEventArgs e)
         {
-			// Picking a date drops the time of day to midnight, so the time must be chosen after
-			// the date.
-			selectedDateTime = new DateTime(e.Date.Year,e.Date.Month, e.Date.Day);
+			// Picking a date keeps the time of day already chosen.
+			selectedDateTime = new DateTime(e.Date.Year,e.Date.Month, e.Date.Day).Add(selectedDateTime.TimeOfDay);
             txtDate.Text = selectedDateTime.ToString ("ddd, MMM. dd");
         }
 
