@@ -364,12 +364,13 @@ namespace Mitevex.Droid.Activities.FarmReport
         {
             bool anyCheck = false;
             // Only the child views currently on screen are read. Child i's checkbox sets
-            // IsSelected on reports[i], and the action bar items appear if any box is checked.
+            // IsSelected on the report at the first visible position plus i, and the action bar
+            // items appear if any box is checked.
             for (int i = 0; i < lvEvaluations.ChildCount; i++)
             {
                 var chk = lvEvaluations.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.cbOption);
                 var currentStatus = chk.Checked;
-                reports[i].IsSelected = currentStatus;
+                reports[lvEvaluations.FirstVisiblePosition + i].IsSelected = currentStatus;
 
                 if (currentStatus)
                     anyCheck = true;
@@ -409,7 +410,7 @@ namespace Mitevex.Droid.Activities.FarmReport
 
         void RemoveEvaluations()
         {
-            // Walks backwards so that removing reports[i] leaves the indexes of rows not yet
+            // Walks backwards so that removing a row's report leaves the indexes of rows not yet
             // visited unchanged.
             for (int i = lvEvaluations.ChildCount - 1; i >= 0; i--)
             {
@@ -417,7 +418,7 @@ namespace Mitevex.Droid.Activities.FarmReport
 
                 if (chk.Checked)
                 {
-                    var farm = reports[i];
+                    var farm = reports[lvEvaluations.FirstVisiblePosition + i];
                     reports.Remove(farm);
                     DeleteReport(farm);
                 }
