@@ -59,9 +59,9 @@ namespace Mitevex.Droid.Activities.FarmReport
             bvr.PageSelected += new EventHandler<ViewPager.PageSelectedEventArgs>(vp_PageSelected);
 
             rlImageArea = view.FindViewById<RelativeLayout>(Resource.Id.rlImageArea);
-            // Measures with size 0 and AtMost so MeasuredHeight and MeasuredWidth have values
+            // Measures with the display size and AtMost so MeasuredHeight and MeasuredWidth have values
             // before layout. Bind passes them to the pager adapter as the image size.
-            rlImageArea.Measure(View.MeasureSpec.MakeMeasureSpec(0, MeasureSpecMode.AtMost), View.MeasureSpec.MakeMeasureSpec(0, MeasureSpecMode.AtMost));
+            rlImageArea.Measure(View.MeasureSpec.MakeMeasureSpec(Resources.DisplayMetrics.WidthPixels, MeasureSpecMode.AtMost), View.MeasureSpec.MakeMeasureSpec(Resources.DisplayMetrics.HeightPixels, MeasureSpecMode.AtMost));
             
             ibDel = view.FindViewById<ImageButton>(Resource.Id.ibPictureViewerDelete);
 
@@ -147,7 +147,8 @@ namespace Mitevex.Droid.Activities.FarmReport
             ActivityHelper.HookUpView(view, () => {
                 // Edits the comment of the current page. The modal gets accessType so that it can
                 // match this screen's access.
-                ActivityHelper.SpawnTextEntryModalFieldScoutPhoto(this, CommentsFilled, GetString(Resource.String.commentsTitle), farmFiles[ViewModelBag.FarmFileIndex].fil_description, accessType);
+                if (farmFiles != null)
+                    ActivityHelper.SpawnTextEntryModalFieldScoutPhoto(this, CommentsFilled, GetString(Resource.String.commentsTitle), farmFiles[ViewModelBag.FarmFileIndex].fil_description, accessType);
             }, Resource.Id.btnSaveComments);
 
             // farmFiles stays null for a photo type FillFarmFiles does not handle, and then no
@@ -207,6 +208,12 @@ namespace Mitevex.Droid.Activities.FarmReport
             if (this.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Portrait)
             {
                 llOptions.Visibility = ViewStates.Gone;
+
+                if (menu != null)
+                {
+                    this.MenuInflater.Inflate(Resource.Menu.nav_delete, menu);
+                    menu.FindItem(Resource.Id.nav_save).SetVisible(false);
+                }
             }
             else if (this.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Landscape)
             {
