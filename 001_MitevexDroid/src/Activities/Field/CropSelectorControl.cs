@@ -128,7 +128,7 @@ namespace Mitevex.Droid.Activities.Field
             {
                 this.CropId = cropId.Value;
                 if (string.IsNullOrEmpty(Crop))
-                    this.Crop = crops.FirstOrDefault(x => x.cct_id == CropId).cct_name;
+                    this.Crop = crops.FirstOrDefault(x => x.cct_id == CropId)?.cct_name;
             }
 
             this.Description = desc;
@@ -480,15 +480,15 @@ namespace Mitevex.Droid.Activities.Field
                 if (descriptions.Count > 0 && string.IsNullOrEmpty(Description))
                     txtDesc.Text = view.Context.GetString(Resource.String.spray_material_dialog_choose_category_title);
             }
-            // Varieties reload on every call, even when Crop is empty; a null cropId is passed
-            // through as is.
-            varieties = CropVariety.GetAllOnCropSubTypeName(Description, cropId, ViewModelBag.CurrentFarm.CmpId ?? -1, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CfOrgId);
+            // Varieties reload on every call, even when Crop is empty; a null cropId falls back
+            // to the stored crop id when one is set.
+            varieties = CropVariety.GetAllOnCropSubTypeName(Description, cropId ?? (CropId > 0 ? (int?)CropId : null), ViewModelBag.CurrentFarm.CmpId ?? -1, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CfOrgId);
             if (varieties.Count > 0 && string.IsNullOrEmpty(Variety))
                 txtVariety.Text = view.Context.GetString(Resource.String.spray_material_dialog_choose_variety_title);
             if (!string.IsNullOrEmpty(Crop))
             {
-                // A null cropId becomes 0 here, so the grade lookup then runs for type id 0.
-                grades = CropGrade.GetAllBycropTypeId(cropId.GetValueOrDefault(), ViewModelBag.CurrentFarm.CmpId ?? -1, ShowGradeModule);
+                // The grade lookup uses the stored crop id, which holds cropId when one was given.
+                grades = CropGrade.GetAllBycropTypeId(CropId, ViewModelBag.CurrentFarm.CmpId ?? -1, ShowGradeModule);
                 if (grades.Any() && string.IsNullOrEmpty(Grade))
                     txtGrade.Text = view.Context.GetString(ShowGradeModule ? Resource.String.spray_material_dialog_choose_grade_title : Resource.String.spray_material_dialog_choose_generation_title);
             }
