@@ -81,8 +81,8 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
             llPolygon = view.FindViewById<LinearLayout>(Resource.Id.ll_cb_Polygon);
             llMgmtZone = view.FindViewById<LinearLayout>(Resource.Id.ll_cb_MgmtZone);
 
-            // Path is the default type; a matching TypeName below can then check another box as
-            // well, and the first click restores a single selection.
+            // Path is the default type; a matching TypeName below replaces it with the stored
+            // type.
             cbPath.Checked = true;
             cbPath.Click += cb_CheckedChange;
             cbPolygon.Click += cb_CheckedChange;
@@ -111,9 +111,11 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
                         cbPath.Checked = true;
                         break;
                     case "Polygon":
+                        cbPath.Checked = false;
                         cbPolygon.Checked = true;
                         break;
                     case "ManagementZone":
+                        cbPath.Checked = false;
                         cbManagementZone.Checked = true;
                         break;
                 }
@@ -143,6 +145,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
 
                 foreach (var i in cbs.Where(x => x != (CheckBox)sender))
                     i.Checked = false;
+                ((CheckBox)sender).Checked = true;
             }
             else
             {
