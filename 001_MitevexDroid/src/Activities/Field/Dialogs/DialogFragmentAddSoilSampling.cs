@@ -66,8 +66,8 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
 			etName.Text = Name;
             llZone = view.FindViewById<LinearLayout>(Resource.Id.layoutZone);
 
-			// Grid is checked up front and Zone is only added when Type is Zone, so both can end
-			// up checked. Save then prefers Grid.
+			// Grid is checked up front; when Type is Zone the switch below swaps it for Zone,
+			// so only one box ends up checked.
 			cbGrid.Checked = true;
 			cbGrid.Click += cb_CheckedChange;
 			cbZone.Click += cb_CheckedChange;
@@ -88,6 +88,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
 				cbGrid.Checked = true;
 				break;
 			case SoilSamplingJobViewModel.JobTypes.Zone:
+				cbGrid.Checked = false;
 				cbZone.Checked = true;
 				break;
 			}
