@@ -174,12 +174,12 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
                     StringSelected(Boundaries[args.Position].ToString());
                 }
                 // GetChildAt indexes only the visible rows, while args.Position indexes the whole
-                // list. The two agree only while the list is not scrolled.
+                // list, so the clicked row is taken from args.View.
                 for (int i = 0; i < lvBoundaries.ChildCount; i++)
                 {
                     lvBoundaries.GetChildAt(i).SetBackgroundColor(Android.Graphics.Color.White);
                 }
-                lvBoundaries.GetChildAt(args.Position).SetBackgroundColor(Android.Graphics.Color.LightGray);
+                args.View.SetBackgroundColor(Android.Graphics.Color.LightGray);
             }
         }
 
