@@ -103,14 +103,16 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
                 save.Enabled = false;
                 dismiss.Enabled = true;
             }
-            // Pre-checks rows whose Id is already in selectPathIds. It matches on Id only, so a
-            // row with Id 0 is checked here only when 0 is in the list.
+            // Pre-checks rows whose Id is already in selectPathIds. A row with Id 0 and an FptId
+            // is matched on its FptId instead.
             for (int i = 0; i < FieldReportPaths.Count; i++)
             {
-                if (selectPathIds.Contains(FieldReportPaths[i].Id))
+                int key = FieldReportPaths[i].Id == 0 && FieldReportPaths[i].FptId.HasValue ? FieldReportPaths[i].FptId.Value : FieldReportPaths[i].Id;
+                if (selectPathIds.Contains(key))
                 {
                     lvReportPaths.SetItemChecked(i, true);
-                    selectReportPathId.Add(FieldReportPaths[i].Id);
+                    if (key == FieldReportPaths[i].Id)
+                        selectReportPathId.Add(key);
                 }
             }
             for (int i = 0; i < Paths.Count; i++)
@@ -295,7 +297,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
                 {
                     lvBoundaries.GetChildAt(i).SetBackgroundColor(Android.Graphics.Color.White);
                 }
-                lvBoundaries.GetChildAt(args.Position).SetBackgroundColor(Android.Graphics.Color.LightGray);
+                lvBoundaries.GetChildAt(args.Position - lvBoundaries.FirstVisiblePosition).SetBackgroundColor(Android.Graphics.Color.LightGray);
             }
         }
         
