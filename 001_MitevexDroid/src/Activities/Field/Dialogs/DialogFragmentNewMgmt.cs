@@ -143,9 +143,8 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
 
             // Saving is accepted when the code is unchanged while editing, or when no other item
             // shares it ignoring case. For example, "A1" clashes with an existing "a1". The
-            // ownership test compares the trimmed code, but the uniqueness test uses the untrimmed
-            // text.
-            if ((currentProperty != null && currentProperty.ZoneCode == item.ZoneCode) || _items.All(x => x.ZoneCode.ToLower() != etZoneId.Text.ToLower()))
+            // ownership test and the uniqueness test both compare the trimmed code.
+            if ((currentProperty != null && currentProperty.ZoneCode == item.ZoneCode) || _items.All(x => x.ZoneCode.ToLower() != item.ZoneCode.ToLower()))
             {
                 // The dialog closes even if no CreateNewAction is assigned, in which case the item
                 // is dropped.
