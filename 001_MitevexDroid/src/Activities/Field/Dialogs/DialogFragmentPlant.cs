@@ -895,7 +895,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
 			txtLightGreen.Text = "(" + e.Progress + "%)";
 			
             // If a move would push the total past 100, the slider snaps back to the last accepted
-            // value stored on FieldReport and green shows 0. The label above keeps the rejected
+            // value stored on FieldReport and green shows the stored remainder. The label above keeps the rejected
             // number until the reset raises this event again with the stored value.
             if (totalPercent > 100)
 			{
@@ -903,7 +903,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
 				// total was already at most 100, so the second pass takes the normal branch and
 				// recalculates green from the stored values.
 				sbLightGreen.Progress = Convert.ToInt32(FieldReport.VinePercentLightGreen.GetValueOrDefault(0));
-                sbGreen.Progress = 0;
+                sbGreen.Progress = Convert.ToInt32(FieldReport.VinePercentGreen.GetValueOrDefault(0));
 				txtGreen.Text = "(" + sbGreen.Progress + "%)";
 				return;
 			}
@@ -926,7 +926,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
             if (totalPercent > 100)
 			{
                 sbYellow.Progress = Convert.ToInt32(FieldReport.VinePercentLightYellow.GetValueOrDefault(0));
-                sbGreen.Progress = 0;
+                sbGreen.Progress = Convert.ToInt32(FieldReport.VinePercentGreen.GetValueOrDefault(0));
 				txtGreen.Text = "(" + sbGreen.Progress + "%)";
 				return;
 			}
@@ -947,7 +947,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
             if (totalPercent > 100)
 			{
                 sbDead.Progress = Convert.ToInt32(FieldReport.VinePercentDead.GetValueOrDefault(0));
-				sbGreen.Progress = 0;
+				sbGreen.Progress = Convert.ToInt32(FieldReport.VinePercentGreen.GetValueOrDefault(0));
 				txtGreen.Text = "(" + sbGreen.Progress + "%)";
 				return;
 			}
@@ -968,7 +968,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
             if (totalPercent > 100)
             {
                 sbSelreNorLightGreen.Progress = Convert.ToInt32(FieldReport.VinePercentLightGreen.GetValueOrDefault(0));
-                sbSelreNorGreen.Progress = 0;
+                sbSelreNorGreen.Progress = Convert.ToInt32(FieldReport.VinePercentGreen.GetValueOrDefault(0));
                 txtSelreNorGreen.Text = "(" + sbSelreNorGreen.Progress + "%)";
                 return;
             }
@@ -987,7 +987,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
             if (totalPercent > 100)
             {
                 sbSelreNorYellow.Progress = Convert.ToInt32(FieldReport.VinePercentLightYellow.GetValueOrDefault(0));
-                sbSelreNorGreen.Progress = 0;
+                sbSelreNorGreen.Progress = Convert.ToInt32(FieldReport.VinePercentGreen.GetValueOrDefault(0));
                 txtSelreNorGreen.Text = "(" + sbSelreNorGreen.Progress + "%)";
                 return;
             }
@@ -1006,7 +1006,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
             if (totalPercent > 100)
             {
                 sbSelreNorDead.Progress = Convert.ToInt32(FieldReport.VinePercentDead.GetValueOrDefault(0));
-                sbSelreNorGreen.Progress = 0;
+                sbSelreNorGreen.Progress = Convert.ToInt32(FieldReport.VinePercentGreen.GetValueOrDefault(0));
                 txtSelreNorGreen.Text = "(" + sbSelreNorGreen.Progress + "%)";
                 return;
             }
@@ -1027,7 +1027,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
             if (totalPercent > 100)
             {
                 sbCucurbitsLightGreen.Progress = Convert.ToInt32(FieldReport.VinePercentLightGreen.GetValueOrDefault(0));
-                sbCucurbitsGreen.Progress = 0;
+                sbCucurbitsGreen.Progress = Convert.ToInt32(FieldReport.VinePercentGreen.GetValueOrDefault(0));
                 txtCucurbitsGreen.Text = "(" + sbCucurbitsGreen.Progress + "%)";
                 return;
             }
@@ -1046,7 +1046,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
             if (totalPercent > 100)
             {
                 sbCucurbitsYellow.Progress = Convert.ToInt32(FieldReport.VinePercentLightYellow.GetValueOrDefault(0));
-                sbCucurbitsGreen.Progress = 0;
+                sbCucurbitsGreen.Progress = Convert.ToInt32(FieldReport.VinePercentGreen.GetValueOrDefault(0));
                 txtCucurbitsGreen.Text = "(" + sbCucurbitsGreen.Progress + "%)";
                 return;
             }
@@ -1065,7 +1065,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
             if (totalPercent > 100)
             {
                 sbCucurbitsDead.Progress = Convert.ToInt32(FieldReport.VinePercentDead.GetValueOrDefault(0));
-                sbCucurbitsGreen.Progress = 0;
+                sbCucurbitsGreen.Progress = Convert.ToInt32(FieldReport.VinePercentGreen.GetValueOrDefault(0));
                 txtCucurbitsGreen.Text = "(" + sbCucurbitsGreen.Progress + "%)";
                 return;
             }
