@@ -215,9 +215,9 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
                     }
                 }
                 txtMinValueUnit.Text = string.Empty;
-                // The short km/h label is the default and is replaced by the long one only for
+                // The mph label is the default and is replaced by the long km/h one only for
                 // metric accounts.
-                txtMaxValueUnit.Text = base.Activity.GetString(Resource.String.measurement_km_hr);
+                txtMaxValueUnit.Text = " mph";
                 if (accountSettings.SpeedMetric.GetValueOrDefault(false))
                 {
                     txtMaxValueUnit.Text = base.Activity.GetString(Resource.String.measurement_km_hr_long);
