@@ -104,7 +104,7 @@ namespace Mitevex.Droid.Activities.Field
 		/// </summary>
 		private void Bind()
 		{
-			List<FieldReportQuestionGroupViewModel> cropNutrientManagementGroup = FieldReportQuestionGroupViewModel.GetParentGroups(ViewModelBag.CurrentFieldReport.FieldReportViewId.GetValueOrDefault(), true);
+			List<FieldReportQuestionGroupViewModel> cropNutrientManagementGroup = FieldReportQuestionGroupViewModel.GetParentGroups(fieldReport.FieldReportViewId.GetValueOrDefault(), true);
 			if (cropNutrientManagementGroup != null && cropNutrientManagementGroup.Count > 0)
 			{
 				questions = FieldReportQuestionViewModel.GetFieldReportQuestionsByGroupId(cropNutrientManagementGroup[0].Id, false);
@@ -112,7 +112,7 @@ namespace Mitevex.Droid.Activities.Field
 
 				foreach (FieldReportQuestionViewModel n in questions)
 				{
-					List<FieldReportQuestionAnswerViewModel> answerList = FieldReportQuestionAnswerViewModel.GetByQuestionIdAndReportId(n.Id, ViewModelBag.CurrentFieldReport.Id);
+					List<FieldReportQuestionAnswerViewModel> answerList = FieldReportQuestionAnswerViewModel.GetByQuestionIdAndReportId(n.Id, fieldReport.Id);
 					if (answerList != null && answerList.Count > 0)
 					{
 						// Only the first stored answer for a question is used.
