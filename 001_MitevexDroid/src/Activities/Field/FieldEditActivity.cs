@@ -276,8 +276,8 @@ namespace Mitevex.Droid.Activities.Field
 				ActivityHelper.BindTextView(txtContractStatus, FieldDetailViewModel.GetContractStatusNameById(fieldDetails.FieldContractStatusId.Value));
 			}else{
 				// With no stored status, the name of status id 1 is shown.
-				// selectedContractStatusId stays null until one is picked, and Save writes that
-				// value back.
+				// selectedContractStatusId stays null until one is picked, and Save keeps the
+				// stored value until then.
 				ActivityHelper.BindTextView(txtContractStatus, FieldDetailViewModel.GetContractStatusNameById(1));
 			}
 
@@ -511,7 +511,7 @@ namespace Mitevex.Droid.Activities.Field
 			}
 
 			fieldDetails.DisplayArea = MitevexConvert.ToDecimal(etArea.Text);
-			fieldDetails.FieldContractStatusId = this.selectedContractStatusId;
+			fieldDetails.FieldContractStatusId = this.selectedContractStatusId ?? fieldDetails.FieldContractStatusId;
 			fieldDetails.Legal = etLegalDescription.Text;
 			if (!Validate ()) {
 				return;
@@ -872,8 +872,7 @@ namespace Mitevex.Droid.Activities.Field
 
 		public void RemoveLocations() {
 			// Walks backwards so RemoveAt does not shift the indexes of rows still to be checked.
-			// The checkbox position is used as the index into Locations, so this assumes visible
-			// child i maps to Locations[i], which only holds while the list is not scrolled.
+			// Visible child i maps to Locations[FirstVisiblePosition + i].
 			for (var i = lvLocations.ChildCount - 1; i >= 0; i--) {
 				var child = lvLocations.GetChildAt (i);
 				var checkbox = child.FindViewById<CheckBox> (Resource.Id.cb);
@@ -882,8 +881,8 @@ namespace Mitevex.Droid.Activities.Field
 					// Removed locations are only queued here; they are deleted from the database
 					// in Save, and the queue is cleared when the user discards or leaves without
 					// saving.
-					deletedFields.Add (fieldDetails.Locations [i]);
-					fieldDetails.Locations.RemoveAt (i);
+					deletedFields.Add (fieldDetails.Locations [lvLocations.FirstVisiblePosition + i]);
+					fieldDetails.Locations.RemoveAt (lvLocations.FirstVisiblePosition + i);
 				}
 			}
 			// GetRefreshableData updates the current adapter, then ReBind replaces it with a fresh
