@@ -216,17 +216,20 @@ namespace Mitevex.Droid.Activities.Field
 
 			// An empty box saves as 0 rather than keeping the old value, for example clearing the
 			// cost stores 0, not the previous rate.
-			if (!string.IsNullOrEmpty(etUnitCost.Text))
-				sessionImplement.DisplayUnitCost = MitevexConvert.ToDecimal(etUnitCost.Text);
-			else
-				sessionImplement.DisplayUnitCost = 0;
+			if (fromSession && sessionImplement != null)
+			{
+				if (!string.IsNullOrEmpty(etUnitCost.Text))
+					sessionImplement.DisplayUnitCost = MitevexConvert.ToDecimal(etUnitCost.Text);
+				else
+					sessionImplement.DisplayUnitCost = 0;
 
-			if (!string.IsNullOrEmpty(etTotalArea.Text))
-				sessionImplement.DisplayArea = MitevexConvert.ToDecimal(etTotalArea.Text);
-			else
-				sessionImplement.DisplayArea = 0;
+				if (!string.IsNullOrEmpty(etTotalArea.Text))
+					sessionImplement.DisplayArea = MitevexConvert.ToDecimal(etTotalArea.Text);
+				else
+					sessionImplement.DisplayArea = 0;
 
-			sessionImplement.Update();
+				sessionImplement.Update();
+			}
 
 			// The keyboard is hidden before Finish, so it does not stay open over the previous
 			// screen.
@@ -333,6 +336,7 @@ namespace Mitevex.Droid.Activities.Field
 
 		void SelectCancel(object sender, EventArgs e)
 		{
+			ViewModelBag.WorkOrderApplyToAllWarningMessage = true;
 		}
 	}
 }
