@@ -592,9 +592,9 @@ namespace Mitevex.Droid.Activities.Field
                 rbVariableRate.Checked = true;
                 if (fieldZoneDetails != null && fieldZoneDetails.Count > 0)
                 {
-                    string zoneName = fieldZoneDetails.Where(x => x.zon_id == (int)soilPlacement.ZonId).Select(x => x.zon_name).First();
-                    int fieldZoneId = fieldZoneDetails.Where(x => x.zon_id == (int)soilPlacement.ZonId).Select(x => x.zon_fzn_id).First();
-                    string fieldZoneName = FieldZone.GetById(fieldZoneId).fzn_name;
+                    string zoneName = fieldZoneDetails.Where(x => x.zon_id == (int)soilPlacement.ZonId).Select(x => x.zon_name).FirstOrDefault();
+                    int fieldZoneId = fieldZoneDetails.Where(x => x.zon_id == (int)soilPlacement.ZonId).Select(x => x.zon_fzn_id).FirstOrDefault();
+                    string fieldZoneName = FieldZone.GetById(fieldZoneId)?.fzn_name;
                     if (zoneName != null)
                     {
                         txtZone.BindTextView(fieldZoneName + " - " + zoneName);
@@ -707,17 +707,22 @@ namespace Mitevex.Droid.Activities.Field
             {
                 for (int i = 0; i < zonePrescriptionsController.displayRate.Count; i++)
                 {
+                    SoilPlacementActualViewModel zoneItem = soilPlacementZoneGroup.FirstOrDefault(x => x.ZonId == zonePrescriptionsController.fieldZoneDetailList[i].zon_id);
+                    if (zoneItem == null)
+                    {
+                        continue;
+                    }
                     if (zonePrescriptionsController.displayRate[i] != null)
                     {
-                        soilPlacementZoneGroup[i].ConvertedRate = (decimal)zonePrescriptionsController.displayRate[i];
-                        soilPlacementZoneGroup[i].ActualUnitOfMeasureId = zonePrescriptionsController.rateUnitId;
-                        soilPlacementZoneGroup[i].AcutalUnitOfMeasureString = zonePrescriptionsController.rateUnit;
+                        zoneItem.ConvertedRate = (decimal)zonePrescriptionsController.displayRate[i];
+                        zoneItem.ActualUnitOfMeasureId = zonePrescriptionsController.rateUnitId;
+                        zoneItem.AcutalUnitOfMeasureString = zonePrescriptionsController.rateUnit;
                     }
                     else
                     {
-                        soilPlacementZoneGroup[i].ConvertedRate = null;
-                        soilPlacementZoneGroup[i].ActualUnitOfMeasureId = null;
-                        soilPlacementZoneGroup[i].AcutalUnitOfMeasureString = null;
+                        zoneItem.ConvertedRate = null;
+                        zoneItem.ActualUnitOfMeasureId = null;
+                        zoneItem.AcutalUnitOfMeasureString = null;
                     }
                 }
             }
@@ -823,7 +828,7 @@ namespace Mitevex.Droid.Activities.Field
                     else
                     {
                         soilPlacement.Get(soilPlacement.Id);
-                        tempSoilPlacement = soilPlacement;
+                        tempSoilPlacement = soilPlacement.Clone();
                     }
             }
 
@@ -1166,6 +1171,7 @@ namespace Mitevex.Droid.Activities.Field
                         if (zonePrescriptionsController.displayRate[i] != null)
                             soilPlacementActual.ConvertedRate = (decimal)zonePrescriptionsController.displayRate[i];
                         soilPlacementActual.ZonId = zonePrescriptionsController.fieldZoneDetailList[i].zon_id;
+                        soilPlacementActual.DisplayArea = Unit.ConvertToDisplayArea(ViewModelBag.GetAreaUnit(), (decimal)zonePrescriptionsController.fieldZoneDetailList[i].zon_area);
                         soilPlacementActual.ActualUnitOfMeasureId = zonePrescriptionsController.rateUnitId;
                         soilPlacementActual.AcutalUnitOfMeasureString = zonePrescriptionsController.rateUnit;
 
@@ -1442,7 +1448,15 @@ namespace Mitevex.Droid.Activities.Field
                     {
                         ViewModelBag.CurrentSessionTask.Revert(tempSessionDetails);
                     }
-                    DeleteOnCancelIfNew();
+                    if (ViewModelBag.CurrentSessionTask.isNew)
+                    {
+                        DeleteOnCancelIfNew();
+                    }
+                    else
+                    {
+                        ViewModelBag.ResetSessionData();
+                        Activity.Finish();
+                    }
                 });
                 ActivityHelper.SetFont(builder.Show());
             }
@@ -1833,7 +1847,7 @@ namespace Mitevex.Droid.Activities.Field
                 }
                 txtPrice.Text = soilPlacement.ActualApplications[0].Price.ToString();
                 setCostPerUnit();
-                soilPlacement.CalculateCostPerArea(soilPlacement.ActualApplications[0].Price.Value);
+                soilPlacement.CalculateCostPerArea(soilPlacement.ActualApplications[0].Price.GetValueOrDefault());
 
                 etCostArea.Text = soilPlacement.Cost.GetValueOrDefault(0M).ToString();
             }
