@@ -383,6 +383,11 @@ namespace Mitevex.Droid.Activities.Field
         {
             VerifyAccessTypeForWorkOrder();
 
+            if (isViewLocked)
+            {
+                accessTypeForWorkOrder = AccessType.Viewable;
+            }
+
             sessionGuidancePatterns = SessionViewModel.GetSessionGuidanceLinesByWorkOrderGroupId(ViewModelBag.CurrentSessionTask.WorkOrderGroupId.GetValueOrDefault(), ViewModelBag.CurrentSessionTask.OperationGroupId, ViewModelBag.CurrentSessionTask.StsId);
             sessionGuidancePatterns.AddRange(ViewModelBag.CurrentSessionTask.SessionGuidances);
 
