@@ -160,7 +160,7 @@ namespace Mitevex.Droid.Activities.Field
             if (farmCommodityCrop != null)
             {
                 unit = farmCommodityCrop.fcm_yum_cmp_id;
-                if (unit != null)
+                if (unit != null && ViewModelBag.FieldHarvestId == 0 && !ViewModelBag.SessionHarvestId.HasValue)
                 {
                     unitString = ViewModelBag.YieldUnitsOfMeasures.FirstOrDefault(x => x.yum_id == unit).yum_abbreviation;
                     selectedUnitString = unitString;
@@ -510,8 +510,8 @@ namespace Mitevex.Droid.Activities.Field
             bool updated = false;
             // For tasks with status 3 or 4, a new record takes the id of the task's existing
             // harvest data and is marked as updated instead of inserted.
-            if (ViewModelBag.CurrentSessionTask.StsId == 3 ||
-                ViewModelBag.CurrentSessionTask.StsId == 4)
+            if (ViewModelBag.CurrentSessionTask?.StsId == 3 ||
+                ViewModelBag.CurrentSessionTask?.StsId == 4)
             {
                 if (fieldHarvest.Id == 0 &&
                     ViewModelBag.CurrentSessionTask.HarvestDatas != null &&
