@@ -78,11 +78,10 @@ namespace Mitevex.Droid.Activities.Field
             listView.ChoiceMode = ChoiceMode.Multiple;
 
             //If Field is not active disable add, delete controls using FieldReportActivity access type
-            VerifyAccessType();
-
             // The current farm is loaded first because the calls below read CmpId, CfOrgId and
             // HasRestrictedPestsAccess from it.
             ViewModelBag.GetCurrentFarm();
+            VerifyAccessType();
             //if The FieldReport is new Create a new FieldReport Model
             if (ViewModelBag.CurrentFieldReport == null)
             {
@@ -288,7 +287,7 @@ namespace Mitevex.Droid.Activities.Field
                     menu.GetItem(2).Icon.SetAlpha(255);
                 }
                 //Always, delete menu needs to hide on page load - Portrait
-                menu.GetItem(2).SetVisible(false);
+                menu.GetItem(1).SetVisible(false);
                 return;
             }
 
@@ -403,7 +402,7 @@ namespace Mitevex.Droid.Activities.Field
                     menu.GetItem(2).Icon.SetAlpha(255);
                 }
                 //Always, delete menu needs to hide portrait mode
-                menu.GetItem(2).SetVisible(false);
+                menu.GetItem(1).SetVisible(false);
 
             }
             if (Resources.Configuration.Orientation == Orientation.Landscape)
@@ -519,7 +518,7 @@ namespace Mitevex.Droid.Activities.Field
                         //At least one item check, show the option
                         if (Resources.Configuration.Orientation == Orientation.Portrait || isRemoveMap)
                         {
-                            menu.GetItem(2).SetVisible(true);
+                            menu.GetItem(1).SetVisible(true);
                         }
                         else if (Resources.Configuration.Orientation == Orientation.Landscape)
                         {
@@ -533,7 +532,7 @@ namespace Mitevex.Droid.Activities.Field
                 // didnt return in above loop , then lst doesnt has any item checked, So hide the option
                 if (Resources.Configuration.Orientation == Orientation.Portrait || isRemoveMap)
                 {
-                    menu.GetItem(2).SetVisible(false);
+                    menu.GetItem(1).SetVisible(false);
                 }
                 else if (Resources.Configuration.Orientation == Orientation.Landscape)
                 {
@@ -577,7 +576,7 @@ namespace Mitevex.Droid.Activities.Field
                 //Hide menu delete option when none of the check box not selected.
                 if (Resources.Configuration.Orientation == Orientation.Portrait || isRemoveMap)
                 {
-                    menu.GetItem(2).SetVisible(false);
+                    menu.GetItem(1).SetVisible(false);
                 }
                 else if (Resources.Configuration.Orientation == Orientation.Landscape)
                 {
