@@ -1084,7 +1084,7 @@ namespace Mitevex.Droid.Activities.Field
             }
             else
             {
-                ActivityHelper.ShowYesNoAlertDialog(this, null, Stop_Recording,
+                ActivityHelper.ShowYesNoAlertDialog(this, Stop_Recording, null,
                     GetString(Resource.String.warning), GetString(Resource.String.attemptStopRecording),
                     GetString(Resource.String.OK), GetString(Resource.String.cancel), true);
             }
