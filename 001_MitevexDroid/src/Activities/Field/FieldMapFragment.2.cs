@@ -345,7 +345,10 @@ namespace Mitevex.Droid.Activities.Field
                 isBackPressed = true;
                 imm.HideSoftInputFromWindow(view.WindowToken, 0);
                 fieldDetail.KmlLayers = null;
-                map.Clear();
+                if (this.map != null)
+                {
+                    this.map.Clear();
+                }
                 this.Activity.Finish();
                 return true;
             }
