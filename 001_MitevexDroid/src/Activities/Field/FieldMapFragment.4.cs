@@ -830,6 +830,7 @@ namespace Mitevex.Droid.Activities.Field
                 {
                     newPathEntered = false;
                     appendNewPath = false;
+                    int deletedPathIndex = allPathAnnotations.Values.ToList().FindIndex(a => a.FptId == data.GetIntExtra("DeletedPathId", 0));
                     this.InitializePath();
                     // A missing extra reads as 0, so 0 means "no new path" or "no deleted path".
                     // Ids are therefore assumed to be non-zero.
@@ -839,8 +840,13 @@ namespace Mitevex.Droid.Activities.Field
                     pathName = data.GetStringExtra("PathName");
                     if (deletedPathId != 0)
                     {
-                        if (selectedPaths.Contains(deletedPathId))
-                            selectedPaths.Remove(deletedPathId);
+                        if (deletedPathIndex != -1)
+                        {
+                            selectedPaths.Remove(deletedPathIndex);
+                            for (int j = 0; j < selectedPaths.Count; j++)
+                                if (selectedPaths[j] > deletedPathIndex)
+                                    selectedPaths[j] = selectedPaths[j] - 1;
+                        }
                     }
                  
                     if (newPathId != 0)
@@ -889,7 +895,7 @@ namespace Mitevex.Droid.Activities.Field
 
                 // If the zone screen returns no ZoneId this becomes 0, and 0 is passed to
                 // DrawManagementZone.
-                int zoneId = data.GetIntExtra("ZoneId", 0);
+                int zoneId = data?.GetIntExtra("ZoneId", 0) ?? 0;
                 this.selectedManagementZoneId = zoneId;
                 this.DrawManagementZone(this.selectedManagementZoneId);
             }
