@@ -243,7 +243,8 @@ namespace Mitevex.Droid.Activities.Field
 
                     foreach (Marker polyListAnnotation in polyListAnnotations)
                     {
-                        polyListAnnotation.Visible = false;
+                        if (polyListAnnotation != null)
+                            polyListAnnotation.Visible = false;
                     }
                 }
             }
