@@ -759,7 +759,7 @@ namespace Mitevex.Droid.Activities.Field
 
                             Activity.RunOnUiThread(() =>
                             {
-                                FieldNameList = Mitevex.Droid.Util.PolygonGroup.AddFieldName(PolygonGroup, map, fieldDetail.Name);
+                                FieldNameList = Mitevex.Droid.Util.PolygonGroup.AddFieldName(layer.PolygonGroup, map, fieldDetail.Name);
                             });
                         }
                         else if (kmlObject.Type.ToLower() == "zone")
