@@ -366,6 +366,7 @@ namespace Mitevex.Droid.Activities.Field
             // not fire recalculations.
             etArea.AfterTextChanged += Area_TextChanged;
             txtQuantityUsed.AfterTextChanged += QuantityUsed_TextChanged;
+            TextChangeFromUser = true;
             txtCostPerAreaUnit.Text = txtCostUnit.Text = ViewModelBag.GetCurrentFarmCurrencySymbol();
 
             // The cost row is hidden when the cost component is off; the cost fields are still
@@ -906,7 +907,6 @@ namespace Mitevex.Droid.Activities.Field
                 txtCostValue.Text = "";
                 txtCostUnits.Text = "";
                 etCostPerArea.Text = "";
-                txtTargetPest.Text = "";
             }
         }
 
