@@ -83,7 +83,10 @@ namespace Mitevex.Droid.Activities.Field
 			farmContact.Get(Convert.ToInt32(farmContactId));
 
 			sessionOperator = new SessionOperatorViewModel();
-			sessionOperator.GetByFarmContactIdAndSessionId(farmContactId, ViewModelBag.CurrentSessionTask.ID);
+			if (ViewModelBag.CurrentSessionTask != null)
+			{
+				sessionOperator.GetByFarmContactIdAndSessionId(farmContactId, ViewModelBag.CurrentSessionTask.ID);
+			}
 
 			if (ViewModelBag.CurrentSessionTask != null)
 			{
