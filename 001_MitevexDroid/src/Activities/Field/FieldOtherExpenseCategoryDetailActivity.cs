@@ -228,7 +228,7 @@ namespace Mitevex.Droid.Activities.Field
         {
             // Only names of the same farm and expense type count as duplicates, so one name may
             // exist under both Variable and Fixed.
-            categoriesList = OtherExpenseCategoryViewModel.GetByFarmIdAndType(ViewModelBag.FarmMasterId, otherExpenseCategory.ExpenseType).Select(x => x.Name).ToList();
+            categoriesList = OtherExpenseCategoryViewModel.GetByFarmIdAndType(ViewModelBag.FarmMasterId, otherExpenseCategory.ExpenseType).Where(x => x.Id != otherExpenseCategory.Id).Select(x => x.Name).ToList();
         }
     }
 }
