@@ -175,7 +175,7 @@ namespace Mitevex.Droid.Activities.Field
             //Expense Type
             ActivityHelper.BindTextView(txtExpenseType, expenseTypeValues.Where(
                                                                     x => x.ext_type.ToString() == otherExpense.ExpenseType)
-                                                                    .FirstOrDefault().ext_name
+                                                                    .FirstOrDefault()?.ext_name
                                                         );
 
             ActivityHelper.BindTextView(tvFieldName, fieldDetails.Name);            
