@@ -70,7 +70,8 @@ namespace Mitevex.Droid.Activities.Field {
             rlImageArea = view.FindViewById<RelativeLayout>(Resource.Id.rlImageArea);
             // Measures the image area so that Bind and DeletePhoto can hand its MeasuredHeight and
             // MeasuredWidth to the pager adaptor.
-            rlImageArea.Measure((int)MeasureSpecMode.AtMost, (int)MeasureSpecMode.AtMost);
+            var metrics = this.Activity.Resources.DisplayMetrics;
+            rlImageArea.Measure(Android.Views.View.MeasureSpec.MakeMeasureSpec(metrics.WidthPixels, MeasureSpecMode.AtMost), Android.Views.View.MeasureSpec.MakeMeasureSpec(metrics.HeightPixels, MeasureSpecMode.AtMost));
 
             ibDel = view.FindViewById<ImageButton>(Resource.Id.ibDel);
             if (!Braverix.CoreUi.AppTheme.Instance.IsMitevexTheme) {
@@ -200,6 +201,9 @@ namespace Mitevex.Droid.Activities.Field {
             if (Activity.Resources.Configuration.Orientation == Orientation.Portrait) {
                 ((FieldReportActivity)Activity).Title = GetString(Resource.String.fieldPhotos);
                 llOptions.Visibility = ViewStates.Gone;
+
+                inflater.Inflate(Resource.Menu.FieldReportLandscapeMenu, menu);
+                menu.GetItem(0).SetVisible(false);
             }
             else if (Activity.Resources.Configuration.Orientation == Orientation.Landscape) {
                 ((FieldReportActivity)Activity).Title = this.Context.GetString(Resource.String.phototTitle);
