@@ -311,7 +311,7 @@ namespace Mitevex.Droid.Activities.Field
 							// Unlike back-press, saving here does not close the activity. The user
 							// stays on the report after the dialog.
 							alertBuilder.SetNegativeButton(GetString(Resource.String.save), (a, b) => { if (!Validate()) { return; } Save(); });
-							alertBuilder.SetNeutralButton(GetString(Resource.String.no), (a, b) => { DeleteOnCancelIfNew(); });
+							alertBuilder.SetNeutralButton(GetString(Resource.String.no), (a, b) => { DeleteOnCancelIfNew(); FinishActivity(); });
 							ActivityHelper.SetFont(alertBuilder.Show());
 						}
 						else
@@ -461,9 +461,6 @@ namespace Mitevex.Droid.Activities.Field
 		void Init()
 		{
 			((FieldReportActivity)Activity).Title = Context.GetString(Resource.String.fieldReport);
-			// VerifyAccessType reads ViewModelBag.CurrentFarm.CmpId, so it needs CurrentFarm
-			// before the null fallback below.
-			VerifyAccessType();
 			Android.Util.Log.Info("AgridataMobile", "Field report getting data: Fld_id = " + ViewModelBag.FieldDetailId.ToString() +
 								 " crop year= " + ViewModelBag.CropYear.ToString() + " Fld_rpt_id = " + ViewModelBag.FieldReportId.ToString());
 			fieldDetails = ViewModelBag.GetSessionFieldDetails(ViewModelBag.FieldDetailId, ViewModelBag.CropYear);
@@ -475,6 +472,9 @@ namespace Mitevex.Droid.Activities.Field
 				ViewModelBag.CurrentFarm = new FarmMasterViewModel();
 				ViewModelBag.CurrentFarm.Get(ViewModelBag.FarmMasterId);
 			}
+			// VerifyAccessType reads ViewModelBag.CurrentFarm.CmpId, so it runs after the null
+			// fallback above.
+			VerifyAccessType();
 			// The crop id prefers the actual crop, then the intended one, then 0. The same
 			// fallback is used everywhere in this class.
 			fieldReport.SetFieldReportViewId(fieldDetails.ActualCropId ?? fieldDetails.IntendedCropId ?? 0);
