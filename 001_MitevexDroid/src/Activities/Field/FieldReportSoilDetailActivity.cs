@@ -135,6 +135,7 @@ namespace Mitevex.Droid.Activities.Field
             // Read-only users get no click handler, so the save icon does nothing for them.
             if (accessType == AccessType.Write)
             {
+                ivSave.Click -= ivSave_Click;
                 ivSave.Click += ivSave_Click;
             }               
         }
@@ -417,6 +418,8 @@ namespace Mitevex.Droid.Activities.Field
 
                 inflater.Inflate(Resource.Menu.FarmDetail, menu);
 
+                menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.ic_save));
+
                 VerifyAccessType();
                 if (accessType != AccessType.Write)
                 {
@@ -433,6 +436,10 @@ namespace Mitevex.Droid.Activities.Field
                 llOptions.Visibility = ViewStates.Visible;
 
                 inflater.Inflate(Resource.Menu.InfoActions, menu);
+
+                menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.ic_fields_11));
+                menu.GetItem(1).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.ic_save));
+                menu.GetItem(2).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.ic_next));
 
                 // Same layout rules as OnCreateOptionsMenu; both must be changed together.
                 menu.GetItem(0).SetEnabled(false);
