@@ -246,9 +246,9 @@ namespace Mitevex.Droid.Activities.Field
         private void DeleteAllSelectedSoils()
         {
             int numDelete = 0;
-            // Walks the visible rows from last to first, so that RemoveAt(i) never shifts the
-            // index of a row still to be checked. Row i is matched to SoilReports[i], which only
-            // lines up while the list is scrolled to the top.
+            // Walks the visible rows from last to first, so that RemoveAt never shifts the
+            // index of a row still to be checked. Row i is matched to the entry at
+            // FirstVisiblePosition + i, so the match holds wherever the list is scrolled.
             for (int i = lvSoilList.ChildCount - 1; i >= 0; i--)
             {
                 if (lvSoilList.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.ckbx).Checked)
@@ -258,8 +258,8 @@ namespace Mitevex.Droid.Activities.Field
                     lvSoilList.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.ckbx).Checked = false;
                     // Delete() is called before RemoveAt, because once the entry leaves the
                     // collection it can no longer be reached to delete it.
-                    fieldReport.SoilReports[i].Delete();
-                    fieldReport.SoilReports.RemoveAt(i);
+                    fieldReport.SoilReports[lvSoilList.FirstVisiblePosition + i].Delete();
+                    fieldReport.SoilReports.RemoveAt(lvSoilList.FirstVisiblePosition + i);
                     numDelete++;
                 }
             }
