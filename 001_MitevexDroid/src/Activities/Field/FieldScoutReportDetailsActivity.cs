@@ -138,7 +138,7 @@ namespace Mitevex.Droid.Activities.Field
             this.weed.Color = "#1B5379";
           this.weed.FrpId = ViewModelBag.FieldReportId;
           // The row is written before the user saves, so leaving without saving has to delete it
-          // again; the neutral button in OnBackPressed does that for new items.
+          // again; OnBackPressed does that for new items.
           this.weed.Insert();
           this.commentId = this.weed.Id;
         }
@@ -437,6 +437,17 @@ namespace Mitevex.Droid.Activities.Field
       }
       else
       {
+        if (this.isNew)
+        {
+          if (this.commentType == CommentType.Nematode)
+            this.nematode.Delete();
+          else if (this.commentType == CommentType.Weed)
+            this.weed.Delete();
+          else if (this.commentType == CommentType.Insect)
+            this.insect.Delete();
+          else if (this.commentType == CommentType.Disesase)
+            this.disease.Delete();
+        }
         this.SetResult(Result.Canceled);
         this.Finish();
       }
@@ -657,6 +668,9 @@ namespace Mitevex.Droid.Activities.Field
 
     private void AddOrUpdateMarker(bool moveCameraPosition = false)
     {
+      // Before the map is ready the position is only kept; SetupMapFragment places it later.
+      if (this.map == null)
+        return;
       // When the camera is moved here, the next camera event is marked as coming from code, so
       // Map_CameraChange does not treat it as a user pan.
       this.isMapPanFromUser = !moveCameraPosition;
