@@ -72,6 +72,7 @@ namespace Mitevex.Droid.Activities.Field
         public bool isUpdateFromAdvanced = true;
         private TextView txtCostPerAreaUnit;
         private TextView txtCostUnit;
+        private bool viewModelUpdateFailed;
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
@@ -119,8 +120,12 @@ namespace Mitevex.Droid.Activities.Field
             if (savedInstanceState != null)
             {
                 // Restores the seeding id written in OnSaveInstanceState, so GetData reloads the
-                // same record after the fragment is recreated.
-                instanceSeedId = savedInstanceState.GetInt("SeedId");
+                // same record after the fragment is recreated. A new entry saved as 0 stays unset.
+                int savedSeedId = savedInstanceState.GetInt("SeedId");
+                if (savedSeedId != 0)
+                {
+                    instanceSeedId = savedSeedId;
+                }
             }
         }
 
@@ -477,10 +482,9 @@ namespace Mitevex.Droid.Activities.Field
                 else
                 {
                     // This reloads the stored record and makes it the new baseline for
-                    // unsaved-change detection. Both fields then refer to the same object, not to
-                    // a copy.
+                    // unsaved-change detection. The baseline is a copy, not the same object.
                     seedDetails.Get(seedDetails.Id);
-                    tempSeedDetails = seedDetails;
+                    tempSeedDetails = seedDetails.Clone();
                 }
             }
             Bind();
@@ -516,6 +520,11 @@ namespace Mitevex.Droid.Activities.Field
             // The view model is filled from the inputs before validation, so Validate checks what
             // is on screen and not what was last saved.
             UpdateViewModel();
+
+            if (viewModelUpdateFailed)
+            {
+                return;
+            }
 
             if (doValidation && !Validate())
             {
@@ -884,6 +893,7 @@ namespace Mitevex.Droid.Activities.Field
 
         public void UpdateViewModel()
         {
+            viewModelUpdateFailed = false;
             seedDetails.SessionId = ViewModelBag.CurrentSessionTask.ID;
             seedDetails.ProductId = cropSelector.CropId;
             seedDetails.CropTypeString = cropSelector.Crop;
@@ -1092,11 +1102,13 @@ namespace Mitevex.Droid.Activities.Field
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // The toast is only built, never shown. Any fields assigned before the failing one
-                // keep their new values.
-                Toast.MakeText(Activity, Activity.GetString(Resource.String.wrongNumberFormatMessage), ToastLength.Short);
+                // A number that cannot be parsed shows the toast and stops Save. Any fields
+                // assigned before the failing one keep their new values.
+                viewModelUpdateFailed = ex is FormatException || ex is OverflowException;
+                if (viewModelUpdateFailed)
+                    Toast.MakeText(Activity, Activity.GetString(Resource.String.wrongNumberFormatMessage), ToastLength.Short).Show();
             }
         }
 
@@ -1198,8 +1210,11 @@ namespace Mitevex.Droid.Activities.Field
                 }                
             }
             
-            // Every path through this method deletes the current session.
-            ViewModelBag.CurrentSessionTask.Delete();
+            // Only a new session is deleted here. An existing session is kept.
+            if (ViewModelBag.CurrentSessionTask.isNew)
+            {
+                ViewModelBag.CurrentSessionTask.Delete();
+            }
             ViewModelBag.ResetSessionData();
             Activity.Finish();
         }
@@ -1529,8 +1544,9 @@ namespace Mitevex.Droid.Activities.Field
                 if (txtView != null)
                 {
                     seedDetails.PrimaryString = txtView.Text;
-                    // The choice is stored only as display text. The numeric Primary value set in
-                    // GetData is not changed here.
+                    // The numeric Primary value follows the choice: 1, 2 or 3 by its place in
+                    // the full list, as FromViewModel maps it.
+                    seedDetails.Primary = Array.IndexOf(Constants.SeededAs, txtView.Text) + 1;
                     view.HookUpTextView(null, Resource.Id.seedApp_primary_TextView, seedDetails.PrimaryString);
                 }
             }
@@ -1633,10 +1649,10 @@ namespace Mitevex.Droid.Activities.Field
             {
                 if (!seedDetails.IsObjectDeleted())
                 {
-                    // After a reload, the baseline refers to the same object, so later edits also
-                    // change tempSeedDetails.
+                    // After a reload, the baseline is a copy of the stored record, so later edits
+                    // do not change tempSeedDetails.
                     seedDetails.Get(seedDetails.Id);
-                    tempSeedDetails = seedDetails;
+                    tempSeedDetails = seedDetails.Clone();
                 }
             }
         }
