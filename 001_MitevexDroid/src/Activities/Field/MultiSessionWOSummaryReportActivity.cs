@@ -91,8 +91,8 @@ namespace Mitevex.Droid.Activities.Field
             TotalNonMaterialCost += this.GetTotalCostByNonMaterialSection(ReportSummary[SummarySection.Assets]);
             TotalNonMaterialCost += this.GetTotalCostByNonMaterialSection(ReportSummary[SummarySection.Implements]);
 
-            // GetData replaces a null chemical list only after this call, so a null chemical list
-            // throws here.
+            // GetData replaces null material lists only after this call, so a null list counts as 0
+            // here.
             TotalNonMaterialCost += this.GetMaterialTotalCost();
             
 
@@ -325,12 +325,12 @@ namespace Mitevex.Droid.Activities.Field
         {
             decimal totalCost = 0;
             // A material with no cost counts as 0 instead of dropping the whole sum.
-            totalCost += seedsList.Select(x => x.TotalCost.GetValueOrDefault()).Sum();
-            totalCost += soilPlacementsList.Select(x => x.TotalCost.GetValueOrDefault()).Sum();
-            totalCost += waterList.Select(x => x.TotalCost.GetValueOrDefault()).Sum();
+            totalCost += seedsList?.Select(x => x.TotalCost.GetValueOrDefault()).Sum() ?? 0;
+            totalCost += soilPlacementsList?.Select(x => x.TotalCost.GetValueOrDefault()).Sum() ?? 0;
+            totalCost += waterList?.Select(x => x.TotalCost.GetValueOrDefault()).Sum() ?? 0;
             // This loop walks the whole chemical list, including the row copied to index 0 in
             // GetData.
-            for (int i = 0; i < chemicalList.Count; i++)
+            for (int i = 0; i < (chemicalList?.Count ?? 0); i++)
             {
 
                 totalCost += chemicalList[i].TotalCost.GetValueOrDefault();
