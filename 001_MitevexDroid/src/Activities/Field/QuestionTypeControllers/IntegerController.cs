@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Mitevex.Core;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
@@ -79,9 +80,8 @@ namespace Mitevex.Droid.Activities.Field.QuestionTypeControllers
                 ActivityHelper.BindEditText(etInput, string.Empty);
             }
 
-            // This reads answer without the null check used just above, so a null answer fails
-            // here.
-            if (!answer.HasValidData)
+            // A null answer is treated as empty and shows no error.
+            if (answer != null && !answer.HasValidData)
             {
                 etInput.Error = activity.GetString(Resource.String.message_customer_form_error);
             }
@@ -115,18 +115,17 @@ namespace Mitevex.Droid.Activities.Field.QuestionTypeControllers
         {
             // The error is cleared first, and each edit starts as valid until a check fails.
             etInput.Error = null;
-            answer.HasValidData = true;
-
             if (answer != null)
             {
+                answer.HasValidData = true;
                 if (minNum.HasValue && maxNum.HasValue)
                 {
                     if (!string.IsNullOrEmpty(etInput.Text))
                     {
-                        int number = 0;
-                        // The range check parses an int, so any decimal text such as "5.5" fails
-                        // it even when it is inside the range.
-                        if (!int.TryParse(etInput.Text, out number) || number < minNum.Value || number > maxNum.Value)
+                        decimal number = 0;
+                        // The range check accepts a decimal point only in decimal mode.
+                        NumberStyles styles = numOfDecimal.HasValue ? NumberStyles.Integer | NumberStyles.AllowDecimalPoint : NumberStyles.Integer;
+                        if (!decimal.TryParse(etInput.Text, styles, CultureInfo.InvariantCulture, out number) || number < minNum.Value || number > maxNum.Value)
                         {
                             answer.HasValidData = false;
                             etInput.Error = activity.GetString(Resource.String.message_customer_form_error);
