@@ -79,7 +79,7 @@ namespace Mitevex.Droid.Activities.Field.QuestionTypeControllers
                 if (radioView != null)
                 {
                     FieldReportQuestionOptionViewModel option = new FieldReportQuestionOptionViewModel();
-                    if (answer.OptionId.HasValue)
+                    if (answer != null && answer.OptionId.HasValue)
                     {
                         // The saved option is reloaded once for every button. A button is checked
                         // when its text equals that option's description.
