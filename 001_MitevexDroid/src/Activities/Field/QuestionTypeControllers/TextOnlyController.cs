@@ -69,7 +69,7 @@ namespace Mitevex.Droid.Activities.Field.QuestionTypeControllers
         public void LayoutSelected()
         {
             txtInput.RequestFocus();
-            ActivityHelper.SpawnTextEntryModal(activity, TextEntered, question.Question, answer.Text);
+            ActivityHelper.SpawnTextEntryModal(activity, TextEntered, question.Question, answer != null ? answer.Text : string.Empty);
         }
 
         void TextEntered(string text)
