@@ -583,10 +583,10 @@ namespace Mitevex.Droid.Activities.Field
                         FieldReportPathViewModel lineString = new FieldReportPathViewModel();
                         lineString.Get(pathId);
                         pathColor = lineString.GetColorAndTypeString();
-                        // This reads selectedPolyLineMarker, which is null when deletion comes
-                        // from the vertex menu; the NullReferenceException is caught by the outer
-                        // handler.
-                        var deletePathAnnotations = item.Value.Where(x => x.Position.Latitude == selectedPolyLineMarker.Position.Latitude).Where(x => x.Position.Longitude == selectedPolyLineMarker.Position.Longitude).Select(x => x).ToList();
+                        // Uses selectedPolyLineMarker, or the selected vertex marker when deletion
+                        // comes from the vertex menu.
+                        var positionMarker = selectedPolyLineMarker ?? selectedMarker;
+                        var deletePathAnnotations = item.Value.Where(x => x.Position.Latitude == positionMarker.Position.Latitude).Where(x => x.Position.Longitude == positionMarker.Position.Longitude).Select(x => x).ToList();
 
                         if (deletePathAnnotations != null && deletePathAnnotations.Count > 0)
                         {
