@@ -31,11 +31,12 @@ namespace Mitevex.Droid.Activities.Field
     {
         private void UpdatePathColor()
         {
-            // The loop only sets pathId when the selected polyline is in visiblePathAnnotations;
-            // otherwise the earlier pathId is kept.
+            // The loop only sets pathId and fieldPathId when the selected polyline is in
+            // visiblePathAnnotations; otherwise the earlier values are kept.
             foreach (KeyValuePair<int, List<Marker>> path in visiblePathAnnotations) {
                 if (selectedPolyLine[0] == path.Key) {
                     this.pathId = path.Key;
+                    this.fieldPathId = path.Key;
                 }
             }
             ColorSelector ColorPicker = new ColorSelector(ColorSelectorSource.General);
