@@ -158,7 +158,7 @@ namespace Mitevex.Droid.Activities.Field
             // with hidden markers, whatever shouldHideMarkers decided.
             if (!EditableId.HasValue || path.Id != EditableId.Value)
             {
-                foreach (var item in markers)
+                foreach (var item in markers.Where(m => m != null))
                 {
                     item.Visible = false;
                 }
@@ -331,7 +331,7 @@ namespace Mitevex.Droid.Activities.Field
 
                 if (PolygonGroup != null)
                 {
-                    if (Layers != null && (Layers.Count > selectedOverlayIndex) && Layers[polygonIndex].Name.Contains(GetString(Resource.String.Manage_Zones)))
+                    if (Layers != null && (Layers.Count > polygonIndex) && Layers[polygonIndex].Name.Contains(GetString(Resource.String.Manage_Zones)))
                     {
                         foreach (var polygon in PolygonGroup.Polygons)
                         {
