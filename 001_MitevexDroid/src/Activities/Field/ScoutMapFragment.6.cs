@@ -364,7 +364,7 @@ namespace Mitevex.Droid.Activities.Field
                 }
 
                 // A missing ZoneId resets the selected management zone to 0.
-                int zoneId = data.GetIntExtra("ZoneId", 0);
+                int zoneId = data != null ? data.GetIntExtra("ZoneId", 0) : selectedManagementZoneId;
                 selectedManagementZoneId = zoneId;
                 DrawManagementZone(selectedManagementZoneId);
             }
@@ -623,7 +623,7 @@ namespace Mitevex.Droid.Activities.Field
                                     }
                                     MapFieldNameList.Clear();
                                 }
-                                MapFieldNameList = PolygonGroup.AddFieldName(PolygonGroup, map, fieldDetail.Name);
+                                MapFieldNameList = PolygonGroup.AddFieldName(item.PolygonGroup, map, fieldDetail.Name);
                             });
                         }
                         else if (boundaryLayer.Type.ToLower() == "zone")
