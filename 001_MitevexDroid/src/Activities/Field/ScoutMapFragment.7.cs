@@ -660,10 +660,9 @@ namespace Mitevex.Droid.Activities.Field
                 {
                     try
                     {
-                        var url = SysAppSettings.GetSettings().SyncServerUrl + "/data/farm_files/" + ViewModelBag.FarmMasterId.ToString() + "/" + bm.fileName + "?w=60&h=60&mode=crop";
-                        // Picasso loads asynchronously, so MakeIcon below may render the view
-                        // before the remote image arrives and show the view's previous image.
-                        Picasso.With(context).Load(url).Into(mImageView);
+                        // The remote image is loaded in OnClusterItemRendered; the view is cleared
+                        // here so MakeIcon below does not show the view's previous image.
+                        mImageView.SetImageDrawable(null);
                     }
                     catch (Exception ex)
                     {
@@ -675,6 +674,30 @@ namespace Mitevex.Droid.Activities.Field
                 // image the view holds at this moment.
                 Bitmap icon = mIconGenerator.MakeIcon();
                 markerOptions.SetIcon(BitmapDescriptorFactory.FromBitmap(icon));
+            }
+
+            protected override async void OnClusterItemRendered(Java.Lang.Object p0, Marker marker)
+            {
+                base.OnClusterItemRendered(p0, marker);
+                var bm = (ClusterItem)p0;
+                if (MobileFileManager.FileExists(bm.fileName))
+                {
+                    return;
+                }
+                try
+                {
+                    var url = SysAppSettings.GetSettings().SyncServerUrl + "/data/farm_files/" + ViewModelBag.FarmMasterId.ToString() + "/" + bm.fileName + "?w=60&h=60&mode=crop";
+                    Bitmap remote = await Task.Run(() => Picasso.With(context).Load(url).Get());
+                    if (remote != null)
+                    {
+                        mImageView.SetImageBitmap(remote);
+                        marker.SetIcon(BitmapDescriptorFactory.FromBitmap(mIconGenerator.MakeIcon()));
+                    }
+                }
+                catch (Exception ex)
+                {
+                    BraverixLogger.DefaultLogger.LogException(ex);
+                }
             }
         }
 	}
