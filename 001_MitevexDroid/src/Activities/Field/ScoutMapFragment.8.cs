@@ -72,7 +72,10 @@ namespace Mitevex.Droid.Activities.Field
 						// When no local file exists, a 60x60 cropped copy is requested from the
 						// sync server under the current farm's files.
 						var uri = SysAppSettings.GetSettings().SyncServerUrl + "/data/farm_files/" + ViewModelBag.FarmMasterId + "/" + fileName + "?w=" + 60 + "&h=" + 60 + "&mode=crop";
-						Picasso.With (context).Load (uri).Into (mClusterImageView);
+						mClusterImageView.SetImageDrawable (null);
+						var target = new ClusterThumbnailTarget (this, p0);
+						pendingThumbnails.Add (target);
+						Picasso.With (context).Load (uri).Into (target);
 					}
 					catch (System.Exception ex)
 					{
@@ -92,6 +95,40 @@ namespace Mitevex.Droid.Activities.Field
 			protected override bool ShouldRenderAsCluster(ICluster p0)
 			{
 				return p0.Size > 1;
+			}
+
+			private readonly List<ClusterThumbnailTarget> pendingThumbnails = new List<ClusterThumbnailTarget> ();
+
+			private class ClusterThumbnailTarget : Java.Lang.Object, ITarget
+			{
+				readonly PersonRenderer renderer;
+				readonly ICluster cluster;
+
+				public ClusterThumbnailTarget (PersonRenderer renderer, ICluster cluster)
+				{
+					this.renderer = renderer;
+					this.cluster = cluster;
+				}
+
+				public void OnBitmapLoaded (Bitmap bitmap, Picasso.LoadedFrom from)
+				{
+					renderer.pendingThumbnails.Remove (this);
+					renderer.mClusterImageView.SetImageBitmap (bitmap);
+					var marker = renderer.GetMarker (cluster);
+					if (marker != null) {
+						Bitmap icon = renderer.mClusterIconGenerator.MakeIcon (Java.Lang.String.ValueOf (cluster.Size));
+						marker.SetIcon (BitmapDescriptorFactory.FromBitmap (icon));
+					}
+				}
+
+				public void OnBitmapFailed (Drawable errorDrawable)
+				{
+					renderer.pendingThumbnails.Remove (this);
+				}
+
+				public void OnPrepareLoad (Drawable placeHolderDrawable)
+				{
+				}
 			}
 		}
 
