@@ -137,7 +137,6 @@ namespace Mitevex.Droid.Activities.Field
                 listView.ChoiceMode = IsMultiSelect ? ChoiceMode.Multiple : ChoiceMode.Single;
 
                 weed = new WeedViewModel();
-                date = DateTime.Now;
 
                 llFilterButtons = (LinearLayout)view.FindViewById(Resource.Id.llFilterButtons);
                 svFilterButtons = (HorizontalScrollView)view.FindViewById(Resource.Id.svFilterButtons);
@@ -248,8 +247,6 @@ namespace Mitevex.Droid.Activities.Field
                 // The glyph 59675 comes from the same icon font that supplies the search symbol,
                 // and is used for the clear button.
                 ivBackSpace.SetImageDrawable(BitmapUtils.GetActionBarImage(this, ((char)59675).ToString(), Resource.Color.colorActionBarText, null, new Color(GetColor(Resource.Color.colorActionBarText)), 125));
-
-                ivSearch.Click += new EventHandler(this.CloseKeyboard);
 
                 filterLayout = view.FindViewById<LinearLayout>(Resource.Id.filterLayout);
                 showHideButton = view.FindViewById<ImageButton>(Resource.Id.imageButtonShowHide);
