@@ -489,7 +489,7 @@ namespace Mitevex.Droid.Activities.Field
     /// </summary>
     public void UpdateRateSelected(string value, string unit)
     {
-        if (!string.IsNullOrEmpty(value)) seedDetail.Rate = Convert.ToDouble(value);
+        if (!string.IsNullOrEmpty(value)) seedDetail.Rate = MitevexConvert.ToDouble(value);
         UpdateRate(value, unit);
     }
 
