@@ -1262,11 +1262,14 @@ namespace Mitevex.Droid.Activities.Field
             // Soil, gust speed and a fresh timestamp are copied into the shared condition before
             // returning Reload, so the caller keeps these values while it reloads the rest.
             // Weather and CurrentSessionCondition are the same object when GetData ran.
-            ViewModelBag.CurrentSessionCondition.SoilType = Weather.SoilType;
-            ViewModelBag.CurrentSessionCondition.SoilCondition = Weather.SoilCondition;
-            ViewModelBag.CurrentSessionCondition.WindGustSpeed = Weather.WindGustSpeed;
-            // The reload always marks the data as recorded now, whatever time the user picked.
-            ViewModelBag.CurrentSessionCondition.RecordedUTC = System.DateTime.UtcNow;
+            if (ViewModelBag.CurrentSessionCondition != null && Weather != null)
+            {
+                ViewModelBag.CurrentSessionCondition.SoilType = Weather.SoilType;
+                ViewModelBag.CurrentSessionCondition.SoilCondition = Weather.SoilCondition;
+                ViewModelBag.CurrentSessionCondition.WindGustSpeed = Weather.WindGustSpeed;
+                // The reload always marks the data as recorded now, whatever time the user picked.
+                ViewModelBag.CurrentSessionCondition.RecordedUTC = System.DateTime.UtcNow;
+            }
 
             Intent data = new Intent(this, typeof(SessionWeatherActivity));
             data.PutExtra("ButtonPressed", "Reload");
