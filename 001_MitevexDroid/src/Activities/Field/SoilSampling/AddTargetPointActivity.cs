@@ -143,6 +143,10 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
                 fragmentTx.Add(Resource.Id.flFragmentContainerID, mapFragment, "map");
                 fragmentTx.Commit();
             }
+            else
+            {
+                mapFragment.GetMapAsync(this);
+            }
         }
 
         protected override void OnPause()
@@ -155,7 +159,8 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
             isBackPressed = true;
             // Cached KML layers are dropped on back navigation so the field detail does not keep
             // them.
-            fieldDetail.KmlLayers = null;
+            if (fieldDetail != null)
+                fieldDetail.KmlLayers = null;
             base.OnBackPressed();
         }
 
@@ -354,7 +359,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
                             // Stored boundary records take priority over KML layers. That branch
                             // returns early, so the field name call after the if/else runs only
                             // for the KML path.
-                            if (viewModels.Count > 0)
+                            if (viewModels != null && viewModels.Count > 0)
                             {
                                 getBoundaryPolygon = KmlUtil.CreateExistingFieldPolygons(this, viewModels[0].GetFieldBoundaryData(), map, "#8DF2F0", false);
 
