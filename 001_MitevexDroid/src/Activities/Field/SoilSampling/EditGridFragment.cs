@@ -222,6 +222,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
                         seekBar.Progress = seekBar.Progress - (int)(changedGrid.bearing);
                         tvLabel2.Text = ((-180 + seekBar.Progress).ToString());
                         drawLabels = false;
+                        lastStoppedAngle = initialAngle;
                     }
 
                     // Re-anchors the drag baseline so the next recorded move is measured from the
@@ -238,9 +239,9 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
                     {
                         item.SetEnabled(false);
                         item.Icon.SetAlpha(130);
-                        // With nothing left to undo, the next rotation delta is measured from 0
-                        // degrees.
-                        lastStoppedAngle = 0;
+                        // With nothing left to undo, the next rotation delta is measured from the
+                        // current slider angle.
+                        lastStoppedAngle = initialAngle;
                     }
                 }
 
@@ -795,7 +796,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
 
             if (motionEventResult.Action == MotionEventActions.Down)
             {
-                if (gridPolygonBounds.Contains(latlong))
+                if (gridPolygonBounds != null && gridPolygonBounds.Contains(latlong))
                 {
                     e.resultValue = true;
 
@@ -866,11 +867,11 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
 
         /// <summary>
         /// Records one undo entry per slider release, holding the change since the previous
-        /// release. A release at exactly 0 degrees records nothing.
+        /// release. A release with no change since the previous release records nothing.
         /// </summary>
         public void OnStopTrackingTouch(SeekBar seekBar)
         {
-            if (initialAngle == 0)
+            if (initialAngle == lastStoppedAngle)
             {
                 return;
             }
