@@ -92,8 +92,8 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         private void ShowZoneLabel(object sender, System.EventArgs e)
         {
             ViewModelBag.CurrentSoilSamplingJob.ShowZoneLabel = !ViewModelBag.CurrentSoilSamplingJob.ShowZoneLabel;
-            // _zoneHelper is only set in performMoveClick, so this relies on the Move mode having
-            // been entered first.
+            // _zoneHelper is created here if the Move mode has not been entered yet.
+            _zoneHelper = _zoneHelper ?? new ZoneHelper(map);
             _zoneHelper.DrawManagementZone(ViewModelBag.CurrentSoilSamplingJob.ZoneId, ViewModelBag.CurrentSoilSamplingJob.ShowZoneLabel);
 
             FAService.GetGASInstance().Track_App_Event(AnalyticsManager.SoilSamplingShowLabels(
