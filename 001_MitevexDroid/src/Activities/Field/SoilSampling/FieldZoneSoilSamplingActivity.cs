@@ -24,7 +24,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
     /// Keyboard and orientation changes are handled by the activity itself, so the map and its
     /// drawings survive rotation without a restart.
     /// </summary>
-    [Activity(Label = "@string/gridSampling", ConfigurationChanges = ConfigChanges.KeyboardHidden | ConfigChanges.Orientation)]
+    [Activity(Label = "@string/gridSampling", ConfigurationChanges = ConfigChanges.KeyboardHidden | ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
     public class FieldZoneSoilSamplingActivity : FieldSoilSamplingActivity
     {
         ImageButton ibGrid;
