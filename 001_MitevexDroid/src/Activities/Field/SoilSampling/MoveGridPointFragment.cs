@@ -466,14 +466,14 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
                             {
                                 marker.Visible = true;
                             }
-
-                            // Recycles the bitmap shared by all markers once the first marker has
-                            // been added.
-                            bitmap.Recycle();
                         }
                     }
                 }
             }
+
+            // Recycles the bitmap shared by all markers once every marker has
+            // been added.
+            bitmap.Recycle();
         }
 
 		public bool OnMarkerClick(Marker marker)
@@ -574,7 +574,11 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
 		private void ShowZoneLabel(object sender, EventArgs e)
 		{
 			ViewModelBag.CurrentSoilSamplingJob.ShowZoneLabel = !ViewModelBag.CurrentSoilSamplingJob.ShowZoneLabel;
-			_zoneHelper.DrawManagementZone(ViewModelBag.CurrentSoilSamplingJob.ZoneId, ViewModelBag.CurrentSoilSamplingJob.ShowZoneLabel);
+			if (_zoneHelper == null && map != null)
+			{
+				_zoneHelper = new ZoneHelper(map);
+			}
+			_zoneHelper?.DrawManagementZone(ViewModelBag.CurrentSoilSamplingJob.ZoneId, ViewModelBag.CurrentSoilSamplingJob.ShowZoneLabel);
 
             // Logging
             FAService.GetGASInstance().Track_App_Event(AnalyticsManager.SoilSamplingShowLabels(
@@ -606,7 +610,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
                 {
                     // A spot outside the field boundary is only saved after the user confirms it
                     // in the dialog; declining leaves the point unchanged.
-                    if (boundaryGeoRegion.PointInPolygon(new GeoPoint(coords.Latitude, coords.Longitude)))
+                    if (boundaryGeoRegion == null || boundaryGeoRegion.PointInPolygon(new GeoPoint(coords.Latitude, coords.Longitude)))
                     {
                         updateGridLocation();
                     }
