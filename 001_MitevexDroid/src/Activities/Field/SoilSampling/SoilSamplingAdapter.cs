@@ -6,6 +6,7 @@ using Java.Util;
 using Mitevex.Core.ViewModel;
 
 using Android.Runtime;
+using Android.Views;
 using Object = Java.Lang.Object;
 using Integer = Java.Lang.Integer;
 
@@ -31,8 +32,8 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         }
 
         /// <summary>
-        /// Fragments are cached by position so the pager gets back the same instance instead of a
-        /// new one after paging away.
+        /// Fragments are cached by position so the pager gets back the same instance while the page
+        /// is alive; the entry is dropped when the pager destroys the page.
         /// </summary>
         public override Fragment GetItem(int position)
         {
@@ -68,6 +69,12 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
         }
 
         public override int Count => NUMBER_OF_PAGES;
+
+        public override void DestroyItem(ViewGroup container, int position, Object @object)
+        {
+            _fragmentsTags.Remove(position);
+            base.DestroyItem(container, position, @object);
+        }
 
         #endregion
     }
