@@ -122,13 +122,13 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
             {
                 // Set before SetCurrentItem, because OnPageSelected pauses the fragment at
                 // currentPosition.
-                currentPosition = 1;
+                currentPosition = 0;
                 mPager.SetCurrentItem(1, true);
                 FAService.GetGASInstance().Track_App_Event(AnalyticsManager.SoilSamplingDetailEditScreenLanuched(ViewModelBag.CurrentSoilSamplingJob.FldId, ViewModelBag.CurrentFarm.CfOrgId.GetValueOrDefault(), ViewModelBag.CurrentSoilSamplingJob.Id));
             }
             else if(ViewModelBag.CurrentSoilSamplingJob.JobStatus == SoilSamplingJobViewModel.JobState.SetupComplete)
             {
-                currentPosition = 2;
+                currentPosition = 0;
                 mPager.SetCurrentItem(2, true);
                 FAService.GetGASInstance().Track_App_Event(AnalyticsManager.SoilSamplingDetailIDDirectionLanuched(ViewModelBag.CurrentSoilSamplingJob.FldId, ViewModelBag.CurrentFarm.CfOrgId.GetValueOrDefault(), ViewModelBag.CurrentSoilSamplingJob.Id));
             }
