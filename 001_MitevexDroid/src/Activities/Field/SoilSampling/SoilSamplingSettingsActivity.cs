@@ -188,6 +188,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
 			if (e.Position >= 0) {
 				settingViewModel.SamplingOption = (SampleOption)e.Position;
 				sampleOptionTxt.Text = SamplingOption [e.Position];
+				updateSettingData ();
 			}
 			string samplingOption = SampleOption.GpsRecordedSample == settingViewModel.SamplingOption ? "useGpsLocation" : "useTargetLocation";
 			if(ViewModelBag.CurrentSoilSamplingJob != null)
