@@ -903,7 +903,7 @@ namespace Mitevex.Droid.Activities.Field
                 ViewModelBag.CurrentSessionTask.Condition.SkyConditions = weatherData.Condition;
 
                 if (weatherData.AvgTemp != null)
-                    if (tempUnit == "C" || tempUnit == "&#176;C")
+                    if (tempUnit == "C" || tempUnit == "&#176;C" || tempUnit == "°C")
                         ViewModelBag.CurrentSessionTask.Condition.Temperature = MitevexConvert.ToDouble(weatherData.AvgTemp.Value.ToString());
                     else
                         ViewModelBag.CurrentSessionTask.Condition.Temperature = MitevexConvert.ToDouble(System.Math.Round(MitevexConvert.ToCelcius(weatherData.AvgTemp.Value), 2).ToString());
