@@ -196,10 +196,18 @@ namespace Mitevex.Droid.Activities.Field
 
 		public void GetValuesFromServer(DateTime localDateTime)
 		{
-			// A fresh model replaces the old one, so an edited WeatherCode or other values do not
-			// carry over to the new result.
-			weatherData = new WeatherDataViewModel();
-			weatherData.WeatherRetrievedEvent += weatherData_WeatherRetrievedEvent;
+			// A fresh model replaces the old one once a result arrives, so an edited WeatherCode or
+			// other values do not carry over to the new result.
+			var newWeatherData = new WeatherDataViewModel();
+			newWeatherData.WeatherRetrievedEvent += (sender, e) =>
+			{
+				activity.RunOnUiThread(() =>
+				{
+					weatherData = newWeatherData;
+					if (dialog != null) dialog.Weather = newWeatherData;
+				});
+				weatherData_WeatherRetrievedEvent(sender, e);
+			};
 			try
 			{
 				// A zero latitude or longitude is treated as no location, and no request is made.
@@ -207,7 +215,7 @@ namespace Mitevex.Droid.Activities.Field
 				{
 					// The picked local time is sent with the device's UTC offset for that moment,
 					// so the offset follows daylight saving on that date.
-					weatherData.GetWeatherDataFromLocation(lat, lon, new DateTimeOffset(localDateTime, TimeZoneInfo.Local.GetUtcOffset(localDateTime)));
+					newWeatherData.GetWeatherDataFromLocation(lat, lon, new DateTimeOffset(localDateTime, TimeZoneInfo.Local.GetUtcOffset(localDateTime)));
 				}
 			}
 			catch (Exception ex)
