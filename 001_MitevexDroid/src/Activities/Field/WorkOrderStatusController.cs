@@ -538,6 +538,7 @@ namespace Mitevex.Droid.Activities.Field
 		{
 			//create and show the alert dialog
 			string operationMessage = activity.GetString(Resource.String.ActionStart);
+			rejoinWorkOrder = false;
 			if (ViewModelBag.CurrentSessionTask.TskType != MultiSessionWOHelper.SessionDetailsType.WorkOrder)
 			{
 				operationMessage = activity.GetString(Resource.String.ActionReopen);
@@ -594,6 +595,7 @@ namespace Mitevex.Droid.Activities.Field
 			{
 				//create and show the alert dialog
 				string operationMessage = activity.GetString(Resource.String.ActionStart);
+				rejoinWorkOrder = false;
 				if (ViewModelBag.CurrentSessionTask.TskType != MultiSessionWOHelper.SessionDetailsType.WorkOrder)
 				{
 					operationMessage = activity.GetString(Resource.String.ActionReopen);
