@@ -160,7 +160,10 @@ namespace Mitevex.Droid.Activities
 
         public override void OnBackPressed()
         {
-            Close();
+            if (_isDirty)
+                ShowCloseConfirmationDialog();
+            else
+                Close();
         }
 
         public override bool OnOptionsItemSelected(IMenuItem item)
