@@ -355,9 +355,10 @@ namespace Android.App
             callback = callBack;
             TimePicker = new TimePicker(context) { Hour = hourOfDay, Minute = minute };
             customView = TimePicker;
-            buttons[DialogButtonType.Positive] = ("OK", (s, e) => callback?.Invoke(this, new TimeSetEventArgs(TimePicker, TimePicker.Hour, TimePicker.Minute)));
+            buttons[DialogButtonType.Positive] = ("OK", (s, e) => OnClick(this, e.Which));
             buttons[DialogButtonType.Negative] = ("Cancel", null);
         }
+        public void OnClick(IDialogInterface dialog, int which) { if (which == (int)DialogButtonType.Positive) callback?.Invoke(this, new TimeSetEventArgs(TimePicker, TimePicker.Hour, TimePicker.Minute)); }
         public TimePickerDialog(Context context, int theme, EventHandler<TimeSetEventArgs> callBack, int hourOfDay, int minute, bool is24HourView) : this(context, callBack, hourOfDay, minute, is24HourView) { }
         public TimePickerDialog(Context context, int theme, IOnTimeSetListener listener, int hourOfDay, int minute, bool is24HourView) : this(context, listener, hourOfDay, minute, is24HourView) { }
         public TimePickerDialog(Context context, IOnTimeSetListener listener, int hourOfDay, int minute, bool is24HourView)

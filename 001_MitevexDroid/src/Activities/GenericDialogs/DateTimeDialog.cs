@@ -103,9 +103,9 @@ namespace Mitevex.Droid.Activities.GenericDialogs
 		private void ShowTimePickerDialog()
 		{
 				timePicker.Show ();
-				// Picker buttons do nothing themselves; the time is reported through the handler
-				// given to setTimeListener.
-				timePicker.SetButton (Context.GetString(Resource.String.menu_ok), (a, e) => { });             
+				// The OK button reports the time through the handler given to setTimeListener;
+				// cancel does nothing.
+				timePicker.SetButton (Context.GetString(Resource.String.menu_ok), (a, e) => timePicker.OnClick (timePicker, (int)DialogButtonType.Positive));             
 				timePicker.SetButton2(Context.GetString(Resource.String.menu_cancel), (a, e) => { });
 		}
 
