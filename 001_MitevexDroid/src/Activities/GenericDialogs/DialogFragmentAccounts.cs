@@ -37,7 +37,8 @@ namespace Mitevex.Droid.Activities.GenericDialogs
             // cleanup.
             MobileFileManager.CleanAvailableAccounts();
             coachMaps = SysBrireBexDBMap.GetAll();
-            // When no maps exist accounts stays null and the adapter gets no entries.
+            // When no maps exist accounts stays empty and the adapter gets no entries.
+            accounts = new string[0];
             if (coachMaps != null && coachMaps.Count() > 0)
             {
                 accounts = coachMaps.Select(x => x.AccountName).ToArray();
