@@ -80,7 +80,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs
                 Dialog?.Window?.SetTitleColor(colorId);
                 var textView = (TextView?)Dialog?.FindViewById(Android.Resource.Id.Title);
                 textView?.SetPadding(20, 10, 20, 10);
-                textView.TextSize = 18;
+                if (textView != null) textView.TextSize = 18;
                 textView?.SetFont(null);
 
                 // Auto-size is a platform method from API 26. Older versions use the AndroidX
