@@ -502,12 +502,15 @@ namespace Mitevex.Droid.Activities.GenericDialogs
             adaptor.FilterText = etSearchText.Text;
             adaptor.Filter.InvokeFilter(etSearchText.Text);
 
+            activeAdaptor = new WeedGenericDateGroupedAdaptor(CurrentActivity, ExpandableItems, null, date);
             activeAdaptor.FilterText = etSearchText.Text;
             activeAdaptor.Filter.InvokeFilter(etSearchText.Text);
             activeAdaptor.RefreshData();
 
             // The grouped view is rebuilt from the filter's result with a fresh adaptor. Group and
-            // child indices stored earlier refer to the old grouping afterwards.
+            // child indices stored earlier refer to the old grouping, so they are cleared.
+            selectedExpandableGroupItems.Clear();
+            selectedExpandableChildItems.Clear();
             GenericMultiSearchExpandableListFilter filter = new GenericMultiSearchExpandableListFilter(activeAdaptor);
 
             activeAdaptor = new WeedGenericDateGroupedAdaptor(CurrentActivity, filter.getFilteredResult(), null, date);
@@ -595,10 +598,20 @@ namespace Mitevex.Droid.Activities.GenericDialogs
                 }
                 else
                 {
-                    // List.Remove drops the first matching value in each list independently, not
-                    // the matched pair.
-                    selectedExpandableGroupItems.Remove(e.GroupPosition);
-                    selectedExpandableChildItems.Remove(e.ChildPosition);
+                    // The matched (group, child) pair is removed from both lists at the same index.
+                    int pair = -1;
+                    for (int j = 0; j < selectedExpandableGroupItems.Count && pair < 0; j++)
+                    {
+                        if (selectedExpandableGroupItems[j] == e.GroupPosition && selectedExpandableChildItems[j] == e.ChildPosition)
+                        {
+                            pair = j;
+                        }
+                    }
+                    if (pair >= 0)
+                    {
+                        selectedExpandableGroupItems.RemoveAt(pair);
+                        selectedExpandableChildItems.RemoveAt(pair);
+                    }
                 }
             }
             catch (Exception ex)
