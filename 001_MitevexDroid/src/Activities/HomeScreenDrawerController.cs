@@ -300,6 +300,7 @@ namespace Mitevex.Droid.Activities
                     ViewModelBag.OrganizationId = coachMap.OrganizationId;
                     ViewModelBag.OrganizationName = coachMap.OrganizationName;
                     MobileFileManager.SetCoachData(coachMap.AccountName);
+                    Database.Instance.OpenConnection();
                     MobileFileManager.DetermineAccess();
                     ViewModelBag.AccountKey = SysBrireBexDBMap.GetByLogin(coachMap.AccountName).AccessKey;
                     ViewModelBag.AccountId = SysBrireBexDBMap.GetByLogin(coachMap.AccountName).AccountId;
