@@ -75,6 +75,10 @@ namespace Mitevex.Droid.Activities
 			txtLoadingTask = view.FindViewById<TextView>(Resource.Id.txtLoadingTask);
 
 			//set Broadcast Receiver Properties
+			if (broadcastReceiver != null)
+			{
+				UnregisterReceiver(broadcastReceiver);
+			}
 			broadcastReceiver = new SyncServiceBroadcastReceiver();
 			// Removing the handler before adding it keeps it attached once, even if FindViews runs
 			// again on the same receiver.
@@ -97,6 +101,16 @@ namespace Mitevex.Droid.Activities
 
 		public override void GetRefreshableData ()
 		{
+		}
+
+		protected override void OnDestroy()
+		{
+			if (broadcastReceiver != null)
+			{
+				UnregisterReceiver(broadcastReceiver);
+				broadcastReceiver = null;
+			}
+			base.OnDestroy();
 		}
 
 		public override void Bind ()
@@ -374,6 +388,7 @@ namespace Mitevex.Droid.Activities
 			// clears the organisation id and name.
 			if (organizations.Count == 0)
 			{
+				SelectedOrgId = 0;
 				SetTaskResult(0);
 			}
 			else if (organizations.Count == 1)
@@ -403,8 +418,11 @@ namespace Mitevex.Droid.Activities
 
 		private void UpdateAccountNameAndDBName(Organization organization)
 		{
-			ViewModelBag.OrganizationName = organization.name;
-			ViewModelBag.OrganizationId = organization.id;
+			if (organization != null)
+			{
+				ViewModelBag.OrganizationName = organization.name;
+				ViewModelBag.OrganizationId = organization.id;
+			}
 			ViewModelBag.SaveState();
 		}
 
