@@ -64,14 +64,14 @@ namespace Mitevex.Droid.Activities.Layers
 
         /// <summary>
         /// Each position has its own view type, so a row view is reused only at the same position.
-        /// ViewTypeCount follows Count.
+        /// ViewTypeCount follows Count, and is at least one.
         /// </summary>
         public override int GetItemViewType(int position)
         {
             return position;
         }
 
-        public override int ViewTypeCount { get { return Count; } }
+        public override int ViewTypeCount { get { return System.Math.Max(1, Count); } }
 
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
