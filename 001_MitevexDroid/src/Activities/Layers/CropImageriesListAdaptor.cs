@@ -72,8 +72,12 @@ namespace Mitevex.Droid.Activities.Layers
 
             var synchronizer = new CloudSynchronizer(Core.DataModel.Database.Instance, ViewModelBag.DefaultSyncConfiguration, Convert.ToDecimal(ViewModelBag.Latitude), Convert.ToDecimal(ViewModelBag.Longitude));
             // The refresh is not awaited, so the saved token read next may be the one from before
-            // this refresh.
-            _ = synchronizer.RefreshADSToken(ViewModelBag.AccountKey, ViewModelBag.FarmMasterId);
+            // this refresh; it is read again and the rows rebound once the refresh finishes.
+            _ = synchronizer.RefreshADSToken(ViewModelBag.AccountKey, ViewModelBag.FarmMasterId).ContinueWith(t => context.RunOnUiThread(() =>
+            {
+                savedToken = TileServerHelper.GetSavedToken(ViewModelBag.FarmMasterId);
+                NotifyDataSetChanged();
+            }));
             savedToken = TileServerHelper.GetSavedToken(ViewModelBag.FarmMasterId);
 
         }
@@ -157,8 +161,8 @@ namespace Mitevex.Droid.Activities.Layers
                         tvDate.Visibility = ViewStates.Gone;
                     }
                     var settings = SysAppSettings.GetSettings();
-                    // Thumbnail URLs use the token read when the adaptor was built, so every row
-                    // shares that one token.
+                    // Thumbnail URLs use the adaptor's saved token, so every row shares that one
+                    // token.
                     var serverConfig = CFImageryTileServerConfig.ForThumbnail(settings.CFTileUrl, savedToken);
                     thumbNailUrl = serverConfig.ThumbNailImageUrl(viewModel.ThumbnailUrl);
                 }
