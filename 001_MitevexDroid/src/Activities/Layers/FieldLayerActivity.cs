@@ -191,6 +191,7 @@ namespace Mitevex.Droid.Activities.Layers
                     catch (Exception ex)
                     {
                         BraverixLogger.DefaultLogger.Info("ImageryAndTaskCoverage FieldLayers Sync failed: " + ex);
+                        isSyncing = false;
                         syncErrorMssage = ex.Message;
                         Toast.MakeText(this, this.Resources.GetString(Resource.String.syncErrorMessage), ToastLength.Short).Show();
                         Database.Instance.CloseConnection();
@@ -508,10 +509,10 @@ namespace Mitevex.Droid.Activities.Layers
                 }
                 for (int i = 0; i < Paths.Count; i++)
                 {
-                    if (selectPathIds.Contains(Paths[i].Id))
+                    if (Paths[i].FptId.HasValue && selectPathIds.Contains(Paths[i].FptId.Value))
                     {
                         lvFieldPaths.SetItemChecked(i, true);
-                        selectReportPathId.Add(Paths[i].Id);
+                        selectFieldPathId.Add(Paths[i].FptId.Value);
                     }
                 }
             }
