@@ -80,9 +80,11 @@ namespace Mitevex.Droid.Activities.Layers.FieldLayersTab
 
                 if (_layersParcelableOutput.selectedCoverageId != null)
                 {
-                    // FindIndex returns -1 when the stored id is not in the list, and that -1 is
-                    // then passed to UpdateListView.
+                    // FindIndex returns -1 when the stored id is not in the list; the placeholder
+                    // entry is used in that case.
                     selectedPosition = TaskCoverages.FindIndex(obj => obj.TaskId == _layersParcelableOutput.selectedCoverageId);
+                    if (selectedPosition < 0)
+                        selectedPosition = 0;
                 }
 
                 // Coverage adapter
