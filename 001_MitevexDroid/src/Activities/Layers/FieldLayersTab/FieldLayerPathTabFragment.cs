@@ -65,7 +65,7 @@ namespace Mitevex.Droid.Activities.Layers.FieldLayersTab
                 FillFieldPathAndFieldReportPaths();
             }
             // Called on every view creation. In report mode, selectPathIds is replaced from the
-            // input but selectReportPathId keeps earlier entries, so ids can repeat.
+            // input and the per-source id lists are rebuilt from it.
             UpdateLayersParcelableOutput();
             return vw;
         }
@@ -206,9 +206,10 @@ namespace Mitevex.Droid.Activities.Layers.FieldLayersTab
         {
             if (_inputObject.ShowReportPaths)
             {
-                // Selections are matched by Id only, so a path keyed by FptId, whose Id is 0, is
-                // never checked here.
+                // Selections are matched by Id, or by FptId for a field path whose Id is 0.
                 selectPathIds = new List<int>(_inputObject.selectedPathsIds);
+                selectReportPathId = new List<int>();
+                selectFieldPathId = new List<int>();
 
 
                 for (int i = 0; i < FieldReportPaths.Count; i++)
@@ -222,12 +223,21 @@ namespace Mitevex.Droid.Activities.Layers.FieldLayersTab
 
                 for (int i = 0; i < Paths.Count; i++)
                 {
-                    // Field paths matched here are recorded in selectReportPathId, not
-                    // selectFieldPathId.
-                    if (selectPathIds.Contains(Paths[i].Id))
+                    // Field paths keyed by FptId are recorded in selectFieldPathId, others in
+                    // selectReportPathId.
+                    bool byFptId = Paths[i].Id == 0 && Paths[i].FptId != null;
+                    int pathKey = byFptId ? (int)Paths[i].FptId : Paths[i].Id;
+                    if (selectPathIds.Contains(pathKey))
                     {
                         _lvFieldPaths.SetItemChecked(i, true);
-                        selectReportPathId.Add(Paths[i].Id);
+                        if (byFptId)
+                        {
+                            selectFieldPathId.Add(pathKey);
+                        }
+                        else
+                        {
+                            selectReportPathId.Add(pathKey);
+                        }
                     }
                 }
             }
