@@ -57,8 +57,8 @@ namespace Mitevex.Droid.Activities.Layers
         }
 
         /// <summary>
-        /// Reads the whole response into memory in 4 KiB chunks. On an IO failure it returns the
-        /// bytes read so far, possibly an empty array, never null.
+        /// Reads the whole response into memory in 4 KiB chunks. On an IO failure it returns
+        /// null.
         /// </summary>
         private byte[] downloadData(URL tileUrl)
         {
@@ -72,7 +72,7 @@ namespace Mitevex.Droid.Activities.Layers
                 URLConnection connection = tileUrl.OpenConnection();
                 //Use API-KEY to connect
                 connection.AddRequestProperty("Authorization", urlConfig.SessionToken);
-                connection.DoOutput = true;
+                connection.DoOutput = false;
                 connection.DoInput = true;
                 connection.Connect(); //Connect the URLConnection
                 Java.Lang.Object content = connection.Content;
@@ -88,6 +88,7 @@ namespace Mitevex.Droid.Activities.Layers
             catch (Java.IO.IOException ex)
             {
                 ex.PrintStackTrace();
+                return null;
             }
             finally
             {
