@@ -75,14 +75,14 @@ namespace Mitevex.Droid.Activities.Layers
         }
 
         /// <summary>
-        /// Must be at least the largest value GetItemViewType returns; an empty list gives zero
-        /// types.
+        /// Must be at least the largest value GetItemViewType returns; an empty list still reports
+        /// one type.
         /// </summary>
         public override int ViewTypeCount
         {
             get
             {
-                return Count;
+                return Math.Max(1, Count);
             }
         }
 
