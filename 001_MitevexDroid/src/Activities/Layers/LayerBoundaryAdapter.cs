@@ -130,9 +130,9 @@ namespace Mitevex.Droid.Activities.Layers
                             subText.Checked = true;
                         }
 
-                        // Runs on every bind of a selected Zone row and always reports true,
-                        // whatever ShowZoneLabel holds.
-                        Adapter.zoneLabelAction?.Invoke(true);
+                        // Runs on every bind of a selected Zone row and reports what
+                        // ShowZoneLabel holds.
+                        Adapter.zoneLabelAction?.Invoke(Adapter.ShowZoneLabel);
                     }
                     else
                     {
