@@ -117,12 +117,13 @@ namespace Mitevex.Droid.Activities.Layers
                         thumbNale = ThumbnailUtils.CreateBoundaryThumbnail(viewModel.ZonePolygonList, 100);
                         thumbnales[item.ZoneId] = thumbNale;
 
-                        // Skips the UI update after Dispose. The holder may by then belong to
-                        // another row, so the image can land on a recycled view.
+                        // Skips the UI update after Dispose, and when the holder has since been
+                        // bound to another row.
                         if (!this._disposing)
                         {
                             context.RunOnUiThread(() => {
-                                vh.SetThumbnale(thumbNale);
+                                if (vh.ctvNameSelected.Tag is Java.Lang.Integer boundPosition && boundPosition.IntValue() == position)
+                                    vh.SetThumbnale(thumbNale);
                             });
                         }
                     }
