@@ -136,7 +136,7 @@ namespace Mitevex.Droid.Activities.Layers
         {
             get
             {
-                return Count;
+                return Math.Max(1, Count);
             }
         }
 
