@@ -371,8 +371,12 @@ namespace Mitevex.Droid.Activities
             {
                 // A missing extra reads as 0, which matches no organization in the list, so
                 // FirstOrDefault yields null.
-                int selectedOrgId = data.GetIntExtra("SelectedOrgId",0);
-                UpdateOrganizationDetails(ViewModelBag.Organizations.Where(x=>x.id == selectedOrgId).FirstOrDefault());
+                int selectedOrgId = data?.GetIntExtra("SelectedOrgId",0) ?? 0;
+                var selectedOrg = ViewModelBag.Organizations.Where(x=>x.id == selectedOrgId).FirstOrDefault();
+                if (selectedOrg != null)
+                {
+                    UpdateOrganizationDetails(selectedOrg);
+                }
                 SetTaskResult(selectedOrgId);
             }
         }
@@ -487,22 +491,23 @@ namespace Mitevex.Droid.Activities
                 SetLoadingMessage(GetString(Resource.String.login_sync_message));
                 var result = await syncer.SynchronizeDatabaseAsync(ViewModelBag.AccountKey);
 
-                // On success CompleteLogin runs here and again with NoError at the end of the
-                // method, so the home screen can be started twice.
+                // On success CompleteLogin runs once, with NoError at the end of the method.
                 if (result.IsSuccess)
                 {
-                    CompleteLogin(result.ResultCode);
+                    BraverixLogger.DefaultLogger.Info("Re-login Sync succeeded.");
                 }
                 else
                 {
                     LoginFailed(result.ResultCode, result.ErrorMessage);
 
-                    // For NoDevicePermission the method stops here; other failures go on to the
-                    // file and patch steps below.
+                    // The method stops here on any failure; other failures also return to the
+                    // login view.
                     if(result.ResultCode == SyncResultCode.NoDevicePermission)
                     {
                         return; // Exit method if the user did not have device permission
                     }
+                    SetToLoadingScreen(false);
+                    return;
                 }
 
                 BraverixLogger.DefaultLogger.Info("Re-login Sync completed.");
