@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using Mitevex.Core;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
@@ -19,14 +20,15 @@ namespace Mitevex.Droid.Activities.Misc
     public class GenericMultiSearchAdaptorFilter : Filter
     {
         private Mitevex.Droid.Activities.Adaptors.GenericMultiSearchAdaptor adaptor;
+        private ISearchable[] pendingMatches;
         public GenericMultiSearchAdaptorFilter(Mitevex.Droid.Activities.Adaptors.GenericMultiSearchAdaptor adaptor): base()
         {
             this.adaptor = adaptor;
         }
 
         /// <summary>
-        /// Works from the adaptor's FilterText, not from constraint, and writes matchItems on the
-        /// adaptor directly. The returned FilterResults is always left empty.
+        /// Works from the adaptor's FilterText, not from constraint. The matches, or all items for
+        /// empty text, are applied in PublishResults. The returned FilterResults is always left empty.
         /// </summary>
         protected override FilterResults PerformFiltering(ICharSequence constraint)
         {
@@ -38,7 +40,7 @@ namespace Mitevex.Droid.Activities.Misc
             if (string.IsNullOrEmpty(adaptor.FilterText))
             {
 
-                adaptor.matchItems = adaptor.items;
+                Interlocked.Exchange(ref pendingMatches, adaptor.items);
                 return returnObj;
             }
             else
@@ -61,7 +63,7 @@ namespace Mitevex.Droid.Activities.Misc
                             searchables.Add(searchable);
                     }
 
-                    adaptor.matchItems = searchables.ToArray();
+                    Interlocked.Exchange(ref pendingMatches, searchables.ToArray());
                 }
 
 
@@ -70,10 +72,13 @@ namespace Mitevex.Droid.Activities.Misc
         }
 
         /// <summary>
-        /// Only refreshes the list, because matchItems was already set during filtering.
+        /// Applies any matches found during filtering, then refreshes the list.
         /// </summary>
         protected override void PublishResults(Java.Lang.ICharSequence constraint, FilterResults results)
         {
+            ISearchable[] matches = Interlocked.Exchange(ref pendingMatches, null);
+            if (matches != null)
+                adaptor.matchItems = matches;
             adaptor.NotifyDataSetChanged();
         }
     }
