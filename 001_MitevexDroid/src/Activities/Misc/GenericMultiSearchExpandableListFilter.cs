@@ -21,6 +21,7 @@ namespace Mitevex.Droid.Activities.Misc
         /// adaptor.matchItems instead.
         /// </summary>
         private FilterResults fr;
+        private ISearchable[] pendingMatches;
 
         public GenericMultiSearchExpandableListFilter(WeedGenericDateGroupedAdaptor adaptor)
         {
@@ -31,10 +32,11 @@ namespace Mitevex.Droid.Activities.Misc
         protected override FilterResults PerformFiltering(ICharSequence constraint)
         {
             List<ISearchable> items = new List<ISearchable>();
+            pendingMatches = adaptor.matchItems;
             // Null or empty text restores the full items list.
             if (string.IsNullOrEmpty(adaptor.FilterText))
             {
-                adaptor.matchItems = adaptor.items;
+                pendingMatches = adaptor.items;
                 return fr;
             }
             else
@@ -53,7 +55,7 @@ namespace Mitevex.Droid.Activities.Misc
                             items.Add(adaptor.items[i]);
                         }
                     }
-                    adaptor.matchItems = items.ToArray();
+                    pendingMatches = items.ToArray();
                 }
             }
             return fr;
@@ -62,15 +64,17 @@ namespace Mitevex.Droid.Activities.Misc
         // Handle UI updates
         protected override void PublishResults(ICharSequence constraint, FilterResults results)
         {
+            adaptor.matchItems = pendingMatches;
             adaptor.NotifyDataSetChanged();
         }
 
         /// <summary>
-        /// Returns the matches from the last completed filtering pass.
+        /// Filters on the calling thread and returns the matches.
         /// </summary>
         public ISearchable[] getFilteredResult()
         {
-            return adaptor.matchItems;
+            PerformFiltering(null);
+            return pendingMatches;
         }
     }
 }
