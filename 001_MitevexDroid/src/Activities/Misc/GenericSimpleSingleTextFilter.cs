@@ -13,6 +13,7 @@ namespace Mitevex.Droid.Activities.Misc
     public class GenericSimpleSingleTextFilter : Filter
     {
         private GenericSimpleSingleTextWithSearchAdaptor adaptor;
+        private volatile System.Action pendingPublish;
 
         public GenericSimpleSingleTextFilter(GenericSimpleSingleTextWithSearchAdaptor adaptor) : base()
         {
@@ -27,11 +28,13 @@ namespace Mitevex.Droid.Activities.Misc
         {
             FilterResults returnObj = new FilterResults();
             List<ISearchable> items = new List<ISearchable>();
+            pendingPublish = null;
 
             // Null or empty text restores the whole list.
             if (string.IsNullOrEmpty(adaptor.FilterText))
             {                 
-                adaptor.matchItems = adaptor.items;
+                var allItems = adaptor.items;
+                pendingPublish = () => adaptor.matchItems = allItems;
                 return returnObj;
             }
             // When items is null, matchItems keeps its previous value.
@@ -39,14 +42,14 @@ namespace Mitevex.Droid.Activities.Misc
             {
                 for (int i = 0; i < adaptor.items.Count(); i++)
                 {
-                    // Null entries are skipped. A non-null entry needs a non-null DisplayValue1,
-                    // or ToLower throws.
-                    if (adaptor.items[i] != null && adaptor.items[i].DisplayValue1.ToLower().Contains(adaptor.FilterText.ToLower()))
+                    // Null entries and entries with a null DisplayValue1 are skipped.
+                    if (adaptor.items[i] != null && adaptor.items[i].DisplayValue1 != null && adaptor.items[i].DisplayValue1.ToLower().Contains(adaptor.FilterText.ToLower()))
                     {
                         items.Add(adaptor.items[i]);
                     }
                 }
-                adaptor.matchItems = items.ToArray();
+                ISearchable[] matches = items.ToArray();
+                pendingPublish = () => adaptor.matchItems = matches;
             }
 
             return returnObj;
@@ -55,6 +58,7 @@ namespace Mitevex.Droid.Activities.Misc
         // Handle UI updates
         protected override void PublishResults(ICharSequence constraint, Filter.FilterResults results)
         {
+            pendingPublish?.Invoke();
             adaptor.NotifyDataSetChanged();
         }
     }
