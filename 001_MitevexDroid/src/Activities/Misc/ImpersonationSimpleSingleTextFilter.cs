@@ -15,6 +15,8 @@ namespace Mitevex.Droid.Activities.Misc
     public class ImpersonationSimpleSingleTextFilter : Filter
     {
         private ImpersonationSingleTextWithSearchAdaptor adaptor;
+        // Set by PerformFiltering, applied on the UI thread by PublishResults.
+        private volatile System.Action pendingUpdate;
 
         public ImpersonationSimpleSingleTextFilter(ImpersonationSingleTextWithSearchAdaptor adaptor) : base()
         {
@@ -29,11 +31,13 @@ namespace Mitevex.Droid.Activities.Misc
         {
             FilterResults returnObj = new FilterResults();
             List<ImpersonationUserInfo> items = new List<ImpersonationUserInfo>();
+            pendingUpdate = null;
 
             if (string.IsNullOrEmpty(adaptor.FilterText))
             {
                 
-                adaptor.matchItems = adaptor.items;
+                var all = adaptor.items;
+                pendingUpdate = () => adaptor.matchItems = all;
                 return returnObj;
             }
             // Null or empty items leave matchItems unchanged.
@@ -48,7 +52,8 @@ namespace Mitevex.Droid.Activities.Misc
                         items.Add(adaptor.items[i]);
                     }
                 }
-                adaptor.matchItems = items.ToArray();
+                var matches = items.ToArray();
+                pendingUpdate = () => adaptor.matchItems = matches;
             }
 
             return returnObj;
@@ -59,6 +64,11 @@ namespace Mitevex.Droid.Activities.Misc
         {
             // Runs on the UI thread after PerformFiltering, so the list redraws from the new
             // matches.
+            var update = pendingUpdate;
+            if (update != null)
+            {
+                update();
+            }
             adaptor.NotifyDataSetChanged();
         }
     }
