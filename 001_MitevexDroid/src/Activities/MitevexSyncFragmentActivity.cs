@@ -88,11 +88,18 @@ namespace Mitevex.Droid.Activities
                 // starter license send true there.
                 var showcfdata = ModuleAccessView.CheckFarmAccess("LIC-AGRI-DATA-STARTER", ViewModelBag.FarmMasterId);
 
-                await cloudSync.SynchronizeCFDataAsyncWithADSToken(ViewModelBag.AccountKey,ViewModelBag.FarmMasterId, !showcfdata, progress, false, false);
+                try
+                {
+                    await cloudSync.SynchronizeCFDataAsyncWithADSToken(ViewModelBag.AccountKey,ViewModelBag.FarmMasterId, !showcfdata, progress, false, false);
 
-                // Not reached if the sync throws, so a failed CF sync is retried on the next
-                // GetData call.
-                updateCFData = false;
+                    // Not reached if the sync throws, so a failed CF sync is retried on the next
+                    // GetData call.
+                    updateCFData = false;
+                }
+                catch (Exception e)
+                {
+                    BraverixLogger.DefaultLogger.LogException(e);
+                }
             }
             
         }
@@ -217,9 +224,7 @@ namespace Mitevex.Droid.Activities
             try
             {
                 // The guard is set here, after the early returns. On a normal run it is cleared
-                // only by SyncComplete or SyncFailed, or by the catch block. The TokenExpired
-                // branch and any result code outside those handled by SyncComplete and SyncFailed
-                // leave it set, so later ReSyncData calls return immediately.
+                // by SyncComplete or SyncFailed, by the TokenExpired branch, or by the catch block.
                 this.syncing = true;
                 BraverixLogger.DefaultLogger.Info("Sync started on Farm Dashboard to: " + ViewModelBag.PhoneDataDir);
 
@@ -296,6 +301,7 @@ namespace Mitevex.Droid.Activities
                 }
                 else if (result.ResultCode == SyncResultCode.TokenExpired)
                 {
+                    syncing = false;
                     var intent = new Intent(this, typeof(NoFarmListActivity));
                     intent.PutExtra("Error", "Sync failed.  Please ensure your connection and re-sync.");
                     this.StartActivity(intent);
