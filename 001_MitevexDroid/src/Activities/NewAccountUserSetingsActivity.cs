@@ -81,7 +81,7 @@ namespace Mitevex.Droid.Activities
             pdLoading.Show();
 
             // The lists load off the UI thread. ContinueWith runs whether the load succeeded or
-            // threw, so Bind always runs and the loading dialog is always closed.
+            // threw, so the loading dialog is always closed; Bind runs only when the lists loaded.
             await Task.Run(async () =>
             {
                 try
@@ -107,7 +107,14 @@ namespace Mitevex.Droid.Activities
                 // guaranteed to run there.
                 RunOnUiThread(() =>
             {
-                Bind();
+                if (countryDictionary != null && timeZoneDictionary != null && currencySymbolDictionary != null)
+                {
+                    Bind();
+                }
+                else
+                {
+                    Toast.MakeText(this, GetString(Resource.String.LBL_GENERAL_ERROR), ToastLength.Long).Show();
+                }
 
                 if (pdLoading != null && pdLoading.IsShowing)
                 {
@@ -151,7 +158,7 @@ namespace Mitevex.Droid.Activities
                 // UTC+05:30 gives 5, so "05", and UTC-03:00 gives -3, so "-03". The default is the
                 // first time zone whose display value contains that text. First() throws if none
                 // match.
-                string offset = (DateTime.Now - DateTime.UtcNow).Hours.ToString("00");
+                string offset = TimeZoneInfo.Local.GetUtcOffset(DateTime.UtcNow).Hours.ToString("00");
                 var timeZone = (timeZoneDictionary.Where(x => x.Value.Contains(offset)).Select(x => x)).ToList();
                 newUser.TimeZone = timeZone.First().Key;
                 txtTimeZone.Text = timeZone.First().Value;
