@@ -163,7 +163,7 @@ namespace Mitevex.Droid.Activities.Notifications
                     Activity activity = pdSync.OwnerActivity;
                     if (activity != null && !activity.IsDestroyed)
                     {
-                        MyApplication.GetCurrentActivty.RunOnUiThread(() =>
+                        activity.RunOnUiThread(() =>
                         {
                             try
                             {
