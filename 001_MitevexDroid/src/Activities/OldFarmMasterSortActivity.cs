@@ -27,10 +27,11 @@ namespace Mitevex.Droid.Activities
 
         /// <summary>
         /// Static lists survive the activity being recreated, which keeps the user's ordering
-        /// across configuration changes. They are never reset here, so they also carry over to
-        /// later openings, even for another farm.
+        /// across configuration changes. They carry over to later openings for the same farm and
+        /// are reloaded when another farm is opened.
         /// </summary>
         public static List<SysAppTile> items;
+        static object loadedFarmMasterId;
         public static List<SysAppTile> enabledItems;
         public static List<SysAppTile> disabledItems;
 
@@ -61,10 +62,11 @@ namespace Mitevex.Droid.Activities
                 }
             }
 
-            // Tiles are split by Active only on the first load. Later loads reuse the split lists,
-            // and the items list is only reset when both lists are null.
-            if (enabledItems == null && disabledItems == null)
+            // Tiles are split by Active on the first load for a farm. Later loads for the same farm
+            // reuse the split lists.
+            if ((enabledItems == null && disabledItems == null) || !object.Equals(loadedFarmMasterId, ViewModelBag.FarmMasterId))
             {
+                loadedFarmMasterId = ViewModelBag.FarmMasterId;
                 items = new List<SysAppTile>();
                 enabledItems = new List<SysAppTile>();
                 disabledItems = new List<SysAppTile>();
