@@ -57,9 +57,8 @@ namespace Mitevex.Droid.Activities.Options
 			var listOfEnvironmentUrls = SysEnvironmentUrl.GetAll();
 			urlNames = listOfEnvironmentUrls.Select(x => x.Name).ToList();
 
-			// Throws if the current SyncServerUrl matches no stored environment, because Name is
-			// read without a null check.
-			valueToSelect = SysEnvironmentUrl.GetSysEnvironmentUrlByUrl(settings.SyncServerUrl).Name;
+			// Keeps the default name if the current SyncServerUrl matches no stored environment.
+			valueToSelect = SysEnvironmentUrl.GetSysEnvironmentUrlByUrl(settings.SyncServerUrl)?.Name ?? valueToSelect;
 
 			ActivityHelper.HookUpButton(view, (o, e) => goToLog_Click(o, e), Resource.Id.btnErrorLog);
 			ActivityHelper.HookUpTextView(view, null, Resource.Id.txtVersion, version);
