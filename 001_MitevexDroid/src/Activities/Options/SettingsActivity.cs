@@ -604,9 +604,9 @@ namespace Mitevex.Droid.Activities.Options
             // use FileProvider instead of Uri.FromFile on newer API levels
             string filePath = ViewModelBag.PhoneDatabaseDir + "logs/Agrilog.txt";
             Android.Net.Uri uri = null;
-            // From API level 29 the log is shared through the app's FileProvider authority with a
+            // From API level 24 the log is shared through the app's FileProvider authority with a
             // temporary read grant; older levels pass a plain file URI.
-            if ((int)Build.VERSION.SdkInt >= 29)
+            if ((int)Build.VERSION.SdkInt >= 24)
             {
                 uri = AndroidX.Core.Content.FileProvider.GetUriForFile(this, this.PackageName + ".fileprovider", new Java.IO.File(filePath));
                 email.AddFlags(ActivityFlags.GrantReadUriPermission);
