@@ -179,7 +179,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
                     }
                 }).ContinueWith(task =>
                 {
-                    // If Bind throws, the progress dialog is not dismissed and pdSync stays set.
+                    // If Bind throws, the error is logged and the progress dialog is still dismissed.
                     Activity.RunOnUiThread(() =>
                     {
                         try
@@ -192,6 +192,8 @@ namespace Mitevex.Droid.Activities.PlantSurvey
                         catch (Exception ex)
                         {
                             BraverixLogger.DefaultLogger.LogException(ex);
+                            pdSync?.Dismiss();
+                            pdSync = null;
                         }
 
                     });
@@ -240,6 +242,8 @@ namespace Mitevex.Droid.Activities.PlantSurvey
                 transaction.CommitAllowingStateLoss();
 
             }
+            map = null;
+            mapFragment = null;
             // The cached features and bitmaps are dropped with the view. AddOrUpdateVineOnMap
             // rebuilds them when the map comes back.
             VineFeatureList.Clear();
@@ -529,14 +533,13 @@ namespace Mitevex.Droid.Activities.PlantSurvey
             // "[--]" is shown while there is no location fix. The accuracy then stays 0, which
             // updateHorizontalAccuracy treats as no fix.
             string distance = "[--]";
-            float accuracy = 0;
+            float accuracy = location?.Accuracy ?? 0;
 
-            if (location != null)
+            if (location != null && permanentCrop.Latitude.HasValue && permanentCrop.Longitude.HasValue)
             {
                 LatLng myPosition = new LatLng(location.Latitude, location.Longitude);
-                // The cast of the nullable Latitude and Longitude throws when the plant has no
-                // coordinates. In HandleLocationChanged that exception is caught and logged; here
-                // it is not.
+                // The distance is only computed when the plant has coordinates; otherwise it
+                // stays "[--]".
                 LatLng talaVine = new LatLng((double)permanentCrop.Latitude, (double)permanentCrop.Longitude);
 
                 var distanceFrom = myPosition.DistanceTo(talaVine);
@@ -548,7 +551,6 @@ namespace Mitevex.Droid.Activities.PlantSurvey
                     _pagerAdaptor.UpdateDistanceParameters(isGpsValid, isDistanceValid);
                 }
                 distance = ActivityHelper.GetConvertedAccuracyValue(distanceFrom, true);
-                accuracy = location.Accuracy;
             }
 
             txtDistanceValue.Text = distance;
@@ -574,32 +576,35 @@ namespace Mitevex.Droid.Activities.PlantSurvey
                     // plant is farther than DistanceDetection.
                     isGpsValid = false;
                     isDistanceValid = true;
-                    LatLng myPosition = new LatLng(location.Latitude, location.Longitude);
-                    LatLng talaVine = new LatLng((double)permanentCrop.Latitude, (double)permanentCrop.Longitude);
-
-                    var distanceFrom = myPosition.DistanceTo(talaVine);
-
-                    // The comparison is strict here, but UpdateDistance uses >=. A distance
-                    // exactly equal to DistanceDetection counts as invalid on the first bind and
-                    // as valid on later location updates.
-                    if (distanceFrom > (double)appSetting.DistanceDetection)
+                    if (permanentCrop.Latitude.HasValue && permanentCrop.Longitude.HasValue)
                     {
-                        isDistanceValid = false;
-                        if (isAutoCloseEnabled)
+                        LatLng myPosition = new LatLng(location.Latitude, location.Longitude);
+                        LatLng talaVine = new LatLng((double)permanentCrop.Latitude, (double)permanentCrop.Longitude);
+
+                        var distanceFrom = myPosition.DistanceTo(talaVine);
+
+                        // The comparison is strict here, but UpdateDistance uses >=. A distance
+                        // exactly equal to DistanceDetection counts as invalid on the first bind and
+                        // as valid on later location updates.
+                        if (distanceFrom > (double)appSetting.DistanceDetection)
                         {
-                            // Auto-close only opens the map screen when no dialog is open and the
-                            // plant was not picked by hand. This keeps a location update from
-                            // pulling the user away mid-dialog or off a plant they chose
-                            // themselves.
-                            if (!isDialogOpened && !isManualSelect)
+                            isDistanceValid = false;
+                            if (isAutoCloseEnabled)
                             {
-                                TrackMapScreenLaunch();
-                                ShowDataMapScreen();
+                                // Auto-close only opens the map screen when no dialog is open and the
+                                // plant was not picked by hand. This keeps a location update from
+                                // pulling the user away mid-dialog or off a plant they chose
+                                // themselves.
+                                if (!isDialogOpened && !isManualSelect)
+                                {
+                                    TrackMapScreenLaunch();
+                                    ShowDataMapScreen();
+                                }
                             }
                         }
+                        _pagerAdaptor.UpdateDistanceParameters(isGpsValid, isDistanceValid);
+                        txtDistanceValue.Text = ActivityHelper.GetConvertedAccuracyValue(distanceFrom, true);
                     }
-                    _pagerAdaptor.UpdateDistanceParameters(isGpsValid, isDistanceValid);
-                    txtDistanceValue.Text = ActivityHelper.GetConvertedAccuracyValue(distanceFrom, true);
 
                     updateHorizontalAccuracy(location.Accuracy);
 
@@ -837,13 +842,15 @@ namespace Mitevex.Droid.Activities.PlantSurvey
                 featureSource = (GeoJsonSource)map.Style.GetSourceAs("VINE_SOURCE_ID");
             }
 
-            // Once the style holds the vine source, only its data is replaced. Before that,
+            // Once the style holds the vine source, the marker images are added and its data is
+            // replaced. Before that,
             // GetStyle calls OnStyleLoaded, which adds the images, source and layer for the first
             // time.
             if (featureSource != null)
             {
                 Activity.RunOnUiThread(() =>
                 {
+                    map.Style.AddImages(ImagesMap);
                     featureSource.SetGeoJson(FeatureCollection.FromFeatures(VineFeatureList));
                     CenterVine();
                 });
@@ -1013,7 +1020,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
             trackModeEnabled = true;
             // When the location component is not active yet, the tracking flag alone makes
             // InitializeLocationComponent start in GPS tracking once permission is granted.
-            if (map.LocationComponent.IsLocationComponentActivated)
+            if (map != null && map.LocationComponent.IsLocationComponentActivated)
             {
                 map.LocationComponent.SetCameraMode(CameraMode.TrackingGps, this);
             }
