@@ -216,9 +216,8 @@ namespace Mitevex.Droid.Activities.Contract
             
             // Whole volumes show with no decimals and fractional ones with three, so 1200 shows as
             // "1,200 bu" and 1200.5 as "1,200.500 bu". The check looks for '.' in the
-            // current-culture ToString, so a culture whose decimal separator is a comma always
-            // takes the whole-number branch.
-            if (contract.Volume.ToString().Contains('.'))
+            // invariant-culture ToString.
+            if ((contract.Volume ?? 0).ToString(System.Globalization.CultureInfo.InvariantCulture).Contains('.'))
                 txtQuantity.Bind(string.Format("{0:n3}", contract.Volume) + " " + contract.VolumeUnit);
             else
                 txtQuantity.Bind(string.Format("{0:n0}", contract.Volume) + " " + contract.VolumeUnit);
@@ -227,12 +226,12 @@ namespace Mitevex.Droid.Activities.Contract
             // example, 5000 - 1250.5 gives 3749.5. Over-delivery gives a negative value.
             var leftToDeliver = (contract.Volume ?? 0) - (contract.ConvertedNetDeliveredVolume);
 
-            if (leftToDeliver.ToString().Contains('.'))
+            if (leftToDeliver.ToString(System.Globalization.CultureInfo.InvariantCulture).Contains('.'))
                 txtLeftToDeliver.Bind(string.Format("{0:n3}", leftToDeliver) + " " + contract.VolumeUnit);
             else
                 txtLeftToDeliver.Bind(string.Format("{0:n0}", leftToDeliver) + " " + contract.VolumeUnit);
 
-            if (contract.ConvertedNetDeliveredVolume.ToString().Contains('.'))
+            if (contract.ConvertedNetDeliveredVolume.ToString(System.Globalization.CultureInfo.InvariantCulture).Contains('.'))
                 txtDelivered.Bind(string.Format("{0:n3}", contract.ConvertedNetDeliveredVolume) + " " + contract.VolumeUnit);
             else
                 txtDelivered.Bind(string.Format("{0:n0}", contract.ConvertedNetDeliveredVolume) + " " + contract.VolumeUnit);
