@@ -77,6 +77,9 @@ namespace Mitevex.Tests
             Assert.Contains("Odour", phone.Screen);
             Assert.Contains("tvQuestion TextView \"Bin photo\"", phone.Screen);
             phone.Run("tap Musty");
+            // Picking the date again keeps the time of day.
+            phone.Run("tap txtDate");
+            phone.Run("dialog positive");
             phone.Run("menu ok");
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.FarmReport.StorageEvaluationListActivity", phone.Transcript.ToString());
@@ -84,6 +87,8 @@ namespace Mitevex.Tests
             Assert.Equal(5002, _phone.Query<int>(
                 "select a.fqu_fqo_id from FieldReportQuestionAnswer a join FieldReport r on r.frp_id = a.fqa_frp_id " +
                 "where r.frp_fbn_id = ? and r.frp_frv_id = ? and a.fqa_fqu_id = ? and r.frp_date is not null", 6001, 5001, 5001));
+            Assert.NotEqual(System.TimeSpan.Zero, _phone.Query<System.DateTime>(
+                "select frp_date from FieldReport where frp_fbn_id = ? and frp_frv_id = ? order by frp_id desc limit 1", 6001, 5001).TimeOfDay);
 
             phone = _phone.Home();
             phone.Run("menu menu_farm_master_sync");
