@@ -774,7 +774,7 @@ namespace Mitevex.Droid.Util
                     onCompletion?.Invoke();
                  });
 
-                dialog.SetPositiveButton(context.GetString(Resource.String.Cancel), (s, arg) => { });
+                dialog.SetPositiveButton(context.GetString(Resource.String.Cancel), (s, arg) => { ViewModelBag.WorkOrderApplyToAllWarningMessage = true; });
                 var alert = dialog.Show();
 
                 SetFont(alert);
