@@ -224,9 +224,9 @@ namespace Mitevex.Droid.Activities.Field
                     menu.GetItem(1).Icon.SetAlpha(255);
                     menu.GetItem(2).Icon.SetAlpha(255);
                 }
-                // Item 2 stays hidden until a checkbox is ticked. RecievedListItemCheckClick and
+                // Item 1 stays hidden until a checkbox is ticked. RecievedListItemCheckClick and
                 // DeleteAllSelectedDiseases then toggle it.
-                menu.GetItem(2).SetVisible(false);
+                menu.GetItem(1).SetVisible(false);
             }
             else if (Activity.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Landscape)
             {
@@ -307,7 +307,7 @@ namespace Mitevex.Droid.Activities.Field
                     menu.GetItem(1).Icon.SetAlpha(255);
                     menu.GetItem(2).Icon.SetAlpha(255);
                 }
-                menu.GetItem(2).SetVisible(false);
+                menu.GetItem(1).SetVisible(false);
             }
             else if (Activity.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Landscape)
             {
@@ -410,7 +410,7 @@ namespace Mitevex.Droid.Activities.Field
                     {
                         if (this.Activity.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Portrait || isRemoveMap)
                         {
-                            menu.GetItem(2).SetVisible(true);
+                            menu.GetItem(1).SetVisible(true);
                         }
                         else if (this.Activity.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Landscape)
                         {
@@ -422,7 +422,7 @@ namespace Mitevex.Droid.Activities.Field
                 }
                 if (this.Activity.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Portrait || isRemoveMap)
                 {
-                    menu.GetItem(2).SetVisible(false);
+                    menu.GetItem(1).SetVisible(false);
                 }
                 else if (this.Activity.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Landscape)
                 {
@@ -464,7 +464,7 @@ namespace Mitevex.Droid.Activities.Field
 
                 if (this.Activity.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Portrait || isRemoveMap)
                 {
-                    menu.GetItem(2).SetVisible(false);
+                    menu.GetItem(1).SetVisible(false);
                 }
                 else if (this.Activity.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Landscape)
                 {
