@@ -130,6 +130,7 @@ namespace Mitevex.Tests
             Assert.Equal(40m, Math.Round(_phone.Query<decimal>("select fld_area from FieldDetail where fld_name = 'South Forty'") / 4046.8564224m, 2));
             Assert.Equal(1, _phone.Query<int>("select fld_frm_id from FieldDetail where fld_name = 'South Forty'"));   // the current farm's
 
+            _phone.Query<int>("update FieldDetail set fld_cts_id = 2 where fld_id = 1");   // a contract status, not picked again below
             phone = _phone.Home();
             phone.Run("start Mitevex.Droid.Activities.Field.FieldListActivity");
             phone.Run("tap txt_var2");       // North Quarter's crop zone
@@ -144,6 +145,7 @@ namespace Mitevex.Tests
             Assert.Contains("txtFieldName TextView \"North Quarter A\"", phone.Screen);   // the map panel's name too
             Assert.Equal(10001, _phone.Query<int>("select fld_intended_crop_id from FieldDetail where fld_id = 1"));   // the crop kept
             Assert.Equal("NE-12-31-15-W3 east half", _phone.Query<string>("select fld_legal from FieldDetail where fld_id = 1"));
+            Assert.Equal(2, _phone.Query<int>("select fld_cts_id from FieldDetail where fld_id = 1"));   // the contract status kept
         }
             /// <summary>Job 12: a crop zone's information, read-only (the screen no tile opens; the field list's tile is gated).</summary>
         [Fact]
