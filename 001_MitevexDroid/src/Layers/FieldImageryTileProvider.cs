@@ -65,7 +65,7 @@ namespace Mitevex.Droid.Layers
                 URLConnection uc = tileUrl.OpenConnection();
 
                 uc.AddRequestProperty("Authorization", urlConfig.SessionToken);
-                uc.DoOutput = true;
+                uc.DoOutput = false;
                 uc.DoInput = true;
 
                 uc.Connect();
@@ -78,7 +78,7 @@ namespace Mitevex.Droid.Layers
 
                 int bytesRead;
                 // The loop stops when Read returns -1 at end of stream (or 0). If an IOException
-                // occurs, the bytes read so far are still returned, possibly an empty array.
+                // occurs, null is returned.
                 while ((bytesRead = inputStream.Read(buffer)) > 0)
                 {
                     bout.Write(buffer, 0, bytesRead);
@@ -87,6 +87,7 @@ namespace Mitevex.Droid.Layers
             catch (IOException e)
             {
                 e.PrintStackTrace();
+                return null;
             }
             finally
             {
