@@ -69,7 +69,7 @@ namespace Mitevex.Droid
                 URLConnection urlConnection = tileUrl.OpenConnection();
                 // Every request carries the config's session token as the Authorization header.
                 urlConnection.AddRequestProperty("Authorization", urlConfig.SessionToken);
-                urlConnection.DoOutput = true;
+                urlConnection.DoOutput = false;
                 urlConnection.DoInput = true;
                 urlConnection.Connect();
                 // Reads Content only for its side effect; the value is discarded and the body is
