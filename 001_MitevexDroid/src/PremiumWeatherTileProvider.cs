@@ -100,6 +100,7 @@ namespace Mitevex.Droid
             catch (Java.IO.IOException e)
             {
                 e.PrintStackTrace();
+                return null;
             }
             finally
             {
