@@ -245,6 +245,7 @@ namespace Mitevex.Droid.Activities.Layers
                 catch (Exception ex)
                 {
                     BraverixLogger.DefaultLogger.Info("ImageryAndTaskCoverage FieldLayers Sync failed: " + ex);
+                    isSyncing = false;
                     Toast.MakeText(this, Resources.GetString(Resource.String.syncfailure_message_general), ToastLength.Short).Show();
                     // The shared database connection is reopened before the tabs read local data
                     // again.
