@@ -1077,7 +1077,7 @@ namespace Mitevex.Droid.Activities.Field
         {
             if (!string.IsNullOrEmpty(value))
             {
-                seedDetails.Rate = Convert.ToDouble(value);
+                seedDetails.Rate = MitevexConvert.ToDouble(value);
                 ValueAndUnitsSelected(value, unit);
             }
             else
