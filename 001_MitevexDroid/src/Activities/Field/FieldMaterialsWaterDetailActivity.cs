@@ -505,8 +505,7 @@ namespace Mitevex.Droid.Activities.Field
 		{
 			if (!string.IsNullOrEmpty(value))
 			{
-				// Convert.ToDecimal parses with the current culture.
-				waterMaterial.CalculatedTargetRate = Convert.ToDecimal(value);
+				waterMaterial.CalculatedTargetRate = MitevexConvert.ToDecimal(value);
 				txtRateValue.Error = null;
 				txtRateValue.Text = value;
 				txtRateUnits.Text = unit;
