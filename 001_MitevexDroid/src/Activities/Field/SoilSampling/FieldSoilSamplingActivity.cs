@@ -29,7 +29,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
     /// and Complete ends the job. Every sample is saved with the job at once.
     /// FieldZoneSoilSamplingActivity samples a management-zone job.
     /// </summary>
-    [Activity(Label = "@string/gridSampling", ConfigurationChanges = ConfigChanges.KeyboardHidden | ConfigChanges.Orientation)]
+    [Activity(Label = "@string/gridSampling", ConfigurationChanges = ConfigChanges.KeyboardHidden | ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
     public class FieldSoilSamplingActivity : MitevexMapActivity, IOnMapReadyCallback
     {
         protected SoilSamplingJobViewModel currentJobViewModel;
