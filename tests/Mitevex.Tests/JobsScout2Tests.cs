@@ -128,7 +128,7 @@ namespace Mitevex.Tests
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportActivity" && phone.Screen.Contains("\n  - ImageView BitmapDrawable\n"), phone.Transcript.ToString());
         }
 
-        /// <summary>Job 42: the soil sampling settings (Settings tile, Soil sampling): continuous sampling switched is saved.</summary>
+        /// <summary>Job 42: the soil sampling settings (Settings tile, Soil sampling): continuous sampling switched and a sample location option picked are saved.</summary>
         [Fact]
         public void SoilSamplingSettingIsSaved()
         {
@@ -140,6 +140,9 @@ namespace Mitevex.Tests
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.SoilSampling.SoilSamplingSettingsActivity", phone.Transcript.ToString());
             var on = phone.Screen.Contains("countinous_sampling_switch Switch \"\" [x]");
             phone.Run("tap countinous_sampling_switch");
+            var option = _phone.Query<int>("select gs_sampling_option from GridSettings where gs_id = 1");
+            phone.Run("tap sampleoptionContainer");
+            phone.Run("item lvListSelection " + (1 - option));   // the other sample location option
             phone.Run("tap depth_container");
             phone.Run("type et_depth_from 0");
             phone.Run("type et_depth_to 6");
@@ -149,6 +152,7 @@ namespace Mitevex.Tests
             phone.Run("wait");
             Assert.Equal(on ? 0 : 1, _phone.Query<int>("select gs_continous_Sampling from GridSettings where gs_id = 1"));
             Assert.Equal("in", _phone.Query<string>("select gs_sampling_depth_unit from GridSettings where gs_id = 1"));
+            Assert.Equal(1 - option, _phone.Query<int>("select gs_sampling_option from GridSettings where gs_id = 1"));
         }
 
         /// <summary>Job 38: a weed observation picked from the company's weeds (multi-select, Done) is saved on the report, with its
