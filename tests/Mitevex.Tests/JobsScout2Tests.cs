@@ -155,6 +155,26 @@ namespace Mitevex.Tests
             Assert.Equal(1 - option, _phone.Query<int>("select gs_sampling_option from GridSettings where gs_id = 1"));
         }
 
+        /// <summary>Job 38: a weed checked in the list and taken with the search icon (multi-select) is saved on the report
+        /// once.</summary>
+        [Fact]
+        public void WeedTakenWithTheSearchIconIsSavedOnce()
+        {
+            const string Weeds = "select count(*) from FieldReportWeed w join FieldReport r on r.frp_id = w.frp_id where w.wed_name = 'Wild oats' and r.frp_fld_id = 1";
+            var weeds = _phone.Query<int>(Weeds);
+            var phone = NewReport();
+            phone.Run("tap rlWeed");
+            phone.Run("wait");
+            phone.Run("item lvSearchResults 0");
+            phone.Run("tap ivGoButton");
+            phone.Run("wait");
+            Assert.True(weeds + 1 == _phone.Query<int>(Weeds), phone.Transcript.ToString());
+            // the report itself is left unsaved ("No")
+            phone.Run("back");
+            phone.Run("dialog neutral");
+            phone.Run("wait");
+        }
+
         /// <summary>Job 38: a weed observation picked from the company's weeds (multi-select, Done) is saved on the report, with its
         /// position and the colour picked for it, the list's map item opens the map and closes by its close item, its delete item
         /// (hidden until a row is checked) deletes the checked row, and the report is saved from its
