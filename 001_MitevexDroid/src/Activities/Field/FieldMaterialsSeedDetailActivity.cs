@@ -1537,6 +1537,7 @@ namespace Mitevex.Droid.Activities.Field
                 if (labelTextView != null)
                 {
                     seedDetails.PrimaryString = labelTextView.Text;
+                    seedDetails.Primary = Array.IndexOf(Constants.SeededAs, labelTextView.Text) + 1;
                     ActivityHelper.HookUpTextView(view, null, Resource.Id.seedingAs, seedDetails.PrimaryString);
                 }
             }
