@@ -266,7 +266,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             }
             /// <summary>
             /// Checking reports itemSelected only when the record was not already selected.
-            /// Unchecking always clears the selection and reports it. The ItemWasChecked callback
+            /// Unchecking reports itemSelected only when the record was selected. The ItemWasChecked callback
             /// runs for every change, including ones made by Bind.
             /// </summary>
             void box_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
@@ -284,9 +284,12 @@ namespace Mitevex.Droid.Activities.Adaptors
                 }
                 else
                 {
-                    this.Fri.IsSelected = false;
-                    if (this.itemSelected != null)
-                        this.itemSelected(this.Fri.Id);
+                    if (this.Fri.IsSelected)
+                    {
+                        this.Fri.IsSelected = false;
+                        if (this.itemSelected != null)
+                            this.itemSelected(this.Fri.Id);
+                    }
                 }
                 if (this.Checked != null)
                     this.Checked((CheckBox)sender);
