@@ -239,14 +239,17 @@ namespace Mitevex.Droid.Activities.Adaptors
 
 			public void Bind (DateTime? DisplayValue1, string DisplayValue2, string DisplayValue3, int NumCols, bool useDate, FieldReportViewModel fr, Activity context) {
 				Fr = fr;
-				// A null date leaves the date views holding text from the report this recycled row
-				// showed before.
+				// A null date clears the date views.
 				if (DisplayValue1 != null) {
 					// These use the current culture. For example, 5 March on a Wednesday shows
 					// "05", "Mar" and "Wednesday".
 					txtDateDay.Text = DisplayValue1.Value.ToString ("dd");
 					txtDateMonth.Text = DisplayValue1.Value.ToString ("MMM");
 					txtDateWeekDay.Text = DisplayValue1.Value.ToString ("dddd");
+				} else {
+					txtDateDay.Text = string.Empty;
+					txtDateMonth.Text = string.Empty;
+					txtDateWeekDay.Text = string.Empty;
 				}
 				txtVar2.Text = DisplayValue2;
 				txtVar3.Text = DisplayValue3;
@@ -273,8 +276,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 			{
 				if (box.Checked && Fr != null) {
 					// A check on an already selected report is ignored, so rebinding a selected
-					// row does not report it again. An uncheck is always reported, even during a
-					// rebind.
+					// row does not report it again. An uncheck is reported only for a selected report.
 					if (!Fr.IsSelected) {
 
 						Fr.IsSelected = true;
@@ -284,6 +286,9 @@ namespace Mitevex.Droid.Activities.Adaptors
 					}
 
 				} else if (!box.Checked && Fr != null) {
+					if (!Fr.IsSelected) {
+						return;
+					}
 					// Since itemSelected fires for unchecks too, the receiver has to read
 					// IsSelected to tell a selection from a deselection.
 					Fr.IsSelected = false;
