@@ -330,7 +330,7 @@ namespace Mitevex.Droid.Activities.Adaptors
         {
             var transaction = childObject;
 
-            var units = transaction.CapacityUnitsToDisplay;
+            var units = transaction.CapacityUnitsToDisplay ?? "";
 
             // A transaction without a date is shown with the current time.
             var transactionDate = DateTime.Now;
