@@ -358,7 +358,7 @@ namespace Mitevex.Droid.Activities.Field
             if (ViewModelBag.workOrderFieldIds != null && ViewModelBag.workOrderFieldIds.Count > 1 && ViewModelBag.WorkOrderApplyToAllWarningMessage)
             {
 				// The flag is cleared before the dialog shows, so the apply-to-all question is
-				// asked once. Later saves go through the else branch, whatever button was picked.
+				// asked once. Later saves go through the else branch, unless SelectCancel sets it again.
 				ViewModelBag.WorkOrderApplyToAllWarningMessage = false;
                 var alert = new AlertDialog.Builder(this);
                 alert.SetMessage(GetString(Resource.String.message_apply_work_order_to_all));
@@ -447,6 +447,7 @@ namespace Mitevex.Droid.Activities.Field
 
 		void SelectCancel(object sender, EventArgs e)
 		{
+			ViewModelBag.WorkOrderApplyToAllWarningMessage = true;
         }
     }
 }
