@@ -871,7 +871,7 @@ namespace Mitevex.Droid.Activities.Field
                 txtRateValue.Error = null;
                 txtRateValue.Text = value;
                 txtRateUnits.Text = unit;
-                pestApplication.Rate = Convert.ToDouble(value);
+                pestApplication.Rate = MitevexConvert.ToDouble(value);
                 CalculateAndDisplayCostPerAcre();
             }
             else

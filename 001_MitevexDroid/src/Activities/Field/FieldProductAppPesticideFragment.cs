@@ -903,7 +903,7 @@ namespace Mitevex.Droid.Activities.Field
             {
                 // The rate is stored as a double because pestApplication.Rate is a double. The
                 // text keeps the value exactly as entered.
-                pestApplication.Rate = Convert.ToDouble(value);
+                pestApplication.Rate = MitevexConvert.ToDouble(value);
                 txtRateValue.Text = value;
 
                 CalculateAndDisplayCostPerAcre();
