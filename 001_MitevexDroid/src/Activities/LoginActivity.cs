@@ -340,6 +340,16 @@ namespace Mitevex.Droid.Activities
             ViewModelBag.SaveState();
         }
 
+        protected override void OnDestroy()
+        {
+            if (broadcastReceiver != null)
+            {
+                UnregisterReceiver(broadcastReceiver);
+                broadcastReceiver = null;
+            }
+            base.OnDestroy();
+        }
+
         public override void OnBackPressed()
         {
             // Back closes the whole task rather than returning to the screens beneath login.
