@@ -269,20 +269,20 @@ namespace Mitevex.Core.ViewModel
         }
 
         /// <summary>
-        /// The farm's latest application of the product: its cost, rate, cost per unit and their
+        /// The farm's latest application of the product: its cost per unit, rate, cost per area and their
         /// units come out, and the application it was part of (spray volume and type) is
         /// returned; with none, the outs are null and an empty application is returned.
         /// </summary>
-        public static ProductApplicationDetailViewModel GetLastUsageOfProduct(int productId, out decimal? cost, out double? rate, out string rateUnit,
-            out decimal? costPerUnit, out string costAreaUnit, out string costUnit)
+        public static ProductApplicationDetailViewModel GetLastUsageOfProduct(int productId, out decimal? costPerUnit, out double? rate, out string rateUnit,
+            out decimal? costPerArea, out string costAreaUnit, out string costUnit)
         {
             var last = Database.Instance.Query<PesticideApplication>(
                 "select * from PesticideApplication where pta_pst_id = ? and pta_frm_id = ? order by pta_date desc, pta_id desc limit 1",
                 productId, ViewModelBag.FarmMasterId).FirstOrDefault();
-            cost = last?.pta_cost;
+            costPerUnit = last?.pta_cost_per_unit;
             rate = last?.pta_rate;
             rateUnit = last?.pta_units;
-            costPerUnit = last?.pta_cost_per_unit;
+            costPerArea = last?.pta_cost;
             costAreaUnit = last?.pta_cost_area_unit;
             costUnit = last?.pta_cost_units;
             if (last?.pta_pad_id == null)
