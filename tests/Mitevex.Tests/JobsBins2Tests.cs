@@ -27,7 +27,7 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// The storage and marketing jobs blocked by the starter licence (droid.md section 2, jobs 45, 46, 47, 48, 50, 52)
+    /// The storage and marketing jobs blocked by the starter licence (droid.md section 2, jobs 40, 45, 46, 47, 48, 50, 52)
     /// run on a phone whose account bought the farm licence and the storage modules.
     /// </summary>
     public class JobsBins2Tests : IClassFixture<StoragePhone>
@@ -233,6 +233,56 @@ namespace Mitevex.Tests
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Contract.ContractListActivity", phone.Transcript.ToString());
             Assert.Equal(1200.0, _phone.Query<double>("select fcn_Volume from FarmContract where fcn_ContractNum = ? and fcn_BuyerName = ? and fcn_CommodityDesc = ? and fcn_fcm_id = ?", "DD-10002", "Rosetown Grain", "Canola", 6001));
             Assert.Equal("bu", _phone.Query<string>("select fcn_VolumeUnit from FarmContract where fcn_ContractNum = ?", "DD-10002"));
+        }
+
+        /// <summary>
+        /// Job 40: a storage evaluation of a bin, begun from the farm's reports tile (saving needs the licence's bin access):
+        /// the company's evaluation form (with its photo question), the bin picked from the bin list, a radio answer picked
+        /// and saved; the dated evaluation of the bin holds the answer and, ticked in the list once synced, is emailed.
+        /// </summary>
+        [Fact]
+        public void StorageEvaluationOfABinSavesItsAnswer()
+        {
+            var phone = _phone.Home();
+            var tiles = phone.Screen.Split('\n').Where(l => l.Contains("ivFarmMasterTileImage")).ToList();
+            phone.Run("item gvFarmMasterTiles " + tiles.FindIndex(l => l.Contains("@icon_apptile_reports")));
+            phone.Run("wait");
+            phone.Run("item farmQuestionList 1");
+            phone.Run("wait");
+            phone.Run("item genericList 1");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.FarmReport.StorageEvaluationListActivity", phone.Transcript.ToString());
+
+            phone.Run("menu action_edit");
+            phone.Run("wait");
+            Assert.Contains("Odour", phone.Screen);
+            Assert.Contains("tvQuestion TextView \"Bin photo\"", phone.Screen);
+            phone.Run("tap Musty");
+            // Picking the date again keeps the time of day.
+            phone.Run("tap txtDate");
+            phone.Run("dialog positive");
+            phone.Run("menu ok");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.FarmReport.StorageEvaluationListActivity", phone.Transcript.ToString());
+
+            Assert.Equal(5002, _phone.Query<int>(
+                "select a.fqu_fqo_id from FieldReportQuestionAnswer a join FieldReport r on r.frp_id = a.fqa_frp_id " +
+                "where r.frp_fbn_id = ? and r.frp_frv_id = ? and a.fqa_fqu_id = ? and r.frp_date is not null", 6001, 5001, 5001));
+            Assert.NotEqual(System.TimeSpan.Zero, _phone.Query<System.DateTime>(
+                "select frp_date from FieldReport where frp_fbn_id = ? and frp_frv_id = ? order by frp_id desc limit 1", 6001, 5001).TimeOfDay);
+
+            phone = _phone.Home();
+            phone.Run("menu menu_farm_master_sync");
+            phone.Run("wait");
+            phone.Run("item gvFarmMasterTiles " + tiles.FindIndex(l => l.Contains("@icon_apptile_reports")));
+            phone.Run("wait");
+            phone.Run("item farmQuestionList 1");
+            phone.Run("wait");
+            phone.Run("item genericList 1");
+            phone.Run("wait");
+            phone.Run("tap cbOption");
+            phone.Run("menu action_email");
+            Assert.Contains("intent out: Intent { act=android.intent.action.SEND", phone.Screen);
         }
     }
 }

@@ -53,55 +53,5 @@ namespace Mitevex.Tests
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportListActivity", phone.Transcript.ToString());
             Assert.Equal(before, _phone.Query<int>("select count(*) from FieldReport where frp_fld_id = ? and frp_crop_year = ? and isDraft = 1", 1, 2026));
         }
-
-        /// <summary>
-        /// Job 40: a storage evaluation of a bin, begun from the farm reports screen (its farm tile is
-        /// hidden by the licence): the company's evaluation form (with its photo question), the bin picked
-        /// from the bin list, a radio answer picked and saved; the dated evaluation of the bin holds the
-        /// answer and, ticked in the list once synced, is emailed.
-        /// </summary>
-        [Fact]
-        public void StorageEvaluationOfABinSavesItsAnswer()
-        {
-            var phone = _phone.Home();
-            phone.Run("start Mitevex.Droid.Activities.FarmReport.FarmReportsActivity");
-            phone.Run("wait");
-            phone.Run("item farmQuestionList 0");
-            phone.Run("wait");
-            phone.Run("item genericList 1");
-            phone.Run("wait");
-            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.FarmReport.StorageEvaluationListActivity", phone.Transcript.ToString());
-
-            phone.Run("menu action_edit");
-            phone.Run("wait");
-            Assert.Contains("Odour", phone.Screen);
-            Assert.Contains("tvQuestion TextView \"Bin photo\"", phone.Screen);
-            phone.Run("tap Musty");
-            // Picking the date again keeps the time of day.
-            phone.Run("tap txtDate");
-            phone.Run("dialog positive");
-            phone.Run("menu ok");
-            phone.Run("wait");
-            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.FarmReport.StorageEvaluationListActivity", phone.Transcript.ToString());
-
-            Assert.Equal(5002, _phone.Query<int>(
-                "select a.fqu_fqo_id from FieldReportQuestionAnswer a join FieldReport r on r.frp_id = a.fqa_frp_id " +
-                "where r.frp_fbn_id = ? and r.frp_frv_id = ? and a.fqa_fqu_id = ? and r.frp_date is not null", 6001, 5001, 5001));
-            Assert.NotEqual(System.TimeSpan.Zero, _phone.Query<System.DateTime>(
-                "select frp_date from FieldReport where frp_fbn_id = ? and frp_frv_id = ? order by frp_id desc limit 1", 6001, 5001).TimeOfDay);
-
-            phone = _phone.Home();
-            phone.Run("menu menu_farm_master_sync");
-            phone.Run("wait");
-            phone.Run("start Mitevex.Droid.Activities.FarmReport.FarmReportsActivity");
-            phone.Run("wait");
-            phone.Run("item farmQuestionList 0");
-            phone.Run("wait");
-            phone.Run("item genericList 1");
-            phone.Run("wait");
-            phone.Run("tap cbOption");
-            phone.Run("menu action_email");
-            Assert.Contains("intent out: Intent { act=android.intent.action.SEND", phone.Screen);
-        }
     }
 }
