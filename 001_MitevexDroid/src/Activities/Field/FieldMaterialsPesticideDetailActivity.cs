@@ -366,6 +366,7 @@ namespace Mitevex.Droid.Activities.Field
             // not fire recalculations.
             etArea.AfterTextChanged += Area_TextChanged;
             txtQuantityUsed.AfterTextChanged += QuantityUsed_TextChanged;
+            TextChangeFromUser = true;
             txtCostPerAreaUnit.Text = txtCostUnit.Text = ViewModelBag.GetCurrentFarmCurrencySymbol();
 
             // The cost row is hidden when the cost component is off; the cost fields are still
@@ -870,7 +871,7 @@ namespace Mitevex.Droid.Activities.Field
                 txtRateValue.Error = null;
                 txtRateValue.Text = value;
                 txtRateUnits.Text = unit;
-                pestApplication.Rate = Convert.ToDouble(value);
+                pestApplication.Rate = MitevexConvert.ToDouble(value);
                 CalculateAndDisplayCostPerAcre();
             }
             else
@@ -906,7 +907,6 @@ namespace Mitevex.Droid.Activities.Field
                 txtCostValue.Text = "";
                 txtCostUnits.Text = "";
                 etCostPerArea.Text = "";
-                txtTargetPest.Text = "";
             }
         }
 

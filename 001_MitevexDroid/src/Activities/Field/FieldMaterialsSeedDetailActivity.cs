@@ -1077,7 +1077,7 @@ namespace Mitevex.Droid.Activities.Field
         {
             if (!string.IsNullOrEmpty(value))
             {
-                seedDetails.Rate = Convert.ToDouble(value);
+                seedDetails.Rate = MitevexConvert.ToDouble(value);
                 ValueAndUnitsSelected(value, unit);
             }
             else
@@ -1537,6 +1537,7 @@ namespace Mitevex.Droid.Activities.Field
                 if (labelTextView != null)
                 {
                     seedDetails.PrimaryString = labelTextView.Text;
+                    seedDetails.Primary = Array.IndexOf(Constants.SeededAs, labelTextView.Text) + 1;
                     ActivityHelper.HookUpTextView(view, null, Resource.Id.seedingAs, seedDetails.PrimaryString);
                 }
             }
