@@ -415,42 +415,30 @@ namespace Mitevex.Droid.Activities.Field
             return;
           this.Save();
         }));
-        builder.SetNeutralButton(this.GetString(2131624326), (EventHandler<DialogClickEventArgs>) ((a, b) =>
-        {
-          // A new observation was already inserted in GetData, so discarding it deletes that row;
-          // an existing one is left as stored.
-          if (this.isNew)
-          {
-            if (this.commentType == CommentType.Nematode)
-              this.nematode.Delete();
-            else if (this.commentType == CommentType.Weed)
-              this.weed.Delete();
-            else if (this.commentType == CommentType.Insect)
-              this.insect.Delete();
-            else if (this.commentType == CommentType.Disesase)
-              this.disease.Delete();
-          }
-          this.SetResult(Result.Canceled);
-          this.Finish();
-        }));
+        builder.SetNeutralButton(this.GetString(2131624326), (EventHandler<DialogClickEventArgs>) ((a, b) => this.Discard()));
         ActivityHelper.SetFont(builder.Show());
       }
       else
+        this.Discard();
+    }
+
+    private void Discard()
+    {
+      // A new observation was already inserted in GetData, so discarding it deletes that row;
+      // an existing one is left as stored.
+      if (this.isNew)
       {
-        if (this.isNew)
-        {
-          if (this.commentType == CommentType.Nematode)
-            this.nematode.Delete();
-          else if (this.commentType == CommentType.Weed)
-            this.weed.Delete();
-          else if (this.commentType == CommentType.Insect)
-            this.insect.Delete();
-          else if (this.commentType == CommentType.Disesase)
-            this.disease.Delete();
-        }
-        this.SetResult(Result.Canceled);
-        this.Finish();
+        if (this.commentType == CommentType.Nematode)
+          this.nematode.Delete();
+        else if (this.commentType == CommentType.Weed)
+          this.weed.Delete();
+        else if (this.commentType == CommentType.Insect)
+          this.insect.Delete();
+        else if (this.commentType == CommentType.Disesase)
+          this.disease.Delete();
       }
+      this.SetResult(Result.Canceled);
+      this.Finish();
     }
 
     protected override void OnCreate(Bundle savedInstanceState)

@@ -843,9 +843,8 @@ namespace Mitevex.Droid.Activities.PlantSurvey
             }
 
             // Once the style holds the vine source, the marker images are added and its data is
-            // replaced. Before that,
-            // GetStyle calls OnStyleLoaded, which adds the images, source and layer for the first
-            // time.
+            // replaced. Before that, GetStyle calls OnStyleLoaded, which adds the images, source
+            // and layer for the first time.
             if (featureSource != null)
             {
                 Activity.RunOnUiThread(() =>
