@@ -109,7 +109,6 @@ namespace Square.Picasso
 
     public interface ICallback { void OnSuccess(); void OnError(); }
     public interface ITransformation { Bitmap Transform(Bitmap source); string Key { get; } }
-    public interface ITarget { void OnBitmapLoaded(Bitmap bitmap, Picasso.LoadedFrom from); void OnBitmapFailed(Drawable errorDrawable); void OnPrepareLoad(Drawable placeHolderDrawable); }
 
     public class Picasso : Java.Lang.Object
     {
@@ -120,7 +119,6 @@ namespace Square.Picasso
         public static Picasso With(Context context) => singleton ?? (singleton = new Picasso(context, null));
         public static Picasso Get() => singleton ?? (singleton = new Picasso(Android.App.Application.Context, null));
         public static void SetSingletonInstance(Picasso p) { singleton = p; }
-        public enum LoadedFrom { Memory, Disk, Network }
         public bool LoggingEnabled { get; set; }
         public bool IndicatorsEnabled { get; set; }
         public RequestCreator Load(string path) => new RequestCreator(this, path, 0);
@@ -223,17 +221,6 @@ namespace Square.Picasso
                     else if (errorDrawable != null) target.SetImageDrawable(errorDrawable);
                     callback?.OnError();
                 });
-            });
-        }
-
-        public void Into(ITarget target)
-        {
-            target.OnPrepareLoad(placeholderDrawable);
-            Task.Run(() =>
-            {
-                Bitmap b = null;
-                try { b = Get(); } catch (Exception ex) { Host.Log.Add("Picasso: " + ex.Message); }
-                Host.Post(() => { if (b != null) target.OnBitmapLoaded(b, Picasso.LoadedFrom.Network); else target.OnBitmapFailed(errorDrawable); });
             });
         }
 

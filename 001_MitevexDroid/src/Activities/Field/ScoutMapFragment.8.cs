@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
 using Android.App;
 using Android.OS;
 using Android.Content;
@@ -67,22 +69,9 @@ namespace Mitevex.Droid.Activities.Field
 					}
 				}
 				else {
-					try
-					{
-						// When no local file exists, a 60x60 cropped copy is requested from the
-						// sync server under the current farm's files.
-						var uri = SysAppSettings.GetSettings().SyncServerUrl + "/data/farm_files/" + ViewModelBag.FarmMasterId + "/" + fileName + "?w=" + 60 + "&h=" + 60 + "&mode=crop";
-						mClusterImageView.SetImageDrawable (null);
-						var target = new ClusterThumbnailTarget (this, p0);
-						pendingThumbnails.Add (target);
-						Picasso.With (context).Load (uri).Into (target);
-					}
-					catch (System.Exception ex)
-					{
-						// A failed server image request is only logged, so the cluster still gets
-						// an icon with its count.
-						BraverixLogger.DefaultLogger.LogException(ex);
-					}
+					// The remote image is loaded in OnClusterRendered; the view is cleared here so
+					// MakeIcon below does not show the view's previous image.
+					mClusterImageView.SetImageDrawable (null);
 				}
 				Bitmap icon = mClusterIconGenerator.MakeIcon(Java.Lang.String.ValueOf(p0.Size));
 				p1.SetIcon(BitmapDescriptorFactory.FromBitmap(icon));
@@ -97,37 +86,29 @@ namespace Mitevex.Droid.Activities.Field
 				return p0.Size > 1;
 			}
 
-			private readonly List<ClusterThumbnailTarget> pendingThumbnails = new List<ClusterThumbnailTarget> ();
-
-			private class ClusterThumbnailTarget : Java.Lang.Object, ITarget
+			protected override async void OnClusterRendered (ICluster p0, Marker marker)
 			{
-				readonly PersonRenderer renderer;
-				readonly ICluster cluster;
-
-				public ClusterThumbnailTarget (PersonRenderer renderer, ICluster cluster)
-				{
-					this.renderer = renderer;
-					this.cluster = cluster;
+				base.OnClusterRendered (p0, marker);
+				var fileName = ((ClusterItem)p0.Items.FirstOrDefault ())?.fileName;
+				if (MobileFileManager.FileExists (fileName)) {
+					return;
 				}
-
-				public void OnBitmapLoaded (Bitmap bitmap, Picasso.LoadedFrom from)
+				try
 				{
-					renderer.pendingThumbnails.Remove (this);
-					renderer.mClusterImageView.SetImageBitmap (bitmap);
-					var marker = renderer.GetMarker (cluster);
-					if (marker != null) {
-						Bitmap icon = renderer.mClusterIconGenerator.MakeIcon (Java.Lang.String.ValueOf (cluster.Size));
-						marker.SetIcon (BitmapDescriptorFactory.FromBitmap (icon));
+					// When no local file exists, a 60x60 cropped copy is requested from the
+					// sync server under the current farm's files.
+					var uri = SysAppSettings.GetSettings().SyncServerUrl + "/data/farm_files/" + ViewModelBag.FarmMasterId + "/" + fileName + "?w=" + 60 + "&h=" + 60 + "&mode=crop";
+					Bitmap remote = await Task.Run (() => Picasso.With (context).Load (uri).Get ());
+					if (remote != null) {
+						mClusterImageView.SetImageBitmap (remote);
+						marker.SetIcon (BitmapDescriptorFactory.FromBitmap (mClusterIconGenerator.MakeIcon (Java.Lang.String.ValueOf (p0.Size))));
 					}
 				}
-
-				public void OnBitmapFailed (Drawable errorDrawable)
+				catch (System.Exception ex)
 				{
-					renderer.pendingThumbnails.Remove (this);
-				}
-
-				public void OnPrepareLoad (Drawable placeHolderDrawable)
-				{
+					// A failed server image request is only logged, so the cluster keeps its icon
+					// with its count.
+					BraverixLogger.DefaultLogger.LogException(ex);
 				}
 			}
 		}
