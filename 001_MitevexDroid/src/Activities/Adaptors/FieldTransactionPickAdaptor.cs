@@ -239,24 +239,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                     group.Total = group.Items.Take(group.Items.Count - 1).OfType<FarmBinTransactionViewModel>().Sum(x => AmountInUnit(x, group.Unit));
                 }
 
-                // For a non-weight unit the raw volume is summed without conversion, and a null
-                // volume counts as zero.
-                if (!Core.Util.Unit.IsWeight(group.Unit))
-                {
-                    group.Total += item.Volume ?? 0.00M;
-                    continue;
-                }
-
-                // Weight volumes are stored in pounds and converted to the group unit. The bushel
-                // factor is passed whenever it is positive, so bushel units can be derived from
-                // the weight.
-                if (item.BushelToTonne > 0)
-                {
-                    group.Total += Core.Util.Unit.Convert("lb", group.Unit, item.Volume ?? 0, bushelToTonne: item.BushelToTonne);
-                    continue;
-                }
-
-                group.Total += Core.Util.Unit.Convert("lb", group.Unit, item.Volume ?? 0);
+                group.Total += AmountInUnit(item, group.Unit);
             }
 
             // Walks backwards so that RemoveAt does not shift indices that have not been checked
@@ -271,10 +254,21 @@ namespace Mitevex.Droid.Activities.Adaptors
         }
         private static decimal AmountInUnit(FarmBinTransactionViewModel item, string unit)
         {
+            // For a non-weight unit the raw volume is summed without conversion, and a null
+            // volume counts as zero.
             if (!Core.Util.Unit.IsWeight(unit))
+            {
                 return item.Volume ?? 0.00M;
+            }
+
+            // Weight volumes are stored in pounds and converted to the group unit. The bushel
+            // factor is passed whenever it is positive, so bushel units can be derived from
+            // the weight.
             if (item.BushelToTonne > 0)
+            {
                 return Core.Util.Unit.Convert("lb", unit, item.Volume ?? 0, bushelToTonne: item.BushelToTonne);
+            }
+
             return Core.Util.Unit.Convert("lb", unit, item.Volume ?? 0);
         }
         /// <summary>
