@@ -131,8 +131,8 @@ namespace Mitevex.Droid.Activities.Adaptors
             {
                 convertView = context.LayoutInflater.Inflate(Resource.Layout.worklistitem, null);
                 view = new WorkOrderGroupListAdapter.ViewHolder();
-                // Edit and selection wiring is decided once when the row is inflated; the
-                // thumbnail click is set again on each bind from IsBrimeto of the item bound.
+                // Edit and selection wiring is decided once when the row is inflated; a thumbnail
+                // tap on a read-only row of a Brimeto item is ignored in clickEvent.
                 view.Initialize(convertView, context, FontToUse, TextSize, ImageWasClicked, ItemSelected, hideEditEpsilon, isReadOnly, item.IsBrimeto, ShouldShowFullDate);
                 convertView.Tag = view;
 
@@ -223,7 +223,6 @@ namespace Mitevex.Droid.Activities.Adaptors
             private Action<long> itemSelected;
             private bool isFieldLocked;
             private bool isReadOnly;
-            private bool hideEditEpsilon;
 
             public void Initialize(View view, Activity context, string fontToUse, int TextSize, Action<LinearLayout> EditPressed, Action<long> itemSelected, bool hideEditEpsilon,bool isReadOnly, bool isBrimeto, bool isFulldate)
             {
@@ -245,7 +244,6 @@ namespace Mitevex.Droid.Activities.Adaptors
 
                 ShouldShowFullDate = isFulldate;
                 this.isReadOnly = isReadOnly;
-                this.hideEditEpsilon = hideEditEpsilon;
 
                 ivWorkOrder = view.FindViewById<ImageView>(Resource.Id.ivFarmTile);
 
@@ -286,11 +284,8 @@ namespace Mitevex.Droid.Activities.Adaptors
 
                     // The thumbnail click is only wired when the edit area is shown; removing
                     // before adding keeps one handler if Initialize runs again on the same holder.
-                    if (!isReadOnly || !isBrimeto)
-                    {
-                        ivWorkOrder.Click -= clickEvent;
-                        ivWorkOrder.Click += clickEvent;
-                    }
+                    ivWorkOrder.Click -= clickEvent;
+                    ivWorkOrder.Click += clickEvent;
                 }
 
                 if (TextSize > 0)
@@ -305,9 +300,6 @@ namespace Mitevex.Droid.Activities.Adaptors
             public void Bind(WorkOrderSummaryViewModel item, Activity context, int position, bool lastTab)
             {
                 vm = item;
-                ivWorkOrder.Click -= clickEvent;
-                if (!hideEditEpsilon && (!isReadOnly || !item.IsBrimeto))
-                    ivWorkOrder.Click += clickEvent;
                 var taskname = item.TaskName;
                 var fieldname = item.FieldName;
                 var growername = item.GrowerName;
@@ -433,6 +425,9 @@ namespace Mitevex.Droid.Activities.Adaptors
             {
                 //We don't allow changing if completed or aborted
                 if (vm.StsId == (int)WorkorderStatus.Completed || vm.StsId == (int)WorkorderStatus.Aborted)
+                    return;
+
+                if (isReadOnly && vm.IsBrimeto)
                     return;
 
                 if (isFieldLocked)
