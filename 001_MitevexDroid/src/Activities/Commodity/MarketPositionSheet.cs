@@ -422,12 +422,12 @@ namespace Mitevex.Droid.Activities.Commodity
             if (yearList.Count > 0)
             {
                 // Every year between the minimum and maximum is walked, but only years in the list
-                // are added. For example, allowed years 2019 and 2022 give no page for 2020 or
-                // 2021.
+                // are queried and added. For example, allowed years 2019 and 2022 give no page for
+                // 2020 or 2021.
                 for (int maxYear = yearList.Max(), year = yearList.Min(); year <= maxYear; year++)
                 {
-                    var yearCommodityList = FarmCommodityViewModel.GetAllForFarmAndYear(ViewModelBag.FarmMasterId, year);
-                    if (yearCommodityList != null && yearList.Contains(year))
+                    var yearCommodityList = yearList.Contains(year) ? FarmCommodityViewModel.GetAllForFarmAndYear(ViewModelBag.FarmMasterId, year) : null;
+                    if (yearCommodityList != null)
                     {
                         foreach (var yearCommodity in yearCommodityList)
                         {
