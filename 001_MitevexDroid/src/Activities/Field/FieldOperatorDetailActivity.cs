@@ -83,13 +83,10 @@ namespace Mitevex.Droid.Activities.Field
 			farmContact.Get(Convert.ToInt32(farmContactId));
 
 			sessionOperator = new SessionOperatorViewModel();
-			if (ViewModelBag.CurrentSessionTask != null)
-			{
-				sessionOperator.GetByFarmContactIdAndSessionId(farmContactId, ViewModelBag.CurrentSessionTask.ID);
-			}
 
 			if (ViewModelBag.CurrentSessionTask != null)
 			{
+				sessionOperator.GetByFarmContactIdAndSessionId(farmContactId, ViewModelBag.CurrentSessionTask.ID);
 				if (ViewModelBag.CurrentSessionTask.WorkOrderGroupId != null)
 				{
 					WorkOrderAnalytics.OpenOperatorEntry(farmContact.Id, ViewModelBag.CurrentSessionTask);
