@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using Java.Lang;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities.Adaptors;
@@ -13,7 +14,7 @@ namespace Mitevex.Droid.Activities.Misc
     public class GenericSimpleSingleTextFilter : Filter
     {
         private GenericSimpleSingleTextWithSearchAdaptor adaptor;
-        private volatile System.Action pendingPublish;
+        private ISearchable[] pendingMatches;
 
         public GenericSimpleSingleTextFilter(GenericSimpleSingleTextWithSearchAdaptor adaptor) : base()
         {
@@ -28,13 +29,11 @@ namespace Mitevex.Droid.Activities.Misc
         {
             FilterResults returnObj = new FilterResults();
             List<ISearchable> items = new List<ISearchable>();
-            pendingPublish = null;
 
             // Null or empty text restores the whole list.
             if (string.IsNullOrEmpty(adaptor.FilterText))
             {                 
-                var allItems = adaptor.items;
-                pendingPublish = () => adaptor.matchItems = allItems;
+                Interlocked.Exchange(ref pendingMatches, adaptor.items);
                 return returnObj;
             }
             // When items is null, matchItems keeps its previous value.
@@ -48,8 +47,7 @@ namespace Mitevex.Droid.Activities.Misc
                         items.Add(adaptor.items[i]);
                     }
                 }
-                ISearchable[] matches = items.ToArray();
-                pendingPublish = () => adaptor.matchItems = matches;
+                Interlocked.Exchange(ref pendingMatches, items.ToArray());
             }
 
             return returnObj;
@@ -58,7 +56,9 @@ namespace Mitevex.Droid.Activities.Misc
         // Handle UI updates
         protected override void PublishResults(ICharSequence constraint, Filter.FilterResults results)
         {
-            pendingPublish?.Invoke();
+            ISearchable[] matches = Interlocked.Exchange(ref pendingMatches, null);
+            if (matches != null)
+                adaptor.matchItems = matches;
             adaptor.NotifyDataSetChanged();
         }
     }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using Android.Graphics;
 using Android.Widget;
 using Java.Lang;
@@ -16,7 +17,7 @@ namespace Mitevex.Droid.Activities.Misc
     {
         private ImpersonationSingleTextWithSearchAdaptor adaptor;
         // Set by PerformFiltering, applied on the UI thread by PublishResults.
-        private volatile System.Action pendingUpdate;
+        private ImpersonationUserInfo[] pendingMatches;
 
         public ImpersonationSimpleSingleTextFilter(ImpersonationSingleTextWithSearchAdaptor adaptor) : base()
         {
@@ -31,13 +32,11 @@ namespace Mitevex.Droid.Activities.Misc
         {
             FilterResults returnObj = new FilterResults();
             List<ImpersonationUserInfo> items = new List<ImpersonationUserInfo>();
-            pendingUpdate = null;
 
             if (string.IsNullOrEmpty(adaptor.FilterText))
             {
                 
-                var all = adaptor.items;
-                pendingUpdate = () => adaptor.matchItems = all;
+                Interlocked.Exchange(ref pendingMatches, adaptor.items);
                 return returnObj;
             }
             // Null or empty items leave matchItems unchanged.
@@ -52,8 +51,7 @@ namespace Mitevex.Droid.Activities.Misc
                         items.Add(adaptor.items[i]);
                     }
                 }
-                var matches = items.ToArray();
-                pendingUpdate = () => adaptor.matchItems = matches;
+                Interlocked.Exchange(ref pendingMatches, items.ToArray());
             }
 
             return returnObj;
@@ -64,11 +62,9 @@ namespace Mitevex.Droid.Activities.Misc
         {
             // Runs on the UI thread after PerformFiltering, so the list redraws from the new
             // matches.
-            var update = pendingUpdate;
-            if (update != null)
-            {
-                update();
-            }
+            ImpersonationUserInfo[] matches = Interlocked.Exchange(ref pendingMatches, null);
+            if (matches != null)
+                adaptor.matchItems = matches;
             adaptor.NotifyDataSetChanged();
         }
     }
