@@ -31,6 +31,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
             LinearLayout llRoot;
             List<TextView> textViews = new List<TextView>();
             public CheckBox cbSelect;
+            public CollectionFormViewModel boundItem;
 
             /// <summary>
             /// Builds one TextView per weight, so the cell count is fixed when the row view is
@@ -64,6 +65,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
             /// </summary>
             public void Bind(CollectionFormViewModel viewModel)
             {
+                boundItem = viewModel;
                 cbSelect.Checked = viewModel.Selected;
                 var questionToDisplay = viewModel.QuestionsWithAnswers.Where(x => x.Display).ToList();
                 for (var i = 0; i < questionToDisplay.Count; i++)
@@ -71,8 +73,8 @@ namespace Mitevex.Droid.Activities.PlantSurvey
                     switch (questionToDisplay[i].Type)
                     {
                         case CollectionQuestionTypeEnum.Select:
-                            // A select answer with no option id, or an id not in Options, leaves
-                            // the cell's previous text in place.
+                            // A select answer with no option id, or an id not in Options, shows
+                            // an empty cell.
                             var option = questionToDisplay[i]
                                 .Options
                                 .Find(x => questionToDisplay[i].Answer.OptionId.HasValue && x.Id ==
@@ -80,6 +82,10 @@ namespace Mitevex.Droid.Activities.PlantSurvey
                             if (option != null)
                             {
                                 textViews[i].Text = option.Name;
+                            }
+                            else
+                            {
+                                textViews[i].Text = "";
                             }
                             break;
                         case CollectionQuestionTypeEnum.Date:
@@ -132,14 +138,16 @@ namespace Mitevex.Droid.Activities.PlantSurvey
                 // Column weights are taken from the item that first creates the view; recycled
                 // views keep those columns.
                 holder.Initialize(view, _context, item.QuestionsWithAnswers.Where(x => x.Display).Select(x => x.Weight).ToList());
-                // This handler is attached only when the view is created and captures that first
-                // item, so after recycling it toggles the first item's Selected rather than the
-                // row now shown.
+                // This handler is attached only when the view is created and updates the item
+                // most recently bound to the row.
                 holder.cbSelect.CheckedChange += (sender, args) =>
                 {
-                    // Toggles rather than reading the checkbox state, so a CheckedChange raised by
-                    // Bind setting Checked also flips the flag.
-                    item.Selected = !item.Selected;
+                    // Reads the checkbox state, so a CheckedChange raised by Bind setting Checked
+                    // to the stored value changes nothing.
+                    var bound = ((ViewHolder)view.Tag).boundItem;
+                    if (bound == null || bound.Selected == args.IsChecked)
+                        return;
+                    bound.Selected = args.IsChecked;
                     _checkboxSelected();
                 };
                 view.Tag = holder;
