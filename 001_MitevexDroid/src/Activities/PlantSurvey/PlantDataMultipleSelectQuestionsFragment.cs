@@ -80,8 +80,8 @@ namespace Mitevex.Droid.Activities.PlantSurvey
 
                 if (value)
                 {
-                    // Assumes SetAdapter has already run; adapter is null before OnCreateView.
-                    _root.SetVisibilityStatus(adapter.Items.Any(x => x.Selected),
+                    // Adapter is null before OnCreateView; delete stays hidden until it exists.
+                    _root.SetVisibilityStatus(adapter != null && adapter.Items.Any(x => x.Selected),
                         Resource.Id.btnPlantDataCollectionGridDelete);
                     _root.SetVisibilityStatus(true, Resource.Id.btnPlantDataCollectionGridAdd);
                 }
