@@ -78,17 +78,16 @@ namespace Mitevex.Droid.Activities.PlantSurvey
 
 				if (showDialogResult)
 				{
-					// ToList forces the Select to run so each WasChanged flag is cleared before
-					// Save.
-					viewModel.SingleForm.QuestionsWithAnswers
-						.Select(c =>
-						{
-							c.Answer.WasChanged = false;
-							return c;
-						})
-						.ToList();
-
-					this.Save();
+					// ToList forces the Select to run so each WasChanged flag is cleared once
+					// Save succeeds.
+					if (this.Save())
+						viewModel.SingleForm.QuestionsWithAnswers
+							.Select(c =>
+							{
+								c.Answer.WasChanged = false;
+								return c;
+							})
+							.ToList();
 				}
 				else
 				{
