@@ -124,12 +124,16 @@ namespace Mitevex.Droid.Activities
                 catch (Exception ex)
                 {
                     // Any failure while repairing is treated as a corrupt system database: the
-                    // file is dropped and a fresh instance is set, but no tables are created and
-                    // no screen is started on this path.
+                    // file is dropped, a fresh instance is set up with its tables and patches,
+                    // and the login screen is started.
                     BraverixLogger.DefaultLogger.Info("Check and Patch failed.  Killing system database and rebuilding, starting login...");
                     BraverixLogger.DefaultLogger.LogException(ex);
                     MobileFileManager.DeleteSystemDatabaseFile();
-                    Mitevex.Core.DataModel.Database.SetSystemInstance(new SystemDatabase(ViewModelBag.PhoneDatabaseDir + "SeldeTroSystem.db"));
+                    var rebuiltSystemDB = new SystemDatabase(ViewModelBag.PhoneDatabaseDir + "SeldeTroSystem.db");
+                    Mitevex.Core.DataModel.Database.SetSystemInstance(rebuiltSystemDB);
+                    rebuiltSystemDB.CreateSystemTables();
+                    DatabasePatcher.CheckAndPatchSystemDB();
+                    StartLogin();
                     return;
                 }
 
@@ -199,7 +203,6 @@ namespace Mitevex.Droid.Activities
                             }
                             backStackBuilder.AddNextIntent(passNextIntent);
                             backStackBuilder.StartActivities();
-                            StartActivity(passNextIntent);
 
                         }
 
