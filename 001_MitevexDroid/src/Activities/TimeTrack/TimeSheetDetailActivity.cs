@@ -298,11 +298,15 @@ namespace Mitevex.Droid.Activities.TimeTrack
             {
                 FragmentTransaction fragTx = SupportFragmentManager.BeginTransaction();
                 mapFragment = new TouchableMap();
-                // Only a newly created fragment gets this handler; a reused fragment never raises
-                // it here, so GetMapAsync is not requested for it.
+                // Only a newly created fragment gets this handler; a reused fragment asks for the
+                // map directly below.
                 mapFragment.MapDrawCompleted += mapFragment_MapDrawCompleted;
                 fragTx.Add(Resource.Id.mapFragmentContainer, mapFragment, "map");
                 fragTx.Commit();
+            }
+            else
+            {
+                mapFragment.GetMapAsync(this);
             }
         }
 
