@@ -65,7 +65,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
         void Category_Selected(int position)
         {
             //When its not last item
-            if (position < Items.Count)
+            if (position >= 0 && position < Items.Count)
             {
                 // Only one item keeps isSelected, so a single radio button is checked.
                 selectedCategoryId = Items[position].Id;
@@ -98,7 +98,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
                 string categoryEditText = string.Empty;
                 // SelectedPosition may point past the list if it shrank, so the edit box then
                 // opens empty.
-                if(Items != null && SelectedPosition < Items.Count())
+                if(Items != null && SelectedPosition >= 0 && SelectedPosition < Items.Count())
                 {
                     categoryEditText = Items[SelectedPosition].Description;
                 }
@@ -118,7 +118,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
         {
             // The position is checked again because the list may have changed while the dialog was
             // open.
-            if (SelectedPosition < Items.Count)
+            if (SelectedPosition >= 0 && SelectedPosition < Items.Count)
             {
                 var item = Items[SelectedPosition];
                 item?.Delete();
@@ -133,7 +133,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
 
         void UpdateCategory(string categoryDescription)
         {
-            if (SelectedPosition < Items.Count)
+            if (SelectedPosition >= 0 && SelectedPosition < Items.Count)
             {
                 var item = Items[SelectedPosition];
                 try
