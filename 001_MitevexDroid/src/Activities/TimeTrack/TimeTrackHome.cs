@@ -487,6 +487,9 @@ namespace Mitevex.Droid.Activities.TimeTrack
 		{
 			base.OnDestroy();
 			StopLocationUpdates(true);
+			timer.Elapsed -= timer_Elapsed;
+			timer.Stop();
+			timer.Dispose();
 		}
 
 		/// <summary>
@@ -598,6 +601,9 @@ namespace Mitevex.Droid.Activities.TimeTrack
 			if (string.IsNullOrEmpty(ViewModelBag.AccountAccessName))
 			{
 				BraverixLogger.DefaultLogger.Info("Account name is empty. Expect a 401 error");
+				rlClockIn.Enabled = true;
+				rlBreak.Enabled = true;
+				rlClockOut.Enabled = true;
 				return;
 			}
 
