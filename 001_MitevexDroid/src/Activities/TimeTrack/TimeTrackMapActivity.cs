@@ -77,6 +77,12 @@ namespace Mitevex.Droid.Activities.TimeTrack
 
         void LoadMapFragment()
         {
+            TimeTrackMapFragment restoredFragment = SupportFragmentManager.FindFragmentByTag("map") as TimeTrackMapFragment;
+            if (restoredFragment != null)
+            {
+                mapFragment = restoredFragment;
+                return;
+            }
             FragmentTransaction fragmentTransaction = SupportFragmentManager.BeginTransaction();
             if (mapFragment == null)
             {
