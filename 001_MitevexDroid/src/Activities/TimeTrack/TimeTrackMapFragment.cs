@@ -226,7 +226,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
         {
             MapsInitializer.Initialize(this.Activity);
             // An existing "map" fragment is reused when present. In that case no MapDrawCompleted
-            // handler is attached, so GetMapAsync is never requested here.
+            // handler is attached, so GetMapAsync is requested directly.
             this.mapFragment = Activity.SupportFragmentManager.FindFragmentByTag("map") as TouchableMap;
             if (mapFragment == null)
             {
@@ -238,6 +238,10 @@ namespace Mitevex.Droid.Activities.TimeTrack
                 // This happens through OnCreate plus GetMapAsync in the handler.
                 mapFragment.MapDrawCompleted += mapFragment_MapDrawCompleted;
                 Initialized = true;
+            }
+            else
+            {
+                mapFragment.GetMapAsync(this);
             }
         }
 
