@@ -174,6 +174,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
                 });
                 builder.SetNeutralButton(GetString(Resource.String.discard), delegate
                 {
+                    DestroyLocationManager();
                     base.OnBackPressed();
                 });
                 ActivityHelper.SetFont(builder.Show());
@@ -397,6 +398,8 @@ namespace Mitevex.Droid.Activities.TimeTrack
                 catch (Exception ex)
                 {
                     ErrorLogger.Error(ex);
+                    Toast.MakeText(this, ex.Message, ToastLength.Short).Show();
+                    return;
                 }
             }
             else
@@ -427,7 +430,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
             builder.SetPositiveButton(GetString(Resource.String.ok), delegate
             {
                 timeTrackerNote.Delete();
-                Finish();
+                FinishActivity();
             });
             builder.SetNegativeButton(GetString(Resource.String.cancel), delegate
             {
@@ -536,9 +539,8 @@ namespace Mitevex.Droid.Activities.TimeTrack
         private void OnEndDateSet(object sender, DatePickerDialog.DateSetEventArgs e)
         {
             TimeSpan diff;
-            // This reads EndTime.Value, so it relies on EndTime having been set. GetData sets it
-            // for new notes.
-            DateTime date = new DateTime(e.Date.Year, e.Date.Month, e.Date.Day, (int)timeTrackerNote.EndTime.Value.Hour, (int)timeTrackerNote.EndTime.Value.Minute, 0);
+            // This keeps the current end hour and minute, or those of now when there is no end yet.
+            DateTime date = new DateTime(e.Date.Year, e.Date.Month, e.Date.Day, (int)timeTrackerNote.EndTime.GetValueOrDefault(DateTime.Now).Hour, (int)timeTrackerNote.EndTime.GetValueOrDefault(DateTime.Now).Minute, 0);
             diff = date - timeTrackerNote.StartTime;
 
             // An end earlier than the start collapses both times to the picked end, so the span is
@@ -550,7 +552,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
                 txtStartTime.Text = date.ToString("h:mm tt");
 
                 startDatePicker.DatePicker.UpdateDate(e.Date.Year, e.Date.Month, e.Date.Day);
-                startTimePicker?.UpdateTime(timeTrackerNote.EndTime.Value.Hour, timeTrackerNote.EndTime.Value.Minute);
+                startTimePicker?.UpdateTime(date.Hour, date.Minute);
 
                 timeTrackerNote.EndTime = date;
                 timeTrackerNote.StartTime = date;
