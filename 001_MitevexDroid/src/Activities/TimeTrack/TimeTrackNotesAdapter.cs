@@ -127,8 +127,8 @@ namespace Mitevex.Droid.Activities.TimeTrack
         void ItemClick(int position)
         {
             // Guards against a click that arrives after Items shrank. Items must not be null here,
-            // and a position of -1 (NoPosition) passes this check and would throw on indexing.
-            if (position < Items.Count())
+            // and a position of -1 (NoPosition) is ignored.
+            if (position >= 0 && position < Items.Count())
             {
                 if (ItemClickAction != null)
                     ItemClickAction(Items[position].Id, Items[position].ItemType);
