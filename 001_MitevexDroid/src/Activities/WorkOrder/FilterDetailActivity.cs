@@ -325,6 +325,12 @@ namespace Mitevex.Droid.Activities.WorkOrder
             {
                 RunOnUiThread(() =>
                 {
+                    if (task.IsFaulted)
+                    {
+                        BraverixLogger.DefaultLogger.LogException(task.Exception);
+                        pdLoading.Dismiss();
+                        return;
+                    }
                     if (this.filterScreenType == FilterScreen.EquipmentActivity)
                     {
                         BindEquipmentFilterListData();
@@ -650,9 +656,8 @@ namespace Mitevex.Droid.Activities.WorkOrder
                         }
                         break;
                     case FilterType.Implement:
-                        // The implement display list is Distinct by name but implementFilterinfos
-                        // is not, so row positions can disagree with the info list when names
-                        // repeat.
+                        // The implement display list and implementFilterinfos both hold one entry
+                        // per name, so the row position indexes the info list directly.
                         if (e.Position < implementFilterinfos.Count)
                         {
                             if ((e.View as CheckedTextView).Checked)
@@ -1259,6 +1264,10 @@ namespace Mitevex.Droid.Activities.WorkOrder
                 }
                 else
                 {
+                    if (viewGrCheckBox != null)
+                    {
+                        viewGrCheckBox.Checked = false;
+                    }
                     for (int i = 0; i < childc; ++i)
                     {
                         selectedExpandableGroupItemsForFields.Remove(e.GroupPosition);
@@ -1415,8 +1424,15 @@ namespace Mitevex.Droid.Activities.WorkOrder
                 }
                 else
                 {
-                    selectedExpandableGroupItemsForMaterials.Remove(e.GroupPosition);
-                    selectedExpandableChildItemsForMaterials.Remove(e.ChildPosition);
+                    for (int i = 0; i < selectedExpandableChildItemsForMaterials.Count; i++)
+                    {
+                        if (selectedExpandableGroupItemsForMaterials[i] == e.GroupPosition && selectedExpandableChildItemsForMaterials[i] == e.ChildPosition)
+                        {
+                            selectedExpandableGroupItemsForMaterials.RemoveAt(i);
+                            selectedExpandableChildItemsForMaterials.RemoveAt(i);
+                            break;
+                        }
+                    }
                 }
             }
             catch (Exception ex)
@@ -1752,7 +1768,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     break;
                 case FilterType.Implement:
                      var data3 = Core.ViewModel.SessionViewModel.GetFilterImplementsForWorkOrder(Core.ViewModel.ViewModelBag.FarmMasterId, this.CropYear);
-                    this.implementFilterinfos = data3.Select(x => new FilterInfo(x.Id.GetValueOrDefault(), x.Name, false, FilterType.FieldName)).ToList();
+                    this.implementFilterinfos = data3.GroupBy(x => x.Name).Select(x => new FilterInfo(x.First().Id.GetValueOrDefault(), x.Key, false, FilterType.FieldName)).ToList();
                     implementFilters = data3.Select(x => x.Name).Distinct().ToList();
                     break;
                 case FilterType.Operator:
@@ -2397,7 +2413,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
         private void UpdateSelectedItems()
         {
             selectedItemIds = new List<string>();
-            var filter = FilterType.FieldName;
+            var filter = filterType;
             string auxStr = null;
             if (filterType == FilterType.FieldName)
             {
