@@ -1153,8 +1153,8 @@ namespace Mitevex.Droid.Activities.WorkOrder
                 {
                     return;
                 });
-                // The deletion runs from the "no" button.
-                confirmBuilder.SetNegativeButton(GetString(Resource.String.no), delegate
+                // The deletion runs from the "yes" button.
+                confirmBuilder.SetNegativeButton(GetString(Resource.String.yes), delegate
                 {
                     DeleteCurrentWorkOrder();
                 });
