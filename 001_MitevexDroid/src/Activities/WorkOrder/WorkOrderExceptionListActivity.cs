@@ -128,8 +128,8 @@ namespace Mitevex.Droid.Activities.WorkOrder
             menu.FindItem(Resource.Id.menuRefresh).SetVisible(false);
             menu.FindItem(Resource.Id.menuDone).SetVisible(false);
             menu.FindItem(Resource.Id.menuMarkAsDone).SetIcon(BitmapUtils.GetActionBarImage(this, Braverix.CoreUi.TabsFontIconSymbols.Check));
-            // Hidden until Bind finds at least one eligible session and no failures.
-            menu.FindItem(Resource.Id.menuMarkAsDone).SetVisible(false);
+            // Shown only when at least one eligible session is loaded and none fails.
+            menu.FindItem(Resource.Id.menuMarkAsDone).SetVisible(!hasInvalidSession && Sessions.Count > 0);
             menu.FindItem(Resource.Id.menuSearch).SetVisible(false);
             return base.OnCreateOptionsMenu(menu);
         }
