@@ -413,7 +413,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                         Mitevex.Core.ViewModel.FieldAuditViewModel.HasApproval(sessionInfo[0].FldId, cropYearTemp, ViewModelBag.AccountId, ViewModelBag.FarmMasterId, ViewModelBag.AccountAccessName);
                     if (isBrimeto)
                     {
-                        menuItemsb = new string[] { GetString(Resource.String.open), GetString(Resource.String.change_work_order_dates), GetString(Resource.String.change_work_order_dates), FieldTranslationHelper.TranslateFieldString("jumpToField", this), GetString(Resource.String.copy_group) };
+                        menuItemsb = new string[] { GetString(Resource.String.open), GetString(Resource.String.change_work_order_dates), FieldTranslationHelper.TranslateFieldString("jumpToField", this), GetString(Resource.String.copy_group) };
                     }
                     else
                     {
