@@ -53,7 +53,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
         public void SetIntPreferences(string key, int id)
         {
             var editor = preference.Edit();
-            editor.PutInt(key, Core.ViewModel.ViewModelBag.FarmMasterId);
+            editor.PutInt(key, id);
             editor.Commit();
         }
 
