@@ -527,9 +527,9 @@ namespace Mitevex.Droid.Activities.WorkOrder
                 {
                     tankMixIngrediants.AddRange(TankMixIngredientViewModel.GetAllByTankMixId(item.ProductId.GetValueOrDefault(), item.SessionId));
                 }
-                // When no ingredients are found, lvDisplayTMIngrediants keeps its previous
-                // adapter, which may show stale rows.
-                if(tankMixIngrediants !=null && tankMixIngrediants.Count > 0)
+                // The adapter is rebuilt even when no ingredients are found, so that
+                // lvDisplayTMIngrediants never shows stale rows.
+                if(tankMixIngrediants !=null)
                 {
                     WorkOrderSummaryTMIngrediantsAdaptor DisplayTankMixesIngrediantAdaptor = new WorkOrderSummaryTMIngrediantsAdaptor(this, tankMixIngrediants);
                     lvDisplayTMIngrediants.Adapter = DisplayTankMixesIngrediantAdaptor;
