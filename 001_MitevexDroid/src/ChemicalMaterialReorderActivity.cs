@@ -69,7 +69,7 @@ namespace Mitevex.Droid
         {
             var pesticidesList = ViewModelBag.CurrentSessionTask.Pesticides ?? new List<PesticideApplicationViewModel>();
             // Keeps only session materials used by some pesticide, sorted by MixOrder.
-            var currentSessionTaskSessionMaterialsList = ViewModelBag.CurrentSessionTask.SessionMaterials.Where(x => ViewModelBag.CurrentSessionTask.Pesticides.Any(y => y.MaterialId == x.ID)).OrderBy(x => x.MixOrder)
+            var currentSessionTaskSessionMaterialsList = ViewModelBag.CurrentSessionTask.SessionMaterials.Where(x => pesticidesList.Any(y => y.MaterialId == x.ID)).OrderBy(x => x.MixOrder)
                 .ToList();
             // Pairs each material with its pesticide by ID, e.g. materials with MixOrder 2 and 1
             // yield pesticide ids in the order of MixOrder 1 then 2.
@@ -141,7 +141,7 @@ namespace Mitevex.Droid
 
         public void OnStartDrag(RecyclerView.ViewHolder viewHolder)
         {
-            mItemTouchHelper.StartDrag(viewHolder);
+            itemTouchHelper.StartDrag(viewHolder);
         }
 
 
@@ -190,14 +190,15 @@ namespace Mitevex.Droid
 
 
         /// <summary>
-        /// Rebuilds the adapter from reorderedPesticidesList, which drags never change, so any drag
-        /// order made before this call is lost. The old touch helper is detached and disposed
+        /// Copies the adapter's current drag order into reorderedPesticidesList and rebuilds the
+        /// adapter from it, so the order is kept. The old touch helper is detached and disposed
         /// before a new one is bound to the new adapter.
         /// </summary>
         private void RefreshAdapter()
         {
             try
             {
+                reorderedPesticidesList = adapter.pesticideApplicationViewModels.ToList();
                 adapter = new ChemicalDraggableListAdapter(this, reorderedPesticidesList, this, RecievedListItemImageClick);
                 var rv = this.FindViewById<RecyclerView>(Resource.Id.recyclerView);
                 rv.SetAdapter(adapter);
