@@ -37,16 +37,16 @@ namespace Mitevex.Droid.Controls
                             // Integer math multiplies first, so a 41-pixel row adds 41 × 3 / 2 =
                             // 61.
                             expandedHeight += item.MeasuredHeight * 3/2;
-                            // Divider space grows with the row index. With a 2-pixel divider, rows
-                            // 0 to 3 add 0 + 2 + 4 + 6 = 12.
-                            expandedHeight += DividerHeight * i;
+                            // Each row after the first adds one divider. With a 2-pixel divider, rows
+                            // 0 to 3 add 0 + 2 + 2 + 2 = 6.
+                            expandedHeight += i > 0 ? DividerHeight : 0;
                         }
                         else
                         {
                             item.LayoutParameters = new AbsListView.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
                             item.Measure(widthMeasureSpec, heightMeasureSpec);
                             expandedHeight += item.MeasuredHeight;
-                            expandedHeight += DividerHeight * i;
+                            expandedHeight += i > 0 ? DividerHeight : 0;
                         }
                     }
 
