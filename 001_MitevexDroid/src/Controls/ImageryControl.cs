@@ -75,7 +75,7 @@ namespace Mitevex.Droid.Controls
         /// </summary>
         private void UpdateIcon()
         {
-            if (CurrentPosition == 0)
+            if (CurrentPosition <= 0)
                 rlPreviousItemView.Visibility = ViewStates.Invisible;
             else
                 rlPreviousItemView.Visibility = ViewStates.Visible;
