@@ -44,12 +44,14 @@ namespace Mitevex.Droid.Controls.Questions
 
             // A missing answer date is filled with the current time and written back to the
             // answer, so opening the control alone gives the answer a date.
-            if(_question.Answer.AnswerDate != null)
+            if(_question == null)
+                answerDateTime = DateTime.Now;
+            else if(_question.Answer.AnswerDate != null)
                 answerDateTime = _question.Answer.AnswerDate.Value;
             else
                 _question.Answer.AnswerDate = answerDateTime = DateTime.Now;
 
-            answerDateTime = _question.Answer.AnswerDate ?? DateTime.Now;
+            answerDateTime = _question?.Answer.AnswerDate ?? answerDateTime;
 
             txtDate = view.FindTextView(Resource.Id.txtDate);
             txtDate.Bind(answerDateTime.ToString("ddd, MMM. dd"));
@@ -89,7 +91,7 @@ namespace Mitevex.Droid.Controls.Questions
             // Android's DatePickerDialog reports months zero-based, so January arrives as 0 and is
             // compared against DateTime month 1; dropping the +1 would flag every date pick as a
             // change.
-            if(e.Year != answerDateTime.Year || e.Month + 1 != answerDateTime.Month || e.DayOfMonth != answerDateTime.Day)
+            if(_question != null && (e.Year != answerDateTime.Year || e.Month + 1 != answerDateTime.Month || e.DayOfMonth != answerDateTime.Day))
                 _question.Answer.WasChanged = true;
 
             // Keeps the current hour and minute and sets seconds to 0, so picking 5 March at
@@ -97,12 +99,13 @@ namespace Mitevex.Droid.Controls.Questions
             answerDateTime = new DateTime(e.Year, e.Month + 1, e.DayOfMonth, answerDateTime.Hour, answerDateTime.Minute, 0);
             
             txtDate.Bind(answerDateTime.ToString("ddd, MMM. dd"));
-            _question.Answer.AnswerDate = answerDateTime;
+            if(_question != null)
+                _question.Answer.AnswerDate = answerDateTime;
         }
 
         private void OnTimeSet(object sender, TimePickerDialog.TimeSetEventArgs e)
         {
-            if(e.HourOfDay != answerDateTime.Hour || e.Minute != answerDateTime.Minute)
+            if(_question != null && (e.HourOfDay != answerDateTime.Hour || e.Minute != answerDateTime.Minute))
                 _question.Answer.WasChanged = true;
 
             // Only the time changes here; the picked date and zero seconds stay, and the full
@@ -110,7 +113,8 @@ namespace Mitevex.Droid.Controls.Questions
             answerDateTime = new DateTime(answerDateTime.Year, answerDateTime.Month, answerDateTime.Day, e.HourOfDay, e.Minute, 0);
             
             txtTime.Bind(answerDateTime.ToString("h:mm tt"));
-            _question.Answer.AnswerDate = answerDateTime;
+            if(_question != null)
+                _question.Answer.AnswerDate = answerDateTime;
         }
     }
 }
