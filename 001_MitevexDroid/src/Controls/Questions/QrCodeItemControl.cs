@@ -53,7 +53,7 @@ namespace Mitevex.Droid.Controls.Questions
         protected override void OnLayout(bool changed, int l, int t, int r, int b)
         {
             for (int childIndex = 0; childIndex < ChildCount; childIndex++)
-                GetChildAt(childIndex).Layout(l, t, r, b);
+                GetChildAt(childIndex).Layout(0, 0, r - l, b - t);
         }
         private void Init()
         {
