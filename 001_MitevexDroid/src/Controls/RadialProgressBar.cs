@@ -54,7 +54,7 @@ namespace Mitevex.Droid.Controls
 
             // The oval is inset by the stroke width on each side, so the stroke is not cut off at
             // the view's edge.
-            RectF oval = new RectF(this.Left + StrokeWidth, this.Top + StrokeWidth, this.Left + Width - StrokeWidth, this.Top + Height - StrokeWidth);
+            RectF oval = new RectF(StrokeWidth, StrokeWidth, Width - StrokeWidth, Height - StrokeWidth);
             // Percentage to sweep degrees. For example, Progress 25 gives 90°.
             float angle2 = (Progress) * 360 / 100;
             // Start angle 90 is straight down in Android's clockwise angles, so the progress arc
