@@ -23,6 +23,7 @@ namespace Mitevex.Droid.DependencyServices {
     class DialogService : Java.Lang.Object, IDialogService, IDialogInterfaceOnKeyListener, IDialogInterfaceOnCancelListener
     {
         ProgressDialog pdLoading;
+        Activity pdLoadingActivity;
 
         /// <summary>
         /// Replaced on every ShowAsync call. The result is true for confirm, false for decline or
@@ -97,7 +98,7 @@ namespace Mitevex.Droid.DependencyServices {
         {
             if (keyCode == Keycode.Back)
             {
-                _tcs?.SetResult(null);
+                _tcs?.TrySetResult(null);
                 dialog.Dismiss();
             }
             // Returning true consumes every key event, not only back.
@@ -142,11 +143,12 @@ namespace Mitevex.Droid.DependencyServices {
 
             Action showProgressBar = () =>
             {
-                // The progress dialog is created once and reused. Later calls only reshow it, so
+                // The progress dialog is created once per activity and reused. Later calls only reshow it, so
                 // their message and title are not applied.
-                if (pdLoading == null)
+                if (pdLoading == null || pdLoadingActivity != activity)
                 {
-                    pdLoading = ProgressDialog.Show(activity, message, title);
+                    pdLoading = ProgressDialog.Show(activity, title, message);
+                    pdLoadingActivity = activity;
                 }
 
                 if (pdLoading.IsShowing == false)
