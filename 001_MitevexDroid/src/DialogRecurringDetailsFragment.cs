@@ -26,11 +26,24 @@ namespace Mitevex.Droid
 		public override void OnCreate (Bundle savedInstanceState)
 		{
 			base.OnCreate (savedInstanceState);
+			if (_repeatInfo == null && Arguments != null && Arguments.ContainsKey ("repeatDays"))
+				_repeatInfo = new RepeatInfo (Arguments.GetInt ("repeatDays"), Arguments.GetInt ("repeatOccurences"));
 		}
+
+        public DialogRecurringDetailsFragment()
+        {
+        }
 
         public DialogRecurringDetailsFragment(RepeatInfo repeatInfo)
         {
             _repeatInfo = repeatInfo;
+            if (repeatInfo != null)
+            {
+                var args = new Bundle();
+                args.PutInt("repeatDays", repeatInfo.Days);
+                args.PutInt("repeatOccurences", repeatInfo.Occurences);
+                Arguments = args;
+            }
         }
 
 		public override View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
