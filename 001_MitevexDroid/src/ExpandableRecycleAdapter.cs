@@ -341,6 +341,12 @@ namespace Mitevex.Droid
             {
                 var parentObject = (IHeaderObject)_helperItemList[position].ListObject;
 
+                // Headers that are not collapsable stay expanded.
+                if (!parentObject.IsCollapsable && _helperItemList[position].IsExpanded)
+                {
+                    return;
+                }
+
                 FlipExpansionStatus(parentObject, position);
 
                 if (OnItemClickListener != null)
