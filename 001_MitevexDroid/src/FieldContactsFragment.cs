@@ -300,7 +300,7 @@ namespace Mitevex.Droid
 
             // The detail screen opens read-only when the access in force for this mode is Read, or
             // when the task is ViewOnly.
-            if (this.isWOMode && this.accessTypeForWorkOrder == AccessType.Read || !this.isWOMode && this.accessType == AccessType.Read || (ViewModelBag.CurrentSessionTask != null && ViewModelBag.CurrentSessionTask.ViewOnly))
+            if (this.isWOMode && this.accessTypeForWorkOrder == AccessType.Read || !this.isWOMode && this.accessTypeForOperators == AccessType.Read || (ViewModelBag.CurrentSessionTask != null && ViewModelBag.CurrentSessionTask.ViewOnly))
             {
                 intent.PutExtra("ReadOnly", true);
             }
@@ -389,18 +389,19 @@ namespace Mitevex.Droid
         {
             if (ViewModelBag.workOrderFieldIds != null && ViewModelBag.workOrderFieldIds.Count > 1 && ViewModelBag.WorkOrderApplyToAllWarningMessage == true)
             {
-                // The apply-to-all prompt is shown once; clearing the flag first means the next
-                // delete goes straight to the plain confirmation in the else branch.
+                // The apply-to-all prompt is shown until answered; clearing the flag first means
+                // the next delete goes straight to the plain confirmation in the else branch,
+                // unless the prompt was cancelled.
                 ViewModelBag.WorkOrderApplyToAllWarningMessage = false;
                 AlertDialog.Builder alert = new AlertDialog.Builder(this.Activity);
                 alert.SetMessage(Resource.String.WO_Apply_To_All_Msg);
 
-                // The button roles are shuffled: the negative button carries OK and runs
-                // SelectYes, the neutral one carries Cancel and runs SelectNo, and the positive
-                // one carries apply-to-current and runs SelectCancel, which does nothing.
+                // The negative button carries OK and runs SelectYes, the neutral one carries
+                // apply-to-current and runs SelectNo, and the positive one carries Cancel and
+                // runs SelectCancel.
                 alert.SetNegativeButton(GetString(Resource.String.ok), this.SelectYes);
-                alert.SetNeutralButton(GetString(Resource.String.cancel), this.SelectNo);
-                alert.SetPositiveButton(GetString(Resource.String.applyToCurrent), this.SelectCancel);
+                alert.SetNeutralButton(GetString(Resource.String.applyToCurrent), this.SelectNo);
+                alert.SetPositiveButton(GetString(Resource.String.cancel), this.SelectCancel);
 
                 Util.ActivityHelper.SetFont(alert.Show());
             }
@@ -488,6 +489,7 @@ namespace Mitevex.Droid
 
         private void SelectCancel(object sender, EventArgs e)
         {
+            ViewModelBag.WorkOrderApplyToAllWarningMessage = true;
         }
 
         private void DisableAddIconForDisplayWO()
