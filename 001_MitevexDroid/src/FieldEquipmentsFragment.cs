@@ -377,7 +377,7 @@ namespace Mitevex.Droid
         }
 
         /// <summary>
-        /// This must run after Bind, since both adaptors are used without null checks. Read-only
+        /// An adaptor that Bind did not create is created here. Read-only
         /// mode follows the constructor access type, not the per-list values that
         /// InitalizeUIButtons just recomputed.
         /// </summary>
@@ -393,8 +393,19 @@ namespace Mitevex.Droid
                 readOnlyMode = true;
             }
 
-            vehiclesAdaptor.SetAdaptorMode(readOnlyMode);
-            implementsAdaptor.SetAdaptorMode(readOnlyMode);
+            if (vehiclesAdaptor == null && accessTypeForVehicle != AccessType.None)
+            {
+                vehiclesAdaptor = new VehiclesListAdaptor(Activity, ViewModelBag.CurrentSessionTask.Assets.ToArray(), RecievedVehicleListItemCheckClick, Resources, accessTypeForVehicle);
+                vehiclesListView.Adapter = vehiclesAdaptor;
+            }
+            if (implementsAdaptor == null && accessTypeForImplement != AccessType.None)
+            {
+                implementsAdaptor = new ImplementsListAdaptor(Activity, ViewModelBag.CurrentSessionTask.Implements.ToArray(), RecievedImplementListItemCheckClick, Resources, accessTypeForImplement);
+                implementsListView.Adapter = implementsAdaptor;
+            }
+
+            vehiclesAdaptor?.SetAdaptorMode(readOnlyMode);
+            implementsAdaptor?.SetAdaptorMode(readOnlyMode);
             RefreshAdaptor();
             LoadMenuItems();
         }
@@ -544,7 +555,7 @@ namespace Mitevex.Droid
                         ivAddVehicle.Enabled = false;
                         ivAddVehicle.Alpha = 0.3f;
                     }
-                    else
+                    else if (accessTypeForVehicle != AccessType.ReadOnly)
                     {
                         ivAddVehicle.Enabled = true;
                         ivAddVehicle.Alpha = 1;
@@ -554,7 +565,7 @@ namespace Mitevex.Droid
                         ivAddImplement.Enabled = false;
                         ivAddImplement.Alpha = 0.3f;
                     }
-                    else
+                    else if (accessTypeForImplement != AccessType.ReadOnly)
                     {
                         ivAddImplement.Enabled = true;
                         ivAddImplement.Alpha = 1;
