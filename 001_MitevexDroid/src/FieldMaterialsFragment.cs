@@ -175,6 +175,11 @@ namespace Mitevex.Droid
                 llTankMix.Enabled = false;
 				llApplicationInfo.Enabled = false;
             }
+            else
+            {
+                ivAddWater.SetColorFilter(imageColor, PorterDuff.Mode.SrcIn);
+                ivAddWater.Enabled = true;
+            }
 
 			// Pesticide access also controls the tank-mix and application-info controls, since
 			// those edit pesticide data.
@@ -198,6 +203,8 @@ namespace Mitevex.Droid
 				ivAddChemical.SetColorFilter(imageColor, PorterDuff.Mode.SrcIn);
 				ivTankMix.SetColorFilter(imageColor, PorterDuff.Mode.SrcIn);
 				ivTankMix.Enabled = true;
+				ivSeedTankMix.SetColorFilter(imageColor, PorterDuff.Mode.SrcIn);
+				ivSeedTankMix.Enabled = true;
 
 				llTankMix.Enabled = true;
 				llApplicationInfo.Enabled = true;
@@ -1042,6 +1049,12 @@ namespace Mitevex.Droid
                         ((FieldMaterialsFertilizerAdaptor)lvFertlizer.Adapter).RefreshData();
                         ((FieldMaterialsFertilizerAdaptor)lvFertlizer.Adapter).NotifyDataSetChanged();
                     }
+                    else
+                    {
+                        VerifyVRFertilizerAccess(soilPlacementActua, ViewModelBag.CurrentSessionTask.Fertilizers);
+
+                        lvFertlizer.Adapter = new FieldMaterialsFertilizerAdaptor(Activity, ViewModelBag.CurrentSessionTask.Fertilizers.OrderBy(x => x.PassNum).ThenBy(x => x.TankNum).ToArray(), RecievedFertilizerListItemCheckClick, accessTypeForFertilizer);
+                    }
                 }
                 ActivityHelper.SetListViewHeightBasedOnChildren(lvFertlizer);
             }
@@ -1286,9 +1299,8 @@ namespace Mitevex.Droid
             {
                 List<PesticideApplicationViewModel> pesticideList = ((FieldMaterialsPesticideAdaptor)this.lvChemicals.Adapter).items.ToList();
                 var count = pesticideList.Count;
-                // Walks backwards and reads Pesticides[i] with the same index as the adapter list,
-                // so both lists must hold the same entries in the same order for the right row to
-                // be deleted.
+                // Walks backwards over the adapter list and deletes the selected adapter items
+                // themselves.
                 for (var i = count - 1; i >= 0; i--)
                 {
                     if (pesticideList[i].IsSelected)
@@ -1297,16 +1309,16 @@ namespace Mitevex.Droid
                         // The row is deleted first. The session is then checked for remaining
                         // data, and it is dropped only when nothing is left and the task is not
                         // part of a work order group.
-                        ViewModelBag.CurrentSessionTask.Pesticides[i].Delete();
-                        if (ViewModelBag.CurrentSessionTask.Pesticides[i].SessionId.HasValue)
+                        pesticideList[i].Delete();
+                        if (pesticideList[i].SessionId.HasValue)
                         {
-                            var isMoreDataPresent = SessionViewModel.IsMoreDataPresent(ViewModelBag.CurrentSessionTask.Pesticides[i].SessionId.Value);
+                            var isMoreDataPresent = SessionViewModel.IsMoreDataPresent(pesticideList[i].SessionId.Value);
                             if (!isMoreDataPresent)
                             {
                                 if (!ViewModelBag.CurrentSessionTask.WorkOrderGroupId.HasValue)
                                 {
                                     var session = new SessionViewModel();
-                                    session.Get(ViewModelBag.CurrentSessionTask.Pesticides[i].SessionId.Value);
+                                    session.Get(pesticideList[i].SessionId.Value);
                                     session.DeleteSession();
                                 }
                             }
