@@ -122,8 +122,8 @@ namespace Mitevex.Droid
 		/// <summary>
 		/// This method is async void because it is started from OnCreate. GetData runs off the UI
 		/// thread, and everything after the await touches views and must run back on the UI thread.
-		/// The loading dialog is not dismissed here; each fragment receives pdLoading?.Dismiss as a
-		/// callback.
+		/// The loading dialog is dismissed here when a tab other than the first is opened;
+		/// otherwise each fragment receives pdLoading?.Dismiss as a callback.
 		/// </summary>
 		private async void FetchAndUpdateUI()
 		{
@@ -144,6 +144,8 @@ namespace Mitevex.Droid
 			// CurrentSessionTask was set for this screen.
 			VerifyAccessTypeForSession ();
             InitializeUIFirstTime ();
+            if (currentTabIndex != 0)
+                pdLoading?.Dismiss();
 			Bind ();
 		}
 
@@ -2266,7 +2268,7 @@ namespace Mitevex.Droid
 						return;
 
 					MobileFileManager.CreateDir(photoDir);
-					var imageUri = Android.Net.Uri.Parse(data.ToURI());
+					var imageUri = data.Data;
 
 					// ClipData is set when several images were picked. If no local path can be
 					// resolved, the code falls back to the URI's last path segment. Paths
@@ -2460,11 +2462,11 @@ namespace Mitevex.Droid
 		private async void UponCompletionClick(bool isDone, object sender, Android.Content.DialogClickEventArgs args)
 		{
 			var clickedItem = UponCompletionDialogList[args.Which];
-			if (clickedItem == GetString(Resource.String.vineYesOption))
+			if (clickedItem == ActivityHelper.GetPermanentCropString(Resource.String.vineYesOption, this, true))
 			{
 				await ViewModelBag.CurrentSessionTask.UpdateWOFieldGeoFeature((int)PermanentCropGeoFeatureViewModel.PermanentCropObservationStatus.Yes, (int)ViewModelBag.CurrentSessionTask.FieldGeoFeatureId);
 			}
-			else if (clickedItem == GetString(Resource.String.vineNoOption))
+			else if (clickedItem == ActivityHelper.GetPermanentCropString(Resource.String.vineNoOption, this, true))
 			{
 				await ViewModelBag.CurrentSessionTask.UpdateWOFieldGeoFeature((int)PermanentCropGeoFeatureViewModel.PermanentCropObservationStatus.No, (int)ViewModelBag.CurrentSessionTask.FieldGeoFeatureId);
 			}
