@@ -44,6 +44,7 @@ namespace Mitevex.Droid
 
         private void Bind()
         {
+            textView.TextChanged -= etInput_TextChanged;
             if (this.answer != null)
             {
                 ActivityHelper.BindEditText(textView, String.IsNullOrEmpty(answer.Text) ? string.Empty : answer.Text);
@@ -52,6 +53,7 @@ namespace Mitevex.Droid
             {
                 ActivityHelper.BindEditText(textView, string.Empty);
             }
+            textView.TextChanged += etInput_TextChanged;
 
             // An answer already marked invalid shows the numeric-entry error when bound; otherwise
             // any old error is cleared.
@@ -78,10 +80,8 @@ namespace Mitevex.Droid
             if (this.answer != null)
             {
                 this.answer.HasValidData = true;
-                // Clearing the field does not clear answer.Text, so the last non-empty text stays
-                // in the answer.
-                if (!String.IsNullOrEmpty(this.textView.Text))
-                    answer.Text = this.textView.Text;
+                // Clearing the field also clears answer.Text (to null, as TextOnlyController stores it).
+                answer.Text = String.IsNullOrEmpty(this.textView.Text) ? null : this.textView.Text;
                 answer.QuestionId = question.Id;
                 // The options are looked up on every keystroke; when the question has options, the
                 // answer is linked to the first one.
