@@ -223,7 +223,7 @@ namespace Mitevex.Droid
             {
                 // Last phone point incoming message from broadcast reciever
 
-                e.Location.Time = DateTime.Now.ToUniversalTime().Ticks;
+                e.Location.Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 
                 HandleLocationChanged(sender, e);
             }
@@ -473,7 +473,7 @@ namespace Mitevex.Droid
                         }
                         // Only the first boundary view model is drawn. If there are none, any KML
                         // layers whose Type is "boundary" (in any letter case) are drawn instead.
-                        if (viewModels.Count > 0)
+                        if (viewModels != null && viewModels.Count > 0)
                         {
                             KmlUtil.CreateExistingFieldPolygons(this, viewModels[0].GetFieldBoundaryData(), map, "#8DF2F0", bFillPolygon: true);  // bFillPolygon tells whether to fill individual boundaries or not
                         }
