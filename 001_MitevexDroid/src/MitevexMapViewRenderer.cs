@@ -308,6 +308,19 @@ namespace Mitevex.Droid
                     AssetClusterManager = new ClusterManager(activity, _map, _markerManager);
                     AssetClusterManager.Renderer =
                         new AssetClusterItemRenderer(activity, _map, AssetClusterManager);
+                    if (assetAnnotations != null)
+                    {
+                        lock (assetAnnotations)
+                        {
+                            foreach (AssetData assetdata in assetAnnotations)
+                            {
+                                if (assetdata.Pin.Position.Latitude != 0 && assetdata.Pin.Position.Longitude != 0)
+                                {
+                                    AssetClusterManager.AddItem(new AssetClusterItem(assetdata));
+                                }
+                            }
+                        }
+                    }
                 }
                 AssetClusterManager.SetOnClusterItemClickListener(this);
                 AssetClusterManager.SetOnClusterClickListener(this);
@@ -585,7 +598,7 @@ namespace Mitevex.Droid
                             if (assetdata.Pin.Position.Latitude != 0 && assetdata.Pin.Position.Longitude != 0)
                             {
                                 AssetClusterItem clusterItem = new AssetClusterItem(assetdata);
-                                AssetClusterManager.AddItem(clusterItem);
+                                AssetClusterManager?.AddItem(clusterItem);
                             }
                         }
                     }
@@ -616,7 +629,7 @@ namespace Mitevex.Droid
             }
             double? current_lat = null;
             double? current_lon = null;
-            Android.Locations.Location current = GetLastLocation();
+            Android.Locations.Location current = Build.VERSION.SdkInt < BuildVersionCodes.M || ContextCompat.CheckSelfPermission(activity, Android.Manifest.Permission.AccessFineLocation) == Android.Content.PM.Permission.Granted ? GetLastLocation() : null;
             if (current != null)
             {
                 current_lat = current.Latitude;
@@ -659,8 +672,7 @@ namespace Mitevex.Droid
                     ViewModelBag.CRMCropYear, BOTTOM_LEFT_LATITUDE, BOTTOM_LEFT_LONGITUDE,
                     TOP_RIGHT_LATITUDE, TOP_RIGHT_LONGITUDE); 
             }
-            // currentBounds may be null here; UpdateMapViewInBounds then returns early only if
-            // boundaries are hidden.
+            // currentBounds may be null here; UpdateMapViewInBounds then skips the boundaries.
             activity.RunOnUiThread(() => {
                 UpdateMapViewInBounds(this, currentBounds, null, true, false, false, CancellationToken.None, false);
             });
@@ -767,7 +779,7 @@ namespace Mitevex.Droid
                 return;
             }
 
-            if (updateBoundaries && (_element as MitevexMapView).ShowAllBoundaries)
+            if (updateBoundaries && bounds != null && (_element as MitevexMapView).ShowAllBoundaries)
             {
                 BoundariesInCurrentZoomLevel = 0;
                 var Southwest = bounds.Southwest;
@@ -1274,7 +1286,7 @@ namespace Mitevex.Droid
                         {
                             if (KmlUtil.ContainsLocation(point, polygon.Points, true))
                             {
-                                detectedBoundary.Add(pg.FieldId, polygon);
+                                detectedBoundary[pg.FieldId] = polygon;
                                 ret = true;
                                 // One hit per field is enough; the rest of its polygons are
                                 // skipped.
@@ -1835,6 +1847,10 @@ namespace Mitevex.Droid
         protected override void OnConfigurationChanged(global::Android.Content.Res.Configuration newConfig)
         {
             base.OnConfigurationChanged(newConfig);
+            if (LegendDisplayView == null || LayerDisplayLayout == null)
+            {
+                return;
+            }
             // Legend and layer display swap between a side column in portrait and a bottom strip
             // in landscape.
             RelativeLayout.LayoutParams lp = GetLegendParam( newConfig.Orientation);
