@@ -33,6 +33,8 @@ namespace Mitevex.Droid
             // File name of a font asset, applied through ActivityHelper.
             string fontName = "OpenSans-Regular.ttf";
             base.OnElementChanged(e);
+            if (e.NewElement == null)
+                return;
             var activity = Context as Activity;
             var actionBar = activity.ActionBar;
 
