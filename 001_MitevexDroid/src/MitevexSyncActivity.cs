@@ -402,8 +402,8 @@ namespace Mitevex.Droid
                 }
                 else if (result.ResultCode == SyncResultCode.NoFarmAccess)
                 {
-                    // The NoFarmAccess branch does not clear _syncing, so later ReSyncData calls
-                    // return early until something resets it.
+                    // The NoFarmAccess branch clears _syncing so later ReSyncData calls can run.
+                    _syncing = false;
                     var intent = new Intent(this, typeof(NoFarmListActivity));
                     intent.PutExtra("Error", "Sync failed.  Please ensure your connection and re-sync.");
                     StartActivity(intent);
@@ -485,7 +485,7 @@ namespace Mitevex.Droid
 
                 GetRefreshableData();
                  
-                if (pdLoading != null && !pdLoading.IsShowing)
+                if (pdLoading != null && (!pdLoading.IsShowing || !isMigrationInProgress))
                     Bind();
                     
                 // During migration: if an organization was chosen, files are re-synced into it. If
