@@ -24,7 +24,7 @@ namespace Mitevex.Droid
         /// <summary>
         /// Runs one foreground sync. Background sync is stopped for farmId but restarted for
         /// ViewModelBag.FarmMasterId. Analytics events mark the start and the end. If the await
-        /// throws, background sync stays stopped and the end event is not sent.
+        /// throws, background sync is still restarted and the end event is still sent.
         /// </summary>
         public async Task<bool> SyncAssetData(int farmId)
         {
@@ -53,14 +53,20 @@ namespace Mitevex.Droid
                     Mitevex.Core.BraverixLogger.DefaultLogger.Info(e);
                 }
             });
-            var syncResult = await cs.SynchronizeCFDataAsyncWithADSToken(
-                ViewModelBag.AccountKey, ViewModelBag.FarmMasterId, !limit70KIsEnabled, progress, true, false);
-			AccountSettingsViewModel accountSettings = ViewModelBag.GetSessionAccountSettings();
-            // The refresh interval is stored in minutes and passed in seconds, e.g. 5 becomes 300.
-            Sync.RealTimeDataSynchronizer.Instance.StartBackgroundSyncForFarm(ViewModelBag.FarmMasterId, (double)accountSettings.RealTimeRefreshInterval * 60);
-            Mitevex.Droid.Activities.FAService.GetGASInstance().Track_App_Event(AnalyticsManager.SyncStateChanged(ViewModelBag.FarmMasterId, ViewModelBag.FieldDetailId, false));
+            try
+            {
+                var syncResult = await cs.SynchronizeCFDataAsyncWithADSToken(
+                    ViewModelBag.AccountKey, ViewModelBag.FarmMasterId, !limit70KIsEnabled, progress, true, false);
 
-            return syncResult.IsSuccess ;
+                return syncResult.IsSuccess ;
+            }
+            finally
+            {
+                AccountSettingsViewModel accountSettings = ViewModelBag.GetSessionAccountSettings();
+                // The refresh interval is stored in minutes and passed in seconds, e.g. 5 becomes 300.
+                Sync.RealTimeDataSynchronizer.Instance.StartBackgroundSyncForFarm(ViewModelBag.FarmMasterId, (double)accountSettings.RealTimeRefreshInterval * 60);
+                Mitevex.Droid.Activities.FAService.GetGASInstance().Track_App_Event(AnalyticsManager.SyncStateChanged(ViewModelBag.FarmMasterId, ViewModelBag.FieldDetailId, false));
+            }
         }
     }
 }
