@@ -44,6 +44,9 @@ namespace Mitevex.Droid
 
         private void UpdateTabColors()
         {
+            if (_activity == null)
+                return;
+
             var bar = _activity.ActionBar;
             ColorDrawable d = new ColorDrawable(Android.Graphics.Color.White);
             bar.SetStackedBackgroundDrawable(d);
