@@ -316,7 +316,6 @@ namespace Mitevex.Droid
             {
                 _currentActivtiy = null;
             }
-            NotificationHelper.ShowNotification(3000, GetString(Resource.String.eventSavedUploadTitle), GetString(Resource.String.app_name), false, Resource.Drawable.Icon);
         }
 
         public void OnActivityPaused(Activity activity){}
