@@ -87,7 +87,7 @@ namespace Mitevex.Droid
                 .SetOngoing(false)
                 .SetSmallIcon(id)
                 .SetContentTitle(title)
-                .SetContentText(data["message"])
+                .SetContentText(data.ContainsKey("message") ? data["message"] : string.Empty)
                 .SetAutoCancel(true)
                 .SetContentIntent(pendingIntent)
                 .Build();
@@ -95,8 +95,8 @@ namespace Mitevex.Droid
             notifManager.Notify(requestCode, notification);
 
             // Only refreshes when the message's account is the one signed in and no sync is
-            // running; Convert.ToInt32 throws when "accountId" is missing or not numeric.
-            if (ViewModelBag.AccountId == Convert.ToInt32(data["accountId"]) && !Mitevex.Droid.Activities.Notifications.NotificationSyncManager.Instance.isSyncing)
+            // running; no refresh happens when "accountId" is missing or not numeric.
+            if (data.TryGetValue("accountId", out var accountIdValue) && int.TryParse(accountIdValue, out var accountId) && ViewModelBag.AccountId == accountId && !Mitevex.Droid.Activities.Notifications.NotificationSyncManager.Instance.isSyncing)
             {
                 // The refresh is posted to the main looper one second later instead of running on
                 // the messaging thread.
