@@ -269,15 +269,15 @@ namespace Mitevex.Droid.Util
 		}
 
 		/// <summary>
-		/// Divides by 160 on top of Density, which is already a ratio, so results are very small;
-		/// e.g. 50 at density 2.0 gives (int)0.625 = 0.
+		/// Multiplies by density, turning density units into pixels and rounding to nearest;
+		/// e.g. 50 at density 2.0 gives 100.
 		/// </summary>
 		public static int GetPixelsFromDips(View v, float dips)
 		{
 			// Get the screen's density scale
 			var scale = v.Resources.DisplayMetrics.Density;
 			// Convert the dps to pixels, based on density scale
-			return (int)(dips * ((float)scale / 160)); 
+			return (int)(dips * (float)scale + 0.5f); 
 		}
 
 		public static void ExpandExpandableListViewGroups(this ExpandableListView listView)
