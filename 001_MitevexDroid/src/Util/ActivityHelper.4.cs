@@ -554,9 +554,9 @@ namespace Mitevex.Droid.Util
                     }
                 }
 
-                // The divider term grows with i, so the totals add up across groups. With 3 groups
-                // and DividerHeight 2, the adds are 0, 2 and 4, for 6 in all.
-                heightOfExpendableList += expandableListView.DividerHeight * i;
+                // One divider is added for each gap between groups. With 3 groups and
+                // DividerHeight 2, the adds are 0, 2 and 2, for 4 in all.
+                heightOfExpendableList += i > 0 ? expandableListView.DividerHeight : 0;
 
             }
 
@@ -610,7 +610,7 @@ namespace Mitevex.Droid.Util
                     }
                 }
 
-                heightOfExpendableList += expandableListView.DividerHeight * i;
+                heightOfExpendableList += i > 0 ? expandableListView.DividerHeight : 0;
 
             }
 
@@ -651,7 +651,7 @@ namespace Mitevex.Droid.Util
                 heightOfListView += height;
             }
 
-            var dividerHeight = listView.DividerHeight * (count - 1);
+            var dividerHeight = listView.DividerHeight * Math.Max(count - 1, 0);
 
             var par = listView.LayoutParameters;
             par.Height = heightOfListView + dividerHeight;
