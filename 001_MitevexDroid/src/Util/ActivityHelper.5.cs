@@ -230,7 +230,7 @@ namespace Mitevex.Droid.Util
                     // A label is removed from the group list when present there, and otherwise
                     // from the type list, never from both. The same string in both lists needs two
                     // removals.
-                    if (ViewModelBag.selectedEquipmentsGroup.Contains(removedItem))
+                    if (ViewModelBag.selectedEquipmentsGroup?.Contains(removedItem) == true)
                         ViewModelBag.selectedEquipmentsGroup.RemoveAll(x => string.Equals(x, removedItem));
                     else if (ViewModelBag.selectedEquipmentsType.Contains(removedItem))
                         ViewModelBag.selectedEquipmentsType.RemoveAll(x => string.Equals(x, removedItem));
