@@ -352,7 +352,7 @@ namespace Mitevex.Droid.Util
             else
             {
                 loggedUsersSyncDictionary = UnserializeObject(dataString) as Dictionary<int, DateTime>;
-                if (loggedUsersSyncDictionary.ContainsKey(ViewModelBag.AccountId))
+                if (loggedUsersSyncDictionary.ContainsKey(LoggedUserAccountId))
                 {
                     loggedUsersSyncDictionary[LoggedUserAccountId] = DateTime.UtcNow;
                 }
@@ -383,7 +383,7 @@ namespace Mitevex.Droid.Util
             else
             {
                 loggedUsersSyncDictionary = UnserializeObject(dataString) as Dictionary<int, DateTime>;
-                if (loggedUsersSyncDictionary.ContainsKey(ViewModelBag.AccountId))
+                if (loggedUsersSyncDictionary.ContainsKey(LoggedUserAccountId))
                 {
                     loggedUsersSyncDictionary[LoggedUserAccountId] = DateTime.UtcNow;
                 }
@@ -469,9 +469,9 @@ namespace Mitevex.Droid.Util
             if (dataString != null)
             {
                 loggedUsersDictionary = UnserializeObject(dataString) as Dictionary<string, bool>;
-                // Ids are returned only when more than one is stored. Otherwise the list stays
+                // Ids are returned only when at least one is stored. Otherwise the list stays
                 // empty.
-                if (loggedUsersDictionary.Count > 1)
+                if (loggedUsersDictionary.Count > 0)
                 {
                     NotificationIds = loggedUsersDictionary.Keys.ToList();
                 }
@@ -507,13 +507,16 @@ namespace Mitevex.Droid.Util
             {
                 notificationManager = (NotificationManager)context.GetSystemService(Context.NotificationService);
                 // NotificationChannel needs Android O or later.
-                NotificationChannel notificationchannel = new NotificationChannel("BRAVERIXNotifications", "BrimetoAg Mobile Notification", NotificationImportance.Default);
+                if (Android.OS.Build.VERSION.SdkInt >= BuildVersionCodes.O)
+                {
+                    NotificationChannel notificationchannel = new NotificationChannel("BRAVERIXNotifications", "BrimetoAg Mobile Notification", NotificationImportance.Default);
 
-                // The channel has no sound and low importance, so its notifications appear
-                // silently.
-                notificationchannel.SetSound(null, null);
-                notificationchannel.Importance = NotificationImportance.Low;
-                notificationManager.CreateNotificationChannel(notificationchannel);
+                    // The channel has no sound and low importance, so its notifications appear
+                    // silently.
+                    notificationchannel.SetSound(null, null);
+                    notificationchannel.Importance = NotificationImportance.Low;
+                    notificationManager.CreateNotificationChannel(notificationchannel);
+                }
 
             }
             return notificationManager;
