@@ -69,12 +69,13 @@ namespace Mitevex.Droid.Util
         /// <summary>
         /// Loads an image off the calling thread. It uses a file cache keyed by the SHA-1 of the
         /// URL when external storage is mounted, and downloads otherwise. The outcome is passed
-        /// through the static result field, so the callback gets whatever value that field holds
-        /// when the continuation runs. The cookie parameter is not read.
+        /// through a result variable local to this call, so the callback gets the value this
+        /// call's task produced. The cookie parameter is not read.
         /// </summary>
         public static void FetchImage(Context context, Java.Lang.String url, BitmapFactory.Options decodeOptions, Java.Lang.Object cookie, System.Action<Bitmap> callback)
         {
 
+            Bitmap result = null;
             Task.Factory.StartNew(() =>
             {
                 // An empty or null URL skips both the cache and the network, and the callback
@@ -611,15 +612,18 @@ namespace Mitevex.Droid.Util
             var gdNewImageMetaData = new JpegImageParser().GetMetadata(newFile);
             var newJpegData = gdNewImageMetaData.JavaCast<JpegImageMetadata>();
 
-            var newOS = new FileStream(newPath, FileMode.Open);
-            var er = new ExifRewriter();
-            try
+            using (var newOS = new MemoryStream())
             {
-                er.UpdateExifMetadataLossy(newFile, newOS, oldJpegData.Exif.OutputSet);
-            }
-            catch (System.Exception ex)
-            {
-                BraverixLogger.DefaultLogger.LogException(ex);
+                var er = new ExifRewriter();
+                try
+                {
+                    er.UpdateExifMetadataLossy(newFile, newOS, oldJpegData.Exif.OutputSet);
+                    System.IO.File.WriteAllBytes(newPath, newOS.ToArray());
+                }
+                catch (System.Exception ex)
+                {
+                    BraverixLogger.DefaultLogger.LogException(ex);
+                }
             }
 
             var gdClonedNewImageMetaData = new JpegImageParser().GetMetadata(newFile);
@@ -997,7 +1001,8 @@ namespace Mitevex.Droid.Util
     }
 
     /// <summary>
-    /// Returns a rotated, filtered copy and recycles the source. Callers must not draw or read the
+    /// Returns a rotated, filtered copy and recycles the source unless the platform returned the
+    /// source itself. Callers must not draw or read the
     /// source bitmap after this call.
     /// </summary>
     public static Bitmap RotateBitmap(Bitmap source, float angle)
@@ -1006,7 +1011,8 @@ namespace Mitevex.Droid.Util
         matrix.PostRotate(angle);
 
         Bitmap outbitmap = Bitmap.CreateBitmap(source, 0, 0, source.Width, source.Height, matrix, true);
-        source.Recycle();
+        if (!outbitmap.Equals(source))
+            source.Recycle();
         source = null;
 
         return outbitmap;
