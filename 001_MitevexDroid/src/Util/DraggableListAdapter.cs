@@ -50,8 +50,8 @@ namespace Mitevex.Droid.Util
         private ItemViewHolder _reOrderViewHolder;
        
         /// <summary>
-        /// Counts view holders as they are created. A holder is bound to a tile by creation order,
-        /// not by its adapter position.
+        /// Counts view holders as they are created. A new holder is bound to a tile by creation
+        /// order; OnBindViewHolder then rebinds it by its adapter position.
         /// </summary>
         private int tileIndex = 0;
 
@@ -77,6 +77,10 @@ namespace Mitevex.Droid.Util
             var vItem = context.LayoutInflater.Inflate(Resource.Layout.list_item_app_tile, parent, false);
             var view = new ItemViewHolder(context, vItem);
             // Throws if mItems is empty.
+            if (tileIndex > mItems.Count - 1)
+            {
+                tileIndex = mItems.Count - 1;
+            }
             SysAppTile item = mItems[tileIndex];
 
             if (view == null)
@@ -131,7 +135,7 @@ namespace Mitevex.Droid.Util
         }
 
         /// <summary>
-        /// Binding of content happens in OnCreateViewHolder. This only attaches the image click
+        /// Binds the holder to the tile at its adapter position and attaches the image click
         /// listener.
         /// </summary>
         public override void OnBindViewHolder(RecyclerView.ViewHolder holder, int position)
@@ -139,6 +143,8 @@ namespace Mitevex.Droid.Util
             ItemViewHolder itemHolder = holder as ItemViewHolder;
             SysAppTile item = mItems[position];
 
+            itemHolder.Initialize(holder.ItemView, ItemWasClicked, item, context);
+            itemHolder.Bind(item, position);
             itemHolder.ivImage.SetOnClickListener(this);
         }
 
