@@ -24,9 +24,9 @@ namespace Mitevex.Droid.Util
         {
             try
             {
-                // Tests the existing text followed by the new characters, not the text with the
-                // edit spliced in at dstart..dend.
-                var input = $"{dest}{source}";
+                // Tests the text as it would read with the new characters spliced in at dstart..dend.
+                var destText = dest.ToString();
+                var input = destText.Substring(0, dstart) + source.ToString().Substring(start, end - start) + destText.Substring(dend);
                 int length = this._max.ToString().Length;
                 // Length cap comes from the digit count of max: with max 100, "1000" is refused
                 // before parsing.
