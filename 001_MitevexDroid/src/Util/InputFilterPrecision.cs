@@ -18,8 +18,8 @@ namespace Mitevex.Droid.Util
         }
 
         /// <summary>
-        /// Returning null accepts the edit and an empty string rejects it. The check joins the
-        /// existing text with the typed text, e.g. "12.3" plus "45" makes "12.345", which with
+        /// Returning null accepts the edit and an empty string rejects it. The check splices the
+        /// typed text into the existing text, e.g. "12.3" plus "45" at the end makes "12.345", which with
         /// precision 2 is rejected because of its three decimals. A second separator is rejected
         /// too.
         /// </summary>
@@ -29,7 +29,8 @@ namespace Mitevex.Droid.Util
             {
                 // Comma and dot both count as decimal separators to allow for locale input. Empty
                 // parts are dropped, so a trailing "12." still passes.
-                string[] values = string.Format("{0}{1}", dest, source).Split(new char[] { ',', '.' }, StringSplitOptions.RemoveEmptyEntries);
+                string destText = dest.ToString();
+                string[] values = string.Format("{0}{1}{2}", destText.Substring(0, dstart), source.ToString().Substring(start, end - start), destText.Substring(dend)).Split(new char[] { ',', '.' }, StringSplitOptions.RemoveEmptyEntries);
                 if (values.Length > 1)
                 {
                     if (values[1].Length > _precision || values.Length > 2)
