@@ -30,6 +30,11 @@ namespace Mitevex.Droid.Util
     {
         private const string BOUNDARY = "boundary";
         private const string ZONE = "zone";
+
+        private static string EscapeXml(object value)
+        {
+            return value == null ? null : System.Security.SecurityElement.Escape(value.ToString());
+        }
         /// <summary>
         /// Loads a single layer by id; the centre it computes is discarded.
         /// </summary>
@@ -427,8 +432,8 @@ namespace Mitevex.Droid.Util
               <Data name=""crop description"">{5}</Data>
               <Data name=""variety"">{6}</Data>
               <Data name=""acres"">{7}</Data>
-           </ExtendedData>", fld.FarmName, fld.FarmName, fld.Name.Replace("&", "&amp;"), fld.Legal,
-           fld.ActualCropString, fld.CropDesc, fld.Variety, fld.DisplayArea.GetValueOrDefault(0m)));
+           </ExtendedData>", EscapeXml(fld.FarmName), EscapeXml(fld.FarmName), fld.Name.Replace("&", "&amp;"), EscapeXml(fld.Legal),
+           EscapeXml(fld.ActualCropString), EscapeXml(fld.CropDesc), EscapeXml(fld.Variety), fld.DisplayArea.GetValueOrDefault(0m)));
 
                 sb.Append("\n           <Polygon>\n              <outerBoundaryIs>\n                <LinearRing>\n\t\t\t\t  <coordinates>");
 
@@ -436,7 +441,7 @@ namespace Mitevex.Droid.Util
                 {
                     // KML coordinates are longitude first, then latitude, with pairs separated by
                     // spaces.
-                    sb.Append(ll.Longitude.ToString() + "," + ll.Latitude.ToString() + " ");
+                    sb.Append(ll.Longitude.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + ll.Latitude.ToString(System.Globalization.CultureInfo.InvariantCulture) + " ");
                 }
                 // Drops the space after the last pair.
                 sb.Remove(sb.Length - 1, 1);
@@ -1534,6 +1539,7 @@ namespace Mitevex.Droid.Util
                             if (bounds.Build().Contains(new LatLng(ViewModelBag.Latitude, ViewModelBag.Longitude)))
                             {
                                 returnValue = true;
+                                break;
                             }
                             else
                             {
