@@ -80,8 +80,8 @@ namespace Mitevex.Droid.Util
 		}
 
 		/// <summary>
-		/// Re-syncs the login tables of an account already on the device; returns false only when
-		/// the sync throws.
+		/// Re-syncs the login tables of an account already on the device; returns false when the
+		/// sync throws or reports failure.
 		/// </summary>
 		public static async Task<bool> ReLogin(Context context, string accountName, TextView txtStatus, ProgressDialog pdImpersonate)
 		{
@@ -114,12 +114,13 @@ namespace Mitevex.Droid.Util
 
 				SyncResult result = await sync.SynchronizeDatabaseAsync(ViewModelBag.AccountKey, SyncTableGroup.Login);
 
-				// On success or failure this already routes or reports; the CompleteLogin call at
-				// the end runs again whenever no exception was thrown.
-				if(result.IsSuccess)
-					CompleteLogin(context, result.ResultCode, pdImpersonate);
-				else
+				// A failed sync is reported here; a successful one is routed by the CompleteLogin
+				// call at the end.
+				if(!result.IsSuccess)
+				{
 					LoginFailed(context, result.ResultCode, result.ErrorMessage);
+					return false;
+				}
 
 				BraverixLogger.DefaultLogger.Info("Re-login Sync completed.");
 			}
