@@ -35,6 +35,7 @@ namespace Mitevex.Droid.Util
 			catch (Java.Lang.Exception e)
 			{
 				Log.Debug("BitmapUtils", "Intercept Exception Called: " + e.StackTrace);
+				throw;
 			}
 
 			return null;
