@@ -169,8 +169,8 @@ namespace Mitevex.Droid.Util
                 BitmapUtils.ShrinkBitmap(fileNameBig, 1024, 768),
                 fileName
             );
-            // EXIF location is read from originalPath, not from the downloaded copy.
-            Android.Media.ExifInterface exif = new Android.Media.ExifInterface(originalPath);
+            // EXIF location is read from the downloaded copy.
+            Android.Media.ExifInterface exif = new Android.Media.ExifInterface(fileNameBig);
             float[] LatLong = new float[2];
             string lat;
             string lon;
@@ -209,7 +209,7 @@ namespace Mitevex.Droid.Util
                 BitmapUtils.ShrinkBitmap(fileNameBig, 1024, 768),
                 fileName
             );
-            Android.Media.ExifInterface exif = new Android.Media.ExifInterface(originalPath);
+            Android.Media.ExifInterface exif = new Android.Media.ExifInterface(fileNameBig);
             float[] LatLong = new float[2];
             string lat;
             string lon;
@@ -451,8 +451,8 @@ namespace Mitevex.Droid.Util
         }
 
         /// <summary>
-        /// Reads the whole response into memory, then writes it out; after an IO error, whatever
-        /// was read so far, possibly nothing, is still written.
+        /// Reads the whole response into memory, then writes it out; after an IO error, nothing
+        /// is written.
         /// </summary>
         private static void DownloadAndCopyImage(URL tileUrl, string fullPath)
         {
@@ -461,7 +461,7 @@ namespace Mitevex.Droid.Util
             try
             {
                 URLConnection tileConnection = tileUrl.OpenConnection();
-                tileConnection.DoOutput = true;
+                tileConnection.DoOutput = false;
                 tileConnection.DoInput = true;
                 tileConnection.Connect();
                 Java.IO.InputStream stream = tileConnection.Content as InputStream;
@@ -473,6 +473,7 @@ namespace Mitevex.Droid.Util
                 {
                     output.Write(buffer, 0, size);
                 }
+                System.IO.File.WriteAllBytes(fullPath, output.ToByteArray());
             }
             catch (Java.IO.IOException ex)
             {
@@ -485,7 +486,6 @@ namespace Mitevex.Droid.Util
                     input.Close();                    
                 }
             }
-            System.IO.File.WriteAllBytes(fullPath, output.ToByteArray());
         }
     }
 }
