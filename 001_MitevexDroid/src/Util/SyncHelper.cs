@@ -366,8 +366,8 @@ namespace Mitevex.Droid.Util
 
         /// <summary>
         /// Validates the current access token. Only an UnustableToken result triggers a certificate
-        /// and token refresh. The returned result is still the original validation result, so the
-        /// caller sees failure even after a successful refresh.
+        /// and token refresh. After a successful refresh the new token is validated again and that
+        /// result is returned.
         /// </summary>
         public static async Task<SyncResult> ValidateAndRefreshToken(CloudSynchronizer synchronizer)
         {
@@ -390,7 +390,10 @@ namespace Mitevex.Droid.Util
 
                 if (getAssetSettingSucceeded == true)
                 {
-                    await RefreshCertificateAndToken(assetSetting);
+                    if (await RefreshCertificateAndToken(assetSetting))
+                    {
+                        result = await synchronizer.ValidateAccessTokenAsync(ViewModelBag.AccountKey, ViewModelBag.DefaultSyncConfiguration.AuthHeaderKey, ViewModelBag.DefaultSyncConfiguration.VersionInfoString);
+                    }
 
 
                 }
