@@ -36,15 +36,28 @@ namespace Mitevex.Droid
         ProgressDialog pdLoading;
         bool isFirstTime = true;
 
+        public VineStatusHistoryFragment()
+        {
+        }
+
         public VineStatusHistoryFragment(long permanentCropId, int observationType)
         {
             this.ObservationType = observationType;
             this.PermanentCropId = permanentCropId;
+            var args = new Bundle();
+            args.PutLong("permanentCropId", permanentCropId);
+            args.PutInt("observationType", observationType);
+            this.Arguments = args;
         }
 
         public override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            if (this.Arguments != null)
+            {
+                this.PermanentCropId = this.Arguments.GetLong("permanentCropId");
+                this.ObservationType = this.Arguments.GetInt("observationType");
+            }
             this.ObservationOptions = ObservationTypeOptionViewModel.GetByTypeId(this.ObservationType);
         }
 
