@@ -185,6 +185,8 @@ namespace Mitevex.Core.DataModel
 
             if (list != null && list.Count > 0)
             {
+                this.sys_row_id = list[0].sys_row_id;
+                this.sys_row_version = list[0].sys_row_version;
                 this.Id = list[0].Id;
                 this.UserName = list[0].UserName;
                 this.UnitId = list[0].UnitId;
