@@ -99,8 +99,8 @@ namespace Mitevex.Core.DataModel
         /// <returns></returns>
         public IDataModel Get(int id)
         {
-            // Throws when no row matches. There is no company or deleted filter.
-            return Database.Instance.Query<ApplicationUnitsOfMeasure>("Select * from ApplicationUnitsOfMeasure where aum_id = ?", id)[0];
+            // Returns null when no row matches. There is no company or deleted filter.
+            return Database.Instance.Query<ApplicationUnitsOfMeasure>("Select * from ApplicationUnitsOfMeasure where aum_id = ?", id).FirstOrDefault();
         }
 
         /// <summary>
