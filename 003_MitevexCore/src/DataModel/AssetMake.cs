@@ -63,8 +63,8 @@ namespace Mitevex.Core.DataModel
         }
 
         /// <summary>
-        /// Matched by am_code. A shared make is updated by the server's am_id, so a server am_id
-        /// that differs from the local one updates no row. Stale local makes are kept. farmId is
+        /// Matched by am_code. A shared make updates the local row with the same am_code, keeping
+        /// the local am_id. Stale local makes are kept. farmId is
         /// not used.
         /// </summary>
         public static int InsertOrReplace(List<AssetMake> newObjects, int farmId)
@@ -92,6 +92,7 @@ namespace Mitevex.Core.DataModel
 
             foreach (var item in sharedObjects)
             {
+                item.am_id = oldObject.First(o => o.Equals(item)).am_id;
                 __db.Update(item);
             }
             return retVal;
