@@ -147,13 +147,14 @@ namespace Mitevex.Core.DataModel
             }
             else
             {
-                // Incoming objects usually carry no local cflm_id. Updating them by primary key
-                // can therefore miss the stored row unless the caller copies the id over first.
+                // Incoming objects usually carry no local cflm_id, so the stored row's id is
+                // copied over before updating by primary key.
                 var intersect = newObjects.Intersect(mergeObjects);
                 var insertObjects = newObjects.Except(mergeObjects);
                 insertCount = dataBase.InsertAll(insertObjects); 
                 foreach (var obj in intersect)
                 {
+                    obj.cflm_id = mergeObjects.First(m => m.Equals(obj)).cflm_id;
                     // This calls the instance Update, which also goes through the sync database,
                     // the same as the inserts above.
                     obj.Update();
