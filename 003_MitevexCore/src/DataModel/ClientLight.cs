@@ -34,7 +34,7 @@ namespace Mitevex.Core.DataModel
 			    'Unassigned' as GrowerFarmName,0 as isFarmRetired, f.Id, f.FldId as FieldId, f.Name as FieldName, f.Area, f.Origin,f.isRetired as isFieldRetired
 			from FarmMaster fm
 			left join Field f on f.frmid = fm.frm_id
-			where fm.frm_id = ? and f.Id is not null and f.GfmId is null
+			where fm.frm_id = ? and f.Id is not null and f.GfmId is null and f.IsDeleted = 0
 			group by coalesce(f.FldId, f.Id)";
 
 		/// <summary>
@@ -61,7 +61,7 @@ namespace Mitevex.Core.DataModel
 			    'Unassigned' as GrowerFarmName,0 as isFarmRetired, f.Id, f.FldId as FieldId, f.Name as FieldName, f.Area, f.Origin
 			from FarmMaster fm
 			left join Field f on f.frmid = fm.frm_id
-			where fm.frm_id = ? and f.Id is not null and f.GfmId is null and f.IsRetired = 0
+			where fm.frm_id = ? and f.Id is not null and f.GfmId is null and f.IsRetired = 0 and f.IsDeleted = 0
 			group by coalesce(f.FldId, f.Id)";
 
 		public long ClientId { get; set; }
