@@ -192,9 +192,8 @@ namespace Mitevex.Core.DataModel
         /// <returns>CodeCropType</returns>
         public CodeCropType Get(int id, int cmpId)
         {
-            // Throws when no row matches the id and company, because it indexes the first result
-            // without checking the count. GetById returns null in that case instead.
-            return Database.Instance.Query<CodeCropType>("Select * from CodeCropType where cct_id = ? and cct_cmp_id = ?", id, cmpId)[0];
+            // Returns null when no row matches the id and company, as GetById does.
+            return Database.Instance.Query<CodeCropType>("Select * from CodeCropType where cct_id = ? and cct_cmp_id = ?", id, cmpId).FirstOrDefault();
         }
 
         /// <summary>
