@@ -41,8 +41,8 @@ namespace Mitevex.Core.DataModel
             var result = Database.Instance.Query<CollectionQuestionLight>(@"select cqg.*, cft.*, cq.*, cqo.* from CollectionQuestionGroup cqg
                     inner join CollectionFormType cft on cqg.cqg_cft_id = cft.cft_id
                     left join CollectionQuestion cq on cq.cqu_cqg_id = cqg.cqg_id
-                    left join CollectionQuestionOption cqo on cqo.cqo_cqu_id = cq.cqu_id
-                    where cft.cft_cmp_id = ? and cqg.cqg_cft_id = ?", cmpId, formTypeId);
+                    left join CollectionQuestionOption cqo on cqo.cqo_cqu_id = cq.cqu_id and cqo.cqo_deleted = 0
+                    where cft.cft_cmp_id = ? and cqg.cqg_cft_id = ? and cqg.cqg_deleted = 0", cmpId, formTypeId);
             return result;
         }
     }
