@@ -22,7 +22,7 @@ namespace Mitevex.Core.DataModel
         public IDataModel Get(int id) { return null; }
 
         public IDataModel Get(int id, int cmpId) {
-            return Database.Instance.Query<Disease>("Select * from Disease where dis_id = ? and dis_cmp_id = ?", id, cmpId)[0];
+            return Database.Instance.Query<Disease>("Select * from Disease where dis_id = ? and dis_cmp_id = ?", id, cmpId).FirstOrDefault();
         }
 
         /// <summary>
