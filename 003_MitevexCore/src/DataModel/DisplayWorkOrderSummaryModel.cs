@@ -54,7 +54,7 @@ namespace Mitevex.Core.DataModel
                 // stays at its default of 0 for type "A". Because union all keeps duplicates, a
                 // task that meets both halves can appear twice before grouping.
                 return Database.Instance.Query<DisplayWorkOrderSummaryModel>(
-                @"Select s.ssn_id, st.tsk_id, st.tsk_operation_group_id as uuid, st.tsk_work_order_num as workOrderNumber, st.tsk_name as name, st.tsk_sts_id, sts.sts_name as status, st.tsk_cf_operation_type_id as tsk_cf_operation_type_id, ot.Name as operation, s.ssn_start_utc as plannedDate, s.ssn_end_utc as dueDate, 
+                @"Select * from (Select s.ssn_id, st.tsk_id, st.tsk_operation_group_id as uuid, st.tsk_work_order_num as workOrderNumber, st.tsk_name as name, st.tsk_sts_id, sts.sts_name as status, st.tsk_cf_operation_type_id as tsk_cf_operation_type_id, ot.Name as operation, s.ssn_start_utc as plannedDate, s.ssn_end_utc as dueDate, 
                                                     st.tsk_type, fld.ExternalGuid as fieldUuid, ip.ExternalGuid as implementProfileUuid, fcn.fcn_external_guid as operatorUuid, mat.ExternalGuid as materialUuid, gp.ExternalGuid as guidanceLineUuid,
                                                     ast.ExternalGuid as vehicleEconomicUuid, s.ssn_notes as comments, st.tsk_update_utc as lastModifiedTime, snm.snm_target_rate as materialRateOverride
                                                     from SessionTask st 
@@ -97,7 +97,7 @@ namespace Mitevex.Core.DataModel
                                                     left join SessionAsset sna on sna.sna_ssn_id = s.ssn_id
                                                     left join Asset ast on ast.as_id = sna.sna_cf_asset_id                                                      
                                                     where s.ssn_id is not null and s.ssn_start_utc > ? and s.ssn_start_utc < ? and tsk_sts_id = ? and st.tsk_is_brimeto = ? 
-									                group by st.tsk_operation_group_id order by s.ssn_end_utc desc", workOrdersFromDate, workOrdersToDate, 1, workOrdersFromDate, workOrdersToDate, 5, 1);
+									                group by st.tsk_operation_group_id) group by uuid order by dueDate desc", workOrdersFromDate, workOrdersToDate, 1, workOrdersFromDate, workOrdersToDate, 5, 1);
             }
             else
             {
