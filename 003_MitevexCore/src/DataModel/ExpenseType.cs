@@ -54,12 +54,11 @@ namespace Mitevex.Core.DataModel
 
         /// <summary>
         /// Overwrites ext_name according to ext_type; a type outside these codes keeps its stored
-        /// name. The first matching test wins, so the earlier "4" branch decides the name for type
-        /// 4.
+        /// name.
         /// </summary>
         private string ExpenseTypeNameLocalization()
         {
-            if(ext_type == "4")
+            if(ext_type == "3")
                 ext_name = "fertilizer".CoreTranslate();
             else if (ext_type == "1")
                 ext_name = "variable".CoreTranslate();
