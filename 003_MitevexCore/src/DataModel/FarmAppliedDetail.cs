@@ -157,7 +157,7 @@ namespace Mitevex.Core.DataModel {
 				LEFT JOIN UnitOfMeasure y on y.ID = mat.AppliedUofMID
 	            WHERE a.spa_frm_id = ?
 	            and a.spa_crop_year = ?
-	            and (a.spa_type = 'A' or a.spa_type = null)
+	            and (a.spa_type = 'A' or a.spa_type is null)
 	            and (e.aum_cmp_id = ?)
                 " + ConditionalClause + @"
 	            Order by product_id ",
@@ -203,7 +203,7 @@ namespace Mitevex.Core.DataModel {
 				LEFT JOIN UnitOfMeasure y on y.ID = mat.AppliedUofMID
 	            WHERE a.spa_frm_id = ?
 	            and a.spa_crop_year = ?
-	            and (a.spa_type = 'A' or a.spa_type = null)
+	            and (a.spa_type = 'A' or a.spa_type is null)
 	            and (e.aum_cmp_id = ?)
                 and prd_id = ? 
                 " + ConditionalClause + @"
@@ -266,7 +266,7 @@ namespace Mitevex.Core.DataModel {
 				LEFT JOIN UnitOfMeasure y on y.ID = mat.AppliedUofMID
 	            WHERE a.pta_frm_id = ?
 	            and a.pta_crop_year = ?
-	            and (a.pta_type = 'A' or a.pta_type = null)
+	            and (a.pta_type = 'A' or a.pta_type is null)
                 " + ConditionalClause + @"
                 and psl_cf_material_type_id = 4
 	            Order by product_id ",
@@ -309,7 +309,7 @@ namespace Mitevex.Core.DataModel {
 				LEFT JOIN UnitOfMeasure y on y.ID = mat.AppliedUofMID
 	            WHERE a.pta_frm_id = ?
 	            and a.pta_crop_year = ?
-	            and (a.pta_type = 'A' or a.pta_type = null)
+	            and (a.pta_type = 'A' or a.pta_type is null)
                 and (b.pst_id = ? or b.pst_id=0)
                 " + ConditionalClause + @"
                 and psl_cf_material_type_id = 4
@@ -372,7 +372,7 @@ namespace Mitevex.Core.DataModel {
 				LEFT JOIN UnitOfMeasure y on y.ID = mat.AppliedUofMID
                 WHERE fld_frm_id = ?
                 and a.sed_crop_year = ?
-                and (a.sed_type = 'A' or a.sed_type = null)
+                and (a.sed_type = 'A' or a.sed_type is null)
                 and b.cct_cmp_id = -1
                 and c.yum_cmp_id = -1
                 and cst.cst_cmp_id = -1
@@ -420,7 +420,7 @@ namespace Mitevex.Core.DataModel {
 	            JOIN FieldDetail d on a.sed_fld_id = fld_id and a.sed_crop_year = fld_crop_year
 	            WHERE fld_frm_id = ?
 	            and a.sed_crop_year = ?
-	            and (a.sed_type = 'A' or a.sed_type = null)
+	            and (a.sed_type = 'A' or a.sed_type is null)
 	            and b.cct_cmp_id = -1
 	            and c.yum_cmp_id = -1
                 and cst.cst_cmp_id = -1
