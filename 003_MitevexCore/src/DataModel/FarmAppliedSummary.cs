@@ -304,9 +304,10 @@ namespace Mitevex.Core.DataModel
                     rateUnit = "gal/" + areaUnit;
                 }
                 //Enforce display units for chemicals
-                var convertedRate = ProductRate.ConvertRate(rateUnit, applied.applied_rate_unit, applied.applied_rate);
+                var convertedRate = ProductRate.ConvertRate(applied.applied_rate_unit, rateUnit, applied.applied_rate);
                 applied.applied_rate_dec = convertedRate.Rate;
                 applied.applied_rate_dbl = 0;
+                applied.applied_rate_unit = convertedRate.RateUnit;
                 // The type check repeats the outer condition. What matters here is whether the
                 // purchased unit belongs to domain 24.
                 if ((applied.type_id == FarmExpenseType.FERTILIZER) && 
