@@ -22,9 +22,10 @@ namespace Mitevex.Core.DataModel
 
         public IDataModel Get(int id)
         {
-            // Looks up by bin id, not by the guid key, and returns only the first location; throws
-            // when the bin has none.
-            return (IDataModel)Database.Instance.Query<FarmBinLandLocation>("Select * from FarmBinLandLocation where fbl_fbn_id = ?", id)[0];
+            // Looks up by bin id, not by the guid key, and returns only the first location; returns
+            // null when the bin has none.
+            var rows = Database.Instance.Query<FarmBinLandLocation>("Select * from FarmBinLandLocation where fbl_fbn_id = ?", id);
+            return rows.Count > 0 ? (IDataModel)rows[0] : null;
         }
 
         /// <summary>
