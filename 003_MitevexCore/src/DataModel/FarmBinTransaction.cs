@@ -221,9 +221,9 @@ namespace Mitevex.Core.DataModel
 
 		public static FarmBinTransaction GetLatestTransactionByBinId(int binId) {
 			
-				// Matches the id on either side without checking the type, so a field or contract
-				// with the same number can be returned. Rows without a crop type are skipped.
-				return Database.Instance.Query<FarmBinTransaction> ("select * from FarmBinTransaction where (fbt_FromId = ? or fbt_ToId = ?) and fbt_CropTypeId is not null order by fbt_Date desc Limit 1", binId, binId)
+				// Matches the id on either side only where that side's type is Bin. Rows without
+				// a crop type are skipped.
+				return Database.Instance.Query<FarmBinTransaction> ("select * from FarmBinTransaction where ((fbt_FromId = ? and fbt_FromType = 'Bin') or (fbt_ToId = ? and fbt_ToType = 'Bin')) and fbt_CropTypeId is not null order by fbt_Date desc Limit 1", binId, binId)
 				.FirstOrDefault();
 		}
 
