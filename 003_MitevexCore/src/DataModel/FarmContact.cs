@@ -191,12 +191,11 @@ namespace Mitevex.Core.DataModel  {
 				{               
 					if(farmContact.tti_end_time.HasValue)
 					{
-						// A latest entry that ended on an earlier day of this year resets the
-						// total to 0 and sets status id 3. An entry that ended in a previous year
-						// keeps its old total, because the year check fails.
-						if(farmContact.tti_end_time.Value.Year == DateTime.Today.Year)
+						// A latest entry that ended on an earlier day, of this year or a previous
+						// year, resets the total to 0 and sets status id 3.
+						if(farmContact.tti_end_time.Value.Year <= DateTime.Today.Year)
 						{
-							if(farmContact.tti_end_time.Value.DayOfYear != DateTime.Today.DayOfYear)
+							if(farmContact.tti_end_time.Value.Date != DateTime.Today)
 							{
 								farmContact.sum = 0;
 								farmContact.tti_tts_id = 3;
