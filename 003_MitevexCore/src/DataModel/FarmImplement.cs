@@ -148,8 +148,7 @@ namespace Mitevex.Core.DataModel
         /// <param name="farmId">Farm identifier.</param>
         public static List<FarmImplement> GetAll(int farmId)
         {          
-            // Retired implements are left out, which also means InsertOrReplace cannot see them as
-            // existing rows.
+            // Retired implements are left out.
             return Database.Instance.Query<FarmImplement>("Select * from FarmImplement where impl_frm_id = ? and impl_isRetired = 0", farmId);
         }
 
@@ -185,12 +184,12 @@ namespace Mitevex.Core.DataModel
                 return result;
             }
 
-            // Compares only against this farm's non-retired implements, so an incoming impl_id
-            // that is already stored as retired or under another farm lands in the insert set.
-            List<FarmImplement> existingObjects = GetAll(farmId);
+            // Compares against every stored implement, retired or under any farm, so an incoming
+            // impl_id that is already stored lands in the update set.
+            List<FarmImplement> existingObjects = Database.Instance.Query<FarmImplement>("Select * from FarmImplement");
             if(existingObjects == null || existingObjects.Count == 0)
             {
-                // With nothing stored for the farm, every incoming row is inserted in one call
+                // With no implements stored, every incoming row is inserted in one call
                 // through the sync database.
                 result = Database.Instance.GetSyncDatabase().InsertAll(newObjects);
                 return result;
