@@ -305,7 +305,7 @@ namespace Mitevex.Core.DataModel
 			List<FieldDetail> infos = Database.Instance.Query<FieldDetail>("Select * from FieldDetail where fld_id = ? and fld_crop_year = ?", fieldId, cropYear);
 			if (infos != null && infos.Count > 0)
 				if (infos[0].fld_actual_crop_id != cropId || infos[0].fld_actual_crop_desc != cropDesc || infos[0].fld_actual_variety != cropVar || 
-				    infos[0].fld_seeded_date != seedDate || infos[0].fld_grade != cropGrade) {
+				    infos[0].fld_seeded_date != seedDate || infos[0].fld_actual_grade != cropGrade) {
 					FieldDetail info = infos[0];
 					info.fld_actual_crop_id = cropId;
 					info.fld_actual_crop_desc = cropDesc;
