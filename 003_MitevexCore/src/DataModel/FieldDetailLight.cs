@@ -154,7 +154,7 @@ namespace Mitevex.Core.DataModel
 			left join FarmContract Fcn on Fcc.fcc_fcn_id = Fcn.fcn_id
 			left join FieldContractStatus Fcs on Fcs.cts_id = f.fld_cts_id
 			left join FarmContractType Fcy on Fcy.fcy_id = Fcn.fcn_fcy_id
-            where fld_id = ? order by fld_crop_year asc", fieldId);
+            where fld_id = ? group by f.fld_crop_year order by fld_crop_year asc", fieldId);
   
 			return results;
 		}
