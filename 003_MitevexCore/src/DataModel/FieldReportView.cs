@@ -54,7 +54,7 @@ namespace Mitevex.Core.DataModel
         /// </summary>
         public static List<FieldReportView> GetByCompanyId(int cmpId)
         {
-            var views = Database.Instance.Query<FieldReportView>(@"select * from FieldReportView 
+            var views = Database.Instance.Query<FieldReportView>(@"select FieldReportView.* from FieldReportView 
 																	join FieldReportViewCompany on fvc_frv_id = frv_id 
 																	where fvc_cmp_id = ?", cmpId);
 
@@ -72,7 +72,7 @@ namespace Mitevex.Core.DataModel
         /// </summary>
         public static FieldReportView GetByCompanyIdAndTypeId(int cmpId, int typeId)
         {
-            var views = Database.Instance.Query<FieldReportView>(@"select * from FieldReportView 
+            var views = Database.Instance.Query<FieldReportView>(@"select FieldReportView.* from FieldReportView 
 																	join FieldReportViewCompany on fvc_frv_id = frv_id 
 																	where fvc_cmp_id = ? and frv_ftp_id = ?", cmpId, typeId);
             if (views != null && views.Any())
