@@ -128,7 +128,7 @@ namespace Mitevex.Core.DataModel
         /// </summary>
         public static List<FieldZoneDetail> GetByField(int fldId, int cropYear)
         {
-            var fieldZoneDetails = Database.Instance.Query<FieldZoneDetail>("Select * from FieldZoneDetail Join FieldZone fz on zon_fzn_id = fz.fzn_id  where fz.fzn_fld_id = ? and fz.fzn_crop_year = ?", fldId, cropYear);
+            var fieldZoneDetails = Database.Instance.Query<FieldZoneDetail>("Select FieldZoneDetail.* from FieldZoneDetail Join FieldZone fz on zon_fzn_id = fz.fzn_id  where fz.fzn_fld_id = ? and fz.fzn_crop_year = ?", fldId, cropYear);
             if (fieldZoneDetails != null && fieldZoneDetails.Count > 0)
             {
                 return fieldZoneDetails;
