@@ -335,7 +335,7 @@ namespace Mitevex.Core.DataModel
         /// <param name="yieldUnit">default rate unit</param>
         public decimal GetDefaultRate(string yieldUnit)
         {
-            decimal rate = (decimal)DefaultTargetRate;
+            decimal rate = (decimal)DefaultTargetRate.GetValueOrDefault();
 
             string newYieldUnit, newDisplayRateUnit;
             if (InvertRate)
