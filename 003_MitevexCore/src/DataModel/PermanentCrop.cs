@@ -48,7 +48,7 @@ namespace Mitevex.Core.DataModel
 
 		public static PermanentCrop GetByCoordinateAndPlantedYear(float lat, float lon)
 		{
-			var pcrDataModels = Database.Instance.Query<PermanentCrop>("Select * from PermanentCrop where pcr_latitude = ? and pcr_longitude = ? and pcr_year_planted = ? and pct_retired_date is NULL", lat, lon);
+			var pcrDataModels = Database.Instance.Query<PermanentCrop>("Select * from PermanentCrop where pcr_latitude = ? and pcr_longitude = ? and pct_retired_date is NULL", lat, lon);
       
 			if(pcrDataModels != null && pcrDataModels.Any())
 				return pcrDataModels[0];
