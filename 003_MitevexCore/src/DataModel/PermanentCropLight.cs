@@ -256,15 +256,14 @@ namespace Mitevex.Core.DataModel
                 // Unlike the other queries, this one does not leave out retired plants. It also
                 // returns pct_retired_date.
                 var fullQueryWithTimeStamp = @"select pcr_id, pcr_frm_id, pcr_cf_fld_id, pcr_year_planted, pcr_latitude, pcr_longitude, pcr_elevation, pcr_row, obo2.obo_id, obo2.obo_obt_id, obo2.obo_color, obr_id, pcr_vine_code, pcr_vine_number,pct_retired_date from PermanentCrop
-				left join  (" + INNER_OBSERVATION_14DAYS_RESPONSE_SELECT_By_Vine_IDs +
+				left join  (" + INNER_OBSERVATION_14DAYS_RESPONSE_SELECT_By_Vine_IDs.Replace("pcr_id in (?)", "pcr_id in (" + inClause + ")") +
 				@") on pcr_id = obr_pcr_id
 				left join ObservationTypeOption obo2 on obr_obo_id = obo2.obo_id
 				join Field on Id = pcr_cf_fld_id
 				where FldId = ? and pcr_id in (" + inClause + ") order by pcr_id, obo2.obo_order";
 
-                // The inner "in (?)" receives the joined ids as a single bound string, while the
-                // outer filter uses the inlined list.
-                var results = Database.Instance.Query<PermanentCropLight>(fullQueryWithTimeStamp, fldId, inClause, typeId, tmpD.ToString("yyyy-MM-dd HH:mm:ss"), lastUpddated.ToString("yyyy-MM-dd HH:mm:ss"), fldId, inClause, typeId, tmpD.ToString("yyyy-MM-dd HH:mm:ss"), lastUpddated.ToString("yyyy-MM-dd HH:mm:ss"), fldId);
+                // The inner "in (?)" filters and the outer filter all use the inlined list.
+                var results = Database.Instance.Query<PermanentCropLight>(fullQueryWithTimeStamp, fldId, typeId, tmpD.ToString("yyyy-MM-dd HH:mm:ss"), lastUpddated.ToString("yyyy-MM-dd HH:mm:ss"), fldId, typeId, tmpD.ToString("yyyy-MM-dd HH:mm:ss"), lastUpddated.ToString("yyyy-MM-dd HH:mm:ss"), fldId);
 
                 if (results != null && results.Count > 0)
                     return results;
@@ -273,7 +272,7 @@ namespace Mitevex.Core.DataModel
             else
             {
                 var fullQuery = "select pcr_id, pcr_frm_id, pcr_cf_fld_id, pcr_year_planted, pcr_latitude, pcr_longitude, pcr_elevation, pcr_row, obo2.obo_id, obo2.obo_obt_id, obo2.obo_color, obr_id, pcr_vine_code, pcr_vine_number,pct_retired_date, cfa.cfa_id, cfa.cfa_answer_date, cfo.cfo_cft_id from PermanentCrop\n" +
-                    @"left join  (" + INNER_OBSERVATION_RESPONSE_SELECT_By_Vine_IDs +
+                    @"left join  (" + INNER_OBSERVATION_RESPONSE_SELECT_By_Vine_IDs.Replace("pcr_id in (?)", "pcr_id in (" + inClause + ")") +
                     @") on pcr_id = obr_pcr_id
 					left join ObservationTypeOption obo2 on obr_obo_id = obo2.obo_id
 					join Field on Id = pcr_cf_fld_id
@@ -281,7 +280,7 @@ namespace Mitevex.Core.DataModel
 					left join CollectionForm cfo on pcc.pcc_cfo_id = cfo.cfo_id and cfo.cfo_date_expiry is null
 					left join CollectionFormAnswer cfa on cfa.cfa_cfo_id = cfo.cfo_id and cfa.cfa_answer_date is not NULL
 					where FldId = ? and pcr_id in (" + inClause + ") order by pcr_id, obo2.obo_order";
-                var fullresults = Database.Instance.Query<PermanentCropLight>(fullQuery, fldId, inClause, typeId, fldId, inClause, typeId, fldId);
+                var fullresults = Database.Instance.Query<PermanentCropLight>(fullQuery, fldId, typeId, fldId, typeId, fldId);
 
                 if (fullresults != null && fullresults.Count > 0)
                     return fullresults;
