@@ -51,10 +51,10 @@ namespace Mitevex.Core.DataModel
 
        public static PesticideCropDefault GetByPstId(int pstId)
        {
-           // The subquery is tied to the same pcd_id, so each row is compared only with itself. A
+           // The subquery takes the highest pcd_rei_hours among this pesticide's active rows. A
            // row is skipped when pcd_rei_hours is null, because equality with a null MAX is never
            // true.
-           List<PesticideCropDefault> pcds = Database.Instance.Query<PesticideCropDefault>("Select * from PesticideCropDefault a where pcd_pst_id = ? and pcd_expiry_date > datetime('now') and pcd_rei_hours = (select MAX(pcd_rei_hours) from PesticideCropDefault b where b.pcd_pst_id = a.pcd_pst_id and pcd_expiry_date > datetime('now') and b.pcd_id = a.pcd_id)", pstId);
+           List<PesticideCropDefault> pcds = Database.Instance.Query<PesticideCropDefault>("Select * from PesticideCropDefault a where pcd_pst_id = ? and pcd_expiry_date > datetime('now') and pcd_rei_hours = (select MAX(pcd_rei_hours) from PesticideCropDefault b where b.pcd_pst_id = a.pcd_pst_id and pcd_expiry_date > datetime('now'))", pstId);
            if (pcds != null && pcds.Count > 0)
            {
                return pcds[0];
