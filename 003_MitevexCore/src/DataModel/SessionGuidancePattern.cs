@@ -66,8 +66,8 @@ namespace Mitevex.Core.DataModel
         public static long GetNextNegativeId()
         {
             // Asks the database for the next negative id from table SessionGuidancePattern, column
-            // sna_id, which is a column this class does not declare.
-            return Database.Instance.GetNextNegativeId("SessionGuidancePattern", "sna_id");
+            // sgp_id.
+            return Database.Instance.GetNextNegativeId("SessionGuidancePattern", "sgp_id");
         }
    }
 }
