@@ -146,9 +146,9 @@ namespace Mitevex.Core.DataModel
                     //conversions
                     UnitOfMeasure pricedUOM = UnitOfMeasure.GetByAbbrev(Unit.GetUnitOfMeasureAbbrev(fieldHarvest.TotalYieldUnit));//price UOM can be different from total yield
                     UnitOfMeasure commodityHarvestUOM = UnitOfMeasure.GetByAbbrev(commodity.HarvestAbbrev);
-                    // An unknown yield unit abbreviation leaves price, quantity and income
+                    // An unknown yield or harvest unit abbreviation leaves price, quantity and income
                     // unchanged, though area, moisture and commodity id are already set.
-                    if (pricedUOM == null)
+                    if (pricedUOM == null || commodityHarvestUOM == null)
                         return;
                     //don't convert any UOM, just insert as entered, since they are of the same domain, but are just in different units
                     //ex: acre and Ha (Imperial to Metric) or mile and km.. 
