@@ -86,11 +86,11 @@ namespace Mitevex.Core.DataModel
         /// <param name="id">Identifier.</param>
         public IDataModel GetByImplementID(long id)
         {
-            // Throws when no row uses this implement; with several sessions only the first row is
+            // Null when no row uses this implement; with several sessions only the first row is
             // returned.
             return Database.Instance.Query<SessionImplement>(
                                                      "Select * from SessionImplement where sni_cf_implement_id = ?", 
-                                                     id)[0];            
+                                                     id).FirstOrDefault();
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace Mitevex.Core.DataModel
         /// <param name="sessionId">Session identifier.</param>
         public IDataModel GetByImplementIDAndSessionID(long implementId, long sessionId)
         {
-            // Null on no match, unlike GetByImplementID which throws.
+            // Null on no match, like GetByImplementID.
             List<SessionImplement> si = Database.Instance.Query<SessionImplement>(
                                                                                          "Select * from SessionImplement where sni_cf_implement_id = ? and sni_ssn_id = ?",
                 implementId,
