@@ -51,7 +51,7 @@ namespace Mitevex.Core.DataModel
 
         /// <summary>
         /// Runs the SQL before the action. The version is saved only if both succeed, so a failed
-        /// patch is not recorded as applied. The error log object is built but not saved here.
+        /// patch is not recorded as applied. The error is saved to the error log.
         /// </summary>
         public void ApplyPatch(SysDBVersion version)
         {
@@ -75,7 +75,7 @@ namespace Mitevex.Core.DataModel
                     ErrorMessage = "Patch " + version + " could not be applied: " + ex.Message,
                     ErrorTime = DateTime.Now,
                     StackTrace = ex.StackTrace
-                };
+                }.Insert();
             }
             if (patchApplied)
             {
