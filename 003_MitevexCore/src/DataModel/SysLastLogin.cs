@@ -70,7 +70,7 @@ namespace Mitevex.Core.DataModel
 
         public void Update()
         {
-            Database.SystemInstance.Update(this);
+            Database.SystemInstance.Execute("update SysLastLogin set LoginTime = ? where rowid = (select rowid from SysLastLogin where Login = ? order by LoginTime desc limit 1)", LoginTime, Login);
         }
     }
 }
