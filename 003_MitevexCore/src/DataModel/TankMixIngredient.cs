@@ -60,7 +60,7 @@ namespace Mitevex.Core.DataModel
             // material's parent material, so the row found is the ingredient whose material is
             // listed under that parent in the session. Null arguments bind as SQL NULL, which
             // matches nothing.
-            List<TankMixIngredient> results = Database.Instance.Query<TankMixIngredient>("select * from TankMixIngredient tmi" +
+            List<TankMixIngredient> results = Database.Instance.Query<TankMixIngredient>("select tmi.* from TankMixIngredient tmi" +
                                                                                             "\n" + "inner join TankMix tm on tmi.TankMixId = tm.MaterialId" +
                                                                                             "\n" + "inner join Material mat on tmi.MaterialId = mat.ID" +
                                                                                             "\n" + "inner join SessionMaterial snm on snm.snm_cf_parent_material_id = tmi.TankMixId and snm.snm_cf_material_id = mat.ID" +
