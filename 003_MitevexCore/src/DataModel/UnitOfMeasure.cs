@@ -47,7 +47,7 @@ namespace Mitevex.Core.DataModel
             abbrev = UnitOfMeasure.UnitCorrection(Unit.GetUnitOfMeasureAbbrev(abbrev));
             // A match on the abbreviation, singular or plural form is accepted, ignoring case. If
             // several rows match, the first one returned is used.
-            var u = Database.Instance.Query<UnitOfMeasure>("select * from UnitOfMeasure where (Abbrev = ? or Singular = ? or Plural = ?) collate NOCASE", abbrev, abbrev, abbrev);
+            var u = Database.Instance.Query<UnitOfMeasure>("select * from UnitOfMeasure where Abbrev = ? collate NOCASE or Singular = ? collate NOCASE or Plural = ? collate NOCASE", abbrev, abbrev, abbrev);
             if (u != null && u.Count > 0)
             {
                 return u[0];
