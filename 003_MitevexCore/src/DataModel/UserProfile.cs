@@ -72,7 +72,7 @@ namespace Mitevex.Core.DataModel
         /// <summary>
         /// This constructor leaves permissions and data null and id at 0. Calling SetUserData,
         /// GetUserData, GetDataKeys or SetPermissions on such a profile throws a
-        /// NullReferenceException, while HasPermission returns true because id is 0.
+        /// NullReferenceException, while HasPermission returns false because no permission set is held.
         /// </summary>
         public UserProfile(String name, byte[] password, DateTime created, Guid uuid, string lastName, string firstName, Int32 operatorType, byte[] portrait)
         {
@@ -160,9 +160,9 @@ namespace Mitevex.Core.DataModel
 
         public bool HasPermission(string permission)
         {
-            // A profile with id 0 passes every permission check, whatever its permission set
-            // holds.
-            return this.id == 0 || this.permissions.Contains(permission);
+            // A profile without a permission set fails every check; one with id 0 and a set passes
+            // every permission check, whatever that set holds.
+            return this.permissions != null && (this.id == 0 || this.permissions.Contains(permission));
         }
 
         public HashSet<string> GetPermissions()
