@@ -145,6 +145,7 @@ namespace Mitevex.Core.DataModel
                     left join FarmMaster fm on fd.fld_frm_id = fm.frm_id
                     left join Session s on s.ssn_tsk_id = st.tsk_id
                     where " + cropYearFilter + @" fd.fld_frm_id = ? and st.tsk_type = ? and (st.tsk_sts_id = ? or st.tsk_sts_id = ?) and st.tsk_is_brimeto = 1 and s.ssn_id is not null 
+                    group by s.ssn_id
                     order by s.ssn_start_utc, tsk_order", farmId, farmId, "W", (int)WorkOrderStatus.Manual, (int)WorkOrderStatus.ManualCompleted);
             }
             else
@@ -257,7 +258,7 @@ namespace Mitevex.Core.DataModel
                     left join FarmMaster fm on fd.fld_frm_id = fm.frm_id
                     left join Session s on s.ssn_tsk_id = st.tsk_id
                     left join OperationType op on op.ID = st.tsk_cf_operation_type_id
-                    where {2} fd.fld_frm_id = {3} and st.tsk_type = '{4}' and (st.tsk_sts_id = {5} or st.tsk_sts_id = {6}) and st.tsk_is_brimeto = 1 and s.ssn_id is not null", cropYearFilter, farmId, cropYearFilter, farmId, "W", (int)WorkOrderStatus.Manual, (int)WorkOrderStatus.ManualCompleted);
+                    where {2} fd.fld_frm_id = {3} and st.tsk_type = '{4}' and (st.tsk_sts_id = {5} or st.tsk_sts_id = {6}) and st.tsk_is_brimeto = 1 and s.ssn_id is not null group by s.ssn_id", cropYearFilter, farmId, cropYearFilter, farmId, "W", (int)WorkOrderStatus.Manual, (int)WorkOrderStatus.ManualCompleted);
             }
             else
             {
