@@ -1610,7 +1610,7 @@ namespace Mitevex.Core.DatabasePatches
             {
                 // Steps that call Execute run raw SQL just as the string steps do, so ADD COLUMN
                 // here is also one-shot.
-                ApplicationDatabase.DatabaseHelperService.Execute(@"alter table FarmContactAttachment add column cca_external_id INTEGER;");
+                ApplicationDatabase.DatabaseHelperService.Execute(@"alter table FarmContractAttachment add column cca_external_id INTEGER;");
             }));
 
             Patches.Add(new DBPatch(513, 513, new DateTime(2022, 09, 09), () =>
