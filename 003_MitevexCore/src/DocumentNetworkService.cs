@@ -18,8 +18,8 @@ namespace Mitevex.Core
         private static HttpClientHandler _clientHandler = new HttpClientHandler();
 
         /// <summary>
-        /// Reads the whole response body into memory and returns it. The status code is not
-        /// checked, so an error page body comes back as bytes.
+        /// Reads the whole response body into memory and returns it. A non-success status code
+        /// throws an HttpRequestException instead of returning the body.
         /// </summary>
         public async Task<byte[]> DownloadFile(string url, string authHeader, string authKey, CancellationToken token)
         {
@@ -34,7 +34,7 @@ namespace Mitevex.Core
                 {
 
                     using (HttpResponseMessage response = await httpClient.SendAsync(request, token))
-                    using (var stream = await response.Content.ReadAsStreamAsync().ConfigureAwait(false))
+                    using (var stream = await response.EnsureSuccessStatusCode().Content.ReadAsStreamAsync().ConfigureAwait(false))
                     using (MemoryStream ms = new MemoryStream())
                     {
                         // This is a synchronous copy, so the calling thread is held while the body
