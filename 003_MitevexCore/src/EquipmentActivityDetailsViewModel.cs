@@ -96,6 +96,7 @@ namespace Mitevex.Core
                         // The "all" entry has no session ID and marks the whole task. Callers that
                         // filter on SessionID being non-empty rely on this to skip it.
                         SessionDetails.Clear();
+                        SessionsList.Clear();
                         //Add a dummy all element
                         SessionDetails.Add("all", new EquipmentActivitySessionDetails());
 
@@ -372,7 +373,7 @@ namespace Mitevex.Core
                 }
 
                 // If none of the given IDs match, only "FieldInfo" is returned.
-                if (sessionsToProcess.Count > 0)
+                if (sessionsToProcess.Any(x => !String.IsNullOrEmpty(x.SessionID)))
                 {
                     // The non-empty SessionID filter keeps the "all" entry out of the start and
                     // end times.
