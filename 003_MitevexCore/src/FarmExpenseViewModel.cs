@@ -74,9 +74,9 @@ namespace Mitevex.Core
 
         public static FarmExpenseSummaryViewModel[] Filter(FarmExpenseSummaryViewModel[] items, string text)
         {
-            // ToLower runs before the empty check, so a null text throws here instead of returning
-            // all items.
-            var lowerText = text.ToLower();
+            // ToLower runs before the empty check; a null text stays null and all items are
+            // returned.
+            var lowerText = text?.ToLower();
             if (!string.IsNullOrEmpty(text))
                 return items.Where(x => x.ProductDesc.ToLower().Contains(lowerText) || x.ProductActiveIngridientsViewModel.IsIngredientExists(lowerText)).ToArray();
             return items;
