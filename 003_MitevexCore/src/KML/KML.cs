@@ -67,9 +67,8 @@ namespace Mitevex.Core.KML
         public void AddPoints(string points) { Coordinates.AddRange(ParseCoordinates(points)); }
         /// <summary>
         /// Parses KML coordinate text of space-separated "lon,lat[,alt]" tuples with invariant
-        /// culture, so "105.8,21.0" works under any locale. A tuple with an altitude puts "lat,alt"
-        /// into the latitude parse, and doubled spaces or a trailing space leave indexStart
-        /// unchanged when no comma follows.
+        /// culture, so "105.8,21.0" works under any locale. An altitude, when present, is ignored,
+        /// and empty segments between spaces are skipped.
         /// </summary>
         private static List<KmlCoordinate> ParseCoordinates(string value)
         {
@@ -88,20 +87,25 @@ namespace Mitevex.Core.KML
                     indexEnd = value.Length;
                 }
 
-                int index = value.IndexOf(',', indexStart);
+                int index = value.IndexOf(',', indexStart, indexEnd - indexStart);
 
                 if (index != -1)
                 {
                     double longitude = double.Parse(value.Substring(indexStart, index - indexStart),
                                                     System.Globalization.CultureInfo.InvariantCulture);
 
-                    double latitude = double.Parse(value.Substring(index + 1, indexEnd - index - 1),
+                    int latEnd = value.IndexOf(',', index + 1, indexEnd - index - 1);
+                    if (latEnd == -1)
+                        latEnd = indexEnd;
+                    double latitude = double.Parse(value.Substring(index + 1, latEnd - index - 1),
                                                    System.Globalization.CultureInfo.InvariantCulture);
 
                     indexStart = indexEnd + 1;
                     KmlCoordinate kmlCoordinate = new KmlCoordinate(latitude, longitude);
                     cords.Add(kmlCoordinate);
                 }
+                else
+                    indexStart = indexEnd + 1;
 
 
             }
@@ -209,6 +213,9 @@ namespace Mitevex.Core.KML
                     var c4 = color.Substring(6, 2);
                     fillColor = "#" + c1 + c4 + c3 + c2;
                 }
+            }
+            using (XmlReader reader = XmlReader.Create(new StringReader(KML)))
+            {
                 while (reader.ReadToFollowing("Polygon"))
                 {
                     ReadPolygon(reader, ref kml);
@@ -261,7 +268,7 @@ namespace Mitevex.Core.KML
             obj.polygons.Add(polygon);
         }
         /// <summary>
-        /// Collects one colour per color element inside Style blocks and one object per Placemark,
+        /// Collects one colour per Style block (its last color element) and one object per Placemark,
         /// then pairs them by position.
         /// </summary>
         public static KmlGroup ReadPowerZone(String KML, int zoneId)
@@ -279,6 +286,7 @@ namespace Mitevex.Core.KML
                         case XmlNodeType.Element:
                             if (reader.Name.Equals("Style", StringComparison.OrdinalIgnoreCase))
                             {
+                                int styleStart = fillColorList.Count;
                                 while (reader.Read())
                                 {
                                     if (reader.NodeType == XmlNodeType.Element && reader.Name.Equals("color", StringComparison.OrdinalIgnoreCase))
@@ -290,7 +298,10 @@ namespace Mitevex.Core.KML
                                         var c3 = color.Substring(4, 2);
                                         var c4 = color.Substring(6, 2);
                                         var c = "#" + c1 + c4 + c3 + c2;
-                                        fillColorList.Add(c);
+                                        if (fillColorList.Count > styleStart)
+                                            fillColorList[styleStart] = c;
+                                        else
+                                            fillColorList.Add(c);
                                     }
                                     if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Equals("Style", StringComparison.OrdinalIgnoreCase))
                                         break;
