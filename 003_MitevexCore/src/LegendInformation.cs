@@ -119,10 +119,10 @@ namespace Mitevex.Core
                 var startTemp = values[0];
                 var endTemp = values[1];
                 double startTempValue, endTempValue;
-                // These parses use the current culture, unlike the single-value branch. The range
+                // These parses use the invariant culture, like the single-value branch. The range
                 // is neither rounded nor given its postfix, so a converted "12-18" mph can show
                 // long decimals in km/h.
-                if(Double.TryParse(startTemp, out startTempValue) && Double.TryParse(endTemp, out endTempValue))
+                if(Double.TryParse(startTemp, NumberStyles.Number, CultureInfo.InvariantCulture, out startTempValue) && Double.TryParse(endTemp, NumberStyles.Number, CultureInfo.InvariantCulture, out endTempValue))
                 {
                     returnValue = PreFix + GetConvertedValue(appSetting, legendType, startTempValue).ToString(CultureInfo.CurrentCulture) + "-" + GetConvertedValue(appSetting, legendType, endTempValue).ToString(CultureInfo.CurrentCulture);
                 }
