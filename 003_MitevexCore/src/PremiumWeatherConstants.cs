@@ -232,7 +232,7 @@ namespace Mitevex.Core
                 new SingleLegendIformation("#FAE600", "17.5"),
                 new SingleLegendIformation("#20FC00", "20"),
                 new SingleLegendIformation("#00FAFA", "22.5"),
-                new SingleLegendIformation("#19D2FA", "20"),
+                new SingleLegendIformation("#19D2FA", "25"),
                 new SingleLegendIformation("#1996FA", "27.5"),
                 new SingleLegendIformation("#1964FA", "30"),
                 new SingleLegendIformation("#1844F8", "32.5"),
