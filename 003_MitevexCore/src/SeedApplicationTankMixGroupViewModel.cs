@@ -123,9 +123,10 @@ namespace Mitevex.Core
 					SedDate = grp.FirstOrDefault().LastUsedDate.GetValueOrDefault(DateTime.MinValue)
 				});
 				SeedTankMixViewModel itemToIgnoreMix = null;
-				// With no session to omit, this matches the session with PadId 0, if one is
-				// present.
-				var sessionToIgnore = applicationGroups.FirstOrDefault(x => x.PadId == sessionIdOmission.GetValueOrDefault());
+				// With no session to omit (null or 0), no application is looked up or dropped.
+				var sessionToIgnore = sessionIdOmission.GetValueOrDefault() != 0
+					? applicationGroups.FirstOrDefault(x => x.PadId == sessionIdOmission.Value)
+					: null;
 
 				if (sessionToIgnore != null)
 				{
