@@ -141,7 +141,7 @@ namespace Mitevex.Core.DataModel
 								where tsk_operation_group_id is not null and (tsk_sts_id = ? or tsk_sts_id = ?))))
 					group by
 					case when zon_id is null then ifnull(tsk_operation_group_id, ifnull(tsk_id, spa_id)) end,
-					case when zon_id is null and aap.aap_prd_id is not null then aap.aap_prd_id else spa_id end,
+					case when zon_id is null and aap.aap_prd_id is not null then aap.aap_prd_id when zon_id is null then spa_id end,
 					case when zon_id is not null then tsk_id end,
 					case when zon_id is not null then zon_id end
 					order by case when fzd.zon_code is null then 1 else 0 end, case when cast(fzd.zon_code as real) > 0 then cast(fzd.zon_code as real) else 100 end, fzd.zon_code", fieldId, cropYear, "A", 2, 3);
