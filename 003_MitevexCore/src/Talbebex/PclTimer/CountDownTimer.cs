@@ -32,6 +32,8 @@ namespace Talbebex.PclTimer
    
         private bool _timerRunning;
 
+        private int _runId;
+
         /// <summary>
         /// Event that is raised if the <see cref="CountDownTimer"/> has passed the specified <see cref="Interval"/>.
         /// </summary>
@@ -176,12 +178,13 @@ namespace Talbebex.PclTimer
         /// </summary>
         private async void RunTimer()
         {
-            while (_timerRunning)
+            var runId = ++_runId;
+            while (_timerRunning && runId == _runId)
             {
                 await Task.Delay(_interval);
                 // Checked again after the delay because Stop or Reset may have been called while
                 // waiting.
-                if (_timerRunning)
+                if (_timerRunning && runId == _runId)
                 {
                     CountDown();
                 }
@@ -198,12 +201,13 @@ namespace Talbebex.PclTimer
             if (_countDownTime <= TimeSpan.Zero)
             {
                 RaiseTimeElapsedEvent();
+                // Restored even when not repeating, so a later Start counts the full time again.
+                _countDownTime = _startTime;
                 if (!_repeat)
                 {
                     Stop();
+                    return;
                 }
-                // Restored even when not repeating, so a later Start counts the full time again.
-                _countDownTime = _startTime;
             }
 
             // Runs after a restart too: with a 3 second start and 1 second steps, the ticks show
