@@ -350,9 +350,9 @@ namespace Mitevex.Core.Util
 		    var decimalPart = stringValue.Substring(stringValue.IndexOf('.') + 1, 1);
 		    var intPart = stringValue.Substring(0, stringValue.IndexOf('.'));
 
-		    // For negatives the int part keeps its sign, so -2.7 gives -2 + 1 = -1.
+		    // For negatives the int part keeps its sign, so -2.7 gives -2 - 1 = -3.
 		    if (int.Parse (decimalPart) >= 5)
-		        return int.Parse (intPart) + 1;
+		        return value < 0 ? int.Parse (intPart) - 1 : int.Parse (intPart) + 1;
 		    return int.Parse (intPart);
 		}
 		public static int RoundToClosestInteger(double value)
