@@ -502,7 +502,7 @@ namespace Mitevex.Core.Util
                     totalTaskCost += (seed.Cost * seed.DisplayArea) / sessionArea ?? 0;
 
                 // varietyId stays 0 when there is no MaterialId. It becomes null if the material
-                // has no CropVarietyID, and the .Value call further down would then throw.
+                // has no CropVarietyID, and is then treated as 0 when the entry is created.
                 int? varietyId = 0;
                 string seedTagId = null;
 
@@ -530,7 +530,7 @@ namespace Mitevex.Core.Util
                     SummaryViewModel.UpdateMaterialDetailItem(seedSummary, seed.DisplayRate, seed.CostPerUnit, quantityUsedPlant, seed.Cost, seed.DisplayArea);
                 else
                 {
-                    seedSummary = SummaryViewModel.CreateNewMaterialDetail((varietyId.Value), seed.DisplayRate, seed.UnitString, quantityUsedPlant, seed.CostPerUnit, seed.CostPerUnitUnits, seed.Cost, seed.DisplayArea, seed.SeedTagId);
+                    seedSummary = SummaryViewModel.CreateNewMaterialDetail((varietyId.GetValueOrDefault()), seed.DisplayRate, seed.UnitString, quantityUsedPlant, seed.CostPerUnit, seed.CostPerUnitUnits, seed.Cost, seed.DisplayArea, seed.SeedTagId);
 
                     if (!string.IsNullOrEmpty(seed.DisplayValue2))
                         seedSummary.MaterialName = seed.DisplayValue2;
