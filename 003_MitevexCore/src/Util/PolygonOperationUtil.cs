@@ -84,7 +84,10 @@ namespace Mitevex.Core.Util
                             if (geom.Intersects(polygon))
                             {
                                 var newMp = Subtract(geom, polygon);
-                                newPolygons.AddRange(newMp.Geometries.Cast<IPolygon>());
+                                if (newMp != null)
+                                {
+                                    newPolygons.AddRange(newMp.Geometries.Cast<IPolygon>());
+                                }
                             }
                             else
                             {
