@@ -83,7 +83,7 @@ namespace Mitevex.Core.Util
 
         public ProductRate ToProductRate(string newRateUnit)
         {
-            return ConvertRate(RateUnit, newRateUnit, Rate);
+            return ConvertRate(RateUnit, newRateUnit, Rate, Density);
         }
 
         public Unit ToUnit()
@@ -529,6 +529,8 @@ namespace Mitevex.Core.Util
                 if (rateUnitPart == "ha" || rateUnitPart == "ac")
                 {
                     // rate is form ac/x or ha/x
+                    if (material == decimal.Zero)
+                        return decimal.Zero; // can't calculate
                     rate = area / material;
                 }
                 else
