@@ -337,6 +337,14 @@ namespace Mitevex.Core.Util
 				{
 					return LbToOz(CwtToLb(value));
 				}
+				if (string.Equals(fromUnit, "gm", StringComparison.OrdinalIgnoreCase) || string.Equals(fromUnit, "g", StringComparison.OrdinalIgnoreCase))
+				{
+					return LbToOz(KgToLb(GmToKg(value)));
+				}
+				if (string.Equals(fromUnit, "T", StringComparison.OrdinalIgnoreCase))
+				{
+					return LbToOz(TToLb(value));
+				}
 			}
 			if (string.Equals(toUnit, "cwt", StringComparison.OrdinalIgnoreCase))
 			{
@@ -460,7 +468,7 @@ namespace Mitevex.Core.Util
 				}
 				// The "ml" and "Ml" checks are ordinal, but the guard above matches "ml" in any
 				// case. So "ML" enters the hub and is left unconverted, counted as gallons.
-				if (string.Equals(fromUnit, "ml", StringComparison.Ordinal))
+				if (string.Equals(fromUnit, "ml", StringComparison.Ordinal) || string.Equals(fromUnit, "mL", StringComparison.Ordinal))
 				{
 					value = MlToGal(value);
 				}
