@@ -104,7 +104,7 @@ namespace Mitevex.Core.Util
         public static string FormatToTimer(double seconds)
         {
             var selectedTime = TimeSpan.FromSeconds(seconds);
-            var totalHours = selectedTime.TotalHours.ToString("00.00");
+            var totalHours = ((long)selectedTime.TotalHours).ToString("00");
             // Keeps only the whole-hour part so the fractional digits never reach the output.
             totalHours = totalHours.Split(new[] { '.' })[0];
             return string.Format("{0}:{1}:{2}", totalHours, selectedTime.Minutes.ToString("00"), selectedTime.Seconds.ToString("00"));
