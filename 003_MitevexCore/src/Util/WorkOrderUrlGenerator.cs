@@ -67,7 +67,7 @@ namespace Mitevex.Core.Util
 
                     string fieldNames;
                     string taskName;
-                    var woGroupIdString = GetStringForWOGroup(workOrderGroup, areAllWorkOrdersCompleted, out fieldNames, out taskName);
+                    var woGroupIdString = GetStringForWOGroup(workOrderGroup, false, out fieldNames, out taskName);
                     emailBodyBuilder.AppendLine(fieldNames + " - " + taskName);
 
                     var urlString = $"{anonymousReportUrl}/workorder/report/?{woGroupIdString}&metric={areaUnit}";
