@@ -156,7 +156,7 @@ namespace Mitevex.Core.ViewModel
 
 		}
 
-		public AccountSettingsViewModel(IDataModel model)
+		public AccountSettingsViewModel(IDataModel model) : this()
 		{
 			this.model = model;
 			ToViewModel(model);
@@ -284,6 +284,7 @@ namespace Mitevex.Core.ViewModel
 			if (ViewModelBag.CurrentAccountSettings != null && ViewModelBag.CurrentAccountSettings.Id == accountId)
 			{
 				Id = ViewModelBag.CurrentAccountSettings.Id;
+				model = ViewModelBag.CurrentAccountSettings.model;
 				AreaMetric = ViewModelBag.CurrentAccountSettings.AreaMetric;
 				DistanceMetric = ViewModelBag.CurrentAccountSettings.DistanceMetric;
 				SpeedMetric = ViewModelBag.CurrentAccountSettings.SpeedMetric;
