@@ -525,11 +525,11 @@ namespace Mitevex.Core.ViewModel
                     // Costs already quoted per unit of N skip the NH3 division below and are only
                     // converted to kg.
                     bool NisApplied = false; // If N is applied, then no determination for rate per urea.  This is urea or N content
-                    if (unitCostUnit.Equals("lbs(N)") || unitCostUnit.Equals("kg(N)"))
+                    if (unitCostUnit == "lbs(N)" || unitCostUnit == "kg(N)")
                     {
                         NisApplied = true;
                     }
-                    unitCostUnit = Unit.GetNH3Unit(unitCostUnit);
+                    unitCostUnit = unitCostUnit == null ? null : Unit.GetNH3Unit(unitCostUnit);
                     var conversionFactor = Unit.GetConversionFactor(unitCostUnit, valueUnits);
                     // The cost is brought to a per-kg value before the NH3 content is applied.
                     unitCostValue *= conversionFactor;
