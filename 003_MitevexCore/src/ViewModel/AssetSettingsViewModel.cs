@@ -22,6 +22,11 @@ namespace Mitevex.Core.ViewModel
 		private IDataModel model { get; set; }
 
 		/// <summary>
+		/// The model created by the parameterless constructor until it is inserted.
+		/// </summary>
+		private IDataModel unsavedModel;
+
+		/// <summary>
 		/// Gets or sets the identifier.
 		/// </summary>
 		/// <value>The identifier.</value>
@@ -103,6 +108,7 @@ namespace Mitevex.Core.ViewModel
 		public AssetSettingsViewModel()
 		{
 			model = new AssetSettings();
+			unsavedModel = model;
 		}
 
 		/// <summary>
@@ -240,6 +246,7 @@ namespace Mitevex.Core.ViewModel
 
 			FromViewModel(model);
 			model.Insert();
+			unsavedModel = null;
 		}
 
 		/// <summary>
@@ -258,9 +265,9 @@ namespace Mitevex.Core.ViewModel
 		/// </summary>
 		public void UpdateOrInsert()
 		{
-			// The choice rests only on whether a model is held, not on Id, so a loaded record is
+			// The choice rests on whether a stored model is held, not on Id, so a loaded record is
 			// always updated and never inserted twice.
-			if (model != null)
+			if (model != null && model != unsavedModel)
 			{
 				Update();
 			}
