@@ -117,7 +117,7 @@ namespace Mitevex.Core.ViewModel
         }
         public void Get(int Id)
         {
-            this.model = new Boundary().Get(boundaryId);
+            this.model = new Boundary().Get(Id);
             ToViewModel(model);
         }
 
