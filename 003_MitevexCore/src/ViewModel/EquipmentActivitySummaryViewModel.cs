@@ -150,7 +150,7 @@ namespace Mitevex.Core.ViewModel
             if (extents != null)
             {
                 JArray tileServerSensor = json["sensors"];
-                if (tileServerSensor.Count > 0)
+                if (tileServerSensor != null && tileServerSensor.Count > 0)
                 {
                     List<TaskSensorInfo> taskSensorInfos = new List<TaskSensorInfo>();
                     foreach (var sensorInfo in tileServerSensor)
