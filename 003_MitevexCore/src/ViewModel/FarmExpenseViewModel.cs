@@ -476,6 +476,7 @@ namespace Mitevex.Core.ViewModel
             if (model != null)
             {
                 FarmExpenseViewModel vm = new FarmExpenseViewModel();
+                vm.model = model;
                 vm.ToViewModel(model);
                 return vm;
             }
