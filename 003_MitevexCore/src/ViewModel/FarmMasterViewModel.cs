@@ -764,13 +764,15 @@ namespace Mitevex.Core.ViewModel
                     };
                     // A contract with no crop type and no description goes into the summary keyed
                     // by crop type 0 and a null description. If that summary exists, the contract
-                    // is added without its volume or price being included in the totals.
+                    // is added to it and its volume and price are included in the totals.
                     if (contract.CropTypeId == null && string.IsNullOrEmpty(contract.CommodityDesc))
                     {
                         var contractSummaryToInclude = contractSummaries.FirstOrDefault(x => x.CropTypeId == 0 && x.CropDescription == null);
                         if (contractSummaryToInclude != null)
                         {
                             contractSummaryToInclude.Contracts.Add(contract);
+                            contractSummaryToInclude.TotalInventory += contract.Volume.GetValueOrDefault(0);
+                            contractSummaryToInclude.TotalPrice += contract.Price.GetValueOrDefault(0) * contract.Volume.GetValueOrDefault(0);
                         }
                         else
                         {
