@@ -236,9 +236,9 @@ namespace Mitevex.Core.ViewModel
             {
                 bool isDue = false;
 
-                // Unlike ShouldShowDueDate this does not check HasValue, so a note needing
-                // follow-up with open tasks and no date throws on .Value.
-                if (this.FollowUpRequired == 1 && this.CompletedFollowUpsCount < this.TotalFollowUpsCount)
+                // Like ShouldShowDueDate this checks HasValue, so a note needing follow-up with
+                // open tasks and no date is not due.
+                if (this.FollowUpDate.HasValue && this.FollowUpRequired == 1 && this.CompletedFollowUpsCount < this.TotalFollowUpsCount)
                 {
                     // Compares by calendar day, so a note due today already counts as due.
                     if (DateTime.Compare(this.FollowUpDate.Value.Date, DateTime.Now.Date) <= 0)
