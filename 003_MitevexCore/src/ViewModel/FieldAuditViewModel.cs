@@ -281,7 +281,7 @@ namespace Mitevex.Core.ViewModel
                 applications = applications.Where(x => x.Type == "A").Select(x => x).ToList();
             }
 
-            foreach (var a in applications)
+            foreach (var a in applications ?? new List<PesticideApplicationViewModel>())
             {
                 FieldApprovalValidationResult appErrorResult = new FieldApprovalValidationResult();
                 FieldApprovalValidationResult appValidationResult = PesticideApplicationViewModel.FieldApprovalValidation(ViewModelBag.CurrentFarm,
