@@ -161,6 +161,7 @@ namespace Mitevex.Core.ViewModel
             if (model != null)
             {
                 var instance = new FieldBenchmarkLocationViewModel();
+                instance.model = model;
                 instance.ToViewModel(model);
                 return instance;
             }
