@@ -475,7 +475,7 @@ namespace Mitevex.Core.ViewModel
                         {
                             lineColor = feature.properties.stroke;
                         }
-                        var polygonProperties = feature.properties as PolygonProperties;
+                        var polygonProperties = Newtonsoft.Json.Linq.JObject.Parse(fieldBoundaryData)["properties"]?.ToObject<PolygonProperties>();
                         if (polygonProperties != null && polygonProperties.fill != null && !polygonProperties.fill.Equals(polygonColor))
                         {
                             polygonColor = polygonProperties.fill;
