@@ -296,9 +296,9 @@ namespace Mitevex.Core.ViewModel
 
                 SetCropString();
                 GetExtras();
-                // No area unit is set here, so the conversion uses whatever CurrentAreaUnit holds
-                // at this moment.
-                ConvertDisplayArea();
+                // The conversion uses the current area unit from ViewModelBag, the same unit
+                // ConvertDbArea uses when saving.
+                this.DisplayArea = Unit.ConvertToDisplayArea(ViewModelBag.GetAreaUnit(), this.Area);
                 this.Legal = vm.fld_legal;
                 this.ParentFldId = vm.fld_parent_fld_id;
                 this.ParentType = vm.fld_parent_type;
