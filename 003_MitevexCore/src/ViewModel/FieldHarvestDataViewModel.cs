@@ -282,6 +282,7 @@ namespace Mitevex.Core.ViewModel
                 Price = Price,
                 SecondCrop = SecondCrop,
                 Area = Area,
+                DisplayArea = DisplayArea,
                 Comments = Comments,
                 TotalYield = TotalYield,
                 TotalYieldUnit = TotalYieldUnit,
@@ -413,6 +414,7 @@ namespace Mitevex.Core.ViewModel
                 Price = o.Price;
                 SecondCrop = o.SecondCrop;
                 Area = o.Area;
+                DisplayArea = o.DisplayArea;
                 Comments = o.Comments;
                 TotalYield = o.TotalYield;
                 TotalYieldUnit = o.TotalYieldUnit;
