@@ -184,17 +184,16 @@ namespace Mitevex.Core.ViewModel
                 return true;
             }
 
-            // When this side has files, the target must have a non-null list, or Count throws.
-            // When this side has none, file differences are ignored.
-            if (this.farmFiles != null)
+            // A missing file list counts as no files on either side.
+            if (this.farmFiles != null || target.farmFiles != null)
             {
-                if (this.farmFiles.Count != target.farmFiles.Count)
+                if ((this.farmFiles?.Count ?? 0) != (target.farmFiles?.Count ?? 0))
                 {
                     return true;
                 }
                 else
                 {
-                    for (int i = 0; i < this.farmFiles.Count; i++)
+                    for (int i = 0; i < (this.farmFiles?.Count ?? 0); i++)
                     {
                         // Lists are compared by position, so the same files in a different order
                         // count as changed.
@@ -222,7 +221,8 @@ namespace Mitevex.Core.ViewModel
                 Latitutde = this.Latitutde,
                 Elevation = this.Elevation,
                 Color = this.Color,
-                farmFiles = this.farmFiles.Select(item => item.Clone()).ToList()
+                Id = this.Id,
+                farmFiles = this.farmFiles?.Select(item => item.Clone()).ToList()
             };
             return reportdisease;
         }
@@ -274,8 +274,8 @@ namespace Mitevex.Core.ViewModel
 
         public void Delete()
         {
-            // Attached files are deleted before the record itself. Throws if farmFiles is null.
-            foreach (FarmFile item in this.farmFiles)
+            // Attached files are deleted before the record itself.
+            foreach (FarmFile item in this.farmFiles ?? new List<FarmFile>())
             {
                 item.Delete();
             }
@@ -313,9 +313,8 @@ namespace Mitevex.Core.ViewModel
 
                 var viewModel = new FieldReportDiseaseViewModel(fieldReportDisease);
                 // Runs after the files were looked up with the reset id 0 or the real id. Clearing
-                // the list stops the template from carrying those files, and throws if no list was
-                // returned.
-                viewModel.farmFiles.Clear();
+                // the list stops the template from carrying those files.
+                viewModel.farmFiles?.Clear();
                 return viewModel;
             }
 
