@@ -239,7 +239,7 @@ namespace Mitevex.Core.ViewModel
                 Longitude = this.Longitude,
                 Elevation = this.Elevation,
                 Color = this.Color,
-                farmFiles = this.farmFiles.Select(item => item.Clone()).ToList()
+                farmFiles = this.farmFiles?.Select(item => item.Clone()).ToList()
             };
             return reportinsect;
         }
@@ -289,8 +289,8 @@ namespace Mitevex.Core.ViewModel
 
         public void Delete()
         {
-            // Attached files are deleted before the record itself. Throws if farmFiles is null.
-            foreach (FarmFile item in this.farmFiles)
+            // Attached files are deleted before the record itself. A null farmFiles has no files to delete.
+            foreach (FarmFile item in this.farmFiles ?? new List<FarmFile>())
             {
                 item.Delete();
             }
@@ -327,9 +327,9 @@ namespace Mitevex.Core.ViewModel
                     // id. Identification, level and colour carry over to the new entry.
                     fieldReportInsect.ins_threshold = fieldReportInsect.ins_growth_stage = fieldReportInsect.ins_comments = string.Empty;
                     var viewModel = new FieldReportInsectViewModel(fieldReportInsect);
-                    // Clearing the list keeps files out of the template, and throws if the lookup
-                    // returned null.
-                    viewModel.farmFiles.Clear();
+                    // Clearing the list keeps files out of the template. A null list from the
+                    // lookup is left as it is.
+                    viewModel.farmFiles?.Clear();
                     return viewModel;
                 }
             }
