@@ -152,7 +152,7 @@ namespace Mitevex.Core.ViewModel
                 Longitude = Longitude,
                 Elevation = Elevation,
                 Color = Color,
-                farmFiles = farmFiles.Select(item => item.Clone()).ToList(),
+                farmFiles = farmFiles?.Select(item => item.Clone()).ToList(),
             };
             return clonedObject;
         }
@@ -198,7 +198,7 @@ namespace Mitevex.Core.ViewModel
         public void Delete()
         {
             // Attached files are deleted before the sighting row; farmFiles must be loaded first.
-            foreach (FarmFile file in farmFiles)
+            foreach (FarmFile file in farmFiles ?? new List<FarmFile>())
                 file.Delete();
             model.Delete();
         }
@@ -238,7 +238,7 @@ namespace Mitevex.Core.ViewModel
                 // The copy is for seeding a new entry, so files attached to the last sighting are
                 // not carried over. Clearing the list only detaches it here; the files themselves
                 // are untouched.
-                vm.farmFiles.Clear();
+                vm.farmFiles?.Clear();
 
                 return vm;
             }
