@@ -204,6 +204,8 @@ namespace Mitevex.Core.ViewModel
         {
             var mdl = new FieldReportSoil();
             FromViewModel(mdl);
+            if (!String.IsNullOrEmpty(this.MoistureGrade))
+                this.MoistureGrade = GetMoistureGradeDisplayValues(this.MoistureGrade);
             return mdl;
         }
 
