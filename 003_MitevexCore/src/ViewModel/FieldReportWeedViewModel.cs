@@ -240,7 +240,7 @@ namespace Mitevex.Core.ViewModel
                 Longitude = this.Longitude,
                 Elevation = this.Elevation,
                 Color = this.Color,
-                farmFiles = farmFiles.Select(item => item.Clone()).ToList()
+                farmFiles = farmFiles == null ? null : farmFiles.Select(item => item.Clone()).ToList()
             };
             return target;
         }
@@ -267,7 +267,7 @@ namespace Mitevex.Core.ViewModel
         public void Delete()
         {
             // Attached files are deleted before the weed record they belong to.
-            foreach (var file in farmFiles)
+            foreach (var file in farmFiles ?? new List<FarmFile>())
             {
                 file.Delete();
             }
@@ -309,7 +309,8 @@ namespace Mitevex.Core.ViewModel
                 }
 
                 var viewModel = new FieldReportWeedViewModel(model);
-                viewModel.farmFiles.Clear();
+                if (viewModel.farmFiles != null)
+                    viewModel.farmFiles.Clear();
 
                 return viewModel;
             }
