@@ -84,7 +84,7 @@ namespace Mitevex.Core.ViewModel
         public void Get(int id)
         {
             this.Model = new GeoFileLayer();
-            this.Model.Get(id);
+            this.Model = this.Model.Get(id) as GeoFileLayer;
             this.ToViewModel(this.Model);
         }
         public static GeoFileLayerViewModel GetLayersKmlLayer(int id)
