@@ -34,6 +34,7 @@ namespace Mitevex.Core.ViewModel
         {
 			this.FieldDetails = new List<FieldDetailLightViewModel>();
 			this.FieldDetailsForFarmMaster = new List<FieldDetailLightViewModel>();
+			this.model = model;
 			this.ToViewModel(model);
         }
 
@@ -72,7 +73,8 @@ namespace Mitevex.Core.ViewModel
                 gfm_id = this.Id,
                 gfm_frm_id = this.FarmId,
                 gfm_farm_name = this.FarmName,
-                gfm_fsa_num = this.FsaNum
+                gfm_fsa_num = this.FsaNum,
+                gfm_is_retired = this.IsRetired
             };
 
             return theModel;
