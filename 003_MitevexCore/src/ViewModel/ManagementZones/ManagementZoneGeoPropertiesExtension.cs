@@ -9,7 +9,7 @@ namespace Mitevex.Core.ViewModel.ManagementZones
             int zoneId;
             // Returns 0 when ZoneId is missing, null or not an integer; ToString on a null value
             // would throw, so Exists alone is not enough.
-            if (properties.Exists("ZoneId") && 
+            if (properties.Exists("ZoneId") && properties["ZoneId"] != null &&
                 int.TryParse(properties["ZoneId"].ToString(), out zoneId))
             {
                 return zoneId;
