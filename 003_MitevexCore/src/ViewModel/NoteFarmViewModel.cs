@@ -138,8 +138,8 @@ namespace Mitevex.Core.ViewModel
 
         public void GetAllFollowUps()
         {
-            // Queries by the link row's own Id, not by NoteId.
-            this.NoteFollowUps = NoteFollowUpViewModel.GetNoteFollowUpViewModels(this.Id);
+            // Queries by NoteId, not by the link row's own Id.
+            this.NoteFollowUps = NoteFollowUpViewModel.GetNoteFollowUpViewModels(this.NoteId);
         }
 
         public void GetAllComments()
