@@ -29,9 +29,12 @@ namespace Mitevex.Core.ViewModel
                 if (brireBexVM == null)
                 {
                     brireBexVM = new BrireBexViewModel();
-                    // Throws InvalidOperationException when UserId is null, which the model-based
+                    // Left unloaded when UserId is null, which the model-based
                     // constructor allows when the stored row has no user.
-                    brireBexVM.Get(UserId.Value);
+                    if (UserId.HasValue)
+                    {
+                        brireBexVM.Get(UserId.Value);
+                    }
                 }
 
                 return brireBexVM;
