@@ -30,9 +30,9 @@ namespace Mitevex.Core.ViewModel
         {
             get
             {
-                // Throws if Description is null, which is the case for a view model built without
+                // False if Description is null, which is the case for a view model built without
                 // a model.
-                return Description.Equals("cluster_pick_map".CoreTranslate());
+                return string.Equals(Description, "cluster_pick_map".CoreTranslate());
             }
         }
 
