@@ -230,6 +230,7 @@ namespace Mitevex.Core.ViewModel
                 oe.exp_type = this.Type;
                 oe.exp_description = this.Description;
                 oe.exp_cost_acre = this.CostAcre;
+                oe.exp_invoice_id = this.InvoiceId;
                 oe.exp_date = this.Date;
                 // An empty expense type is stored as null, not as an empty string.
                 if (string.IsNullOrEmpty(ExpenseType))
@@ -318,7 +319,7 @@ namespace Mitevex.Core.ViewModel
                         // 200. With a session area of 20 that is 10 per area unit.
                         completeCost = MitevexConvert.ToDecimal(otherExpense.AssetCost.GetValueOrDefault(0).ToString()) +
                                        MitevexConvert.ToDecimal(otherExpense.OperatorCost.GetValueOrDefault(0).ToString()) +
-                                       expenseSumByArea.GetValueOrDefault(0) + displayArea;
+                                       expenseSumByArea.GetValueOrDefault(0) + displayArea.GetValueOrDefault(0);
 
 
                         // A session area of 0 gives null, and the expense adds 0 instead of
