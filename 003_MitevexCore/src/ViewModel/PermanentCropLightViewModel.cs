@@ -445,11 +445,11 @@ namespace Mitevex.Core.ViewModel
             {
                 // A dark border means a wood answer in the given year. A light border means
                 // answers only from earlier years. No border means answers only from later years.
-                if (HarvestDatas.Select(x => x.Item2.Year).Contains(year))
+                if (HarvestDatas.Where(x => x.Item3 == 3).Select(x => x.Item2.Year).Contains(year))
                 {
                     BorderColor = BorderDarkColor;
                 }
-                else if (HarvestDatas.Select(x => x.Item2.Year).Any(x => x < year))
+                else if (HarvestDatas.Where(x => x.Item3 == 3).Select(x => x.Item2.Year).Any(x => x < year))
                 {
                     BorderColor = BorderLightColor;
                 }
