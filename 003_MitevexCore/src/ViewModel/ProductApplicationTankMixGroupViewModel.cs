@@ -16,7 +16,7 @@ namespace Mitevex.Core.ViewModel
         {
             get
             {
-                if (Groups.Count > 1)
+                if (Groups.Count > 0)
                 {
                     return Groups.FirstOrDefault().ApplicationId;
                 }
@@ -275,7 +275,7 @@ namespace Mitevex.Core.ViewModel
             foreach (PesticideApplicationDetailgroup grp in pesticideApplicationDetailgroups)
             {
                 var tankmixgroup = viewModels.FirstOrDefault(x => x.Groups.Any(y => (
-                                                                                       string.Join(",", y.Materials.Select(p => p.GetUniqueString())) + "_" + y.SprayVolume + "_" + (y.SprayVolumeUnits ?? string.Empty) + "_" + y.GetDBApplicationType()) == grp.GetUniqueString()));
+                                                                                       string.Join(",", y.Materials.Select(p => p.GetUniqueString())) + "_" + y.SprayVolume + "_" + (y.SprayVolumeUnits ?? string.Empty) + "_" + y.GetDBApplicationType()) == grp.GetUniqueString() + "_" + grp.SprayVolume + "_" + (grp.SprayVolumeUnits ?? string.Empty) + "_" + (grp.ApplicationType ?? string.Empty)));
 
                 ProductApplicationTankMixViewModel tankmix = new ProductApplicationTankMixViewModel(grp.ApplicationType)
                 {
