@@ -578,9 +578,9 @@ namespace Mitevex.Core.ViewModel
         }
         public void Delete()
         {
-            // Deleting the primary record clears the field's actual crop for that year. The linked
+            // Deleting the primary record of type "A" clears the field's actual crop for that year. The linked
             // session material, if both ids are set, is deleted too.
-            if (this.Primary == 1 && this.FldId != null && this.CropYear != null && this.Date != null && this.ProductId != null)
+            if (this.Primary == 1 && this.FldId != null && this.CropYear != null && this.Date != null && this.ProductId != null && this.Type == "A")
             {
                 FieldDetail.UpdateActualCropType(this.FldId.Value, this.CropYear.Value, null, string.Empty, string.Empty, string.Empty, null);
             }
@@ -1018,6 +1018,16 @@ namespace Mitevex.Core.ViewModel
             if (origin != null)
             {
                 ConvertDbArea();
+                //Date
+                if (this.Date == origin.Date)
+                    hasChanged = false;
+                else
+                    return true;
+                //DisplayArea (a null one is the screen's to fill in from the task's area)
+                if (origin.DisplayArea == null || this.DisplayArea == origin.DisplayArea)
+                    hasChanged = false;
+                else
+                    return true;
                 //Primary
                 if (this.Primary == origin.Primary)
                     hasChanged = false;
@@ -1258,6 +1268,8 @@ namespace Mitevex.Core.ViewModel
                 RowSpacingUnit = o.RowSpacingUnit;
                 SeedSpacingUnit = o.SeedSpacingUnit;
                 SeedOrder = o.SeedOrder;
+                Date = o.Date;
+                DisplayArea = o.DisplayArea;
 
                 this.Update();
             }
