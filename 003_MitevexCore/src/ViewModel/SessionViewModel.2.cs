@@ -265,6 +265,10 @@ namespace Mitevex.Core.ViewModel
                     {
                         return true;
                     }
+                    if (Session.GetSeeds(sessionId).Count > 0 || Session.GetFertilizers(sessionId).Count > 0 || Session.GetFieldHarvestDatas(sessionId).Count > 0)
+                    {
+                        return true;
+                    }
                     break;
                 case "Harvest":
                     var harvestDetail = Session.GetFieldHarvestDatas(sessionId).Where(x => x.fhd_id != id).ToList();
