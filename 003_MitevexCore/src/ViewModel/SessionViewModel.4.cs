@@ -157,6 +157,7 @@ namespace Mitevex.Core.ViewModel
             GetPesticides();
             GetTankMixes();
             GetWater();
+            GetSessionMaterials();
             foreach (SeedDetailViewModel seed in seeds)
             {
                 seed.Delete();
