@@ -850,9 +850,9 @@ namespace Mitevex.Core.ViewModel
             var sessionIds = new List<long>();
             if (groupId != null)
             {
-                // statusId.Value throws when a group is given but statusId is null.
+                // A null statusId counts as status 1, as in GetAllFieldIdsByWorkOrderGroupIdAndStatus.
                 var tasks = Session.GetAllPlannedWorkOrdersWithoutInProgressSessions(groupId.Value,
-                    ViewModelBag.AccountId, statusId.Value);
+                    ViewModelBag.AccountId, statusId ?? 1);
                 if (tasks != null && tasks.Count > 0)
                 {
                     sessionIds = tasks.Select(x => x.ssn_id).ToList();
