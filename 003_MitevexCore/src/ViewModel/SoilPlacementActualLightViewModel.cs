@@ -902,6 +902,7 @@ namespace Mitevex.Core.ViewModel
             copy.Placement = this.Placement;
             copy.Cost = this.Cost;
             copy.CostAreaUnit = this.CostAreaUnit;
+            copy.Rate = this.Rate;
             copy.ConvertedRate = this.ConvertedRate;
             copy.SprId = this.SprId;
             copy.FrpId = this.FrpId;
