@@ -1697,11 +1697,11 @@ namespace Mitevex.Core.ViewModel
                         PhiTime = Constants.DaysHours[0];
                         // The threshold is kept in hours so it can be compared with past session
                         // values, which are also scaled to hours below. For example, a 2-day limit
-                        // stays 2, while 20 hours becomes 480 on this scale and 20 days stays 20.
-                        state_culture_value *= 24;
+                        // becomes 48, while 20 hours stays 20 and 20 days becomes 480.
                     }
                     else if (matPhiState.UnitOfMeasureId == 2003) {//Days  20 Days
                         PhiTime = Constants.DaysHours[1];
+                        state_culture_value *= 24;
                     }
                     
                 }
@@ -1714,9 +1714,9 @@ namespace Mitevex.Core.ViewModel
 
                         double phiValue = sm.snm_phi_value.Value;
 
-                        // snm_cf_phi_unit_id is read with .Value. A session material that has a
-                        // PHI value but no PHI unit throws here.
-                        if (sm.snm_cf_phi_unit_id.Value == 2004) {//Hours    20 Hours    --> split, only if its hours
+                        // Only a value stated in days is scaled to hours; a PHI value with no PHI
+                        // unit is taken as hours.
+                        if (sm.snm_cf_phi_unit_id == 2003) {//Days    20 Days    --> scale, only if its days
                             phiValue *= 24;
                         }
 
@@ -1734,7 +1734,7 @@ namespace Mitevex.Core.ViewModel
                                     // and PhiTime follows that session's own unit rather than the
                                     // configured one.
                                     PhiValue = sm.snm_phi_value.ToString();
-                                    if (sm.snm_cf_phi_unit_id.Value == 2004) {//Hours    20 Hours    --> split, type of unit hours
+                                    if (!sm.snm_cf_phi_unit_id.HasValue || sm.snm_cf_phi_unit_id.Value == 2004) {//Hours    20 Hours    --> split, type of unit hours
                                         PhiTime = Constants.DaysHours[0]; 
                                         
                                     }
@@ -1747,7 +1747,7 @@ namespace Mitevex.Core.ViewModel
                                     if (latestSP.spa_date < spa.spa_date) {
                                         latestSP = spa;
                                         PhiValue = sm.snm_phi_value.ToString();
-                                        if (sm.snm_cf_phi_unit_id.Value == 2004) {//Hours    20 Hours    --> split, type of unit hours
+                                        if (!sm.snm_cf_phi_unit_id.HasValue || sm.snm_cf_phi_unit_id.Value == 2004) {//Hours    20 Hours    --> split, type of unit hours
                                             PhiTime = Constants.DaysHours[0]; 
                                         }
                                         else if (sm.snm_cf_phi_unit_id.Value == 2003) {//Days  20 Days                                    
