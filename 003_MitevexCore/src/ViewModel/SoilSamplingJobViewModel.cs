@@ -814,6 +814,7 @@ namespace Mitevex.Core.ViewModel
                 if (SampleDataModel != null)
                 {
                     SampleDataModel.Delete();
+                    SampleDataModel = null;
                 }
                 return;
             }
