@@ -37,7 +37,7 @@ namespace Mitevex.Core.ViewModel
 
 		public bool isFertilizerPresent{
 			get{
-				return TankFertilizers.Count > 0;
+				return Fertilizers.Count > 0 || TankFertilizers.Count > 0;
 			}
 		}
 
@@ -151,7 +151,7 @@ namespace Mitevex.Core.ViewModel
 					{
 						// The cast is safe because varietyId is never set to null here. It starts
 						// at 0 and only CropVarietyID can replace it.
-						materialDetail = CreateNewMaterialDetail((int)varietyId, seed.DisplayRate, seed.UnitString, quantityUsed, seed.CostPerUnit, seed.CostPerUnitUnits, seed.Cost, seed.DisplayArea);
+						materialDetail = CreateNewMaterialDetail((int)varietyId, seed.DisplayRate, seed.UnitString, quantityUsed, seed.CostPerUnit, seed.CostPerUnitUnits, seed.Cost, seed.DisplayArea, seedTagId);
 						if (!string.IsNullOrEmpty(seed.DisplayValue2))
 						{
 							materialDetail.MaterialName = seed.DisplayValue2;
@@ -219,7 +219,7 @@ namespace Mitevex.Core.ViewModel
 					decimal quantityUsed = CalculateQuantityUsed(pestApp.Units, pestApp.Rate, pestApp.CostUnits, pestApp.CostPerUnit, pestApp.DisplayArea, pestApp.PstId ?? 0, 4, null, sprayVolume, sprayVolumeUnit);
 					if (materialDetail != null && materialDetail.CostPerUnitUnits == pestApp.CostUnits && materialDetail.RateUnit == pestApp.DisplayRateUnits)
 					{
-						UpdateMaterialDetailItem(materialDetail, pestApp.Rate, pestApp.CostPerUnit, quantityUsed, pestApp.Cost, pestApp.DisplayArea);
+						UpdateMaterialDetailItem(materialDetail, pestApp.DisplayRate, pestApp.CostPerUnit, quantityUsed, pestApp.Cost, pestApp.DisplayArea);
 
 						// When this application has its own DisplayArea, it overrides the area
 						// taken from the product application detail.
