@@ -103,5 +103,21 @@ namespace Mitevex.Tests
             var row = Database.Instance.Query<FarmFile>("select * from FarmFile where fil_id = ?", stored.fil_id).Single();
             Assert.Equal((1, 7, 3, "FIELD_SCOUTER", "jpg"), (row.fil_frm_id, row.fil_fld_id.Value, row.fil_ref_id, row.fil_type, row.fil_file_ext));
         }
+
+        [Fact]
+        public void APhotoPickedFromAnAddressIsStoredWithItsPlaceAndAFarmFileRow()
+        {
+            // A picked image the gallery gives as an address (not a path) is downloaded; its place comes from its EXIF.
+            var original = Path.Combine(_dir, "web", "IMG_0002.jpg");
+            Directory.CreateDirectory(Path.GetDirectoryName(original));
+            File.WriteAllBytes(original, CameraJpeg(40, 20, ExifBlock(1, 49.5, 97.25)));
+
+            var stored = PhotoProcessUtil.PhotoSelectedFromWeb(_dir + Path.DirectorySeparatorChar, new Uri(original).AbsoluteUri, 7, 3, null, "FIELD_SCOUTER");
+
+            Assert.True(File.Exists(stored.fil_filename));
+            var row = Database.Instance.Query<FarmFile>("select * from FarmFile where fil_id = ?", stored.fil_id).Single();
+            Assert.Equal(("49.5", "-97.25"), (row.fil_lat, row.fil_long));
+            Assert.Empty(Directory.GetFiles(_dir, "*BIGSIZE*"));
+        }
     }
 }
