@@ -43,8 +43,8 @@ namespace Mitevex.Core.DataModel
 					and fbt_Date > ifnull((select max(fbt_Date) from FarmBinTransaction fbt where fbt.fbt_FromType == 'RESET' and (fbt_FromId =fbd.fbn_id or fbt_ToId = fbd.fbn_id)), datetime('0')) 
 					union 
 					select *, fbt_volume as volume
-					from FarmBinTransaction fbt where fbt_ToId = fbd.fbn_id and fbt_FromType != 'RESET' 
-					and fbt_Date > ifnull((select max(fbt_Date) from FarmBinTransaction fbt where fbt.fbt_FromType == 'RESET' and (fbt_FromId =fbd.fbn_id or fbt_ToId = fbd.fbn_id)), datetime('0')) 
+					from FarmBinTransaction fbt where fbt_ToId = fbd.fbn_id 
+					and fbt_Date >= ifnull((select max(fbt_Date) from FarmBinTransaction fbt where fbt.fbt_FromType == 'RESET' and (fbt_FromId =fbd.fbn_id or fbt_ToId = fbd.fbn_id)), datetime('0')) 
 				)
 				where (fbt_Grade is not null and fbt_Grade != '') group by fbt_Grade
 			) where inventory_sum > 0)";
