@@ -56,5 +56,19 @@ namespace Mitevex.Tests
             note.Delete();
             Assert.Empty(FarmNoteViewModel.GetFarmNotesViewModels(1));
         }
+
+        [Fact]
+        public void TheClientListLeavesOutADeletedUnassignedFieldAndItsArea()
+        {
+            Database.Instance.Insert(new FarmMaster { frm_id = 1 });
+            Database.Instance.Insert(new Field { Id = 1, FldId = 1, FrmId = 1, Name = "North Quarter", Area = 12.5f });
+            Database.Instance.Insert(new Field { Id = 2, FldId = 2, FrmId = 1, Name = "Old Slough", Area = 7.5f, IsDeleted = true });
+
+            foreach (var includeRetired in new[] { true, false })
+            {
+                Assert.Equal(new[] { "North Quarter" }, ClientLight.GetByFarmId(1, includeRetired).Select(x => x.FieldName));
+                Assert.Equal(12.5m, ClientLight.GetTotalAreaByFarmId(1, includeRetired));
+            }
+        }
     }
 }
