@@ -70,5 +70,21 @@ namespace Mitevex.Tests
                 Assert.Equal(12.5m, ClientLight.GetTotalAreaByFarmId(1, includeRetired));
             }
         }
+
+        [Fact]
+        public void ABinResetWithOneCropThatTakesInAnotherHoldsTwoCropsAndGrades()
+        {
+            Database.Instance.Insert(new FarmBinDetails { fbn_id = 1, fbn_frm_id = 1, fbn_Code = "Bin 1" });
+            var day = new DateTime(2026, 9, 1);
+            Database.Instance.Insert(new FarmBinTransaction { fbt_id = 1, fbt_frm_id = 1, fbt_FromType = "RESET", fbt_ToType = "Bin", fbt_ToId = 1,
+                fbt_Date = day, fbt_Volume = 100, fbt_CropTypeId = 1, fbt_Grade = "1" });
+            Database.Instance.Insert(new FarmBinTransaction { fbt_id = 2, fbt_frm_id = 1, fbt_FromType = "Field", fbt_FromId = 5, fbt_ToType = "Bin", fbt_ToId = 1,
+                fbt_Date = day.AddDays(1), fbt_Volume = 50, fbt_CropTypeId = 2, fbt_Grade = "2" });
+
+            var bin = Assert.Single(FarmBinDetailsLight.GetAllByFarmId(1));
+            Assert.Equal(150m, bin.fbn_CurrentInventory);
+            Assert.True(bin.fbn_IsMultipleCrops);
+            Assert.True(bin.fbn_IsMultipleGrade);
+        }
     }
 }
