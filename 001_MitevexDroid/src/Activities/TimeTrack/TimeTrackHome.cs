@@ -448,9 +448,9 @@ namespace Mitevex.Droid.Activities.TimeTrack
 						contactTimeTracker.Update();
 						// If the closed break began on an earlier day, the counter restarts from
 						// today's logged total rather than carrying the old day's time.
-						if ((contactTimeTracker.StartTime.Year == DateTime.Today.Year))
+						if ((contactTimeTracker.StartTime.Year <= DateTime.Today.Year))
 						{
-							if (contactTimeTracker.StartTime.DayOfYear != DateTime.Today.DayOfYear)
+							if (contactTimeTracker.StartTime.Date != DateTime.Today)
 							{
 								totalSeconds = contactTimeTracker.GetTotalWorkTimeInSeconds(DateTime.Today, farmContactId, brireBexId);
 							}
