@@ -23,15 +23,16 @@ namespace Mitevex.Core.DatabaseViews
 		                SELECT fbt_fbn_id, 
 						trans.fbt_lot_number,
 		                SUM(volume) as current_volume,
-		                CASE WHEN SUM(volume) = 0 THEN 0 ELSE SUM(moisture) / SUM(volume) END as average_moisture,
-		                CASE WHEN SUM(volume) = 0 THEN 0 ELSE SUM(protein) / SUM(volume) END as average_protein
+		                CASE WHEN SUM(in_volume) = 0 THEN 0 ELSE SUM(moisture) / SUM(in_volume) END as average_moisture,
+		                CASE WHEN SUM(in_volume) = 0 THEN 0 ELSE SUM(protein) / SUM(in_volume) END as average_protein
 		                FROM 
 		                (		  
 			                SELECT fbt_volume * -1 as volume, 
 							fbt_lot_number,
 			                fbt_FromId as fbt_fbn_id, 
 			                0 as moisture, 
-			                0 as protein
+			                0 as protein,
+			                0 as in_volume
 			                  FROM FarmBinTransaction a
 			                  LEFT JOIN (SELECT fbt_ToId as fbn_id, 
 			                        MAX(fbt_Date) as fbt_Date
@@ -47,7 +48,8 @@ namespace Mitevex.Core.DatabaseViews
 							fbt_lot_number,
 			                fbt_ToId,
 			                ifnull(fbt_Moisture * fbt_Volume,0),
-			                ifnull(fbt_Protein * fbt_Volume,0)
+			                ifnull(fbt_Protein * fbt_Volume,0),
+			                fbt_Volume
 		                      FROM FarmBinTransaction a
 			                  LEFT JOIN (SELECT fbt_ToId as fbn_id, 
 			                    MAX(fbt_Date) as fbt_Date
