@@ -72,15 +72,16 @@ namespace Mitevex.Core.DataModel
 			fbt_Grade,
 			fbt_generation,
 			SUM(volume) as current_volume,
-			CASE WHEN SUM(volume) = 0 THEN 0 ELSE SUM(moisture) / SUM(volume) END as average_moisture,
-			CASE WHEN SUM(volume) = 0 THEN 0 ELSE SUM(protein) / SUM(volume) END as average_protein,
+			CASE WHEN SUM(in_volume) = 0 THEN 0 ELSE SUM(moisture) / SUM(in_volume) END as average_moisture,
+			CASE WHEN SUM(in_volume) = 0 THEN 0 ELSE SUM(protein) / SUM(in_volume) END as average_protein,
 			Max (fbt_Date) as fbt_Date
 			FROM 
 			(	
 				SELECT fbt_CropTypeId, fbt_CropDesc, fbt_CropVariety, fbt_Grade, fbt_generation, fbt_volume * -1 as volume, 
 				fbt_FromId as fbt_fbn_id, a.fbt_frm_id, a.fbt_Date,
 				0 as moisture, 
-				0 as protein
+				0 as protein,
+				0 as in_volume
 				  FROM FarmBinTransaction a
 				  LEFT JOIN (SELECT fbt_ToId as fbn_id, fbt_frm_id,
 						MAX(fbt_Date) as fbt_Date
@@ -95,7 +96,8 @@ namespace Mitevex.Core.DataModel
 				SELECT fbt_CropTypeId, fbt_CropDesc, fbt_CropVariety, fbt_Grade, fbt_generation, fbt_Volume volume, 
 				fbt_ToId, a.fbt_frm_id, a.fbt_Date,
 				ifnull(fbt_Moisture * fbt_Volume,0),
-				ifnull(fbt_Protein * fbt_Volume,0)
+				ifnull(fbt_Protein * fbt_Volume,0),
+				fbt_Volume
 				  FROM FarmBinTransaction a
 				  LEFT JOIN (SELECT fbt_ToId as fbn_id, fbt_frm_id,
 					MAX(fbt_Date) as fbt_Date
