@@ -86,5 +86,41 @@ namespace Mitevex.Tests
             Assert.True(bin.fbn_IsMultipleCrops);
             Assert.True(bin.fbn_IsMultipleGrade);
         }
+
+        [Fact]
+        public void ThePesticideFallbackReiIsTheHighestOfItsActiveCropDefaults()
+        {
+            // The REI applied when no crop-specific default matches: the longest re-entry interval
+            // of the product's active crop defaults, whatever their order.
+            foreach (var (id, rei) in new[] { (1, 4m), (2, 48m), (3, 12m) })
+                new PesticideCropDefault { sys_row_id = Guid.NewGuid(), pcd_id = id, pcd_pst_id = 700, pcd_cct_id = id, pcd_rei_hours = rei,
+                    pcd_active_date = DateTime.UtcNow.AddYears(-1), pcd_expiry_date = DateTime.UtcNow.AddYears(1) }.Insert();
+
+            Assert.Equal(48m, PesticideCropDefault.GetByPstId(700).pcd_rei_hours);
+        }
+
+        [Fact]
+        public void TheVineMapShowsTheLatestObservationOfEachListedVine()
+        {
+            // Two vines of one field, each with an answer of the single-choice observation type:
+            // the map's refresh of those vines keeps each vine's option, with or without the
+            // fourteen-day window of map edit mode.
+            var db = Database.Instance;
+            db.Insert(new Field { Id = 500, FrmId = 1, FldId = 5000, Name = "Vineyard Block" });
+            db.Insert(new ObservationType { obt_id = 40, obt_cmp_id = 1, obt_description = "Status", sys_row_id = Guid.NewGuid() });
+            foreach (var (option, color) in new[] { (401, "#00ff00"), (402, "#ff0000") })
+                db.Insert(new ObservationTypeOption { obo_id = option, obo_obt_id = 40, obo_color = color, sys_row_id = Guid.NewGuid() });
+            foreach (var (vine, option) in new[] { (13101L, 401), (13102L, 402) })
+            {
+                db.Insert(new PermanentCrop { pcr_id = vine, pcr_frm_id = 1, pcr_cf_fld_id = 500, sys_row_id = Guid.NewGuid() });
+                db.Insert(new ObservationResponse { obr_id = vine, obr_pcr_id = vine, obr_obo_id = option, obr_update_utc = DateTime.UtcNow.AddDays(-1), sys_row_id = Guid.NewGuid() });
+            }
+
+            foreach (var editMode in new DateTime?[] { null, DateTime.UtcNow })
+            {
+                var vines = PermanentCropLightViewModel.GetByVineIds(5000, 40, new System.Collections.Generic.List<long> { 13101, 13102 }, editMode);
+                Assert.Equal(new[] { 401, 402 }, vines.OrderBy(v => v.Id).Select(v => v.Options.Single().OptionId));
+            }
+        }
     }
 }
