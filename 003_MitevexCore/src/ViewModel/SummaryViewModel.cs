@@ -149,9 +149,9 @@ namespace Mitevex.Core.ViewModel
 					}
 					else
 					{
-						// The cast is safe because varietyId is never set to null here. It starts
-						// at 0 and only CropVarietyID can replace it.
-						materialDetail = CreateNewMaterialDetail((int)varietyId, seed.DisplayRate, seed.UnitString, quantityUsed, seed.CostPerUnit, seed.CostPerUnitUnits, seed.Cost, seed.DisplayArea, seedTagId);
+						// varietyId starts at 0, and a material with no CropVarietyID makes it
+						// null, which is taken as 0 here.
+						materialDetail = CreateNewMaterialDetail(varietyId.GetValueOrDefault(), seed.DisplayRate, seed.UnitString, quantityUsed, seed.CostPerUnit, seed.CostPerUnitUnits, seed.Cost, seed.DisplayArea, seedTagId);
 						if (!string.IsNullOrEmpty(seed.DisplayValue2))
 						{
 							materialDetail.MaterialName = seed.DisplayValue2;
