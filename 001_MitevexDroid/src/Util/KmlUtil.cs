@@ -852,6 +852,7 @@ namespace Mitevex.Droid.Util
                             case XmlNodeType.Element:
                                 if (reader.Name == "Style")
                                 {
+                                    int styleStart = colors.Count;
                                     while (reader.Read())
                                     {
                                         if (reader.NodeType == XmlNodeType.Element && reader.Name == "color")
@@ -866,7 +867,10 @@ namespace Mitevex.Droid.Util
                                             string red = abgr.Substring(6, 2);
                                             string argb = "#" + alpha + red + green + blue;
 
-                                            colors.Add(argb);
+                                            if (colors.Count > styleStart)
+                                                colors[styleStart] = argb;
+                                            else
+                                                colors.Add(argb);
                                         }
                                         if (reader.NodeType == XmlNodeType.EndElement && reader.Name == "Style")
                                         {
@@ -930,8 +934,8 @@ namespace Mitevex.Droid.Util
             {
                 foreach (KmlBoundary boundary in obj.polygons)
                 {
-                    // The i-th Placemark takes the i-th colour found inside Style elements, in
-                    // document order. With fewer colours than Placemarks, colors[i] throws.
+                    // The i-th Placemark takes the i-th Style's colour (its last color element),
+                    // in document order. With fewer colours than Placemarks, colors[i] throws.
                     boundary.FillColor = colors[i];
                     boundary.LineColor = colors[i];
                 }
