@@ -115,8 +115,9 @@ namespace Mitevex.Droid.Util
 					switch (reader.NodeType) {
 						case XmlNodeType.Element: 
 							if(reader.Name == "Style") {
-								// Every color inside a Style, line or poly, adds one entry, so the
-								// list order follows the document order of Style colour elements.
+								// Each Style adds one entry, its last color (line or poly), so the
+								// list order follows the document order of Style elements.
+								int styleStart = fillColors.Count;
 								while(reader.Read()) {
 									if (reader.NodeType == XmlNodeType.Element && reader.Name == "color") {
 										reader.Read();
@@ -126,7 +127,11 @@ namespace Mitevex.Droid.Util
 				                        string G = color.Substring(4, 2);
 				                        string R = color.Substring(6, 2);
 				                        string fillColor = "#" + A + R + G + B;
-										fillColors.Add(fillColor);
+										if (fillColors.Count > styleStart) {
+											fillColors[styleStart] = fillColor;
+										} else {
+											fillColors.Add(fillColor);
+										}
 										Debug.WriteLine("Fill color: " + fillColor);
 									}
 
