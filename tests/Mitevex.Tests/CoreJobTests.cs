@@ -121,6 +121,19 @@ namespace Mitevex.Tests
                 var vines = PermanentCropLightViewModel.GetByVineIds(5000, 40, new System.Collections.Generic.List<long> { 13101, 13102 }, editMode);
                 Assert.Equal(new[] { 401, 402 }, vines.OrderBy(v => v.Id).Select(v => v.Options.Single().OptionId));
             }
+
+        [Fact]
+        public void ABoundaryKmlWithAltitudesAndLooseSpacingReadsEveryPoint()
+        {
+            // Coordinates as KML tools write them: "lon,lat,alt" tuples on their own line, a
+            // doubled space between two of them.
+            var kml = Mitevex.Core.KML.KmlReader.ReadBoundary(@"<?xml version=""1.0"" encoding=""UTF-8""?><kml xmlns=""http://www.opengis.net/kml/2.2""><Document><Style id=""boundary""><LineStyle><color>ff00ffff</color></LineStyle><PolyStyle><color>0</color></PolyStyle></Style><Placemark><Polygon><outerBoundaryIs><LinearRing><coordinates>
+ -107.9984,51.5505,0 -107.9868,51.5505,0  -107.9868,51.5577,0 -107.9984,51.5505,0
+</coordinates></LinearRing></outerBoundaryIs></Polygon></Placemark></Document></kml>");
+
+            var points = Assert.Single(kml.polygons).OuterBoundary.Coordinates;
+            Assert.Equal(new[] { 51.5505, 51.5505, 51.5577, 51.5505 }, points.Select(p => p.Latitude));
+            Assert.Equal(new[] { -107.9984, -107.9868, -107.9868, -107.9984 }, points.Select(p => p.Longitude));
         }
     }
 }
