@@ -201,17 +201,16 @@ namespace Mitevex.Core.ViewModel
                 return true;
             }
 
-            // When this side has files, the target must have a non-null list, or Count throws.
-            // Files are compared by position.
-            if (this.farmFiles != null)
+            // A missing file list counts as no files on either side. Files are compared by position.
+            if (this.farmFiles != null || target.farmFiles != null)
             {
-                if (this.farmFiles.Count != target.farmFiles.Count)
+                if ((this.farmFiles?.Count ?? 0) != (target.farmFiles?.Count ?? 0))
                 {
                     return true;
                 }
                 else
                 {
-                    for (int i = 0; i < this.farmFiles.Count; i++)
+                    for (int i = 0; i < (this.farmFiles?.Count ?? 0); i++)
                     {
                         istrue = this.farmFiles[i].Compare(target.farmFiles[i]);
                         if (istrue)
