@@ -198,18 +198,18 @@ namespace Mitevex.Core.ViewModel
                 return true;
 
             // Check files
-            if (this.farmFiles != null)
+            if (this.farmFiles != null || target.farmFiles != null)
             {
                 // Files are compared position by position, so a different count, or the same files
                 // in another order, counts as a change.
-                if (farmFiles.Count != target.farmFiles.Count)
+                if ((farmFiles?.Count ?? 0) != (target.farmFiles?.Count ?? 0))
                 {
                     return true;
                 }
                 else
                 {
                     // compare files
-                    for (int i = 0; i < farmFiles.Count; i++)
+                    for (int i = 0; i < (farmFiles?.Count ?? 0); i++)
                     {
                         result = farmFiles[i].Compare(target.farmFiles[i]);
                         if (result == true)
