@@ -125,12 +125,12 @@ namespace Mitevex.Core.ViewModel
             if (Longitude != target.Longitude) { return isDifferent = true; } else { isDifferent = false; }
             if (Elevation != target.Elevation) { return isDifferent = true; } else { isDifferent = false; }
             if (Color != target.Color) { return isDifferent = true; } else { isDifferent = false; }
-            if (farmFiles != null)
+            if (farmFiles != null || target.farmFiles != null)
             {
-                // Assumes target.farmFiles is non-null whenever this list is; files are compared
+                // A missing list counts as no files; files are compared
                 // pairwise in order, so the same files in another order count as different.
-                if (farmFiles.Count != target.farmFiles.Count) return true;
-                for (int i = 0; i < farmFiles.Count; i++)
+                if ((farmFiles?.Count ?? 0) != (target.farmFiles?.Count ?? 0)) return true;
+                for (int i = 0; i < (farmFiles?.Count ?? 0); i++)
                 {
                     isDifferent = farmFiles[i].Compare(target.farmFiles[i]);
                     if (isDifferent) return true;
