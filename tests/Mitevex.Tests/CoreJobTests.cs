@@ -135,5 +135,34 @@ namespace Mitevex.Tests
             Assert.Equal(new[] { 51.5505, 51.5505, 51.5577, 51.5505 }, points.Select(p => p.Latitude));
             Assert.Equal(new[] { -107.9984, -107.9868, -107.9868, -107.9984 }, points.Select(p => p.Longitude));
         }
+
+        [Fact]
+        /// <summary>Job 50's contract summaries: contracts with no crop type and no commodity (as synced) share one
+        /// summary, which counts the volume and price of each of them.</summary>
+        [Fact]
+        public void ContractsWithNoCommodityAreAllCountedInTheirSummary()
+        {
+            var farm = ViewModelBag.CurrentFarm;
+            var state = ViewModelBag.AppState;
+            try
+            {
+                ViewModelBag.AppState = new SysAppState { ContractStatus = "Open" };
+                ViewModelBag.CurrentFarm = new FarmMasterViewModel { Id = 1 };
+                new FarmContract { fcn_frm_id = 1, fcn_Status = "Open", fcn_CropYear = 2026, fcn_ContractNum = "A-1", fcn_Volume = 100, fcn_Price = 5 }.Insert();
+                new FarmContract { fcn_frm_id = 1, fcn_Status = "Open", fcn_CropYear = 2026, fcn_ContractNum = "A-2", fcn_Volume = 300, fcn_Price = 7 }.Insert();
+
+                ViewModelBag.CurrentFarm.GetContracts(2026);
+
+                var summary = Assert.Single(ViewModelBag.CurrentFarm.contractSummaries);
+                Assert.Equal(2, summary.Contracts.Count);
+                Assert.Equal(400m, summary.TotalInventory);
+                Assert.Equal(6.5m, summary.AverageWeightedPrice);
+            }
+            finally
+            {
+                ViewModelBag.CurrentFarm = farm;
+                ViewModelBag.AppState = state;
+            }
+        }
     }
 }
