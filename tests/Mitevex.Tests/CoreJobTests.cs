@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Mitevex.Core.DataModel;
@@ -121,6 +122,7 @@ namespace Mitevex.Tests
                 var vines = PermanentCropLightViewModel.GetByVineIds(5000, 40, new System.Collections.Generic.List<long> { 13101, 13102 }, editMode);
                 Assert.Equal(new[] { 401, 402 }, vines.OrderBy(v => v.Id).Select(v => v.Options.Single().OptionId));
             }
+        }
 
         [Fact]
         public void ABoundaryKmlWithAltitudesAndLooseSpacingReadsEveryPoint()
@@ -136,7 +138,6 @@ namespace Mitevex.Tests
             Assert.Equal(new[] { -107.9984, -107.9868, -107.9868, -107.9984 }, points.Select(p => p.Longitude));
         }
 
-        [Fact]
         /// <summary>Job 50's contract summaries: contracts with no crop type and no commodity (as synced) share one
         /// summary, which counts the volume and price of each of them.</summary>
         [Fact]
@@ -163,6 +164,22 @@ namespace Mitevex.Tests
                 ViewModelBag.CurrentFarm = farm;
                 ViewModelBag.AppState = state;
             }
+        }
+
+        /// <summary>Job 15: a field boundary saved in a fill colour of its own loads back on the field map in that
+        /// colour (so a later save keeps it).</summary>
+        [Fact]
+        public void ABoundarySavedInAFillColourLoadsInIt()
+        {
+            var boundary = new FieldBoundaryViewModel(1, 2026);
+            var rings = new List<List<double[,]>>
+            {
+                new List<double[,]> { new double[,] { { -108.0, 51.55 }, { -107.99, 51.55 }, { -107.99, 51.56 }, { -108.0, 51.55 } } },
+            };
+            boundary.SaveFieldBoundaryData(rings, "#FF8DE6C8", "#FF2266AA");
+            boundary.SaveFiedGeoFeatureData(rings, "#FF8DE6C8", "#FF2266AA");
+
+            Assert.Equal("#FF2266AA", Assert.Single(boundary.GetFieldBoundaryData()).FillColor);
         }
     }
 }
