@@ -37,9 +37,8 @@ namespace Mitevex.Core
 		{
 			get
 			{
-				// A single-member group reports 0; only groups of two or more expose the first
-				// member's ID.
-				if (Groups.Count > 1)
+				// An empty group reports 0; otherwise the first member's ID.
+				if (Groups.Count > 0)
 				{
 					return Groups.FirstOrDefault().ApplicationId;
 				}
