@@ -876,7 +876,7 @@ namespace Mitevex.Droid
 		}
 
         /// <summary>
-        /// The work order prompt is shown once. The flag is cleared at once, so later deletes in
+        /// The work order prompt is shown until answered. The flag is cleared at once, so later deletes in
         /// the same run use the plain confirmation.
         /// </summary>
         void AlertForWorkOrders()
@@ -886,11 +886,11 @@ namespace Mitevex.Droid
                 ViewModelBag.WorkOrderApplyToAllWarningMessage = false;
                 AlertDialog.Builder builder = new AlertDialog.Builder(Activity);
                 builder.SetMessage(GetString(Resource.String.WODeleteAlertMessage));
-                // The button roles do not follow the labels. Negative ("OK") runs SelectYes,
-                // neutral ("Cancel") runs SelectNo, and positive ("Apply") does nothing.
+                // Negative ("OK") runs SelectYes, neutral ("Apply") runs SelectNo, and positive
+                // ("Cancel") runs SelectCancel.
                 builder.SetNegativeButton(GetString(Resource.String.OkMessageTitle), SelectYes);
-                builder.SetNeutralButton(GetString(Resource.String.CancelMessageTitle), SelectNo);
-                builder.SetPositiveButton(GetString(Resource.String.ApplyMessageTitle), SelectCancel);
+                builder.SetNeutralButton(GetString(Resource.String.ApplyMessageTitle), SelectNo);
+                builder.SetPositiveButton(GetString(Resource.String.CancelMessageTitle), SelectCancel);
                 ActivityHelper.SetFont(builder.Show());
             }
             else
@@ -973,7 +973,7 @@ namespace Mitevex.Droid
         }
         void SelectCancel(object sender, EventArgs e)
         {
-            //nothing
+            ViewModelBag.WorkOrderApplyToAllWarningMessage = true;
         }
 
         /// <summary>
