@@ -383,7 +383,7 @@ namespace Mitevex.Droid.Activities.Field
 						{
 							return;
 						}
-						var uri = Android.Net.Uri.Parse(data.ToURI());
+						var uri = data.Data;
 
 						if (data != null)
 						{
