@@ -929,7 +929,7 @@ namespace Mitevex.Droid.Activities.Field
           if (data == null)
             return;
           MobileFileManager.CreateDir(str);
-          Android.Net.Uri uri = Android.Net.Uri.Parse(data.ToURI());
+          Android.Net.Uri uri = data.Data;
           // Several picked images arrive in ClipData; a single pick arrives in Data.
           if (data.ClipData != null)
           {
