@@ -733,7 +733,7 @@ namespace Mitevex.Droid.Activities.FarmReport
 
                             MobileFileManager.CreateDir(destinationDirectory);
 
-                            var imageUri = Android.Net.Uri.Parse(data.ToURI());
+                            var imageUri = data.Data;
                             // ClipData is set when several items are picked. A single pick arrives
                             // only in data.Data.
                             if (data.ClipData != null)
