@@ -2023,7 +2023,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
 
                 try {
                     MobileFileManager.CreateDir(photoPath);
-                    Android.Net.Uri uri = Android.Net.Uri.Parse(data.ToURI());
+                    Android.Net.Uri uri = data.Data;
                     // A multi-select pick comes back in ClipData. A single pick only fills Data.
                     if (data.ClipData != null) {
                         for (int i = 0; i < data.ClipData.ItemCount; i++) {
