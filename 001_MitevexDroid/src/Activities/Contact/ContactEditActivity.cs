@@ -321,7 +321,7 @@ namespace Mitevex.Droid.Activities.Contact
 							return;
 
 						var retrieveResultUri = data.ToURI();
-						var uriString2 = Android.Net.Uri.Parse(retrieveResultUri);
+						var uriString2 = data.Data;
 						//Get all the selections that came back from the image gallery
 						if (data != null)
 						{
