@@ -179,6 +179,8 @@ namespace Mitevex.Tests
             using (var phone = SignIn())
             {
                 AcceptTerms(phone);
+                // The terms screen closes on the way; that posts no "event saved" notification.
+                Assert.DoesNotContain("Event saved upload title", phone.Transcript.ToString());
 
                 // A change on the phone, written through the app's database (which records it for upload).
                 string farmRowId;
