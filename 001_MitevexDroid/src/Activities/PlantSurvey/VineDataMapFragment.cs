@@ -483,8 +483,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
         private void InitMapFragment()
         {
             // The map fragment is reused by its "map" tag when it already exists. In that case the
-            // draw-completed handler is not attached again, so setup only runs through a fragment
-            // created here.
+            // draw-completed handler is not attached again, so the map is asked for directly.
             mapFragment = Activity.SupportFragmentManager.FindFragmentByTag("map") as MapBoxTouchableMap;
             if (mapFragment == null)
             {
@@ -494,6 +493,10 @@ namespace Mitevex.Droid.Activities.PlantSurvey
 
                 transaction.Add(Resource.Id.vineDataMap_rlyMap, mapFragment, "map");
                 transaction.Commit();
+            }
+            else
+            {
+                mapFragment.GetMapAsync(this);
             }
         }
 
