@@ -304,6 +304,10 @@ namespace Mitevex.Droid.Activities.Field
                 }
                 else mapFragment = fieldReportMapFragment;
             }
+            else
+            {
+                mapFragment.GetMapAsync(this);
+            }
 
         }
 
