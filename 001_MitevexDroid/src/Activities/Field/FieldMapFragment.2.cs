@@ -592,6 +592,10 @@ namespace Mitevex.Droid.Activities.Field
                 fragTransaction.Add(Resource.Id.lmfMapContainer, mapFragment, "map");
                 fragTransaction.Commit();
             }
+            else
+            {
+                mapFragment.GetMapAsync(this);
+            }
         }
 
         private void MapFragment_MapDrawCompleted(object sender, MapDrawCompletedEventArgs e)
