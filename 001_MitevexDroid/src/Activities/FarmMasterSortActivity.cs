@@ -142,9 +142,7 @@ namespace Mitevex.Droid.Activities
 
         public void OnStartDrag(RecyclerView.ViewHolder viewHolder)
         {
-            // This field is never assigned in the shown code; drags actually run through
-            // itemTouchHelper.
-            mItemTouchHelper.StartDrag(viewHolder);
+            itemTouchHelper.StartDrag(viewHolder);
         }
 
         public override void OnBackPressed()
