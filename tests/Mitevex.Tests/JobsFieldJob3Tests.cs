@@ -54,5 +54,26 @@ namespace Mitevex.Tests
             Assert.DoesNotContain("\"North AB 0 deg\"", phone.Screen);
             Assert.Equal(0, _phone.Query<int>("select count(*) from SessionGuidancePattern where sgp_ssn_id = 2001"));
         }
+
+        /// <summary>
+        /// The work order's delete asks first: the button that deletes reads "Yes" (it read "No"), and the other
+        /// one leaves the order in place.
+        /// </summary>
+        [Fact]
+        public void DeletingAWorkOrderAsksYesOrCancel()
+        {
+            var phone = _phone.Home();
+            phone.Run("start Mitevex.Droid.Activities.WorkOrder.WorkOrderListActivity");
+            phone.Run("wait");
+            phone.Run("tap lbltaskname");
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == JobScreen && phone.Screen.Contains("\"Harrow - North Quarter\""), phone.Transcript.ToString());
+            phone.Run("menu action_delete");
+            phone.Run("dialog 1");
+            Assert.Contains("negative: Yes", phone.Screen);
+            phone.Run("dialog positive");
+            phone.Run("wait");
+            Assert.Equal(1, _phone.Query<int>("select count(*) from SessionTask where tsk_id = 2001"));
+        }
     }
 }
