@@ -1217,9 +1217,15 @@ namespace Mitevex.Droid.Activities.WorkOrder
                 }
                 else
                 {
-                    selectedExpandableGroupItemsForFields.Remove(e.GroupPosition);
-                    selectedExpandableChildItemsForFields.Remove(e.ChildPosition);
-
+                    for (int i = 0; i < selectedExpandableChildItemsForFields.Count; i++)
+                    {
+                        if (selectedExpandableGroupItemsForFields[i] == e.GroupPosition && selectedExpandableChildItemsForFields[i] == e.ChildPosition)
+                        {
+                            selectedExpandableGroupItemsForFields.RemoveAt(i);
+                            selectedExpandableChildItemsForFields.RemoveAt(i);
+                            break;
+                        }
+                    }
                 }
             }
             catch (Exception ex)
