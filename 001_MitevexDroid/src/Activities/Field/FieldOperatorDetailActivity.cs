@@ -359,12 +359,11 @@ namespace Mitevex.Droid.Activities.Field
 				ViewModelBag.WorkOrderApplyToAllWarningMessage = false;
                 var alert = new AlertDialog.Builder(this);
                 alert.SetMessage(GetString(Resource.String.message_apply_work_order_to_all));
-                // Each button runs a different handler than its position suggests. The "yes"
-                // button runs SelectYes, the "cancel" button runs SelectNo (which splits the job
-                // off), and the "ok" button runs SelectCancel, which saves nothing.
+                // "yes" runs SelectYes, "no" runs SelectNo (which splits the job off), and
+                // "cancel" runs SelectCancel, which saves nothing.
                 alert.SetNegativeButton(GetString(Resource.String.yes), SelectYes);
-                alert.SetNeutralButton(GetString(Resource.String.cancel), SelectNo);
-                alert.SetPositiveButton(GetString(Resource.String.ok), SelectCancel);
+                alert.SetNeutralButton(GetString(Resource.String.no), SelectNo);
+                alert.SetPositiveButton(GetString(Resource.String.cancel), SelectCancel);
                 ActivityHelper.SetFont(alert.Show());
                 return;
             }
