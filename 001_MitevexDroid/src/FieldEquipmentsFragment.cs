@@ -414,8 +414,8 @@ namespace Mitevex.Droid
         {
             // The apply-to-all question is asked only when the work order covers more than one
             // field and the warning flag is still set. The flag is cleared right away, so the
-            // question appears once. Later deletes use the plain confirmation, which still calls
-            // ApplyToAll.
+            // question appears until answered (Cancel sets it again). Later deletes use the plain
+            // confirmation, which still calls ApplyToAll.
             if (ViewModelBag.workOrderFieldIds != null && ViewModelBag.workOrderFieldIds.Count > 1 && ViewModelBag.WorkOrderApplyToAllWarningMessage)
             {
                 ViewModelBag.WorkOrderApplyToAllWarningMessage = false;
@@ -501,7 +501,7 @@ namespace Mitevex.Droid
 
         private void SelectCancel(object sender, EventArgs e)
         {
-            //do nothing
+            ViewModelBag.WorkOrderApplyToAllWarningMessage = true;
         }
 
         private void RefreshAdaptor()
