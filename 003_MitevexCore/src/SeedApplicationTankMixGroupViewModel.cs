@@ -37,9 +37,8 @@ namespace Mitevex.Core
 		{
 			get
 			{
-				// A single-member group reports 0; only groups of two or more expose the first
-				// member's ID.
-				if (Groups.Count > 1)
+				// An empty group reports 0; otherwise the first member's ID.
+				if (Groups.Count > 0)
 				{
 					return Groups.FirstOrDefault().ApplicationId;
 				}
@@ -123,9 +122,10 @@ namespace Mitevex.Core
 					SedDate = grp.FirstOrDefault().LastUsedDate.GetValueOrDefault(DateTime.MinValue)
 				});
 				SeedTankMixViewModel itemToIgnoreMix = null;
-				// With no session to omit, this matches the session with PadId 0, if one is
-				// present.
-				var sessionToIgnore = applicationGroups.FirstOrDefault(x => x.PadId == sessionIdOmission.GetValueOrDefault());
+				// With no session to omit (null or 0), no application is looked up or dropped.
+				var sessionToIgnore = sessionIdOmission.GetValueOrDefault() != 0
+					? applicationGroups.FirstOrDefault(x => x.PadId == sessionIdOmission.Value)
+					: null;
 
 				if (sessionToIgnore != null)
 				{

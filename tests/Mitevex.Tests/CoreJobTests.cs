@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Mitevex.Core.DataModel;
@@ -55,6 +56,130 @@ namespace Mitevex.Tests
 
             note.Delete();
             Assert.Empty(FarmNoteViewModel.GetFarmNotesViewModels(1));
+        }
+
+        [Fact]
+        public void TheClientListLeavesOutADeletedUnassignedFieldAndItsArea()
+        {
+            Database.Instance.Insert(new FarmMaster { frm_id = 1 });
+            Database.Instance.Insert(new Field { Id = 1, FldId = 1, FrmId = 1, Name = "North Quarter", Area = 12.5f });
+            Database.Instance.Insert(new Field { Id = 2, FldId = 2, FrmId = 1, Name = "Old Slough", Area = 7.5f, IsDeleted = true });
+
+            foreach (var includeRetired in new[] { true, false })
+            {
+                Assert.Equal(new[] { "North Quarter" }, ClientLight.GetByFarmId(1, includeRetired).Select(x => x.FieldName));
+                Assert.Equal(12.5m, ClientLight.GetTotalAreaByFarmId(1, includeRetired));
+            }
+        }
+
+        [Fact]
+        public void ABinResetWithOneCropThatTakesInAnotherHoldsTwoCropsAndGrades()
+        {
+            Database.Instance.Insert(new FarmBinDetails { fbn_id = 1, fbn_frm_id = 1, fbn_Code = "Bin 1" });
+            var day = new DateTime(2026, 9, 1);
+            Database.Instance.Insert(new FarmBinTransaction { fbt_id = 1, fbt_frm_id = 1, fbt_FromType = "RESET", fbt_ToType = "Bin", fbt_ToId = 1,
+                fbt_Date = day, fbt_Volume = 100, fbt_CropTypeId = 1, fbt_Grade = "1" });
+            Database.Instance.Insert(new FarmBinTransaction { fbt_id = 2, fbt_frm_id = 1, fbt_FromType = "Field", fbt_FromId = 5, fbt_ToType = "Bin", fbt_ToId = 1,
+                fbt_Date = day.AddDays(1), fbt_Volume = 50, fbt_CropTypeId = 2, fbt_Grade = "2" });
+
+            var bin = Assert.Single(FarmBinDetailsLight.GetAllByFarmId(1));
+            Assert.Equal(150m, bin.fbn_CurrentInventory);
+            Assert.True(bin.fbn_IsMultipleCrops);
+            Assert.True(bin.fbn_IsMultipleGrade);
+        }
+
+        [Fact]
+        public void ThePesticideFallbackReiIsTheHighestOfItsActiveCropDefaults()
+        {
+            // The REI applied when no crop-specific default matches: the longest re-entry interval
+            // of the product's active crop defaults, whatever their order.
+            foreach (var (id, rei) in new[] { (1, 4m), (2, 48m), (3, 12m) })
+                new PesticideCropDefault { sys_row_id = Guid.NewGuid(), pcd_id = id, pcd_pst_id = 700, pcd_cct_id = id, pcd_rei_hours = rei,
+                    pcd_active_date = DateTime.UtcNow.AddYears(-1), pcd_expiry_date = DateTime.UtcNow.AddYears(1) }.Insert();
+
+            Assert.Equal(48m, PesticideCropDefault.GetByPstId(700).pcd_rei_hours);
+        }
+
+        [Fact]
+        public void TheVineMapShowsTheLatestObservationOfEachListedVine()
+        {
+            // Two vines of one field, each with an answer of the single-choice observation type:
+            // the map's refresh of those vines keeps each vine's option, with or without the
+            // fourteen-day window of map edit mode.
+            var db = Database.Instance;
+            db.Insert(new Field { Id = 500, FrmId = 1, FldId = 5000, Name = "Vineyard Block" });
+            db.Insert(new ObservationType { obt_id = 40, obt_cmp_id = 1, obt_description = "Status", sys_row_id = Guid.NewGuid() });
+            foreach (var (option, color) in new[] { (401, "#00ff00"), (402, "#ff0000") })
+                db.Insert(new ObservationTypeOption { obo_id = option, obo_obt_id = 40, obo_color = color, sys_row_id = Guid.NewGuid() });
+            foreach (var (vine, option) in new[] { (13101L, 401), (13102L, 402) })
+            {
+                db.Insert(new PermanentCrop { pcr_id = vine, pcr_frm_id = 1, pcr_cf_fld_id = 500, sys_row_id = Guid.NewGuid() });
+                db.Insert(new ObservationResponse { obr_id = vine, obr_pcr_id = vine, obr_obo_id = option, obr_update_utc = DateTime.UtcNow.AddDays(-1), sys_row_id = Guid.NewGuid() });
+            }
+
+            foreach (var editMode in new DateTime?[] { null, DateTime.UtcNow })
+            {
+                var vines = PermanentCropLightViewModel.GetByVineIds(5000, 40, new System.Collections.Generic.List<long> { 13101, 13102 }, editMode);
+                Assert.Equal(new[] { 401, 402 }, vines.OrderBy(v => v.Id).Select(v => v.Options.Single().OptionId));
+            }
+        }
+
+        [Fact]
+        public void ABoundaryKmlWithAltitudesAndLooseSpacingReadsEveryPoint()
+        {
+            // Coordinates as KML tools write them: "lon,lat,alt" tuples on their own line, a
+            // doubled space between two of them.
+            var kml = Mitevex.Core.KML.KmlReader.ReadBoundary(@"<?xml version=""1.0"" encoding=""UTF-8""?><kml xmlns=""http://www.opengis.net/kml/2.2""><Document><Style id=""boundary""><LineStyle><color>ff00ffff</color></LineStyle><PolyStyle><color>0</color></PolyStyle></Style><Placemark><Polygon><outerBoundaryIs><LinearRing><coordinates>
+ -107.9984,51.5505,0 -107.9868,51.5505,0  -107.9868,51.5577,0 -107.9984,51.5505,0
+</coordinates></LinearRing></outerBoundaryIs></Polygon></Placemark></Document></kml>");
+
+            var points = Assert.Single(kml.polygons).OuterBoundary.Coordinates;
+            Assert.Equal(new[] { 51.5505, 51.5505, 51.5577, 51.5505 }, points.Select(p => p.Latitude));
+            Assert.Equal(new[] { -107.9984, -107.9868, -107.9868, -107.9984 }, points.Select(p => p.Longitude));
+        }
+
+        /// <summary>Job 50's contract summaries: contracts with no crop type and no commodity (as synced) share one
+        /// summary, which counts the volume and price of each of them.</summary>
+        [Fact]
+        public void ContractsWithNoCommodityAreAllCountedInTheirSummary()
+        {
+            var farm = ViewModelBag.CurrentFarm;
+            var state = ViewModelBag.AppState;
+            try
+            {
+                ViewModelBag.AppState = new SysAppState { ContractStatus = "Open" };
+                ViewModelBag.CurrentFarm = new FarmMasterViewModel { Id = 1 };
+                new FarmContract { fcn_frm_id = 1, fcn_Status = "Open", fcn_CropYear = 2026, fcn_ContractNum = "A-1", fcn_Volume = 100, fcn_Price = 5 }.Insert();
+                new FarmContract { fcn_frm_id = 1, fcn_Status = "Open", fcn_CropYear = 2026, fcn_ContractNum = "A-2", fcn_Volume = 300, fcn_Price = 7 }.Insert();
+
+                ViewModelBag.CurrentFarm.GetContracts(2026);
+
+                var summary = Assert.Single(ViewModelBag.CurrentFarm.contractSummaries);
+                Assert.Equal(2, summary.Contracts.Count);
+                Assert.Equal(400m, summary.TotalInventory);
+                Assert.Equal(6.5m, summary.AverageWeightedPrice);
+            }
+            finally
+            {
+                ViewModelBag.CurrentFarm = farm;
+                ViewModelBag.AppState = state;
+            }
+        }
+
+        /// <summary>Job 15: a field boundary saved in a fill colour of its own loads back on the field map in that
+        /// colour (so a later save keeps it).</summary>
+        [Fact]
+        public void ABoundarySavedInAFillColourLoadsInIt()
+        {
+            var boundary = new FieldBoundaryViewModel(1, 2026);
+            var rings = new List<List<double[,]>>
+            {
+                new List<double[,]> { new double[,] { { -108.0, 51.55 }, { -107.99, 51.55 }, { -107.99, 51.56 }, { -108.0, 51.55 } } },
+            };
+            boundary.SaveFieldBoundaryData(rings, "#FF8DE6C8", "#FF2266AA");
+            boundary.SaveFiedGeoFeatureData(rings, "#FF8DE6C8", "#FF2266AA");
+
+            Assert.Equal("#FF2266AA", Assert.Single(boundary.GetFieldBoundaryData()).FillColor);
         }
     }
 }

@@ -125,12 +125,12 @@ namespace Mitevex.Core.ViewModel
             if (Longitude != target.Longitude) { return isDifferent = true; } else { isDifferent = false; }
             if (Elevation != target.Elevation) { return isDifferent = true; } else { isDifferent = false; }
             if (Color != target.Color) { return isDifferent = true; } else { isDifferent = false; }
-            if (farmFiles != null)
+            if (farmFiles != null || target.farmFiles != null)
             {
-                // Assumes target.farmFiles is non-null whenever this list is; files are compared
+                // A missing list counts as no files; files are compared
                 // pairwise in order, so the same files in another order count as different.
-                if (farmFiles.Count != target.farmFiles.Count) return true;
-                for (int i = 0; i < farmFiles.Count; i++)
+                if ((farmFiles?.Count ?? 0) != (target.farmFiles?.Count ?? 0)) return true;
+                for (int i = 0; i < (farmFiles?.Count ?? 0); i++)
                 {
                     isDifferent = farmFiles[i].Compare(target.farmFiles[i]);
                     if (isDifferent) return true;
@@ -152,7 +152,7 @@ namespace Mitevex.Core.ViewModel
                 Longitude = Longitude,
                 Elevation = Elevation,
                 Color = Color,
-                farmFiles = farmFiles.Select(item => item.Clone()).ToList(),
+                farmFiles = farmFiles?.Select(item => item.Clone()).ToList(),
             };
             return clonedObject;
         }
@@ -198,7 +198,7 @@ namespace Mitevex.Core.ViewModel
         public void Delete()
         {
             // Attached files are deleted before the sighting row; farmFiles must be loaded first.
-            foreach (FarmFile file in farmFiles)
+            foreach (FarmFile file in farmFiles ?? new List<FarmFile>())
                 file.Delete();
             model.Delete();
         }
@@ -238,7 +238,7 @@ namespace Mitevex.Core.ViewModel
                 // The copy is for seeding a new entry, so files attached to the last sighting are
                 // not carried over. Clearing the list only detaches it here; the files themselves
                 // are untouched.
-                vm.farmFiles.Clear();
+                vm.farmFiles?.Clear();
 
                 return vm;
             }

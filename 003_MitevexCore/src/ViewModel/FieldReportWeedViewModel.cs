@@ -198,18 +198,18 @@ namespace Mitevex.Core.ViewModel
                 return true;
 
             // Check files
-            if (this.farmFiles != null)
+            if (this.farmFiles != null || target.farmFiles != null)
             {
                 // Files are compared position by position, so a different count, or the same files
                 // in another order, counts as a change.
-                if (farmFiles.Count != target.farmFiles.Count)
+                if ((farmFiles?.Count ?? 0) != (target.farmFiles?.Count ?? 0))
                 {
                     return true;
                 }
                 else
                 {
                     // compare files
-                    for (int i = 0; i < farmFiles.Count; i++)
+                    for (int i = 0; i < (farmFiles?.Count ?? 0); i++)
                     {
                         result = farmFiles[i].Compare(target.farmFiles[i]);
                         if (result == true)
@@ -240,7 +240,7 @@ namespace Mitevex.Core.ViewModel
                 Longitude = this.Longitude,
                 Elevation = this.Elevation,
                 Color = this.Color,
-                farmFiles = farmFiles.Select(item => item.Clone()).ToList()
+                farmFiles = farmFiles == null ? null : farmFiles.Select(item => item.Clone()).ToList()
             };
             return target;
         }
@@ -267,7 +267,7 @@ namespace Mitevex.Core.ViewModel
         public void Delete()
         {
             // Attached files are deleted before the weed record they belong to.
-            foreach (var file in farmFiles)
+            foreach (var file in farmFiles ?? new List<FarmFile>())
             {
                 file.Delete();
             }
@@ -309,7 +309,8 @@ namespace Mitevex.Core.ViewModel
                 }
 
                 var viewModel = new FieldReportWeedViewModel(model);
-                viewModel.farmFiles.Clear();
+                if (viewModel.farmFiles != null)
+                    viewModel.farmFiles.Clear();
 
                 return viewModel;
             }

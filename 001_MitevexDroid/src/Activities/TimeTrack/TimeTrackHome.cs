@@ -448,9 +448,9 @@ namespace Mitevex.Droid.Activities.TimeTrack
 						contactTimeTracker.Update();
 						// If the closed break began on an earlier day, the counter restarts from
 						// today's logged total rather than carrying the old day's time.
-						if ((contactTimeTracker.StartTime.Year == DateTime.Today.Year))
+						if ((contactTimeTracker.StartTime.Year <= DateTime.Today.Year))
 						{
-							if (contactTimeTracker.StartTime.DayOfYear != DateTime.Today.DayOfYear)
+							if (contactTimeTracker.StartTime.Date != DateTime.Today)
 							{
 								totalSeconds = contactTimeTracker.GetTotalWorkTimeInSeconds(DateTime.Today, farmContactId, brireBexId);
 							}
@@ -487,6 +487,9 @@ namespace Mitevex.Droid.Activities.TimeTrack
 		{
 			base.OnDestroy();
 			StopLocationUpdates(true);
+			timer.Elapsed -= timer_Elapsed;
+			timer.Stop();
+			timer.Dispose();
 		}
 
 		/// <summary>
@@ -598,6 +601,9 @@ namespace Mitevex.Droid.Activities.TimeTrack
 			if (string.IsNullOrEmpty(ViewModelBag.AccountAccessName))
 			{
 				BraverixLogger.DefaultLogger.Info("Account name is empty. Expect a 401 error");
+				rlClockIn.Enabled = true;
+				rlBreak.Enabled = true;
+				rlClockOut.Enabled = true;
 				return;
 			}
 
