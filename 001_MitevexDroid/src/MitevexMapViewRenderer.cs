@@ -310,16 +310,7 @@ namespace Mitevex.Droid
                         new AssetClusterItemRenderer(activity, _map, AssetClusterManager);
                     if (assetAnnotations != null)
                     {
-                        lock (assetAnnotations)
-                        {
-                            foreach (AssetData assetdata in assetAnnotations)
-                            {
-                                if (assetdata.Pin.Position.Latitude != 0 && assetdata.Pin.Position.Longitude != 0)
-                                {
-                                    AssetClusterManager.AddItem(new AssetClusterItem(assetdata));
-                                }
-                            }
-                        }
+                        AddAssetClusterItems();
                     }
                 }
                 AssetClusterManager.SetOnClusterItemClickListener(this);
@@ -589,24 +580,29 @@ namespace Mitevex.Droid
                 {
                     assetAnnotations = new HashSet<AssetData>(_element.AssetAnnotations);
 
-                    lock (assetAnnotations)
-                    {
-                        foreach (AssetData assetdata in assetAnnotations)
-                        {
-                            // Pins at latitude 0 or longitude 0 are treated as having no position
-                            // and are not clustered.
-                            if (assetdata.Pin.Position.Latitude != 0 && assetdata.Pin.Position.Longitude != 0)
-                            {
-                                AssetClusterItem clusterItem = new AssetClusterItem(assetdata);
-                                AssetClusterManager?.AddItem(clusterItem);
-                            }
-                        }
-                    }
+                    AddAssetClusterItems();
                     if (assetAnnotations.Count > 0)
                     {
                         // Re-clusters assets for the current view only; boundaries and weather are
                         // left as they are.
                         UpdateMapViewInBounds(this, currentBounds, null, false, true, false, CancellationToken.None);
+                    }
+                }
+            }
+        }
+
+        private void AddAssetClusterItems()
+        {
+            lock (assetAnnotations)
+            {
+                foreach (AssetData assetdata in assetAnnotations)
+                {
+                    // Pins at latitude 0 or longitude 0 are treated as having no position
+                    // and are not clustered.
+                    if (assetdata.Pin.Position.Latitude != 0 && assetdata.Pin.Position.Longitude != 0)
+                    {
+                        AssetClusterItem clusterItem = new AssetClusterItem(assetdata);
+                        AssetClusterManager?.AddItem(clusterItem);
                     }
                 }
             }
