@@ -475,7 +475,7 @@ namespace Mitevex.Core.ViewModel
                         {
                             lineColor = feature.properties.stroke;
                         }
-                        var polygonProperties = Newtonsoft.Json.Linq.JObject.Parse(fieldBoundaryData)["properties"]?.ToObject<PolygonProperties>();
+                        var polygonProperties = feature.properties as PolygonProperties;
                         if (polygonProperties != null && polygonProperties.fill != null && !polygonProperties.fill.Equals(polygonColor))
                         {
                             polygonColor = polygonProperties.fill;
@@ -850,7 +850,7 @@ namespace Mitevex.Core.ViewModel
         /// <summary>
         /// Adds fill and opacity to the stroke colour used in the stored GeoJSON properties.
         /// </summary>
-        class PolygonProperties : Properties
+        public class PolygonProperties : Properties
         {
             public String fill { get; set; }
             public String fillOpacity { get; set; }
@@ -873,7 +873,7 @@ namespace Mitevex.Core.ViewModel
 
             public LineStringGeometry geometry { get; set; }
 
-            public Properties properties { get; set; }
+            public PolygonProperties properties { get; set; }
         }
     }
 }
