@@ -214,15 +214,13 @@ namespace Mitevex.Droid
             // resulting exception is caught and logged.
             if (accessTypeForVehicle != AccessType.None)
             {
-                vehiclesAdaptor = new VehiclesListAdaptor(Activity, ViewModelBag.CurrentSessionTask.Assets.ToArray(), RecievedVehicleListItemCheckClick, Resources, accessTypeForVehicle);
-                vehiclesListView.Adapter = vehiclesAdaptor;
+                CreateVehiclesAdaptor();
                 ActivityHelper.SetListViewHeightBasedOnChildren(vehiclesListView);
             }
 
             if (accessTypeForImplement != AccessType.None)
             {
-                implementsAdaptor = new ImplementsListAdaptor(Activity, ViewModelBag.CurrentSessionTask.Implements.ToArray(), RecievedImplementListItemCheckClick, Resources, accessTypeForImplement);
-                implementsListView.Adapter = implementsAdaptor;
+                CreateImplementsAdaptor();
                 ActivityHelper.SetListViewHeightBasedOnChildren(implementsListView);
             }
 
@@ -395,13 +393,11 @@ namespace Mitevex.Droid
 
             if (vehiclesAdaptor == null && accessTypeForVehicle != AccessType.None)
             {
-                vehiclesAdaptor = new VehiclesListAdaptor(Activity, ViewModelBag.CurrentSessionTask.Assets.ToArray(), RecievedVehicleListItemCheckClick, Resources, accessTypeForVehicle);
-                vehiclesListView.Adapter = vehiclesAdaptor;
+                CreateVehiclesAdaptor();
             }
             if (implementsAdaptor == null && accessTypeForImplement != AccessType.None)
             {
-                implementsAdaptor = new ImplementsListAdaptor(Activity, ViewModelBag.CurrentSessionTask.Implements.ToArray(), RecievedImplementListItemCheckClick, Resources, accessTypeForImplement);
-                implementsListView.Adapter = implementsAdaptor;
+                CreateImplementsAdaptor();
             }
 
             vehiclesAdaptor?.SetAdaptorMode(readOnlyMode);
@@ -502,6 +498,18 @@ namespace Mitevex.Droid
         private void SelectCancel(object sender, EventArgs e)
         {
             ViewModelBag.WorkOrderApplyToAllWarningMessage = true;
+        }
+
+        private void CreateVehiclesAdaptor()
+        {
+            vehiclesAdaptor = new VehiclesListAdaptor(Activity, ViewModelBag.CurrentSessionTask.Assets.ToArray(), RecievedVehicleListItemCheckClick, Resources, accessTypeForVehicle);
+            vehiclesListView.Adapter = vehiclesAdaptor;
+        }
+
+        private void CreateImplementsAdaptor()
+        {
+            implementsAdaptor = new ImplementsListAdaptor(Activity, ViewModelBag.CurrentSessionTask.Implements.ToArray(), RecievedImplementListItemCheckClick, Resources, accessTypeForImplement);
+            implementsListView.Adapter = implementsAdaptor;
         }
 
         private void RefreshAdaptor()
