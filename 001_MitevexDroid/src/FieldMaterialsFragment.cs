@@ -1039,20 +1039,18 @@ namespace Mitevex.Droid
                 }
                 else
                 {
+                    VerifyVRFertilizerAccess(soilPlacementActua, ViewModelBag.CurrentSessionTask.Fertilizers);
+
                     // The cast is guarded because no fertilizer adapter exists when tank mixes
                     // were present at bind time.
                     if (lvFertlizer.Adapter != null)
                     {
-                        VerifyVRFertilizerAccess(soilPlacementActua, ViewModelBag.CurrentSessionTask.Fertilizers);
-
                         ((FieldMaterialsFertilizerAdaptor)lvFertlizer.Adapter).items = ViewModelBag.CurrentSessionTask.Fertilizers.OrderBy(x => x.PassNum).ThenBy(x => x.TankNum).ToArray();
                         ((FieldMaterialsFertilizerAdaptor)lvFertlizer.Adapter).RefreshData();
                         ((FieldMaterialsFertilizerAdaptor)lvFertlizer.Adapter).NotifyDataSetChanged();
                     }
                     else
                     {
-                        VerifyVRFertilizerAccess(soilPlacementActua, ViewModelBag.CurrentSessionTask.Fertilizers);
-
                         lvFertlizer.Adapter = new FieldMaterialsFertilizerAdaptor(Activity, ViewModelBag.CurrentSessionTask.Fertilizers.OrderBy(x => x.PassNum).ThenBy(x => x.TankNum).ToArray(), RecievedFertilizerListItemCheckClick, accessTypeForFertilizer);
                     }
                 }
