@@ -105,8 +105,6 @@ namespace Mitevex.Core.Util
         {
             var selectedTime = TimeSpan.FromSeconds(seconds);
             var totalHours = ((long)selectedTime.TotalHours).ToString("00");
-            // Keeps only the whole-hour part so the fractional digits never reach the output.
-            totalHours = totalHours.Split(new[] { '.' })[0];
             return string.Format("{0}:{1}:{2}", totalHours, selectedTime.Minutes.ToString("00"), selectedTime.Seconds.ToString("00"));
         }
 

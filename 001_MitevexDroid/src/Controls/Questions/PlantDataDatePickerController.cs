@@ -51,8 +51,6 @@ namespace Mitevex.Droid.Controls.Questions
             else
                 _question.Answer.AnswerDate = answerDateTime = DateTime.Now;
 
-            answerDateTime = _question?.Answer.AnswerDate ?? answerDateTime;
-
             txtDate = view.FindTextView(Resource.Id.txtDate);
             txtDate.Bind(answerDateTime.ToString("ddd, MMM. dd"));
 
