@@ -45,7 +45,7 @@ namespace Mitevex.Core.ViewModel
 		/// <summary>
 		/// Only the first non-null source (pesticide, then fertilizer, then water) fills Name,
 		/// AvgRate, Quantity, CostPerArea and TotalCost. If none is set, those keep their earlier
-		/// values. UnitCost is always set, so Material must be non-null.
+		/// values. UnitCost is always set, as 0 when there is no Material.
 		/// </summary>
 		public void GetMaterialsSummaryValues()
 		{
@@ -109,7 +109,7 @@ namespace Mitevex.Core.ViewModel
 			}
 
 			// Uses the material's cost per purchase unit whichever branch ran above.
-			UnitCost = ViewModelBag.GetCurrentFarmCurrencySymbol() +" "+ Material.UnitCost.GetValueOrDefault().ToString("#,##0.##") + " /" + MaterialPurchaseUnit;
+			UnitCost = ViewModelBag.GetCurrentFarmCurrencySymbol() +" "+ (Material?.UnitCost).GetValueOrDefault().ToString("#,##0.##") + " /" + MaterialPurchaseUnit;
 
 
 		}
@@ -199,11 +199,11 @@ namespace Mitevex.Core.ViewModel
 				else
 					this.SoilPlacementActual = null;
 
-				// Requires Material to be loaded. If no session material matches, WaterViewModel
-				// stays as it was.
+				// Water is only detected when Material is loaded. If no session material matches,
+				// WaterViewModel stays as it was.
 				if (PesticideApplication == null && SoilPlacementActual == null) //can only be water - no other option at this point
 				{
-					if (Material.TypeID == 6)
+					if (Material?.TypeID == 6)
 					{
 						var sessionMaterials = SessionMaterialViewModel.GetByCfMaterialIDAndSessionID(MaterialId, SessionId.GetValueOrDefault(ViewModelBag.SessionId.GetValueOrDefault()));
 						if (sessionMaterials != null && sessionMaterials.Count > 0)
