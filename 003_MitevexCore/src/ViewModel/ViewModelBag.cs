@@ -1119,9 +1119,7 @@ namespace Mitevex.Core.ViewModel
             return yieldUnitsOfMeasure;
         }
         /// <summary>
-        /// This never caches and writes into the same field as GetSessionYieldUnitsOfMeasure. After
-        /// this runs, the yield-unit getter returns the seed units, because that field is no longer
-        /// empty.
+        /// This never caches and leaves the field used by GetSessionYieldUnitsOfMeasure untouched.
         /// </summary>
         public static YieldUnitsOfMeasure[] GetSessionSeedUnitsOfMeasure()
         {
@@ -1130,9 +1128,7 @@ namespace Mitevex.Core.ViewModel
 
             var allUnits = YieldUnitsOfMeasure.GetAllSeedUnits(-1);
 
-            yieldUnitsOfMeasure = allUnits.ToArray();
-
-            return yieldUnitsOfMeasure;
+            return allUnits.ToArray();
         }
 
         public static FarmCommoditySaleUnit[] GetSessionFarmCommoditySaleUnits()
