@@ -125,7 +125,7 @@ namespace Mitevex.Core.ViewModel
                 weatherData.wet_id = this.Id;
                 weatherData.wet_date = Date;
                 weatherData.wes_location_id = LocationId;
-                weatherData.wet_avg_temp = AvgTemp;
+                weatherData.wet_avg_temp = avgTempC;
                 weatherData.wet_min_temp = MinTemp;
                 weatherData.wet_max_temp = MaxTemp;
                 weatherData.wet_precip = Precip;
