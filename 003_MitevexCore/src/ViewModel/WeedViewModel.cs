@@ -60,6 +60,7 @@ namespace Mitevex.Core.ViewModel
 
         public WeedViewModel(IDataModel model)
         {
+            this.model = model;
             ToViewModel(model);
         }
 
