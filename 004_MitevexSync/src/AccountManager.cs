@@ -152,7 +152,8 @@ namespace Mitevex.Sync
                         errorResult.ResultCode = SyncResultCode.Error;
                         try
                         {
-                            errorResult.Value = JsonConvert.DeserializeObject<ValidationResult>(content);
+                            errorResult.Value = JsonConvert.DeserializeObject<ValidationResult>(content)
+                                ?? new ValidationResult { ErrorCode = "Unknown error, content = " + content };
                             // Only these three reasons turn a 400 into DeviceCannotSync, and every
                             // other reason stays a plain Error.
                             if (errorResult.Value.Reason == ValidationFailureCode.DeviceNotInOrg ||
@@ -162,7 +163,7 @@ namespace Mitevex.Sync
                                 errorResult.ResultCode = SyncResultCode.DeviceCannotSync;
                             }
                         }
-                        catch (JsonSerializationException ex)
+                        catch (JsonException ex)
                         {
                             errorResult.Value = new ValidationResult { ErrorCode = "Unknown error, content = " + content };
                             BraverixLogger.DefaultLogger.WriteLine(">>>>>>>>>>>ValidateAccessTokenAsync:" + ex.Message);
