@@ -51,21 +51,26 @@ namespace Mitevex.Sync
             if (this.Syncing) return null;
             this.Syncing = true;
 
-            // If this throws, Syncing is never reset and every later SyncData call returns null.
-            var result = await cloudSync.SynchronizeDatabaseAsync(ViewModel.ViewModelBag.AccountKey, SyncTableGroup.All);
-
-            this.Syncing = false;
-            return result;
+            // If this throws, Syncing is still reset before the exception leaves this method.
+            try
+            {
+                return await cloudSync.SynchronizeDatabaseAsync(ViewModel.ViewModelBag.AccountKey, SyncTableGroup.All);
+            }
+            finally
+            {
+                this.Syncing = false;
+            }
         }
 
 
         public async Task<bool> SyncAssetData(int farmId)
         {
-            // A sync already in progress is only logged here and this method carries on, unlike
-            // SyncData and SyncFiles which stop.
+            // A sync already in progress is logged here and this method stops, like
+            // SyncData and SyncFiles.
             if (this.Syncing)
             {
                 BraverixLogger.DefaultLogger.Error("SyncAssetData: Sync in progress.");
+                return false;
             }
 
             this.Syncing = true;
@@ -86,11 +91,16 @@ namespace Mitevex.Sync
             var settings = syncSettingVM.GetByFarmId(farmId);
             var progress = new Progress<string>();
             progress.ProgressChanged += (sender, e) => { if (e != null) BraverixLogger.DefaultLogger.WriteLine(e); };
-            var sr = await cloudSync.SynchronizeCFDataAsyncWithADSToken(ViewModel.ViewModelBag.AccountKey, farmId, false, progress, true, false);
-            // Like SyncData, an exception from the sync call skips this reset and leaves Syncing
-            // true.
-            this.Syncing = false;
-            return sr.IsSuccess;
+            try
+            {
+                var sr = await cloudSync.SynchronizeCFDataAsyncWithADSToken(ViewModel.ViewModelBag.AccountKey, farmId, false, progress, true, false);
+                return sr.IsSuccess;
+            }
+            finally
+            {
+                // Like SyncData, the flag is reset even when the sync call throws.
+                this.Syncing = false;
+            }
         }
 
 
