@@ -71,8 +71,8 @@ namespace Mitevex.Sync
             }
 
             var result = new SyncResult();
-            // This checks the points read before the download, not the ones written during it.
-            CheckTableSyncCompleted(syncPoints, result);
+            // This checks the points as stored after the download.
+            CheckTableSyncCompleted(GetSysSyncPoints(), result);
             return result;
         }
 
@@ -602,9 +602,9 @@ namespace Mitevex.Sync
                                 return new StateResult<T>(obj, syncRowVersion);
                             }
                         }
-                        // A non-success status gives an empty list with the request's own version.
-                        // Callers that store that version do not move their point.
-                        return new StateResult<T>(new List<T>(), rowVersion);
+                        // A non-success status is raised as an error with the same context, so
+                        // callers never take it for an empty list.
+                        throw new Exception(string.Format("GetServerSync status={0} sys_row_version={1} url={2}", response.StatusCode, SysRowUtility.ToString(rowVersion), request.RequestUri));
                     }
                 }
                 catch (TaskCanceledException taskCanceledException)
