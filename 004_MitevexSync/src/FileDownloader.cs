@@ -84,15 +84,15 @@ namespace Mitevex.Sync
                             {
                                 await folder.CreateFolderAsync(folderPath, CreationCollisionOption.OpenIfExists);
                             }
-                            // ReplaceExisting truncates any earlier copy, so a download that fails
-                            // partway leaves a partial file behind.
-                            IFile file = await folder.CreateFileAsync(System.IO.Path.Combine(folderPath, fileName), CreationCollisionOption.ReplaceExisting);
-                            // This check is inside the try block, so a logout at this point is
-                            // caught by the general handler and counted as an error, not rethrown.
+                            // A logout at this point is passed over by the general handler and
+                            // rethrown to the caller before any earlier copy is touched.
                             if (cancellationToken.IsCancellationRequested)
                             {
                                 throw new Exception("Already logged out from account");
                             }
+                            // ReplaceExisting truncates any earlier copy, so a download that fails
+                            // partway leaves a partial file behind.
+                            IFile file = await folder.CreateFileAsync(System.IO.Path.Combine(folderPath, fileName), CreationCollisionOption.ReplaceExisting);
 
                             using (Stream fileStream = await file.OpenAsync(PCLStorage.FileAccess.ReadAndWrite))
                             {
@@ -144,7 +144,7 @@ namespace Mitevex.Sync
                     syncCount.ErrorCount = 1;
                     syncCount.RowVersion = fileInfo.SysRowVersion;
                 }
-                catch (Exception ex)
+                catch (Exception ex) when (!cancellationToken.IsCancellationRequested)
                 {
                     BraverixLogger.DefaultLogger.LogException(ex);
                     BraverixLogger.DefaultLogger.WriteLine("Exception in DownloadFilesAsync for Filename=" + fileName + "; URI=" + uri + " Stacktrace: " + ex.ToString());
