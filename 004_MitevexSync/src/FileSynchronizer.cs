@@ -29,10 +29,12 @@ namespace Mitevex.Sync
 
         /// <summary>
         /// Static, so StopSync can wait on whichever sync is running without holding the instance;
-        /// only one sync at a time is tracked.
+        /// it stays open until every running sync has finished.
         /// </summary>
         static TaskCompletionSource<bool> _syncStopped;
         static event EventHandler StopSyncEvent;
+        static readonly object _syncStoppedLock = new object();
+        static int _runningSyncCount;
 
         public void Initialize(IDatabase db, HttpMessageInvoker client, string basePath, HttpMessageInvoker deviceSyncClient = null, IEnumerable<IFileDownloader> fileDownloaders = null, IEnumerable<IFileUploader> fileUploaders = null)
         {
@@ -101,9 +103,9 @@ namespace Mitevex.Sync
         public async Task<FileSyncCount> SynchronizeDownloadAsync(IProgress<int> progress = null)
         {
             StopSyncEvent += OnStopSyncEvent;
-            // Replaces any earlier task source; a second concurrent sync would leave StopSync
-            // waiting only on the newer one.
-            _syncStopped = new TaskCompletionSource<bool>();
+            // Shares the task source with any sync already running, so StopSync waits for all
+            // of them.
+            StartSyncTaskCompletionSource();
             try
             {
                 using (_cancellationTokenSource = new CancellationTokenSource())
@@ -196,7 +198,7 @@ namespace Mitevex.Sync
         public int GetPendingSynchronizeUploadCount()
         {
             StopSyncEvent += OnStopSyncEvent;
-            _syncStopped = new TaskCompletionSource<bool>();
+            StartSyncTaskCompletionSource();
             try
             {
                 // Runs under the same stop-event and task-source setup as a sync, so StopSync can
@@ -228,7 +230,7 @@ namespace Mitevex.Sync
         public async Task<FileSyncCount> SynchronizeUploadAsync(IProgress<int> progress = null)
         {
             StopSyncEvent += OnStopSyncEvent;
-            _syncStopped = new TaskCompletionSource<bool>();
+            StartSyncTaskCompletionSource();
             try
             {
                 using (_cancellationTokenSource = new CancellationTokenSource())
@@ -379,13 +381,30 @@ namespace Mitevex.Sync
         }
 
         /// <summary>
-        /// Completes the task that StopSync awaits; it must run exactly once per sync, since
-        /// SetResult throws if the task is already done.
+        /// Completes the task that StopSync awaits once the last running sync finishes; it must
+        /// run exactly once per sync.
         /// </summary>
         void CleanSyncTaskCompletionSource()
         {
-            _syncStopped.SetResult(true);
-            _syncStopped = null;
+            lock (_syncStoppedLock)
+            {
+                if (--_runningSyncCount == 0)
+                {
+                    _syncStopped.SetResult(true);
+                    _syncStopped = null;
+                }
+            }
+        }
+
+        void StartSyncTaskCompletionSource()
+        {
+            lock (_syncStoppedLock)
+            {
+                if (_runningSyncCount++ == 0)
+                {
+                    _syncStopped = new TaskCompletionSource<bool>();
+                }
+            }
         }
     }
 }
