@@ -110,7 +110,7 @@ namespace Mitevex.Sync
 
 		/// <summary>
 		/// Sends a PUT to Collection/{SysRowId}. On failure the local row version is returned
-		/// unchanged, and UpdateEntityResult only counts 409 as a failure.
+		/// unchanged, and UpdateEntityResult counts only a 2xx status as success.
 		/// </summary>
 		public async Task<UpdateEntityResult> UpdateEntryAsync(T item)
 		{
@@ -159,8 +159,7 @@ namespace Mitevex.Sync
 		}
 
 		/// <summary>
-		/// The server must answer 201 for the delete to count as successful; see
-		/// DeleteEntityResult.
+		/// Any 2xx answer counts as a successful delete; see DeleteEntityResult.
 		/// </summary>
 		public async Task<DeleteEntityResult> DeleteEntryAsync(Guid sysRowId)
 		{

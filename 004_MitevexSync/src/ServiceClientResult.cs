@@ -61,8 +61,8 @@ namespace Mitevex.Sync
 			{
 			SysRowId = sysRowId;
 			SysRowVersion = sysRowVersion;
-			// Every status except 409 counts as success, including server errors such as 500.
-			IsSuccesStatusCode = ((int)status != 409);
+			// Only 2xx statuses count as success; 409 and server errors such as 500 are failures.
+			IsSuccesStatusCode = ((int)status >= 200 && (int)status < 300);
 			}
 		public Guid SysRowId { get; private set; }
 		public byte[] SysRowVersion { get; private set; }
@@ -73,9 +73,8 @@ namespace Mitevex.Sync
 	{
 		public DeleteEntityResult(HttpStatusCode status)
 		{
-            // Only 201 counts as success, so a 200 or 204 reply to a DELETE is reported as a
-            // failure.
-            IsSuccesStatusCode = ((int)status == 201);
+            // Any 2xx status, such as 200, 201 or 204, counts as success for a DELETE.
+            IsSuccesStatusCode = ((int)status >= 200 && (int)status < 300);
         }
 
         public bool IsSuccesStatusCode { get; private set; }

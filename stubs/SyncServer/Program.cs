@@ -1095,7 +1095,7 @@ namespace SyncServer
                     await Json(c, Db.Put(collection, updated));
                     break;
                 case "DELETE" when id != null:
-                    // The client counts only 201 as a successful delete.
+                    // The client counts any 2xx as a successful delete.
                     if (Db.Delete(collection, rowId)) c.Response.StatusCode = 201; else await Text(c, 404, "Not found");
                     break;
                 default:
