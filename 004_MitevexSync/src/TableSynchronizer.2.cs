@@ -532,6 +532,8 @@ namespace Mitevex.Sync
             {
                 database.Execute("insert into SysSyncPoint(syn_type, syn_table, syn_date, syn_row_version, syn_frm_id) values (?, ?, ?, ?, ?)",
                     sysSyncPoint.syn_type, sysSyncPoint.syn_table, sysSyncPoint.syn_date, sysSyncPoint.syn_row_version, sysSyncPoint.syn_frm_id);
+                var synTable = sysSyncPoint.syn_table;
+                sysSyncPoint.syn_id = database.Table<SysSyncPoint>().Where(x => x.syn_table == synTable).OrderByDescending(x => x.syn_id).First().syn_id;
             }
             else
             {
