@@ -52,9 +52,9 @@ namespace Mitevex.Sync
                         IFolder folder = await FileSystem.Current.GetFolderFromPathAsync(basepath);
 
                         var folderPath = basepath;
-                        if (await folder.CheckExistsAsync(folderPath) == ExistenceCheckResult.NotFound)
+                        if (folder == null || await folder.CheckExistsAsync(folderPath) == ExistenceCheckResult.NotFound)
                         {
-                            await folder.CreateFolderAsync(folderPath, CreationCollisionOption.OpenIfExists);
+                            folder = await (folder ?? FileSystem.Current.LocalStorage).CreateFolderAsync(folderPath, CreationCollisionOption.OpenIfExists);
                         }
 
                         // ReplaceExisting overwrites an icon that was downloaded earlier.

@@ -34,6 +34,9 @@ namespace PCLStorage
 
         /// <summary>The file at the path, or null when there is none.</summary>
         Task<IFile> GetFileFromPathAsync(string path, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>The app's own storage folder.</summary>
+        IFolder LocalStorage { get; }
     }
 
     public interface IFolder
@@ -76,6 +79,8 @@ namespace PCLStorage
 
     class LocalFileSystem : IFileSystem
     {
+        public IFolder LocalStorage { get { return new LocalFolder(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData)); } }
+
         public Task<IFolder> GetFolderFromPathAsync(string path, CancellationToken cancellationToken = default(CancellationToken))
         {
             IFolder folder = Directory.Exists(path) ? new LocalFolder(path) : null;
