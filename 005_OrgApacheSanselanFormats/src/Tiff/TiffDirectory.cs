@@ -530,9 +530,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			if (id_fillInValues_Lorg_apache_sanselan_common_byteSources_ByteSource_ == IntPtr.Zero)
 				id_fillInValues_Lorg_apache_sanselan_common_byteSources_ByteSource_ = JNIEnv.GetMethodID (class_ref, "fillInValues", "(Lorg/apache/sanselan/common/byteSources/ByteSource;)V");
 			try {
-				// Unlike the other instance members, this method has no subclass check. It always
-				// uses an ordinary virtual call.
-				JNIEnv.CallVoidMethod (Handle, id_fillInValues_Lorg_apache_sanselan_common_byteSources_ByteSource_, new JValue (p0));
+				// As with the other instance members, a subclass calls this class's Java method
+				// nonvirtually.
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_fillInValues_Lorg_apache_sanselan_common_byteSources_ByteSource_, new JValue (p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fillInValues", "(Lorg/apache/sanselan/common/byteSources/ByteSource;)V"), new JValue (p0));
 			} finally {
 				// Keeps the ByteSource wrapper alive until the Java call has returned, even if the
 				// call throws.
