@@ -597,7 +597,7 @@ namespace Braverix.CoreUi
                     }
                 }
 
-                mitevexToolbarItemFilter.BackgroundColor = (Color)Resources["ListPageToolbarItemBackground"];
+                mitevexToolbarItemFilter.BackgroundColor = (Color)(GetThemeResource("ListPageToolbarItemBackground") ?? Color.Transparent);
 
                 if(FilterSelectionStack.IsVisible == true)
                 {
@@ -624,7 +624,7 @@ namespace Braverix.CoreUi
                     }
                 }
 
-                mitevexToolbarItemDropDown.BackgroundColor = (Color)Resources["ListPageToolbarItemBackground"];
+                mitevexToolbarItemDropDown.BackgroundColor = (Color)(GetThemeResource("ListPageToolbarItemBackground") ?? Color.Transparent);
                 if (vehicleSelectionStack.IsVisible == true)
                 {
                     ToggleDropDown();
@@ -712,7 +712,7 @@ namespace Braverix.CoreUi
             }
             else if (Device.Idiom == TargetIdiom.Tablet)
             {
-                vehicleSelectionStack.IsVisible = vehicleInfoHasData;
+                vehicleInfoStack.IsVisible = vehicleInfoHasData;
             }
             else
             {
