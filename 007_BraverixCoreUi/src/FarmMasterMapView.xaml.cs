@@ -157,9 +157,9 @@ namespace Braverix.CoreUi
 			} else {
 				farmCropYear = ViewModelBag.CropYear;
 				// The null-conditional leaves result_boundaries null when there is no current
-				// farm, and the Count check below would then throw.
+				// farm, and the Count check below is then skipped.
 				var result_boundaries = ViewModelBag.CurrentFarm?.GetFieldBoundariesInBounds (farmCropYear, -90, -180, 90, 180);
-				if (result_boundaries.Count > 0 && result_boundaries.Count <= 1) {
+				if (result_boundaries != null && result_boundaries.Count > 0 && result_boundaries.Count <= 1) {
 					isShowAllBoundaries = true;
 				}
 				var bounds = ViewModelBag.CurrentFarm?.GetBoundingBoxOfFieldCenters (farmCropYear);
@@ -344,9 +344,9 @@ namespace Braverix.CoreUi
 		{
 			base.OnDisappearing ();
 			if (Closed != null) {
-				// assetSettings is null when the page was built without assets, so this
-				// dereference would throw.
-				Closed (this, new FarmMapsFilterPageCloseEventArgs (selectedGroups, selectedTypes, selectedContractTypes, assetSettings.ShowAssets, assetSettings.ShowTileBoundaries));
+				// assetSettings is null when the page was built without assets; both flags are
+				// then reported as false.
+				Closed (this, new FarmMapsFilterPageCloseEventArgs (selectedGroups, selectedTypes, selectedContractTypes, assetSettings != null && assetSettings.ShowAssets, assetSettings != null && assetSettings.ShowTileBoundaries));
 			}
 		}
 
