@@ -197,7 +197,7 @@ namespace Mitevex.Core.ViewModel
 		/// <summary>
 		/// Sums ratio × unit cost for each ingredient, converted from base unit to purchase unit.
 		/// The sum is then converted from the rate's unit to the first non-empty base unit.
-		/// Requires TankMixIngrediants and each ingredient's Material to be set.
+		/// Requires TankMixIngrediants to be set; an ingredient with no Material counts as no cost.
 		/// </summary>
 		public Tuple<String, String> CalculateUnitCost(String rateUnit)
 		{
@@ -206,7 +206,7 @@ namespace Mitevex.Core.ViewModel
 
 			foreach (TankMixIngredientViewModel tmi in TankMixIngrediants)
 			{
-				double ratio = tmi.Ratio * tmi.Material.UnitCost.GetValueOrDefault();
+				double ratio = tmi.Ratio * (tmi.Material?.UnitCost).GetValueOrDefault();
 				// The double goes through a string to become a decimal.
 				var = var + Unit.Convert(tmi.MaterialBaseUnit, tmi.MaterialPurchaseUnit, MitevexConvert.ToDecimal(ratio.ToString()));
 
