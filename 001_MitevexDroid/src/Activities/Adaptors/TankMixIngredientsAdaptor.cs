@@ -115,7 +115,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 // Visibility is reset first because recycled rows may have been hidden by the
                 // default branch.
                 txtMaterialType.Visibility = ViewStates.Visible;
-                switch (tankMixIngredient.Material.TypeID)
+                switch (tankMixIngredient.Material?.TypeID)
                 {
                     case (int)MaterialType.Product:
                         txtMaterialType.Text = context.GetString(Resource.String.Product);
