@@ -181,5 +181,24 @@ namespace Mitevex.Tests
 
             Assert.Equal("#FF2266AA", Assert.Single(boundary.GetFieldBoundaryData()).FillColor);
         }
+
+        /// <summary>Job 24: the farm's tank mixes load for the tank mix screen, and a mix is priced, when one of its
+        /// ingredients' materials is not on the phone.</summary>
+        [Fact]
+        public void ATankMixWhoseIngredientHasNoMaterialStillLoads()
+        {
+            var db = Database.Instance;
+            db.Insert(new UnitOfMeasure { sys_row_id = Guid.NewGuid(), ID = 10001, Abbrev = "gal", Singular = "gallon", Plural = "gallons" });
+            db.Insert(new Material { sys_row_id = Guid.NewGuid(), ID = 24001, OrgID = 1, TypeID = 4, Name = "Sprout guard", UnitCost = 20, frm_id = 1,
+                AppliedUofMID = 10001, PurchaseUofMID = 10001 });
+            db.Insert(new Material { sys_row_id = Guid.NewGuid(), ID = 24002, OrgID = 1, TypeID = 7, Name = "Guard mix", frm_id = 1 });
+            db.Insert(new TankMix { sys_row_id = Guid.NewGuid(), MaterialId = 24002, Carrier = "Water" });
+            db.Insert(new TankMixIngredient { sys_row_id = Guid.NewGuid(), TankMixId = 24002, MaterialId = 24001, Ratio = 0.1 });
+            db.Insert(new TankMixIngredient { sys_row_id = Guid.NewGuid(), TankMixId = 24002, MaterialId = 24099, Ratio = 0.9 });
+
+            var mix = Assert.Single(TankMixViewModel.GetAllTankMixesByFarmId(1));
+            Assert.Equal(new long[] { 24001, 24099 }, mix.TankMixIngrediants.Select(x => x.MaterialId).OrderBy(x => x));
+            Assert.NotNull(mix.CalculateUnitCost("gal/ac"));
+        }
     }
 }
