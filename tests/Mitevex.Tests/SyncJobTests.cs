@@ -177,6 +177,12 @@ namespace Mitevex.Tests
             Assert.Equal(2, db.ExecuteScalar<int>("select count(distinct fil_id) from FarmFile where fil_name like 'scout-%' and fil_id > 0"));
             Assert.Equal("North Quarter West", db.ExecuteScalar<string>("select Name from Field"));
             Assert.Equal(0, db.ExecuteScalar<int>("select count(*) from SysDataEvent where evt_table in ('FarmMaster', 'Session')"));
+
+            // A sync the server refuses (a token it does not know) fails and leaves the phone's data.
+            var refused = await cloud.SynchronizeDatabaseAsync("not-a-token");
+            Assert.False(refused.IsSuccess);
+            Assert.Equal("Prairie Creek Farms Ltd", db.ExecuteScalar<string>("select frm_farm_name from FarmMaster"));
+            Assert.Equal("North Quarter West", db.ExecuteScalar<string>("select Name from Field"));
         }
     }
 }
