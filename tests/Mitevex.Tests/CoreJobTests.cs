@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
@@ -199,6 +200,36 @@ namespace Mitevex.Tests
             var mix = Assert.Single(TankMixViewModel.GetAllTankMixesByFarmId(1));
             Assert.Equal(new long[] { 24001, 24099 }, mix.TankMixIngrediants.Select(x => x.MaterialId).OrderBy(x => x));
             Assert.NotNull(mix.CalculateUnitCost("gal/ac"));
+        }
+
+        /// <summary>A photo upload still running when a file download (its own FileSynchronizer, as
+        /// FileSyncService makes) ends first: a stop (sign-out) waits for the upload, and the upload ends cleanly.</summary>
+        [Fact]
+        public async Task AFileDownloadEndingDuringAnUploadLeavesTheUploadToEndAndStopSyncWaitingForIt()
+        {
+            var photo = new TaskCompletionSource<FileSyncCount>();
+            var upload = new FileSynchronizer();
+            upload.Initialize(Database.Instance, null, _dir, null, new IFileDownloader[0], new IFileUploader[] { new HeldUploader(photo.Task) });
+            var download = new FileSynchronizer();
+            download.Initialize(Database.Instance, null, _dir, null, new IFileDownloader[0], new IFileUploader[0]);
+
+            var uploading = upload.SynchronizeUploadAsync();
+            await download.SynchronizeDownloadAsync();
+            var stopping = FileSynchronizer.StopSync();
+            Assert.False(stopping.IsCompleted);
+
+            photo.SetResult(new FileSyncCount { SucceededCount = 1 });
+            Assert.Equal(1, (await uploading).SucceededCount);
+            await stopping;
+        }
+
+        class HeldUploader : IFileUploader
+        {
+            readonly Task<FileSyncCount> _done;
+            public HeldUploader(Task<FileSyncCount> done) { _done = done; }
+            public string FileType { get { return "report"; } }
+            public int GetPendingUploadCount() { return 1; }
+            public Task<FileSyncCount> UploadFilesAsync(IProgress<int> progress) { return _done; }
         }
     }
 }
