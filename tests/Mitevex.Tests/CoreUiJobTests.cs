@@ -62,5 +62,19 @@ namespace Mitevex.Tests
             Assert.IsType<MitevexLabelRenderer>(Xamarin.Forms.Platform.Android.Platform.CreateRendererWithContext(page.FindByName<MitevexLabel>("noVehicles"), activity));
             Assert.IsType<ShareService_Android>(DependencyService.Get<IShareService>());
         }
+
+        [Fact]
+        public void TheFarmMapPageBuildsWithNoCurrentFarmLoaded()
+        {
+            // As FarmMapActivity builds it for one farm while ViewModelBag holds only the farm's id.
+            ViewModelBag.FarmMasterId = 1;
+            ViewModelBag.CurrentFarm = null;
+            ServiceLocator.Register<IMitevexAnalyticsService, MitevexAnalyticsService>();
+            Forms.Init(new Android.App.Activity(), null);
+            TranslateHelper.Instance.Handler = new TranslateService();
+
+            var page = new FarmMasterMapView(false, true, true, AnalyticsManager.FarmMapScreen.FarmMap);
+            Assert.NotNull(page.FindByName<MitevexMapView>("mapView"));
+        }
     }
 }
