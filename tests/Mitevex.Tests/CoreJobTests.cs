@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Mitevex.Core.DataModel;
 using Mitevex.Core.Util;
 using Mitevex.Core.ViewModel;
@@ -180,6 +181,55 @@ namespace Mitevex.Tests
             boundary.SaveFiedGeoFeatureData(rings, "#FF8DE6C8", "#FF2266AA");
 
             Assert.Equal("#FF2266AA", Assert.Single(boundary.GetFieldBoundaryData()).FillColor);
+        }
+
+        /// <summary>Job 24: the farm's tank mixes load for the tank mix screen, and a mix is priced, when one of its
+        /// ingredients' materials is not on the phone.</summary>
+        [Fact]
+        public void ATankMixWhoseIngredientHasNoMaterialStillLoads()
+        {
+            var db = Database.Instance;
+            db.Insert(new UnitOfMeasure { sys_row_id = Guid.NewGuid(), ID = 10001, Abbrev = "gal", Singular = "gallon", Plural = "gallons" });
+            db.Insert(new Material { sys_row_id = Guid.NewGuid(), ID = 24001, OrgID = 1, TypeID = 4, Name = "Sprout guard", UnitCost = 20, frm_id = 1,
+                AppliedUofMID = 10001, PurchaseUofMID = 10001 });
+            db.Insert(new Material { sys_row_id = Guid.NewGuid(), ID = 24002, OrgID = 1, TypeID = 7, Name = "Guard mix", frm_id = 1 });
+            db.Insert(new TankMix { sys_row_id = Guid.NewGuid(), MaterialId = 24002, Carrier = "Water" });
+            db.Insert(new TankMixIngredient { sys_row_id = Guid.NewGuid(), TankMixId = 24002, MaterialId = 24001, Ratio = 0.1 });
+            db.Insert(new TankMixIngredient { sys_row_id = Guid.NewGuid(), TankMixId = 24002, MaterialId = 24099, Ratio = 0.9 });
+
+            var mix = Assert.Single(TankMixViewModel.GetAllTankMixesByFarmId(1));
+            Assert.Equal(new long[] { 24001, 24099 }, mix.TankMixIngrediants.Select(x => x.MaterialId).OrderBy(x => x));
+            Assert.NotNull(mix.CalculateUnitCost("gal/ac"));
+        }
+
+        /// <summary>A photo upload still running when a file download (its own FileSynchronizer, as
+        /// FileSyncService makes) ends first: a stop (sign-out) waits for the upload, and the upload ends cleanly.</summary>
+        [Fact]
+        public async Task AFileDownloadEndingDuringAnUploadLeavesTheUploadToEndAndStopSyncWaitingForIt()
+        {
+            var photo = new TaskCompletionSource<FileSyncCount>();
+            var upload = new FileSynchronizer();
+            upload.Initialize(Database.Instance, null, _dir, null, new IFileDownloader[0], new IFileUploader[] { new HeldUploader(photo.Task) });
+            var download = new FileSynchronizer();
+            download.Initialize(Database.Instance, null, _dir, null, new IFileDownloader[0], new IFileUploader[0]);
+
+            var uploading = upload.SynchronizeUploadAsync();
+            await download.SynchronizeDownloadAsync();
+            var stopping = FileSynchronizer.StopSync();
+            Assert.False(stopping.IsCompleted);
+
+            photo.SetResult(new FileSyncCount { SucceededCount = 1 });
+            Assert.Equal(1, (await uploading).SucceededCount);
+            await stopping;
+        }
+
+        class HeldUploader : IFileUploader
+        {
+            readonly Task<FileSyncCount> _done;
+            public HeldUploader(Task<FileSyncCount> done) { _done = done; }
+            public string FileType { get { return "report"; } }
+            public int GetPendingUploadCount() { return 1; }
+            public Task<FileSyncCount> UploadFilesAsync(IProgress<int> progress) { return _done; }
         }
     }
 }
