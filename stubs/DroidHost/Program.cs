@@ -138,10 +138,10 @@ namespace DroidHost
             {
                 if (applicationType == null)
                     output.WriteLine("error: the app's [Application] class (MyApplication) is not in the build of Mitevex.Droid yet " +
-                                     "(001_MitevexDroid/MitevexDroid.csproj, NotYetCompiling).");
+                                     "(MitevexDroid/MitevexDroid.csproj, NotYetCompiling).");
                 if (launcher == null)
                     output.WriteLine("error: the app's MainLauncher activity (SplashActivity) is not in the build of Mitevex.Droid yet " +
-                                     "(001_MitevexDroid/MitevexDroid.csproj, NotYetCompiling).");
+                                     "(MitevexDroid/MitevexDroid.csproj, NotYetCompiling).");
                 return false;
             }
 
@@ -200,7 +200,7 @@ namespace DroidHost
             if (Directory.Exists(beside)) return beside;
             var root = RepositoryRoot();
             if (root == null) return null;
-            var source = Path.Combine(root, "001_MitevexDroid", name);
+            var source = Path.Combine(root, "MitevexDroid", name);
             return Directory.Exists(source) ? source : null;
         }
 

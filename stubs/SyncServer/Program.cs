@@ -1,5 +1,5 @@
 // Stand-in for the farm-data web service and its sign-in (shared/DESIGN.md, "The web service
-// stand-in"): serves on 127.0.0.1 what 004_MitevexSync and 002_MitevexAutoSync call - the TID
+// stand-in"): serves on 127.0.0.1 what MitevexSync and MitevexAutoSync call - the TID
 // sign-in of the one user it was started with, the account, data-center and token-exchange calls,
 // the row-versioned database sync, files and images, and the device certificate and token calls.
 // The map tile service (the app's CFTileUrl, which the host points at "tile" under this server) is

@@ -14,7 +14,7 @@ namespace Mitevex.Tests
 {
     /// <summary>
     /// The photo job: a picture chosen from the gallery for a field report is shrunk, turned upright, stored
-    /// beside the report with a FarmFile row, and keeps the original's EXIF block (005's Sanselan calls).
+    /// beside the report with a FarmFile row, and keeps the original's EXIF block (the Sanselan binding's calls).
     /// </summary>
     public class PhotoJobTests : IDisposable
     {

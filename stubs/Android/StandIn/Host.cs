@@ -31,7 +31,7 @@ namespace Android.StandIn
 
         /// <summary>Folder the host chooses for the phone's storage (files, preferences, external storage).</summary>
         public static string DataDir { get; set; } = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "mitevex-phone");
-        /// <summary>The app's Resources folder (001_MitevexDroid/Resources).</summary>
+        /// <summary>The app's Resources folder (MitevexDroid/Resources).</summary>
         public static string ResourcesDir { get; set; }
         /// <summary>The app's assets folder (fonts and other assets), if any.</summary>
         public static string AssetsDir { get; set; }

@@ -117,7 +117,7 @@ namespace Android.StandIn
                 var dir = AppContext.BaseDirectory;
                 for (var d = new DirectoryInfo(dir); d != null; d = d.Parent)
                 {
-                    var p = Path.Combine(d.FullName, "001_MitevexDroid", "Resources");
+                    var p = Path.Combine(d.FullName, "MitevexDroid", "Resources");
                     if (Directory.Exists(p)) return Host.ResourcesDir = p;
                 }
                 return Host.ResourcesDir = Path.Combine(dir, "Resources");

@@ -1,4 +1,4 @@
-// Stand-in for the Java library Apache Sanselan (org.apache.sanselan) behind the 005 binding (stubs/Android):
+// Stand-in for the Java library Apache Sanselan (org.apache.sanselan) behind the OrgApacheSanselanFormats binding (stubs/Android):
 // only the members the app calls to copy a photo's EXIF block onto a re-encoded JPEG. Reading a JPEG's
 // metadata keeps its APP1 Exif segment; the rewrite writes that segment into another JPEG, replacing
 // the APP1 Exif segment there or inserting it after SOI.

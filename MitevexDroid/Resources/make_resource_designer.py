@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 """Makes the Resource classes from Resources/ with Debian's aapt (packages aapt, android-framework-res).
 
-  python3 001_MitevexDroid/Resources/make_resource_designer.py
+  python3 MitevexDroid/Resources/make_resource_designer.py
 
 As a Xamarin build does, it copies the resource folders to a scratch folder, runs
   aapt package -m -J GEN -M Properties/AndroidManifest.xml -S RES -I framework-res.apk
