@@ -1,5 +1,5 @@
 // Stand-in for the farm-data web service: the collection names the sync client uses for each Core
-// data-model class (TablesInitializer.2.cs and TablesInitializer.3.cs in MitevexSync). Sync and
+// data-model class (TablesInitializer.LookupTables.cs and TablesInitializer.DataTables.cs in MitevexSync). Sync and
 // SyncDelete name tables by class name; the per-table calls name them by collection.
 using System;
 using System.Collections.Generic;
