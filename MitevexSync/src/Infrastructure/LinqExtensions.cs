@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Mitevex.Sync.Infrastructure
 {
-	public static class LyncExtensions
+	public static class LinqExtensions
 	{
 		/// <summary>
 		/// Yields full buckets of exactly size items, then a shorter last one. Full buckets are
