@@ -22,7 +22,7 @@ namespace Mitevex.AutoSync.API
         public static async Task<DeviceCertificate> GetCertificate()
         {   
             var device = Device.GetCurrentDevice();
-            var errorLog1 = new ErrorLog();
+            var errorLog = new ErrorLog();
 
             if (device == null) {
                 BraverixLogger.DefaultLogger.Error("Device is null, cannot proceed getting certificate");
@@ -40,11 +40,11 @@ namespace Mitevex.AutoSync.API
                 UniqueId = device.UniqueId
             };
 
-            errorLog1.ErrorMessage = "AccessKey: "+device.AccessKey + "/n";
-            errorLog1.ErrorMessage = "DeviceId: " + device.Guid.ToString() + "/n";
-            errorLog1.ErrorMessage = "DeviceName: " + device.SerialNumber + "/n";
-            errorLog1.ErrorMessage = "DeviceType: " + device.Type.ToString() + "/n";
-            errorLog1.ErrorMessage = "UniqueId: " + device.UniqueId;
+            errorLog.ErrorMessage = "AccessKey: "+device.AccessKey + "/n";
+            errorLog.ErrorMessage = "DeviceId: " + device.Guid.ToString() + "/n";
+            errorLog.ErrorMessage = "DeviceName: " + device.SerialNumber + "/n";
+            errorLog.ErrorMessage = "DeviceType: " + device.Type.ToString() + "/n";
+            errorLog.ErrorMessage = "UniqueId: " + device.UniqueId;
 
             using (var client = new HttpClient())
             {
