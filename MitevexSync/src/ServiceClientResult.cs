@@ -45,11 +45,11 @@ namespace Mitevex.Sync
 		{
 			Item = item;
 		    // Only 200 and 201 count as success.
-		    IsSuccesStatusCode = (int) status == 201 || (int)status == 200;
+		    IsSuccesStatusCode = status == HttpStatusCode.Created || status == HttpStatusCode.OK;
 		}
 		public AddEntityResult(HttpStatusCode status)
 		{
-            IsSuccesStatusCode = (int)status == 201 || (int)status == 200;
+            IsSuccesStatusCode = status == HttpStatusCode.Created || status == HttpStatusCode.OK;
         }
 		public T Item { get; private set; }
 		public bool IsSuccesStatusCode { get; private set; }
