@@ -70,8 +70,7 @@ namespace Mitevex.Sync
             var result = new FileSyncCount();
             foreach (var task in tasks)
             {
-                var syncCount = await task;
-                result.Add(syncCount);
+                result.Add(await task);
             }
             return result;
         }

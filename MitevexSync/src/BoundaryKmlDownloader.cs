@@ -90,8 +90,7 @@ namespace Mitevex.Sync
             // Every task has already finished, so these awaits only collect the results.
             foreach (var task in tasks)
             {
-                var syncCount = await task;
-                result.Add(syncCount);
+                result.Add(await task);
             }
             return result;
         }

@@ -59,13 +59,12 @@ namespace Mitevex.Sync
             // Waits for the whole batch before summing, so the second await on each task returns
             // its result at once.
             await Task.WhenAll(tasks.ToArray());
-            var allTasks = new FileSyncCount();
+            var fileSyncCount = new FileSyncCount();
             foreach (var task in tasks)
             {
-                var taskResult = await task;
-                allTasks.Add(taskResult);
+                fileSyncCount.Add(await task);
             }
-            return allTasks;
+            return fileSyncCount;
         }
     }
 }

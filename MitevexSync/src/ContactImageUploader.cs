@@ -44,13 +44,13 @@ namespace Mitevex.Sync
                     from SysFileEvent e inner join FarmContact c on c.sys_row_id = e.sfe_sys_row_id
                    where e.sfe_table = 'FarmContact'
                    order by e.sfe_id");
-            var allTasks = new FileSyncCount();
+            var fileSyncCount = new FileSyncCount();
             foreach (var fileInfo in files)
             {
                 var uri = $@"ContactImage/{fileInfo.FarmId}/{fileInfo.Id.GetValueOrDefault()}";
-                allTasks.Add(await UploadFileAsync(fileInfo, uri, progress));
+                fileSyncCount.Add(await UploadFileAsync(fileInfo, uri, progress));
             }
-            return allTasks;
+            return fileSyncCount;
         }
 
         async Task<FileSyncCount> UploadFileAsync(FileInfo fileInfo, string uri, IProgress<int> progress)

@@ -40,7 +40,7 @@ namespace Mitevex.Sync
 
         public async override Task<FileSyncCount> UploadFilesAsync(IProgress<int> progress = null)
         {
-            var allTasks = new FileSyncCount();
+            var fileSyncCount = new FileSyncCount();
             // A missing fil_type becomes field_scouter and is lower-cased, as it forms part of the
             // upload URI.
             var files = _db.Query<FileInfo>(@"select fil_frm_id as FarmId, fil_fld_id as FieldId, 0 as CropYear, fil_filename as FileName, lower(ifnull(fil_type, 'field_scouter')) as Type, fil_ref_id as FrpId, fil_fqu_id as Id, fil_description as Description, sys_row_id as SysRowId
@@ -52,10 +52,9 @@ namespace Mitevex.Sync
             var batches = files.Batch(2);
             foreach (var batch in batches)
             {
-                var result = await UploadAsync(batch, progress);
-                allTasks.Add(result);
+                fileSyncCount.Add(await UploadAsync(batch, progress));
             }
-            return allTasks;
+            return fileSyncCount;
         }
 
         async Task<FileSyncCount> UploadAsync(IEnumerable<FileInfo> files, IProgress<int> progress)
@@ -71,7 +70,7 @@ namespace Mitevex.Sync
             }
 
             await Task.WhenAll(tasks.ToArray());
-            var allTasks = new FileSyncCount();
+            var fileSyncCount = new FileSyncCount();
             foreach (var task in tasks)
             {
                 var syncCount = await task;
@@ -83,9 +82,9 @@ namespace Mitevex.Sync
                     await RemoveEmptyFolder(fileInfo);
 
                 }
-                allTasks.Add(syncCount);
+                fileSyncCount.Add(syncCount);
             }
-            return allTasks;
+            return fileSyncCount;
         }
 
         /// <summary>

@@ -110,8 +110,7 @@ namespace Mitevex.Sync
                         break;
                 }
 
-                var result = await manager.GetAccessTokenAsync(tidToken, appName, orgId);
-                return result;
+                return await manager.GetAccessTokenAsync(tidToken, appName, orgId);
             }
         }
 
@@ -175,9 +174,7 @@ namespace Mitevex.Sync
                         {
                             if (response.IsSuccessStatusCode)
                             {
-                                var jsonData = JsonConvert.DeserializeObject(response.Content.ReadAsStringAsync().Result);
-                                dynamic data = jsonData;
-                                JObject tokenData = data;
+                                var tokenData = (JObject)JsonConvert.DeserializeObject(response.Content.ReadAsStringAsync().Result);
                                 result.Value = tokenData["access_token"].ToString();
                                 return result;
                             }

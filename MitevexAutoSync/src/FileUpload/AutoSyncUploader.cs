@@ -82,8 +82,7 @@ namespace Mitevex.AutoSync.FileUpload
         public override async Task<FileSyncCount> UploadFilesAsync(IProgress<int> progress)
         {
             var count = new FileSyncCount();
-            var syncCount = await UploadAsync(progress);
-            count.Add(syncCount);
+            count.Add(await UploadAsync(progress));
 
             return count;
         }
@@ -180,8 +179,7 @@ namespace Mitevex.AutoSync.FileUpload
             var count = new FileSyncCount();
             foreach (var task in tasks)
             {
-                var value = await task;
-                count.Add(value);
+                count.Add(await task);
             }
 
             return count;
