@@ -1,470 +1,319 @@
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Constants
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']"
 	public abstract partial class TiffTagConstants
 	{
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_FILL_ORDER']"
-		static IntPtr TIFF_TAG_FILL_ORDER_jfieldId;
-		[Register ("TIFF_TAG_FILL_ORDER")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagFillOrder {
-			// The getter reads the Java static field on every call rather than caching the
-			// wrapper, so a value set from Java or through the setter is seen on the next read.
+		/// <summary>
+		/// Resolved once when the type initializes and shared by every accessor below; each field
+		/// lookup and read or write goes through this class handle, so it has to name the Java type
+		/// that declares these static fields.
+		/// </summary>
+		static IntPtr class_ref = JNIEnv.FindClass ("org/apache/sanselan/formats/tiff/constants/TiffTagConstants");
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG']"
+		static IntPtr FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG_jfieldId;
+		[Register ("FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG")]
+		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypeDescriptionShortOrLong {
 			get {
-				// The field ID is looked up once and kept; IntPtr.Zero means it has not been
-				// looked up yet. Two threads may both do the lookup, which only stores the same ID
-				// twice. The name and the "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;"
-				// signature must match the Java field exactly, or the lookup fails.
-				if (TIFF_TAG_FILL_ORDER_jfieldId == IntPtr.Zero)
-					TIFF_TAG_FILL_ORDER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_FILL_ORDER", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				// The call returns a new local JNI reference, which must be released or handed on
-				// before too many pile up.
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_FILL_ORDER_jfieldId);
-				// TransferLocalRef hands the local reference to GetObject, so the getter never
-				// deletes it itself; deleting it here as well would free it twice.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
+				// The field ID is looked up lazily on first access and then cached; the getter and
+				// setter share it, so whichever runs first pays for the JNI lookup. The signature
+				// string must match the Java field's declared type exactly, or the lookup fails.
+				if (FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG", "[Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				// Returns a new local reference to whatever array the Java field currently holds,
+				// which may be null.
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG_jfieldId);
+				// The wrapper takes ownership of the local reference, so it is not deleted here.
+				// The list is built from the array handle the field held at read time; code that
+				// needs the current value should read the property again rather than keep this
+				// list.
+				return JavaArray<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType>.FromJniHandle (__ret, JniHandleOwnership.TransferLocalRef);
 			}
-			// Assigning replaces the static field on the Java class itself, so every Java and C#
-			// reader of this constant sees the new TagInfo afterwards.
 			set {
-				if (TIFF_TAG_FILL_ORDER_jfieldId == IntPtr.Zero)
-					TIFF_TAG_FILL_ORDER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_FILL_ORDER", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				// The managed wrapper is turned into a fresh local reference that only lives for
-				// this call.
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				// The Java field keeps its own reference to the object once set, so the local
-				// reference is no longer needed after this line.
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_FILL_ORDER_jfieldId, __arg0);
-				// Local references are only released on return to Java; deleting it now stops
-				// repeated assignments from filling the local reference table.
-				JNIEnv.DeleteLocalRef (__arg0);
+				if (FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG", "[Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				// Converts the managed list into a newly created Java array, which is a separate
+				// object from any array the field held before.
+				IntPtr native_value = JavaArray<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType>.ToLocalJniHandle (value);
+				// Replaces the static field for every Java caller in the process, not just for
+				// managed code, so every later read and write of image metadata that uses this
+				// constant sees the new array.
+				JNIEnv.SetStaticField (class_ref, FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG_jfieldId, native_value);
+				// The field now holds its own reference to the array, so the local reference made
+				// for the call can and must be released; otherwise local references pile up on
+				// threads that set this often.
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_FREE_BYTE_COUNTS']"
-		static IntPtr TIFF_TAG_FREE_BYTE_COUNTS_jfieldId;
-		[Register ("TIFF_TAG_FREE_BYTE_COUNTS")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagFreeByteCounts {
-			// Same lazily cached field ID and per-call read as the fill-order getter, for the
-			// TIFF_TAG_FREE_BYTE_COUNTS field.
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_DESCRIPTION_UNKNOWN']"
+		static IntPtr FIELD_TYPE_DESCRIPTION_UNKNOWN_jfieldId;
+		[Register ("FIELD_TYPE_DESCRIPTION_UNKNOWN")]
+		public static IList<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> FieldTypeDescriptionUnknown {
 			get {
-				if (TIFF_TAG_FREE_BYTE_COUNTS_jfieldId == IntPtr.Zero)
-					TIFF_TAG_FREE_BYTE_COUNTS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_FREE_BYTE_COUNTS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_FREE_BYTE_COUNTS_jfieldId);
-				// Ownership of the local reference passes to GetObject here, so it is not deleted
-				// separately.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
+				if (FIELD_TYPE_DESCRIPTION_UNKNOWN_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_DESCRIPTION_UNKNOWN_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_DESCRIPTION_UNKNOWN", "[Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, FIELD_TYPE_DESCRIPTION_UNKNOWN_jfieldId);
+				// As with the other array property, the result reflects the field at read time and
+				// owns the local reference it was given.
+				return JavaArray<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType>.FromJniHandle (__ret, JniHandleOwnership.TransferLocalRef);
 			}
-			// Writes the Java static field directly; the change is global to the process.
 			set {
-				if (TIFF_TAG_FREE_BYTE_COUNTS_jfieldId == IntPtr.Zero)
-					TIFF_TAG_FREE_BYTE_COUNTS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_FREE_BYTE_COUNTS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_FREE_BYTE_COUNTS_jfieldId, __arg0);
-				// The field now holds its own reference, so the temporary local one is released
-				// right away.
-				JNIEnv.DeleteLocalRef (__arg0);
+				if (FIELD_TYPE_DESCRIPTION_UNKNOWN_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_DESCRIPTION_UNKNOWN_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_DESCRIPTION_UNKNOWN", "[Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				// A new Java array is built from the managed list, so later changes to that list
+				// do not reach the field.
+				IntPtr native_value = JavaArray<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType>.ToLocalJniHandle (value);
+				JNIEnv.SetStaticField (class_ref, FIELD_TYPE_DESCRIPTION_UNKNOWN_jfieldId, native_value);
+				// Released after the store for the same reason as the other setters: the static
+				// field keeps the array alive.
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_FREE_OFFSETS']"
-		static IntPtr TIFF_TAG_FREE_OFFSETS_jfieldId;
-		[Register ("TIFF_TAG_FREE_OFFSETS")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagFreeOffsets {
-			// Looks up and caches the TIFF_TAG_FREE_OFFSETS field ID only while it is still
-			// IntPtr.Zero.
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_DOUBLE']"
+		static IntPtr FIELD_TYPE_DOUBLE_jfieldId;
+		[Register ("FIELD_TYPE_DOUBLE")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeDouble {
 			get {
-				if (TIFF_TAG_FREE_OFFSETS_jfieldId == IntPtr.Zero)
-					TIFF_TAG_FREE_OFFSETS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_FREE_OFFSETS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_FREE_OFFSETS_jfieldId);
-				// TransferLocalRef makes GetObject responsible for the returned local reference.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
+				// Same lazy lookup as above, except the signature names a single FieldType object
+				// rather than an array of them.
+				if (FIELD_TYPE_DOUBLE_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_DOUBLE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_DOUBLE", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, FIELD_TYPE_DOUBLE_jfieldId);
+				// Returns the managed peer for the Java object, or null when the field is null;
+				// the local reference passes to the wrapper.
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
-			// Replaces the Java static field; readers on either side see the new value.
 			set {
-				if (TIFF_TAG_FREE_OFFSETS_jfieldId == IntPtr.Zero)
-					TIFF_TAG_FREE_OFFSETS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_FREE_OFFSETS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_FREE_OFFSETS_jfieldId, __arg0);
-				// Released at once so repeated sets do not grow the local reference table.
-				JNIEnv.DeleteLocalRef (__arg0);
+				if (FIELD_TYPE_DOUBLE_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_DOUBLE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_DOUBLE", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				// Passing null yields a zero handle, so the setter can clear the field for every
+				// Java caller.
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				// The change applies process-wide to all Java code that reads this constant.
+				JNIEnv.SetStaticField (class_ref, FIELD_TYPE_DOUBLE_jfieldId, native_value);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_GRAY_RESPONSE_CURVE']"
-		static IntPtr TIFF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
-		[Register ("TIFF_TAG_GRAY_RESPONSE_CURVE")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagGrayResponseCurve {
-			// Same lookup-once, read-every-time pattern for TIFF_TAG_GRAY_RESPONSE_CURVE.
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_FLOAT']"
+		static IntPtr FIELD_TYPE_FLOAT_jfieldId;
+		[Register ("FIELD_TYPE_FLOAT")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeFloat {
 			get {
-				if (TIFF_TAG_GRAY_RESPONSE_CURVE_jfieldId == IntPtr.Zero)
-					TIFF_TAG_GRAY_RESPONSE_CURVE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_GRAY_RESPONSE_CURVE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_GRAY_RESPONSE_CURVE_jfieldId);
-				// The local reference is owned by GetObject from here on.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
+				if (FIELD_TYPE_FLOAT_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_FLOAT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_FLOAT", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, FIELD_TYPE_FLOAT_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
-			// The setter shares the cached field ID with the getter, so whichever runs first does
-			// the lookup.
 			set {
-				if (TIFF_TAG_GRAY_RESPONSE_CURVE_jfieldId == IntPtr.Zero)
-					TIFF_TAG_GRAY_RESPONSE_CURVE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_GRAY_RESPONSE_CURVE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_GRAY_RESPONSE_CURVE_jfieldId, __arg0);
-				// The local handle made from the value is freed once the field holds its own
-				// reference.
-				JNIEnv.DeleteLocalRef (__arg0);
+				if (FIELD_TYPE_FLOAT_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_FLOAT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_FLOAT", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				JNIEnv.SetStaticField (class_ref, FIELD_TYPE_FLOAT_jfieldId, native_value);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_GRAY_RESPONSE_UNIT']"
-		static IntPtr TIFF_TAG_GRAY_RESPONSE_UNIT_jfieldId;
-		[Register ("TIFF_TAG_GRAY_RESPONSE_UNIT")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagGrayResponseUnit {
-			// Field ID for TIFF_TAG_GRAY_RESPONSE_UNIT is fetched on first use and then reused.
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_LONG']"
+		static IntPtr FIELD_TYPE_LONG_jfieldId;
+		[Register ("FIELD_TYPE_LONG")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeLong FieldTypeLong {
 			get {
-				if (TIFF_TAG_GRAY_RESPONSE_UNIT_jfieldId == IntPtr.Zero)
-					TIFF_TAG_GRAY_RESPONSE_UNIT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_GRAY_RESPONSE_UNIT", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_GRAY_RESPONSE_UNIT_jfieldId);
-				// No separate delete follows, because ownership of the local reference passes to
-				// GetObject.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
+				// This field is declared with the narrower FieldTypeLong type, so the signature
+				// must name that class; using the general FieldType signature would fail to
+				// resolve.
+				if (FIELD_TYPE_LONG_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_LONG_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_LONG", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldTypeLong;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, FIELD_TYPE_LONG_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeLong> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
-			// Assigning changes the constant for all Java code that reads it.
 			set {
-				if (TIFF_TAG_GRAY_RESPONSE_UNIT_jfieldId == IntPtr.Zero)
-					TIFF_TAG_GRAY_RESPONSE_UNIT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_GRAY_RESPONSE_UNIT", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_GRAY_RESPONSE_UNIT_jfieldId, __arg0);
-				// Frees the temporary local reference created for the call.
-				JNIEnv.DeleteLocalRef (__arg0);
+				if (FIELD_TYPE_LONG_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_LONG_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_LONG", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldTypeLong;");
+				// Only a FieldTypeLong or a subclass can be assigned, which matches the declared
+				// Java field type.
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				JNIEnv.SetStaticField (class_ref, FIELD_TYPE_LONG_jfieldId, native_value);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_HALFTONE_HINTS']"
-		static IntPtr TIFF_TAG_HALFTONE_HINTS_jfieldId;
-		[Register ("TIFF_TAG_HALFTONE_HINTS")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagHalftoneHints {
-			// The TIFF_TAG_HALFTONE_HINTS field ID is cached after the first successful lookup.
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_RATIONAL']"
+		static IntPtr FIELD_TYPE_RATIONAL_jfieldId;
+		[Register ("FIELD_TYPE_RATIONAL")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeRational FieldTypeRational {
 			get {
-				if (TIFF_TAG_HALFTONE_HINTS_jfieldId == IntPtr.Zero)
-					TIFF_TAG_HALFTONE_HINTS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_HALFTONE_HINTS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_HALFTONE_HINTS_jfieldId);
-				// GetObject takes over the local reference returned by the field read.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
+				// The signature names FieldTypeRational, the declared type of this field, not the
+				// base FieldType.
+				if (FIELD_TYPE_RATIONAL_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_RATIONAL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_RATIONAL", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldTypeRational;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, FIELD_TYPE_RATIONAL_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeRational> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
-			// Overwrites the Java static field with the given TagInfo.
 			set {
-				if (TIFF_TAG_HALFTONE_HINTS_jfieldId == IntPtr.Zero)
-					TIFF_TAG_HALFTONE_HINTS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_HALFTONE_HINTS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_HALFTONE_HINTS_jfieldId, __arg0);
-				// The local reference is deleted now rather than left until the thread returns to
-				// Java.
-				JNIEnv.DeleteLocalRef (__arg0);
+				if (FIELD_TYPE_RATIONAL_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_RATIONAL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_RATIONAL", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldTypeRational;");
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				JNIEnv.SetStaticField (class_ref, FIELD_TYPE_RATIONAL_jfieldId, native_value);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_HOST_COMPUTER']"
-		static IntPtr TIFF_TAG_HOST_COMPUTER_jfieldId;
-		[Register ("TIFF_TAG_HOST_COMPUTER")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagHostComputer {
-			// Lazily fetches and caches the TIFF_TAG_HOST_COMPUTER field ID.
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_SBYTE']"
+		static IntPtr FIELD_TYPE_SBYTE_jfieldId;
+		[Register ("FIELD_TYPE_SBYTE")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeSbyte {
 			get {
-				if (TIFF_TAG_HOST_COMPUTER_jfieldId == IntPtr.Zero)
-					TIFF_TAG_HOST_COMPUTER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_HOST_COMPUTER", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_HOST_COMPUTER_jfieldId);
-				// The returned local reference passes to GetObject and is not deleted here.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
+				if (FIELD_TYPE_SBYTE_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_SBYTE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_SBYTE", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, FIELD_TYPE_SBYTE_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
-			// Setting this affects every reader of the Java constant, not just this wrapper.
 			set {
-				if (TIFF_TAG_HOST_COMPUTER_jfieldId == IntPtr.Zero)
-					TIFF_TAG_HOST_COMPUTER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_HOST_COMPUTER", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_HOST_COMPUTER_jfieldId, __arg0);
-				// Releases the local handle once the field has stored the object.
-				JNIEnv.DeleteLocalRef (__arg0);
+				if (FIELD_TYPE_SBYTE_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_SBYTE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_SBYTE", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				JNIEnv.SetStaticField (class_ref, FIELD_TYPE_SBYTE_jfieldId, native_value);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_IMAGE_DESCRIPTION']"
-		static IntPtr TIFF_TAG_IMAGE_DESCRIPTION_jfieldId;
-		[Register ("TIFF_TAG_IMAGE_DESCRIPTION")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagImageDescription {
-			// The field ID for TIFF_TAG_IMAGE_DESCRIPTION is looked up only while still zero.
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_SHORT']"
+		static IntPtr FIELD_TYPE_SHORT_jfieldId;
+		[Register ("FIELD_TYPE_SHORT")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeShort FieldTypeShort {
 			get {
-				if (TIFF_TAG_IMAGE_DESCRIPTION_jfieldId == IntPtr.Zero)
-					TIFF_TAG_IMAGE_DESCRIPTION_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_IMAGE_DESCRIPTION", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_IMAGE_DESCRIPTION_jfieldId);
-				// TransferLocalRef: GetObject owns and releases the local reference.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
+				// The signature names FieldTypeShort, the declared type of this field, not the
+				// base FieldType.
+				if (FIELD_TYPE_SHORT_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_SHORT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_SHORT", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldTypeShort;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, FIELD_TYPE_SHORT_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldTypeShort> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
-			// Writes straight to the Java class's static field.
 			set {
-				if (TIFF_TAG_IMAGE_DESCRIPTION_jfieldId == IntPtr.Zero)
-					TIFF_TAG_IMAGE_DESCRIPTION_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_IMAGE_DESCRIPTION", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_IMAGE_DESCRIPTION_jfieldId, __arg0);
-				// Frees the temporary local reference after the store.
-				JNIEnv.DeleteLocalRef (__arg0);
+				if (FIELD_TYPE_SHORT_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_SHORT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_SHORT", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldTypeShort;");
+				// Only a FieldTypeShort or a subclass fits, matching the declared Java field type
+				// the JNI store expects.
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				JNIEnv.SetStaticField (class_ref, FIELD_TYPE_SHORT_jfieldId, native_value);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_IMAGE_LENGTH']"
-		static IntPtr TIFF_TAG_IMAGE_LENGTH_jfieldId;
-		[Register ("TIFF_TAG_IMAGE_LENGTH")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagImageLength {
-			// Same cached lookup for TIFF_TAG_IMAGE_LENGTH; the signature must match the Java
-			// field type.
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_SLONG']"
+		static IntPtr FIELD_TYPE_SLONG_jfieldId;
+		[Register ("FIELD_TYPE_SLONG")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeSlong {
 			get {
-				if (TIFF_TAG_IMAGE_LENGTH_jfieldId == IntPtr.Zero)
-					TIFF_TAG_IMAGE_LENGTH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_IMAGE_LENGTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_IMAGE_LENGTH_jfieldId);
-				// Ownership of the local reference moves to GetObject.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
+				if (FIELD_TYPE_SLONG_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_SLONG_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_SLONG", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, FIELD_TYPE_SLONG_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
-			// Replaces the Java static value for all callers.
 			set {
-				if (TIFF_TAG_IMAGE_LENGTH_jfieldId == IntPtr.Zero)
-					TIFF_TAG_IMAGE_LENGTH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_IMAGE_LENGTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_IMAGE_LENGTH_jfieldId, __arg0);
-				// Local reference no longer needed once the field holds the object.
-				JNIEnv.DeleteLocalRef (__arg0);
+				if (FIELD_TYPE_SLONG_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_SLONG_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_SLONG", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				JNIEnv.SetStaticField (class_ref, FIELD_TYPE_SLONG_jfieldId, native_value);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_IMAGE_WIDTH']"
-		static IntPtr TIFF_TAG_IMAGE_WIDTH_jfieldId;
-		[Register ("TIFF_TAG_IMAGE_WIDTH")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagImageWidth {
-			// Caches the TIFF_TAG_IMAGE_WIDTH field ID on first access.
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_SRATIONAL']"
+		static IntPtr FIELD_TYPE_SRATIONAL_jfieldId;
+		[Register ("FIELD_TYPE_SRATIONAL")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeSrational {
 			get {
-				if (TIFF_TAG_IMAGE_WIDTH_jfieldId == IntPtr.Zero)
-					TIFF_TAG_IMAGE_WIDTH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_IMAGE_WIDTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_IMAGE_WIDTH_jfieldId);
-				// GetObject takes the local reference, so no delete is needed.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
+				if (FIELD_TYPE_SRATIONAL_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_SRATIONAL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_SRATIONAL", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, FIELD_TYPE_SRATIONAL_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
-			// The assignment is seen by Java code reading the same constant.
 			set {
-				if (TIFF_TAG_IMAGE_WIDTH_jfieldId == IntPtr.Zero)
-					TIFF_TAG_IMAGE_WIDTH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_IMAGE_WIDTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_IMAGE_WIDTH_jfieldId, __arg0);
-				// Releases the handle made by ToLocalJniHandle.
-				JNIEnv.DeleteLocalRef (__arg0);
+				if (FIELD_TYPE_SRATIONAL_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_SRATIONAL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_SRATIONAL", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				JNIEnv.SetStaticField (class_ref, FIELD_TYPE_SRATIONAL_jfieldId, native_value);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_INK_NAMES']"
-		static IntPtr TIFF_TAG_INK_NAMES_jfieldId;
-		[Register ("TIFF_TAG_INK_NAMES")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagInkNames {
-			// Field ID for TIFF_TAG_INK_NAMES is looked up once and reused by getter and setter.
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_SSHORT']"
+		static IntPtr FIELD_TYPE_SSHORT_jfieldId;
+		[Register ("FIELD_TYPE_SSHORT")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeSshort {
 			get {
-				if (TIFF_TAG_INK_NAMES_jfieldId == IntPtr.Zero)
-					TIFF_TAG_INK_NAMES_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_INK_NAMES", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_INK_NAMES_jfieldId);
-				// The local reference is handed to GetObject.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
+				if (FIELD_TYPE_SSHORT_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_SSHORT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_SSHORT", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, FIELD_TYPE_SSHORT_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
-			// Overwrites the shared Java static field.
 			set {
-				if (TIFF_TAG_INK_NAMES_jfieldId == IntPtr.Zero)
-					TIFF_TAG_INK_NAMES_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_INK_NAMES", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_INK_NAMES_jfieldId, __arg0);
-				// Deleted at once to keep the local reference table from filling.
-				JNIEnv.DeleteLocalRef (__arg0);
+				if (FIELD_TYPE_SSHORT_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_SSHORT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_SSHORT", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				JNIEnv.SetStaticField (class_ref, FIELD_TYPE_SSHORT_jfieldId, native_value);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_INK_SET']"
-		static IntPtr TIFF_TAG_INK_SET_jfieldId;
-		[Register ("TIFF_TAG_INK_SET")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagInkSet {
-			// Lazily caches the TIFF_TAG_INK_SET field ID.
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_UNDEFINED']"
+		static IntPtr FIELD_TYPE_UNDEFINED_jfieldId;
+		[Register ("FIELD_TYPE_UNDEFINED")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeUndefined {
 			get {
-				if (TIFF_TAG_INK_SET_jfieldId == IntPtr.Zero)
-					TIFF_TAG_INK_SET_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_INK_SET", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_INK_SET_jfieldId);
-				// TransferLocalRef passes ownership of the reference to GetObject.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
+				if (FIELD_TYPE_UNDEFINED_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_UNDEFINED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_UNDEFINED", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, FIELD_TYPE_UNDEFINED_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
-			// Changes the Java constant process-wide.
 			set {
-				if (TIFF_TAG_INK_SET_jfieldId == IntPtr.Zero)
-					TIFF_TAG_INK_SET_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_INK_SET", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_INK_SET_jfieldId, __arg0);
-				// Frees the temporary local reference.
-				JNIEnv.DeleteLocalRef (__arg0);
+				if (FIELD_TYPE_UNDEFINED_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_UNDEFINED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_UNDEFINED", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				JNIEnv.SetStaticField (class_ref, FIELD_TYPE_UNDEFINED_jfieldId, native_value);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_ACTABLES']"
-		static IntPtr TIFF_TAG_JPEG_ACTABLES_jfieldId;
-		[Register ("TIFF_TAG_JPEG_ACTABLES")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegActables {
-			// Cached lookup for TIFF_TAG_JPEG_ACTABLES; zero means not yet fetched.
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/interface[@name='TiffTagConstants']/field[@name='FIELD_TYPE_UNKNOWN']"
+		static IntPtr FIELD_TYPE_UNKNOWN_jfieldId;
+		[Register ("FIELD_TYPE_UNKNOWN")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType FieldTypeUnknown {
 			get {
-				if (TIFF_TAG_JPEG_ACTABLES_jfieldId == IntPtr.Zero)
-					TIFF_TAG_JPEG_ACTABLES_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_JPEG_ACTABLES", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_JPEG_ACTABLES_jfieldId);
-				// GetObject owns the local reference from here.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
+				if (FIELD_TYPE_UNKNOWN_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_UNKNOWN_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_UNKNOWN", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, FIELD_TYPE_UNKNOWN_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
-			// Writes the Java static field directly.
 			set {
-				if (TIFF_TAG_JPEG_ACTABLES_jfieldId == IntPtr.Zero)
-					TIFF_TAG_JPEG_ACTABLES_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_JPEG_ACTABLES", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_JPEG_ACTABLES_jfieldId, __arg0);
-				// Local reference released after the store.
-				JNIEnv.DeleteLocalRef (__arg0);
+				if (FIELD_TYPE_UNKNOWN_jfieldId == IntPtr.Zero)
+					FIELD_TYPE_UNKNOWN_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FIELD_TYPE_UNKNOWN", "Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;");
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				JNIEnv.SetStaticField (class_ref, FIELD_TYPE_UNKNOWN_jfieldId, native_value);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
+	}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_DCTABLES']"
-		static IntPtr TIFF_TAG_JPEG_DCTABLES_jfieldId;
-		[Register ("TIFF_TAG_JPEG_DCTABLES")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegDctables {
-			// Cached lookup for TIFF_TAG_JPEG_DCTABLES.
-			get {
-				if (TIFF_TAG_JPEG_DCTABLES_jfieldId == IntPtr.Zero)
-					TIFF_TAG_JPEG_DCTABLES_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_JPEG_DCTABLES", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_JPEG_DCTABLES_jfieldId);
-				// Local reference ownership passes to GetObject.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-			}
-			// The new value replaces the Java constant for all readers.
-			set {
-				if (TIFF_TAG_JPEG_DCTABLES_jfieldId == IntPtr.Zero)
-					TIFF_TAG_JPEG_DCTABLES_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_JPEG_DCTABLES", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_JPEG_DCTABLES_jfieldId, __arg0);
-				// Frees the handle made for the call.
-				JNIEnv.DeleteLocalRef (__arg0);
-			}
-		}
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_INTERCHANGE_FORMAT']"
-		static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_jfieldId;
-		[Register ("TIFF_TAG_JPEG_INTERCHANGE_FORMAT")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegInterchangeFormat {
-			// Cached lookup for TIFF_TAG_JPEG_INTERCHANGE_FORMAT.
-			get {
-				if (TIFF_TAG_JPEG_INTERCHANGE_FORMAT_jfieldId == IntPtr.Zero)
-					TIFF_TAG_JPEG_INTERCHANGE_FORMAT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_JPEG_INTERCHANGE_FORMAT", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_JPEG_INTERCHANGE_FORMAT_jfieldId);
-				// GetObject takes over the returned local reference.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-			}
-			// Overwrites the shared Java static field.
-			set {
-				if (TIFF_TAG_JPEG_INTERCHANGE_FORMAT_jfieldId == IntPtr.Zero)
-					TIFF_TAG_JPEG_INTERCHANGE_FORMAT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_JPEG_INTERCHANGE_FORMAT", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_JPEG_INTERCHANGE_FORMAT_jfieldId, __arg0);
-				// Releases the temporary local reference.
-				JNIEnv.DeleteLocalRef (__arg0);
-			}
-		}
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH']"
-		static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId;
-		[Register ("TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegInterchangeFormatLength {
-			// Cached lookup for TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH; the name must match the
-			// Java field exactly.
-			get {
-				if (TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId == IntPtr.Zero)
-					TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId);
-				// Ownership of the local reference moves to GetObject.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-			}
-			// Assignment is global to the Java class.
-			set {
-				if (TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId == IntPtr.Zero)
-					TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId, __arg0);
-				// Local reference deleted once the field holds the object.
-				JNIEnv.DeleteLocalRef (__arg0);
-			}
-		}
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_LOSSLESS_PREDICTORS']"
-		static IntPtr TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId;
-		[Register ("TIFF_TAG_JPEG_LOSSLESS_PREDICTORS")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegLosslessPredictors {
-			// Cached lookup for TIFF_TAG_JPEG_LOSSLESS_PREDICTORS.
-			get {
-				if (TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId == IntPtr.Zero)
-					TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_JPEG_LOSSLESS_PREDICTORS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId);
-				// GetObject owns the local reference.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-			}
-			// Replaces the Java static value.
-			set {
-				if (TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId == IntPtr.Zero)
-					TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_JPEG_LOSSLESS_PREDICTORS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId, __arg0);
-				// Frees the temporary local reference.
-				JNIEnv.DeleteLocalRef (__arg0);
-			}
-		}
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_POINT_TRANSFORMS']"
-		static IntPtr TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId;
-		[Register ("TIFF_TAG_JPEG_POINT_TRANSFORMS")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegPointTransforms {
-			// Cached lookup for TIFF_TAG_JPEG_POINT_TRANSFORMS.
-			get {
-				if (TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId == IntPtr.Zero)
-					TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_JPEG_POINT_TRANSFORMS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId);
-				// The local reference is handed to GetObject.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-			}
-			// Overwrites the Java constant for every reader.
-			set {
-				if (TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId == IntPtr.Zero)
-					TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_JPEG_POINT_TRANSFORMS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId, __arg0);
-				// Releases the handle after the store.
-				JNIEnv.DeleteLocalRef (__arg0);
-			}
-		}
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffTagConstants']/field[@name='TIFF_TAG_JPEG_PROC']"
-		static IntPtr TIFF_TAG_JPEG_PROC_jfieldId;
-		[Register ("TIFF_TAG_JPEG_PROC")]
-		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagJpegProc {
-			// Cached lookup for TIFF_TAG_JPEG_PROC.
-			get {
-				if (TIFF_TAG_JPEG_PROC_jfieldId == IntPtr.Zero)
-					TIFF_TAG_JPEG_PROC_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_JPEG_PROC", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, TIFF_TAG_JPEG_PROC_jfieldId);
-				// GetObject takes ownership of the local reference.
-				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-			}
-			// Writes the Java static field for the whole process.
-			set {
-				if (TIFF_TAG_JPEG_PROC_jfieldId == IntPtr.Zero)
-					TIFF_TAG_JPEG_PROC_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "TIFF_TAG_JPEG_PROC", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-				IntPtr __arg0 = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetStaticField (class_ref, TIFF_TAG_JPEG_PROC_jfieldId, __arg0);
-				// Local reference freed once the field keeps its own.
-				JNIEnv.DeleteLocalRef (__arg0);
-			}
+	/// <summary>
+	/// Kept only so that code compiled against the older name still builds; the private constructor
+	/// means nothing outside this type can create an instance, and it adds no members of its own.
+	/// </summary>
+	[global::System.ObsoleteAttribute ("Use the 'TiffTagConstants' type. This type will be removed in Mono for Android 5.0.")]
+	public abstract class TiffTagConstantsConsts : TiffTagConstants
+	{
+		/// <summary>
+		/// Private and empty so that this type serves only as an alias for the inherited static
+		/// accessors.
+		/// </summary>
+		TiffTagConstantsConsts ()
+		{
 		}
 	}
 }
