@@ -1,435 +1,1692 @@
 using System;
 using Android.Runtime;
 
-namespace Org.Apache.Sanselan.Formats.Tiff.Write {
-	public abstract partial class TiffOutputItem {
+namespace Org.Apache.Sanselan.Formats.Tiff.Write
+{
+	/// <summary>
+	/// <para><c>org/apache/sanselan/formats/tiff/write/TiffOutputItem</c></para>
+	/// <para>See <c>java-docs</c>/org/apache/sanselan/formats/tiff/write/TiffOutputItem.html</para>
+	/// <para>From the Java package: <c>org.apache.sanselan:sanselan-0.97-incubator</c></para>
+	/// </summary>
+	public abstract partial class TiffOutputItem : global::Java.Lang.Object {
 
 		public static partial class InterfaceConsts {
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_T4OPTIONS']"
-			[Register ("EXIF_TAG_T4OPTIONS")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagT4options {
-				get {
-					// The field ID is looked up by name and JNI signature only on first use, and
-					// IntPtr.Zero marks "not yet looked up". The getter and setter share this one
-					// cache, so whichever runs first fills it for both.
-					if (EXIF_TAG_T4OPTIONS_jfieldId == IntPtr.Zero)
-						EXIF_TAG_T4OPTIONS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_T4OPTIONS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					// The returned handle is a fresh JNI local reference. It counts toward the
-					// thread's local reference table until someone deletes it.
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_T4OPTIONS_jfieldId);
-					// TransferLocalRef gives the local reference to the wrapper, which releases
-					// it. Passing DoNotTransfer here would leave one local reference behind on
-					// every read, and long loops on a non-Java thread would slowly fill the table.
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				// Assigning replaces the Java static field itself, so every Java and .NET caller
-				// in the process sees the new TagInfo, not just this wrapper.
-				set {
-					if (EXIF_TAG_T4OPTIONS_jfieldId == IntPtr.Zero)
-						EXIF_TAG_T4OPTIONS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_T4OPTIONS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					// The setter has to delete this new local reference itself, because
-					// SetStaticField only stores the value and does not take ownership of the
-					// handle.
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						// If the JNI call throws, for example because the field cannot be written,
-						// the finally block still runs, so the local reference is never kept.
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_T4OPTIONS_jfieldId, native_value);
-					} finally {
-						// This deletes only the local handle. The Java field keeps its own
-						// reference to the object, so the stored value stays alive after this
-						// line.
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			/// <summary>
+			/// The Java field is registered under the name BUFFERED_IMAGE_FACTORY, and this
+			/// constant's value is that same text. The PARAM_KEY_* constants below do not follow
+			/// this pattern, because their values drop the PARAM_KEY_ prefix.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("BUFFERED_IMAGE_FACTORY")]
+			public const string BufferedImageFactory = "BUFFERED_IMAGE_FACTORY";
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_T6OPTIONS']"
-			[Register ("EXIF_TAG_T6OPTIONS")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagT6options {
-				// The getter reads the Java field again on every access. A value assigned through
-				// the setter, or changed on the Java side, shows up on the next read without any
-				// .NET-side cache.
-				get {
-					if (EXIF_TAG_T6OPTIONS_jfieldId == IntPtr.Zero)
-						EXIF_TAG_T6OPTIONS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_T6OPTIONS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					// The type in the signature string passed with the field name must match the
-					// Java declaration exactly. Otherwise the lookup fails with a missing-field
-					// error instead of returning a wrong ID.
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_T6OPTIONS_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				set {
-					if (EXIF_TAG_T6OPTIONS_jfieldId == IntPtr.Zero)
-						EXIF_TAG_T6OPTIONS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_T6OPTIONS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					// The same pattern is used: first create a local handle for the value, then
-					// write it into the field, then always release the handle.
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_T6OPTIONS_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			/// <summary>
+			/// The value "COMPRESSION" is the parameter key string. It is not the Java field name.
+			/// Code that matches parameter keys must compare against these values, not against the
+			/// registered names.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("PARAM_KEY_COMPRESSION")]
+			public const string ParamKeyCompression = "COMPRESSION";
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_TARGET_PRINTER']"
-			[Register ("EXIF_TAG_TARGET_PRINTER")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTargetPrinter {
-				// If two threads reach the lookup at once, both may query and store the ID. Both
-				// get the same ID for the loaded class, so the last write leaves the cache the
-				// same.
-				get {
-					if (EXIF_TAG_TARGET_PRINTER_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TARGET_PRINTER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TARGET_PRINTER", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_TARGET_PRINTER_jfieldId);
-					// Each read may hand back a different .NET wrapper instance for the same Java
-					// object, so compare results with Equals rather than by reference.
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				set {
-					if (EXIF_TAG_TARGET_PRINTER_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TARGET_PRINTER_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TARGET_PRINTER", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					// The TagInfo given here is turned into a JNI local reference that exists only
-					// for the duration of this setter.
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_TARGET_PRINTER_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			[global::Android.Runtime.RegisterAttribute ("PARAM_KEY_FILENAME")]
+			public const string ParamKeyFilename = "FILENAME";
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_THRESHOLDING']"
-			[Register ("EXIF_TAG_THRESHOLDING")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagThresholding {
-				// Every property below follows the same cached-lookup pattern, differing only in
-				// the Java field name. Any change to one accessor has to be made to all of them.
-				get {
-					if (EXIF_TAG_THRESHOLDING_jfieldId == IntPtr.Zero)
-						EXIF_TAG_THRESHOLDING_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_THRESHOLDING", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_THRESHOLDING_jfieldId);
-					// The generic argument fixes the .NET wrapper type. It must agree with the
-					// TagInfo type named in the JNI signature above, or the conversion of the
-					// handle will not match.
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				set {
-					if (EXIF_TAG_THRESHOLDING_jfieldId == IntPtr.Zero)
-						EXIF_TAG_THRESHOLDING_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_THRESHOLDING", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_THRESHOLDING_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			[global::Android.Runtime.RegisterAttribute ("PARAM_KEY_FORMAT")]
+			public const string ParamKeyFormat = "FORMAT";
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_TIFF_EPSTANDARD_ID_1']"
-			[Register ("EXIF_TAG_TIFF_EPSTANDARD_ID_1")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTiffEpstandardId1 {
-				// The Java field name keeps its exact spelling, including the trailing number. The
-				// property name is only the .NET spelling of it.
-				get {
-					if (EXIF_TAG_TIFF_EPSTANDARD_ID_1_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TIFF_EPSTANDARD_ID_1_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TIFF_EPSTANDARD_ID_1", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_TIFF_EPSTANDARD_ID_1_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				// Writing replaces the field for the whole process. Restore the previous value
-				// afterwards if the change is only needed for a while.
-				set {
-					if (EXIF_TAG_TIFF_EPSTANDARD_ID_1_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TIFF_EPSTANDARD_ID_1_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TIFF_EPSTANDARD_ID_1", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_TIFF_EPSTANDARD_ID_1_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			[global::Android.Runtime.RegisterAttribute ("PARAM_KEY_READ_THUMBNAILS")]
+			public const string ParamKeyReadThumbnails = "READ_THUMBNAILS";
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_TIFF_EPSTANDARD_ID_2']"
-			[Register ("EXIF_TAG_TIFF_EPSTANDARD_ID_2")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTiffEpstandardId2 {
-				get {
-					if (EXIF_TAG_TIFF_EPSTANDARD_ID_2_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TIFF_EPSTANDARD_ID_2_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TIFF_EPSTANDARD_ID_2", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_TIFF_EPSTANDARD_ID_2_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				set {
-					if (EXIF_TAG_TIFF_EPSTANDARD_ID_2_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TIFF_EPSTANDARD_ID_2_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TIFF_EPSTANDARD_ID_2", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_TIFF_EPSTANDARD_ID_2_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			[global::Android.Runtime.RegisterAttribute ("PARAM_KEY_STRICT")]
+			public const string ParamKeyStrict = "STRICT";
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_TILE_BYTE_COUNTS']"
-			[Register ("EXIF_TAG_TILE_BYTE_COUNTS")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileByteCounts {
-				// The cached ID belongs to class_ref. It stays valid only while that class stays
-				// loaded, which a globally held class reference ensures.
-				get {
-					if (EXIF_TAG_TILE_BYTE_COUNTS_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TILE_BYTE_COUNTS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TILE_BYTE_COUNTS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_TILE_BYTE_COUNTS_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				set {
-					if (EXIF_TAG_TILE_BYTE_COUNTS_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TILE_BYTE_COUNTS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TILE_BYTE_COUNTS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_TILE_BYTE_COUNTS_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			[global::Android.Runtime.RegisterAttribute ("PARAM_KEY_VERBOSE")]
+			public const string ParamKeyVerbose = "VERBOSE";
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_TILE_DEPTH']"
-			[Register ("EXIF_TAG_TILE_DEPTH")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileDepth {
-				// A read costs one JNI static-field access plus wrapping the handle. Keep the
-				// result in a local variable when it is used several times in a hot path.
-				get {
-					if (EXIF_TAG_TILE_DEPTH_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TILE_DEPTH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TILE_DEPTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_TILE_DEPTH_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				set {
-					if (EXIF_TAG_TILE_DEPTH_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TILE_DEPTH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TILE_DEPTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_TILE_DEPTH_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			[global::Android.Runtime.RegisterAttribute ("PARAM_KEY_XMP_XML")]
+			public const string ParamKeyXmpXml = "XMP_XML";
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_TILE_LENGTH']"
-			[Register ("EXIF_TAG_TILE_LENGTH")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileLength {
-				// The lookup string and the Register attribute both name the same Java field.
-				// Renaming one without the other breaks the binding.
-				get {
-					if (EXIF_TAG_TILE_LENGTH_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TILE_LENGTH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TILE_LENGTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_TILE_LENGTH_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				set {
-					if (EXIF_TAG_TILE_LENGTH_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TILE_LENGTH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TILE_LENGTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_TILE_LENGTH_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			/// <summary>
+			/// These values are C# constants, so the compiler copies them into every calling
+			/// assembly. If a value here changes, callers built against the old one keep the old
+			/// number until they are rebuilt.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("ALPHA_DATA_DISCARD_VALUE_FLEXBITS_DISCARDED")]
+			public const int AlphaDataDiscardValueFlexbitsDiscarded = (int) 1;
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_TILE_OFFSETS']"
-			[Register ("EXIF_TAG_TILE_OFFSETS")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileOffsets {
-				// The getter always returns what the Java field currently holds, including null if
-				// it was cleared through the setter.
-				get {
-					if (EXIF_TAG_TILE_OFFSETS_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TILE_OFFSETS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TILE_OFFSETS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_TILE_OFFSETS_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				set {
-					if (EXIF_TAG_TILE_OFFSETS_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TILE_OFFSETS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TILE_OFFSETS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_TILE_OFFSETS_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			[global::Android.Runtime.RegisterAttribute ("ALPHA_DATA_DISCARD_VALUE_HIGHPASS_AND_LOW_PASS_FREQUENCY_DATA_DISCARDED")]
+			public const int AlphaDataDiscardValueHighpassAndLowPassFrequencyDataDiscarded = (int) 3;
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_TILE_WIDTH']"
-			[Register ("EXIF_TAG_TILE_WIDTH")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileWidth {
-				// The order in the setter matters: the cache check must run before SetStaticField,
-				// because that call needs a nonzero field ID.
-				get {
-					if (EXIF_TAG_TILE_WIDTH_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TILE_WIDTH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TILE_WIDTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_TILE_WIDTH_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				set {
-					if (EXIF_TAG_TILE_WIDTH_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TILE_WIDTH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TILE_WIDTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_TILE_WIDTH_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			[global::Android.Runtime.RegisterAttribute ("ALPHA_DATA_DISCARD_VALUE_HIGH_PASS_FREQUENCY_DATA_DISCARDED")]
+			public const int AlphaDataDiscardValueHighPassFrequencyDataDiscarded = (int) 2;
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_TIME_ZONE_OFFSET']"
-			[Register ("EXIF_TAG_TIME_ZONE_OFFSET")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTimeZoneOffset {
-				// This accessor uses the same cached field ID and local-reference handling as the
-				// others.
-				get {
-					if (EXIF_TAG_TIME_ZONE_OFFSET_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TIME_ZONE_OFFSET_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TIME_ZONE_OFFSET", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_TIME_ZONE_OFFSET_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				set {
-					if (EXIF_TAG_TIME_ZONE_OFFSET_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TIME_ZONE_OFFSET_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TIME_ZONE_OFFSET", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_TIME_ZONE_OFFSET_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			/// <summary>
+			/// The CalibrationIlluminant1, CalibrationIlluminant2 and LightSource groups all use
+			/// the same code table. For example, D65 is 21 and Other is 255 in all three. Changing
+			/// one group without the others would make the same light source read differently
+			/// depending on which tag holds it.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_CLOUDY")]
+			public const int CalibrationIlluminant1ValueCloudy = (int) 10;
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_TRANSFER_FUNCTION']"
-			[Register ("EXIF_TAG_TRANSFER_FUNCTION")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransferFunction {
-				// The first access does the name lookup, and later accesses reuse the cached ID
-				// directly.
-				get {
-					if (EXIF_TAG_TRANSFER_FUNCTION_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TRANSFER_FUNCTION_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TRANSFER_FUNCTION", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_TRANSFER_FUNCTION_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				set {
-					if (EXIF_TAG_TRANSFER_FUNCTION_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TRANSFER_FUNCTION_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TRANSFER_FUNCTION", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_TRANSFER_FUNCTION_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_COOL_WHITE_FLUORESCENT")]
+			public const int CalibrationIlluminant1ValueCoolWhiteFluorescent = (int) 14;
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_TRANSFER_RANGE']"
-			[Register ("EXIF_TAG_TRANSFER_RANGE")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransferRange {
-				// The getter hands its local reference over to the wrapper. The setter deletes its
-				// own local reference in the finally block.
-				get {
-					if (EXIF_TAG_TRANSFER_RANGE_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TRANSFER_RANGE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TRANSFER_RANGE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_TRANSFER_RANGE_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				set {
-					if (EXIF_TAG_TRANSFER_RANGE_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TRANSFER_RANGE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TRANSFER_RANGE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_TRANSFER_RANGE_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_D50")]
+			public const int CalibrationIlluminant1ValueD50 = (int) 23;
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_TRANSFOMATION']"
-			[Register ("EXIF_TAG_TRANSFOMATION")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransfomation {
-				// The Java field name is used exactly as the library spells it, and the .NET
-				// property name follows that spelling.
-				get {
-					if (EXIF_TAG_TRANSFOMATION_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TRANSFOMATION_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TRANSFOMATION", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					// The local reference is released through TransferLocalRef on the next line,
-					// just as in the accessors above.
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_TRANSFOMATION_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				set {
-					if (EXIF_TAG_TRANSFOMATION_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TRANSFOMATION_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TRANSFOMATION", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					// The local handle is created just before the write and released in the
-					// finally block below.
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_TRANSFOMATION_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_D55")]
+			public const int CalibrationIlluminant1ValueD55 = (int) 20;
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_TRANSPARENCY_INDICATOR']"
-			[Register ("EXIF_TAG_TRANSPARENCY_INDICATOR")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransparencyIndicator {
-				// This accessor has the same structure as the others, so changes to the pattern
-				// apply here too.
-				get {
-					if (EXIF_TAG_TRANSPARENCY_INDICATOR_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TRANSPARENCY_INDICATOR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TRANSPARENCY_INDICATOR", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_TRANSPARENCY_INDICATOR_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				set {
-					if (EXIF_TAG_TRANSPARENCY_INDICATOR_jfieldId == IntPtr.Zero)
-						EXIF_TAG_TRANSPARENCY_INDICATOR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_TRANSPARENCY_INDICATOR", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_TRANSPARENCY_INDICATOR_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_D65")]
+			public const int CalibrationIlluminant1ValueD65 = (int) 21;
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffOutputItem']/field[@name='EXIF_TAG_UNCOMPRESSED']"
-			[Register ("EXIF_TAG_UNCOMPRESSED")]
-			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagUncompressed {
-				// This is the last accessor using the shared pattern, which caches the field ID,
-				// transfers the local reference on read and deletes it on write.
-				get {
-					if (EXIF_TAG_UNCOMPRESSED_jfieldId == IntPtr.Zero)
-						EXIF_TAG_UNCOMPRESSED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_UNCOMPRESSED", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_UNCOMPRESSED_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (__ret, JniHandleOwnership.TransferLocalRef);
-				}
-				set {
-					if (EXIF_TAG_UNCOMPRESSED_jfieldId == IntPtr.Zero)
-						EXIF_TAG_UNCOMPRESSED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_UNCOMPRESSED", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
-					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-					try {
-						JNIEnv.SetStaticField (class_ref, EXIF_TAG_UNCOMPRESSED_jfieldId, native_value);
-					} finally {
-						JNIEnv.DeleteLocalRef (native_value);
-					}
-				}
-			}
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_D75")]
+			public const int CalibrationIlluminant1ValueD75 = (int) 22;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_DAYLIGHT_FLUORESCENT")]
+			public const int CalibrationIlluminant1ValueDaylightFluorescent = (int) 12;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_DAY_WHITE_FLUORESCENT")]
+			public const int CalibrationIlluminant1ValueDayWhiteFluorescent = (int) 13;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_FINE_WEATHER")]
+			public const int CalibrationIlluminant1ValueFineWeather = (int) 9;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_FLASH")]
+			public const int CalibrationIlluminant1ValueFlash = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_FLUORESCENT")]
+			public const int CalibrationIlluminant1ValueFluorescent = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_ISO_STUDIO_TUNGSTEN")]
+			public const int CalibrationIlluminant1ValueIsoStudioTungsten = (int) 24;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_OTHER")]
+			public const int CalibrationIlluminant1ValueOther = (int) 255;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_SHADE")]
+			public const int CalibrationIlluminant1ValueShade = (int) 11;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_STANDARD_LIGHT_A")]
+			public const int CalibrationIlluminant1ValueStandardLightA = (int) 17;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_STANDARD_LIGHT_B")]
+			public const int CalibrationIlluminant1ValueStandardLightB = (int) 18;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_STANDARD_LIGHT_C")]
+			public const int CalibrationIlluminant1ValueStandardLightC = (int) 19;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_TUNGSTEN")]
+			public const int CalibrationIlluminant1ValueTungsten = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_1_VALUE_WHITE_FLUORESCENT")]
+			public const int CalibrationIlluminant1ValueWhiteFluorescent = (int) 15;
+
+			/// <summary>
+			/// This group repeats the codes of the CalibrationIlluminant1 group one for one. It
+			/// exists only so that each tag has its own named constant.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_CLOUDY")]
+			public const int CalibrationIlluminant2ValueCloudy = (int) 10;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_COOL_WHITE_FLUORESCENT")]
+			public const int CalibrationIlluminant2ValueCoolWhiteFluorescent = (int) 14;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_D50")]
+			public const int CalibrationIlluminant2ValueD50 = (int) 23;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_D55")]
+			public const int CalibrationIlluminant2ValueD55 = (int) 20;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_D65")]
+			public const int CalibrationIlluminant2ValueD65 = (int) 21;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_D75")]
+			public const int CalibrationIlluminant2ValueD75 = (int) 22;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_DAYLIGHT_FLUORESCENT")]
+			public const int CalibrationIlluminant2ValueDaylightFluorescent = (int) 12;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_DAY_WHITE_FLUORESCENT")]
+			public const int CalibrationIlluminant2ValueDayWhiteFluorescent = (int) 13;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_FINE_WEATHER")]
+			public const int CalibrationIlluminant2ValueFineWeather = (int) 9;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_FLASH")]
+			public const int CalibrationIlluminant2ValueFlash = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_FLUORESCENT")]
+			public const int CalibrationIlluminant2ValueFluorescent = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_ISO_STUDIO_TUNGSTEN")]
+			public const int CalibrationIlluminant2ValueIsoStudioTungsten = (int) 24;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_OTHER")]
+			public const int CalibrationIlluminant2ValueOther = (int) 255;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_SHADE")]
+			public const int CalibrationIlluminant2ValueShade = (int) 11;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_STANDARD_LIGHT_A")]
+			public const int CalibrationIlluminant2ValueStandardLightA = (int) 17;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_STANDARD_LIGHT_B")]
+			public const int CalibrationIlluminant2ValueStandardLightB = (int) 18;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_STANDARD_LIGHT_C")]
+			public const int CalibrationIlluminant2ValueStandardLightC = (int) 19;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_TUNGSTEN")]
+			public const int CalibrationIlluminant2ValueTungsten = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("CALIBRATION_ILLUMINANT_2_VALUE_WHITE_FLUORESCENT")]
+			public const int CalibrationIlluminant2ValueWhiteFluorescent = (int) 15;
+
+			[global::Android.Runtime.RegisterAttribute ("CFALAYOUT_VALUE_EVEN_COLUMNS_OFFSET_DOWN_1_2_ROW")]
+			public const int CfalayoutValueEvenColumnsOffsetDown12Row = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("CFALAYOUT_VALUE_EVEN_COLUMNS_OFFSET_UP_1_2_ROW")]
+			public const int CfalayoutValueEvenColumnsOffsetUp12Row = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("CFALAYOUT_VALUE_EVEN_ROWS_OFFSET_LEFT_1_2_COLUMN")]
+			public const int CfalayoutValueEvenRowsOffsetLeft12Column = (int) 5;
+
+			[global::Android.Runtime.RegisterAttribute ("CFALAYOUT_VALUE_EVEN_ROWS_OFFSET_RIGHT_1_2_COLUMN")]
+			public const int CfalayoutValueEvenRowsOffsetRight12Column = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("CLEAN_FAX_DATA_VALUE_REGENERATED")]
+			public const int CleanFaxDataValueRegenerated = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("CLEAN_FAX_DATA_VALUE_UNCLEAN")]
+			public const int CleanFaxDataValueUnclean = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("COLOR_SPACE_VALUE_ADOBE_RGB")]
+			public const int ColorSpaceValueAdobeRgb = (int) 2;
+
+			/// <summary>
+			/// The value 65535 is also used for CompressionValuePentaxPefCompressed. The two never
+			/// clash because they are read from different tags. Compare a number only against
+			/// constants of the tag it came from.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("COLOR_SPACE_VALUE_UNCALIBRATED")]
+			public const int ColorSpaceValueUncalibrated = (int) 65535;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_ADOBE_DEFLATE")]
+			public const int CompressionValueAdobeDeflate = (int) 8;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_CCIRLEW")]
+			public const int CompressionValueCcirlew = (int) 32771;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_CCITT_1D")]
+			public const int CompressionValueCcitt1d = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_DCS")]
+			public const int CompressionValueDcs = (int) 32947;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_DEFLATE")]
+			public const int CompressionValueDeflate = (int) 32946;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_EPSON_ERF_COMPRESSED")]
+			public const int CompressionValueEpsonErfCompressed = (int) 32769;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_IT8BL")]
+			public const int CompressionValueIt8bl = (int) 32898;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_IT8CTPAD")]
+			public const int CompressionValueIt8ctpad = (int) 32895;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_IT8LW")]
+			public const int CompressionValueIt8lw = (int) 32896;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_IT8MP")]
+			public const int CompressionValueIt8mp = (int) 32897;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_JBIG")]
+			public const int CompressionValueJbig = (int) 34661;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_JBIG_B_AND_W")]
+			public const int CompressionValueJbigBAndW = (int) 9;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_JBIG_COLOR")]
+			public const int CompressionValueJbigColor = (int) 10;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_JPEG")]
+			public const int CompressionValueJpeg = (int) 7;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_JPEG_2000")]
+			public const int CompressionValueJpeg2000 = (int) 34712;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_JPEG_OLD_STYLE")]
+			public const int CompressionValueJpegOldStyle = (int) 6;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_KODAK_DCR_COMPRESSED")]
+			public const int CompressionValueKodakDcrCompressed = (int) 65000;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_LZW")]
+			public const int CompressionValueLzw = (int) 5;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_NEXT")]
+			public const int CompressionValueNext = (int) 32766;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_NIKON_NEF_COMPRESSED")]
+			public const int CompressionValueNikonNefCompressed = (int) 34713;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_PACK_BITS")]
+			public const int CompressionValuePackBits = (int) 32773;
+
+			/// <summary>
+			/// This shares 65535 with ColorSpaceValueUncalibrated. It is only meaningful as a value
+			/// of the compression tag.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_PENTAX_PEF_COMPRESSED")]
+			public const int CompressionValuePentaxPefCompressed = (int) 65535;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_PIXAR_FILM")]
+			public const int CompressionValuePixarFilm = (int) 32908;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_PIXAR_LOG")]
+			public const int CompressionValuePixarLog = (int) 32909;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_SGILOG")]
+			public const int CompressionValueSgilog = (int) 34676;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_SGILOG_24")]
+			public const int CompressionValueSgilog24 = (int) 34677;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_T4_GROUP_3_FAX")]
+			public const int CompressionValueT4Group3Fax = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_T6_GROUP_4_FAX")]
+			public const int CompressionValueT6Group4Fax = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("COMPRESSION_VALUE_THUNDERSCAN")]
+			public const int CompressionValueThunderscan = (int) 32809;
+
+			[global::Android.Runtime.RegisterAttribute ("CONTRAST_1_VALUE_HIGH")]
+			public const int Contrast1ValueHigh = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("CONTRAST_1_VALUE_LOW")]
+			public const int Contrast1ValueLow = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("CUSTOM_RENDERED_VALUE_CUSTOM")]
+			public const int CustomRenderedValueCustom = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("EXPOSURE_MODE_VALUE_AUTO_BRACKET")]
+			public const int ExposureModeValueAutoBracket = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("EXPOSURE_MODE_VALUE_MANUAL")]
+			public const int ExposureModeValueManual = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("EXPOSURE_PROGRAM_VALUE_ACTION_HIGH_SPEED")]
+			public const int ExposureProgramValueActionHighSpeed = (int) 6;
+
+			[global::Android.Runtime.RegisterAttribute ("EXPOSURE_PROGRAM_VALUE_APERTURE_PRIORITY_AE")]
+			public const int ExposureProgramValueAperturePriorityAe = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("EXPOSURE_PROGRAM_VALUE_CREATIVE_SLOW_SPEED")]
+			public const int ExposureProgramValueCreativeSlowSpeed = (int) 5;
+
+			[global::Android.Runtime.RegisterAttribute ("EXPOSURE_PROGRAM_VALUE_LANDSCAPE")]
+			public const int ExposureProgramValueLandscape = (int) 8;
+
+			[global::Android.Runtime.RegisterAttribute ("EXPOSURE_PROGRAM_VALUE_PORTRAIT")]
+			public const int ExposureProgramValuePortrait = (int) 7;
+
+			[global::Android.Runtime.RegisterAttribute ("EXPOSURE_PROGRAM_VALUE_PROGRAM_AE")]
+			public const int ExposureProgramValueProgramAe = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("EXPOSURE_PROGRAM_VALUE_SHUTTER_SPEED_PRIORITY_AE")]
+			public const int ExposureProgramValueShutterSpeedPriorityAe = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("FAX_PROFILE_VALUE_EXTENDED_B_AND_W_LOSSLESS_F")]
+			public const int FaxProfileValueExtendedBAndWLosslessF = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("FAX_PROFILE_VALUE_LOSSLESS_COLOR_AND_GRAYSCALE_L")]
+			public const int FaxProfileValueLosslessColorAndGrayscaleL = (int) 5;
+
+			[global::Android.Runtime.RegisterAttribute ("FAX_PROFILE_VALUE_LOSSLESS_JBIG_B_AND_W_J")]
+			public const int FaxProfileValueLosslessJbigBAndWJ = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("FAX_PROFILE_VALUE_LOSSY_COLOR_AND_GRAYSCALE_C")]
+			public const int FaxProfileValueLossyColorAndGrayscaleC = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("FAX_PROFILE_VALUE_MINIMAL_B_AND_W_LOSSLESS_S")]
+			public const int FaxProfileValueMinimalBAndWLosslessS = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("FAX_PROFILE_VALUE_MIXED_RASTER_CONTENT_M")]
+			public const int FaxProfileValueMixedRasterContentM = (int) 6;
+
+			[global::Android.Runtime.RegisterAttribute ("FILE_SOURCE_VALUE_DIGITAL_CAMERA")]
+			public const int FileSourceValueDigitalCamera = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("FILE_SOURCE_VALUE_REFLECTION_PRINT_SCANNER")]
+			public const int FileSourceValueReflectionPrintScanner = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("FILL_ORDER_VALUE_REVERSED")]
+			public const int FillOrderValueReversed = (int) 2;
+
+			/// <summary>
+			/// Exif flash values are bit fields. Bit 0 means the flash fired. Bits 1 and 2 hold the
+			/// return status (4 = not detected, 6 = detected). Bits 3 and 4 hold the mode (8 = on,
+			/// 16 = off, 24 = auto). Bit 5 (32) means there is no flash function, and bit 6 (64)
+			/// means red-eye reduction. For example, 24 is auto mode and did not fire.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_AUTO_DID_NOT_FIRE")]
+			public const int FlashValueAutoDidNotFire = (int) 24;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_AUTO_DID_NOT_FIRE_RED_EYE_REDUCTION")]
+			public const int FlashValueAutoDidNotFireRedEyeReduction = (int) 88;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_AUTO_FIRED")]
+			public const int FlashValueAutoFired = (int) 25;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_AUTO_FIRED_RED_EYE_REDUCTION")]
+			public const int FlashValueAutoFiredRedEyeReduction = (int) 89;
+
+			/// <summary>
+			/// 95 = 64 + 24 + 6 + 1, which is red-eye reduction, auto mode, return detected and
+			/// fired.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_AUTO_FIRED_RED_EYE_REDUCTION_RETURN_DETECTED")]
+			public const int FlashValueAutoFiredRedEyeReductionReturnDetected = (int) 95;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_AUTO_FIRED_RED_EYE_REDUCTION_RETURN_NOT_DETECTED")]
+			public const int FlashValueAutoFiredRedEyeReductionReturnNotDetected = (int) 93;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_AUTO_FIRED_RETURN_DETECTED")]
+			public const int FlashValueAutoFiredReturnDetected = (int) 31;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_AUTO_FIRED_RETURN_NOT_DETECTED")]
+			public const int FlashValueAutoFiredReturnNotDetected = (int) 29;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_FIRED")]
+			public const int FlashValueFired = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_FIRED_RED_EYE_REDUCTION")]
+			public const int FlashValueFiredRedEyeReduction = (int) 65;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_FIRED_RED_EYE_REDUCTION_RETURN_DETECTED")]
+			public const int FlashValueFiredRedEyeReductionReturnDetected = (int) 71;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_FIRED_RED_EYE_REDUCTION_RETURN_NOT_DETECTED")]
+			public const int FlashValueFiredRedEyeReductionReturnNotDetected = (int) 69;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_FIRED_RETURN_DETECTED")]
+			public const int FlashValueFiredReturnDetected = (int) 7;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_FIRED_RETURN_NOT_DETECTED")]
+			public const int FlashValueFiredReturnNotDetected = (int) 5;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_NO_FLASH_FUNCTION")]
+			public const int FlashValueNoFlashFunction = (int) 32;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_OFF")]
+			public const int FlashValueOff = (int) 16;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_OFF_DID_NOT_FIRE_RETURN_NOT_DETECTED")]
+			public const int FlashValueOffDidNotFireReturnNotDetected = (int) 20;
+
+			/// <summary>
+			/// 48 = 32 + 16, which is no flash function together with off mode.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_OFF_NO_FLASH_FUNCTION")]
+			public const int FlashValueOffNoFlashFunction = (int) 48;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_OFF_RED_EYE_REDUCTION")]
+			public const int FlashValueOffRedEyeReduction = (int) 80;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_ON")]
+			public const int FlashValueOn = (int) 9;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_ON_DID_NOT_FIRE")]
+			public const int FlashValueOnDidNotFire = (int) 8;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_ON_RED_EYE_REDUCTION")]
+			public const int FlashValueOnRedEyeReduction = (int) 73;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_ON_RED_EYE_REDUCTION_RETURN_DETECTED")]
+			public const int FlashValueOnRedEyeReductionReturnDetected = (int) 79;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_ON_RED_EYE_REDUCTION_RETURN_NOT_DETECTED")]
+			public const int FlashValueOnRedEyeReductionReturnNotDetected = (int) 77;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_ON_RETURN_DETECTED")]
+			public const int FlashValueOnReturnDetected = (int) 15;
+
+			[global::Android.Runtime.RegisterAttribute ("FLASH_VALUE_ON_RETURN_NOT_DETECTED")]
+			public const int FlashValueOnReturnNotDetected = (int) 13;
+
+			/// <summary>
+			/// The EXIF_IFD variants use the same codes as the plain FocalPlaneResolutionUnit
+			/// constants. Only the tag they belong to differs.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("FOCAL_PLANE_RESOLUTION_UNIT_EXIF_IFD_VALUE_CM")]
+			public const int FocalPlaneResolutionUnitExifIfdValueCm = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("FOCAL_PLANE_RESOLUTION_UNIT_EXIF_IFD_VALUE_INCHES")]
+			public const int FocalPlaneResolutionUnitExifIfdValueInches = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("FOCAL_PLANE_RESOLUTION_UNIT_EXIF_IFD_VALUE_MM")]
+			public const int FocalPlaneResolutionUnitExifIfdValueMm = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("FOCAL_PLANE_RESOLUTION_UNIT_EXIF_IFD_VALUE_UM")]
+			public const int FocalPlaneResolutionUnitExifIfdValueUm = (int) 5;
+
+			[global::Android.Runtime.RegisterAttribute ("FOCAL_PLANE_RESOLUTION_UNIT_VALUE_CM")]
+			public const int FocalPlaneResolutionUnitValueCm = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("FOCAL_PLANE_RESOLUTION_UNIT_VALUE_INCHES")]
+			public const int FocalPlaneResolutionUnitValueInches = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("FOCAL_PLANE_RESOLUTION_UNIT_VALUE_MM")]
+			public const int FocalPlaneResolutionUnitValueMm = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("FOCAL_PLANE_RESOLUTION_UNIT_VALUE_UM")]
+			public const int FocalPlaneResolutionUnitValueUm = (int) 5;
+
+			[global::Android.Runtime.RegisterAttribute ("GAIN_CONTROL_VALUE_HIGH_GAIN_DOWN")]
+			public const int GainControlValueHighGainDown = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("GAIN_CONTROL_VALUE_HIGH_GAIN_UP")]
+			public const int GainControlValueHighGainUp = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("GAIN_CONTROL_VALUE_LOW_GAIN_DOWN")]
+			public const int GainControlValueLowGainDown = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("GAIN_CONTROL_VALUE_LOW_GAIN_UP")]
+			public const int GainControlValueLowGainUp = (int) 1;
+
+			/// <summary>
+			/// The name gives the unit size and the value is the tag code, so the two are not the
+			/// same number. For example, a unit of 0.0001 is stored as the code 3.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("GRAY_RESPONSE_UNIT_VALUE_0_0001")]
+			public const int GrayResponseUnitValue00001 = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("GRAY_RESPONSE_UNIT_VALUE_0_001")]
+			public const int GrayResponseUnitValue0001 = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("GRAY_RESPONSE_UNIT_VALUE_1E_05")]
+			public const int GrayResponseUnitValue1e05 = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("GRAY_RESPONSE_UNIT_VALUE_1E_06")]
+			public const int GrayResponseUnitValue1e06 = (int) 5;
+
+			[global::Android.Runtime.RegisterAttribute ("IMAGE_DATA_DISCARD_VALUE_FLEXBITS_DISCARDED")]
+			public const int ImageDataDiscardValueFlexbitsDiscarded = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("IMAGE_DATA_DISCARD_VALUE_HIGHPASS_AND_LOW_PASS_FREQUENCY_DATA_DISCARDED")]
+			public const int ImageDataDiscardValueHighpassAndLowPassFrequencyDataDiscarded = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("IMAGE_DATA_DISCARD_VALUE_HIGH_PASS_FREQUENCY_DATA_DISCARDED")]
+			public const int ImageDataDiscardValueHighPassFrequencyDataDiscarded = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("INDEXED_VALUE_INDEXED")]
+			public const int IndexedValueIndexed = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("INK_SET_VALUE_NOT_CMYK")]
+			public const int InkSetValueNotCmyk = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("JPEGPROC_VALUE_LOSSLESS")]
+			public const int JpegprocValueLossless = (int) 14;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_CLOUDY")]
+			public const int LightSourceValueCloudy = (int) 10;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_COOL_WHITE_FLUORESCENT")]
+			public const int LightSourceValueCoolWhiteFluorescent = (int) 14;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_D50")]
+			public const int LightSourceValueD50 = (int) 23;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_D55")]
+			public const int LightSourceValueD55 = (int) 20;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_D65")]
+			public const int LightSourceValueD65 = (int) 21;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_D75")]
+			public const int LightSourceValueD75 = (int) 22;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_DAYLIGHT_FLUORESCENT")]
+			public const int LightSourceValueDaylightFluorescent = (int) 12;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_DAY_WHITE_FLUORESCENT")]
+			public const int LightSourceValueDayWhiteFluorescent = (int) 13;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_FINE_WEATHER")]
+			public const int LightSourceValueFineWeather = (int) 9;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_FLASH")]
+			public const int LightSourceValueFlash = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_FLUORESCENT")]
+			public const int LightSourceValueFluorescent = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_ISO_STUDIO_TUNGSTEN")]
+			public const int LightSourceValueIsoStudioTungsten = (int) 24;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_OTHER")]
+			public const int LightSourceValueOther = (int) 255;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_SHADE")]
+			public const int LightSourceValueShade = (int) 11;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_STANDARD_LIGHT_A")]
+			public const int LightSourceValueStandardLightA = (int) 17;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_STANDARD_LIGHT_B")]
+			public const int LightSourceValueStandardLightB = (int) 18;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_STANDARD_LIGHT_C")]
+			public const int LightSourceValueStandardLightC = (int) 19;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_TUNGSTEN")]
+			public const int LightSourceValueTungsten = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("LIGHT_SOURCE_VALUE_WHITE_FLUORESCENT")]
+			public const int LightSourceValueWhiteFluorescent = (int) 15;
+
+			[global::Android.Runtime.RegisterAttribute ("MAKER_NOTE_SAFETY_VALUE_SAFE")]
+			public const int MakerNoteSafetyValueSafe = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("METERING_MODE_VALUE_CENTER_WEIGHTED_AVERAGE")]
+			public const int MeteringModeValueCenterWeightedAverage = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("METERING_MODE_VALUE_MULTI_SEGMENT")]
+			public const int MeteringModeValueMultiSegment = (int) 5;
+
+			[global::Android.Runtime.RegisterAttribute ("METERING_MODE_VALUE_MULTI_SPOT")]
+			public const int MeteringModeValueMultiSpot = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("METERING_MODE_VALUE_OTHER")]
+			public const int MeteringModeValueOther = (int) 255;
+
+			[global::Android.Runtime.RegisterAttribute ("METERING_MODE_VALUE_PARTIAL")]
+			public const int MeteringModeValuePartial = (int) 6;
+
+			[global::Android.Runtime.RegisterAttribute ("METERING_MODE_VALUE_SPOT")]
+			public const int MeteringModeValueSpot = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("OLD_SUBFILE_TYPE_VALUE_REDUCED_RESOLUTION_IMAGE")]
+			public const int OldSubfileTypeValueReducedResolutionImage = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("OLD_SUBFILE_TYPE_VALUE_SINGLE_PAGE_OF_MULTI_PAGE_IMAGE")]
+			public const int OldSubfileTypeValueSinglePageOfMultiPageImage = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("OPIPROXY_VALUE_HIGHER_RESOLUTION_IMAGE_EXISTS")]
+			public const int OpiproxyValueHigherResolutionImageExists = (int) 1;
+
+			/// <summary>
+			/// The orientation codes and the TRANSFOMATION codes below are separate tables. Mirror
+			/// horizontal is 2 in both. Rotate 90 CW, however, is 6 here and 4 in TRANSFOMATION, so
+			/// the two tables must not be used for each other.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("ORIENTATION_VALUE_MIRROR_HORIZONTAL")]
+			public const int OrientationValueMirrorHorizontal = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("ORIENTATION_VALUE_MIRROR_HORIZONTAL_AND_ROTATE_270_CW")]
+			public const int OrientationValueMirrorHorizontalAndRotate270Cw = (int) 5;
+
+			[global::Android.Runtime.RegisterAttribute ("ORIENTATION_VALUE_MIRROR_HORIZONTAL_AND_ROTATE_90_CW")]
+			public const int OrientationValueMirrorHorizontalAndRotate90Cw = (int) 7;
+
+			[global::Android.Runtime.RegisterAttribute ("ORIENTATION_VALUE_MIRROR_VERTICAL")]
+			public const int OrientationValueMirrorVertical = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("ORIENTATION_VALUE_ROTATE_180")]
+			public const int OrientationValueRotate180 = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("ORIENTATION_VALUE_ROTATE_270_CW")]
+			public const int OrientationValueRotate270Cw = (int) 8;
+
+			[global::Android.Runtime.RegisterAttribute ("ORIENTATION_VALUE_ROTATE_90_CW")]
+			public const int OrientationValueRotate90Cw = (int) 6;
+
+			[global::Android.Runtime.RegisterAttribute ("PHOTOMETRIC_INTERPRETATION_VALUE_BLACK_IS_ZERO")]
+			public const int PhotometricInterpretationValueBlackIsZero = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("PHOTOMETRIC_INTERPRETATION_VALUE_CIELAB")]
+			public const int PhotometricInterpretationValueCielab = (int) 8;
+
+			[global::Android.Runtime.RegisterAttribute ("PHOTOMETRIC_INTERPRETATION_VALUE_CMYK")]
+			public const int PhotometricInterpretationValueCmyk = (int) 5;
+
+			/// <summary>
+			/// The values above 32767 in this group fall outside the signed 16-bit range but fit in
+			/// an unsigned short.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("PHOTOMETRIC_INTERPRETATION_VALUE_COLOR_FILTER_ARRAY")]
+			public const int PhotometricInterpretationValueColorFilterArray = (int) 32803;
+
+			[global::Android.Runtime.RegisterAttribute ("PHOTOMETRIC_INTERPRETATION_VALUE_ICCLAB")]
+			public const int PhotometricInterpretationValueIcclab = (int) 9;
+
+			[global::Android.Runtime.RegisterAttribute ("PHOTOMETRIC_INTERPRETATION_VALUE_ITULAB")]
+			public const int PhotometricInterpretationValueItulab = (int) 10;
+
+			[global::Android.Runtime.RegisterAttribute ("PHOTOMETRIC_INTERPRETATION_VALUE_LINEAR_RAW")]
+			public const int PhotometricInterpretationValueLinearRaw = (int) 34892;
+
+			[global::Android.Runtime.RegisterAttribute ("PHOTOMETRIC_INTERPRETATION_VALUE_PIXAR_LOG_L")]
+			public const int PhotometricInterpretationValuePixarLogL = (int) 32844;
+
+			[global::Android.Runtime.RegisterAttribute ("PHOTOMETRIC_INTERPRETATION_VALUE_PIXAR_LOG_LUV")]
+			public const int PhotometricInterpretationValuePixarLogLuv = (int) 32845;
+
+			[global::Android.Runtime.RegisterAttribute ("PHOTOMETRIC_INTERPRETATION_VALUE_RGB")]
+			public const int PhotometricInterpretationValueRgb = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("PHOTOMETRIC_INTERPRETATION_VALUE_RGB_PALETTE")]
+			public const int PhotometricInterpretationValueRgbPalette = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("PHOTOMETRIC_INTERPRETATION_VALUE_TRANSPARENCY_MASK")]
+			public const int PhotometricInterpretationValueTransparencyMask = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("PHOTOMETRIC_INTERPRETATION_VALUE_YCB_CR")]
+			public const int PhotometricInterpretationValueYcbCr = (int) 6;
+
+			/// <summary>
+			/// These pixel-format codes are not ordered by bit depth. Look each one up by name and
+			/// never compute one from bit count or channel count.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_112_BIT_6_CHANNELS_ALPHA")]
+			public const int PixelFormatValue112Bit6ChannelsAlpha = (int) 55;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_112_BIT_7_CHANNELS")]
+			public const int PixelFormatValue112Bit7Channels = (int) 42;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_128_BIT_7_CHANNELS_ALPHA")]
+			public const int PixelFormatValue128Bit7ChannelsAlpha = (int) 56;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_128_BIT_8_CHANNELS")]
+			public const int PixelFormatValue128Bit8Channels = (int) 43;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_128_BIT_PRGBA_FLOAT")]
+			public const int PixelFormatValue128BitPrgbaFloat = (int) 26;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_128_BIT_RGBA_FIXED_POINT")]
+			public const int PixelFormatValue128BitRgbaFixedPoint = (int) 30;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_128_BIT_RGBA_FLOAT")]
+			public const int PixelFormatValue128BitRgbaFloat = (int) 25;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_128_BIT_RGB_FLOAT")]
+			public const int PixelFormatValue128BitRgbFloat = (int) 27;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_144_BIT_8_CHANNELS_ALPHA")]
+			public const int PixelFormatValue144Bit8ChannelsAlpha = (int) 57;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_16_BIT_BGR555")]
+			public const int PixelFormatValue16BitBgr555 = (int) 9;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_16_BIT_BGR565")]
+			public const int PixelFormatValue16BitBgr565 = (int) 10;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_16_BIT_GRAY")]
+			public const int PixelFormatValue16BitGray = (int) 11;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_16_BIT_GRAY_HALF")]
+			public const int PixelFormatValue16BitGrayHalf = (int) 62;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_24_BIT_3_CHANNELS")]
+			public const int PixelFormatValue24Bit3Channels = (int) 32;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_24_BIT_BGR")]
+			public const int PixelFormatValue24BitBgr = (int) 12;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_24_BIT_RGB")]
+			public const int PixelFormatValue24BitRgb = (int) 13;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_32_BIT_3_CHANNELS_ALPHA")]
+			public const int PixelFormatValue32Bit3ChannelsAlpha = (int) 46;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_32_BIT_4_CHANNELS")]
+			public const int PixelFormatValue32Bit4Channels = (int) 33;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_32_BIT_BGR")]
+			public const int PixelFormatValue32BitBgr = (int) 14;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_32_BIT_BGR101010")]
+			public const int PixelFormatValue32BitBgr101010 = (int) 19;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_32_BIT_BGRA")]
+			public const int PixelFormatValue32BitBgra = (int) 15;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_32_BIT_CMYK")]
+			public const int PixelFormatValue32BitCmyk = (int) 28;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_32_BIT_GRAY_FIXED_POINT")]
+			public const int PixelFormatValue32BitGrayFixedPoint = (int) 63;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_32_BIT_GRAY_FLOAT")]
+			public const int PixelFormatValue32BitGrayFloat = (int) 17;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_32_BIT_PBGRA")]
+			public const int PixelFormatValue32BitPbgra = (int) 16;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_32_BIT_RGBE")]
+			public const int PixelFormatValue32BitRgbe = (int) 61;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_40_BIT_4_CHANNELS_ALPHA")]
+			public const int PixelFormatValue40Bit4ChannelsAlpha = (int) 47;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_40_BIT_5_CHANNELS")]
+			public const int PixelFormatValue40Bit5Channels = (int) 34;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_40_BIT_CMYK_ALPHA")]
+			public const int PixelFormatValue40BitCmykAlpha = (int) 44;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_48_BIT_3_CHANNELS")]
+			public const int PixelFormatValue48Bit3Channels = (int) 38;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_48_BIT_5_CHANNELS_ALPHA")]
+			public const int PixelFormatValue48Bit5ChannelsAlpha = (int) 48;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_48_BIT_6_CHANNELS")]
+			public const int PixelFormatValue48Bit6Channels = (int) 35;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_48_BIT_RGB")]
+			public const int PixelFormatValue48BitRgb = (int) 21;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_48_BIT_RGB_FIXED_POINT")]
+			public const int PixelFormatValue48BitRgbFixedPoint = (int) 18;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_48_BIT_RGB_HALF")]
+			public const int PixelFormatValue48BitRgbHalf = (int) 59;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_56_BIT_6_CHANNELS_ALPHA")]
+			public const int PixelFormatValue56Bit6ChannelsAlpha = (int) 49;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_56_BIT_7_CHANNELS")]
+			public const int PixelFormatValue56Bit7Channels = (int) 36;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_64_BIT_3_CHANNELS_ALPHA")]
+			public const int PixelFormatValue64Bit3ChannelsAlpha = (int) 52;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_64_BIT_4_CHANNELS")]
+			public const int PixelFormatValue64Bit4Channels = (int) 39;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_64_BIT_7_CHANNELS_ALPHA")]
+			public const int PixelFormatValue64Bit7ChannelsAlpha = (int) 50;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_64_BIT_8_CHANNELS")]
+			public const int PixelFormatValue64Bit8Channels = (int) 37;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_64_BIT_CMYK")]
+			public const int PixelFormatValue64BitCmyk = (int) 31;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_64_BIT_PRGBA")]
+			public const int PixelFormatValue64BitPrgba = (int) 23;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_64_BIT_RGBA")]
+			public const int PixelFormatValue64BitRgba = (int) 22;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_64_BIT_RGBA_FIXED_POINT")]
+			public const int PixelFormatValue64BitRgbaFixedPoint = (int) 29;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_64_BIT_RGBA_HALF")]
+			public const int PixelFormatValue64BitRgbaHalf = (int) 58;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_72_BIT_8_CHANNELS_ALPHA")]
+			public const int PixelFormatValue72Bit8ChannelsAlpha = (int) 51;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_80_BIT_4_CHANNELS_ALPHA")]
+			public const int PixelFormatValue80Bit4ChannelsAlpha = (int) 53;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_80_BIT_5_CHANNELS")]
+			public const int PixelFormatValue80Bit5Channels = (int) 40;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_80_BIT_CMYK_ALPHA")]
+			public const int PixelFormatValue80BitCmykAlpha = (int) 45;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_8_BIT_GRAY")]
+			public const int PixelFormatValue8BitGray = (int) 8;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_96_BIT_5_CHANNELS_ALPHA")]
+			public const int PixelFormatValue96Bit5ChannelsAlpha = (int) 54;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_96_BIT_6_CHANNELS")]
+			public const int PixelFormatValue96Bit6Channels = (int) 41;
+
+			[global::Android.Runtime.RegisterAttribute ("PIXEL_FORMAT_VALUE_96_BIT_RGB_FIXED_POINT")]
+			public const int PixelFormatValue96BitRgbFixedPoint = (int) 24;
+
+			[global::Android.Runtime.RegisterAttribute ("PLANAR_CONFIGURATION_VALUE_PLANAR")]
+			public const int PlanarConfigurationValuePlanar = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("PREDICTOR_VALUE_HORIZONTAL_DIFFERENCING")]
+			public const int PredictorValueHorizontalDifferencing = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("PROFILE_TYPE_VALUE_GROUP_3_FAX")]
+			public const int ProfileTypeValueGroup3Fax = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("RESOLUTION_UNIT_VALUE_CM")]
+			public const int ResolutionUnitValueCm = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("RESOLUTION_UNIT_VALUE_INCHES")]
+			public const int ResolutionUnitValueInches = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("SAMPLE_FORMAT_VALUE_COMPLEX_INTEGER")]
+			public const int SampleFormatValueComplexInteger = (int) 5;
+
+			[global::Android.Runtime.RegisterAttribute ("SAMPLE_FORMAT_VALUE_IEEE_FLOATING_POINT")]
+			public const int SampleFormatValueIeeeFloatingPoint = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("SAMPLE_FORMAT_VALUE_IEEE_FLOATING_POINT_1")]
+			public const int SampleFormatValueIeeeFloatingPoint1 = (int) 6;
+
+			[global::Android.Runtime.RegisterAttribute ("SAMPLE_FORMAT_VALUE_TWOS_COMPLEMENT_SIGNED_INTEGER")]
+			public const int SampleFormatValueTwosComplementSignedInteger = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("SAMPLE_FORMAT_VALUE_UNDEFINED")]
+			public const int SampleFormatValueUndefined = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("SATURATION_1_VALUE_HIGH")]
+			public const int Saturation1ValueHigh = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("SATURATION_1_VALUE_LOW")]
+			public const int Saturation1ValueLow = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("SCENE_CAPTURE_TYPE_VALUE_LANDSCAPE")]
+			public const int SceneCaptureTypeValueLandscape = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("SCENE_CAPTURE_TYPE_VALUE_NIGHT")]
+			public const int SceneCaptureTypeValueNight = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("SCENE_CAPTURE_TYPE_VALUE_PORTRAIT")]
+			public const int SceneCaptureTypeValuePortrait = (int) 2;
+
+			/// <summary>
+			/// The EXIF_IFD sensing-method values match the plain SensingMethod ones. The plain
+			/// group also has MonochromeLinear (6), which has no EXIF_IFD counterpart here.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("SENSING_METHOD_EXIF_IFD_VALUE_COLOR_SEQUENTIAL_AREA")]
+			public const int SensingMethodExifIfdValueColorSequentialArea = (int) 5;
+
+			[global::Android.Runtime.RegisterAttribute ("SENSING_METHOD_EXIF_IFD_VALUE_COLOR_SEQUENTIAL_LINEAR")]
+			public const int SensingMethodExifIfdValueColorSequentialLinear = (int) 8;
+
+			[global::Android.Runtime.RegisterAttribute ("SENSING_METHOD_EXIF_IFD_VALUE_ONE_CHIP_COLOR_AREA")]
+			public const int SensingMethodExifIfdValueOneChipColorArea = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("SENSING_METHOD_EXIF_IFD_VALUE_THREE_CHIP_COLOR_AREA")]
+			public const int SensingMethodExifIfdValueThreeChipColorArea = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("SENSING_METHOD_EXIF_IFD_VALUE_TRILINEAR")]
+			public const int SensingMethodExifIfdValueTrilinear = (int) 7;
+
+			[global::Android.Runtime.RegisterAttribute ("SENSING_METHOD_EXIF_IFD_VALUE_TWO_CHIP_COLOR_AREA")]
+			public const int SensingMethodExifIfdValueTwoChipColorArea = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("SENSING_METHOD_VALUE_COLOR_SEQUENTIAL_AREA")]
+			public const int SensingMethodValueColorSequentialArea = (int) 5;
+
+			[global::Android.Runtime.RegisterAttribute ("SENSING_METHOD_VALUE_COLOR_SEQUENTIAL_LINEAR")]
+			public const int SensingMethodValueColorSequentialLinear = (int) 8;
+
+			[global::Android.Runtime.RegisterAttribute ("SENSING_METHOD_VALUE_MONOCHROME_LINEAR")]
+			public const int SensingMethodValueMonochromeLinear = (int) 6;
+
+			[global::Android.Runtime.RegisterAttribute ("SENSING_METHOD_VALUE_ONE_CHIP_COLOR_AREA")]
+			public const int SensingMethodValueOneChipColorArea = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("SENSING_METHOD_VALUE_THREE_CHIP_COLOR_AREA")]
+			public const int SensingMethodValueThreeChipColorArea = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("SENSING_METHOD_VALUE_TRILINEAR")]
+			public const int SensingMethodValueTrilinear = (int) 7;
+
+			[global::Android.Runtime.RegisterAttribute ("SENSING_METHOD_VALUE_TWO_CHIP_COLOR_AREA")]
+			public const int SensingMethodValueTwoChipColorArea = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("SHARPNESS_1_VALUE_HARD")]
+			public const int Sharpness1ValueHard = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("SHARPNESS_1_VALUE_SOFT")]
+			public const int Sharpness1ValueSoft = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("SUBFILE_TYPE_VALUE_REDUCED_RESOLUTION_IMAGE")]
+			public const int SubfileTypeValueReducedResolutionImage = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("SUBFILE_TYPE_VALUE_SINGLE_PAGE_OF_MULTI_PAGE_IMAGE")]
+			public const int SubfileTypeValueSinglePageOfMultiPageImage = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("SUBFILE_TYPE_VALUE_SINGLE_PAGE_OF_MULTI_PAGE_REDUCED_RESOLUTION_IMAGE")]
+			public const int SubfileTypeValueSinglePageOfMultiPageReducedResolutionImage = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("SUBFILE_TYPE_VALUE_TRANSPARENCY_MASK")]
+			public const int SubfileTypeValueTransparencyMask = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("SUBFILE_TYPE_VALUE_TRANSPARENCY_MASK_OF_MULTI_PAGE_IMAGE")]
+			public const int SubfileTypeValueTransparencyMaskOfMultiPageImage = (int) 6;
+
+			[global::Android.Runtime.RegisterAttribute ("SUBFILE_TYPE_VALUE_TRANSPARENCY_MASK_OF_REDUCED_RESOLUTION_IMAGE")]
+			public const int SubfileTypeValueTransparencyMaskOfReducedResolutionImage = (int) 5;
+
+			[global::Android.Runtime.RegisterAttribute ("SUBFILE_TYPE_VALUE_TRANSPARENCY_MASK_OF_REDUCED_RESOLUTION_MULTI_PAGE_IMAGE")]
+			public const int SubfileTypeValueTransparencyMaskOfReducedResolutionMultiPageImage = (int) 7;
+
+			[global::Android.Runtime.RegisterAttribute ("SUBJECT_DISTANCE_RANGE_VALUE_CLOSE")]
+			public const int SubjectDistanceRangeValueClose = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("SUBJECT_DISTANCE_RANGE_VALUE_DISTANT")]
+			public const int SubjectDistanceRangeValueDistant = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("THRESHOLDING_VALUE_ORDERED_DITHER_OR_HALFTONE")]
+			public const int ThresholdingValueOrderedDitherOrHalftone = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("THRESHOLDING_VALUE_RANDOMIZED_DITHER")]
+			public const int ThresholdingValueRandomizedDither = (int) 3;
+
+			/// <summary>
+			/// The spelling TRANSFOMATION is kept as it stands because it has to match the
+			/// registered Java field names.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("TRANSFOMATION_VALUE_MIRROR_HORIZONTAL")]
+			public const int TransfomationValueMirrorHorizontal = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("TRANSFOMATION_VALUE_MIRROR_HORIZONTAL_AND_ROTATE_270_CW")]
+			public const int TransfomationValueMirrorHorizontalAndRotate270Cw = (int) 6;
+
+			[global::Android.Runtime.RegisterAttribute ("TRANSFOMATION_VALUE_MIRROR_HORIZONTAL_AND_ROTATE_90_CW")]
+			public const int TransfomationValueMirrorHorizontalAndRotate90Cw = (int) 5;
+
+			[global::Android.Runtime.RegisterAttribute ("TRANSFOMATION_VALUE_MIRROR_VERTICAL")]
+			public const int TransfomationValueMirrorVertical = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("TRANSFOMATION_VALUE_ROTATE_180")]
+			public const int TransfomationValueRotate180 = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("TRANSFOMATION_VALUE_ROTATE_270_CW")]
+			public const int TransfomationValueRotate270Cw = (int) 7;
+
+			[global::Android.Runtime.RegisterAttribute ("TRANSFOMATION_VALUE_ROTATE_90_CW")]
+			public const int TransfomationValueRotate90Cw = (int) 4;
+
+			[global::Android.Runtime.RegisterAttribute ("UNCOMPRESSED_VALUE_YES")]
+			public const int UncompressedValueYes = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("WHITE_BALANCE_1_VALUE_MANUAL")]
+			public const int WhiteBalance1ValueManual = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("YCB_CR_POSITIONING_VALUE_CO_SITED")]
+			public const int YcbCrPositioningValueCoSited = (int) 2;
+
+			/// <summary>
+			/// Directory types overlap on purpose. Root, Dir0 are 0. Sub, Sub0 and Dir1 are 1.
+			/// Thumbnail, Sub1 and Dir2 are 2. Sub2 and Dir3 are 3. A switch over these constants
+			/// can therefore list only one name per value, or it will not compile.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_DIR_0")]
+			public const int DirectoryTypeDir0 = (int) 0;
+
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_DIR_1")]
+			public const int DirectoryTypeDir1 = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_DIR_2")]
+			public const int DirectoryTypeDir2 = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_DIR_3")]
+			public const int DirectoryTypeDir3 = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_DIR_4")]
+			public const int DirectoryTypeDir4 = (int) 4;
+
+			/// <summary>
+			/// The negative values mark directories that are not numbered in sequence: Unknown -1,
+			/// Exif -2, Gps -3, Interoperability -4 and MakerNotes -5. The numbered directories are
+			/// 0 and up, so the sign alone separates the two kinds.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_EXIF")]
+			public const int DirectoryTypeExif = (int) -2;
+
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_GPS")]
+			public const int DirectoryTypeGps = (int) -3;
+
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_INTEROPERABILITY")]
+			public const int DirectoryTypeInteroperability = (int) -4;
+
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_MAKER_NOTES")]
+			public const int DirectoryTypeMakerNotes = (int) -5;
+
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_ROOT")]
+			public const int DirectoryTypeRoot = (int) 0;
+
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_SUB")]
+			public const int DirectoryTypeSub = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_SUB0")]
+			public const int DirectoryTypeSub0 = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_SUB1")]
+			public const int DirectoryTypeSub1 = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_SUB2")]
+			public const int DirectoryTypeSub2 = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_THUMBNAIL")]
+			public const int DirectoryTypeThumbnail = (int) 2;
+
+			/// <summary>
+			/// The value -1 is kept for a directory whose kind is not known. It must stay distinct
+			/// from every other directory type.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("DIRECTORY_TYPE_UNKNOWN")]
+			public const int DirectoryTypeUnknown = (int) -1;
+
+			/// <summary>
+			/// The altitude reference is stored as a number, 0 for above sea level and 1 for below.
+			/// It is not a letter like the other GPS references.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_ALTITUDE_REF_VALUE_ABOVE_SEA_LEVEL")]
+			public const int GpsTagGpsAltitudeRefValueAboveSeaLevel = (int) 0;
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_ALTITUDE_REF_VALUE_BELOW_SEA_LEVEL")]
+			public const int GpsTagGpsAltitudeRefValueBelowSeaLevel = (int) 1;
+
+			/// <summary>
+			/// Each GPS reference letter is only meaningful for its own tag. "M" means magnetic
+			/// north for bearings, miles for distance and mph for speed. "N" means north for
+			/// latitude, nautical miles for distance and knots for speed. Check which tag a letter
+			/// came from before you interpret it.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_BEARING_REF_VALUE_MAGNETIC_NORTH")]
+			public const string GpsTagGpsDestBearingRefValueMagneticNorth = "M";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_BEARING_REF_VALUE_TRUE_NORTH")]
+			public const string GpsTagGpsDestBearingRefValueTrueNorth = "T";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_DISTANCE_REF_VALUE_KILOMETERS")]
+			public const string GpsTagGpsDestDistanceRefValueKilometers = "K";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_DISTANCE_REF_VALUE_MILES")]
+			public const string GpsTagGpsDestDistanceRefValueMiles = "M";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_DISTANCE_REF_VALUE_NAUTICAL_MILES")]
+			public const string GpsTagGpsDestDistanceRefValueNauticalMiles = "N";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_LATITUDE_REF_VALUE_NORTH")]
+			public const string GpsTagGpsDestLatitudeRefValueNorth = "N";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_LATITUDE_REF_VALUE_SOUTH")]
+			public const string GpsTagGpsDestLatitudeRefValueSouth = "S";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_LONGITUDE_REF_VALUE_EAST")]
+			public const string GpsTagGpsDestLongitudeRefValueEast = "E";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DEST_LONGITUDE_REF_VALUE_WEST")]
+			public const string GpsTagGpsDestLongitudeRefValueWest = "W";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DIFFERENTIAL_VALUE_DIFFERENTIAL_CORRECTED")]
+			public const int GpsTagGpsDifferentialValueDifferentialCorrected = (int) 1;
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_DIFFERENTIAL_VALUE_NO_CORRECTION")]
+			public const int GpsTagGpsDifferentialValueNoCorrection = (int) 0;
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_IMG_DIRECTION_REF_VALUE_MAGNETIC_NORTH")]
+			public const string GpsTagGpsImgDirectionRefValueMagneticNorth = "M";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_IMG_DIRECTION_REF_VALUE_TRUE_NORTH")]
+			public const string GpsTagGpsImgDirectionRefValueTrueNorth = "T";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_LATITUDE_REF_VALUE_NORTH")]
+			public const string GpsTagGpsLatitudeRefValueNorth = "N";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_LATITUDE_REF_VALUE_SOUTH")]
+			public const string GpsTagGpsLatitudeRefValueSouth = "S";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_LONGITUDE_REF_VALUE_EAST")]
+			public const string GpsTagGpsLongitudeRefValueEast = "E";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_LONGITUDE_REF_VALUE_WEST")]
+			public const string GpsTagGpsLongitudeRefValueWest = "W";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_MEASURE_MODE_VALUE_2_DIMENSIONAL_MEASUREMENT")]
+			public const int GpsTagGpsMeasureModeValue2DimensionalMeasurement = (int) 2;
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_MEASURE_MODE_VALUE_3_DIMENSIONAL_MEASUREMENT")]
+			public const int GpsTagGpsMeasureModeValue3DimensionalMeasurement = (int) 3;
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_SPEED_REF_VALUE_KMPH")]
+			public const string GpsTagGpsSpeedRefValueKmph = "K";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_SPEED_REF_VALUE_KNOTS")]
+			public const string GpsTagGpsSpeedRefValueKnots = "N";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_SPEED_REF_VALUE_MPH")]
+			public const string GpsTagGpsSpeedRefValueMph = "M";
+
+			/// <summary>
+			/// The status letters are "A" for in progress and "V" for interoperability. They are
+			/// single-character strings like the other reference values.
+			/// </summary>
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_STATUS_VALUE_MEASUREMENT_INTEROPERABILITY")]
+			public const string GpsTagGpsStatusValueMeasurementInteroperability = "V";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_STATUS_VALUE_MEASUREMENT_IN_PROGRESS")]
+			public const string GpsTagGpsStatusValueMeasurementInProgress = "A";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_TRACK_REF_VALUE_MAGNETIC_NORTH")]
+			public const string GpsTagGpsTrackRefValueMagneticNorth = "M";
+
+			[global::Android.Runtime.RegisterAttribute ("GPS_TAG_GPS_TRACK_REF_VALUE_TRUE_NORTH")]
+			public const string GpsTagGpsTrackRefValueTrueNorth = "T";
+
+			/// <summary>
+			/// These static handles start at IntPtr.Zero. Each one stays zero until it is set to
+			/// the Java field it names. A zero value therefore means the handle has not been looked
+			/// up yet.
+			/// </summary>
+			static IntPtr ALL_TAGS_jfieldId;
+			static IntPtr ALL_EXIF_TAGS_jfieldId;
+			static IntPtr EXIF_TAG_ACTIVE_AREA_jfieldId;
+			static IntPtr EXIF_TAG_AFCP_IPTC_jfieldId;
+			static IntPtr EXIF_TAG_ALIAS_LAYER_METADATA_jfieldId;
+			static IntPtr EXIF_TAG_ALPHA_BYTE_COUNT_jfieldId;
+			static IntPtr EXIF_TAG_ALPHA_DATA_DISCARD_jfieldId;
+			static IntPtr EXIF_TAG_ALPHA_OFFSET_jfieldId;
+			static IntPtr EXIF_TAG_ANALOG_BALANCE_jfieldId;
+			static IntPtr EXIF_TAG_ANNOTATIONS_jfieldId;
+			static IntPtr EXIF_TAG_ANTI_ALIAS_STRENGTH_jfieldId;
+			static IntPtr EXIF_TAG_APERTURE_VALUE_jfieldId;
+			static IntPtr EXIF_TAG_APPLICATION_NOTES_jfieldId;
+			static IntPtr EXIF_TAG_ARTIST_jfieldId;
+			static IntPtr EXIF_TAG_AS_SHOT_ICCPROFILE_jfieldId;
+			static IntPtr EXIF_TAG_AS_SHOT_NEUTRAL_jfieldId;
+			static IntPtr EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX_jfieldId;
+			static IntPtr EXIF_TAG_AS_SHOT_WHITE_XY_jfieldId;
+			static IntPtr EXIF_TAG_BACKGROUND_COLOR_INDICATOR_jfieldId;
+			static IntPtr EXIF_TAG_BACKGROUND_COLOR_VALUE_jfieldId;
+			static IntPtr EXIF_TAG_BAD_FAX_LINES_jfieldId;
+			static IntPtr EXIF_TAG_BASELINE_EXPOSURE_jfieldId;
+			static IntPtr EXIF_TAG_BASELINE_NOISE_jfieldId;
+			static IntPtr EXIF_TAG_BASELINE_SHARPNESS_jfieldId;
+			static IntPtr EXIF_TAG_BATTERY_LEVEL_jfieldId;
+			static IntPtr EXIF_TAG_BAYER_GREEN_SPLIT_jfieldId;
+			static IntPtr EXIF_TAG_BEST_QUALITY_SCALE_jfieldId;
+			static IntPtr EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH_jfieldId;
+			static IntPtr EXIF_TAG_BITS_PER_RUN_LENGTH_jfieldId;
+			static IntPtr EXIF_TAG_BITS_PER_SAMPLE_jfieldId;
+			static IntPtr EXIF_TAG_BLACK_LEVEL_jfieldId;
+			static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_H_jfieldId;
+			static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_V_jfieldId;
+			static IntPtr EXIF_TAG_BLACK_LEVEL_REPEAT_DIM_jfieldId;
+			static IntPtr EXIF_TAG_BRIGHTNESS_jfieldId;
+			static IntPtr EXIF_TAG_BRIGHTNESS_VALUE_jfieldId;
+			static IntPtr EXIF_TAG_CALIBRATION_ILLUMINANT_1_jfieldId;
+			static IntPtr EXIF_TAG_CALIBRATION_ILLUMINANT_2_jfieldId;
+			static IntPtr EXIF_TAG_CAMERA_CALIBRATION_1_jfieldId;
+			static IntPtr EXIF_TAG_CAMERA_CALIBRATION_2_jfieldId;
+			static IntPtr EXIF_TAG_CAMERA_SERIAL_NUMBER_jfieldId;
+			static IntPtr EXIF_TAG_CELL_LENGTH_jfieldId;
+			static IntPtr EXIF_TAG_CELL_WIDTH_jfieldId;
+			static IntPtr EXIF_TAG_CFALAYOUT_jfieldId;
+			static IntPtr EXIF_TAG_CFAPATTERN_jfieldId;
+			static IntPtr EXIF_TAG_CFAPATTERN_2_jfieldId;
+			static IntPtr EXIF_TAG_CFAPLANE_COLOR_jfieldId;
+			static IntPtr EXIF_TAG_CFAREPEAT_PATTERN_DIM_jfieldId;
+			static IntPtr EXIF_TAG_CHROMA_BLUR_RADIUS_jfieldId;
+			static IntPtr EXIF_TAG_CLEAN_FAX_DATA_jfieldId;
+			static IntPtr EXIF_TAG_CLIP_PATH_jfieldId;
+			static IntPtr EXIF_TAG_CODING_METHODS_jfieldId;
+			static IntPtr EXIF_TAG_COLOR_CHARACTERIZATION_jfieldId;
+			static IntPtr EXIF_TAG_COLOR_MAP_jfieldId;
+			static IntPtr EXIF_TAG_COLOR_MATRIX_1_jfieldId;
+			static IntPtr EXIF_TAG_COLOR_MATRIX_2_jfieldId;
+			static IntPtr EXIF_TAG_COLOR_RESPONSE_UNIT_jfieldId;
+			static IntPtr EXIF_TAG_COLOR_SEQUENCE_jfieldId;
+			static IntPtr EXIF_TAG_COLOR_SPACE_jfieldId;
+			static IntPtr EXIF_TAG_COLOR_TABLE_jfieldId;
+			static IntPtr EXIF_TAG_COMPONENTS_CONFIGURATION_jfieldId;
+			static IntPtr EXIF_TAG_COMPRESSED_BITS_PER_PIXEL_jfieldId;
+			static IntPtr EXIF_TAG_COMPRESSION_jfieldId;
+			static IntPtr EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES_jfieldId;
+			static IntPtr EXIF_TAG_CONTRAST_1_jfieldId;
+			static IntPtr EXIF_TAG_CONTRAST_2_jfieldId;
+			static IntPtr EXIF_TAG_CONVERTER_jfieldId;
+			static IntPtr EXIF_TAG_COPYRIGHT_jfieldId;
+			static IntPtr EXIF_TAG_CREATE_DATE_jfieldId;
+			static IntPtr EXIF_TAG_CURRENT_ICCPROFILE_jfieldId;
+			static IntPtr EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX_jfieldId;
+			static IntPtr EXIF_TAG_CUSTOM_RENDERED_jfieldId;
+			static IntPtr EXIF_TAG_DATA_TYPE_jfieldId;
+			static IntPtr EXIF_TAG_DATE_TIME_ORIGINAL_jfieldId;
+			static IntPtr EXIF_TAG_DECODE_jfieldId;
+			static IntPtr EXIF_TAG_DEFAULT_CROP_ORIGIN_jfieldId;
+			static IntPtr EXIF_TAG_DEFAULT_CROP_SIZE_jfieldId;
+			static IntPtr EXIF_TAG_DEFAULT_IMAGE_COLOR_jfieldId;
+			static IntPtr EXIF_TAG_DEFAULT_SCALE_jfieldId;
+			static IntPtr EXIF_TAG_DEVICE_SETTING_DESCRIPTION_jfieldId;
+			static IntPtr EXIF_TAG_DIGITAL_ZOOM_RATIO_jfieldId;
+			static IntPtr EXIF_TAG_DNG_ADOBE_DATA_jfieldId;
+			static IntPtr EXIF_TAG_DNG_BACKWARD_VERSION_jfieldId;
+			static IntPtr EXIF_TAG_DNG_LENS_INFO_jfieldId;
+			static IntPtr EXIF_TAG_DNG_PENTAX_DATA_jfieldId;
+			static IntPtr EXIF_TAG_DNG_PRIVATE_DATA_jfieldId;
+			static IntPtr EXIF_TAG_DNG_VERSION_jfieldId;
+			static IntPtr EXIF_TAG_DOCUMENT_NAME_jfieldId;
+			static IntPtr EXIF_TAG_DOT_RANGE_jfieldId;
+			static IntPtr EXIF_TAG_EXIF_IMAGE_LENGTH_jfieldId;
+			static IntPtr EXIF_TAG_EXIF_IMAGE_WIDTH_jfieldId;
+			static IntPtr EXIF_TAG_EXIF_OFFSET_jfieldId;
+			static IntPtr EXIF_TAG_EXIF_VERSION_jfieldId;
+			static IntPtr EXIF_TAG_EXPOSURE_jfieldId;
+			static IntPtr EXIF_TAG_EXPOSURE_COMPENSATION_jfieldId;
+			static IntPtr EXIF_TAG_EXPOSURE_INDEX_jfieldId;
+			static IntPtr EXIF_TAG_EXPOSURE_INDEX_EXIF_IFD_jfieldId;
+			static IntPtr EXIF_TAG_EXPOSURE_MODE_jfieldId;
+			static IntPtr EXIF_TAG_EXPOSURE_PROGRAM_jfieldId;
+			static IntPtr EXIF_TAG_EXPOSURE_TIME_jfieldId;
+			static IntPtr EXIF_TAG_EXTRA_SAMPLES_jfieldId;
+			static IntPtr EXIF_TAG_FAX_PROFILE_jfieldId;
+			static IntPtr EXIF_TAG_FAX_RECV_PARAMS_jfieldId;
+			static IntPtr EXIF_TAG_FAX_RECV_TIME_jfieldId;
+			static IntPtr EXIF_TAG_FAX_SUB_ADDRESS_jfieldId;
+			static IntPtr EXIF_TAG_FILE_SOURCE_jfieldId;
+			static IntPtr EXIF_TAG_FILL_ORDER_jfieldId;
+			static IntPtr EXIF_TAG_FLASH_jfieldId;
+			static IntPtr EXIF_TAG_FLASHPIX_VERSION_jfieldId;
+			static IntPtr EXIF_TAG_FLASH_ENERGY_jfieldId;
+			static IntPtr EXIF_TAG_FLASH_ENERGY_EXIF_IFD_jfieldId;
+			static IntPtr EXIF_TAG_FNUMBER_jfieldId;
+			static IntPtr EXIF_TAG_FOCAL_LENGTH_jfieldId;
+			static IntPtr EXIF_TAG_FOCAL_LENGTH_IN_35MM_FORMAT_jfieldId;
+			static IntPtr EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT_jfieldId;
+			static IntPtr EXIF_TAG_FOCAL_PLANE_RESOLUTION_UNIT_EXIF_IFD_jfieldId;
+			static IntPtr EXIF_TAG_FOCAL_PLANE_XRESOLUTION_jfieldId;
+			static IntPtr EXIF_TAG_FOCAL_PLANE_XRESOLUTION_EXIF_IFD_jfieldId;
+			static IntPtr EXIF_TAG_FOCAL_PLANE_YRESOLUTION_jfieldId;
+			static IntPtr EXIF_TAG_FOCAL_PLANE_YRESOLUTION_EXIF_IFD_jfieldId;
+			static IntPtr EXIF_TAG_FREE_BYTE_COUNTS_jfieldId;
+			static IntPtr EXIF_TAG_FREE_OFFSETS_jfieldId;
+			static IntPtr EXIF_TAG_GAIN_CONTROL_jfieldId;
+			static IntPtr EXIF_TAG_GAMMA_jfieldId;
+			static IntPtr EXIF_TAG_GDALMETADATA_jfieldId;
+			static IntPtr EXIF_TAG_GDALNO_DATA_jfieldId;
+			static IntPtr EXIF_TAG_GEO_TIFF_ASCII_PARAMS_jfieldId;
+			static IntPtr EXIF_TAG_GEO_TIFF_DIRECTORY_jfieldId;
+			static IntPtr EXIF_TAG_GEO_TIFF_DOUBLE_PARAMS_jfieldId;
+			static IntPtr EXIF_TAG_GLOBAL_PARAMETERS_IFD_jfieldId;
+			static IntPtr EXIF_TAG_GPSINFO_jfieldId;
+			static IntPtr EXIF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
+			static IntPtr EXIF_TAG_GRAY_RESPONSE_UNIT_jfieldId;
+			static IntPtr EXIF_TAG_HALFTONE_HINTS_jfieldId;
+			static IntPtr EXIF_TAG_HCUSAGE_jfieldId;
+			static IntPtr EXIF_TAG_HEIGHT_RESOLUTION_jfieldId;
+			static IntPtr EXIF_TAG_HOST_COMPUTER_jfieldId;
+			static IntPtr EXIF_TAG_ICC_PROFILE_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_BYTE_COUNT_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_COLOR_INDICATOR_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_COLOR_VALUE_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_DATA_DISCARD_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_DEPTH_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_DESCRIPTION_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_HEIGHT_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_HEIGHT_IFD0_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_HISTORY_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_HISTORY_EXIF_IFD_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_ID_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_LAYER_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_NUMBER_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_NUMBER_EXIF_IFD_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_OFFSET_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_SOURCE_DATA_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_TYPE_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_UNIQUE_ID_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_WIDTH_jfieldId;
+			static IntPtr EXIF_TAG_IMAGE_WIDTH_IFD0_jfieldId;
+			static IntPtr EXIF_TAG_INDEXED_jfieldId;
+			static IntPtr EXIF_TAG_INK_NAMES_jfieldId;
+			static IntPtr EXIF_TAG_INK_SET_jfieldId;
+			static IntPtr EXIF_TAG_INTERGRAPH_FLAG_REGISTERS_jfieldId;
+			static IntPtr EXIF_TAG_INTERGRAPH_MATRIX_jfieldId;
+			static IntPtr EXIF_TAG_INTERGRAPH_PACKET_DATA_jfieldId;
+			static IntPtr EXIF_TAG_INTERLACE_jfieldId;
+			static IntPtr EXIF_TAG_INTEROP_INDEX_jfieldId;
+			static IntPtr EXIF_TAG_INTEROP_OFFSET_jfieldId;
+			static IntPtr EXIF_TAG_INTEROP_VERSION_jfieldId;
+			static IntPtr EXIF_TAG_IPTC_NAA_jfieldId;
+			static IntPtr EXIF_TAG_ISO_jfieldId;
+			static IntPtr EXIF_TAG_IT8HEADER_jfieldId;
+			static IntPtr EXIF_TAG_JPEGACTABLES_jfieldId;
+			static IntPtr EXIF_TAG_JPEGDCTABLES_jfieldId;
+			static IntPtr EXIF_TAG_JPEGLOSSLESS_PREDICTORS_jfieldId;
+			static IntPtr EXIF_TAG_JPEGPOINT_TRANSFORMS_jfieldId;
+			static IntPtr EXIF_TAG_JPEGPROC_jfieldId;
+			static IntPtr EXIF_TAG_JPEGQTABLES_jfieldId;
+			static IntPtr EXIF_TAG_JPEGRESTART_INTERVAL_jfieldId;
+			static IntPtr EXIF_TAG_JPEGTABLES_jfieldId;
+			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_IFD2_jfieldId;
+			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD_jfieldId;
+			static IntPtr EXIF_TAG_JPG_FROM_RAW_LENGTH_SUB_IFD2_jfieldId;
+			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_IFD2_jfieldId;
+			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD_jfieldId;
+			static IntPtr EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD2_jfieldId;
+			static IntPtr EXIF_TAG_LEAF_DATA_jfieldId;
+			static IntPtr EXIF_TAG_LEAF_SUB_IFD_jfieldId;
+			static IntPtr EXIF_TAG_LENS_jfieldId;
+			static IntPtr EXIF_TAG_LIGHT_SOURCE_jfieldId;
+			static IntPtr EXIF_TAG_LINEARIZATION_TABLE_jfieldId;
+			static IntPtr EXIF_TAG_LINEAR_RESPONSE_LIMIT_jfieldId;
+			static IntPtr EXIF_TAG_LOCALIZED_CAMERA_MODEL_jfieldId;
+			static IntPtr EXIF_TAG_MAKE_jfieldId;
+			static IntPtr EXIF_TAG_MAKER_NOTE_jfieldId;
+			static IntPtr EXIF_TAG_MAKER_NOTE_SAFETY_jfieldId;
+			static IntPtr EXIF_TAG_MASKED_AREAS_jfieldId;
+			static IntPtr EXIF_TAG_MATTEING_jfieldId;
+			static IntPtr EXIF_TAG_MAX_APERTURE_VALUE_jfieldId;
+			static IntPtr EXIF_TAG_MAX_SAMPLE_VALUE_jfieldId;
+			static IntPtr EXIF_TAG_MDCOLOR_TABLE_jfieldId;
+			static IntPtr EXIF_TAG_MDFILE_TAG_jfieldId;
+			static IntPtr EXIF_TAG_MDFILE_UNITS_jfieldId;
+			static IntPtr EXIF_TAG_MDLAB_NAME_jfieldId;
+			static IntPtr EXIF_TAG_MDPREP_DATE_jfieldId;
+			static IntPtr EXIF_TAG_MDPREP_TIME_jfieldId;
+			static IntPtr EXIF_TAG_MDSAMPLE_INFO_jfieldId;
+			static IntPtr EXIF_TAG_MDSCALE_PIXEL_jfieldId;
+			static IntPtr EXIF_TAG_METERING_MODE_jfieldId;
+			static IntPtr EXIF_TAG_MIN_SAMPLE_VALUE_jfieldId;
+			static IntPtr EXIF_TAG_MODEL_jfieldId;
+			static IntPtr EXIF_TAG_MODEL_2_jfieldId;
+			static IntPtr EXIF_TAG_MODEL_TIE_POINT_jfieldId;
+			static IntPtr EXIF_TAG_MODEL_TRANSFORM_jfieldId;
+			static IntPtr EXIF_TAG_MODE_NUMBER_jfieldId;
+			static IntPtr EXIF_TAG_MODIFY_DATE_jfieldId;
+			static IntPtr EXIF_TAG_MOIRE_FILTER_jfieldId;
+			static IntPtr EXIF_TAG_NOISE_1_jfieldId;
+			static IntPtr EXIF_TAG_NOISE_2_jfieldId;
+			static IntPtr EXIF_TAG_NUMBEROF_INKS_jfieldId;
+			static IntPtr EXIF_TAG_OCE_APPLICATION_SELECTOR_jfieldId;
+			static IntPtr EXIF_TAG_OCE_IDNUMBER_jfieldId;
+			static IntPtr EXIF_TAG_OCE_IMAGE_LOGIC_jfieldId;
+			static IntPtr EXIF_TAG_OCE_SCANJOB_DESC_jfieldId;
+			static IntPtr EXIF_TAG_OFFSET_SCHEMA_jfieldId;
+			static IntPtr EXIF_TAG_OLD_SUBFILE_TYPE_jfieldId;
+			static IntPtr EXIF_TAG_OPIPROXY_jfieldId;
+			static IntPtr EXIF_TAG_OPTO__ELECTRIC_CONV_FACTOR_jfieldId;
+			static IntPtr EXIF_TAG_ORIENTATION_jfieldId;
+			static IntPtr EXIF_TAG_ORIGINAL_RAW_FILE_DATA_jfieldId;
+			static IntPtr EXIF_TAG_ORIGINAL_RAW_FILE_NAME_jfieldId;
+			static IntPtr EXIF_TAG_OTHER_IMAGE_LENGTH_jfieldId;
+			static IntPtr EXIF_TAG_OTHER_IMAGE_START_jfieldId;
+			static IntPtr EXIF_TAG_OWNER_NAME_jfieldId;
+			static IntPtr EXIF_TAG_PAGE_NAME_jfieldId;
+			static IntPtr EXIF_TAG_PAGE_NUMBER_jfieldId;
+			static IntPtr EXIF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
+			static IntPtr EXIF_TAG_PHOTOSHOP_SETTINGS_jfieldId;
+			static IntPtr EXIF_TAG_PIXEL_FORMAT_jfieldId;
+			static IntPtr EXIF_TAG_PIXEL_INTENSITY_RANGE_jfieldId;
+			static IntPtr EXIF_TAG_PIXEL_SCALE_jfieldId;
+			static IntPtr EXIF_TAG_PLANAR_CONFIGURATION_jfieldId;
+			static IntPtr EXIF_TAG_PREDICTOR_jfieldId;
+			static IntPtr EXIF_TAG_PREVIEW_IMAGE_LENGTH_IFD0_jfieldId;
+			static IntPtr EXIF_TAG_PREVIEW_IMAGE_LENGTH_MAKER_NOTES_jfieldId;
+			static IntPtr EXIF_TAG_PREVIEW_IMAGE_LENGTH_SUB_IFD1_jfieldId;
+			static IntPtr EXIF_TAG_PREVIEW_IMAGE_START_IFD0_jfieldId;
+			static IntPtr EXIF_TAG_PREVIEW_IMAGE_START_MAKER_NOTES_jfieldId;
+			static IntPtr EXIF_TAG_PREVIEW_IMAGE_START_SUB_IFD1_jfieldId;
+			static IntPtr EXIF_TAG_PRIMARY_CHROMATICITIES_jfieldId;
+			static IntPtr EXIF_TAG_PRINT_IM_jfieldId;
+			static IntPtr EXIF_TAG_PROCESSING_SOFTWARE_jfieldId;
+			static IntPtr EXIF_TAG_PROFILE_TYPE_jfieldId;
+			static IntPtr EXIF_TAG_RASTER_PADDING_jfieldId;
+			static IntPtr EXIF_TAG_RATING_jfieldId;
+			static IntPtr EXIF_TAG_RATING_PERCENT_jfieldId;
+			static IntPtr EXIF_TAG_RAW_DATA_UNIQUE_ID_jfieldId;
+			static IntPtr EXIF_TAG_RAW_FILE_jfieldId;
+			static IntPtr EXIF_TAG_REDUCTION_MATRIX_1_jfieldId;
+			static IntPtr EXIF_TAG_REDUCTION_MATRIX_2_jfieldId;
+			static IntPtr EXIF_TAG_REFERENCE_BLACK_WHITE_jfieldId;
+			static IntPtr EXIF_TAG_RELATED_IMAGE_FILE_FORMAT_jfieldId;
+			static IntPtr EXIF_TAG_RELATED_IMAGE_LENGTH_jfieldId;
+			static IntPtr EXIF_TAG_RELATED_IMAGE_WIDTH_jfieldId;
+			static IntPtr EXIF_TAG_RELATED_SOUND_FILE_jfieldId;
+			static IntPtr EXIF_TAG_RESOLUTION_UNIT_jfieldId;
+			static IntPtr EXIF_TAG_ROWS_PER_STRIP_jfieldId;
+			static IntPtr EXIF_TAG_SAMPLES_PER_PIXEL_jfieldId;
+			static IntPtr EXIF_TAG_SAMPLE_FORMAT_jfieldId;
+			static IntPtr EXIF_TAG_SATURATION_1_jfieldId;
+			static IntPtr EXIF_TAG_SATURATION_2_jfieldId;
+			static IntPtr EXIF_TAG_SCENE_CAPTURE_TYPE_jfieldId;
+			static IntPtr EXIF_TAG_SCENE_TYPE_jfieldId;
+			static IntPtr EXIF_TAG_SECURITY_CLASSIFICATION_jfieldId;
+			static IntPtr EXIF_TAG_SECURITY_CLASSIFICATION_EXIF_IFD_jfieldId;
+			static IntPtr EXIF_TAG_SELF_TIMER_MODE_jfieldId;
+			static IntPtr EXIF_TAG_SEMINFO_jfieldId;
+			static IntPtr EXIF_TAG_SENSING_METHOD_jfieldId;
+			static IntPtr EXIF_TAG_SENSING_METHOD_EXIF_IFD_jfieldId;
+			static IntPtr EXIF_TAG_SERIAL_NUMBER_jfieldId;
+			static IntPtr EXIF_TAG_SHADOWS_jfieldId;
+			static IntPtr EXIF_TAG_SHADOW_SCALE_jfieldId;
+			static IntPtr EXIF_TAG_SHARPNESS_1_jfieldId;
+			static IntPtr EXIF_TAG_SHARPNESS_2_jfieldId;
+			static IntPtr EXIF_TAG_SHUTTER_SPEED_VALUE_jfieldId;
+			static IntPtr EXIF_TAG_SITE_jfieldId;
+			static IntPtr EXIF_TAG_SMAX_SAMPLE_VALUE_jfieldId;
+			static IntPtr EXIF_TAG_SMIN_SAMPLE_VALUE_jfieldId;
+			static IntPtr EXIF_TAG_SMOOTHNESS_jfieldId;
+			static IntPtr EXIF_TAG_SOFTWARE_jfieldId;
+			static IntPtr EXIF_TAG_SPATIAL_FREQUENCY_RESPONSE_1_jfieldId;
+			static IntPtr EXIF_TAG_SPATIAL_FREQUENCY_RESPONSE_2_jfieldId;
+			static IntPtr EXIF_TAG_SPECTRAL_SENSITIVITY_jfieldId;
+			static IntPtr EXIF_TAG_STO_NITS_jfieldId;
+			static IntPtr EXIF_TAG_STRIP_ROW_COUNTS_jfieldId;
+			static IntPtr EXIF_TAG_SUBFILE_TYPE_jfieldId;
+			static IntPtr EXIF_TAG_SUBJECT_DISTANCE_jfieldId;
+			static IntPtr EXIF_TAG_SUBJECT_DISTANCE_RANGE_jfieldId;
+			static IntPtr EXIF_TAG_SUBJECT_LOCATION_1_jfieldId;
+			static IntPtr EXIF_TAG_SUBJECT_LOCATION_2_jfieldId;
+			static IntPtr EXIF_TAG_SUB_IFD_jfieldId;
+			static IntPtr EXIF_TAG_SUB_SEC_TIME_jfieldId;
+			static IntPtr EXIF_TAG_SUB_SEC_TIME_DIGITIZED_jfieldId;
+			static IntPtr EXIF_TAG_SUB_SEC_TIME_ORIGINAL_jfieldId;
+			static IntPtr EXIF_TAG_T4OPTIONS_jfieldId;
+			static IntPtr EXIF_TAG_T6OPTIONS_jfieldId;
+			static IntPtr EXIF_TAG_TARGET_PRINTER_jfieldId;
+			static IntPtr EXIF_TAG_THRESHOLDING_jfieldId;
+			static IntPtr EXIF_TAG_TIFF_EPSTANDARD_ID_1_jfieldId;
+			static IntPtr EXIF_TAG_TIFF_EPSTANDARD_ID_2_jfieldId;
+			static IntPtr EXIF_TAG_TILE_BYTE_COUNTS_jfieldId;
+			static IntPtr EXIF_TAG_TILE_DEPTH_jfieldId;
+			static IntPtr EXIF_TAG_TILE_LENGTH_jfieldId;
+			static IntPtr EXIF_TAG_TILE_OFFSETS_jfieldId;
+			static IntPtr EXIF_TAG_TILE_WIDTH_jfieldId;
+			static IntPtr EXIF_TAG_TIME_ZONE_OFFSET_jfieldId;
+			static IntPtr EXIF_TAG_TRANSFER_FUNCTION_jfieldId;
+			static IntPtr EXIF_TAG_TRANSFER_RANGE_jfieldId;
+			static IntPtr EXIF_TAG_TRANSFOMATION_jfieldId;
+			static IntPtr EXIF_TAG_TRANSPARENCY_INDICATOR_jfieldId;
+			static IntPtr EXIF_TAG_UNCOMPRESSED_jfieldId;
+			static IntPtr EXIF_TAG_UNIQUE_CAMERA_MODEL_jfieldId;
+			static IntPtr EXIF_TAG_USER_COMMENT_jfieldId;
+			static IntPtr EXIF_TAG_VERSION_YEAR_jfieldId;
+			static IntPtr EXIF_TAG_WANG_ANNOTATION_jfieldId;
+			static IntPtr EXIF_TAG_WHITE_BALANCE_1_jfieldId;
+			static IntPtr EXIF_TAG_WHITE_BALANCE_2_jfieldId;
+			static IntPtr EXIF_TAG_WHITE_LEVEL_jfieldId;
+			static IntPtr EXIF_TAG_WHITE_POINT_jfieldId;
+			static IntPtr EXIF_TAG_WIDTH_RESOLUTION_jfieldId;
+			static IntPtr EXIF_TAG_XCLIP_PATH_UNITS_jfieldId;
+			static IntPtr EXIF_TAG_XPAUTHOR_jfieldId;
+			static IntPtr EXIF_TAG_XPCOMMENT_jfieldId;
+			static IntPtr EXIF_TAG_XPKEYWORDS_jfieldId;
+			static IntPtr EXIF_TAG_XPOSITION_jfieldId;
+			static IntPtr EXIF_TAG_XPSUBJECT_jfieldId;
+			static IntPtr EXIF_TAG_XPTITLE_jfieldId;
+			static IntPtr EXIF_TAG_XRESOLUTION_jfieldId;
+			static IntPtr EXIF_TAG_YCBCR_COEFFICIENTS_jfieldId;
+			static IntPtr EXIF_TAG_YCBCR_POSITIONING_jfieldId;
+			static IntPtr EXIF_TAG_YCBCR_SUB_SAMPLING_jfieldId;
+			static IntPtr EXIF_TAG_YCLIP_PATH_UNITS_jfieldId;
+			static IntPtr EXIF_TAG_YPOSITION_jfieldId;
+			static IntPtr EXIF_TAG_YRESOLUTION_jfieldId;
+			/// <summary>
+			/// The EXIF_DIRECTORY_* and TIFF_DIRECTORY_* handles refer to Java objects. They are
+			/// separate from the integer DIRECTORY_TYPE_* constants above.
+			/// </summary>
+			static IntPtr EXIF_DIRECTORIES_jfieldId;
+			static IntPtr EXIF_DIRECTORY_EXIF_IFD_jfieldId;
+			static IntPtr EXIF_DIRECTORY_GPS_jfieldId;
+			static IntPtr EXIF_DIRECTORY_IFD0_jfieldId;
+			static IntPtr EXIF_DIRECTORY_IFD1_jfieldId;
+			static IntPtr EXIF_DIRECTORY_IFD2_jfieldId;
+			static IntPtr EXIF_DIRECTORY_IFD3_jfieldId;
+			static IntPtr EXIF_DIRECTORY_INTEROP_IFD_jfieldId;
+			static IntPtr EXIF_DIRECTORY_MAKER_NOTES_jfieldId;
+			static IntPtr EXIF_DIRECTORY_SUB_IFD_jfieldId;
+			static IntPtr EXIF_DIRECTORY_SUB_IFD1_jfieldId;
+			static IntPtr EXIF_DIRECTORY_SUB_IFD2_jfieldId;
+			static IntPtr EXIF_DIRECTORY_UNKNOWN_jfieldId;
+			static IntPtr TIFF_DIRECTORY_IFD0_jfieldId;
+			static IntPtr TIFF_DIRECTORY_IFD1_jfieldId;
+			static IntPtr TIFF_DIRECTORY_IFD2_jfieldId;
+			static IntPtr TIFF_DIRECTORY_IFD3_jfieldId;
+			static IntPtr TIFF_DIRECTORY_ROOT_jfieldId;
+			/// <summary>
+			/// FIELD_TYPE_DESCRIPTION_* handles sit beside the FIELD_TYPE_* handles and follow the
+			/// same zero-until-set rule.
+			/// </summary>
+			static IntPtr FIELD_TYPES_jfieldId;
+			static IntPtr FIELD_TYPE_ANY_jfieldId;
+			static IntPtr FIELD_TYPE_ASCII_jfieldId;
+			static IntPtr FIELD_TYPE_BYTE_jfieldId;
+			static IntPtr FIELD_TYPE_DESCRIPTION_ANY_jfieldId;
+			static IntPtr FIELD_TYPE_DESCRIPTION_ASCII_jfieldId;
+			static IntPtr FIELD_TYPE_DESCRIPTION_BYTE_jfieldId;
+			static IntPtr FIELD_TYPE_DESCRIPTION_BYTE_OR_SHORT_jfieldId;
+			static IntPtr FIELD_TYPE_DESCRIPTION_LONG_jfieldId;
+			static IntPtr FIELD_TYPE_DESCRIPTION_LONG_OR_SHORT_jfieldId;
+			static IntPtr FIELD_TYPE_DESCRIPTION_RATIONAL_jfieldId;
+			static IntPtr FIELD_TYPE_DESCRIPTION_SHORT_jfieldId;
+			static IntPtr FIELD_TYPE_DESCRIPTION_SHORT_OR_LONG_jfieldId;
+			static IntPtr FIELD_TYPE_DESCRIPTION_UNKNOWN_jfieldId;
+			static IntPtr FIELD_TYPE_DOUBLE_jfieldId;
+			static IntPtr FIELD_TYPE_FLOAT_jfieldId;
+			static IntPtr FIELD_TYPE_LONG_jfieldId;
+			static IntPtr FIELD_TYPE_RATIONAL_jfieldId;
+			static IntPtr FIELD_TYPE_SBYTE_jfieldId;
+			static IntPtr FIELD_TYPE_SHORT_jfieldId;
+			static IntPtr FIELD_TYPE_SLONG_jfieldId;
+			static IntPtr FIELD_TYPE_SRATIONAL_jfieldId;
+			static IntPtr FIELD_TYPE_SSHORT_jfieldId;
+			static IntPtr FIELD_TYPE_UNDEFINED_jfieldId;
+			static IntPtr FIELD_TYPE_UNKNOWN_jfieldId;
+			static IntPtr ALL_GPS_TAGS_jfieldId;
+			static IntPtr GPS_TAG_GPS_ALTITUDE_jfieldId;
+			static IntPtr GPS_TAG_GPS_ALTITUDE_REF_jfieldId;
+			static IntPtr GPS_TAG_GPS_AREA_INFORMATION_jfieldId;
+			static IntPtr GPS_TAG_GPS_DATE_STAMP_jfieldId;
+			static IntPtr GPS_TAG_GPS_DEST_BEARING_jfieldId;
+			static IntPtr GPS_TAG_GPS_DEST_BEARING_REF_jfieldId;
+			static IntPtr GPS_TAG_GPS_DEST_DISTANCE_jfieldId;
+			static IntPtr GPS_TAG_GPS_DEST_DISTANCE_REF_jfieldId;
+			static IntPtr GPS_TAG_GPS_DEST_LATITUDE_jfieldId;
+			static IntPtr GPS_TAG_GPS_DEST_LATITUDE_REF_jfieldId;
+			static IntPtr GPS_TAG_GPS_DEST_LONGITUDE_jfieldId;
+			static IntPtr GPS_TAG_GPS_DEST_LONGITUDE_REF_jfieldId;
+			static IntPtr GPS_TAG_GPS_DIFFERENTIAL_jfieldId;
+			static IntPtr GPS_TAG_GPS_DOP_jfieldId;
+			static IntPtr GPS_TAG_GPS_IMG_DIRECTION_jfieldId;
+			static IntPtr GPS_TAG_GPS_IMG_DIRECTION_REF_jfieldId;
+			static IntPtr GPS_TAG_GPS_LATITUDE_jfieldId;
+			static IntPtr GPS_TAG_GPS_LATITUDE_REF_jfieldId;
+			static IntPtr GPS_TAG_GPS_LONGITUDE_jfieldId;
+			static IntPtr GPS_TAG_GPS_LONGITUDE_REF_jfieldId;
+			static IntPtr GPS_TAG_GPS_MAP_DATUM_jfieldId;
+			static IntPtr GPS_TAG_GPS_MEASURE_MODE_jfieldId;
+			static IntPtr GPS_TAG_GPS_PROCESSING_METHOD_jfieldId;
+			static IntPtr GPS_TAG_GPS_SATELLITES_jfieldId;
+			static IntPtr GPS_TAG_GPS_SPEED_jfieldId;
+			static IntPtr GPS_TAG_GPS_SPEED_REF_jfieldId;
+			static IntPtr GPS_TAG_GPS_STATUS_jfieldId;
+			static IntPtr GPS_TAG_GPS_TIME_STAMP_jfieldId;
+			static IntPtr GPS_TAG_GPS_TRACK_jfieldId;
+			static IntPtr GPS_TAG_GPS_TRACK_REF_jfieldId;
+			static IntPtr GPS_TAG_GPS_VERSION_ID_jfieldId;
+			static IntPtr ALL_TIFF_TAGS_jfieldId;
+			static IntPtr TIFF_TAG_ARTIST_jfieldId;
+			static IntPtr TIFF_TAG_BITS_PER_SAMPLE_jfieldId;
+			static IntPtr TIFF_TAG_CELL_LENGTH_jfieldId;
+			static IntPtr TIFF_TAG_CELL_WIDTH_jfieldId;
+			static IntPtr TIFF_TAG_COLOR_MAP_jfieldId;
+			static IntPtr TIFF_TAG_COMPRESSION_jfieldId;
+			static IntPtr TIFF_TAG_COPYRIGHT_jfieldId;
+			static IntPtr TIFF_TAG_DATE_TIME_jfieldId;
+			static IntPtr TIFF_TAG_DOCUMENT_NAME_jfieldId;
+			static IntPtr TIFF_TAG_DOT_RANGE_jfieldId;
+			static IntPtr TIFF_TAG_EXTRA_SAMPLES_jfieldId;
+			static IntPtr TIFF_TAG_FILL_ORDER_jfieldId;
+			static IntPtr TIFF_TAG_FREE_BYTE_COUNTS_jfieldId;
+			static IntPtr TIFF_TAG_FREE_OFFSETS_jfieldId;
+			static IntPtr TIFF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
+			static IntPtr TIFF_TAG_GRAY_RESPONSE_UNIT_jfieldId;
+			static IntPtr TIFF_TAG_HALFTONE_HINTS_jfieldId;
+			static IntPtr TIFF_TAG_HOST_COMPUTER_jfieldId;
+			static IntPtr TIFF_TAG_IMAGE_DESCRIPTION_jfieldId;
+			static IntPtr TIFF_TAG_IMAGE_LENGTH_jfieldId;
+			static IntPtr TIFF_TAG_IMAGE_WIDTH_jfieldId;
+			static IntPtr TIFF_TAG_INK_NAMES_jfieldId;
+			static IntPtr TIFF_TAG_INK_SET_jfieldId;
+			static IntPtr TIFF_TAG_JPEG_ACTABLES_jfieldId;
+			static IntPtr TIFF_TAG_JPEG_DCTABLES_jfieldId;
+			static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_jfieldId;
+			static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId;
+			static IntPtr TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId;
+			static IntPtr TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId;
+			static IntPtr TIFF_TAG_JPEG_PROC_jfieldId;
+			static IntPtr TIFF_TAG_JPEG_QTABLES_jfieldId;
+			static IntPtr TIFF_TAG_JPEG_RESTART_INTERVAL_jfieldId;
+			static IntPtr TIFF_TAG_MAKE_jfieldId;
+			static IntPtr TIFF_TAG_MAX_SAMPLE_VALUE_jfieldId;
+			static IntPtr TIFF_TAG_MIN_SAMPLE_VALUE_jfieldId;
+			static IntPtr TIFF_TAG_MODEL_jfieldId;
+			static IntPtr TIFF_TAG_NEW_SUBFILE_TYPE_jfieldId;
+			static IntPtr TIFF_TAG_NUMBER_OF_INKS_jfieldId;
+			static IntPtr TIFF_TAG_ORIENTATION_jfieldId;
+			static IntPtr TIFF_TAG_PAGE_NAME_jfieldId;
+			static IntPtr TIFF_TAG_PAGE_NUMBER_jfieldId;
+			static IntPtr TIFF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
+			static IntPtr TIFF_TAG_PLANAR_CONFIGURATION_jfieldId;
+			static IntPtr TIFF_TAG_PREDICTOR_jfieldId;
+			static IntPtr TIFF_TAG_PRIMARY_CHROMATICITIES_jfieldId;
+			static IntPtr TIFF_TAG_REFERENCE_BLACK_WHITE_jfieldId;
+			static IntPtr TIFF_TAG_RESOLUTION_UNIT_jfieldId;
+			static IntPtr TIFF_TAG_ROWS_PER_STRIP_jfieldId;
+			static IntPtr TIFF_TAG_SAMPLES_PER_PIXEL_jfieldId;
+			static IntPtr TIFF_TAG_SAMPLE_FORMAT_jfieldId;
+			static IntPtr TIFF_TAG_SMAX_SAMPLE_VALUE_jfieldId;
+			static IntPtr TIFF_TAG_SMIN_SAMPLE_VALUE_jfieldId;
+			static IntPtr TIFF_TAG_SOFTWARE_jfieldId;
+			static IntPtr TIFF_TAG_STRIP_BYTE_COUNTS_jfieldId;
+			static IntPtr TIFF_TAG_STRIP_OFFSETS_jfieldId;
+			static IntPtr TIFF_TAG_SUBFILE_TYPE_jfieldId;
+			static IntPtr TIFF_TAG_T4_OPTIONS_jfieldId;
+			static IntPtr TIFF_TAG_T6_OPTIONS_jfieldId;
+			static IntPtr TIFF_TAG_TARGET_PRINTER_jfieldId;
+			/// <summary>
+			/// THRESHHOLDING is spelled this way to match the Java field name, even though the EXIF
+			/// handle uses THRESHOLDING.
+			/// </summary>
+			static IntPtr TIFF_TAG_THRESHHOLDING_jfieldId;
+			static IntPtr TIFF_TAG_TILE_BYTE_COUNTS_jfieldId;
+			static IntPtr TIFF_TAG_TILE_LENGTH_jfieldId;
+			static IntPtr TIFF_TAG_TILE_OFFSETS_jfieldId;
+			static IntPtr TIFF_TAG_TILE_WIDTH_jfieldId;
+			static IntPtr TIFF_TAG_TRANSFER_FUNCTION_jfieldId;
+			static IntPtr TIFF_TAG_TRANSFER_RANGE_jfieldId;
+			static IntPtr TIFF_TAG_UNKNOWN_jfieldId;
+			static IntPtr TIFF_TAG_WHITE_POINT_jfieldId;
+			static IntPtr TIFF_TAG_XMP_jfieldId;
+			static IntPtr TIFF_TAG_XPOSITION_jfieldId;
+			static IntPtr TIFF_TAG_XRESOLUTION_jfieldId;
+			static IntPtr TIFF_TAG_YCBCR_COEFFICIENTS_jfieldId;
+			static IntPtr TIFF_TAG_YCBCR_POSITIONING_jfieldId;
+			static IntPtr TIFF_TAG_YCBCR_SUB_SAMPLING_jfieldId;
+			static IntPtr TIFF_TAG_YPOSITION_jfieldId;
+			static IntPtr TIFF_TAG_YRESOLUTION_jfieldId;
 		}
 	}
 }
