@@ -88,10 +88,10 @@ namespace Com.Oblador {
 			return this;
 		}
 
-		[Register ("readToFile", "(Ljava/lang/String;)Ljava/lang/String;", "GetReadToFile_Ljava_lang_String_Handler:Com.Oblador.IObladorDeviceInvoker, CymeVio")]
+		[Register ("readToFile", "(Ljava/lang/String;)Ljava/lang/String;", "GetReadToFile_Ljava_lang_String_Handler:Com.Oblador.IObladorDeviceInvoker, Com.Calsato")]
 		public abstract string ReadToFile (string p0);
 
-		[Register ("writeToFile", "(Ljava/lang/String;Ljava/lang/String;)V", "GetWriteToFile_Ljava_lang_String_Ljava_lang_String_Handler:Com.Oblador.IObladorDeviceInvoker, CymeVio")]
+		[Register ("writeToFile", "(Ljava/lang/String;Ljava/lang/String;)V", "GetWriteToFile_Ljava_lang_String_Ljava_lang_String_Handler:Com.Oblador.IObladorDeviceInvoker, Com.Calsato")]
 		public abstract void WriteToFile (string p0, string p1);
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.oblador']/class[@name='IObladorDevice.Stub.Proxy']"

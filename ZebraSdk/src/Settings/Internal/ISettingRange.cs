@@ -8,7 +8,7 @@ namespace Zebra.Sdk.Settings.Internal {
 	public interface ISettingRange : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.sdk.settings.internal']/interface[@name='SettingRange']/method[@name='isInRange' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("isInRange", "(Ljava/lang/String;)Z", "GetIsInRange_Ljava_lang_String_Handler:Zebra.Sdk.Settings.Internal.ISettingRangeInvoker, ZSDK_ANDROIDX")]
+		[Register ("isInRange", "(Ljava/lang/String;)Z", "GetIsInRange_Ljava_lang_String_Handler:Zebra.Sdk.Settings.Internal.ISettingRangeInvoker, Zebra.Sdk")]
 		bool IsInRange (string p0);
 
 	}

@@ -13,11 +13,11 @@ namespace Com.Calsato.Qrcode
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.calsato.qrcode']/interface[@name='OnScanListener']/method[@name='scanReport' and count(parameter)=1 and parameter[1][@type='byte[]']]"
-		[Register ("scanReport", "([B)V", "GetScanReport_arrayBHandler:Com.Calsato.Qrcode.IOnScanListenerInvoker, CymeVio")]
+		[Register ("scanReport", "([B)V", "GetScanReport_arrayBHandler:Com.Calsato.Qrcode.IOnScanListenerInvoker, Com.Calsato")]
 		void ScanReport (byte[] p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.calsato.qrcode']/interface[@name='OnScanListener']/method[@name='statusReport' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("statusReport", "(I)V", "GetStatusReport_IHandler:Com.Calsato.Qrcode.IOnScanListenerInvoker, CymeVio")]
+		[Register ("statusReport", "(I)V", "GetStatusReport_IHandler:Com.Calsato.Qrcode.IOnScanListenerInvoker, Com.Calsato")]
 		void StatusReport (int p0);
 
 	}
