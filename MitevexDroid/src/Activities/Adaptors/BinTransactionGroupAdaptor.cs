@@ -255,7 +255,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             this.ItemGroups.Add(blankItem);
             foreach (var card in items)
             {
-                var mapable = card.FromId.GetValueOrDefault(0).ToString();
+                var groupableId = card.FromId.GetValueOrDefault(0).ToString();
                 var title = card.FromExpandedName;
 
                 // Matching is by title only. Sources with different FromId values but the same
@@ -265,7 +265,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 if (item == null)
                 {
                     item = new SearchGroupViewModel(title);
-                    item.Groupable = mapable;
+                    item.Groupable = groupableId;
                     this.ItemGroups.Add(item);
                 }
 

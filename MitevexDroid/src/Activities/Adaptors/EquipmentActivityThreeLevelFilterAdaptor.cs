@@ -237,10 +237,10 @@ namespace Mitevex.Droid.Activities.Adaptors
                 box.CheckedChange -= GroupCheckChanged;
                 box.CheckedChange += GroupCheckChanged;
 
-                Drawable ledft = ActivityHelper.GetImageDrawable(context, isExpanded ? TabsFontIconSymbols.Folder_3_7 : TabsFontIconSymbols.RightArrow_3_7, 32, fontColor);
+                Drawable leftIconDrawable = ActivityHelper.GetImageDrawable(context, isExpanded ? TabsFontIconSymbols.Folder_3_7 : TabsFontIconSymbols.RightArrow_3_7, 32, fontColor);
                 Android.Views.View leftico = childView.FindViewById<ImageView>(Resource.Id.ledtIcon);
                 leftico.Visibility = ViewStates.Visible;
-                leftico.SetBackgroundDrawable(ledft);
+                leftico.SetBackgroundDrawable(leftIconDrawable);
 
                 // The handler is already attached at this point, so restoring a selected group
                 // raises the group-checked callback. A box left checked by a recycled row is

@@ -314,7 +314,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             public void Bind(FarmBinTransactionViewModel transaction)
             {
                 var date = transaction.SearchDate;
-                var istoDo = transaction.Locked;
+                var isLocked = transaction.Locked;
                 // A null date leaves whatever text the recycled row showed before.
                 if (date != null)
                 {
@@ -325,7 +325,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 txtVinesCount.Text = transaction.PermanentCropTransactionCount.ToString() + " " + activity.GetString(Resource.String.Vines);
 
                 // Locked transactions cannot be checked.
-                if (istoDo)
+                if (isLocked)
                 {
                     box.Enabled = false;
                 }

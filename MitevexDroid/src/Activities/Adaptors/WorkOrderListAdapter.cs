@@ -267,7 +267,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 				var parentEndTimeLocal = item.ParentEndTimeLocal;
 				var stsId = item.StsId;
 				var cfOperationGroupId = item.OperationGroupId;
-				var ifwGroupCounter = item.Count;
+				var fieldCount = item.Count;
 				var fldId = item.FldId;
 
 				txtTaskName.Text = taskName;
@@ -294,9 +294,9 @@ namespace Mitevex.Droid.Activities.Adaptors
 
 				// Count is the size of the group including this row. For example, a Count of 4
 				// shows "+3 others".
-				if (ifwGroupCounter != null)
+				if (fieldCount != null)
 				{
-					txtFieldName.Text = txtFieldName.Text + " +" + (ifwGroupCounter - 1) + " " + context.GetString(Resource.String.others);
+					txtFieldName.Text = txtFieldName.Text + " +" + (fieldCount - 1) + " " + context.GetString(Resource.String.others);
 				}
 
 				if (groupByDate && dates.Keys.Contains(position))

@@ -1959,16 +1959,16 @@ namespace Mitevex.Droid.Activities.WorkOrder
 
         public override void BroadcastDataReceived(object sender, EventArgs e)
         {
-            var blah = e as Mitevex.Droid.MitevexService.SyncServiceDataEventArgs;
+            var syncEventArgs = e as Mitevex.Droid.MitevexService.SyncServiceDataEventArgs;
             // The sync result is recognised by substrings of the message text.
-            if (blah.Message.Contains("Success"))
+            if (syncEventArgs.Message.Contains("Success"))
             {
                 Android.Util.Log.Debug("AgridataMobile", "DownloadComplete.");
                 _syncing = false;
                 var localSynchronizer = new Mitevex.Sync.CloudSynchronizer(Mitevex.Core.DataModel.Database.Instance, ViewModelBag.DefaultSyncConfiguration, Convert.ToDecimal(ViewModelBag.Latitude), Convert.ToDecimal(ViewModelBag.Longitude));
                 UploadFiles();
             }
-            else if (blah.Message.Contains("Failed"))
+            else if (syncEventArgs.Message.Contains("Failed"))
             {
                 _syncing = false;
             }
