@@ -292,9 +292,7 @@ namespace Mitevex.Droid.Activities.Adaptors
         public override BinHeadeRecylerHolder OnCreateParentViewHolder(ViewGroup parentViewGroup)
         {
             View v = _inflater.Inflate(Resource.Layout.fbt_transaction_table_header, parentViewGroup, false);
-            BinHeadeRecylerHolder vh = new BinHeadeRecylerHolder(v);
-
-            return vh;
+            return new BinHeadeRecylerHolder(v);
         }
 
         public override TransactionRecyclerViewHolder OnCreateChildViewHolder(ViewGroup childViewGroup)

@@ -18,8 +18,7 @@ namespace Mitevex.Droid.Activities.Adaptors
         {
             get
             {
-                object[] result = this.Model.Items;
-                return result;
+                return this.Model.Items;
             }
         }
 

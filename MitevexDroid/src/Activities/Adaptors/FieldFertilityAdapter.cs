@@ -275,8 +275,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             }
 
             // Callers read the results by the keys "Rate" and "Product".
-            var ret = new Dictionary<string, decimal>() { { "Rate", totalRate }, { "Product", totalProduct } };
-            return ret;
+            return new Dictionary<string, decimal>() { { "Rate", totalRate }, { "Product", totalProduct } };
         }
 
         private void box_CheckedChange(Object sender, CompoundButton.CheckedChangeEventArgs e)

@@ -308,7 +308,6 @@ namespace Mitevex.Droid.Activities.Adaptors
                 var endDateTime = item.EndDateTimeLocal;
                 var parentEndTimeLocal = item.ParentEndTimeLocal;
                 var status = item.StsId;
-                var workitemcount = item.OperationGroupId;
                 
                 var count = item.Count;
                 var fieldId = item.FldId;

@@ -266,7 +266,6 @@ namespace Mitevex.Droid.Activities.Adaptors
 				var endTimeLocal = item.EndDateTimeLocal;
 				var parentEndTimeLocal = item.ParentEndTimeLocal;
 				var stsId = item.StsId;
-				var cfOperationGroupId = item.OperationGroupId;
 				var fieldCount = item.Count;
 				var fldId = item.FldId;
 

@@ -45,9 +45,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             base.OnCreateView(inflater, container, savedInstanceState);
-            View v = inflater.Inflate(Resource.Layout.TimeTrackMapFragment, container, false);
-                                   
-            return v;
+            return inflater.Inflate(Resource.Layout.TimeTrackMapFragment, container, false);
         }
 
         public override void OnViewCreated(View view, Bundle savedInstanceState)
