@@ -168,7 +168,7 @@ namespace Mitevex.Droid.Activities
 
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
-            switch ((int)item.ItemId)
+            switch (item.ItemId)
             {
                 case Android.Resource.Id.Home:
                     if (_isDirty)
@@ -182,7 +182,7 @@ namespace Mitevex.Droid.Activities
                 case Resource.Id.actionSave:
                     Save(); break;
                 case Resource.Id.actionEdit:
-                    ActivityHelper.SpawnAddPathName((Activity)this, GetString(Resource.String.zoneNameHintText), UpdateZoneName, AccessType.Edit, _viewModel.Name, true, "ManagementZone"); break;
+                    ActivityHelper.SpawnAddPathName(this, GetString(Resource.String.zoneNameHintText), UpdateZoneName, AccessType.Edit, _viewModel.Name, true, "ManagementZone"); break;
             }
 
             return true;
@@ -318,7 +318,7 @@ namespace Mitevex.Droid.Activities
             }
             else if(_zonesWereDeleted && _viewModel.ZoneId != null)
             {
-                ActivityHelper.SpawnAddPathName((Activity)this, GetString(Resource.String.zoneNameHintText),
+                ActivityHelper.SpawnAddPathName(this, GetString(Resource.String.zoneNameHintText),
                     CreateNewZone, AccessType.Edit, _viewModel.Name, true, "ManagementZone");
             }
             else

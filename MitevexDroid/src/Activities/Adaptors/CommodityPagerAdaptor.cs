@@ -46,7 +46,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             // Each page is inflated fresh and added to the pager itself rather than to the
             // container argument; no view is reused between pages.
             View view = activity.LayoutInflater.Inflate(Resource.Layout.dashboard_commodity_item, null);
-            ((ViewGroup)pager).AddView(view);
+            pager.AddView(view);
 
             var txtYear = view.FindViewById<TextView>(Resource.Id.txtCommodityItemYear);
             var txtTargetArea = view.FindViewById<TextView>(Resource.Id.txtCommodityItemTargetArea);
@@ -87,7 +87,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
         public override void DestroyItem(ViewGroup container, int position, Java.Lang.Object @object)
         {
-            ((ViewGroup)pager).RemoveView((View)@object);
+            pager.RemoveView((View)@object);
         }
 
         public override bool IsViewFromObject(View view, Java.Lang.Object @object)

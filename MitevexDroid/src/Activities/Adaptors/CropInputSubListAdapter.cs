@@ -138,9 +138,9 @@ namespace Mitevex.Droid.Activities.Adaptors
                 // never resized.
                 if (TextSize > 0)
                 {
-                    txtVar1.TextSize = (float)TextSize;
-                    txtVar2.TextSize = (float)TextSize;
-                    txtVar3.TextSize = (float)TextSize;
+                    txtVar1.TextSize = TextSize;
+                    txtVar2.TextSize = TextSize;
+                    txtVar3.TextSize = TextSize;
 
                 }
             }

@@ -47,7 +47,7 @@ namespace Mitevex.Droid.Activities.Adaptors
         {
             View itemView = activity.LayoutInflater.Inflate(Resource.Layout.GridItemCropInputSummaryYear, null);
 
-            ((ViewGroup)pager).AddView(itemView);
+            pager.AddView(itemView);
 
             // The year is written only here, so replacing the array needs NotifyDataSetChanged
             // before existing pages show new values.
@@ -59,7 +59,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
         public override void DestroyItem(View container, int position, Java.Lang.Object @object)
         {
-            ((ViewGroup)pager).RemoveView((View)@object);
+            pager.RemoveView((View)@object);
         }
 
         /// <summary>

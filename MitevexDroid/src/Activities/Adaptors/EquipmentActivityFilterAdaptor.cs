@@ -205,7 +205,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 if (checkBoxLayoutParam != null && this.ShouldShowLeftSelection)
                 {
                     checkBoxLayoutParam.LeftMargin = 110;
-                    leftCheckBoxLayout.LayoutParameters = checkBoxLayoutParam as LinearLayout.LayoutParams;
+                    leftCheckBoxLayout.LayoutParameters = checkBoxLayoutParam;
                 }
 
                 txtName = view.FindViewById<TextView>(Resource.Id.txt_name);
@@ -319,7 +319,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 if (checkImageViewParam != null)
                 {
                     checkImageViewParam.LeftMargin = 120;
-                    imgView.LayoutParameters = checkImageViewParam as LinearLayout.LayoutParams;
+                    imgView.LayoutParameters = checkImageViewParam;
                 }
             }
             else

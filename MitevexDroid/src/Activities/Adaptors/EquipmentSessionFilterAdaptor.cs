@@ -64,7 +64,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
         public override int GetChildrenCount(int groupPosition)
         {
-            var list = SessionsGroups.ElementAt(groupPosition).Value as List<EquipmentActivitySessionDetails>;
+            var list = SessionsGroups.ElementAt(groupPosition).Value;
             return list.Count;
         }
 

@@ -67,7 +67,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 holder = new ViewHolder();
                 view = context.LayoutInflater.Inflate(Resource.Layout.ListItem_CheckBox, null);
                 holder.Initialize(view, ItemWasChecked);
-                view.Tag = (Java.Lang.Object)holder;
+                view.Tag = holder;
             }
 
             holder = (ViewHolder)view.Tag;

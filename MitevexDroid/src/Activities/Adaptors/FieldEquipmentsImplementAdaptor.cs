@@ -79,7 +79,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 holder = new ViewHolder();
                 view = context.LayoutInflater.Inflate(Resource.Layout.ListItem_CheckBox, null);
                 holder.Initialize(view, context, ItemWasChecked);
-                view.Tag = (Java.Lang.Object)holder;
+                view.Tag = holder;
             }
 
 

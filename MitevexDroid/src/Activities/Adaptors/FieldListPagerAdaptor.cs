@@ -33,7 +33,7 @@ namespace Mitevex.Droid.Activities.Adaptors
         public override Java.Lang.Object InstantiateItem(View container, int position)
         {
             View itemView = activity.LayoutInflater.Inflate(Resource.Layout.FieldListPagerItem, null);
-            ((ViewGroup)pager).AddView(itemView);
+            pager.AddView(itemView);
 
             // The header of a page does not expand; its data is the year's field as loaded.
             new FieldHeaderControl(itemView, FieldYears[position], true, activity, false);
@@ -42,7 +42,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
         public override void DestroyItem(View container, int position, Java.Lang.Object @object)
         {
-            ((ViewGroup)pager).RemoveView((View)@object);
+            pager.RemoveView((View)@object);
         }
 
         public override bool IsViewFromObject(View view, Java.Lang.Object @object)

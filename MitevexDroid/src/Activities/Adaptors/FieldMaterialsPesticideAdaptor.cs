@@ -185,9 +185,8 @@ namespace Mitevex.Droid.Activities.Adaptors
                 llIconLayout = view.FindViewById<LinearLayout>(Resource.Id.llIconLayout);
                 txtOrderNumber = view.FindViewById<TextView>(Resource.Id.txtOrderNumber);
                 txtActiveIngredients = view.FindViewById<TextView>(Resource.Id.txtActiveIngredients);
-                var txt = txtActiveIngredients as TextView;
-                if (txt != null)
-                    txt.SetFont(fontToUse);
+                if (txtActiveIngredients != null)
+                    txtActiveIngredients.SetFont(fontToUse);
                 txtActiveIngredientsLayout = view.FindViewById<LinearLayout>(Resource.Id.txtActiveIngredientsLayout);
                 ivIcon = view.FindViewById<ImageView>(Resource.Id.ivIcon);
 

@@ -205,7 +205,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                     this.ItemGroups.Add(group);
                 }
 
-                group.Items.Add(item as ISearchable);
+                group.Items.Add(item);
                 var previousUnit = group.Unit;
 
                 // Bin and contract destinations replace the group unit with their own. The last

@@ -310,7 +310,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                             }
                             else
                             {
-                                percent = Math.Abs(tempC) / (double)MAX_TEMP;
+                                percent = Math.Abs(tempC) / MAX_TEMP;
                             }
 
                             

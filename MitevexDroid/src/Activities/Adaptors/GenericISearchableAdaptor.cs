@@ -126,7 +126,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             // recycled view.
             if (TextSize > 0)
             {
-                txt.TextSize = (float)TextSize;
+                txt.TextSize = TextSize;
             }
 
             // Values at or below DisplayValue show DisplayValue1; a value matching none of the

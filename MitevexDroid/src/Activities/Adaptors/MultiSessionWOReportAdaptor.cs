@@ -79,7 +79,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 
         public override int GetChildrenCount(int groupPosition)
         {
-            var list = SummaryReportList.ElementAt(groupPosition).Value as List<MultiSessionSummaryDetailViewModel>;
+            var list = SummaryReportList.ElementAt(groupPosition).Value;
             return list.Count;
         }
 

@@ -117,13 +117,13 @@ namespace Mitevex.Droid.Activities.Adaptors
                 txtMaterialType.Visibility = ViewStates.Visible;
                 switch (tankMixIngredient.Material?.TypeID)
                 {
-                    case (int)MaterialType.Product:
+                    case MaterialType.Product:
                         txtMaterialType.Text = context.GetString(Resource.String.Product);
                         break;
-                    case (int)MaterialType.PlantVariety:
+                    case MaterialType.PlantVariety:
                         txtMaterialType.Text = context.GetString(Resource.String.Variety);
                         break;
-                    case (int)MaterialType.Fertiliser:
+                    case MaterialType.Fertiliser:
                         txtMaterialType.Text = context.GetString(Resource.String.Fertiliser);
                         break;
                     // Material types without a label hide the type text entirely, so no empty

@@ -102,8 +102,8 @@ namespace Mitevex.Droid.Activities.Adaptors
 
             // The header is inflated fresh on every call and convertView is not reused.
             view = context.LayoutInflater.Inflate(Resource.Layout.time_tracker_groupheader, null);
-            TextView txtDate = (TextView)view.FindViewById<TextView>(Resource.Id.txtGroupHeaderMonth);
-            TextView txtTotalHours = (TextView)view.FindViewById<TextView>(Resource.Id.txtGroupHeaderHours);
+            TextView txtDate = view.FindViewById<TextView>(Resource.Id.txtGroupHeaderMonth);
+            TextView txtTotalHours = view.FindViewById<TextView>(Resource.Id.txtGroupHeaderHours);
             // For example a month of March 2024 shows as "March 2024", with the month name in the
             // current culture.
             txtDate.Text = item.month.ToString("MMMM") + " " + item.month.ToString("yyyy");

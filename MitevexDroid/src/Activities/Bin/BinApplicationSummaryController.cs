@@ -327,13 +327,13 @@ namespace Mitevex.Droid.Activities.Bin
             // SetListViewHeightBasedOnChildren expands it.
             for (int i = this.lvStorageBins.ChildCount - 1; i >= 0; i--)
             {
-                bool currentitemChecked = ((CheckBox)this.lvStorageBins.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.storageBinCheckBox)).Checked;
+                bool currentitemChecked = this.lvStorageBins.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.storageBinCheckBox).Checked;
                 if (currentitemChecked)
                 {
 
                     var binTobeRemoved = this.selectedBins[i];
                     this.selectedBins.Remove(binTobeRemoved);
-                    ((CheckBox)this.lvStorageBins.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.storageBinCheckBox)).Checked = false;
+                    this.lvStorageBins.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.storageBinCheckBox).Checked = false;
 
                 }
             }

@@ -212,7 +212,7 @@ namespace Mitevex.Droid.Activities.CRMNotes
                         // The row is looked up by its child index. This equals e.Position only
                         // while every row is laid out, which holds because the list height is
                         // stretched to fit all of its children.
-                        var txtMarkComplete = ((ViewGroup)lvMarkComplete).GetChildAt(e.Position)
+                        var txtMarkComplete = lvMarkComplete.GetChildAt(e.Position)
                                                                  .FindViewById<CheckedTextView>(Droid.Resource.Id.tbIsComplete);
                         if (txtMarkComplete.Checked)
                             txtMarkComplete.Checked = false;
@@ -354,7 +354,7 @@ namespace Mitevex.Droid.Activities.CRMNotes
                         // Child index i is matched to InCompleteFollowUps[i]. This works because
                         // the adapter was built with one row per incomplete follow-up, in the same
                         // order.
-                        var comCheck = ((ViewGroup)lvMarkComplete).GetChildAt(i).FindViewById<CheckedTextView>(Droid.Resource.Id.tbIsComplete).Checked;
+                        var comCheck = lvMarkComplete.GetChildAt(i).FindViewById<CheckedTextView>(Droid.Resource.Id.tbIsComplete).Checked;
                         if (comCheck)
                         {
                             Core.ViewModel.NoteFollowUpViewModel vm = InCompleteFollowUps[i];

@@ -171,7 +171,7 @@ namespace Mitevex.Droid.Activities.CRMNotes
                 txtCreatorName.Text = vm.NoteCreatorName;
                 txtGrowerName.Text = vm.FarmNameAndAddress;
                 tvCreationDate.Text = vm.CreatedDate.ToShortDateString();
-                DisplayContactImage(vm.BrireBex.CreatedByName, (int)vm.CreatedBy, vm.BrireBex.CreatedByPicture);
+                DisplayContactImage(vm.BrireBex.CreatedByName, vm.CreatedBy, vm.BrireBex.CreatedByPicture);
                 //Shades background
                 if (vm.IsSelected)
                 {

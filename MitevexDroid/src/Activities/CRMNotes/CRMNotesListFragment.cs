@@ -602,7 +602,7 @@ namespace Mitevex.Droid.Activities.CRMNotes
             }
             else
             {
-                sortFilter.selection = (int)item.ItemId;
+                sortFilter.selection = item.ItemId;
                 tvFilterValue.Text = sortFilter.GetReadableString(sortFilter.selection);
                 RefreshNotesAdaptor();
             }

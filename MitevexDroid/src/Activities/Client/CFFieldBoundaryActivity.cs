@@ -904,10 +904,10 @@ namespace Mitevex.Droid.Activities.Client
                     }
                 }
 
-                polygonGroup.minLatitude = (double)minLat.GetValueOrDefault(ViewModelBag.Latitude);
-                polygonGroup.minLongitude = (double)minLong.GetValueOrDefault(ViewModelBag.Longitude);
-                polygonGroup.maxLatitude = (double)maxLat.GetValueOrDefault(ViewModelBag.Latitude);
-                polygonGroup.maxLongitude = (double)maxLong.GetValueOrDefault(ViewModelBag.Longitude);
+                polygonGroup.minLatitude = minLat.GetValueOrDefault(ViewModelBag.Latitude);
+                polygonGroup.minLongitude = minLong.GetValueOrDefault(ViewModelBag.Longitude);
+                polygonGroup.maxLatitude = maxLat.GetValueOrDefault(ViewModelBag.Latitude);
+                polygonGroup.maxLongitude = maxLong.GetValueOrDefault(ViewModelBag.Longitude);
                 builder.Include(new LatLng(polygonGroup.minLatitude, polygonGroup.minLongitude));
                 builder.Include(new LatLng(polygonGroup.maxLatitude, polygonGroup.maxLongitude));
                 polygonCount++;

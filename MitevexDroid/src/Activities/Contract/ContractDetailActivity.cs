@@ -238,7 +238,7 @@ namespace Mitevex.Droid.Activities.Contract
 
             // The progress bar takes an int, so the percentage is truncated for the bar while the
             // label shows the full value.
-            rpbProgress.Progress = (int)contract.PercentComplete;
+            rpbProgress.Progress = contract.PercentComplete;
             rpbProgress.Invalidate();
             txtProgress.Bind(contract.PercentComplete.ToString() + "%");
 

@@ -608,7 +608,7 @@ namespace Mitevex.Droid.Activities.Contract
 				// Convert.ToInt16 throws on non-numeric text or values outside the short range;
 				// the catch turns that into the field error. The length check above already
 				// rejects anything that isn't four characters.
-				contract.CropYear = (int)Convert.ToInt16(value);
+				contract.CropYear = Convert.ToInt16(value);
 
 				ViewModelBag.ContractYear = (int)contract.CropYear;
 				if (ViewModelBag.ContractYear == 0)

@@ -315,7 +315,7 @@ namespace Mitevex.Droid.Activities.CropInput
             for (int i = listView.ChildCount - 1; i >= 0; i--)
             {
                 LinearLayout linearLayout = (LinearLayout)listView.GetChildAt(i);
-                var checkBox = (CheckBox)linearLayout.FindViewById<CheckBox>(Resource.Id.checkbox);
+                var checkBox = linearLayout.FindViewById<CheckBox>(Resource.Id.checkbox);
                 if (checkBox.Checked)
                 {
                     checkBox.Checked = false;
@@ -367,7 +367,7 @@ namespace Mitevex.Droid.Activities.CropInput
             for (int i = 0; i < listView.ChildCount; i++)
             {
                 LinearLayout linearLayout = (LinearLayout)listView.GetChildAt(i);
-                var checkedBox = (CheckBox)linearLayout.FindViewById<CheckBox>(Resource.Id.checkbox);
+                var checkedBox = linearLayout.FindViewById<CheckBox>(Resource.Id.checkbox);
                 if (checkedBox != null)
                 {
                     if (checkedBox.Checked)

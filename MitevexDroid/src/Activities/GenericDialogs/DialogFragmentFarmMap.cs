@@ -119,7 +119,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs
                 }
                 if (null != StringSelected)
                 {
-                    StringSelected(Items[(int)args.Position].ToString());
+                    StringSelected(Items[args.Position].ToString());
                 }
                 Dismiss();
                 isShowing = false;

@@ -51,7 +51,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs
 
         void PIQWorkOrderSelected()
         {
-            var intent = new Intent((Context)CurrentActivity, typeof(Mitevex.Droid.FieldTaskActivity));
+            var intent = new Intent(CurrentActivity, typeof(Mitevex.Droid.FieldTaskActivity));
             intent.PutExtra("LoadWorkOrder", true);
             intent.PutExtra("DisplayWorkOrder", true);
             SetupIntentExtras(intent);
@@ -66,7 +66,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs
 
         void StandardWorkOrderSelected()
         {
-            var intent = new Intent((Context)CurrentActivity, typeof(Mitevex.Droid.FieldTaskActivity));
+            var intent = new Intent(CurrentActivity, typeof(Mitevex.Droid.FieldTaskActivity));
             intent.PutExtra("LoadWorkOrder", true);
             intent.PutExtra("DisplayWorkOrder", false);
             SetupIntentExtras(intent);

@@ -176,7 +176,7 @@ namespace Mitevex.Droid.Activities.Notifications
         {
             // e.Position indexes the list as last bound, because the adaptor was built from the
             // same list.
-            var notification = notifications[(int)e.Position];
+            var notification = notifications[e.Position];
             intent.PutExtra("id", notification.ID);
             // createdUtc, accountId and farmId travel as strings, and the details screen parses
             // them back with Convert.

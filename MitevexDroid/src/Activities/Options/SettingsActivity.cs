@@ -221,7 +221,7 @@ namespace Mitevex.Droid.Activities.Options
             }, Resource.Id.llTheme);
 
             // external receiver
-            string selectedValue = (bool)settings.IsExternalReceiverEnabled ? GetString(Resource.String.on) : GetString(Resource.String.off);
+            string selectedValue = settings.IsExternalReceiverEnabled ? GetString(Resource.String.on) : GetString(Resource.String.off);
             llExternalReceiver = (LinearLayout)view.HookUpView(() =>
            {
                ActivityHelper.SpawnGenericList(this, GetString(Resource.String.external_receiver), this.ExternalReciverOptions.ToArray(), ExternalreciverOptionSelected, selectedValue);
@@ -269,7 +269,7 @@ namespace Mitevex.Droid.Activities.Options
 
             txtAutoClose = view.HookUpTextView(null, Resource.Id.txtAutoClose, settings.AutoCloseLevels[settings.AutoCloseBoundaryDistance]);
 
-            txtExternalReceiverEnabled = view.HookUpTextView(null, Resource.Id.txtExternalReceiver, GetString((bool)settings.IsExternalReceiverEnabled ? Resource.String.on : Resource.String.off));
+            txtExternalReceiverEnabled = view.HookUpTextView(null, Resource.Id.txtExternalReceiver, GetString(settings.IsExternalReceiverEnabled ? Resource.String.on : Resource.String.off));
 
             txtTimeInterval = view.HookUpTextView(null, Resource.Id.txtTimeInterval, settings.TimeIntervalLevels[settings.TimeInterval]);
 
@@ -866,7 +866,7 @@ namespace Mitevex.Droid.Activities.Options
             // The option is read back by comparing its text with the translated "on", because the
             // list holds display strings only.
             settings.IsExternalReceiverEnabled = this.ExternalReciverOptions[args.Position] == GetString(Resource.String.on);
-            txtExternalReceiverEnabled.Text = GetString((bool)settings.IsExternalReceiverEnabled ? Resource.String.on : Resource.String.off);
+            txtExternalReceiverEnabled.Text = GetString(settings.IsExternalReceiverEnabled ? Resource.String.on : Resource.String.off);
         }
 
         private void GetTranslatedStringArrays()
@@ -930,7 +930,7 @@ namespace Mitevex.Droid.Activities.Options
             // range check.
             if (decimal.TryParse(value, styles, provider, out result))
             {
-                decimal convertedResult = (decimal)result;
+                decimal convertedResult = result;
                 if (!settings.DistanceMetric.GetValueOrDefault(false)) //convert the result from feet before storing
                 {
                     // Stored detection values are in meters; when the distance unit is not metric
@@ -946,7 +946,7 @@ namespace Mitevex.Droid.Activities.Options
                     // the value as typed, also rounded to two decimals, so the two can differ
                     // slightly after a later conversion back to feet.
                     settings.GpsDetection = Math.Round(convertedResult, 2);
-                    txtGpsDetection.Text = Math.Round((decimal)result, 2).ToString();
+                    txtGpsDetection.Text = Math.Round(result, 2).ToString();
                     txtGpsDetectionUnit.Text = settings.ShortDistanceUnit;
                 }
                 else
@@ -971,7 +971,7 @@ namespace Mitevex.Droid.Activities.Options
 
             if (decimal.TryParse(value, styles, provider, out result))
             {
-                decimal convertedResult = (decimal)result;
+                decimal convertedResult = result;
                 if (!settings.DistanceMetric.GetValueOrDefault(false))  //convert the result from feet before storing
                 {
                     // Same feet-to-meters conversion as the GPS field: 5 m, the upper limit, is
@@ -983,7 +983,7 @@ namespace Mitevex.Droid.Activities.Options
                 if (isValueInRange(convertedResult, true)) //validate the value
                 {
                     settings.DistanceDetection = Math.Round(convertedResult, 2);
-                    txtDistanceDetection.Text = Math.Round((decimal)result, 2).ToString();
+                    txtDistanceDetection.Text = Math.Round(result, 2).ToString();
                     txtDistanceDetectionUnit.Text = settings.ShortDistanceUnit;
                 }
                 else
@@ -1036,7 +1036,7 @@ namespace Mitevex.Droid.Activities.Options
             {
                 value = value * 3.280839895m;
             }
-            txtGpsDetection.Text = Math.Round((decimal)value, 2).ToString();
+            txtGpsDetection.Text = Math.Round(value, 2).ToString();
             txtGpsDetectionUnit.Text = settings.ShortDistanceUnit;
 
             value = settings.DistanceDetection;
@@ -1044,7 +1044,7 @@ namespace Mitevex.Droid.Activities.Options
             {
                 value = value * 3.280839895m;
             }
-            txtDistanceDetection.Text = Math.Round((decimal)value, 2).ToString();
+            txtDistanceDetection.Text = Math.Round(value, 2).ToString();
             txtDistanceDetectionUnit.Text = settings.ShortDistanceUnit;
         }
     }

@@ -540,7 +540,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
         {
             TimeSpan diff;
             // This keeps the current end hour and minute, or those of now when there is no end yet.
-            DateTime date = new DateTime(e.Date.Year, e.Date.Month, e.Date.Day, (int)timeTrackerNote.EndTime.GetValueOrDefault(DateTime.Now).Hour, (int)timeTrackerNote.EndTime.GetValueOrDefault(DateTime.Now).Minute, 0);
+            DateTime date = new DateTime(e.Date.Year, e.Date.Month, e.Date.Day, timeTrackerNote.EndTime.GetValueOrDefault(DateTime.Now).Hour, timeTrackerNote.EndTime.GetValueOrDefault(DateTime.Now).Minute, 0);
             diff = date - timeTrackerNote.StartTime;
 
             // An end earlier than the start collapses both times to the picked end, so the span is

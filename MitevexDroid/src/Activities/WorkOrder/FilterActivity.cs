@@ -456,7 +456,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                 }
                 if (filterTypeList.Count > index)
                 {
-                    intent.PutExtra("FilterType", ((object)filterTypeList[index]).ToString());
+                    intent.PutExtra("FilterType", filterTypeList[index].ToString());
                 }
                 // Only these three screen types pass FilterScreen on to the detail screen.
                 if (this.filterScreenType == ActivityHelper.FilterScreen.EquipmentActivity)

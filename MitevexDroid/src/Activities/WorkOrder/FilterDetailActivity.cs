@@ -413,23 +413,20 @@ namespace Mitevex.Droid.Activities.WorkOrder
                         {
                             if (item.filter == FilterType.Chemical)
                             {
-                                var filter = item as FilterInfo;
-                                if (!Core.ViewModel.ViewModelBag.selectedWorkOrderChemicals.Contains(filter))
-                                    Core.ViewModel.ViewModelBag.selectedWorkOrderChemicals.Add(filter);
+                                if (!Core.ViewModel.ViewModelBag.selectedWorkOrderChemicals.Contains(item))
+                                    Core.ViewModel.ViewModelBag.selectedWorkOrderChemicals.Add(item);
                             }
                             else if (item.filter == FilterType.Fertilizer)
                             {
-                                var filter = item as FilterInfo;
                                 // A fertilizer with an empty display value is never added, unlike
                                 // chemicals and seeds.
-                                if (!String.IsNullOrEmpty(filter.DisplayValue) && !Core.ViewModel.ViewModelBag.selectedWorkOrderFertilizers.Contains(filter))
-                                    Core.ViewModel.ViewModelBag.selectedWorkOrderFertilizers.Add(filter);
+                                if (!String.IsNullOrEmpty(item.DisplayValue) && !Core.ViewModel.ViewModelBag.selectedWorkOrderFertilizers.Contains(item))
+                                    Core.ViewModel.ViewModelBag.selectedWorkOrderFertilizers.Add(item);
                             }
                             else if (item.filter == FilterType.Seed)
                             {
-                                var filter = item as FilterInfo;
-                                if (!Core.ViewModel.ViewModelBag.selectedWorkOrderSeeds.Contains(filter))
-                                    Core.ViewModel.ViewModelBag.selectedWorkOrderSeeds.Add(filter);
+                                if (!Core.ViewModel.ViewModelBag.selectedWorkOrderSeeds.Contains(item))
+                                    Core.ViewModel.ViewModelBag.selectedWorkOrderSeeds.Add(item);
                             }
 
                         }
@@ -1583,42 +1580,36 @@ namespace Mitevex.Droid.Activities.WorkOrder
 
                     if (item.filter == FilterType.Seed)
                     {
-                        var seed = item as FilterInfo;
-                        if (Core.ViewModel.ViewModelBag.selectedWorkOrderSeeds.Contains(seed))
-                            Core.ViewModel.ViewModelBag.selectedWorkOrderSeeds.Remove(seed);
+                        if (Core.ViewModel.ViewModelBag.selectedWorkOrderSeeds.Contains(item))
+                            Core.ViewModel.ViewModelBag.selectedWorkOrderSeeds.Remove(item);
                     }
                     else if (item.filter == FilterType.Fertilizer)
                     {
-                        var fertilizer = item as FilterInfo;
-                        if (Core.ViewModel.ViewModelBag.selectedWorkOrderFertilizers.Contains(fertilizer))
-                            Core.ViewModel.ViewModelBag.selectedWorkOrderFertilizers.Remove(fertilizer);
+                        if (Core.ViewModel.ViewModelBag.selectedWorkOrderFertilizers.Contains(item))
+                            Core.ViewModel.ViewModelBag.selectedWorkOrderFertilizers.Remove(item);
                     }
                     else if (item.filter == FilterType.Chemical)
                     {
-                        var chemical = item as FilterInfo;
-                        if (Core.ViewModel.ViewModelBag.selectedWorkOrderChemicals.Contains(chemical))
-                            Core.ViewModel.ViewModelBag.selectedWorkOrderChemicals.Remove(chemical);
+                        if (Core.ViewModel.ViewModelBag.selectedWorkOrderChemicals.Contains(item))
+                            Core.ViewModel.ViewModelBag.selectedWorkOrderChemicals.Remove(item);
                     }
                 }
                 else
                 {
                     if (item.filter == FilterType.Seed)
                     {
-                        var seed = item as FilterInfo;
-                        if (!Core.ViewModel.ViewModelBag.selectedWorkOrderSeeds.Contains(seed))
-                            Core.ViewModel.ViewModelBag.selectedWorkOrderSeeds.Add(seed);
+                        if (!Core.ViewModel.ViewModelBag.selectedWorkOrderSeeds.Contains(item))
+                            Core.ViewModel.ViewModelBag.selectedWorkOrderSeeds.Add(item);
                     }
                     else if (item.filter == FilterType.Fertilizer)
                     {
-                        var fertilizer = item as FilterInfo;
-                        if (!Core.ViewModel.ViewModelBag.selectedWorkOrderFertilizers.Contains(fertilizer))
-                            Core.ViewModel.ViewModelBag.selectedWorkOrderFertilizers.Add(fertilizer);
+                        if (!Core.ViewModel.ViewModelBag.selectedWorkOrderFertilizers.Contains(item))
+                            Core.ViewModel.ViewModelBag.selectedWorkOrderFertilizers.Add(item);
                     }
                     else if (item.filter == FilterType.Chemical)
                     {
-                        var chemical = item as FilterInfo;
-                        if (!Core.ViewModel.ViewModelBag.selectedWorkOrderChemicals.Contains(chemical))
-                            Core.ViewModel.ViewModelBag.selectedWorkOrderChemicals.Add(chemical);
+                        if (!Core.ViewModel.ViewModelBag.selectedWorkOrderChemicals.Contains(item))
+                            Core.ViewModel.ViewModelBag.selectedWorkOrderChemicals.Add(item);
                     }
                 }
             }
@@ -2185,7 +2176,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     lvEquipmentActivityFilter.Visibility = ViewStates.Visible;
                     lvEquipmentActivityFilter.ChoiceMode = Android.Widget.ChoiceMode.Single;
                     BitmapUtils.SetExpandableGroupIndicator(this, lvEquipmentActivityFilter, Resource.Drawable.filter_list_arrow_indicator, true);
-                    equipmentActivityFilterAdaptor = new Adaptors.EquipmentActivityFilterAdaptor((Activity)this,
+                    equipmentActivityFilterAdaptor = new Adaptors.EquipmentActivityFilterAdaptor(this,
                         GroupNames, EquipmentFilterGroupedItems,
                         EquipmentFilterGroupCheckboxClick, EquipmentFilterChildCheckboxClick , SecondLevelChildClick,
                         selectedItemIds, filterSyncResult.MultiGroupNames, filterSyncResult.MultiLevelOptions);

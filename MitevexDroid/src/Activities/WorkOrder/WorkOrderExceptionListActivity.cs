@@ -149,7 +149,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                 case Resource.Id.menuMarkAsDone:
                     AlertDialog.Builder alert = new AlertDialog.Builder(this);
                     ActivityHelper.SetBuilderItems(alert, alertDialogList.ToArray(), alertItem_Click);
-                    Dialog dialogMenu = (Dialog)alert.Create();
+                    Dialog dialogMenu = alert.Create();
                     WindowManagerLayoutParams wmlp = dialogMenu.Window.Attributes;
                     wmlp.Gravity = GravityFlags.Right | GravityFlags.Top;
                     // Offset in raw pixels, not dp, so the dialog's distance from the top changes

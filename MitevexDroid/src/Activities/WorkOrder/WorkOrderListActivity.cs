@@ -387,7 +387,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     menuItemsa = new string[] { GetString(Resource.String.open), GetString(Resource.String.change_work_order_dates), FieldTranslationHelper.TranslateFieldString("jumpToField", this), GetString(Resource.String.copy_group), GetString(Resource.String.delete_work_order) };
                     menuItemsc = new string[] { GetString(Resource.String.open), FieldTranslationHelper.TranslateFieldString("jumpToField", this), GetString(Resource.String.copy_group) };
                 }
-                else if (AccessCheckHelper.CropZoneActivityComponentEnabled((int)ViewModelBag.CurrentFarm.Id, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault()))
+                else if (AccessCheckHelper.CropZoneActivityComponentEnabled(ViewModelBag.CurrentFarm.Id, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault()))
                 {
                     menuItemsa = new string[] { GetString(Resource.String.open), GetString(Resource.String.change_work_order_dates), GetString(Resource.String.go_to_crop_zone), GetString(Resource.String.copy_group), GetString(Resource.String.cancel_work_order), GetString(Resource.String.delete_work_order) };
                     menuItemsc = new string[] { GetString(Resource.String.open), GetString(Resource.String.change_work_order_dates), GetString(Resource.String.go_to_crop_zone), cancelStatusText };
@@ -400,7 +400,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
 
                 // A Closed (canceled) task gets a reduced menu with no cancel entry. The approval
                 // check below is only made for tasks that are not canceled.
-                if (canceledStatus.HasValue && canceledStatus.Value == (int)WorkOrderStatus.Closed) // canceled
+                if (canceledStatus.HasValue && canceledStatus.Value == WorkOrderStatus.Closed) // canceled
                 {
                     menuItemsb = new string[] { GetString(Resource.String.open), GetString(Resource.String.change_work_order_dates), FieldTranslationHelper.TranslateFieldString("jumpToField", this), GetString(Resource.String.copy_group) };
                 }
@@ -593,19 +593,19 @@ namespace Mitevex.Droid.Activities.WorkOrder
                                 // Each tab narrows the group's records to what that tab shows, so
                                 // "cancel all" only affects work orders visible in the current
                                 // status.
-                                workOrderGroupRecords = workOrderGroupRecords.Where(x => x.StsId == (int)WorkOrderStatus.Planned && x.TskType == "W").ToList();
+                                workOrderGroupRecords = workOrderGroupRecords.Where(x => x.StsId == WorkOrderStatus.Planned && x.TskType == "W").ToList();
                                 break;
                             case 1:
-                                workOrderGroupRecords = workOrderGroupRecords.Where(x => x.TskType == "I" && (x.StsId == (int)WorkOrderStatus.InProgress || x.StsId == (int)WorkOrderStatus.Paused) && x.OperationGroupId == ViewModelBag.CurrentSessionTask.OperationGroupId).ToList();
+                                workOrderGroupRecords = workOrderGroupRecords.Where(x => x.TskType == "I" && (x.StsId == WorkOrderStatus.InProgress || x.StsId == WorkOrderStatus.Paused) && x.OperationGroupId == ViewModelBag.CurrentSessionTask.OperationGroupId).ToList();
                                 break;
                             case 2:
-                                workOrderGroupRecords = workOrderGroupRecords.Where(x => x.TskType == "A" && x.OperationGroupId == ViewModelBag.CurrentSessionTask.OperationGroupId || x.TskType == "W" && x.StsId == (int)WorkOrderStatus.Closed).ToList();
+                                workOrderGroupRecords = workOrderGroupRecords.Where(x => x.TskType == "A" && x.OperationGroupId == ViewModelBag.CurrentSessionTask.OperationGroupId || x.TskType == "W" && x.StsId == WorkOrderStatus.Closed).ToList();
                                 break;
                         }
                         // The cancel-one or cancel-all choice is offered only when the group has
                         // more than one matching record and the task is still Planned. Otherwise a
                         // single confirmation is shown.
-                        if (workOrderGroupRecords.Count > 1 && ViewModelBag.CurrentSessionTask.StsId == (int)WorkOrderStatus.Planned)
+                        if (workOrderGroupRecords.Count > 1 && ViewModelBag.CurrentSessionTask.StsId == WorkOrderStatus.Planned)
                         {
                             Android.App.AlertDialog.Builder builder = new Android.App.AlertDialog.Builder(this);
                             builder.SetMessage(GetString(Resource.String.alertWoGroupCancel));
@@ -676,13 +676,13 @@ namespace Mitevex.Droid.Activities.WorkOrder
                         switch (currentTabIndex)
                         {
                             case 0:
-                                workOrderGroupRecords = workOrderGroupRecords.Where(x => x.StsId == (int)WorkOrderStatus.Planned && x.TskType == "W").ToList();
+                                workOrderGroupRecords = workOrderGroupRecords.Where(x => x.StsId == WorkOrderStatus.Planned && x.TskType == "W").ToList();
                                 break;
                             case 1:
-                                workOrderGroupRecords = workOrderGroupRecords.Where(x => x.TskType == "I" && (x.StsId == (int)WorkOrderStatus.InProgress || x.StsId == (int)WorkOrderStatus.Paused)).ToList();
+                                workOrderGroupRecords = workOrderGroupRecords.Where(x => x.TskType == "I" && (x.StsId == WorkOrderStatus.InProgress || x.StsId == WorkOrderStatus.Paused)).ToList();
                                 break;
                             case 2:
-                                workOrderGroupRecords = workOrderGroupRecords.Where(x => x.TskType == "A" || x.TskType == "W" && x.StsId == (int)WorkOrderStatus.Closed).ToList();
+                                workOrderGroupRecords = workOrderGroupRecords.Where(x => x.TskType == "A" || x.TskType == "W" && x.StsId == WorkOrderStatus.Closed).ToList();
                                 break;
                         }
                         Android.App.AlertDialog.Builder builder = new Android.App.AlertDialog.Builder(this);
@@ -890,7 +890,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     // Upload options appear only when no selected order is Closed or Uploaded.
                     // Plain upload also requires write or MyWorks access, no Brimeto orders and no
                     // "I" orders.
-                    if (!workOrders.Any(vm => vm.StsId == (int)WorkOrderStatus.Closed || vm.StsId == (int)WorkOrderStatus.Uploaded))
+                    if (!workOrders.Any(vm => vm.StsId == WorkOrderStatus.Closed || vm.StsId == WorkOrderStatus.Uploaded))
                     {
                         alertDialogList.Add(GetString(Resource.String.uploadWithChanges));
                         if (accessType == AccessType.Write || accessType== AccessType.MyWorks)
@@ -904,7 +904,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                     }
 
                     ActivityHelper.SetBuilderItems(dialog, alertDialogList.ToArray(), alertItem_Click);
-                    Android.App.AlertDialog d = (Android.App.AlertDialog)dialog.Create();
+                    Android.App.AlertDialog d = dialog.Create();
                     var dialogWindow = d.Window.Attributes;
                     dialogWindow.Gravity = (GravityFlags.Top | GravityFlags.Right);
                     // This places the dialog at the top right, 60 pixels down, under the action
@@ -1026,9 +1026,9 @@ namespace Mitevex.Droid.Activities.WorkOrder
             // helper.
             if (ViewModelBag.CurrentSessionTask.TskType == "W")
             {
-                if (ViewModelBag.CurrentSessionTask.StsId == (int)WorkOrderStatus.Planned)
+                if (ViewModelBag.CurrentSessionTask.StsId == WorkOrderStatus.Planned)
                 {
-                    ViewModelBag.CurrentSessionTask.StsId = (int)WorkOrderStatus.Closed;
+                    ViewModelBag.CurrentSessionTask.StsId = WorkOrderStatus.Closed;
                     ViewModelBag.CurrentSessionTask.UpdateSessionAndSessionTaskOnly();
                 }
                 else
@@ -1079,7 +1079,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
             if (ViewModelBag.CurrentSessionTask.TskType == "W")
             {
 
-                ViewModelBag.CurrentSessionTask.StsId = (int)WorkOrderStatus.InProgress;
+                ViewModelBag.CurrentSessionTask.StsId = WorkOrderStatus.InProgress;
                 // The status is set to InProgress before JoinSession, and the session is saved
                 // afterwards. The join therefore sees the new status, and the save includes
                 // whatever the join changed.
@@ -1526,7 +1526,7 @@ namespace Mitevex.Droid.Activities.WorkOrder
                 
                 // The "W" query can return work orders in other statuses. Only Planned ones are
                 // kept here, so Items.Count is the number GetWOCount uses for the Planned badge.
-                plannedWorkOrders.Items = plannedWorkOrders.Items.Where(x => x.StsId == (int)WorkOrderStatus.Planned).ToList();
+                plannedWorkOrders.Items = plannedWorkOrders.Items.Where(x => x.StsId == WorkOrderStatus.Planned).ToList();
 
                 PersistFilterInfo();
 
@@ -1727,23 +1727,23 @@ namespace Mitevex.Droid.Activities.WorkOrder
             {
                 case 0:
                     {
-                        filteredWorkOrders = workOrders.Where(x => x.StsId == (int)WorkOrderStatus.Planned).ToList();
+                        filteredWorkOrders = workOrders.Where(x => x.StsId == WorkOrderStatus.Planned).ToList();
                         break;
                     }
                 case 1:
                     {
                         // Non-Brimeto tasks appear here only as "I" tasks that are InProgress or
                         // Paused. Brimeto tasks appear in either status whatever their type.
-                        filteredWorkOrders = workOrders.Where(x => (x.StsId == (int)WorkOrderStatus.InProgress && x.TskType == "I" && !x.IsBrimeto) ||
-                        (x.StsId == (int)WorkOrderStatus.Paused && x.TskType == "I" && !x.IsBrimeto) ||
-                        (x.StsId == (int)WorkOrderStatus.InProgress || x.StsId == (int)WorkOrderStatus.Paused) && x.IsBrimeto).ToList();
+                        filteredWorkOrders = workOrders.Where(x => (x.StsId == WorkOrderStatus.InProgress && x.TskType == "I" && !x.IsBrimeto) ||
+                        (x.StsId == WorkOrderStatus.Paused && x.TskType == "I" && !x.IsBrimeto) ||
+                        (x.StsId == WorkOrderStatus.InProgress || x.StsId == WorkOrderStatus.Paused) && x.IsBrimeto).ToList();
                         break;
                     }
                 case 2:
                     {
                         // Done shows every "A" task and also any task in Closed status (canceled),
                         // whatever its type.
-                        filteredWorkOrders = workOrders.Where(x => x.TskType == "A" || x.StsId == (int)WorkOrderStatus.Closed).ToList();
+                        filteredWorkOrders = workOrders.Where(x => x.TskType == "A" || x.StsId == WorkOrderStatus.Closed).ToList();
                         break;
                     }
             }

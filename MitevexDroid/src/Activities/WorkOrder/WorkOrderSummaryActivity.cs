@@ -375,9 +375,9 @@ namespace Mitevex.Droid.Activities.WorkOrder
                 llLiquidSummary.Visibility = ViewStates.Visible;
                 FindViewById<LinearLayout>(Resource.Id.llActivityArea).Visibility = ViewStates.Visible;
 
-                ActivityHelper.BindTextView(tvSprayVolume, (object)(summaryView.SprayVolume + " " + summaryView.SprayVolumeUnits));
-                ActivityHelper.BindTextView(tvTotalVolume, (object)(summaryView.TotalVolume + " " + summaryView.TotalVolumeUnits));
-                ActivityHelper.BindTextView(tvCarrierVolume, (object)(summaryView.CarrierVolume + " " + summaryView.CarrierVolumeUnits));
+                ActivityHelper.BindTextView(tvSprayVolume, summaryView.SprayVolume + " " + summaryView.SprayVolumeUnits);
+                ActivityHelper.BindTextView(tvTotalVolume, summaryView.TotalVolume + " " + summaryView.TotalVolumeUnits);
+                ActivityHelper.BindTextView(tvCarrierVolume, summaryView.CarrierVolume + " " + summaryView.CarrierVolumeUnits);
             }
 
             //WORK ORDER SUMMARY CHEMOCAL----------------------
