@@ -10,6 +10,7 @@ using Android.Graphics;
 using Android.Views;
 using Mitevex.Core;
 using Mitevex.Droid.Util;
+using Mitevex.Droid.Activities.GenericDialogs;
 
 namespace Mitevex.Droid.Activities.Adaptors
 {
@@ -167,7 +168,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 // For one specific company id, rows that have both VecSrc and Usr set get a
                 // highlight background. Recycled views keep that colour, because nothing resets it
                 // for other rows.
-                if (ViewModelBag.GetCurrentFarm().CmpId == 111 &&
+                if (ViewModelBag.GetCurrentFarm().CmpId == (int)CompanyId.Sytato &&
                     (!string.IsNullOrEmpty(a.VecSrc) && !string.IsNullOrEmpty(a.Usr)))
                     layout.SetBackgroundColor(new Android.Graphics.Color(ContextCompat.GetColor(this.context, Resource.Color.veritrakHighlight)));
                 // call a listener on the last child of the last group to inform the activity that the list view is fully loaded
@@ -219,7 +220,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             var lbl = view.FindViewById<TextView>(Next.Resource.Id.categoryTitle);
             var lblTotal = view.FindViewById<TextView>(Next.Resource.Id.txtGroupTotal);
             lbl.Text = vm.Title;
-            if (Mitevex.Core.ViewModel.ViewModelBag.GetCurrentFarm().CmpId == 111)
+            if (Mitevex.Core.ViewModel.ViewModelBag.GetCurrentFarm().CmpId == (int)CompanyId.Sytato)
             {
                 lbl.SetMaxLines(2);
                 lbl.SetSingleLine(false);
@@ -408,7 +409,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                 txtInfo3.Text = ticket;
                 // For one specific company id, the label is allowed two smaller lines. The
                 // settings are never reverted, so reused views keep them.
-                if (ViewModelBag.GetCurrentFarm().CmpId == 111){
+                if (ViewModelBag.GetCurrentFarm().CmpId == (int)CompanyId.Sytato){
                     txtInfo3.TextSize = 10;
                     txtInfo3.SetSingleLine(false);
                     txtInfo3.SetMaxLines(2);

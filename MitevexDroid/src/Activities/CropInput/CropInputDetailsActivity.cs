@@ -133,7 +133,7 @@ namespace Mitevex.Droid.Activities.CropInput
                 {
                     // Type 2 is seed, which is loaded through its own query; the other types share
                     // Get.
-                    if (farmExpense.Type != 2)
+                    if (farmExpense.Type != (int)CropInputType.Seed)
                     {
                         this.farmExpense.Get(ViewModelBag.FarmExpenseId, ViewModelBag.FarmExpenseTypeId);
                         if (this.farmExpense.Date.HasValue)
@@ -160,7 +160,7 @@ namespace Mitevex.Droid.Activities.CropInput
                 GetExpensesData();                
                 switch (farmExpense.Type)
                 {
-                    case 1:
+                    case (int)CropInputType.Fertilizer:
                         all = FertilizerProductViewModel.GetAllByCmpId(cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList<ISearchable>();
                         dry = FertilizerProductViewModel.GetByType("Dry", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList<ISearchable>();
                         liquid = FertilizerProductViewModel.GetByType("Liquid", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList<ISearchable>();
@@ -169,7 +169,7 @@ namespace Mitevex.Droid.Activities.CropInput
                         purchased = FertilizerProductViewModel.GetPurchased(ViewModelBag.FarmMasterId, ViewModelBag.CropYear).ToList<ISearchable>();
                         myMaterials = FertilizerProductViewModel.GetMyMaterials(ViewModelBag.CurrentFarm.CfOrgId).ToList<ISearchable>();
                         break;
-                    case 3:
+                    case (int)CropInputType.Pesticide:
                         ActiveIngredientsHelper.FillPesticideList(
                           out pAll,
                           out pRecent,
@@ -231,7 +231,7 @@ namespace Mitevex.Droid.Activities.CropInput
 
                 if (ViewModelBag.FarmExpenseId != 0)
                 {
-                    if (farmExpense.Type != 2)
+                    if (farmExpense.Type != (int)CropInputType.Seed)
                     {
                         this.farmExpense.Get(ViewModelBag.FarmExpenseId, ViewModelBag.FarmExpenseTypeId);
                         if (this.farmExpense.Date.HasValue)
@@ -247,7 +247,7 @@ namespace Mitevex.Droid.Activities.CropInput
 
                 switch (farmExpense.Type)
                 {
-                    case 1:
+                    case (int)CropInputType.Fertilizer:
                         all = FertilizerProductViewModel.GetAllByCmpId(cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList<ISearchable>();
                         dry = FertilizerProductViewModel.GetByType("Dry", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList<ISearchable>();
                         liquid = FertilizerProductViewModel.GetByType("Liquid", cmpId, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CfOrgId ?? 0).ToList<ISearchable>();
@@ -256,7 +256,7 @@ namespace Mitevex.Droid.Activities.CropInput
                         purchased = FertilizerProductViewModel.GetPurchased(ViewModelBag.FarmMasterId, ViewModelBag.CropYear).ToList<ISearchable>();
                         myMaterials = FertilizerProductViewModel.GetMyMaterials(ViewModelBag.CurrentFarm.CfOrgId).ToList<ISearchable>();
                         break;
-                    case 3:
+                    case (int)CropInputType.Pesticide:
                         ActiveIngredientsHelper.FillPesticideList(
                             out pAll,
                             out pRecent,
@@ -321,7 +321,7 @@ namespace Mitevex.Droid.Activities.CropInput
 
             switch (farmExpense.Type)
             {
-                case 1:
+                case (int)CropInputType.Fertilizer:
                     llFertilizer.Visibility = ViewStates.Visible;
                     llPesticideProduct.Visibility = ViewStates.Gone;
                     cropSelector.SetVisibility(false);
@@ -344,7 +344,7 @@ namespace Mitevex.Droid.Activities.CropInput
                         }
                     }
                     break;
-                case 2:
+                case (int)CropInputType.Seed:
                     if (farmExpense.Id != 0)
                     {
                         cropSelector.Enabled = false;
@@ -367,7 +367,7 @@ namespace Mitevex.Droid.Activities.CropInput
                         cropSelector.SetValues(ViewModelBag.FarmExpenseProductId, null, string.Empty, null, string.Empty);
                     }
                     break;
-                case 3:
+                case (int)CropInputType.Pesticide:
                     llFertilizer.Visibility = ViewStates.Gone;
                     llPesticideProduct.Visibility = ViewStates.Visible;
                     cropSelector.SetVisibility(false);
@@ -416,9 +416,9 @@ namespace Mitevex.Droid.Activities.CropInput
         {
             if (ViewModelBag.FarmExpenseSummaries.Count == 0)
             {
-                if (farmExpense.Type == 1)
+                if (farmExpense.Type == (int)CropInputType.Fertilizer)
                     ViewModelBag.FarmExpenseSummaries = FarmAppliedSummary.GetFertilizerAppliedSummary(ViewModelBag.FarmMasterId, ViewModelBag.CropYear, 0, "");
-                else if (farmExpense.Type == 3)
+                else if (farmExpense.Type == (int)CropInputType.Pesticide)
                     ViewModelBag.FarmExpenseSummaries = FarmAppliedSummary.GetPesticideAppliedSummary(ViewModelBag.FarmMasterId, ViewModelBag.CropYear, 0, "");
             }
         }
@@ -579,15 +579,15 @@ namespace Mitevex.Droid.Activities.CropInput
 
             switch (farmExpense.Type)
             {
-                case 1:
+                case (int)CropInputType.Fertilizer:
                     farmExpense.ProductID = ViewModelBag.FarmExpenseProductId;
                     farmExpense.ProductDesc = txtProduct.Text;
                     break;
-                case 2:
+                case (int)CropInputType.Seed:
                     farmExpense.ProductID = cropSelector.VarietyId;
                     farmExpense.ProductDesc = cropSelector.Variety;
                     break;
-                case 3:
+                case (int)CropInputType.Pesticide:
                     farmExpense.ProductID = ViewModelBag.FarmExpenseProductId;
                     farmExpense.ProductDesc = txtSelectedPesticideProduct.Text;
                     break;
@@ -633,13 +633,13 @@ namespace Mitevex.Droid.Activities.CropInput
 
                 switch (farmExpense.Type)
                 {
-                    case 1:
+                    case (int)CropInputType.Fertilizer:
                         SaveFarmExpenseFertilizer(farmExpense.Id);
                         break;
-                    case 2:
+                    case (int)CropInputType.Seed:
                         SaveFarmExpenseSeed(farmExpense.Id);
                         break;
-                    case 3:
+                    case (int)CropInputType.Pesticide:
                         SaveFarmExpensePesticide(farmExpense.Id);
                         break;
                 }
@@ -667,7 +667,7 @@ namespace Mitevex.Droid.Activities.CropInput
 
             switch (farmExpense.Type)
             {
-                case 1:
+                case (int)CropInputType.Fertilizer:
                     if (txtProduct.Text == "")
                     {
                         txtProduct.Error = GetString(Resource.String.requiredField);
@@ -677,7 +677,7 @@ namespace Mitevex.Droid.Activities.CropInput
                     else
                         txtProduct.Error = null;
                     break;
-                case 2:
+                case (int)CropInputType.Seed:
                     if (cropSelector.VarietyId == 0)
                     {
                         cropSelector.SetError(GetString(Resource.String.requiredField));                        
@@ -687,7 +687,7 @@ namespace Mitevex.Droid.Activities.CropInput
                     else
                         cropSelector.SetError(null);
                     break;
-                case 3:
+                case (int)CropInputType.Pesticide:
                     if (txtSelectedPesticideProduct.Text == "")
                     {
                         txtSelectedPesticideProduct.Error = GetString(Resource.String.requiredField);

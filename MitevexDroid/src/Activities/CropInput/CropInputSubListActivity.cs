@@ -44,15 +44,15 @@ namespace Mitevex.Droid.Activities.CropInput
 
             switch (farmExpense.Type)
             {
-                case 1: // Fertilizer
+                case (int)CropInputType.Fertilizer:
                     FarmExpenseDetailViewModel.GetFertilizerExpenseDetail(1, ViewModelBag.FarmMasterId, ViewModelBag.CropYear, ViewModelBag.FarmExpenseProductId,string.Empty);
                     break;
 
-                case 2:
+                case (int)CropInputType.Seed:
                     FarmExpenseDetailViewModel.GetSeedExpenseDetail(2, ViewModelBag.FarmMasterId, ViewModelBag.CropYear, ViewModelBag.FarmExpenseProductId, string.Empty);
                     break;
 
-                case 3:
+                case (int)CropInputType.Pesticide:
                     FarmExpenseDetailViewModel.GetPesticidesExpenseDetail(3, ViewModelBag.FarmMasterId, ViewModelBag.CropYear, ViewModelBag.FarmExpenseProductId, string.Empty);
                     break;
             }
@@ -63,15 +63,15 @@ namespace Mitevex.Droid.Activities.CropInput
         {
             switch (farmExpense.Type)
             {
-                case 1: // Fertilizer
+                case (int)CropInputType.Fertilizer:
                     FarmExpenseDetailViewModel.GetFertilizerExpenseDetail(1, ViewModelBag.FarmMasterId, ViewModelBag.CropYear, ViewModelBag.FarmExpenseProductId, string.Empty);
                     break;
 
-                case 2:
+                case (int)CropInputType.Seed:
                     FarmExpenseDetailViewModel.GetSeedExpenseDetail(2, ViewModelBag.FarmMasterId, ViewModelBag.CropYear, ViewModelBag.FarmExpenseProductId, string.Empty);
                     break;
 
-                case 3:
+                case (int)CropInputType.Pesticide:
                     FarmExpenseDetailViewModel.GetPesticidesExpenseDetail(3, ViewModelBag.FarmMasterId, ViewModelBag.CropYear, ViewModelBag.FarmExpenseProductId, string.Empty);
                     break;
             }
@@ -82,7 +82,7 @@ namespace Mitevex.Droid.Activities.CropInput
             List<FarmExpenseSummaryViewModel> farmExpenseSummary = new List<FarmExpenseSummaryViewModel>();
             switch (farmExpense.Type)
             {
-                case 1: // Fertilizer
+                case (int)CropInputType.Fertilizer:
                     farmExpenseSummary = FarmExpenseSummaryViewModel.GetFertilizerSubListSummaries(ViewModelBag.FarmMasterId, ViewModelBag.CropYear, ViewModelBag.FarmExpenseProductId, string.Empty);
                     // An empty summary means no entries remain for this product, so the screen
                     // closes instead of showing an empty list.
@@ -96,7 +96,7 @@ namespace Mitevex.Droid.Activities.CropInput
                     listView.Adapter = new CropInputSubListAdapter(this, FarmExpenseDetailViewModel.GetFertilizerExpenseDetail(1, ViewModelBag.FarmMasterId, ViewModelBag.CropYear, ViewModelBag.FarmExpenseProductId, string.Empty).ToArray(), RecievedListItemCheckClick, accessType);
                     break;
 
-                case 2: //seed
+                case (int)CropInputType.Seed:
                     farmExpenseSummary = FarmExpenseSummaryViewModel.GetSeedSubListSummaries(ViewModelBag.FarmMasterId, ViewModelBag.CropYear, ViewModelBag.FarmExpenseProductId, string.Empty);
                     if (farmExpenseSummary.Count == 0)
                     {
@@ -108,7 +108,7 @@ namespace Mitevex.Droid.Activities.CropInput
                     listView.Adapter = new CropInputSubListAdapter(this, FarmExpenseDetailViewModel.GetSeedExpenseDetail(2, ViewModelBag.FarmMasterId, ViewModelBag.CropYear, ViewModelBag.FarmExpenseProductId, string.Empty).ToArray(), RecievedListItemCheckClick, accessType);
                     break;
 
-                case 3:
+                case (int)CropInputType.Pesticide:
                     farmExpenseSummary = FarmExpenseSummaryViewModel.GetPesticideSubListSummaries(ViewModelBag.FarmMasterId, ViewModelBag.CropYear, ViewModelBag.FarmExpenseProductId, string.Empty);
                     if (farmExpenseSummary.Count == 0)
                     {

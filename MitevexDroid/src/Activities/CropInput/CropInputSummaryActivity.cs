@@ -62,19 +62,19 @@ namespace Mitevex.Droid.Activities.CropInput
             {
                 // Type ids are 1 fertilizer, 2 seed, 3 pesticide, matching the switch cases in the
                 // sub-list screen.
-                ViewModelBag.FarmExpenseTypeId = 3;
+                ViewModelBag.FarmExpenseTypeId = (int)CropInputType.Pesticide;
                 StartActivity(typeof(CropInputSummaryListActivity));
             };
 
             rlSeed.Click += (a, b) =>
             {
-                ViewModelBag.FarmExpenseTypeId = 2;
+                ViewModelBag.FarmExpenseTypeId = (int)CropInputType.Seed;
                 StartActivity(typeof(CropInputSummaryListActivity));
             };
 
             rlFertilizer.Click += (a, b) =>
             {
-                ViewModelBag.FarmExpenseTypeId = 1;
+                ViewModelBag.FarmExpenseTypeId = (int)CropInputType.Fertilizer;
                 StartActivity(typeof(CropInputSummaryListActivity));
             };
 

@@ -40,15 +40,15 @@ namespace Mitevex.Droid.Activities.CropInput
         {
             switch (ViewModelBag.FarmExpenseTypeId)
             {
-                case 1:
+                case (int)CropInputType.Fertilizer:
                     Title = GetString(Resource.String.cropInputFertilizers);
                     summaries = FarmExpenseSummaryViewModel.GetFertilizerSummaries(ViewModelBag.FarmMasterId, ViewModelBag.CropYear);
                     break;
-                case 2:
+                case (int)CropInputType.Seed:
                     Title = GetString(Resource.String.cropInputSeeds);
                     summaries = FarmExpenseSummaryViewModel.GetSeedSummaries(ViewModelBag.FarmMasterId, ViewModelBag.CropYear);
                     break;
-                case 3:
+                case (int)CropInputType.Pesticide:
                     Title = GetString(Resource.String.cropInputPesticides);
                     summaries = FarmExpenseSummaryViewModel.GetPesticideSummaries(ViewModelBag.FarmMasterId, ViewModelBag.CropYear);
                     break;

@@ -230,13 +230,13 @@ namespace Mitevex.Droid.Activities.TimeTrack
 			// buttons as ended.
 			switch (contactTimeTracker.StatusId)
 			{
-				case 1: //started
+				case TimeTrackerItem.StatusIdStarted:
 					ivContactRoundPic.SetBackgroundResource(Resource.Drawable.img_clockin_timer);
 					rlClockIn.Visibility = ViewStates.Gone;
 					rlBreak.Visibility = ViewStates.Visible;
 					rlClockOut.Visibility = ViewStates.Visible;
 					break;
-				case 2: //break
+				case TimeTrackerItem.StatusIdPaused:
 					txtWorkedToday.Text = GetString(Resource.String.workedToday) + " " +
 					                      contactTimeTracker.StartTime.ToString("ddd, MMM. dd");
 					ivContactRoundPic.SetBackgroundResource(Resource.Drawable.img_clockin_timer_break);
@@ -244,7 +244,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
 					rlBreak.Visibility = ViewStates.Gone;
 					rlClockOut.Visibility = ViewStates.Visible;
 					break;
-				case 3: //ended
+				case TimeTrackerItem.StatusIdFinished:
 					ivContactRoundPic.SetBackgroundResource(Resource.Drawable.img_clockin_timer_clock_out);
 					rlClockIn.Visibility = ViewStates.Visible;
 					rlBreak.Visibility = ViewStates.Gone;

@@ -315,7 +315,7 @@ namespace Mitevex.Droid.Activities.TimeTrack
                             int markerIconId = BitmapUtils.GetMapMarkerResourceId(5);
                             // A status of 1 keeps the first icon. Every other status uses the
                             // alternate icon.
-                            if (item.StatusId != 1)
+                            if (item.StatusId != TimeTrackerItem.StatusIdStarted)
                                 markerIconId = BitmapUtils.GetMapMarkerResourceId(7);
                             var mapFragmentStart = Mitevex.Droid.Util.ActivityHelper.AddMarker(markerIconId, map, new LatLng(Convert.ToDouble(item.StartGpsLat), Convert.ToDouble(item.StartGpsLon)), item.StartTime.ToString("ddd, MMM. dd") + ", " + item.StartTime.ToString("hh:mm tt"), null);
                             builder.Include(new LatLng(Convert.ToDouble(item.StartGpsLat), Convert.ToDouble(item.StartGpsLon)));
