@@ -76,7 +76,7 @@ namespace Mitevex.Droid.Activities
             {
                 // The request code 2001 is what the result handler uses to recognise this photo
                 // pick.
-                StartActivityForResult(imageIntent, 2001);
+                StartActivityForResult(imageIntent, PhotoProcessUtil.SELECT_PHOTO_FROM_GALLERY_CODE);
             }
             else
             {
