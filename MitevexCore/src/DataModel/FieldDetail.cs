@@ -169,7 +169,7 @@ namespace Mitevex.Core.DataModel
 			// IDs are joined into the SQL text, not bound; an empty list gives "in ()", which
 			// SQLite accepts and matches nothing.
 			string stringIds = string.Join (",", cf_fld_ids);
-			// COS-470 Optimization. Replaced Like with IN condition
+			// Optimization. Replaced Like with IN condition
 			return Database.Instance.Query<FieldDetail> ("SELECT fd.* from FieldDetail  fd" +
 					"\n      \t\t\t\t\t\tjoin  " +
 					"\n      \t\t\t\t\t\t(" +
@@ -185,7 +185,6 @@ namespace Mitevex.Core.DataModel
 			return Database.Instance.Query<FieldDetail>("Select * from FieldDetail where fld_id = ? and fld_crop_year = ?", id, year).FirstOrDefault();
 		}
 
-		// COS-838
 		public static List<FieldDetail> GetByFieldIds(IEnumerable<int> fld_id) {
 			// Grouping by fld_id with SELECT * lets SQLite pick one row per field from whichever
 			// year it meets first, not a chosen year.
@@ -236,13 +235,13 @@ namespace Mitevex.Core.DataModel
 
 		public static int GetNumProductRecs(int fieldId, int year)
 		{
-            // COS-962 only look for open ProductRecs
+            // only look for open ProductRecs
 			return Database.Instance.Query<SqlLiteDataWrapper> ("Select Count(*) as IntVal from FieldReport fr join ProductRecommendationField prf on fr.frp_id = prf.prf_frp_id where prf.prf_fld_id = ? and fr.frp_crop_year = ? and prf.prf_status is null and fr.frp_suggested_date is not null", fieldId, year)[0].IntVal;
 		}
 
 		public static int GetNumProductApps(int fieldId, int year)
 		{
-            // COS-1557 count grouped operations
+            // count grouped operations
 			return Database.Instance.Query<SqlLiteDataWrapper> ("Select Count(*) as IntVal from " +
                 "\n\t\t\t\t(select pad_id from ProductApplicationDetail inner join PesticideApplication on pta_pad_id = pad_id " + 
                 "\n\t\t\t\tleft join Session on pta_ssn_id = ssn_id" +
@@ -323,7 +322,6 @@ namespace Mitevex.Core.DataModel
 				}
 		}
 		
-		// COS-342
 		public static FieldDetail GetAreaByIdAndYear(int id, int year) {
 			// Only fld_area is selected, so every other property of the returned object keeps its
 			// default value.
@@ -334,7 +332,6 @@ namespace Mitevex.Core.DataModel
 			return null;
 		}
 		
-		// COS-724
 		public static bool HasUnsyncedFields() {
 			// Negative fld_id marks a field created locally that has no server ID yet.
 			List<SqlLiteDataWrapper> result = Database.Instance.Query<SqlLiteDataWrapper> ("Select fld_id from FieldDetail where fld_id < 0");
@@ -344,7 +341,6 @@ namespace Mitevex.Core.DataModel
 			return false;
 		}
 
-		// COS-1389
 		public static List<FieldDetail> GetBySysRowIds(List<Guid> sysRowIds)
 		{
 			// Each Guid is quoted into the SQL text as a string literal, so the match depends on

@@ -45,14 +45,14 @@ namespace Mitevex.Core.DataModel
 					"\n\t\t\t\t\t\tinner JOIN" +
 					"\n\t\t\t\t\t\t(\t" +
 					"\n\t\t\t\t\t\t\tSelect b.fhd_id , Max(b.fhd_date) from FieldHarvestData b" +
-                    // COS-1590 only one group, use fhd_id
+                    // only one group, use fhd_id
                     "\n\t\t\t\t\t\t\tleft join Session on b.fhd_ssn_id = ssn_id"  +
 					"\n\t\t\t\t\t\t\tleft join SessionTask on ssn_tsk_id = tsk_id"  +
 					"\n\t\t\t\t\t\t\twhere b.fhd_fld_id = ? and b.fhd_crop_year = ? and tsk_type = ? and b.fhd_ssn_id is not null" + 
 					"\n\t\t\t\t\t\t\tand (tsk_operation_group_id ISNULL or tsk_operation_group_id not in " +
 					"\n\t\t\t\t\t\t\t(select tsk_operation_group_id from SessionTask " +
-					"\n\t\t\t\t\t\t\t\twhere tsk_type != ? and tsk_operation_group_id is not null and (tsk_sts_id = ? or tsk_sts_id = ?)))" +  // COS-1590 only count group if one session of group committed
-                    "\n\t\t\t\t\t\t\tgroup by ifnull(tsk_operation_group_id, ifnull(tsk_id, fhd_id))" +   // COS-1590 fixes duplicate group issue
+					"\n\t\t\t\t\t\t\t\twhere tsk_type != ? and tsk_operation_group_id is not null and (tsk_sts_id = ? or tsk_sts_id = ?)))" +  // only count group if one session of group committed
+                    "\n\t\t\t\t\t\t\tgroup by ifnull(tsk_operation_group_id, ifnull(tsk_id, fhd_id))" +   // one row per group, no duplicate groups
                     "\n\t\t\t\t\t\t) TEMP" +
 					"\n\t\t\t\t\t\ton a.fhd_id = TEMP.fhd_id" +
 					"\n\t\t\t\t\t\tunion all" +

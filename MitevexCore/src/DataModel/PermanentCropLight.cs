@@ -207,7 +207,7 @@ namespace Mitevex.Core.DataModel
         }
 
         /// <summary>
-        ///  Last 14 Days - TASP-601 2.8 Plant Status - Map Edit Mode
+        ///  Last 14 Days - Plant Status - Map Edit Mode
         /// </summary>
         /// <param name="fldId"></param>
         /// <param name="typeId"></param>
@@ -245,7 +245,6 @@ namespace Mitevex.Core.DataModel
             // The ids are joined into the SQL text itself. An empty list yields "in ()".
             string inClause = string.Join(",", vineIds);
 
-            // 2.8 Requirement --> Decision for Index Issue
             if (mapEditModeTimeStamp.HasValue)
             {
                 // In this branch the window ends at the current UTC time, not at
@@ -315,7 +314,7 @@ namespace Mitevex.Core.DataModel
             return new List<PermanentCropLight>();
         }
 
-        //TASP-974	Picked Status update when Field map is synced for same crop year
+        //Picked Status update when Field map is synced for same crop year
         public static List<PermanentCropLight> GetPickByFldId(int fldId, int cropYear)
         {
             // Every picking record of the field for cropYear, ordered by plant. A plant can appear

@@ -446,14 +446,14 @@ namespace Mitevex.Core.DatabasePatches
             }
         }
 
-        //11/3/17 - FR-1035 - Brimeto Integration - Add local setting CanSeeAssetOperatorName and force app 
+        //11/3/17 - Brimeto Integration - Add local setting CanSeeAssetOperatorName and force app 
         public static void AddFarmContactBrimetoDisplayOperatorName()
         {
             // This is a local setting column; the sync marker is left alone.
             Database.Instance.AddColumnIfNotPresent("FarmContact", "fcn_brimeto_display_operator", "BOOL", null);
         }
 
-        //11/3/17 - FR-1035 - Brimeto Integration - Add local setting CanSeeAssetOperatorName and force app 
+        //11/3/17 - Brimeto Integration - Add local setting CanSeeAssetOperatorName and force app 
         public static void RefreshResourceAccessViewInFarmAppNovember2677()
         {
             // Same refresh as RselyRefreshResourceAccessViewInFarmApp: drop, recreate from the
@@ -473,7 +473,7 @@ namespace Mitevex.Core.DatabasePatches
             }
         }
 
-        //11/20/17 - FR-1000 add unit system to farm master
+        //11/20/17 - add unit system to farm master
         public static void AddIFarmMasterUnitSystem()
         {
             // The marker is reset only when the column is new, so existing farms get
