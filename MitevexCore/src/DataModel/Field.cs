@@ -90,8 +90,7 @@ namespace Mitevex.Core.DataModel
         {  
             // The ids are joined straight into the SQL text. An empty sequence gives "in ()".
             var sql = "Select * from Field where FldId in (" + string.Join(",", ids) + ")";
-            List<Field> fields = Database.Instance.Query<Field>(sql);
-            return fields;
+            return Database.Instance.Query<Field>(sql);
         }
 
         public static List<Field> GetByFarmId(int frmdId)

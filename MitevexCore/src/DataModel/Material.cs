@@ -372,13 +372,11 @@ namespace Mitevex.Core.DataModel
             if (ids != null && ids.Count != 0)
             {
                 string spMaterialIds = string.Join(",", ids);
-                List<Material> materials = Database.Instance.Query<Material>("Select * from Material where ID in (" + spMaterialIds + ") and frm_id = ?", farmId);
-                return materials;
+                return Database.Instance.Query<Material>("Select * from Material where ID in (" + spMaterialIds + ") and frm_id = ?", farmId);
             }
             else
             {
-                List<Material> materials = new List<Material>();
-                return materials;
+                return new List<Material>();
             }
 
 

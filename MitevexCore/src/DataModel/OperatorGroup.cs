@@ -36,8 +36,7 @@ namespace Mitevex.Core.DataModel
 
 		static public List<OperatorGroup> GetAllGroupsByFarmId(int farmId)
 		{
-			var operatorGroup = Database.Instance.Query<OperatorGroup>("Select * from OperatorGroup where fog_frm_id = ? order by fog_id", farmId);
-			return operatorGroup;
+			return Database.Instance.Query<OperatorGroup>("Select * from OperatorGroup where fog_frm_id = ? order by fog_id", farmId);
 		}
 
 		/// <summary>

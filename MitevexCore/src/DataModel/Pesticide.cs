@@ -76,8 +76,7 @@ namespace Mitevex.Core.DataModel
 
         public static List<Pesticide> GetAll()
         {
-            var lst = Database.Instance.Query<Pesticide>("Select * from Pesticide order by pst_name COLLATE NOCASE");
-             return lst;
+            return Database.Instance.Query<Pesticide>("Select * from Pesticide order by pst_name COLLATE NOCASE");
         }
 
         public static List<Pesticide> GetAllByCmpId(int cmpId, int farmId)
@@ -89,13 +88,11 @@ namespace Mitevex.Core.DataModel
 	            // A product is listed if it is linked to the company or to the farm, and only
 	            // while today falls between its active and expiry dates. DateTime('now') in SQLite
 	            // is UTC.
-	            var lst = Database.Instance.Query<Pesticide>("Select p.pst_id, p.pst_name, p.pst_physical_state from Pesticide p join CompanyFarmPesticideView pv on p.pst_id = pv.pcv_pst_id where (pv.pcv_cmp_id = ? or pv.pfv_frm_id = ?) and p.pst_active_date <= DateTime('now') and p.pst_expiry_date >= DateTime('now') order by pst_name COLLATE NOCASE", cmpId, farmId);
-	            return lst;
+	            return Database.Instance.Query<Pesticide>("Select p.pst_id, p.pst_name, p.pst_physical_state from Pesticide p join CompanyFarmPesticideView pv on p.pst_id = pv.pcv_pst_id where (pv.pcv_cmp_id = ? or pv.pfv_frm_id = ?) and p.pst_active_date <= DateTime('now') and p.pst_expiry_date >= DateTime('now') order by pst_name COLLATE NOCASE", cmpId, farmId);
             }
             else
             {
-                var lst = Database.Instance.Query<Pesticide>("Select p.pst_id, p.pst_name, p.pst_physical_state from Pesticide p order by pst_name COLLATE NOCASE");
-                 return lst;  
+                return Database.Instance.Query<Pesticide>("Select p.pst_id, p.pst_name, p.pst_physical_state from Pesticide p order by pst_name COLLATE NOCASE");
              }
         }
 
@@ -161,8 +158,7 @@ namespace Mitevex.Core.DataModel
             {
                 // Unlike the other queries, this one leaves pst_physical_state unset on the
                 // returned objects.
-                var lst = Database.Instance.Query<Pesticide>("Select p.pst_id, p.pst_name from Pesticide p order by pst_name COLLATE NOCASE");
-                 return lst;     
+                return Database.Instance.Query<Pesticide>("Select p.pst_id, p.pst_name from Pesticide p order by pst_name COLLATE NOCASE");
              }
         }
 
@@ -470,14 +466,12 @@ namespace Mitevex.Core.DataModel
             {
                 // This is ordered by pst_name without COLLATE NOCASE, so upper and lower case
                 // names sort apart, unlike the other lists.
-                var lst = Database.Instance.Query<Pesticide>("Select p.pst_id, p.pst_name, p.pst_physical_state from Pesticide p join CompanyFarmPesticideView pv on p.pst_id = pv.pcv_pst_id where (pv.pcv_cmp_id = ? or pv.pfv_frm_id = ?) and p.pst_active_date <= DateTime('now') and p.pst_expiry_date >= DateTime('now') and p.pst_post_harvest_product = 1 order by pst_name", cmpId, farmId);
-                return lst;
+                return Database.Instance.Query<Pesticide>("Select p.pst_id, p.pst_name, p.pst_physical_state from Pesticide p join CompanyFarmPesticideView pv on p.pst_id = pv.pcv_pst_id where (pv.pcv_cmp_id = ? or pv.pfv_frm_id = ?) and p.pst_active_date <= DateTime('now') and p.pst_expiry_date >= DateTime('now') and p.pst_post_harvest_product = 1 order by pst_name", cmpId, farmId);
             }
             else
             {
                 // With no company, every post-harvest product is returned with no date check.
-                var lst = Database.Instance.Query<Pesticide>("Select p.pst_id, p.pst_name, p.pst_physical_state from Pesticide p where p.pst_post_harvest_product = 1 order by pst_name");
-                return lst;
+                return Database.Instance.Query<Pesticide>("Select p.pst_id, p.pst_name, p.pst_physical_state from Pesticide p where p.pst_post_harvest_product = 1 order by pst_name");
             }
 		}
 
@@ -499,15 +493,13 @@ namespace Mitevex.Core.DataModel
             // the array.
             var idsStr = string.Join(",", ids);
             var getQuery = "Select * from Pesticide where pst_id in (" + idsStr + ")";
-            var pesticidesList = Database.Instance.Query<Pesticide>(getQuery);
-            return pesticidesList;
+            return Database.Instance.Query<Pesticide>(getQuery);
         }
 
         public static string GetNameByPstId(int? id)
         {
             // When id is null the comparison with NULL matches no row.
-            var name = Database.Instance.ExecuteScalar<string>("Select pst_name from Pesticide where pst_id = ?", id);
-            return name;
+            return Database.Instance.ExecuteScalar<string>("Select pst_name from Pesticide where pst_id = ?", id);
         }
 
         /// <summary>

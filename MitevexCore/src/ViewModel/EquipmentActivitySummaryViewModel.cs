@@ -104,8 +104,7 @@ namespace Mitevex.Core.ViewModel
         public DateTime GetLocalTime(DateTime dateTimeUTC)
         {
             // A value of Unspecified kind is treated as UTC by ToLocalTime.
-            var localTime = dateTimeUTC.ToLocalTime();
-            return localTime;
+            return dateTimeUTC.ToLocalTime();
         }
 
         /// <summary>

@@ -239,8 +239,7 @@ namespace Mitevex.Core.ViewModel
             // A product id of 0 and an empty unit ask for every product of the farm and year.
             return FarmAppliedSummary.GetFertilizerAppliedSummary(farmId, cropYear, 0, "", includRetired).Select(x =>
             {
-                var fesvm = new FarmExpenseSummaryViewModel(x);
-                return fesvm;
+                return new FarmExpenseSummaryViewModel(x);
             }).ToList();
         }
 
@@ -248,8 +247,7 @@ namespace Mitevex.Core.ViewModel
         {
             return FarmAppliedSummary.GetSeedAppliedSummary(farmId, cropYear, 0, "", includeRetired).Select(x =>
             {
-                var fesvm = new FarmExpenseSummaryViewModel(x);
-                return fesvm;
+                return new FarmExpenseSummaryViewModel(x);
             }).ToList();
         }
 
@@ -257,8 +255,7 @@ namespace Mitevex.Core.ViewModel
         {
             return FarmAppliedSummary.GetPesticideAppliedSummary(farmId, cropYear, 0, "", includeRetired).Select(x =>
             {
-                var fesvm = new FarmExpenseSummaryViewModel(x);
-                return fesvm;
+                return new FarmExpenseSummaryViewModel(x);
             }).ToList();
         }
 
@@ -267,8 +264,7 @@ namespace Mitevex.Core.ViewModel
             // Sub-lists always pass true for the retired flag, whatever the caller wants.
             return FarmAppliedSummary.GetFertilizerAppliedSummary(farmId, cropYear, productId, unit, true).Select(x =>
             {
-                var fesvm = new FarmExpenseSummaryViewModel(x);
-                return fesvm;
+                return new FarmExpenseSummaryViewModel(x);
             }).ToList();
         }
 
@@ -276,8 +272,7 @@ namespace Mitevex.Core.ViewModel
         {
             return FarmAppliedSummary.GetSeedAppliedSummary(farmId, cropYear, productId, unit, true).Select(x =>
             {
-                var fesvm = new FarmExpenseSummaryViewModel(x);
-                return fesvm;
+                return new FarmExpenseSummaryViewModel(x);
             }).ToList();
         }
 
@@ -285,8 +280,7 @@ namespace Mitevex.Core.ViewModel
         {
             return FarmAppliedSummary.GetPesticideAppliedSummary(farmId, cropYear, productId, unit, true).Select(x =>
             {
-                var fesvm = new FarmExpenseSummaryViewModel(x);
-                return fesvm;
+                return new FarmExpenseSummaryViewModel(x);
             }).ToList();
         }
 
@@ -296,8 +290,7 @@ namespace Mitevex.Core.ViewModel
             // there is none.
             List<FarmExpenseSummaryViewModel> summaries = FarmAppliedSummary.GetFertilizerAppliedSummary(farmId, cropYear, productId, "", false).Select(x =>
             {
-                FarmExpenseSummaryViewModel fesvm = new FarmExpenseSummaryViewModel(x);
-                return fesvm;
+                return new FarmExpenseSummaryViewModel(x);
             }).ToList();
 
             // Zero is returned both for no summary and for a stored average of zero, so callers

@@ -312,8 +312,7 @@ namespace Mitevex.Core.ViewModel
                 // An unknown or already-stored value throws KeyNotFoundException, which is caught
                 // so the input is returned unchanged. This makes the translation tolerant of
                 // values that are already in stored form.
-                var output = MoistureGradeLookUpDBValues[txt];
-                return output;
+                return MoistureGradeLookUpDBValues[txt];
             }
             catch (Exception ex)
             {
@@ -328,8 +327,7 @@ namespace Mitevex.Core.ViewModel
             {
                 // Values with no entry, such as text that is already translated, are returned
                 // unchanged through the catch.
-                var output = MoistureGradeLookUpDisplayValues[txt];
-                return output;
+                return MoistureGradeLookUpDisplayValues[txt];
             }
             catch (Exception ex)
             {

@@ -258,8 +258,7 @@ namespace Mitevex.Core.ViewModel
 		public static List<TankMixIngredientViewModel> GetAllByTankMixId(long tankMixId, long? sessionId = null)
 		{
 			var _tmis = TankMixIngredient.GetAllByTankMixId(tankMixId);
-			var _tmivms = _tmis.Select(x => new TankMixIngredientViewModel(x, sessionId)).ToList();
-			return _tmivms;
+			return _tmis.Select(x => new TankMixIngredientViewModel(x, sessionId)).ToList();
 		}
 
 		public static TankMixIngredientViewModel GetByTankMixIdAndMaterialId(long tankMixId, long materialId)

@@ -204,8 +204,7 @@ namespace Mitevex.Core.ViewModel
             var workOrderModels = WorkOrderSummaryModel.GetAllWorkOrdersByCropYearAndType(farmId, workOrderType, cropYear);
             // Sorted by local start time; the filtered variant below keeps the order the model
             // query returns.
-            List<WorkOrderSummaryViewModel> workorders = workOrderModels.Select(x => new WorkOrderSummaryViewModel(x)).OrderBy(x=>x.StartDateTimeLocal).ToList();
-            return workorders;
+            return workOrderModels.Select(x => new WorkOrderSummaryViewModel(x)).OrderBy(x=>x.StartDateTimeLocal).ToList();
         }
         
         public static List<WorkOrderSummaryViewModel> GetAllWorkOrdersByCropYearAndTypeFiltersWithIds(int farmId, string workOrderType, DateTime startDate,
@@ -219,8 +218,7 @@ namespace Mitevex.Core.ViewModel
                 startDate, endDate, cropYear, crops, operations, operators, assets, implements,
                 chemicals, seeds, displayOrNormalWO, fieldIds, spas);
             // No sort here, unlike the other list loaders.
-            List<WorkOrderSummaryViewModel> workorders = workOrderModels.Select(x => new WorkOrderSummaryViewModel(x)).ToList();
-            return workorders;
+            return workOrderModels.Select(x => new WorkOrderSummaryViewModel(x)).ToList();
         }
 
         public static int GetWorkOrdersCountByCropYearAndType(int farmId, string workOrderType, int? cropYear)
@@ -242,37 +240,32 @@ namespace Mitevex.Core.ViewModel
         public static List<WorkOrderSummaryViewModel> GetAllWorkOrdersByFieldId(int cropYear, int fieldId)
         {
             var workOrderModels = WorkOrderSummaryModel.GetAllWorkOrdersByFieldId(cropYear, fieldId);
-            List<WorkOrderSummaryViewModel> workorders = workOrderModels.Select(x => new WorkOrderSummaryViewModel(x)).OrderBy(x=>x.StartDateTimeLocal).ToList();
-            return workorders;
+            return workOrderModels.Select(x => new WorkOrderSummaryViewModel(x)).OrderBy(x=>x.StartDateTimeLocal).ToList();
         }
 
         public static List<WorkOrderSummaryViewModel> GetAllCompletedWorkOrderByFieldId(int cropYear, int fieldId)
         {
             var workOrderModels = WorkOrderSummaryModel.GetAllCompletedWorkOrderByFieldId(cropYear, fieldId);
-            List<WorkOrderSummaryViewModel> workorders = workOrderModels.Select(x => new WorkOrderSummaryViewModel(x)).OrderBy(x => x.StartDateTimeLocal).ToList();
-            return workorders;
+            return workOrderModels.Select(x => new WorkOrderSummaryViewModel(x)).OrderBy(x => x.StartDateTimeLocal).ToList();
         }
 
         public static List<WorkOrderSummaryViewModel> GetAllWaterMaterialWorkOrdersByFieldId(int cropYear, int fieldId)
         {
             var workOrderModels = WorkOrderSummaryModel.GetAllWaterMaterialWorkOrdersByFieldId(cropYear, fieldId);
-            List<WorkOrderSummaryViewModel> workorders = workOrderModels.Select(x => new WorkOrderSummaryViewModel(x)).OrderBy(x => x.StartDateTimeLocal).ToList();
-            return workorders;
+            return workOrderModels.Select(x => new WorkOrderSummaryViewModel(x)).OrderBy(x => x.StartDateTimeLocal).ToList();
         }
 
         public static List<WorkOrderSummaryViewModel> GetAllWorkOrdersByFieldReportId(int cropYear, int fieldReportId)
         {
             var workOrderModels = WorkOrderSummaryModel.GetAllWorkOrdersByFieldReportId(cropYear, fieldReportId);
-            List<WorkOrderSummaryViewModel> workorders = workOrderModels.Select(x => new WorkOrderSummaryViewModel(x)).OrderBy(x => x.StartDateTimeLocal).ToList();
-            return workorders;
+            return workOrderModels.Select(x => new WorkOrderSummaryViewModel(x)).OrderBy(x => x.StartDateTimeLocal).ToList();
         }
 
         public static List<WorkOrderSummaryViewModel> GetWorkOrderByWorkOrderGroupId(Guid? groupId)
         {
             // groupId must have a value; a null throws InvalidOperationException from .Value.
             var workOrderModels = WorkOrderSummaryModel.GetWorkOderByWorkOrderGroupId(groupId.Value);
-            List<WorkOrderSummaryViewModel> workorders = workOrderModels.Select(x => new WorkOrderSummaryViewModel(x)).OrderBy(x => x.StartDateTimeLocal).ToList();
-            return workorders;
+            return workOrderModels.Select(x => new WorkOrderSummaryViewModel(x)).OrderBy(x => x.StartDateTimeLocal).ToList();
         }
 
         /// <summary>
