@@ -71,18 +71,18 @@ namespace Mitevex.Core.ViewModel
 
         public void ToViewModel(IDataModel model)
         {
-            FieldReportNematode stelem = model as FieldReportNematode;
-            if (stelem != null)
+            FieldReportNematode fieldReportNematode = model as FieldReportNematode;
+            if (fieldReportNematode != null)
             {
-                FrpId = stelem.frp_id;
-                Identification = stelem.nem_identification;
-                Severity = stelem.nem_severity;
-                Comments = stelem.nem_comments;
-                Id = stelem.nem_id;
-                Color = stelem.nem_color;
-                Latitutde = stelem.nem_latitude;
-                Longitude = stelem.nem_longitude;
-                Elevation = stelem.nem_elevation;
+                FrpId = fieldReportNematode.frp_id;
+                Identification = fieldReportNematode.nem_identification;
+                Severity = fieldReportNematode.nem_severity;
+                Comments = fieldReportNematode.nem_comments;
+                Id = fieldReportNematode.nem_id;
+                Color = fieldReportNematode.nem_color;
+                Latitutde = fieldReportNematode.nem_latitude;
+                Longitude = fieldReportNematode.nem_longitude;
+                Elevation = fieldReportNematode.nem_elevation;
                 // Files
                 GetFarmFiles();
             }
@@ -90,18 +90,18 @@ namespace Mitevex.Core.ViewModel
 
         public void FromViewModel(IDataModel model)
         {
-            FieldReportNematode stelem = model as FieldReportNematode;
-            if (stelem != null)
+            FieldReportNematode fieldReportNematode = model as FieldReportNematode;
+            if (fieldReportNematode != null)
             {
-                stelem.frp_id = FrpId;
-                stelem.nem_identification = Identification;
-                stelem.nem_severity = Severity;
-                stelem.nem_comments = Comments;
-                stelem.nem_id = Id;
-                stelem.nem_latitude = Latitutde;
-                stelem.nem_longitude = Longitude;
-                stelem.nem_elevation = Elevation;
-                stelem.nem_color = Color;
+                fieldReportNematode.frp_id = FrpId;
+                fieldReportNematode.nem_identification = Identification;
+                fieldReportNematode.nem_severity = Severity;
+                fieldReportNematode.nem_comments = Comments;
+                fieldReportNematode.nem_id = Id;
+                fieldReportNematode.nem_latitude = Latitutde;
+                fieldReportNematode.nem_longitude = Longitude;
+                fieldReportNematode.nem_elevation = Elevation;
+                fieldReportNematode.nem_color = Color;
             }
         }
 

@@ -402,12 +402,12 @@ namespace Mitevex.Core.ViewModel
 			if (Pesticides.Count > 0)
 			{
 				List<string> unitcostList = Pesticides.Select(x => x.CostPerUnitUnits).ToList();
-				int uniqueUcosstCount = 1;
+				int uniqueUnitCostCount = 1;
 				this.TotalChemicalQuantity = null;
 				// Quantities are summed only when every row shares one cost unit. Otherwise the
 				// total stays null and no unit is set. QuantityUsed.Value assumes no row has a
 				// null quantity.
-				if (unitcostList.Distinct().Count() == uniqueUcosstCount)
+				if (unitcostList.Distinct().Count() == uniqueUnitCostCount)
 				{
 					this.TotalChemicalQuantity = Pesticides.Sum(item => (decimal)item.QuantityUsed.Value);
 					if (this.TotalChemicalQuantity != null) {
@@ -424,7 +424,7 @@ namespace Mitevex.Core.ViewModel
 					var isListHavingNull = volumeList.Contains(null); 
 
 					// Only the "rate:unit" form is split, so the value keeps its raw text form.
-					if(!isListHavingNull && volumeList.Distinct().Count() == uniqueUcosstCount) {
+					if(!isListHavingNull && volumeList.Distinct().Count() == uniqueUnitCostCount) {
 						string[] volumeArray = volumeList[0].Split(':');
 						if (volumeArray.Length > 1) {
 							this.SprayVolume = volumeArray[0];
@@ -476,9 +476,9 @@ namespace Mitevex.Core.ViewModel
 			if (Seeds.Count > 0)
 			{
 				List<string> unitcostList = Seeds.Select(x => x.CostPerUnitUnits).ToList();
-				int uniqueUcosstCount = 1;
+				int uniqueUnitCostCount = 1;
 				this.TotalSeedQuantity = null;
-				if (unitcostList.Distinct().Count() == uniqueUcosstCount)
+				if (unitcostList.Distinct().Count() == uniqueUnitCostCount)
 				{
 					this.TotalSeedQuantity = Seeds.Sum(item => (decimal)item.QuantityUsed.Value);
 					if (this.TotalSeedQuantity != null) {
@@ -491,9 +491,9 @@ namespace Mitevex.Core.ViewModel
 			if (Waters.Count > 0)
 			{
 				List<string> unitcostList = Waters.Select(x => x.CostPerUnitUnits).ToList();
-				int uniqueUcosstCount = 1;
+				int uniqueUnitCostCount = 1;
 				this.TotalWaterQuantity = null;
-				if (unitcostList.Distinct().Count() == uniqueUcosstCount)
+				if (unitcostList.Distinct().Count() == uniqueUnitCostCount)
 				{
 					this.TotalWaterQuantity = Waters.Sum(item => (decimal)item.QuantityUsed.Value);
 					if (this.TotalWaterQuantity != null) {
@@ -506,9 +506,9 @@ namespace Mitevex.Core.ViewModel
 			if (Fertilizers.Count > 0)
 			{
 				List<string> unitcostList = Fertilizers.Select(x => x.CostPerUnitUnits).ToList();
-				int uniqueUcosstCount = 1;
+				int uniqueUnitCostCount = 1;
 				this.TotalFertilizerQuantity = null;
-				if (unitcostList.Distinct().Count() == uniqueUcosstCount)
+				if (unitcostList.Distinct().Count() == uniqueUnitCostCount)
 				{
 					// The nullable Sum skips null quantities, so blend rows do not make the total
 					// null.
@@ -525,10 +525,10 @@ namespace Mitevex.Core.ViewModel
 				foreach (KeyValuePair<string, List<MaterialDetails>> entry in TankFertilizers)
 				{
 					List<string> unitcostList = entry.Value.Select(x => x.CostPerUnitUnits).ToList();
-					int uniqueUcosstCount = 1;
+					int uniqueUnitCostCount = 1;
 					decimal? quantity = null;
 					string unit = null;
-					if(unitcostList.Distinct().Count() == uniqueUcosstCount)
+					if(unitcostList.Distinct().Count() == uniqueUnitCostCount)
 					{
 						quantity = entry.Value.Select(item=> item.QuantityUsed==null ? (decimal?)null : (decimal)item.QuantityUsed).Sum();
 						if (quantity != null) {
@@ -546,9 +546,9 @@ namespace Mitevex.Core.ViewModel
 			if (TankMixes.Count > 0)
 			{
 				List<string> unitcostList = TankMixes.Select(x => x.CostPerUnitUnits).ToList();
-				int uniqueUcosstCount = 1;
+				int uniqueUnitCostCount = 1;
 				this.TotalTankMixQuantity = null;
-				if (unitcostList.Distinct().Count() == uniqueUcosstCount)
+				if (unitcostList.Distinct().Count() == uniqueUnitCostCount)
 				{
 					this.TotalTankMixQuantity = TankMixes.Sum(item => (decimal)item.QuantityUsed.Value);
 					if (this.TotalTankMixQuantity != null) {
