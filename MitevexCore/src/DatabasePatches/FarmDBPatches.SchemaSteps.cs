@@ -384,7 +384,7 @@ namespace Mitevex.Core.DatabasePatches
             }
         }
 
-        public static void RselyRefreshResourceAccessViewInFarmApp()
+        public static void RefreshResourceAccessViewInFarmApp()
         {
             // The view table holds only server-supplied data, so it is dropped and downloaded
             // again instead of migrated.
@@ -454,9 +454,9 @@ namespace Mitevex.Core.DatabasePatches
         }
 
         //11/3/17 - Brimeto Integration - Add local setting CanSeeAssetOperatorName and force app 
-        public static void RefreshResourceAccessViewInFarmAppNovember2677()
+        public static void RefreshResourceAccessViewInFarmAppNovember2017()
         {
-            // Same refresh as RselyRefreshResourceAccessViewInFarmApp: drop, recreate from the
+            // Same refresh as RefreshResourceAccessViewInFarmApp: drop, recreate from the
             // class and force a full download.
             Database.Instance.Execute("DROP TABLE IF EXISTS ResourceAccessView;", new object[] { });
 
