@@ -23,7 +23,7 @@ namespace Mitevex.Core
             }
             else 
             {
-                dAngle = Math.Atan2((double)RectCoord.iY, (double)RectCoord.iX);
+                dAngle = Math.Atan2(RectCoord.iY, RectCoord.iX);
                 // Atan2 returns +0 for points on the positive X axis and π for those on the
                 // negative X axis, so this branch only takes effect when it gives 0 for a negative
                 // X.

@@ -195,7 +195,7 @@ namespace Mitevex.Core
                                     matA.TotalCost = (mat.Value<decimal>("totalCost"));
                                     matA.MaterialName = mtrl.Name;
 
-                                    if (matA.AverageDisplayArea != (decimal)0)
+                                    if (matA.AverageDisplayArea != 0)
                                         matA.AverageRate = matA.QuantityUsed / (double)GetDisplayArea((decimal)matA.Area) * mtrl.ConversionFactor;
                                     matA.MaterialConvFactor = mtrl.ConversionFactor;
                                     matA.CostPerUnitUnits = Util.Unit.GetUnitOfMeasureToYieldUnit(purchaseUnit.Abbrev);
@@ -229,14 +229,14 @@ namespace Mitevex.Core
                                     // that adds 100.
                                     if (matA.AverageDisplayArea != null)
                                     {
-                                        if (matA.AverageDisplayArea != (decimal)0)
+                                        if (matA.AverageDisplayArea != 0)
                                         {
                                             var c = (double)matA.AverageCostPerUnit.Value;
                                             var l = matA.QuantityUsed * c;
                                             var s = (double)(l.GetValueOrDefault() / (double)(matA.AverageDisplayArea.Value));
                                             // Sessions with zero display area add no material
                                             // cost, which avoids a division by zero.
-                                            if (equipmentActivityDetails.DisplayArea != (decimal)0)
+                                            if (equipmentActivityDetails.DisplayArea != 0)
                                             {
                                                 equipmentActivityDetails.SessionTotalTaskCost += s * (double)(matA.AverageDisplayArea.Value) / (double)equipmentActivityDetails.DisplayArea;
                                             }
@@ -447,7 +447,7 @@ namespace Mitevex.Core
                     TotalCost = y.Sum(z => z.TotalCost),
                     TotalTime = y.Sum(z => z.TotalTime),
                     Name = y.FirstOrDefault().Name,
-                    UnitCost = (y.Sum(z => z.UnitCost) / (decimal)y.Count()),
+                    UnitCost = (y.Sum(z => z.UnitCost) / y.Count()),
                 }).ToList();
                 EquipmentSummary[SummarySection.Vehicles].AddRange(vehiclesGroupedById);
 
@@ -456,7 +456,7 @@ namespace Mitevex.Core
                     DisplayArea = y.Sum(z => z.DisplayArea),
                     TotalCost = y.Sum(z => z.TotalCost),
                     Name = y.FirstOrDefault().Name,
-                    UnitCost = (y.Sum(z => z.UnitCost) / (decimal)y.Count()),
+                    UnitCost = (y.Sum(z => z.UnitCost) / y.Count()),
                 }).ToList();
                 EquipmentSummary[SummarySection.Implements].AddRange(implementsGroupedByID);
 
@@ -468,7 +468,7 @@ namespace Mitevex.Core
                     TotalCost = y.Sum(z => z.TotalCost),
                     TotalTime = y.Sum(z => z.TotalTime),
                     Name = new FarmContact().GetByOperatorId((int)y.FirstOrDefault().ID)?.fcn_display_username,
-                    UnitCost = (y.Sum(z => z.UnitCost) / (decimal)y.Count()),
+                    UnitCost = (y.Sum(z => z.UnitCost) / y.Count()),
                 }).ToList();
                 EquipmentSummary[SummarySection.Operators].AddRange(operatorsGroupedByID);
 
@@ -478,8 +478,8 @@ namespace Mitevex.Core
                 FilteredSeeds = listSeeds.GroupBy(x => x.ProductId).Select(y => new SummaryViewModel.MaterialDetails
                 {
                     MaterialCount = y.Count(),
-                    AverageDisplayArea = y.Sum(z => z.AverageDisplayArea) / (decimal)y.Count(),
-                    AverageCostPerUnit = y.Sum(z => z.AverageCostPerUnit) / (decimal)y.Count(),
+                    AverageDisplayArea = y.Sum(z => z.AverageDisplayArea) / y.Count(),
+                    AverageCostPerUnit = y.Sum(z => z.AverageCostPerUnit) / y.Count(),
                     AverageRate = (y.Sum(x => x.QuantityUsed * x.MaterialConvFactor)) / (double)GetDisplayArea((decimal)y.Sum(x => x.Area)),
                     TotalCost = y.Sum(z => z.TotalCost),
                     MaterialName = y.FirstOrDefault().MaterialName,
@@ -492,8 +492,8 @@ namespace Mitevex.Core
                 FilteredPesticides = listPesticides.GroupBy(x => x.ProductId).Select(y => new SummaryViewModel.MaterialDetails
                 {
                     MaterialCount = y.Count(),
-                    AverageDisplayArea = y.Sum(z => z.AverageDisplayArea) / (decimal)y.Count(),
-                    AverageCostPerUnit = y.Sum(z => z.AverageCostPerUnit) / (decimal)y.Count(),
+                    AverageDisplayArea = y.Sum(z => z.AverageDisplayArea) / y.Count(),
+                    AverageCostPerUnit = y.Sum(z => z.AverageCostPerUnit) / y.Count(),
                     AverageRate = (y.Sum(x => x.QuantityUsed * x.MaterialConvFactor)) / (double)GetDisplayArea((decimal)y.Sum(x => x.Area)),
                     TotalCost = y.Sum(z => z.TotalCost),
                     MaterialName = y.FirstOrDefault().MaterialName,
@@ -506,8 +506,8 @@ namespace Mitevex.Core
                 FilteredFertilizers = listFertilizers.GroupBy(x => x.ProductId).Select(y => new SummaryViewModel.MaterialDetails
                 {
                     MaterialCount = y.Count(),
-                    AverageDisplayArea = y.Sum(z => z.AverageDisplayArea) / (decimal)y.Count(),
-                    AverageCostPerUnit = y.Sum(z => z.AverageCostPerUnit) / (decimal)y.Count(),
+                    AverageDisplayArea = y.Sum(z => z.AverageDisplayArea) / y.Count(),
+                    AverageCostPerUnit = y.Sum(z => z.AverageCostPerUnit) / y.Count(),
                     AverageRate = (y.Sum(x => x.QuantityUsed * x.MaterialConvFactor)) / (double)GetDisplayArea((decimal)y.Sum(x => x.Area)),
                     TotalCost = y.Sum(z => z.TotalCost),
                     MaterialName = y.FirstOrDefault().MaterialName,
@@ -520,8 +520,8 @@ namespace Mitevex.Core
                 FilteredWater = listWater.GroupBy(x => x.ProductId).Select(y => new SummaryViewModel.MaterialDetails
                 {
                     MaterialCount = y.Count(),
-                    AverageDisplayArea = y.Sum(z => z.AverageDisplayArea) / (decimal)y.Count(),
-                    AverageCostPerUnit = y.Sum(z => z.AverageCostPerUnit) / (decimal)y.Count(),
+                    AverageDisplayArea = y.Sum(z => z.AverageDisplayArea) / y.Count(),
+                    AverageCostPerUnit = y.Sum(z => z.AverageCostPerUnit) / y.Count(),
                     AverageRate = (y.Sum(x => x.QuantityUsed * x.MaterialConvFactor)) / (double)GetDisplayArea((decimal)y.Sum(x => x.Area)),
                     TotalCost = y.Sum(z => z.TotalCost),
                     MaterialName = y.FirstOrDefault().MaterialName,
@@ -541,7 +541,7 @@ namespace Mitevex.Core
                 {
                     EquipmentSummary[SummarySection.Vehicles].Insert(0, new MultiSessionSummaryDetailViewModel
                     {
-                        TotalCost = Math.Round(EquipmentSummary[SummarySection.Vehicles].Sum(x => (x.DisplayArea != (decimal)0) ? x.TotalCost / x.DisplayArea : 0), 2),
+                        TotalCost = Math.Round(EquipmentSummary[SummarySection.Vehicles].Sum(x => (x.DisplayArea != 0) ? x.TotalCost / x.DisplayArea : 0), 2),
                         TotalTime = Math.Round(EquipmentSummary[SummarySection.Vehicles].Sum(x => x.TotalTime), 2),
                     });
                 }
@@ -552,7 +552,7 @@ namespace Mitevex.Core
                 {
                     EquipmentSummary[SummarySection.Implements].Insert(0, new MultiSessionSummaryDetailViewModel
                     {
-                        TotalCost = Math.Round(EquipmentSummary[SummarySection.Implements].Sum(x => (x.DisplayArea != (decimal)0) ? x.TotalCost / x.DisplayArea : 0), 2),
+                        TotalCost = Math.Round(EquipmentSummary[SummarySection.Implements].Sum(x => (x.DisplayArea != 0) ? x.TotalCost / x.DisplayArea : 0), 2),
                     });
                 }
 
@@ -561,7 +561,7 @@ namespace Mitevex.Core
                 {
                     EquipmentSummary[SummarySection.Operators].Insert(0, new MultiSessionSummaryDetailViewModel
                     {
-                        TotalCost = Math.Round(EquipmentSummary[SummarySection.Operators].Sum(x => (x.DisplayArea != (decimal)0) ? x.TotalCost / x.DisplayArea : 0), 2),
+                        TotalCost = Math.Round(EquipmentSummary[SummarySection.Operators].Sum(x => (x.DisplayArea != 0) ? x.TotalCost / x.DisplayArea : 0), 2),
                         TotalTime = Math.Round(EquipmentSummary[SummarySection.Operators].Sum(x => x.TotalTime), 2),
                     });
                 }

@@ -197,7 +197,7 @@ namespace Mitevex.Core
         /// </summary>
         public static Double xToLon(long dX)
         {
-            return (((double)(dX - 1050000000)) / 50.0) / dDegreesToMetersFactor;
+            return ((dX - 1050000000) / 50.0) / dDegreesToMetersFactor;
         }
 
         /// <summary>

@@ -193,7 +193,7 @@ namespace Mitevex.Core
                 case 3:
                     return 1;
                 default:
-                    return (int?)null;
+                    return null;
             }
         }
 

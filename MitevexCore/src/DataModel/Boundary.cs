@@ -97,7 +97,7 @@ namespace Mitevex.Core.DataModel
 		public void DataUpdatedBySync() 
 		{
 			//the boundary changed, so delete the cached boundary thumbnail of this field
-			string filePath = ThumbnailUtil.GetFieldBoundaryThumbnailPath((int)frm_id, (int)(((long?)this.CfFieldId).GetValueOrDefault()));
+			string filePath = ThumbnailUtil.GetFieldBoundaryThumbnailPath((int)frm_id, (int)(this.CfFieldId.GetValueOrDefault()));
 
 			if (filePath != null)
 			{

@@ -122,7 +122,7 @@ namespace Mitevex.Core.DataModel
                                                                     join FarmExpenseSeed on fex_id = fes_fex_id
                                                                     left join Material mat on mat.ads_CropVariety_ID = cvr.cvr_id 
                                                                     where fex_frm_id = ? and fex_crop_year = ? and TypeID = ? and FormID = ? and OrgID = ? and mat.IsRetired = 0 order by cct.cct_name, cst.cst_name, cvr.cvr_name COLLATE NOCASE"
-                                                                    , farmId, cropYear, (int)MaterialType.Crop, (int)MaterialForm.Seed, orgId);
+                                                                    , farmId, cropYear, MaterialType.Crop, MaterialForm.Seed, orgId);
             if (UpdateBalance)
             {
                 // GetCropWithBalance already translates each row, and translating again here runs
@@ -206,14 +206,14 @@ namespace Mitevex.Core.DataModel
                                                                     join CodeCropType cct on cst.cst_cct_id = cct.cct_id
                                                                     join Material mat on mat.ads_CropVariety_ID = cvr.cvr_id and TypeID = ? and FormID = ? and OrgID = ? and IsRetired = 0
                                                                     group by cvr.cvr_id order by cvr.cvr_name COLLATE NOCASE"
-                                        , (int)MaterialType.Crop, (int)MaterialForm.Seed, orgId.Value);
+                                        , MaterialType.Crop, MaterialForm.Seed, orgId.Value);
             // Generic rows take their display variety name from Material.Name and match only crops
             // and subtypes with cmp_id -1.
             var genericMaterial = Database.Instance.Query<CropInputSeedControl>(@"SELECT cct.cct_id, cct.cct_name, cst.cst_id, cst.cst_name, Name as cvr_name , null as cvr_id from Material 
                                                                     join CodeCropType cct on MasterCropId = cct.cct_id and cct.cct_cmp_id = -1
                                                                     join CropSubtype cst on cst.cst_cct_id = cct.cct_id and cst.cst_cmp_id = -1 and cst.cst_name = SubCropName
                                                                     where TypeID = ? and FormID = ? and OrgID = ? and IsRetired = 0 and ID < 0"
-                                                                , (int)MaterialType.Crop, (int)MaterialForm.Seed, orgId.Value);//Generic Material (subcrop) search
+                                                                , MaterialType.Crop, MaterialForm.Seed, orgId.Value);//Generic Material (subcrop) search
 
             // The generic rows are appended after the sorted variety rows, so the combined list is
             // not sorted as a whole.
@@ -241,7 +241,7 @@ namespace Mitevex.Core.DataModel
                                                                     where cvr_id in (select distinct ads_CropVariety_ID from Material where TypeID = ? and FormID = ? and OrgID = ? and IsRetired = 0)
                                                                     and cvr.cvr_id = ? and cvr.cvr_name = ?
                                                                     group by cvr.cvr_id order by cvr.cvr_name COLLATE NOCASE"
-                                        , (int)MaterialType.Crop, (int)MaterialForm.Seed, orgId.Value, varietyId, varietyName)
+                                        , MaterialType.Crop, MaterialForm.Seed, orgId.Value, varietyId, varietyName)
                                         .Select(x => { Translate(x); return x; }).ToList();
         }
 

@@ -29,7 +29,7 @@ namespace Mitevex.Core.DataModel
 		{
 			// Indexes the first row directly, so an id with no matching row throws instead of
 			// returning null.
-			return (IDataModel)Database.Instance.Query<EventField> ("Select * from EventField where evf_id = ?", id)[0];
+			return Database.Instance.Query<EventField> ("Select * from EventField where evf_id = ?", id)[0];
 		}
 
 		/// <summary>

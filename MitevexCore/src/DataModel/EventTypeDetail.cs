@@ -32,7 +32,7 @@ namespace Mitevex.Core.DataModel
 		public IDataModel Get(int id)
 		{
 			// Indexing the first row throws when no detail has this id.
-			return (IDataModel)Database.Instance.Query<EventTypeDetail> ("Select * from EventTypeDetail where etd_id = ?", id)[0];
+			return Database.Instance.Query<EventTypeDetail> ("Select * from EventTypeDetail where etd_id = ?", id)[0];
 		}
 
 		public static EventTypeDetail GetById(int id)

@@ -51,7 +51,7 @@ namespace Mitevex.Core.DataModel
 
 		public IDataModel Get(int id)
 		{
-			return (IDataModel)Database.Instance.Query<FarmEvent> ("Select * from FarmEvent where evt_id = ?", id)[0];
+			return Database.Instance.Query<FarmEvent> ("Select * from FarmEvent where evt_id = ?", id)[0];
 		}
 
 		public static List<FarmEvent> GetAllForFarm(int farmId)

@@ -245,7 +245,7 @@ namespace Mitevex.Core.DataModel
 
         public void Delete()
         {
-            Database.Instance.Delete((IDataModel)this);
+            Database.Instance.Delete(this);
         }
 
         /// <summary>

@@ -55,7 +55,7 @@ namespace Mitevex.Core.DataModel
 
         public void Delete()
         {
-            Database.Instance.Delete((IDataModel)this);
+            Database.Instance.Delete(this);
         }
 
         public override string ToString()

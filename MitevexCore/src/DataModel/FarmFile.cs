@@ -332,7 +332,7 @@ namespace Mitevex.Core.DataModel
         /// </summary>
         public void Delete()
         {
-            Database.Instance.Delete((IDataModel)this);
+            Database.Instance.Delete(this);
         }
 
         /// <summary>

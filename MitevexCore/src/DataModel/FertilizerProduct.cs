@@ -107,7 +107,7 @@ prd_cu, prd_fe, prd_mn, prd_zn, prd_density, prd_order, prd_company_id, prd_epa_
             }
 
             // If multiple fertilizerProducts have the same name, only keep one (prefer keeping the company specific one if they exist)
-            fertilizerProducts = MaterialViewModel.RemoveDuplicatedNameInMaterials(fertilizerProducts.Cast<IMaterialDisplay>().ToList(), (int)MaterialType.FERTILIZER, orgId).Cast<FertilizerProduct>().ToList();
+            fertilizerProducts = MaterialViewModel.RemoveDuplicatedNameInMaterials(fertilizerProducts.Cast<IMaterialDisplay>().ToList(), MaterialType.FERTILIZER, orgId).Cast<FertilizerProduct>().ToList();
 
             return fertilizerProducts;
         }
@@ -141,7 +141,7 @@ prd_cu, prd_fe, prd_mn, prd_zn, prd_density, prd_order, prd_company_id, prd_epa_
                                                                        inner join FarmExpense on prd_id=fex_product_id
                                                                        inner join FarmExpenseFertilizer on fex_id = fef_fex_id 
                                                                        left join Material mat on mat.ads_FertilizerProducts_ID = prd_id
-                                                                       where fex_frm_id= ? and fex_crop_year= ? and OrgID = ? and TypeID = ? and mat.IsRetired = 0 group by prd_id order by prd_description COLLATE NOCASE", farmId, cropYear, orgId.Value, (int)MaterialType.FERTILIZER);
+                                                                       where fex_frm_id= ? and fex_crop_year= ? and OrgID = ? and TypeID = ? and mat.IsRetired = 0 group by prd_id order by prd_description COLLATE NOCASE", farmId, cropYear, orgId.Value, MaterialType.FERTILIZER);
         }
         #endregion
 
@@ -152,7 +152,7 @@ prd_cu, prd_fe, prd_mn, prd_zn, prd_density, prd_order, prd_company_id, prd_epa_
             {
                 return new List<FertilizerProduct>();
             }
-            int materialType = (int)MaterialType.FERTILIZER;
+            int materialType = MaterialType.FERTILIZER;
             // Only products linked to a non-retired fertilizer material of this organization are
             // listed; a null orgId gives an empty list.
             return Database.Instance.Query<FertilizerProduct>(@"Select p.prd_id, p.prd_type, p.prd_description from FertilizerProduct p 
@@ -181,7 +181,7 @@ prd_cu, prd_fe, prd_mn, prd_zn, prd_density, prd_order, prd_company_id, prd_epa_
                 fertilizerProducts = new List<FertilizerProduct>();
             }
 
-            fertilizerProducts = MaterialViewModel.RemoveDuplicatedNameInMaterials(fertilizerProducts.Cast<IMaterialDisplay>().ToList(), (int)MaterialType.FERTILIZER, orgId).Cast<FertilizerProduct>().ToList();
+            fertilizerProducts = MaterialViewModel.RemoveDuplicatedNameInMaterials(fertilizerProducts.Cast<IMaterialDisplay>().ToList(), MaterialType.FERTILIZER, orgId).Cast<FertilizerProduct>().ToList();
 
             return fertilizerProducts;
         }

@@ -185,13 +185,13 @@ namespace Mitevex.Core.DataModel
             }
 
             // If parameter is not a Field return false.
-            if ((object)this == obj)
+            if (this == obj)
                 return true;
             // Exact type check, so a subclass instance is never equal to a Field.
             if (obj.GetType() != typeof(Field))
                 return false;
             Field p = obj as Field;
-            if ((object)p == null)
+            if (p == null)
             {
                 return false;
             }

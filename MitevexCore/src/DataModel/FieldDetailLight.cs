@@ -57,7 +57,7 @@ namespace Mitevex.Core.DataModel
 
 			// Only Harvested and NotHarvested change the query; any other value leaves the
 			// condition empty.
-			switch ((HarvestFilterType)harvestType)
+			switch (harvestType)
 			{
 				case HarvestFilterType.Harvested:
 					havestTypeCondition = "and fhd.fhd_fld_id IS NOT NULL";

@@ -181,7 +181,7 @@ namespace Mitevex.Core.DataModel
             // holds.
             int count = Database.SystemInstance.Query<SysAppState>("Select * from SysAppState").Count;
             if (count > 0)
-                 Database.SystemInstance.Delete((ISystemModel)this);
+                 Database.SystemInstance.Delete(this);
         }
     }
 

@@ -146,7 +146,7 @@ namespace Mitevex.Core.DataModel
                     left join Session s on s.ssn_tsk_id = st.tsk_id
                     where " + cropYearFilter + @" fd.fld_frm_id = ? and st.tsk_type = ? and (st.tsk_sts_id = ? or st.tsk_sts_id = ?) and st.tsk_is_brimeto = 1 and s.ssn_id is not null 
                     group by s.ssn_id
-                    order by s.ssn_start_utc, tsk_order", farmId, farmId, "W", (int)WorkOrderStatus.Manual, (int)WorkOrderStatus.ManualCompleted);
+                    order by s.ssn_start_utc, tsk_order", farmId, farmId, "W", WorkOrderStatus.Manual, WorkOrderStatus.ManualCompleted);
             }
             else
             {
@@ -166,7 +166,7 @@ namespace Mitevex.Core.DataModel
                                                             and st.tsk_sts_id = ? and st.tsk_operation_group_id not in (select tsk_operation_group_id from SessionTask 
 															    left join Session on ssn_tsk_id = tsk_id
 															    where tsk_operation_group_id is not null and (ssn_end_utc = ? or tsk_type != ?)) group by st.tsk_id 
-                                                        order by s.ssn_start_utc, tsk_order", farmId, workOrderType, (int)WorkOrderStatus.Scheduled, DateTime.MaxValue, workOrderType);
+                                                        order by s.ssn_start_utc, tsk_order", farmId, workOrderType, WorkOrderStatus.Scheduled, DateTime.MaxValue, workOrderType);
             }
         }
 
@@ -258,7 +258,7 @@ namespace Mitevex.Core.DataModel
                     left join FarmMaster fm on fd.fld_frm_id = fm.frm_id
                     left join Session s on s.ssn_tsk_id = st.tsk_id
                     left join OperationType op on op.ID = st.tsk_cf_operation_type_id
-                    where {2} fd.fld_frm_id = {3} and st.tsk_type = '{4}' and (st.tsk_sts_id = {5} or st.tsk_sts_id = {6}) and st.tsk_is_brimeto = 1 and s.ssn_id is not null group by s.ssn_id", cropYearFilter, farmId, cropYearFilter, farmId, "W", (int)WorkOrderStatus.Manual, (int)WorkOrderStatus.ManualCompleted);
+                    where {2} fd.fld_frm_id = {3} and st.tsk_type = '{4}' and (st.tsk_sts_id = {5} or st.tsk_sts_id = {6}) and st.tsk_is_brimeto = 1 and s.ssn_id is not null group by s.ssn_id", cropYearFilter, farmId, cropYearFilter, farmId, "W", WorkOrderStatus.Manual, WorkOrderStatus.ManualCompleted);
             }
             else
             {
@@ -277,7 +277,7 @@ namespace Mitevex.Core.DataModel
                                                             {0} fd.fld_frm_id = {1} and st.tsk_type = ? and s.ssn_id is not null 
                                                             and st.tsk_sts_id = {2} and st.tsk_operation_group_id not in (select tsk_operation_group_id from SessionTask 
 															    left join Session on ssn_tsk_id = tsk_id
-															    where tsk_operation_group_id is not null and (ssn_end_utc = '{3}' or tsk_type != ?)) group by st.tsk_id", cropYearFilter, farmId, (int)WorkOrderStatus.Scheduled, DateTime.MaxValue.ToString("yyyy-MM-dd HH:mm:ss"));
+															    where tsk_operation_group_id is not null and (ssn_end_utc = '{3}' or tsk_type != ?)) group by st.tsk_id", cropYearFilter, farmId, WorkOrderStatus.Scheduled, DateTime.MaxValue.ToString("yyyy-MM-dd HH:mm:ss"));
                 // Two values, one for "st.tsk_type = ?" and one for "tsk_type != ?" in the
                 // subquery, in that order.
                 queryArgs = new object[] { workOrderType, workOrderType };
@@ -468,7 +468,7 @@ namespace Mitevex.Core.DataModel
                     Select st.*,s.*,ifnull(fd.fld_actual_crop_id,fd.fld_intended_crop_id) as CropId,fd.fld_id as fld_id from SessionTask st 
                     left join FieldDetail fd on st.tsk_fld_id = fd.fld_id and fd.fld_crop_year = st.tsk_crop_year
                     left join Session s on s.ssn_tsk_id = st.tsk_id
-                    where {2} fd.fld_frm_id = {3} and st.tsk_type = '{4}' and (st.tsk_sts_id = {5} or st.tsk_sts_id = {6}) and st.tsk_is_brimeto = 1 and s.ssn_id is not null", cropYearFilter, farmId, cropYearFilter, farmId, "W", (int)WorkOrderStatus.Manual, (int)WorkOrderStatus.ManualCompleted);
+                    where {2} fd.fld_frm_id = {3} and st.tsk_type = '{4}' and (st.tsk_sts_id = {5} or st.tsk_sts_id = {6}) and st.tsk_is_brimeto = 1 and s.ssn_id is not null", cropYearFilter, farmId, cropYearFilter, farmId, "W", WorkOrderStatus.Manual, WorkOrderStatus.ManualCompleted);
             }
             else
             {
@@ -481,7 +481,7 @@ namespace Mitevex.Core.DataModel
                                                             {0} fd.fld_frm_id = {1} and st.tsk_type = ? and s.ssn_id is not null 
                                                             and st.tsk_sts_id = {2} and st.tsk_operation_group_id not in (select tsk_operation_group_id from SessionTask 
 															    left join Session on ssn_tsk_id = tsk_id
-															    where tsk_operation_group_id is not null and (ssn_end_utc = '{3}' or tsk_type != ?)) group by st.tsk_id", cropYearFilter, farmId, (int)WorkOrderStatus.Scheduled, DateTime.MaxValue.ToString("yyyy-MM-dd HH:mm:ss"));
+															    where tsk_operation_group_id is not null and (ssn_end_utc = '{3}' or tsk_type != ?)) group by st.tsk_id", cropYearFilter, farmId, WorkOrderStatus.Scheduled, DateTime.MaxValue.ToString("yyyy-MM-dd HH:mm:ss"));
                 queryArgs = new object[] { workOrderType, workOrderType };
             }
 
@@ -551,7 +551,7 @@ namespace Mitevex.Core.DataModel
                     Select st.tsk_name as tsk_name from SessionTask st 
                     left join FieldDetail fd on st.tsk_fld_id = fd.fld_id
                     left join Session s on s.ssn_tsk_id = st.tsk_id
-                    where " + cropYearFilter + @" fd.fld_frm_id = ? and st.tsk_type = ? and (st.tsk_sts_id = ? or st.tsk_sts_id = ?) and st.tsk_is_brimeto = 1 and s.ssn_id is not null)", farmId, farmId, "W", (int)WorkOrderStatus.Manual, (int)WorkOrderStatus.ManualCompleted);
+                    where " + cropYearFilter + @" fd.fld_frm_id = ? and st.tsk_type = ? and (st.tsk_sts_id = ? or st.tsk_sts_id = ?) and st.tsk_is_brimeto = 1 and s.ssn_id is not null)", farmId, farmId, "W", WorkOrderStatus.Manual, WorkOrderStatus.ManualCompleted);
             }
             else
             {
@@ -563,7 +563,7 @@ namespace Mitevex.Core.DataModel
                                                             " + cropYearFilter + @" fd.fld_frm_id = ? and st.tsk_type = ? and s.ssn_id is not null 
                                                             and st.tsk_sts_id = ? and st.tsk_operation_group_id not in (select tsk_operation_group_id from SessionTask 
 															    left join Session on ssn_tsk_id = tsk_id
-															    where tsk_operation_group_id is not null and (ssn_end_utc = ? or tsk_type != ?)) group by st.tsk_id)", farmId, workOrderType, (int)WorkOrderStatus.Scheduled, DateTime.MaxValue, workOrderType);
+															    where tsk_operation_group_id is not null and (ssn_end_utc = ? or tsk_type != ?)) group by st.tsk_id)", farmId, workOrderType, WorkOrderStatus.Scheduled, DateTime.MaxValue, workOrderType);
             }
 
             if (result != null && result.Count > 0)
@@ -854,7 +854,7 @@ namespace Mitevex.Core.DataModel
                     left join Session on ssn_tsk_id = tsk_id
                     where tsk_operation_group_id is not null and (ssn_end_utc = ? or tsk_type != ?)) 
 	                or tsk_type = ?)
-                group by tsk_operation_group_id)", fieldId, cropYear, (int)OperationType.ApplyWater, (int)OperationType.ImportSoilSamples, (int)OperationType.OtherDirectCost, (int)WorkOrderStatus.Scheduled, DateTime.MaxValue, "W", "I");
+                group by tsk_operation_group_id)", fieldId, cropYear, OperationType.ApplyWater, OperationType.ImportSoilSamples, OperationType.OtherDirectCost, WorkOrderStatus.Scheduled, DateTime.MaxValue, "W", "I");
 
             if (result != null && result.Count > 0)
             {
@@ -880,7 +880,7 @@ namespace Mitevex.Core.DataModel
                     left join Session on ssn_tsk_id = tsk_id
                     where tsk_operation_group_id is not null and (ssn_end_utc = ? or tsk_type != ?)) 
 	                or tsk_type = ?)
-                group by tsk_operation_group_id)", fieldId, cropYear, (int)OperationType.Harvest, (int)WorkOrderStatus.Scheduled, DateTime.MaxValue, "W", "I");
+                group by tsk_operation_group_id)", fieldId, cropYear, OperationType.Harvest, WorkOrderStatus.Scheduled, DateTime.MaxValue, "W", "I");
 
             if (result != null && result.Count > 0)
             {
@@ -912,7 +912,7 @@ namespace Mitevex.Core.DataModel
                 left join FieldDetail fd on st.tsk_fld_id = fd.fld_id
                 left join Session s on s.ssn_tsk_id = st.tsk_id
                 where st.tsk_crop_year = ? and fd.fld_crop_year = ? and fd.fld_id = ? and st.tsk_type = ? group by st.tsk_operation_group_id)
-                and TypeID = ? group by snm_ssn_id", cropYear, cropYear, fieldId, DateTime.MaxValue, "W", cropYear, cropYear, fieldId, "I", (int)MaterialType.Water);
+                and TypeID = ? group by snm_ssn_id", cropYear, cropYear, fieldId, DateTime.MaxValue, "W", cropYear, cropYear, fieldId, "I", MaterialType.Water);
 
             if (result != null && result.Count > 0)
             {

@@ -392,7 +392,7 @@ namespace Mitevex.Core.KML
             double maxLong = 0;
             for (int i=0;i<polys.polygons.Count();i++)
             {
-                var polygon = polys.polygons[i] as KmlBoundary;
+                var polygon = polys.polygons[i];
                 if (polygon.OuterBoundary != null)
                 {
                     if (polygon.OuterBoundary.Coordinates != null)

@@ -453,7 +453,7 @@ namespace Mitevex.Core.SoilSampling
                     double RandomisationDistance = Seed.NextDouble() * distIS / 3;
 
                     int angle = Seed.Next(0, 360);
-                    var randomPoint = ShiftGridPoint1(new GeoPoint(centerPoint.latitude, centerPoint.longitude), (float)RandomisationDistance, (float)angle);
+                    var randomPoint = ShiftGridPoint1(new GeoPoint(centerPoint.latitude, centerPoint.longitude), (float)RandomisationDistance, angle);
                     // If the shifted position is not a valid lat/long, the point keeps its old
                     // position. It is still re-tested against the polygon below.
                     if (GeoUtils.IsLatLongValid(randomPoint.Latitude, randomPoint.Longitude))

@@ -467,11 +467,11 @@ namespace Mitevex.Core.Util
                 // A session's task cost is weighted by the row's share of the session area. Water
                 // uses quantity × unit cost / session area. For example, 50 units × 2 over 10 ha
                 // gives 10.
-                var sessionArea = sessionAreas[(long)water.SessionID];
+                var sessionArea = sessionAreas[water.SessionID];
                 if (sessionArea != 0)
                     totalTaskCost += ((water.DisplayQuantity * water.DisplayUnitCost) / sessionArea);
 
-                var waterSummary = waters.Find(obj => ((long?)obj.ProductId) == water.CfMaterialID);
+                var waterSummary = waters.Find(obj => obj.ProductId == water.CfMaterialID);
                 // Rows are merged only when product, rate unit and cost unit all match. A matching
                 // product with different units starts a separate entry instead.
                 if (waterSummary != null && waterSummary.RateUnit == water.DisplayTargetRateUnit && waterSummary.CostPerUnitUnits == water.DisplayUnitCostUnit)

@@ -312,7 +312,7 @@ namespace Mitevex.Core.ViewModel
                     {
                         var orgId = FarmMaster.GetOrgID(ViewModelBag.FarmMasterId);
 
-                        var cropCategory = Material.GetByTypeAndId(orgId, (int)MaterialType.Fertilizer, this.PrdId.GetValueOrDefault(), true);
+                        var cropCategory = Material.GetByTypeAndId(orgId, MaterialType.Fertilizer, this.PrdId.GetValueOrDefault(), true);
                         Material mat = cropCategory != null ? cropCategory.FirstOrDefault() : null;
                         SessionMaterial sesMaterial = (SessionMaterial)new SessionMaterial().Get(soilPlacement.spa_snm_id.GetValueOrDefault());
 

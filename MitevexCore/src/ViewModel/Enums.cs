@@ -229,9 +229,9 @@ namespace Mitevex.Core.ViewModel
     /// </summary>
     public enum PermanentCropVineStatus
     {
-        Planted = (int)PermanentCropGeoFeatureViewModel.PermanentCropObservationStatus.Yes,
-        Missing = (int)PermanentCropGeoFeatureViewModel.PermanentCropObservationStatus.No,
-        NA = (int)PermanentCropGeoFeatureViewModel.PermanentCropObservationStatus.Unknown,
+        Planted = PermanentCropGeoFeatureViewModel.PermanentCropObservationStatus.Yes,
+        Missing = PermanentCropGeoFeatureViewModel.PermanentCropObservationStatus.No,
+        NA = PermanentCropGeoFeatureViewModel.PermanentCropObservationStatus.Unknown,
         DataMissing = -1
     }
 

@@ -65,7 +65,7 @@ namespace Mitevex.Core.ViewModel
             FarmBinTransactionAsset _model = model as FarmBinTransactionAsset;
             if (_model != null)
             {
-                this.model = (FarmBinTransactionAsset)_model;
+                this.model = _model;
                 Id = _model.bta_id;
                 FbtId = _model.bta_fbt_id;
                 CfAssetId = _model.bta_cf_asset_id;

@@ -65,7 +65,7 @@ namespace Mitevex.Core.ViewModel
             if (_model != null)
             {
                 // Keeps the converted model so later Update/Delete operate on it.
-                this.model = (FarmBinTransactionUnitType)_model;
+                this.model = _model;
                 Id = _model.btu_id;
                 FrmId = _model.btu_frm_id;
                 Name = _model.btu_name;

@@ -120,7 +120,7 @@ namespace Mitevex.Core.ViewModel
         /// <summary>
         /// This is null when no local date is set. It always follows Date and never DateUTC.
         /// </summary>
-        public DateTime? SearchDate { get { return this.Date != null ? (DateTime?)this.Date.Value : null; } }
+        public DateTime? SearchDate { get { return this.Date != null ? this.Date.Value : null; } }
 
         public FarmEventViewModel() { }
         public FarmEventViewModel(IDataModel model)
@@ -163,7 +163,7 @@ namespace Mitevex.Core.ViewModel
                 // Storage holds UTC and the screen shows local time. ToLocalTime on a value whose
                 // Kind is Unspecified treats it as UTC, so the round trip through FromViewModel
                 // depends on that Kind.
-                Date = DateUTC != null ? (DateTime?)DateUTC.Value.ToLocalTime() : null;
+                Date = DateUTC != null ? DateUTC.Value.ToLocalTime() : null;
             }
         }
         /// <summary>
@@ -176,7 +176,7 @@ namespace Mitevex.Core.ViewModel
             if (m != null)
             {
                 // convert to utc
-                DateUTC = Date != null ? (DateTime?)Date.Value.ToUniversalTime() : null;
+                DateUTC = Date != null ? Date.Value.ToUniversalTime() : null;
 
                 m.evt_id = Id;
                 m.evt_frm_id = FrmId;

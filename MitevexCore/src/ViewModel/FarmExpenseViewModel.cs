@@ -795,7 +795,7 @@ namespace Mitevex.Core.ViewModel
             switch (materialForm)
             {
                 case (int)Material.MaterialForm.Liquid:
-                    switch ((int)appliedUofMID)
+                    switch (appliedUofMID)
                     {
                         case 7001: // fl oz
                             unit = isMetric ? "l" : "fl oz";
@@ -826,7 +826,7 @@ namespace Mitevex.Core.ViewModel
                     }
                     return true;
                 case (int)Material.MaterialForm.Dry:
-                    switch ((int)appliedUofMID)
+                    switch (appliedUofMID)
                     {
                         case 3001:  // oz
                             unit = isMetric ? "kg" : "oz";
@@ -852,7 +852,7 @@ namespace Mitevex.Core.ViewModel
                     }
                     return true;
                 case (int)Material.MaterialForm.Unit:
-                    switch ((int)appliedUofMID)
+                    switch (appliedUofMID)
                     {
                         case (int)Material.UnitOfMeasure.Id.BAG:
                             unit = "bag";

@@ -323,7 +323,7 @@ namespace Mitevex.Core.ViewModel
 
         public FarmNoteViewModel(IDataModel model)
         {
-            this.model = model as IDataModel;
+            this.model = model;
             this.ToViewModel(model);
         }
 
@@ -333,7 +333,7 @@ namespace Mitevex.Core.ViewModel
         /// </summary>
         public FarmNoteViewModel(IDataModel model, bool listScreen)
         {
-            this.model = model as IDataModel;
+            this.model = model;
             if (model is FarmNote)
             {
                 FarmNote note = model as FarmNote;
@@ -427,7 +427,7 @@ namespace Mitevex.Core.ViewModel
         {
             // FarmId comes from a separate NoteFarm lookup after the note itself is read.
             model = new FarmNote().Get(Id);
-            this.ToViewModel(model as IDataModel);
+            this.ToViewModel(model);
             NoteFarm note = NoteFarm.GetByNoteId(Id);
             if (null != note)
             {

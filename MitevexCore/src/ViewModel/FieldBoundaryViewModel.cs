@@ -475,7 +475,7 @@ namespace Mitevex.Core.ViewModel
                         {
                             lineColor = feature.properties.stroke;
                         }
-                        var polygonProperties = feature.properties as PolygonProperties;
+                        var polygonProperties = feature.properties;
                         if (polygonProperties != null && polygonProperties.fill != null && !polygonProperties.fill.Equals(polygonColor))
                         {
                             polygonColor = polygonProperties.fill;

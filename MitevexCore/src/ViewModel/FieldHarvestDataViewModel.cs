@@ -430,7 +430,7 @@ namespace Mitevex.Core.ViewModel
         public void FillDefaultUnits()
         {
             FieldDetailViewModel currentFieldDetail = ViewModelBag.GetSessionFieldDetails(this.FldId, this.CropYear);
-            OrganizationCommodity orgCommodity = OrganizationCommodity.GetByMasterCropId((int?)currentFieldDetail.FoundCropId, currentFieldDetail.FrmId);
+            OrganizationCommodity orgCommodity = OrganizationCommodity.GetByMasterCropId(currentFieldDetail.FoundCropId, currentFieldDetail.FrmId);
 
             if (orgCommodity != null)
             {
@@ -474,7 +474,7 @@ namespace Mitevex.Core.ViewModel
             if (sessionHarvest.snh_cf_master_commodity_id!=null)
                  orgcommodity =(OrganizationCommodity)orgcommodity.GetByFarmId(sessionHarvest.snh_cf_master_commodity_id.Value,currentFieldDetail.FrmId);
             if (orgcommodity == null)
-                orgcommodity = OrganizationCommodity.GetByMasterCropId((int?)currentFieldDetail.FoundCropId, currentFieldDetail.FrmId);
+                orgcommodity = OrganizationCommodity.GetByMasterCropId(currentFieldDetail.FoundCropId, currentFieldDetail.FrmId);
 
             if (orgcommodity != null)
             {

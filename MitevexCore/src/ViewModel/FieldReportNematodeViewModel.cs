@@ -179,7 +179,7 @@ namespace Mitevex.Core.ViewModel
             // or the constructor inserts through its existing model.
             if (model == null)
             {
-                model = (IDataModel)new FieldReportNematode();
+                model = new FieldReportNematode();
             }
             FromViewModel(model);
             model.Insert();

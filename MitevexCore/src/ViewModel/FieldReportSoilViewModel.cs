@@ -240,7 +240,7 @@ namespace Mitevex.Core.ViewModel
 
             // New records get a negative Id from the database helper, which keeps them apart from
             // positive Ids. It is assigned before FromViewModel so the model carries it.
-            Id = (int)Database.Instance.GetNextNegativeId("FieldReportSoil", "frs_id");
+            Id = Database.Instance.GetNextNegativeId("FieldReportSoil", "frs_id");
             FromViewModel(this.model);
             this.model.Insert();
 

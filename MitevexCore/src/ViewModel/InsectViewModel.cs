@@ -121,7 +121,7 @@ namespace Mitevex.Core.ViewModel
         public static List<ISearchable> GetRecent(int withinDays = 2, bool byScouter = true, bool byGrower = true, bool byCrop = true)
         {
             return (Insect.GetRecent(withinDays, ViewModelBag.CurrentFarm?.CmpId ?? -1, ViewModelBag.FarmMasterId, ViewModelBag.CropYear,
-                        byScouter ? ViewModelBag.AccountId : (int?)null,
+                        byScouter ? ViewModelBag.AccountId : null,
                         byGrower ? ViewModelBag.CurrentField?.GfmId : null,
                         byCrop ? ViewModelBag.CurrentField?.FoundCropId : null) ?? new List<Insect>())
                 .Select(x => new InsectViewModel(x)).ToList<ISearchable>();
@@ -134,7 +134,7 @@ namespace Mitevex.Core.ViewModel
         public static List<ISearchable> GetFrequent(int minFrequency = 2, bool byScouter = true, bool byGrower = true, bool byCrop = true)
         {
             return (Insect.GetFrequent(minFrequency, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm?.CmpId ?? -1, ViewModelBag.CropYear,
-                        byScouter ? ViewModelBag.AccountId : (int?)null,
+                        byScouter ? ViewModelBag.AccountId : null,
                         byGrower ? ViewModelBag.CurrentField?.GfmId : null,
                         byCrop ? ViewModelBag.CurrentField?.FoundCropId : null) ?? new List<Insect>())
                 .Select(x => new InsectViewModel(x)).ToList<ISearchable>();

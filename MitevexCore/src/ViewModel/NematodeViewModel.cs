@@ -115,7 +115,7 @@ namespace Mitevex.Core.ViewModel
         public static List<NematodeViewModel> GetRecent(int withinDays = 2, bool byScouter = true, bool byGrower = true, bool byCrop = true)
         {
             return (Nematode.GetRecent(withinDays, ViewModelBag.CurrentFarm?.CmpId ?? -1, ViewModelBag.FarmMasterId, ViewModelBag.CropYear,
-                        byScouter ? ViewModelBag.AccountId : (int?)null,
+                        byScouter ? ViewModelBag.AccountId : null,
                         byGrower ? ViewModelBag.CurrentField?.GfmId : null,
                         byCrop ? ViewModelBag.CurrentField?.FoundCropId : null) ?? new List<Nematode>())
                 .Select(x => new NematodeViewModel(x)).ToList();
@@ -128,7 +128,7 @@ namespace Mitevex.Core.ViewModel
         public static List<NematodeViewModel> GetFrequent(int minFrequency = 2, bool byScouter = true, bool byGrower = true, bool byCrop = true)
         {
             return (Nematode.GetFrequent(minFrequency, ViewModelBag.CurrentFarm?.CmpId ?? -1, ViewModelBag.FarmMasterId, ViewModelBag.CropYear,
-                        byScouter ? ViewModelBag.AccountId : (int?)null,
+                        byScouter ? ViewModelBag.AccountId : null,
                         byGrower ? ViewModelBag.CurrentField?.GfmId : null,
                         byCrop ? ViewModelBag.CurrentField?.FoundCropId : null) ?? new List<Nematode>())
                 .Select(x => new NematodeViewModel(x)).ToList();

@@ -81,7 +81,7 @@ namespace Mitevex.Core.ViewModel
 
         public NoteCommentViewModel(IDataModel model)
         {
-            this.model = model as IDataModel;
+            this.model = model;
             this.ToViewModel(model);
         }
 		#endregion
@@ -147,7 +147,7 @@ namespace Mitevex.Core.ViewModel
         public void Get(int Id)
         {
             model = new NoteComment().Get(Id);
-            this.ToViewModel(model as IDataModel);
+            this.ToViewModel(model);
         }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace Mitevex.Core.ViewModel
 
         public NoteFarmViewModel(IDataModel model)
         {
-            this.model = model as IDataModel;
+            this.model = model;
             this.ToViewModel(model);
         }
 		#endregion
@@ -91,7 +91,7 @@ namespace Mitevex.Core.ViewModel
         public void Get(int Id)
         {
             model = new NoteFarm().Get(Id);
-            this.ToViewModel(model as IDataModel);
+            this.ToViewModel(model);
             if (null == this.NoteDetail)
             {
                 this.NoteDetail = new FarmNoteViewModel();

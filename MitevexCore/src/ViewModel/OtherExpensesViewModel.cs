@@ -264,7 +264,7 @@ namespace Mitevex.Core.ViewModel
         {
             OtherExpense oe = new OtherExpense();
 
-            FromViewModel((IDataModel)oe);
+            FromViewModel(oe);
 
             return (oe);
         }
@@ -307,7 +307,7 @@ namespace Mitevex.Core.ViewModel
                         var impByArea = siveData.Where(x => x.SessionID == otherExpense.ExpenseSessionId).ToList();
                         // Sums unit cost times area over all implements of the same session. An
                         // empty match gives 0.
-                        expenseSumByArea = impByArea == null ? (decimal?)null : impByArea.Sum(imp => imp.DisplayUnitCost * imp.DisplayArea);
+                        expenseSumByArea = impByArea == null ? null : impByArea.Sum(imp => imp.DisplayUnitCost * imp.DisplayArea);
 
                         // The expense's cost per area is converted to the current unit and
                         // multiplied by its converted area, which gives a total cost. A missing

@@ -27,7 +27,7 @@ namespace Mitevex.Core.ViewModel
             TaskName = summary.tsk_name;
             OperationTypeId = summary.tsk_cf_operation_type_id;
             OperationDisplayName = OperationType.GetById(summary.tsk_cf_operation_type_id)?.Name;
-            EndDateTime = summary.tsk_update_utc == DateTime.MinValue ? (DateTime?)null : DateTime.SpecifyKind(summary.tsk_update_utc, DateTimeKind.Utc).ToLocalTime();
+            EndDateTime = summary.tsk_update_utc == DateTime.MinValue ? null : DateTime.SpecifyKind(summary.tsk_update_utc, DateTimeKind.Utc).ToLocalTime();
             DetailSummary = summary.fgf_name;
         }
 

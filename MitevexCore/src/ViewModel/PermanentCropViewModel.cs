@@ -177,7 +177,7 @@ namespace Mitevex.Core.ViewModel
         /// </summary>
         public void Insert()
         {
-            ID = (int)Database.Instance.GetNextNegativeId("PermanentCrop", "pcr_id");
+            ID = Database.Instance.GetNextNegativeId("PermanentCrop", "pcr_id");
             this.FrmId = ViewModelBag.FarmMasterId;
 
             this.InsertUTC = DateTime.UtcNow;

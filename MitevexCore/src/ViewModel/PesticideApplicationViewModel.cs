@@ -297,7 +297,7 @@ namespace Mitevex.Core.ViewModel
 
         public void CopyPropertiesFromModel(PesticideApplication model)
         {
-            var d = model as PesticideApplication;
+            var d = model;
             if(d != null)
             {
                 Id = d.pta_id;

@@ -149,7 +149,7 @@ namespace Mitevex.Core.ViewModel
         {
             var list = from x in SessionAsset.GetBySessionID(id)
                        select new SessionAssetViewModel(x);
-            return (List<SessionAssetViewModel>)list.ToList();
+            return list.ToList();
         }
 
 

@@ -134,7 +134,7 @@ namespace Mitevex.Core.ViewModel
         {
             var list = from x in SessionImplement.GetBySessionID(id)
                        select new SessionImplementViewModel(x);
-            return (List<SessionImplementViewModel>)list.ToList();
+            return list.ToList();
         }
 
         public void ConvertDbAreaAndCost()

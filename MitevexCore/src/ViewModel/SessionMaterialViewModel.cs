@@ -223,7 +223,7 @@ namespace Mitevex.Core.ViewModel
         public void Get(long id)
         {
             // ReSharper disable once RedundantCast This cast is required to compile the CI
-            this.model = (IDataModel) new SessionMaterial().Get(id);
+            this.model = new SessionMaterial().Get(id);
             ToViewModel(model);
         }
 
@@ -437,7 +437,7 @@ namespace Mitevex.Core.ViewModel
         /// </summary>
         public void ConvertToDBValue()
         {
-            Area = (Decimal)Unit.Convert(ViewModelBag.GetAreaUnit(), "m2", DisplayArea);
+            Area = Unit.Convert(ViewModelBag.GetAreaUnit(), "m2", DisplayArea);
 
             ConvertToDBValue(MaterialViewModel.GetMaterialById((int)CfMaterialID));
         }
@@ -472,7 +472,7 @@ namespace Mitevex.Core.ViewModel
         public void SetDisplayArea(decimal newArea, MaterialViewModel material = null)
         {
             DisplayArea = newArea;
-            Area = (Decimal)Unit.Convert(ViewModelBag.GetAreaUnit(), "m2", DisplayArea);
+            Area = Unit.Convert(ViewModelBag.GetAreaUnit(), "m2", DisplayArea);
 
             if (material == null)
             {
@@ -527,7 +527,7 @@ namespace Mitevex.Core.ViewModel
             var filteredREcord = sessionMaterials
                     .Where(x => pesticides.Any(y => y.MaterialId == x.ID)).OrderBy(x => x.MixOrder);
             var orderedMaterials = filteredREcord.ToList();
-            var changedMaterials = orderedMaterials.Join(pesticidesList, x => (long?)x.ID,y => y.MaterialId,(x, y) => new { Id = y.Id, MaterialName = x.MaterialName, MixOrder = x.MixOrder }).OrderBy(x => x.MixOrder).ToList();
+            var changedMaterials = orderedMaterials.Join(pesticidesList, x => x.ID,y => y.MaterialId,(x, y) => new { Id = y.Id, MaterialName = x.MaterialName, MixOrder = x.MixOrder }).OrderBy(x => x.MixOrder).ToList();
 
             // Pesticides without a matching session material get index -1, so they are placed
             // before all the ordered ones.

@@ -192,7 +192,7 @@ namespace Mitevex.Core.ViewModel
         public void Insert()
         {
             // The new Id comes from GetNextNegativeId, narrowed to int.
-            this.Id = (int)Database.Instance.GetNextNegativeId("SessionTankMix", "snt_id");
+            this.Id = Database.Instance.GetNextNegativeId("SessionTankMix", "snt_id");
             if (model == null)
             {
                 model = new DataModel.SessionTankMix();

@@ -59,7 +59,7 @@ namespace Mitevex.Core.ViewModel
             }
             var total = ProductRate.TotalFromRateAndArea(MitevexConvert.ToDecimal(rate.Value.ToString()), rateUnit, displayArea,
                 ViewModelBag.GetAreaUnit(), null, null, sprayVolume, sprayVolumeUnit).Amount;
-            return total > 0 ? total : (decimal?)null;
+            return total > 0 ? total : null;
         }
 
         /// <summary>

@@ -18,11 +18,11 @@ namespace Mitevex.Core.ViewModel
         /// </summary>
         private decimal GetUnitCostForSessionMaterial(double conversionFactor, double? unitCostValue, string unitCostUnit, int typeId, int? formId, double? density = null)
         {
-            if (formId.HasValue && formId.Value == (int)MaterialForm.Granular)
+            if (formId.HasValue && formId.Value == MaterialForm.Granular)
             {
                 return MitevexConvert.ToDecimal(unitCostValue.ToString());
             }
-            else if (formId.HasValue && formId.Value == (int)MaterialForm.Armor)
+            else if (formId.HasValue && formId.Value == MaterialForm.Armor)
             {
                 return MitevexConvert.ToDecimal(unitCostValue.ToString());
             }
@@ -51,7 +51,7 @@ namespace Mitevex.Core.ViewModel
 
                 // This branch can only run when formId is not Granular, because Granular returned
                 // above. It overrides the unit from the weight setting or from the farm country.
-                if (typeId == (int)MaterialType.Chemical && formId == (int)MaterialForm.Granular)
+                if (typeId == MaterialType.Chemical && formId == MaterialForm.Granular)
                 {
                     if (this.accountSettings.WeightMetric != null)
                     {
@@ -695,7 +695,7 @@ namespace Mitevex.Core.ViewModel
         public void GetWater()
         {
             this.water.Clear();
-            this.water = SessionMaterialViewModel.GetByMaterialTypeAndSessionID((int)MaterialType.Water, this.ID);
+            this.water = SessionMaterialViewModel.GetByMaterialTypeAndSessionID(MaterialType.Water, this.ID);
         }
         public void GetHarvests()
         {

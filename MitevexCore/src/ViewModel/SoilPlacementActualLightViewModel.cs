@@ -1128,10 +1128,10 @@ namespace Mitevex.Core.ViewModel
                 // area, and the quotient is rounded again. For example, N of 10.4 on 2 and 20.6 on
                 // 2 gives (10 * 2 + 21 * 2) / 4 = 15.5, which rounds to 16 (or 15, depending on
                 // the rounding rule).
-                sumN = sumN + prescription.DisplayArea.GetValueOrDefault() * (decimal)prescription.CalcN.GetValueOrDefault().RoundToClosestInteger();
-                sumP = sumP + prescription.DisplayArea.GetValueOrDefault() * (decimal)prescription.CalcP.GetValueOrDefault().RoundToClosestInteger();
-                sumK = sumK + prescription.DisplayArea.GetValueOrDefault() * (decimal)prescription.CalcK.GetValueOrDefault().RoundToClosestInteger();
-                sumS = sumS + prescription.DisplayArea.GetValueOrDefault() * (decimal)prescription.CalcS.GetValueOrDefault().RoundToClosestInteger();
+                sumN = sumN + prescription.DisplayArea.GetValueOrDefault() * prescription.CalcN.GetValueOrDefault().RoundToClosestInteger();
+                sumP = sumP + prescription.DisplayArea.GetValueOrDefault() * prescription.CalcP.GetValueOrDefault().RoundToClosestInteger();
+                sumK = sumK + prescription.DisplayArea.GetValueOrDefault() * prescription.CalcK.GetValueOrDefault().RoundToClosestInteger();
+                sumS = sumS + prescription.DisplayArea.GetValueOrDefault() * prescription.CalcS.GetValueOrDefault().RoundToClosestInteger();
                 sumDisplayArea = sumDisplayArea + prescription.DisplayArea.GetValueOrDefault();
             }
 
@@ -1139,10 +1139,10 @@ namespace Mitevex.Core.ViewModel
             // "0-0-0-0".
             if (sumDisplayArea != new decimal(0.0))
             {
-                sumN = (decimal)(sumN / sumDisplayArea).RoundToClosestInteger();
-                sumP = (decimal)(sumP / sumDisplayArea).RoundToClosestInteger();
-                sumK = (decimal)(sumK / sumDisplayArea).RoundToClosestInteger();
-                sumS = (decimal)(sumS / sumDisplayArea).RoundToClosestInteger();
+                sumN = (sumN / sumDisplayArea).RoundToClosestInteger();
+                sumP = (sumP / sumDisplayArea).RoundToClosestInteger();
+                sumK = (sumK / sumDisplayArea).RoundToClosestInteger();
+                sumS = (sumS / sumDisplayArea).RoundToClosestInteger();
             }
 
             return string.Format("{0}-{1}-{2}-{3}", sumN.ToString(), sumP.ToString(), sumK.ToString(), sumS.ToString());
@@ -1157,7 +1157,7 @@ namespace Mitevex.Core.ViewModel
         /// </summary>
         private bool GetDisplayQuantityUsed()
         {
-            var quantityInYieldUnit = ((decimal?)DisplayRate.ConvertRateUnitToAreaUnit(AcutalUnitOfMeasureString, ViewModelBag.GetAreaUnit())) * DisplayArea ;
+            var quantityInYieldUnit = DisplayRate.ConvertRateUnitToAreaUnit(AcutalUnitOfMeasureString, ViewModelBag.GetAreaUnit()) * DisplayArea ;
 
             // FirstOrDefault() on an empty list returns null, and .PriceUnit is then read from it
             // without a null check.
@@ -1187,7 +1187,7 @@ namespace Mitevex.Core.ViewModel
             if (sessionMaterial != null)
             {
                 DisplayQuanityUsed = sessionMaterial.DisplayQuantity;
-                var material = new Material().GetByMaterialID(sessionMaterial.CfMaterialID) as DataModel.Material;
+                var material = new Material().GetByMaterialID(sessionMaterial.CfMaterialID);
                 // The material and unit lookups are not checked for null before they are
                 // dereferenced.
                 DataModel.UnitOfMeasure unitOfMeasure = (DataModel.UnitOfMeasure)new DataModel.UnitOfMeasure().Get(material.PurchaseUofMID);

@@ -698,7 +698,7 @@ namespace Mitevex.Core.ViewModel
                                                 rowNumber = samplePoint.CurrentIndex?.RowNumber ?? -1,
                                                 columnNumber = samplePoint.CurrentIndex?.ColNumber ?? -1,
                                                 CurrentState = samplePoint.CurrentState,
-                                                ZoneDetailId = (samplePoint.ZoneDetailId == 0) ? null : (int?)samplePoint.ZoneDetailId,
+                                                ZoneDetailId = (samplePoint.ZoneDetailId == 0) ? null : samplePoint.ZoneDetailId,
                                             },
                                         }
                                         ;
@@ -757,7 +757,7 @@ namespace Mitevex.Core.ViewModel
                                     rowNumber = samplePoint.CurrentIndex?.RowNumber ?? -1,
                                     columnNumber = samplePoint.CurrentIndex?.ColNumber ?? -1,
                                     CurrentState = samplePoint.CurrentState,
-                                    ZoneDetailId = (samplePoint.ZoneDetailId == 0) ? null : (int?)samplePoint.ZoneDetailId,
+                                    ZoneDetailId = (samplePoint.ZoneDetailId == 0) ? null : samplePoint.ZoneDetailId,
                                 },
                             };
                             featureCollection.features.Add(feature);
@@ -787,7 +787,7 @@ namespace Mitevex.Core.ViewModel
                                 rowNumber = samplePoint.CurrentIndex?.RowNumber ?? -1,
                                 columnNumber = samplePoint.CurrentIndex?.ColNumber ?? -1,
                                 CurrentState = samplePoint.CurrentState,
-                                ZoneDetailId = (samplePoint.ZoneDetailId == 0) ? null : (int?)samplePoint.ZoneDetailId,
+                                ZoneDetailId = (samplePoint.ZoneDetailId == 0) ? null : samplePoint.ZoneDetailId,
                             },
                         }
                         ;
@@ -863,7 +863,7 @@ namespace Mitevex.Core.ViewModel
                         rowNumber = -1,
                         columnNumber = -1,
                         CurrentState = GridPoint.State.Sampled,
-                        ZoneDetailId = (samplePoint.ZoneDetailId == 0) ? null : (int?)samplePoint.ZoneDetailId,
+                        ZoneDetailId = (samplePoint.ZoneDetailId == 0) ? null : samplePoint.ZoneDetailId,
                     },
                 }
                 ;

@@ -242,7 +242,7 @@ namespace Mitevex.Core.ViewModel
 					}
 					else
 					{
-						materialDetail = CreateNewMaterialDetail ((int)pestApp.PstId, pestApp.DisplayRate, pestApp.DisplayRateUnits, (decimal)quantityUsed, pestApp.CostPerUnit, pestApp.CostUnits, pestApp.Cost, pestApp.DisplayArea);
+						materialDetail = CreateNewMaterialDetail ((int)pestApp.PstId, pestApp.DisplayRate, pestApp.DisplayRateUnits, quantityUsed, pestApp.CostPerUnit, pestApp.CostUnits, pestApp.Cost, pestApp.DisplayArea);
 						materialDetail.MaterialName = pestApp.Pesticide.Name;
 
 						if (pestApp.DisplayArea != null)
@@ -323,7 +323,7 @@ namespace Mitevex.Core.ViewModel
 						if (fertilizer.ConvertedRate != null) {
 							rate = Util.MitevexConvert.ToDouble(fertilizer.ConvertedRate.ToString());
 						}
-						materialDetail = CreateNewMaterialDetail((int)(fertilizer.ActualApplications[0].PrdId ?? 0), rate, fertilizer.AcutalUnitOfMeasureString, quantityUsed, fertilizer.ActualApplications[0].Price, purchaseUnit, fertilizer.Cost, fertilizer.DisplayArea);
+						materialDetail = CreateNewMaterialDetail(fertilizer.ActualApplications[0].PrdId ?? 0, rate, fertilizer.AcutalUnitOfMeasureString, quantityUsed, fertilizer.ActualApplications[0].Price, purchaseUnit, fertilizer.Cost, fertilizer.DisplayArea);
 
 						// Blends with an analysis are named by N-P-K-S, for example "10-20-10-0".
 						// Quantity and cost units are nulled, so these rows add nothing to the
@@ -356,7 +356,7 @@ namespace Mitevex.Core.ViewModel
 					// is unit cost times quantity divided by area, for example 4 × 50 / 10 = 20. A
 					// missing or zero area gives a cost of 0 instead of dividing by zero.
 					string quantityUsed = TankMixViewModel.CalculateQuantityUsed(tmArea ?? 0, Mitevex.Core.Util.MitevexConvert.ToDecimal(tmRateValue));
-					decimal? cost = (tmArea == null || tmArea == 0) ? (decimal?)0 : (Mitevex.Core.Util.MitevexConvert.ToDecimal (unitCost.Item1) * Mitevex.Core.Util.MitevexConvert.ToDecimal (quantityUsed))/tmArea;
+					decimal? cost = (tmArea == null || tmArea == 0) ? 0 : (Mitevex.Core.Util.MitevexConvert.ToDecimal (unitCost.Item1) * Mitevex.Core.Util.MitevexConvert.ToDecimal (quantityUsed))/tmArea;
 
 					if (materialDetail != null && materialDetail.CostPerUnitUnits == unitCost.Item2 && materialDetail.RateUnit == rateUnit) {
 						UpdateMaterialDetailItem (materialDetail, Mitevex.Core.Util.MitevexConvert.ToDouble (tmRateValue), Mitevex.Core.Util.MitevexConvert.ToDecimal (unitCost.Item1), Mitevex.Core.Util.MitevexConvert.ToDecimal (quantityUsed), cost, tmArea);
@@ -626,14 +626,14 @@ namespace Mitevex.Core.ViewModel
 			if (costPerUnit != null)
 			{
 				materialDetail.TotalCostPerUnit = materialDetail.TotalCostPerUnit == null ? materialDetail.TotalCostPerUnit = costPerUnit : materialDetail.TotalCostPerUnit = materialDetail.TotalCostPerUnit + costPerUnit;
-				materialDetail.AverageCostPerUnit = materialDetail.TotalCostPerUnit /(decimal)materialDetail.MaterialCount;
+				materialDetail.AverageCostPerUnit = materialDetail.TotalCostPerUnit /materialDetail.MaterialCount;
 			}
 
 
 			if (cost != null)
 			{
 				materialDetail.TotalCostPerArea = materialDetail.TotalCostPerArea == null ? materialDetail.TotalCostPerArea = cost : materialDetail.TotalCostPerArea = materialDetail.TotalCostPerArea + cost;
-				materialDetail.AverageCostPerArea = materialDetail.TotalCostPerArea / (decimal)materialDetail.MaterialCount;
+				materialDetail.AverageCostPerArea = materialDetail.TotalCostPerArea / materialDetail.MaterialCount;
 			}
 
 			if (displayArea != null)
@@ -646,7 +646,7 @@ namespace Mitevex.Core.ViewModel
 				}
 
 				materialDetail.TotalDisplayArea = materialDetail.TotalDisplayArea == null ? displayArea : materialDetail.TotalDisplayArea + displayArea;
-				materialDetail.AverageDisplayArea = materialDetail.TotalDisplayArea / (decimal)materialDetail.MaterialCount;
+				materialDetail.AverageDisplayArea = materialDetail.TotalDisplayArea / materialDetail.MaterialCount;
 			}
 		}
 
