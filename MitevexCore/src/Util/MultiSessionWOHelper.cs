@@ -42,7 +42,7 @@ namespace Mitevex.Core.Util
 
             // Operation type 6 gets a SessionHarvest row if the clone has none. The code assumes
             // SessionHarvests is not null here, unlike the check a few lines above.
-            if (newSession.CfOperationTypeId == 6 && newSession.SessionHarvests.Count == 0)
+            if (newSession.CfOperationTypeId == OperationType.Harvest && newSession.SessionHarvests.Count == 0)
             {
                 //insert session harvest
                 var sessionHarvest = SessionHarvest.InsertNewSessionHarvest(newSession);

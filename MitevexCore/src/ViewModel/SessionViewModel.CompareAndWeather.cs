@@ -219,7 +219,7 @@ namespace Mitevex.Core.ViewModel
 			{
                 // Harvest data is copied only for operation type 6; other kinds of Other copy
                 // nothing.
-                if (CfOperationTypeId == 6)
+                if (CfOperationTypeId == OperationType.Harvest)
                 {
                     GetHarvests();
                     foreach (var har in HarvestDatas)
@@ -717,7 +717,7 @@ namespace Mitevex.Core.ViewModel
     /// </summary>
     public bool DetermineWeatherRestrictionAlert()
     {
-        if (StsId == 1)
+        if (StsId == WorkOrderStatus.InPlanned)
         {
 	        return false;
         }

@@ -129,7 +129,7 @@ namespace Mitevex.Core.ViewModel
                 // Read-only when the record is locked, or when it is flagged IsBrimeto and its
                 // status is 2 or 3.
                 if (Locked ||
-                    (IsBrimeto && (StsId == 2 || StsId == 3)))
+                    (IsBrimeto && (StsId == WorkOrderStatus.InProgress || StsId == WorkOrderStatus.OnHold)))
                     return true;
                 // The remaining checks only apply to work that belongs to a work order group; with
                 // no group and no lock, the record stays editable.
@@ -153,7 +153,7 @@ namespace Mitevex.Core.ViewModel
                     // The creator's own "W" task stays editable only while its status is 1; any
                     // other status, including null, makes it read-only.
                     if (CreatorAccountId != null && CreatorAccountId.Value == ViewModelBag.AccountId &&
-                        TskType == "W" && StsId != 1)
+                        TskType == "W" && StsId != WorkOrderStatus.InPlanned)
                         return true;
                 }
                 return false;
@@ -818,10 +818,10 @@ namespace Mitevex.Core.ViewModel
                 {
                     // A requested status of 1 or null also matches tasks with no status, so those
                     // count as status 1.
-                    if (statusId == 1 || statusId == null)
+                    if (statusId == WorkOrderStatus.InPlanned || statusId == null)
                     {
                         fieldIds = tasks.Where(x => x.tsk_work_order_group_id == groupId &&
-                                                    (x.tsk_sts_id == 1 || x.tsk_sts_id == null))
+                                                    (x.tsk_sts_id == WorkOrderStatus.InPlanned || x.tsk_sts_id == null))
                             .Select(x => x.tsk_fld_id)
                             .ToList();
                     }

@@ -203,7 +203,7 @@ namespace Mitevex.Core.ViewModel
 				// WaterViewModel stays as it was.
 				if (PesticideApplication == null && SoilPlacementActual == null) //can only be water - no other option at this point
 				{
-					if (Material?.TypeID == 6)
+					if (Material?.TypeID == MaterialType.Water)
 					{
 						var sessionMaterials = SessionMaterialViewModel.GetByCfMaterialIDAndSessionID(MaterialId, SessionId.GetValueOrDefault(ViewModelBag.SessionId.GetValueOrDefault()));
 						if (sessionMaterials != null && sessionMaterials.Count > 0)
