@@ -207,8 +207,7 @@ namespace Mitevex.Core.ViewModel
         {
             get
             {
-                string cValue = ViewModelBag.GetCurrentFarmCurrencySymbol() + " " + CostPerUnit.GetValueOrDefault(decimal.Zero).ToString("#,##0.##") + " /" + CostUnits;
-                return cValue;
+                return ViewModelBag.GetCurrentFarmCurrencySymbol() + " " + CostPerUnit.GetValueOrDefault(decimal.Zero).ToString("#,##0.##") + " /" + CostUnits;
             }
         }
 
@@ -216,8 +215,7 @@ namespace Mitevex.Core.ViewModel
         {
             get
             {
-                string result = this.DisplayRate.GetValueOrDefault(0).ToString("#,##0.##") + " " + DisplayRateUnits;
-                return result;
+                return this.DisplayRate.GetValueOrDefault(0).ToString("#,##0.##") + " " + DisplayRateUnits;
             }
         }
 
