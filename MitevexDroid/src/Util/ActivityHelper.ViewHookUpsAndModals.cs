@@ -678,7 +678,7 @@ namespace Mitevex.Droid.Util
                     {
                         // A null operationTypeId is also "not 7", so a call without a type always
                         // opens the dialog here.
-                        if(operationTypeId != 7)
+                        if(operationTypeId != (int)WorkOrderOperationType.IRRIGATING)
                         {
                             new DialogFragmentWorkOrderType(lastType, fieldReportId, actualFieldId, lastTypeWO)
                             {

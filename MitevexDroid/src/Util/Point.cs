@@ -84,7 +84,7 @@ namespace Mitevex.Droid.Util
 			// Ground length in meters spanned by one 256-pixel tile at this zoom and latitude:
 			// equatorial circumference times cos(lat), halved per zoom level. At lat 0, zoom 0
 			// that is about 40,007,863 m.
-			double area = ((Math.Cos((3.1415926535897931 * lat) / 180.0) * 4.0007863E+007) / num2);
+			double area = ((Math.Cos((Math.PI * lat) / 180.0) * 4.0007863E+007) / num2);
 
 			double ppm = (pixelDensity / area);
 			return ppm;
