@@ -80,13 +80,13 @@ namespace Mitevex.Droid.Util
 			// Tile width in screen pixels, scaled from the 160 dpi baseline; at 320 dpi a tile is
 			// 512 px.
 			double pixelDensity = 256 * ((int)context.Resources.DisplayMetrics.DensityDpi / 160.0);
-			double num2 = Math.Pow(2.0, zoom);
+			double tilesAcross = Math.Pow(2.0, zoom);
 			// Ground length in meters spanned by one 256-pixel tile at this zoom and latitude:
 			// equatorial circumference times cos(lat), halved per zoom level. At lat 0, zoom 0
 			// that is about 40,007,863 m.
-			double area = ((Math.Cos((Math.PI * lat) / 180.0) * 4.0007863E+007) / num2);
+			double tileMeters = ((Math.Cos((Math.PI * lat) / 180.0) * 4.0007863E+007) / tilesAcross);
 
-			double ppm = (pixelDensity / area);
+			double ppm = (pixelDensity / tileMeters);
 			return ppm;
 		}
 	}
