@@ -29,7 +29,7 @@ namespace Mitevex.Droid
         public GoogleMap map;
         public Marker socketServerMarker;
         public bool trackModeEnabled = false;
-        protected bool bxe;
+        protected bool isMapReady;
         private bool startLocationService;
         private bool registerForHighAccuracyPoints;
         private LocationManager locationManager;

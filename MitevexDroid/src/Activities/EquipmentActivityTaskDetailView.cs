@@ -527,7 +527,7 @@ namespace Mitevex.Droid.Activities
             if (this.map == null)
             {
                 this.map = map;
-                bxe = true;
+                isMapReady = true;
                 SetupMapFragment();
                 if (dataBound)
                 {

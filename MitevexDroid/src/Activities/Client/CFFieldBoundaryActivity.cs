@@ -596,7 +596,7 @@ namespace Mitevex.Droid.Activities.Client
             if (this.map == null)
             {
                 this.map = map;
-                bxe = true;
+                isMapReady = true;
                 SetupMapFragment();
                 InitBoundaryViewModel();
                 this.RequestLocationPermission(false, true);

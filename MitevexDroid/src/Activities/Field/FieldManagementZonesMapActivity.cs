@@ -583,7 +583,7 @@ namespace Mitevex.Droid.Activities.Field
             if (this.map == null)
             {
                 this.map = map;
-                this.bxe = true;
+                this.isMapReady = true;
                 SetupMapFragment();
                 RequestLocationPermission(false, true);
                 _mapLayerHelper = new GoogleMapsLayerHelper(this, map);

@@ -602,7 +602,7 @@ namespace Mitevex.Droid.Activities.Field
       if (this.map != null)
         return;
       this.map = map;
-      this.bxe = true;
+      this.isMapReady = true;
       this.SetupMapFragment();
     }
 
