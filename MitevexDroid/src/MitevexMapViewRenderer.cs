@@ -1175,7 +1175,7 @@ namespace Mitevex.Droid
                     if (ViewModelBag.CurrentPremiumWeatherOverlay != null && ViewModelBag.CurrentPremiumWeatherOverlay != PremiumWeatherConstants.PremiumWeatherOverlays[0])
                     {
                         polylineOptions.InvokeFillColor(0);
-                        polylineOptions.InvokeStrokeColor((int)Color.ParseColor("#80000000"));
+                        polylineOptions.InvokeStrokeColor(Color.ParseColor("#80000000"));
                     }
                     else
                     {
@@ -1683,7 +1683,7 @@ namespace Mitevex.Droid
                 {
                     // to remove unneeded overlap for whether overlays are being shown
                     polygonOptions.InvokeFillColor(0);
-                    polygonOptions.InvokeStrokeColor((int)Color.ParseColor("#80000000"));
+                    polygonOptions.InvokeStrokeColor(Color.ParseColor("#80000000"));
                 }
                 else
                 {

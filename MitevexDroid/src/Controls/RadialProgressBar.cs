@@ -33,8 +33,8 @@ namespace Mitevex.Droid.Controls
         {
             OutlineColor = new Color(200, 200, 200);
             InLineColor = new Color(116, 186, 75); //74BA4B
-            StrokeWidth = (float)11;
-            ProgressStrokeWidth = (float)11;
+            StrokeWidth = 11;
+            ProgressStrokeWidth = 11;
         }
 
         protected override void OnDraw(Canvas canvas)

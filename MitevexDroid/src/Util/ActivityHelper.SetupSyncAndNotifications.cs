@@ -134,7 +134,7 @@ namespace Mitevex.Droid.Util
                 paint.Color = Color.White;
             }
 
-            canvas.DrawText(label, (float)0, baseline, paint);
+            canvas.DrawText(label, 0, baseline, paint);
             return image;
         }
         

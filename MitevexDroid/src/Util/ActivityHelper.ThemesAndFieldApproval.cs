@@ -25,9 +25,9 @@ namespace Mitevex.Droid.Util
         public static async Task<CommandResult<FieldRecordApprovalResponse>> ApplyStateTransistion(bool isUnlock, Android.App.Activity context)
         {
             ProgressDialog pdSync = null;
-            string syncMsg = ((string)"approvingField").TranslateFieldString(context);
+            string syncMsg = "approvingField".TranslateFieldString(context);
             if (isUnlock)
-                syncMsg = ((string)"unlockingField").TranslateFieldString(context);
+                syncMsg = "unlockingField".TranslateFieldString(context);
 
             // The dialog is created on the UI thread, so pdSync may still be null until that
             // action runs; every later Dismiss is also posted to the UI thread so that it queues

@@ -189,7 +189,7 @@ namespace Mitevex.Droid.Util
         private static Polyline AddGridLine(GoogleMap map, IEnumerable<GridPoint> points)
         {
             var options = new PolylineOptions();
-            options.InvokeColor((int)Color.Green);
+            options.InvokeColor(Color.Green);
             options.InvokeWidth(GridLineWidth);
             foreach (var point in points.Where(x => x != null))
             {

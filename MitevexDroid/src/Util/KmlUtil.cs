@@ -192,7 +192,7 @@ namespace Mitevex.Droid.Util
                         }
                         else
                         {
-                            polyOptions.InvokeFillColor((int)Android.Graphics.Color.ParseColor("#00000000"));
+                            polyOptions.InvokeFillColor(Android.Graphics.Color.ParseColor("#00000000"));
                             polyOptions.InvokeStrokeColor((int)strokeColor);
                         }
 
@@ -1135,7 +1135,7 @@ namespace Mitevex.Droid.Util
                             }
                             else
                             {
-                                polyOpt.InvokeFillColor((int)Android.Graphics.Color.ParseColor("#00000000"));
+                                polyOpt.InvokeFillColor(Android.Graphics.Color.ParseColor("#00000000"));
                             }
 
                             polyOpt.InvokeStrokeWidth(strokeWidth);

@@ -22,7 +22,7 @@ namespace Mitevex.Droid.Util
     class ThumbnailUtils
     {
         const int OFFSET_SIZE = 8;
-        private static Color BOUNDARY_COLOR = new Color((int)Color.ParseColor("#00EF00"));
+        private static Color BOUNDARY_COLOR = new Color(Color.ParseColor("#00EF00"));
         public async static Task<Bitmap> CreateBoundaryThumbnail(int farmId, int fieldId, string thumbnailPath, int? cropYear)
         {
             ImageResponse imageRequest;
