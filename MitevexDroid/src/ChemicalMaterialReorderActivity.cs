@@ -76,8 +76,7 @@ namespace Mitevex.Droid
             var orderResult = currentSessionTaskSessionMaterialsList.Join(pesticidesList, x => (long?)x.ID, y => y.MaterialId, (x, y) => new { x.MaterialName, y.Id, x.MixOrder }).OrderBy(x => x.MixOrder).ToList();
             // The index list is rebuilt for every comparison key, so cost grows with the square of
             // the pesticide count.
-            var orderedPesticidesList = pesticidesList.OrderBy(x => orderResult.Select(y => y.Id).ToList().IndexOf(x.Id)).ToList();
-            return orderedPesticidesList;
+            return pesticidesList.OrderBy(x => orderResult.Select(y => y.Id).ToList().IndexOf(x.Id)).ToList();
         }
 
 

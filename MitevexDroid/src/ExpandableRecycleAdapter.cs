@@ -217,8 +217,7 @@ namespace Mitevex.Droid
             }
             else if (viewType == TypeChild)
             {
-                CVH childViewHolder = OnCreateChildViewHolder(viewGroup);
-                return childViewHolder;
+                return OnCreateChildViewHolder(viewGroup);
             }
             else
             {

@@ -66,8 +66,7 @@ namespace Mitevex.Droid
         public  string CreatePathToFile(string filename)
         {
             var documents = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-            string path = System.IO.Path.Combine(documents, filename);
-            return path;
+            return System.IO.Path.Combine(documents, filename);
         }
 
         public  string ReadAllText(string filename)

@@ -1415,8 +1415,7 @@ namespace Mitevex.Droid
             if (res[0] == 0 && res[1] == 0)
                 return null;
 
-            var addr = new FieldClusterItem(res[0], res[1], fieldId, field.CropYear, field.FarmMasterId);
-            return addr;
+            return new FieldClusterItem(res[0], res[1], fieldId, field.CropYear, field.FarmMasterId);
         }
 
         #endregion

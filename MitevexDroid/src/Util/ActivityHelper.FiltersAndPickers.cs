@@ -71,8 +71,7 @@ namespace Mitevex.Droid.Util
                 case FilterType.WorkOrderCRMPlantingSeason:
                     // Exactly one label is always shown, even when the crop year is 0, which is
                     // the value RemoveSelectedItem resets it to.
-                    List<string> plantingSeason = new List<string>() { ViewModelBag.selectedCRMCropYear.ToString() };
-                    return plantingSeason;
+                    return new List<string>() { ViewModelBag.selectedCRMCropYear.ToString() };
                 case FilterType.WorkOrderAssetEquipment:
                     // Group labels come before type labels. Either list may be null, and the
                     // result is an empty list when both are.

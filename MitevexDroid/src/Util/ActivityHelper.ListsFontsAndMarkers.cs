@@ -803,8 +803,7 @@ namespace Mitevex.Droid.Util
 		{
 			// The marker uses a triangle shape, with the title "socketLocation" and an empty
 			// snippet, which is not set.
-			Android.Gms.Maps.Model.Marker marker = ActivityHelper.AddMarkerUsingShape(context, Resource.Drawable.svr_triangle, map, new Android.Gms.Maps.Model.LatLng(latitude, longitude), "socketLocation", "");
-			return marker;
+			return ActivityHelper.AddMarkerUsingShape(context, Resource.Drawable.svr_triangle, map, new Android.Gms.Maps.Model.LatLng(latitude, longitude), "socketLocation", "");
 
 		}
 

@@ -50,8 +50,7 @@ namespace Mitevex.Droid.Util
         {
             var intent = new Intent(MediaStore.ActionImageCapture);
             var list = pkm.QueryIntentActivities(intent, PackageInfoFlags.MatchDefaultOnly);
-            var availableActivities = list != null && list.Count > 0;
-            return availableActivities;
+            return list != null && list.Count > 0;
         }
 
         public static Android.Content.Intent GetSettingsIntent(Activity currentActivity)

@@ -302,8 +302,7 @@ namespace Mitevex.Droid.Util
             // The GUID name always ends in "." plus mimeExtension, so the extension normally comes
             // from the path.
             string extension = pathHaveExtension? System.IO.Path.GetExtension(file.AbsolutePath).Replace(".", "") : mimeExtension;
-            FarmFile newfarmFile = FarmFile.InsertForReport(ViewModelBag.FarmMasterId, fieldId, reportId, questionId, type, file.AbsolutePath, extension, lat, lon);          
-            return newfarmFile;
+            return FarmFile.InsertForReport(ViewModelBag.FarmMasterId, fieldId, reportId, questionId, type, file.AbsolutePath, extension, lat, lon);          
         }
 
         /// <summary>

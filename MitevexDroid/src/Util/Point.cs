@@ -86,8 +86,7 @@ namespace Mitevex.Droid.Util
 			// that is about 40,007,863 m.
 			double tileMeters = ((Math.Cos((Math.PI * lat) / 180.0) * 4.0007863E+007) / tilesAcross);
 
-			double ppm = (pixelDensity / tileMeters);
-			return ppm;
+			return (pixelDensity / tileMeters);
 		}
 	}
 }
