@@ -22,7 +22,6 @@ using Android.Widget;
 using AndroidX.Core.Content;
 using AndroidX.Fragment.App;
 using Java.Net;
-using GoogleAlgo = Android.Gms.Maps.Utils.SphericalUtil;
 using Platform = Xamarin.Forms.Platform.Android.Platform;
 using Mitevex.Core.ViewModel;
 using Mitevex.Droid.Activities;
@@ -1199,7 +1198,7 @@ namespace Mitevex.Droid
                     }
                     polylineOptions.InvokeStrokeWidth(4);
                     // The area is passed with the bounds to ExtendedPolygonOptions.
-                    var polygonArea = GoogleAlgo.ComputeArea(polylineOptions.Points);
+                    var polygonArea = SphericalUtil.ComputeArea(polylineOptions.Points);
                     ExtendedPolygonOptions p = new ExtendedPolygonOptions(polylineOptions, tbounds.Northeast, tbounds.Southwest, polygonArea);
                     polygonGroup.PolygonOptionsList.Add(p);
                 }
@@ -1704,7 +1703,7 @@ namespace Mitevex.Droid
                 }
                 polygonOptions.InvokeStrokeWidth(4);
                 
-                var polygonArea = GoogleAlgo.ComputeArea(polygonOptions.Points);
+                var polygonArea = SphericalUtil.ComputeArea(polygonOptions.Points);
                 ExtendedPolygonOptions p = new ExtendedPolygonOptions(polygonOptions, outerBoundTemp.Northeast, outerBoundTemp.Southwest, polygonArea);
                 polygonGroup.PolygonOptionsList.Add(p);
             }
