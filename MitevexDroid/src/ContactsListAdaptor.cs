@@ -50,7 +50,7 @@ namespace Mitevex.Droid
             // The creator's operator record is only looked up when a session task exists and
             // either has a work order group with status 2 or 3, or has status 4; otherwise
             // currentSessionOperator stays null and every row's checkbox is enabled.
-            if ((ViewModelBag.CurrentSessionTask != null) && (((ViewModelBag.CurrentSessionTask.WorkOrderGroupId.HasValue) && ((ViewModelBag.CurrentSessionTask.StsId == 2) || (ViewModelBag.CurrentSessionTask.StsId == 3))) || (ViewModelBag.CurrentSessionTask.StsId == 4)))
+            if ((ViewModelBag.CurrentSessionTask != null) && (((ViewModelBag.CurrentSessionTask.WorkOrderGroupId.HasValue) && ((ViewModelBag.CurrentSessionTask.StsId == WorkOrderStatus.InProgress) || (ViewModelBag.CurrentSessionTask.StsId == WorkOrderStatus.OnHold))) || (ViewModelBag.CurrentSessionTask.StsId == WorkOrderStatus.Completed)))
             {
                 currentSessionOperator = SessionOperatorViewModel.GetOperatorForCurrentSessionByLoginId(ViewModelBag.CurrentSessionTask.CreatorAccountId, ViewModelBag.CurrentSessionTask.ID);
             }

@@ -462,7 +462,7 @@ namespace Mitevex.Droid
         {
             // Only sessions with StsId 1 receive the copy; the current session is skipped inside
             // the loop because it is the source.
-            var anotherOpenSessions = SessionViewModel.GetWorkOrderByWorkOrderGroupId(ViewModelBag.CurrentSessionTask.WorkOrderGroupId).Where(x => x.StsId == 1).ToList();
+            var anotherOpenSessions = SessionViewModel.GetWorkOrderByWorkOrderGroupId(ViewModelBag.CurrentSessionTask.WorkOrderGroupId).Where(x => x.StsId == WorkOrderStatus.InPlanned).ToList();
 
             foreach (var openSession in anotherOpenSessions)
             {
@@ -498,7 +498,7 @@ namespace Mitevex.Droid
             // operator may be assigned, so add is disabled once any exists.
             if (ViewModelBag.CurrentSessionTask != null && ViewModelBag.CurrentSessionTask.IsBrimeto)
             {
-                if (ViewModelBag.CurrentSessionTask.StsId == 2 || ViewModelBag.CurrentSessionTask.StsId == 3)
+                if (ViewModelBag.CurrentSessionTask.StsId == WorkOrderStatus.InProgress || ViewModelBag.CurrentSessionTask.StsId == WorkOrderStatus.OnHold)
                 {
                     this.menu.FindItem(Resource.Id.addField).SetEnabled(false);
                     this.menu.FindItem(Resource.Id.addField).Icon.SetAlpha(100);

@@ -472,7 +472,7 @@ namespace Mitevex.Droid
         {
             // Only sessions in this work-order group with StsId 1 receive the copied equipment.
             // The current session is excluded because it is the source of the copy.
-            foreach (var item in SessionViewModel.GetWorkOrderByWorkOrderGroupId(ViewModelBag.CurrentSessionTask.WorkOrderGroupId).Where(x => x.StsId == 1).ToList())
+            foreach (var item in SessionViewModel.GetWorkOrderByWorkOrderGroupId(ViewModelBag.CurrentSessionTask.WorkOrderGroupId).Where(x => x.StsId == WorkOrderStatus.InPlanned).ToList())
             {
                 if (item.ID != ViewModelBag.CurrentSessionTask.ID)
                 {
@@ -549,7 +549,7 @@ namespace Mitevex.Droid
             // allowed.
             if (ViewModelBag.CurrentSessionTask != null && ViewModelBag.CurrentSessionTask.IsBrimeto)
             {
-                if (ViewModelBag.CurrentSessionTask.StsId == 2 || ViewModelBag.CurrentSessionTask.StsId == 3)
+                if (ViewModelBag.CurrentSessionTask.StsId == WorkOrderStatus.InProgress || ViewModelBag.CurrentSessionTask.StsId == WorkOrderStatus.OnHold)
                 {
                     ivAddVehicle.Enabled = false;
                     ivAddVehicle.Alpha = 0.3f;

@@ -947,7 +947,7 @@ namespace Mitevex.Droid
         /// </summary>
         void ApplyToAll()
         {
-            List<SessionViewModel> workOrderSessions = SessionViewModel.GetWorkOrderByWorkOrderGroupId(ViewModelBag.CurrentSessionTask.WorkOrderGroupId).Where(x => x.StsId == 1).ToList();
+            List<SessionViewModel> workOrderSessions = SessionViewModel.GetWorkOrderByWorkOrderGroupId(ViewModelBag.CurrentSessionTask.WorkOrderGroupId).Where(x => x.StsId == WorkOrderStatus.InPlanned).ToList();
             foreach (SessionViewModel sessionViewModel in workOrderSessions)
             {
                 if (sessionViewModel.ID != ViewModelBag.CurrentSessionTask.ID)
@@ -1554,7 +1554,7 @@ namespace Mitevex.Droid
         {
             if (ViewModelBag.CurrentSessionTask != null && ViewModelBag.CurrentSessionTask.IsBrimeto)
             {
-                if (ViewModelBag.CurrentSessionTask.StsId == 2 || ViewModelBag.CurrentSessionTask.StsId == 3)
+                if (ViewModelBag.CurrentSessionTask.StsId == WorkOrderStatus.InProgress || ViewModelBag.CurrentSessionTask.StsId == WorkOrderStatus.OnHold)
                 {
                     SetImageView(ivAddSeed, false);
                     SetImageView(ivAddFertilizer, false);

@@ -334,7 +334,7 @@ namespace Mitevex.Droid.MitevexService
         {
             AccountSettingsViewModel accounSettingsVM = new AccountSettingsViewModel();
             accounSettingsVM.GetAllSettings(ViewModelBag.AccountId);
-            if (accounSettingsVM.ImageUploadType == 0)
+            if (accounSettingsVM.ImageUploadType == ImageTypeHelper.AlwaysAllow)
             {
                 return true;
             }
