@@ -73,7 +73,7 @@ namespace Mitevex.Droid
                 .ToList();
             // Pairs each material with its pesticide by ID, e.g. materials with MixOrder 2 and 1
             // yield pesticide ids in the order of MixOrder 1 then 2.
-            var orderResult = currentSessionTaskSessionMaterialsList.Join(pesticidesList, x => (long?)x.ID, y => y.MaterialId, (x, y) => new { x.MaterialName, y.Id, x.MixOrder }).OrderBy(x => x.MixOrder).ToList();
+            var orderResult = currentSessionTaskSessionMaterialsList.Join(pesticidesList, x => x.ID, y => y.MaterialId, (x, y) => new { x.MaterialName, y.Id, x.MixOrder }).OrderBy(x => x.MixOrder).ToList();
             // The index list is rebuilt for every comparison key, so cost grows with the square of
             // the pesticide count.
             return pesticidesList.OrderBy(x => orderResult.Select(y => y.Id).ToList().IndexOf(x.Id)).ToList();

@@ -399,26 +399,26 @@ namespace Mitevex.Droid
 
                 if (!String.IsNullOrEmpty(ViewModelBag.CurrentSessionTask.ProductApp.DisplayApplicationType))
                 {
-                    ActivityHelper.BindTextView(txtAppType, (object)ViewModelBag.CurrentSessionTask.ProductApp.DisplayApplicationType);
+                    ActivityHelper.BindTextView(txtAppType, ViewModelBag.CurrentSessionTask.ProductApp.DisplayApplicationType);
                 }
                 else
                 {
-                    ActivityHelper.BindTextView(txtAppType, (object)Activity.GetString(Resource.String.ApplicationInfoDefaultText));
+                    ActivityHelper.BindTextView(txtAppType, Activity.GetString(Resource.String.ApplicationInfoDefaultText));
                 }
                 if (ViewModelBag.CurrentSessionTask.ProductApp.SprayVolume.HasValue)
                 {
-                    ActivityHelper.BindTextView(txtSprayVol, (object)($"{ViewModelBag.CurrentSessionTask.ProductApp.SprayVolume.GetValueOrDefault()} {ViewModelBag.CurrentSessionTask.ProductApp.SprayVolumeUnits}"));
+                    ActivityHelper.BindTextView(txtSprayVol, $"{ViewModelBag.CurrentSessionTask.ProductApp.SprayVolume.GetValueOrDefault()} {ViewModelBag.CurrentSessionTask.ProductApp.SprayVolumeUnits}");
                 }
                 else
                 {
-                    ActivityHelper.BindTextView(txtSprayVol, (object)Activity.GetString(Resource.String.SprayVolumeDefaultText));
+                    ActivityHelper.BindTextView(txtSprayVol, Activity.GetString(Resource.String.SprayVolumeDefaultText));
                 }
             }
             else
             {
                 llApplicationInfo.Visibility = ViewStates.Gone;
-                ActivityHelper.BindTextView(txtAppType, (object)Activity.GetString(Resource.String.ApplicationInfoDefaultText));
-                ActivityHelper.BindTextView(txtSprayVol, (object)Activity.GetString(Resource.String.SprayVolumeDefaultText));
+                ActivityHelper.BindTextView(txtAppType, Activity.GetString(Resource.String.ApplicationInfoDefaultText));
+                ActivityHelper.BindTextView(txtSprayVol, Activity.GetString(Resource.String.SprayVolumeDefaultText));
             }
             DisableAddIconForDisplayWO();
         }
@@ -604,19 +604,19 @@ namespace Mitevex.Droid
                 }
                 if (!String.IsNullOrEmpty(appType))
                 {
-                    ActivityHelper.BindTextView(txtAppType, (object)appType);
+                    ActivityHelper.BindTextView(txtAppType, appType);
                 }
                 else
                 {
-                    ActivityHelper.BindTextView(txtAppType, (object)Activity.GetString(Resource.String.ApplicationInfoDefaultText));
+                    ActivityHelper.BindTextView(txtAppType, Activity.GetString(Resource.String.ApplicationInfoDefaultText));
                 }
                 if (!String.IsNullOrEmpty(sprayVolumeUnit))
                 {
-                    ActivityHelper.BindTextView(txtSprayVol, (object)(sprayVolume.ToString() + " " + sprayVolumeUnit));
+                    ActivityHelper.BindTextView(txtSprayVol, sprayVolume.ToString() + " " + sprayVolumeUnit);
                 }
                 else
                 {
-                    ActivityHelper.BindTextView(txtSprayVol, (object)Activity.GetString(Resource.String.SprayVolumeDefaultText));
+                    ActivityHelper.BindTextView(txtSprayVol, Activity.GetString(Resource.String.SprayVolumeDefaultText));
                 }
 
                 // The double is converted to decimal only when present, so a missing volume stays
@@ -856,19 +856,19 @@ namespace Mitevex.Droid
 			{
                 if (!String.IsNullOrEmpty(ViewModelBag.CurrentSessionTask.ProductApp.DisplayApplicationType))
                 {
-                    ActivityHelper.BindTextView(txtAppType, (object)ViewModelBag.CurrentSessionTask.ProductApp.DisplayApplicationType);
+                    ActivityHelper.BindTextView(txtAppType, ViewModelBag.CurrentSessionTask.ProductApp.DisplayApplicationType);
                 }
                 else
                 {
-                    ActivityHelper.BindTextView(txtAppType, (object)Activity.GetString(Resource.String.ApplicationInfoDefaultText));
+                    ActivityHelper.BindTextView(txtAppType, Activity.GetString(Resource.String.ApplicationInfoDefaultText));
                 }
                 if (ViewModelBag.CurrentSessionTask.ProductApp.SprayVolume.HasValue)
                 {
-                    ActivityHelper.BindTextView(txtSprayVol, (object)($"{ViewModelBag.CurrentSessionTask.ProductApp.SprayVolume.GetValueOrDefault()} {ViewModelBag.CurrentSessionTask.ProductApp.SprayVolumeUnits}"));
+                    ActivityHelper.BindTextView(txtSprayVol, $"{ViewModelBag.CurrentSessionTask.ProductApp.SprayVolume.GetValueOrDefault()} {ViewModelBag.CurrentSessionTask.ProductApp.SprayVolumeUnits}");
                 }
                 else
                 {
-                    ActivityHelper.BindTextView(txtSprayVol, (object)Activity.GetString(Resource.String.SprayVolumeDefaultText));
+                    ActivityHelper.BindTextView(txtSprayVol, Activity.GetString(Resource.String.SprayVolumeDefaultText));
                 }
                 ViewModelBag.CurrentSessionTask.ProductApp.Update();
 			};
@@ -1077,8 +1077,8 @@ namespace Mitevex.Droid
                 else
                 {
                     llApplicationInfo.Visibility = ViewStates.Gone;
-                    ActivityHelper.BindTextView(txtAppType, (object)Activity.GetString(Resource.String.ApplicationInfoDefaultText));
-                    ActivityHelper.BindTextView(txtSprayVol, (object)Activity.GetString(Resource.String.SprayVolumeDefaultText));
+                    ActivityHelper.BindTextView(txtAppType, Activity.GetString(Resource.String.ApplicationInfoDefaultText));
+                    ActivityHelper.BindTextView(txtSprayVol, Activity.GetString(Resource.String.SprayVolumeDefaultText));
                 }
             }
         }
@@ -1228,9 +1228,9 @@ namespace Mitevex.Droid
             try
             {
 
-                for (int i = 0; i < ((ViewGroup)lvSeed).ChildCount; i++)
+                for (int i = 0; i < lvSeed.ChildCount; i++)
                 {
-                    var itemCheckBox = ((ViewGroup)lvSeed).GetChildAt(i).FindViewById<CheckBox>(Resource.Id.cbDelete);
+                    var itemCheckBox = lvSeed.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.cbDelete);
                     var hasCheckedItem = itemCheckBox.Checked;
                     if (hasCheckedItem)
                     {
@@ -1238,9 +1238,9 @@ namespace Mitevex.Droid
                         return;
                     }
                 }
-                for (int i = 0; i < ((ViewGroup)lvFertlizer).ChildCount; i++)
+                for (int i = 0; i < lvFertlizer.ChildCount; i++)
                 {
-                    var itemCheckBox = ((ViewGroup)lvFertlizer).GetChildAt(i).FindViewById<CheckBox>(Resource.Id.cbDelete);
+                    var itemCheckBox = lvFertlizer.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.cbDelete);
                     var hasCheckedItem = itemCheckBox.Checked;
                     if (hasCheckedItem)
                     {
@@ -1248,9 +1248,9 @@ namespace Mitevex.Droid
                         return;
                     }
                 }
-                for (int i = 0; i < ((ViewGroup)lvChemicals).ChildCount; i++)
+                for (int i = 0; i < lvChemicals.ChildCount; i++)
                 {
-                    var itemCheckBox = ((ViewGroup)lvChemicals).GetChildAt(i).FindViewById<CheckBox>(Resource.Id.cbDelete);
+                    var itemCheckBox = lvChemicals.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.cbDelete);
                     var hasCheckedItem = itemCheckBox.Checked;
                     if (hasCheckedItem)
                     {
@@ -1258,9 +1258,9 @@ namespace Mitevex.Droid
                         return;
                     }
                 }
-                for (int i = 0; i < ((ViewGroup)lvDisplayTankMix).ChildCount; i++)
+                for (int i = 0; i < lvDisplayTankMix.ChildCount; i++)
                 {
-                    var itemCheckBox = ((ViewGroup)lvDisplayTankMix).GetChildAt(i).FindViewById<CheckBox>(Resource.Id.cbDelete);
+                    var itemCheckBox = lvDisplayTankMix.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.cbDelete);
                     var hasCheckedItem = itemCheckBox.Checked;
                     if (hasCheckedItem)
                     {
@@ -1268,9 +1268,9 @@ namespace Mitevex.Droid
                         return;
                     }
                 }
-                for (int i = 0; i < ((ViewGroup)lvWater).ChildCount; i++)
+                for (int i = 0; i < lvWater.ChildCount; i++)
                 {
-                    var itemCheckBox = ((ViewGroup)lvWater).GetChildAt(i).FindViewById<CheckBox>(Resource.Id.cbDelete);
+                    var itemCheckBox = lvWater.GetChildAt(i).FindViewById<CheckBox>(Resource.Id.cbDelete);
                     var hasCheckedItem = itemCheckBox.Checked;
                     if (hasCheckedItem)
                     {

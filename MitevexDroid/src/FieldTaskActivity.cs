@@ -2069,7 +2069,7 @@ namespace Mitevex.Droid
 			accessType = AccessType.CanEdit;
 			// Verify Access Type for session
 			authorizationManager = new AuthorizationManager();
-			if (ViewModelBag.CurrentSessionTask != null && (ViewModelBag.CurrentSessionTask.ViewOnly || (ViewModelBag.CurrentSessionTask.IsBrimeto && ViewModelBag.CurrentSessionTask.StsId.GetValueOrDefault() == (int)WorkOrderStatus.InProgress)))
+			if (ViewModelBag.CurrentSessionTask != null && (ViewModelBag.CurrentSessionTask.ViewOnly || (ViewModelBag.CurrentSessionTask.IsBrimeto && ViewModelBag.CurrentSessionTask.StsId.GetValueOrDefault() == WorkOrderStatus.InProgress)))
 			{
 				accessType = AccessType.ReadOnly;
 			}

@@ -1711,7 +1711,7 @@ namespace Mitevex.Droid
             if (getCenter)
             {
                 // The centre is the middle of the bounding box. Latitude from 50 to 52 gives 51.
-                center = new double[] { (double)((topPoint + bottomPoint) * 0.5), (double)((rightPoint + leftPoint) * 0.5) };
+                center = new double[] { (topPoint + bottomPoint) * 0.5, (rightPoint + leftPoint) * 0.5 };
                 return polygonGroups;
             }
             polygonGroup.innerBounds = polygonGroupBounds.Build();

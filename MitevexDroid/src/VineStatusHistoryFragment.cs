@@ -113,7 +113,7 @@ namespace Mitevex.Droid
                 recyclerView.SetLayoutManager(layoutManager);
 
                 var dividerItemDecoration = new DividerItemDecoration(this.Activity, layoutManager.Orientation);
-                Color dividerColor = ((ContextThemeWrapper)this.Activity).ObtainStyledAttributes(null,
+                Color dividerColor = this.Activity.ObtainStyledAttributes(null,
                 Resource.Styleable.CustomTheme)
                 .GetColor(Resource.Styleable.CustomTheme_listItemDividerColor, Resource.Color.listItemDividerColor);
                 dividerItemDecoration.Drawable = new ColorDrawable(dividerColor);

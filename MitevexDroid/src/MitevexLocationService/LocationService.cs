@@ -75,7 +75,7 @@ namespace Mitevex.Droid.MitevexLocationService
             {
                 // The "BRAVERIXNotifications" channel must exist before this runs on API 26+.
                 var notification = new AndroidX.Core.App.NotificationCompat.Builder(this, "BRAVERIXNotifications")
-                    .SetPriority((int)NotificationCompat.PriorityMin).Build();
+                    .SetPriority(NotificationCompat.PriorityMin).Build();
 
                 // Enlist this instance of the service as a foreground service
                 StartForeground(SERVICE_RUNNING_NOTIFICATION_ID, notification);

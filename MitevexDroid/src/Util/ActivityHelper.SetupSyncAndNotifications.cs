@@ -43,7 +43,7 @@ namespace Mitevex.Droid.Util
             // yet. Later calls do nothing until CurrentSessionTask is cleared.
             if (ViewModelBag.SessionId.HasValue && ViewModelBag.CurrentSessionTask == null)
             {
-                long? sessionId = ViewModelBag.SessionId == null ? null : new System.Nullable<long>((long)ViewModelBag.SessionId.Value);
+                long? sessionId = ViewModelBag.SessionId == null ? null : new System.Nullable<long>(ViewModelBag.SessionId.Value);
                 // A missing current field is passed as area 0.
                 decimal fieldAreaInUserUnit = ViewModelBag.CurrentField?.DisplayArea ?? 0;
                 ViewModelBag.GetSessionTaskDetails(sessionId, fieldAreaInUserUnit, true);

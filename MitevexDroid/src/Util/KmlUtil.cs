@@ -1162,7 +1162,7 @@ namespace Mitevex.Droid.Util
             var list = new Java.Util.ArrayList();
             foreach (PolygonPoint point in boundaryList)
             {
-                LatLng coord = new LatLng(GeoUtils.yToLat((int)point.iOffsetY), GeoUtils.xToLon((int)point.iOffsetX));
+                LatLng coord = new LatLng(GeoUtils.yToLat(point.iOffsetY), GeoUtils.xToLon(point.iOffsetX));
                 list.Add(coord);
             }
             return list;
@@ -1173,7 +1173,7 @@ namespace Mitevex.Droid.Util
             List<LatLng> list = new List<LatLng>();
             foreach (PolygonPoint point in boundaryList)
             {
-                LatLng coord = new LatLng(GeoUtils.yToLat((int)point.iOffsetY), GeoUtils.xToLon((int)point.iOffsetX));
+                LatLng coord = new LatLng(GeoUtils.yToLat(point.iOffsetY), GeoUtils.xToLon(point.iOffsetX));
                 list.Add(coord);
             }
             return list;

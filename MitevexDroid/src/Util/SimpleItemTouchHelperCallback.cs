@@ -16,7 +16,7 @@ namespace Mitevex.Droid.Util
 
         public override int GetMovementFlags(RecyclerView recyclerView, RecyclerView.ViewHolder viewHolder)
         {
-            return MakeMovementFlags((int)(ItemTouchHelper.Up | ItemTouchHelper.Down), 0);
+            return MakeMovementFlags(ItemTouchHelper.Up | ItemTouchHelper.Down, 0);
         }
 
         public override bool OnMove(RecyclerView recyclerView, RecyclerView.ViewHolder viewHolder, RecyclerView.ViewHolder target)
