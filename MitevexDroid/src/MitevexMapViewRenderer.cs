@@ -774,7 +774,7 @@ namespace Mitevex.Droid
                 return;
             }
 
-            if (updateBoundaries && bounds != null && (_element as MitevexMapView).ShowAllBoundaries)
+            if (updateBoundaries && bounds != null && _element.ShowAllBoundaries)
             {
                 BoundariesInCurrentZoomLevel = 0;
                 var Southwest = bounds.Southwest;
