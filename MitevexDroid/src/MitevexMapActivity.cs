@@ -258,7 +258,7 @@ namespace Mitevex.Droid
                     AllowPermission(permissions);
                 }
             }
-            else if (permissions.Equals(Android.Manifest.Permission.BackgroundLocation))
+            else if (permissions.Equals(Android.Manifest.Permission.AccessBackgroundLocation))
             {
                 AllowPermission(permissions);
             }

@@ -116,7 +116,6 @@ namespace Android
             public const string AccessCoarseLocation = "android.permission.ACCESS_COARSE_LOCATION";
             public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
             public const string AccessBackgroundLocation = "android.permission.ACCESS_BACKGROUND_LOCATION";
-            public const string BackgroundLocation = "android.permission.ACCESS_BACKGROUND_LOCATION";
             public const string CallPhone = "android.permission.CALL_PHONE";
             public const string Camera = "android.permission.CAMERA";
             public const string ReadPhoneState = "android.permission.READ_PHONE_STATE";
