@@ -183,8 +183,9 @@ namespace Xamarin.Forms.Platform.Android
         public TElement Element { get; private set; }
         VisualElement IVisualElementRenderer.Element => Element;
         public global::Android.Views.View View => this;
-        public event EventHandler<VisualElementChangedEventArgs> ElementChanged;
-        public event EventHandler<ElementChangedEventArgs<TElement>> ElementChanged2;
+        EventHandler<VisualElementChangedEventArgs> visualElementChanged;
+        event EventHandler<VisualElementChangedEventArgs> IVisualElementRenderer.ElementChanged { add => visualElementChanged += value; remove => visualElementChanged -= value; }
+        public event EventHandler<ElementChangedEventArgs<TElement>> ElementChanged;
         public void SetElement(VisualElement element) => SetElement((TElement)element);
         public void SetElement(TElement element)
         {
@@ -193,7 +194,7 @@ namespace Xamarin.Forms.Platform.Android
             Element = element;
             if (element != null) element.PropertyChanged += OnElementPropertyChanged;
             OnElementChanged(new ElementChangedEventArgs<TElement>(old, element));
-            ElementChanged?.Invoke(this, new VisualElementChangedEventArgs(old, element));
+            visualElementChanged?.Invoke(this, new VisualElementChangedEventArgs(old, element));
             if (element == null) return;
             // As the platform's packager: the element's visibility and taps reach its view, and its
             // children (a layout's views, a page's content, a list's rows) get renderers of their own.
@@ -247,14 +248,10 @@ namespace Xamarin.Forms.Platform.Android
                 packed.Add(v);
             }
         }
-        protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { ElementChanged2?.Invoke(this, e); }
+        protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { ElementChanged?.Invoke(this, e); }
         protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) { }
         protected virtual void UpdateBackgroundColor() { }
-        public virtual WindowId WindowId => null;
-        protected virtual void OnWindowVisibilityChanged(ViewStates visibility) { }
     }
-
-    public class WindowId : Java.Lang.Object { }
 
     public abstract class ViewRenderer<TView, TNativeView> : VisualElementRenderer<TView> where TView : View where TNativeView : global::Android.Views.View
     {

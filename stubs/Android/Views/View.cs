@@ -33,6 +33,9 @@ namespace Android.Views
 
     public enum DragAction { Started = 1, Location = 2, Drop = 3, Ended = 4, Entered = 5, Exited = 6 }
 
+    /// <summary>The identity of a view's window (android.view.WindowId); no window is attached here.</summary>
+    public sealed class WindowId : Java.Lang.Object { }
+
     public class View : Java.Lang.Object, Drawable.ICallback
     {
         Context context;
@@ -161,6 +164,7 @@ namespace Android.Views
         public View RootView { get { View v = this; while (v.parent != null) v = v.parent; return v; } }
         public IBinder WindowToken => new Binder();
         public IBinder ApplicationWindowToken => WindowToken;
+        public virtual WindowId WindowId => null;
         public Handler Handler => new Handler(Looper.MainLooper);
         ViewTreeObserver viewTreeObserver;
         public ViewTreeObserver ViewTreeObserver => viewTreeObserver ?? (viewTreeObserver = new ViewTreeObserver { owner = this });
