@@ -139,7 +139,7 @@ namespace Mitevex.Tests
             Assert.Equal(new[] { -107.9984, -107.9868, -107.9868, -107.9984 }, points.Select(p => p.Longitude));
         }
 
-        /// <summary>Job 50's contract summaries: contracts with no crop type and no commodity (as synced) share one
+        /// <summary>The contract summaries: contracts with no crop type and no commodity (as synced) share one
         /// summary, which counts the volume and price of each of them.</summary>
         [Fact]
         public void ContractsWithNoCommodityAreAllCountedInTheirSummary()
@@ -167,7 +167,7 @@ namespace Mitevex.Tests
             }
         }
 
-        /// <summary>Job 15: a field boundary saved in a fill colour of its own loads back on the field map in that
+        /// <summary>A field boundary saved in a fill colour of its own loads back on the field map in that
         /// colour (so a later save keeps it).</summary>
         [Fact]
         public void ABoundarySavedInAFillColourLoadsInIt()
@@ -183,7 +183,7 @@ namespace Mitevex.Tests
             Assert.Equal("#FF2266AA", Assert.Single(boundary.GetFieldBoundaryData()).FillColor);
         }
 
-        /// <summary>Job 24: the farm's tank mixes load for the tank mix screen, and a mix is priced, when one of its
+        /// <summary>The farm's tank mixes load for the tank mix screen, and a mix is priced, when one of its
         /// ingredients' materials is not on the phone.</summary>
         [Fact]
         public void ATankMixWhoseIngredientHasNoMaterialStillLoads()

@@ -38,7 +38,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 9: the sort screen names the tiles as the farm screen does; the tile hidden there (the row
+        /// The sort screen names the tiles as the farm screen does; the tile hidden there (the row
         /// labelled weather) is saved and leaves the farm screen.
         /// </summary>
         [Fact]
@@ -62,7 +62,7 @@ namespace Mitevex.Tests
             Assert.Equal(before.Length - 1, SystemQuery<int>("select count(*) from SysAppTile where Active = 1"));
         }
 
-        /// <summary>Job 7: a crop year added from the farm menu, then the farm and a year chosen.</summary>
+        /// <summary>A crop year added from the farm menu, then the farm and a year chosen.</summary>
         [Fact]
         public void ChooseFarmAndCropYear()
         {
@@ -85,7 +85,7 @@ namespace Mitevex.Tests
             Assert.Equal(1, SystemQuery<int>("select FarmMasterId from SysAppState"));
         }
 
-        /// <summary>Job 62: settings changed on the settings tile (units in the account's settings row) are saved and stay; logs upload.</summary>
+        /// <summary>Settings changed on the settings tile (units in the account's settings row) are saved and stay; logs upload.</summary>
         [Fact]
         public void ChangeSettings()
         {
@@ -118,7 +118,7 @@ namespace Mitevex.Tests
             phone.Run("dialog positive");
         }
 
-        /// <summary>Job 8: the next crop year made on the server from the latest one (from the farm menu), then synced down.</summary>
+        /// <summary>The next crop year made on the server from the latest one (from the farm menu), then synced down.</summary>
         [Fact]
         public void StartNewCropYearOnServer()
         {
@@ -137,7 +137,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 3: sign out goes to the login, and deleting the account asks the server to delete it
+        /// Sign out goes to the login, and deleting the account asks the server to delete it
         /// and wipes its data on the phone; each time the phone signs in again and lands on the
         /// farm. (Switching accounts runs in ImpersonateUser, where the phone holds two.)
         /// </summary>
@@ -176,7 +176,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 5: a new account (the stand-in started with --new-account true, for organization 5, on a phone
+        /// A new account (the stand-in started with --new-account true, for organization 5, on a phone
         /// of its own) is shown the first-time account settings after its first download; they save the
         /// organization's details at the server, metric units chosen as metric.
         /// </summary>
@@ -224,7 +224,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 4: a support user (the stand-in started with --impersonator true, on a phone of its
+        /// A support user (the stand-in started with --impersonator true, on a phone of its
         /// own) finds a user from the drawer and signs in as them: a new impersonated account whose
         /// data is downloaded, landing on its farm.
         /// </summary>
@@ -271,7 +271,7 @@ namespace Mitevex.Tests
                         Assert.DoesNotContain("Delete account", phone.Screen);
                         phone.Run("back");
 
-                        // Job 3's switch: the drawer lists the support user's own account; tapping it
+                        // The account switch: the drawer lists the support user's own account; tapping it
                         // switches back to that account's database.
                         phone.Run("item lvDrawer 0");
                         phone.Run("wait");
@@ -296,7 +296,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 63: the developer screen (eight taps on the version, then the password) saves the
+        /// The developer screen (eight taps on the version, then the password) saves the
         /// environment's addresses and wipes the local files; the app signs in again.
         /// </summary>
         [Fact]

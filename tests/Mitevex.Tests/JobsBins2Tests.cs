@@ -39,7 +39,7 @@ namespace Mitevex.Tests
             _phone = phone;
         }
 
-        /// <summary>Job 45: a new grain bin added from the bin list is saved; a potato storage's capacity is edited.</summary>
+        /// <summary>A new grain bin added from the bin list is saved; a potato storage's capacity is edited.</summary>
         [Fact]
         public void NewBinIsSaved()
         {
@@ -71,7 +71,7 @@ namespace Mitevex.Tests
             Assert.Equal(42000.0, _phone.Query<double>("select fbn_TotalCapacity from FarmBinDetails where fbn_Code = ?", "P1"));
         }
 
-        /// <summary>Job 46: a load added to a bin from its details is saved as a bin transaction.</summary>
+        /// <summary>A load added to a bin from its details is saved as a bin transaction.</summary>
         [Fact]
         public void BinLoadIsSaved()
         {
@@ -109,7 +109,7 @@ namespace Mitevex.Tests
             Assert.Contains("txtCurrentInv TextView \"3,500\"", phone.Screen);
         }
 
-        /// <summary>Job 47: a storage application (the bin's lot and a post-harvest product) is saved.</summary>
+        /// <summary>A storage application (the bin's lot and a post-harvest product) is saved.</summary>
         [Fact]
         public void StorageApplicationIsSaved()
         {
@@ -135,7 +135,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 48: from the farm screen's bin tile, a potato storage bin's documents item (its action view, with the
+        /// From the farm screen's bin tile, a potato storage bin's documents item (its action view, with the
         /// new-documents badge) lists the bin's storage documents, and one is downloaded from the service and opened.
         /// The grain bin shows no documents item.
         /// </summary>
@@ -168,7 +168,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 52: a pesticide purchase (a new material with its units, quantity and price) is saved as
+        /// A pesticide purchase (a new material with its units, quantity and price) is saved as
         /// a crop input and listed among the pesticides, entered from the pesticide summary list's add; the quantity and vendor
         /// open from their shown values. The seed and fertilizer adds open and save purchases of their own kind and units.
         /// </summary>
@@ -209,7 +209,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 50: the Contracts tile lists the farm's contracts by commodity; a new contract for the farm's commodity
+        /// The Contracts tile lists the farm's contracts by commodity; a new contract for the farm's commodity
         /// is saved from its contract list, linked to the commodity.
         /// </summary>
         [Fact]
@@ -236,7 +236,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 40: a storage evaluation of a bin, begun from the farm's reports tile (saving needs the licence's bin access):
+        /// A storage evaluation of a bin, begun from the farm's reports tile (saving needs the licence's bin access):
         /// the company's evaluation form (with its photo question), the bin picked from the bin list, a radio answer picked
         /// and saved; the dated evaluation of the bin holds the answer and, ticked in the list once synced, is emailed.
         /// </summary>

@@ -16,7 +16,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 41: the farm's field scouting reports, the seed farm's June report ticked (the start date cleared
+        /// The farm's field scouting reports, the seed farm's June report ticked (the start date cleared
         /// so the list is not cut to the last two weeks) and emailed as its print link.
         /// </summary>
         [Fact]

@@ -16,7 +16,7 @@ namespace Mitevex.Tests
             _phone = phone;
         }
 
-        /// <summary>Job 44: a bin's QR code scanned from the bin list opens that bin's details.</summary>
+        /// <summary>A bin's QR code scanned from the bin list opens that bin's details.</summary>
         [Fact]
         public void ScanningABinCodeOpensTheBin()
         {
@@ -31,7 +31,7 @@ namespace Mitevex.Tests
             Assert.Contains("txtBinCapacity TextView \"5,000\"", phone.Screen);
         }
 
-        /// <summary>Job 51: the commodities tile, a commodity's market position, and its budget edited.</summary>
+        /// <summary>The commodities tile, a commodity's market position, and its budget edited.</summary>
         [Fact]
         public void CommodityBudgetIsEditedFromItsMarketPosition()
         {

@@ -18,7 +18,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 27: the seed's work order "Harrow" (its list is behind the work-order module, so it starts as its
+        /// The seed's work order "Harrow" (its list is behind the work-order module, so it starts as its
         /// tile would), its guidance line tab, the work order's fields, the field's lines (recorded on the server,
         /// in the seed); the AB line is put on the job, shows in the tab, and is deleted from it again.
         /// </summary>

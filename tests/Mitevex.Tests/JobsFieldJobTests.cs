@@ -74,7 +74,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 26: an operator (the seed's farm contact Sam) put on the job from the operators tab. Its add
+        /// An operator (the seed's farm contact Sam) put on the job from the operators tab. Its add
         /// button is behind the Fertility access right, so the list starts as the button starts it.
         /// </summary>
         [Fact]
@@ -101,7 +101,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 25: the seed's vehicle (asset 2001) put on the job from the equipment tab; its add button is
+        /// The seed's vehicle (asset 2001) put on the job from the equipment tab; its add button is
         /// behind the Fertility access right, so the vehicle list starts as the button starts it.
         /// </summary>
         [Fact]
@@ -128,7 +128,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 28: the job's conditions, from the service for the field's place and the job's time (the seed's
+        /// The job's conditions, from the service for the field's place and the job's time (the seed's
         /// weather row of today at the station by the field: partly cloudy, 19 °C, 52 %), and its spray
         /// restrictions, with their note, saved on the session. The summary's weather row opens them only with
         /// the Fertility access right, so the screen starts as the row starts it (the units of the summary,
@@ -156,7 +156,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 24: a material (the seed's water product, in acre inches) applied on the job from the
+        /// A material (the seed's water product, in acre inches) applied on the job from the
         /// materials tab; its add button is behind the Fertility access right, so the water screen starts
         /// as the button starts it and opens on its product list.
         /// </summary>
@@ -191,7 +191,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 24: a new tank mix whose rate is changed (10 to 20 gal/ac) before its first save stores its
+        /// A new tank mix whose rate is changed (10 to 20 gal/ac) before its first save stores its
         /// pesticide at the rate's share, 2 gal/ac, 320 gal on the 160 ac (it was 0).
         /// </summary>
         [Fact]

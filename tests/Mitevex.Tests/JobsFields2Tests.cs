@@ -18,7 +18,7 @@ namespace Mitevex.Tests
             _phone = phone;
         }
 
-        /// <summary>Job 10: a crop zone of a field's crop zone list opens its details.</summary>
+        /// <summary>A crop zone of a field's crop zone list opens its details.</summary>
         [Fact]
         public void OpenACropZone()
         {
@@ -26,7 +26,7 @@ namespace Mitevex.Tests
             Assert.Contains("North Quarter", phone.Screen);
         }
 
-        /// <summary>Job 16: the field's boundary layer, its KML fetched by the file sync after a sync, is offered and chosen on the field map's layers
+        /// <summary>The field's boundary layer, its KML fetched by the file sync after a sync, is offered and chosen on the field map's layers
         /// screen; the crop zone's imagery order and task coverage, downloaded as the screen opens, are listed in their tabs and each chosen is put on
         /// the field map, its legend fetched from the tile address (the stand-in's); the layer removed takes its name off the map.</summary>
         [Fact]
@@ -63,7 +63,7 @@ namespace Mitevex.Tests
             Assert.Equal("Seed canola - North Quarter", _phone.Query<string>("select ftc_task_name from FieldTaskCoverage where ftc_grown_crop_id = '27001' and ftc_farm_id = 1"));
         }
 
-        /// <summary>Job 17: a management zone drawn inside the field's boundary is saved.</summary>
+        /// <summary>A management zone drawn inside the field's boundary is saved.</summary>
         [Fact]
         public void DrawAManagementZone()
         {

@@ -16,7 +16,7 @@ namespace Mitevex.Tests
             _phone = phone;
         }
 
-        /// <summary>Job 15: the field's map, opened from its crop zone, draws the field's synced boundary (its boundary
+        /// <summary>The field's map, opened from its crop zone, draws the field's synced boundary (its boundary
         /// layer's KML, fetched by the file sync).</summary>
         [Fact]
         public void TheFieldMapDrawsTheSyncedBoundary()

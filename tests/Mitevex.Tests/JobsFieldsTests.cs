@@ -19,7 +19,7 @@ namespace Mitevex.Tests
             _phone = phone;
         }
 
-        /// <summary>Job 10: the fields tile lists the farm's fields; a field opens its crop zones.</summary>
+        /// <summary>The fields tile lists the farm's fields; a field opens its crop zones.</summary>
         [Fact]
         public void BrowseFieldsAndCropZones()
         {
@@ -33,7 +33,7 @@ namespace Mitevex.Tests
             Assert.Contains("txtFieldName TextView \"" + zone + "\"", phone.Screen);
             Assert.Contains("Text1 TextView \"2026\"", phone.Screen);
         }
-            /// <summary>Job 13: a field of the client/farm/field list is renamed, then retired and unretired; another is edited through its boundary editor.</summary>
+            /// <summary>A field of the client/farm/field list is renamed, then retired and unretired; another is edited through its boundary editor.</summary>
         [Fact]
         public void EditAndRetireAField()
         {
@@ -97,7 +97,7 @@ namespace Mitevex.Tests
             }
         }
 
-        /// <summary>Job 11: a new crop zone from the fields list (its tile is behind a module gate) is saved; without a name or an area
+        /// <summary>A new crop zone from the fields list (its tile is behind a module gate) is saved; without a name or an area
         /// it is refused; each row's label opens its picker. An existing crop zone is edited from its screen's menu.</summary>
         [Fact]
         public void CreateACropZone()
@@ -147,7 +147,7 @@ namespace Mitevex.Tests
             Assert.Equal("NE-12-31-15-W3 east half", _phone.Query<string>("select fld_legal from FieldDetail where fld_id = 1"));
             Assert.Equal(2, _phone.Query<int>("select fld_cts_id from FieldDetail where fld_id = 1"));   // the contract status kept
         }
-            /// <summary>Job 12: a crop zone's information, read-only (the screen no tile opens; the field list's tile is gated).</summary>
+            /// <summary>A crop zone's information, read-only (the screen no tile opens; the field list's tile is gated).</summary>
         [Fact]
         public void ViewFieldInformation()
         {
@@ -161,7 +161,7 @@ namespace Mitevex.Tests
             Assert.Contains("farmName TextView \"Prairie Creek Farm\"", phone.Screen);
             Assert.Contains("priorCrop TextView \"" + _phone.Query<string>("select fld_prior_crop from FieldDetail where fld_id = 1"), phone.Screen);
         }
-            /// <summary>Job 14: a field's boundary drawn point by point on the map (the crosshair at the map's centre) is saved.</summary>
+            /// <summary>A field's boundary drawn point by point on the map (the crosshair at the map's centre) is saved.</summary>
         [Fact]
         public void DrawAFieldBoundary()
         {
@@ -192,7 +192,7 @@ namespace Mitevex.Tests
             Assert.Contains("-107.98999", geography);
             Assert.Contains("51.55099", geography);
         }
-            /// <summary>Job 15: a path drawn on the field's map is saved. The map's add button needs edit access to the
+            /// <summary>A path drawn on the field's map is saved. The map's add button needs edit access to the
         /// field, which this account's licence does not give: the test begins behind it, with the editor the path
         /// name dialog opens and the extras the map passes.</summary>
         [Fact]

@@ -104,7 +104,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 22: the work-order list's filter (the list is behind the work-order module) offers the farm's crops
+        /// The work-order list's filter (the list is behind the work-order module) offers the farm's crops
         /// and operations, and a crop none of the orders is on empties the scheduled list.
         /// </summary>
         [Fact]
@@ -139,7 +139,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 18: the farm map tile opens the farm's map: its fields (the camera on their middle), the boundary of
+        /// The farm map tile opens the farm's map: its fields (the camera on their middle), the boundary of
         /// the field that has one, and its vehicles as markers. The map's filter lists
         /// the farm's contract types and vehicle groups and applies them (Deferred, the South Quarter's, leaves
         /// out the North Quarter's boundary; the Tractors group the sprayer); reopened untouched it changes nothing. Its
@@ -218,7 +218,7 @@ namespace Mitevex.Tests
         static string MapLine(string screen) => System.Text.RegularExpressions.Regex.Match(screen, "MapView camera .*").Value;
 
         /// <summary>
-        /// Job 19: the farm's connected-farm sync brings the vehicles' live status into the phone, so the fleet
+        /// The farm's connected-farm sync brings the vehicles' live status into the phone, so the fleet
         /// list (its tile) shows the vehicle's state, the vehicle opens the map on it (the camera where it is) with its card,
         /// which shows where it is and whose share button sends that place, and
         /// its history shows its track.

@@ -22,7 +22,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 21: the work-order list (its tile is behind the work-order module) lists the farm's
+        /// The work-order list (its tile is behind the work-order module) lists the farm's
         /// scheduled orders from the database, and a picked order is emailed as its report link.
         /// </summary>
         [Fact]
@@ -91,7 +91,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 30: equipment activity (its tile is behind the equipment module) fetches the farm's machine
+        /// Equipment activity (its tile is behind the equipment module) fetches the farm's machine
         /// activities from the service with the farm's connected-farm token and lists them.
         /// </summary>
         [Fact]
@@ -112,7 +112,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 20: machine data transfer (its tile is behind the data-transfer module) lists the farm's
+        /// Machine data transfer (its tile is behind the data-transfer module) lists the farm's
         /// vehicles that carry a display with their sync status, and a vehicle's sync settings, switched on, are
         /// saved.
         /// </summary>
@@ -134,7 +134,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 22: the equipment activity filter offers the service's crops, one ticked at a time, and the crop picked
+        /// The equipment activity filter offers the service's crops, one ticked at a time, and the crop picked
         /// filters the list the service returns (a wheat harvest drops out when canola is picked).
         /// </summary>
         [Fact]

@@ -17,7 +17,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 42: the sampling id format (Settings tile, Soil sampling, Sample location id): the letters-and-numbers
+        /// The sampling id format (Settings tile, Soil sampling, Sample location id): the letters-and-numbers
         /// start point typed in its two-field dialog is saved with that format.
         /// </summary>
         [Fact]
@@ -119,7 +119,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 7 for an employee: the farm list opened from the employee screen chooses the farm, and Back from
+        /// A farm chosen by an employee: the farm list opened from the employee screen chooses the farm, and Back from
         /// the list returns to the employee screen.
         /// </summary>
         [Fact]
@@ -140,7 +140,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 18 for an employee: the employee screen opens the map of all the farms' fields of the latest crop year,
+        /// The farm map for an employee: the employee screen opens the map of all the farms' fields of the latest crop year,
         /// and its filter's crop year shows that year's fields, in that year's title.
         /// </summary>
         [Fact]
@@ -166,7 +166,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 56 for the advisor on a farm they are no contact of (its farm licence and time tracker bought): the
+        /// Time tracking for the advisor on a farm they are no contact of (its farm licence and time tracker bought): the
         /// Time tracker tile clocks the advisor in and out under their own id, and the time sheet lists the record;
         /// a note in a new category, which is the advisor's company's (listed, and on the phone and at the stand-in after the sync the clock-out starts).
         /// </summary>

@@ -65,7 +65,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 58: on the survey map in cluster count editing, save gives the vines left unrecorded one
+        /// On the survey map in cluster count editing, save gives the vines left unrecorded one
         /// status (chosen in the vines' status sheet) and ends editing.
         /// </summary>
         [Fact]
@@ -94,7 +94,7 @@ namespace Mitevex.Tests
             return phone;
         }
 
-        /// <summary>Job 59: a vine's status picked on the observation grid is saved as its response.</summary>
+        /// <summary>A vine's status picked on the observation grid is saved as its response.</summary>
         [Fact]
         public void PickAVineStatusOnTheGrid()
         {
@@ -103,7 +103,7 @@ namespace Mitevex.Tests
             Assert.Equal(1, _phone.Query<int>("select count(*) from ObservationResponse where obr_pcr_id = ? and obr_expiry_date is null", 13001));
         }
 
-        /// <summary>Job 61: the vine's status history lists the status saved for it.</summary>
+        /// <summary>The vine's status history lists the status saved for it.</summary>
         [Fact]
         public void VineStatusHistoryListsTheSavedStatus()
         {

@@ -77,7 +77,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 56 from its tile (the farm licence and the time tracker bought): the signed-in user's own time, as their
+        /// Time tracking from its tile (the farm licence and the time tracker bought): the signed-in user's own time, as their
         /// farm contact Pat Grower, clocked in, a note in a new category, clocked out and on the time sheet (the tile started with no contact).
         /// </summary>
         [Fact]

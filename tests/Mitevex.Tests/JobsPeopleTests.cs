@@ -26,7 +26,7 @@ namespace Mitevex.Tests
             phone.Run("item gvFarmMasterTiles " + index);
         }
 
-        /// <summary>Job 53: a farm contact opened from the contacts tile, edited and saved.</summary>
+        /// <summary>A farm contact opened from the contacts tile, edited and saved.</summary>
         [Fact]
         public void EditAFarmContact()
         {
@@ -82,7 +82,7 @@ namespace Mitevex.Tests
             }
         }
 
-        /// <summary>Job 54: a CRM note added to the farm's notes (the tile sits behind the CRM module).</summary>
+        /// <summary>A CRM note added to the farm's notes (the tile sits behind the CRM module).</summary>
         [Fact]
         public void AddACrmNoteToTheFarm()
         {
@@ -104,7 +104,7 @@ namespace Mitevex.Tests
             Assert.Contains("tvFarmMasterName TextView \"Prairie Creek Farm\"", phone.Screen);
         }
 
-        /// <summary>Job 56: a farm contact clocks in (with the GPS position) and clocks out.</summary>
+        /// <summary>A farm contact clocks in (with the GPS position) and clocks out.</summary>
         [Fact]
         public void ClockInAndOut()
         {
@@ -124,7 +124,7 @@ namespace Mitevex.Tests
             Assert.Contains("rlClockIn", phone.Screen);
         }
 
-        /// <summary>Job 57: a farm document opened from its folder: downloaded from the service, kept, handed to a viewer.</summary>
+        /// <summary>A farm document opened from its folder: downloaded from the service, kept, handed to a viewer.</summary>
         [Fact]
         public void OpenAFarmDocument()
         {
@@ -190,7 +190,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 55: a farm notification opened from the farm's notification list (farm menu) is marked read (for upload); then a farm
+        /// A farm notification opened from the farm's notification list (farm menu) is marked read (for upload); then a farm
         /// and an account-wide (CRM) notification pushed to the app's messaging service, shown, tapped and marked read.
         /// </summary>
         [Fact]
@@ -207,7 +207,7 @@ namespace Mitevex.Tests
             Assert.Contains("Winds drop below 15 km/h after 6 pm today.", phone.Screen);
             Assert.True(_phone.Query<bool>("select was_read from Notification where notification_id = ?", "7001"));
             Assert.Equal(1, _phone.Query<int>("select count(*) from SysDataEvent where evt_table = 'Notification' and evt_type = 'U'"));
-            // Job 63: the farm menu's sync event list shows the read's upload entry.
+            // The farm menu's sync event list shows the read's upload entry.
             _phone.Home().Run("menu menu_farm_master_sync_events");
             Assert.Contains(" Notification U  6a1f0c52-3d7e-4c1b-9b0e-ab0000007001\"", phone.Screen);
 
@@ -227,7 +227,7 @@ namespace Mitevex.Tests
             PushAndTap("7003", null, "Grain market", "Canola bids are up 3 percent this week.", "CRMNotificationDetailsActivity");
         }
 
-        /// <summary>Job 60: the QR code form (the scan tile's form, behind its tile's module) answered (tag code and a number) and saved.</summary>
+        /// <summary>The QR code form (the scan tile's form, behind its tile's module) answered (tag code and a number) and saved.</summary>
         [Fact]
         public void AnswerTheQrCodeForm()
         {

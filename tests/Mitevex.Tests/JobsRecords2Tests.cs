@@ -29,7 +29,7 @@ namespace Mitevex.Tests
             return phone;
         }
 
-        /// <summary>Job 34: a new irrigation event of the field is saved with its amount.</summary>
+        /// <summary>A new irrigation event of the field is saved with its amount.</summary>
         [Fact]
         public void SaveAnIrrigationEvent()
         {
@@ -44,7 +44,7 @@ namespace Mitevex.Tests
             Assert.Equal(1, _phone.Query<int>("select count(*) from FarmEvent e join EventField f on f.evf_evt_id = e.evt_id where f.evf_fld_id = 1 and e.evt_detail = 10 and e.evt_rainfall = 2.5"));
         }
 
-        /// <summary>Job 36: the field's rock picking, opened from its other expenses, is saved with a new cost per area; a farm mechanical expense added from their menu.</summary>
+        /// <summary>The field's rock picking, opened from its other expenses, is saved with a new cost per area; a farm mechanical expense added from their menu.</summary>
         [Fact]
         public void SaveAnOtherExpense()
         {
@@ -65,7 +65,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 31: the field's canola seeding, checked in its seeding applications, is deleted; a new seeding
+        /// The field's canola seeding, checked in its seeding applications, is deleted; a new seeding
         /// (canola at 5 bu/ac), saved on its job screen, is recorded and the screen closes back to the list.
         /// </summary>
         [Fact]
@@ -110,7 +110,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 35: a harvest of the field (the tile's job screen) is saved with its average yield
+        /// A harvest of the field (the tile's job screen) is saved with its average yield
         /// in the unit picked (the seed's bushels per acre).
         /// </summary>
         [Fact]

@@ -54,7 +54,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 32: the Fertility tile's job, a fertilizer product (the seed's farm urea) added to its
+        /// The Fertility tile's job, a fertilizer product (the seed's farm urea) added to its
         /// materials at 120 lb/ac, is saved as the field's soil placement with its product; a dry
         /// fertilizer entered by analysis (11-52-0-0 at 60 lb/ac) shows its nutrients per acre.
         /// </summary>
@@ -100,7 +100,7 @@ namespace Mitevex.Tests
             Assert.True(1 == _phone.Query<int>("select count(*) from SoilPlacementActual s join ActualApplicationProduct a on a.aap_spa_id = s.spa_id where s.spa_fld_id = 1 and s.spa_rate = 120 and a.aap_prd_id = 83001 and s.spa_ssn_id is not null and s.spa_type = 'A'"), phone.Transcript.ToString());
         }
 
-        /// <summary>Job 12: the crop zone editor's advanced details row (shown with the contract module) opens the advanced details.</summary>
+        /// <summary>The crop zone editor's advanced details row (shown with the contract module) opens the advanced details.</summary>
         [Fact]
         public void AdvancedFieldDetailsOpen()
         {
@@ -116,7 +116,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 33: the Crop protection tile's job, a product (the seed's pesticide) added to its
+        /// The Crop protection tile's job, a product (the seed's pesticide) added to its
         /// materials at 1.5 gal/ac, is saved as the field's product application with its pesticide;
         /// and a recommendation in a new scout report (its product screen, the product at 2.5 gal/ac)
         /// is saved as the report's recommendation, which the report then counts.

@@ -31,7 +31,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 34: the field's irrigation events list the seed's pivot run, which opens with its
+        /// The field's irrigation events list the seed's pivot run, which opens with its
         /// amount and source; a new irrigation event starts as an irrigation in the account's unit.
         /// Saving is the Irrigation resource's (10), which the seed farm's starter licence denies.
         /// </summary>
@@ -55,7 +55,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 36: the field's other expenses list the seed's rock picking, which opens as the
+        /// The field's other expenses list the seed's rock picking, which opens as the
         /// expense it is (not turned into a revenue) with its description and cost per area.
         /// Saving is the OtherExpense resource's (15), which the starter licence denies.
         /// </summary>
@@ -74,7 +74,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 31: the field's seeding applications list the seed's canola seeding (date, crop and
+        /// The field's seeding applications list the seed's canola seeding (date, crop and
         /// variety, rate) once the list has bound its rows under the loading dialog, which then
         /// closes. New and deleted seedings are the Seeding resource's (6), which the starter
         /// licence denies.

@@ -20,7 +20,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 43: a new grid job (Soil sampling tile tapped by its label, named, Save) lays its grid over the field's boundary; on the
+        /// A new grid job (Soil sampling tile tapped by its label, named, Save) lays its grid over the field's boundary; on the
         /// sampling-order page two target points are tapped in turn; leaving saves the job with the grid's target
         /// points and the order given (their sample IDs 1 and 2); a target moved on the grid page first (Move point, a drag
         /// of the map, accept) is saved at its new place.

@@ -69,7 +69,7 @@ namespace Mitevex.Tests
             return phone;
         }
 
-        /// <summary>Job 37: a new scout report with its crop stage and condition, saved from its menu, and ticked in the list
+        /// <summary>A new scout report with its crop stage and condition, saved from its menu, and ticked in the list
         /// asks for a sync before its email, while a synced one is mailed as its link; job 64: a photo
         /// picked with its gallery button is attached to it upright with the original's EXIF kept, its Orientation 1; job 6:
         /// a manual sync on the work-order list uploads it within the upload service's countdown, and its row keeps its crop
@@ -128,7 +128,7 @@ namespace Mitevex.Tests
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportActivity" && phone.Screen.Contains("\n  - ImageView BitmapDrawable\n"), phone.Transcript.ToString());
         }
 
-        /// <summary>Job 42: the soil sampling settings (Settings tile, Soil sampling): continuous sampling switched and a sample location option picked are saved.</summary>
+        /// <summary>The soil sampling settings (Settings tile, Soil sampling): continuous sampling switched and a sample location option picked are saved.</summary>
         [Fact]
         public void SoilSamplingSettingIsSaved()
         {
@@ -155,7 +155,7 @@ namespace Mitevex.Tests
             Assert.Equal(1 - option, _phone.Query<int>("select gs_sampling_option from GridSettings where gs_id = 1"));
         }
 
-        /// <summary>Job 38: a weed checked in the list and taken with the search icon (multi-select) is saved on the report
+        /// <summary>A weed checked in the list and taken with the search icon (multi-select) is saved on the report
         /// once.</summary>
         [Fact]
         public void WeedTakenWithTheSearchIconIsSavedOnce()
@@ -175,7 +175,7 @@ namespace Mitevex.Tests
             phone.Run("wait");
         }
 
-        /// <summary>Job 38: a weed observation picked from the company's weeds (multi-select, Done) is saved on the report, with its
+        /// <summary>A weed observation picked from the company's weeds (multi-select, Done) is saved on the report, with its
         /// position and the colour picked for it, the list's map item opens the map and closes by its close item, its delete item
         /// (hidden until a row is checked) deletes the checked row, and the report is saved from its
         /// menu after the observation list.</summary>
@@ -226,7 +226,7 @@ namespace Mitevex.Tests
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportListActivity", phone.Transcript.ToString());
         }
 
-        /// <summary>Job 39: a soil sample added to a scout report (Soil, add, method typed, saved) is stored with the report.</summary>
+        /// <summary>A soil sample added to a scout report (Soil, add, method typed, saved) is stored with the report.</summary>
         [Fact]
         public void SoilSampleOfAReportIsSaved()
         {

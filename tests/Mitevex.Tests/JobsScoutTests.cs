@@ -29,7 +29,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 37: a new scout report from the field's report list is a draft row of the field and
+        /// A new scout report from the field's report list is a draft row of the field and
         /// crop year at once (photos and observations attach to it); leaving it unsaved ("No")
         /// deletes it.
         /// </summary>

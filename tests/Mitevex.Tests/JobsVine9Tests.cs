@@ -16,7 +16,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 59: from the in-progress work order's vine map, a vine of the work order is verified DEAD on the
+        /// From the in-progress work order's vine map, a vine of the work order is verified DEAD on the
         /// alive/dead grid, and a vine outside it is added to the work order (past the no-GPS warnings).
         /// </summary>
         [Fact]

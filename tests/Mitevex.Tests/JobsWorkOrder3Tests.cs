@@ -16,7 +16,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 29: the seed's work order "Roll - North Quarter" has a done session (6 h) and a paused one (4 h).
+        /// The seed's work order "Roll - North Quarter" has a done session (6 h) and a paused one (4 h).
         /// From the in-progress list (behind the work-order module) the order opens, its status bar lists both
         /// sessions, the report of the sessions left ticked (the paused one unticked) totals their hours, and
         /// the report is emailed as the work order's report link.

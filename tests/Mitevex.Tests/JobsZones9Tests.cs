@@ -37,7 +37,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>
-        /// Job 43, zone path: a new zone job (Soil sampling tile, Zone ticked, named, Save) takes the field's synced
+        /// Soil sampling, zone path: a new zone job (Soil sampling tile, Zone ticked, named, Save) takes the field's synced
         /// zone set; a target point is added in each of its two zones and both are tapped in order; Sampling saves
         /// the job with the two targets, each titled and filed in its own zone.
         /// </summary>

@@ -98,7 +98,7 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// The start (issue 3): the app run from its launcher by the host against the web service stand-in,
+    /// The start: the app run from its launcher by the host against the web service stand-in,
     /// through sign-in and the first download to the home screen, a restart, and a manual sync.
     /// </summary>
     public class StartJobTests : IClassFixture<SyncServerFixture>, IDisposable

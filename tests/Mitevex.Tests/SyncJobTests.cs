@@ -158,7 +158,7 @@ namespace Mitevex.Tests
                 Assert.Equal(System.Net.HttpStatusCode.NotFound, (await other.GetAsync("Session/" + workOrder.sys_row_id)).StatusCode);
             }
 
-            // Job 6: two photos of a scout report upload at once; their rows come down with keys of
+            // Two photos of a scout report upload at once; their rows come down with keys of
             // their own, and later syncs succeed.
             foreach (var (id, name) in new[] { (-1, "scout-a.jpg"), (-2, "scout-b.jpg") })
             {
