@@ -129,7 +129,7 @@ namespace AndroidX.Fragment.App
                     {
                         case FragmentState.Initial:
                             state = FragmentState.Attached;
-                            OnAttach((Context)act); OnAttach((Activity)act);
+                            OnAttach((Context)act); OnAttach(act);
                             act?.OnAttachFragment(this);
                             break;
                         case FragmentState.Attached:

@@ -204,7 +204,7 @@ namespace Square.Picasso
             return b;
         }
 
-        public void Into(ImageView target) => Into(target, (ICallback)null);
+        public void Into(ImageView target) => Into(target, null);
         public void Into(ImageView target, Action onSuccess, Action onError) => Into(target, new ActionCallback(onSuccess, onError));
         public void Into(ImageView target, ICallback callback)
         {

@@ -331,7 +331,6 @@ namespace Android.StandIn
     {
         public static Android.Views.View Build(int resource, Context context)
         {
-            var L = typeof(Android.Resource.Layout);
             if (resource == Android.Resource.Layout.SimpleListItem1 || resource == Android.Resource.Layout.SimpleSpinnerItem
                 || resource == Android.Resource.Layout.SimpleSpinnerDropDownItem || resource == Android.Resource.Layout.SimpleDropDownItem1Line
                 || resource == Android.Resource.Layout.SimpleSelectableListItem)

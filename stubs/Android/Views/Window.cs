@@ -253,7 +253,7 @@ namespace Android.Views
         public bool IsCheckable { get; private set; }
         public Drawable Icon { get; private set; }
         public View ActionView { get; private set; }
-        public ISubMenu SubMenu => subMenu as ISubMenu;
+        public ISubMenu SubMenu => subMenu;
         public bool HasSubMenu => subMenu != null;
         public Intent Intent { get; private set; }
         public IContextMenuContextMenuInfo MenuInfo { get; internal set; }

@@ -14,7 +14,6 @@ namespace Android.Runtime
             IntPtr handle = instance.Handle;
             if (handle == IntPtr.Zero)
                 throw new ObjectDisposedException(instance.GetType().FullName);
-            string target = JNIEnv.GetJniName(typeof(TResult));
             var reg = (RegisterAttribute)Attribute.GetCustomAttribute(typeof(TResult), typeof(RegisterAttribute), false);
             if (reg != null && !Java.Interop.JavaVm.IsInstanceOf(handle, reg.Name))
                 throw new InvalidCastException(string.Format("Unable to convert instance of type '{0}' to type '{1}'.",

@@ -47,7 +47,7 @@ namespace Android.Runtime
     {
         public static IList FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
         {
-            return (IList)JNIEnv.GetArray(handle, transfer, typeof(object));
+            return JNIEnv.GetArray(handle, transfer, typeof(object));
         }
 
         public static IntPtr ToLocalJniHandle(IList value)
