@@ -196,7 +196,7 @@ namespace Braverix.CoreUi
             // Kept to compare by reference, so calling again with the same theme skips the full
             // colour refill.
             var oldTheme = theme;
-            if ((int)newTheme == (int)AppThemes.CFTheme)
+            if (newTheme == AppThemes.CFTheme)
             {
                 theme = CFTheme.Current;
             }

@@ -161,7 +161,7 @@ namespace Braverix.CoreUi
             if (ShowAllFarms && ViewModelBag.CRMCropYears != null && ViewModelBag.CRMCropYears.Count > 0)
                 popupPage.ViewModel.SetFilterMetadata(FilterType.CropYear,
                     FilterPopupPageParameters.CropYearFilterItems.Where(item => ViewModelBag.CRMCropYears.Contains(item.Key)).
-                        Select(item => (int)item.Key).Select(x => x.ToString()).ToList());
+                        Select(item => item.Key).Select(x => x.ToString()).ToList());
 
             // prevent auto applying filters if filter selection is unchanged from previous selection
             if (ShowAllFarms && farmCropYear > 0)
@@ -236,7 +236,7 @@ namespace Braverix.CoreUi
                     assetTypeIds.ConvertAllToViewModel(x => new AssetTypeViewModel(x)),
                     contractTypeIds,
                     assetSettings.ShowAssets,
-                    assetSettings != null ? (bool)assetSettings.ShowTileBoundaries : false);
+                    assetSettings != null ? assetSettings.ShowTileBoundaries : false);
                 OnFilterUpdated(this, args);
             }
 

@@ -87,7 +87,6 @@ namespace Braverix.CoreUi
             if (e.PropertyName == TimePicker.TimeProperty.PropertyName)
             {
                 var todayTime = TimePicker.Time;
-                var selectedTime = DateTime.Today.Add(todayTime);
                 // Only the time of day is replaced; the date part of the stored value is kept, or
                 // the picker date when nothing is stored yet, so changing the time never moves the
                 // day.

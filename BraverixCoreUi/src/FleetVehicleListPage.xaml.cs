@@ -68,7 +68,7 @@ namespace Braverix.CoreUi
                 // entry because UpdateListContent rebuilds display copies from it.
                 if (_allGroups.Count == _expandedGroups.Count)
                 {
-                    int index = _expandedGroups.IndexOf(selectedGroup as AssetGroupModel);
+                    int index = _expandedGroups.IndexOf(selectedGroup);
                     _allGroups[index].Expanded = !_allGroups[index].Expanded;
                 }
                 else {
