@@ -496,7 +496,6 @@ namespace Android.Gms.Maps.Model
         public MarkerOptions SetIcon(BitmapDescriptor i) { Icon = i; return this; }
         public MarkerOptions Anchor(float u, float v) { AnchorU = u; AnchorV = v; return this; }
         public MarkerOptions InfoWindowAnchor(float u, float v) => this;
-        public MarkerOptions Draggable_(bool d) { Draggable = d; return this; }
         public MarkerOptions InvokeDraggable(bool d) { Draggable = d; return this; }
         public MarkerOptions Visible(bool v) { IsVisible = v; return this; }
         public MarkerOptions InvokeFlat(bool f) { Flat = f; return this; }

@@ -226,7 +226,7 @@ namespace Android.Provider
 
     public static class CalendarContract
     {
-        public static class Events { public static Android.Net.Uri ContentUri => Android.Net.Uri.Parse("content://com.android.calendar/events"); public const string InterfaceConstsTitle = "title"; }
+        public static class Events { public static Android.Net.Uri ContentUri => Android.Net.Uri.Parse("content://com.android.calendar/events"); }
     }
 }
 

@@ -28,7 +28,6 @@ namespace Android.OS
         public static string Fingerprint { get; set; } = "standin/standin/standin:13/standin/1:user/release-keys";
         public static string Id { get; set; } = "standin";
         public static string Serial { get; set; } = "unknown";
-        public static string Host_ { get; set; } = "localhost";
         public static string Type { get; set; } = "user";
         public static string[] SupportedAbis => new[] { "x86_64", "arm64-v8a" };
         public static class VERSION
