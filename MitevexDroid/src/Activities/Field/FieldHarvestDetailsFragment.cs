@@ -793,7 +793,7 @@ namespace Mitevex.Droid.Activities.Field
             // status leaves the record as it is and shows a toast. Either way the screen closes.
             if (ViewModelBag.CurrentSessionTask.TskType == EditTaskType.PartialWO)//this is a partial WO's incomplete task
             {
-                if (ViewModelBag.CurrentSessionTask.StsId == (int)TaskStatus.Incomplete)//when cancel the work order, the work order status INcomplete remained unchanged (TFS issue 322)
+                if (ViewModelBag.CurrentSessionTask.StsId == (int)TaskStatus.Incomplete)//when cancel the work order, the work order status INcomplete remained unchanged
                 {
                     ViewModelBag.CurrentSessionTask.StsId = (int)TaskStatus.Cancelled;
                     ViewModelBag.CurrentSessionTask.Update();

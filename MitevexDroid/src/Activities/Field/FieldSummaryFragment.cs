@@ -551,7 +551,7 @@ namespace Mitevex.Droid.Activities.Field
         /// </summary>
         public void OnBackPressed()
         {
-            //Fixing Mantis Issue #4126 - Data loss when user tries to come back to field summary from Notes / 
+            //Avoids data loss when user tries to come back to field summary from Notes / 
             //Weather Screen in Legacy ProdApp - Saving the data when back button is pressed.
             UpdateViewModel();
 
