@@ -373,12 +373,12 @@ namespace Mitevex.Droid.Activities.Field
                     ActivityHelper.SetDatePickerMinDate(dpEnd, date);
                 }
                 fieldReport.DisplayValue2 = fieldReport.Stage;
-                int granitStage;
+                int growthStage;
                 // A numeric stage is a growth stage code and is shown as its description. Text
                 // stages are shown as they are.
-                if (int.TryParse(fieldReport.Stage, out granitStage))
+                if (int.TryParse(fieldReport.Stage, out growthStage))
                 {
-                    fieldReport.DisplayValue2 = GRS_EventDescription.GetGrowthStage(granitStage);
+                    fieldReport.DisplayValue2 = GRS_EventDescription.GetGrowthStage(growthStage);
                 }
                 
                 ActivityHelper.BindTextView(txtCropStage, fieldReport.DisplayValue2);
@@ -2021,10 +2021,10 @@ namespace Mitevex.Droid.Activities.Field
                     {
                         // A numeric stage is stored in its plain int form. For example, "07"
                         // becomes "7". Text stages are stored as they are.
-                        int granitStage = 0;
-                        if (int.TryParse(view.Text, out granitStage))
+                        int growthStage = 0;
+                        if (int.TryParse(view.Text, out growthStage))
                         {
-                            productApp.CropStage = granitStage.ToString();
+                            productApp.CropStage = growthStage.ToString();
                         }
                         else
                         {

@@ -323,7 +323,7 @@ namespace Mitevex.Droid.Activities.Field
 
 
         List<Android.Gms.Maps.Model.Polygon> MapZonePolygons = new List<Android.Gms.Maps.Model.Polygon>();
-        private bool fks(KeyValuePair<int, Marker> x) { return x.Value.Id == selectedMarker.Id; }
+        private bool IsSelectedMarker(KeyValuePair<int, Marker> x) { return x.Value.Id == selectedMarker.Id; }
 
         public override void CheckForLocationOfUser()
         {
