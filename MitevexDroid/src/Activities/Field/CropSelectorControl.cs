@@ -257,7 +257,7 @@ namespace Mitevex.Droid.Activities.Field
                 // the chosen item carries a variety (cvr_name not null). The control's state is
                 // left unchanged.
                 if (this.activity is FieldMaterialsSeedDetailActivity && cropObj.cvr_name != null
-                    && MaterialViewModel.IsMaterialRetired(ViewModelBag.CurrentFarm.CfOrgId, (int)Mitevex.Core.MaterialType.Seed, cropObj.cvr_id))
+                    && MaterialViewModel.IsMaterialRetired(ViewModelBag.CurrentFarm.CfOrgId, Mitevex.Core.MaterialType.Seed, cropObj.cvr_id))
                 {
                     ActivityHelper.ShowAlertDialog(this.activity, () => { }, null, activity.GetString(Resource.String.material_retired_disallow_use_dialog_msg));
                     return;
@@ -374,7 +374,7 @@ namespace Mitevex.Droid.Activities.Field
                 // The same retired-seed check as for crops: on the seed detail screen a retired
                 // variety is refused and Variety is left as it was.
                 if (this.activity is FieldMaterialsSeedDetailActivity
-                    && MaterialViewModel.IsMaterialRetired(ViewModelBag.CurrentFarm.CfOrgId, (int)Mitevex.Core.MaterialType.Seed, varObj.cvr_id))
+                    && MaterialViewModel.IsMaterialRetired(ViewModelBag.CurrentFarm.CfOrgId, Mitevex.Core.MaterialType.Seed, varObj.cvr_id))
                 {
                     ActivityHelper.ShowAlertDialog(this.activity, () => { }, null, activity.GetString(Resource.String.material_retired_disallow_use_dialog_msg));
                     return;
@@ -482,7 +482,7 @@ namespace Mitevex.Droid.Activities.Field
             }
             // Varieties reload on every call, even when Crop is empty; a null cropId falls back
             // to the stored crop id when one is set.
-            varieties = CropVariety.GetAllOnCropSubTypeName(Description, cropId ?? (CropId > 0 ? (int?)CropId : null), ViewModelBag.CurrentFarm.CmpId ?? -1, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CfOrgId);
+            varieties = CropVariety.GetAllOnCropSubTypeName(Description, cropId ?? (CropId > 0 ? CropId : null), ViewModelBag.CurrentFarm.CmpId ?? -1, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CfOrgId);
             if (varieties.Count > 0 && string.IsNullOrEmpty(Variety))
                 txtVariety.Text = view.Context.GetString(Resource.String.spray_material_dialog_choose_variety_title);
             if (!string.IsNullOrEmpty(Crop))

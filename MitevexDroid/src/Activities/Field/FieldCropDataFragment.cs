@@ -84,12 +84,12 @@ namespace Mitevex.Droid.Activities.Field
 			// instead.
 			if (Context.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Portrait)
 			{
-				((Activity)(FieldReportActivity)Activity).Title = GetString(Resource.String.cropData);
+				((FieldReportActivity)Activity).Title = GetString(Resource.String.cropData);
 				llOptions.Visibility = ViewStates.Gone;
 			}
 			else if (Context.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Landscape)
 			{
-				((Activity)(FieldReportActivity)Activity).Title = Context.GetString(Resource.String.noCrop);
+				((FieldReportActivity)Activity).Title = Context.GetString(Resource.String.noCrop);
 				llOptions.Visibility = ViewStates.Visible;
 			}
 
@@ -223,7 +223,7 @@ namespace Mitevex.Droid.Activities.Field
 			{
 				inflater.Inflate(Resource.Menu.Save_Menu, menu);
 
-				menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.Save));
+				menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.Save));
 
 				// Refreshed here so the icon state matches current rights. An alpha of 100 of 255
 				// dims the save icon for users without edit rights.
@@ -244,9 +244,9 @@ namespace Mitevex.Droid.Activities.Field
 				// save action is then removed from the menu.
 				inflater.Inflate(Resource.Menu.Add_Previous_Next_Menu, menu);
 
-				menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.IconCaretThinRight));
-				menu.GetItem(1).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.Save));
-				menu.GetItem(2).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.IconCaretThinLeft));
+				menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.IconCaretThinRight));
+				menu.GetItem(1).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.Save));
+				menu.GetItem(2).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.IconCaretThinLeft));
 
 				menu.GetItem(0).SetEnabled(false);
 				menu.GetItem(1).SetEnabled(false);
@@ -289,11 +289,11 @@ namespace Mitevex.Droid.Activities.Field
 
 			if (Context.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Portrait)
 			{
-				((Activity)(FieldReportActivity)Activity).Title = GetString(Resource.String.cropData);
+				((FieldReportActivity)Activity).Title = GetString(Resource.String.cropData);
 			}
 			else if (Context.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Landscape)
 			{
-				((Activity)(FieldReportActivity)Activity).Title = Context.GetString(Resource.String.noCrop);
+				((FieldReportActivity)Activity).Title = Context.GetString(Resource.String.noCrop);
 			}
 		}
 

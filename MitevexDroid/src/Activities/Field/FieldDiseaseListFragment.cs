@@ -379,8 +379,8 @@ namespace Mitevex.Droid.Activities.Field
 
         public void RefreshAdaptor()
         {
-            ((Adaptors.FieldReportDiseaseAdapter)((ListView)listView).Adapter).items = fieldReport.Diseases;
-            ((Adaptors.FieldReportDiseaseAdapter)((ListView)listView).Adapter).NotifyDataSetChanged();
+            ((Adaptors.FieldReportDiseaseAdapter)listView.Adapter).items = fieldReport.Diseases;
+            ((Adaptors.FieldReportDiseaseAdapter)listView.Adapter).NotifyDataSetChanged();
         }
 
         private void listView_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
@@ -401,7 +401,7 @@ namespace Mitevex.Droid.Activities.Field
         {
             try
             {
-                List<FieldReportDiseaseViewModel> states = ((Adaptors.FieldReportDiseaseAdapter)((ListView)listView).Adapter).items;
+                List<FieldReportDiseaseViewModel> states = ((Adaptors.FieldReportDiseaseAdapter)listView.Adapter).items;
                 for (int i = 0; i < states.Count; i++)
                 {
                     // This returns at the first ticked entry. The delete control is hidden only
@@ -441,7 +441,7 @@ namespace Mitevex.Droid.Activities.Field
             try
             {
                 int count = 0;
-                List<FieldReportDiseaseViewModel> states = ((Adaptors.FieldReportDiseaseAdapter)((ListView)listView).Adapter).items;
+                List<FieldReportDiseaseViewModel> states = ((Adaptors.FieldReportDiseaseAdapter)listView.Adapter).items;
                 // Walking from the end keeps every index still to be checked in place. With
                 // selections at 1 and 3 in a list of 5, removing 3 first leaves 1 where it was.
                 for (int i = states.Count - 1; i >= 0; i--)

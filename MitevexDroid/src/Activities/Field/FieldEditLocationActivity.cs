@@ -122,7 +122,7 @@ namespace Mitevex.Droid.Activities.Field
             location.Lot = etLot.Text;
             location.GpsLat = etLatitude.Text;
             location.GpsLong = etLongitude.Text;
-            location.DisplayArea = string.IsNullOrWhiteSpace(etArea.Text) ? (decimal?)null : MitevexConvert.ToDecimal(etArea.Text);
+            location.DisplayArea = string.IsNullOrWhiteSpace(etArea.Text) ? null : MitevexConvert.ToDecimal(etArea.Text);
             location.ConvertDbArea();
 
             if (isNew && ViewModelBag.CurrentField != null)

@@ -634,10 +634,10 @@ namespace Mitevex.Droid.Activities.Field
             Material material = searchData != null ? searchData.FirstOrDefault() : null;
             if (material != null  )
             {
-               purchasesUnit = (UnitOfMeasure)new UnitOfMeasure().Get((int)material.PurchaseUofMID);
+               purchasesUnit = (UnitOfMeasure)new UnitOfMeasure().Get(material.PurchaseUofMID);
                conversionFactor = material.ConversionFactor;
                var ruTarget = (decimal)material.DefaultTargetRate.GetValueOrDefault();
-               appliedUnit = (UnitOfMeasure)new UnitOfMeasure().Get((int)material.AppliedUofMID);
+               appliedUnit = (UnitOfMeasure)new UnitOfMeasure().Get(material.AppliedUofMID);
                setCostPerUnit();
             }
         }

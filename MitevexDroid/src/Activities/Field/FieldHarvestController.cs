@@ -131,7 +131,7 @@ namespace Mitevex.Droid.Activities.Field
             if (fieldHarvest.Units != null)
             {
                 this.selectedUnit = (int)fieldHarvest.Units;
-                var uom = YieldUnitsOfMeasure.GetById((int)selectedUnit, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(-1));
+                var uom = YieldUnitsOfMeasure.GetById(selectedUnit, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(-1));
                 if (uom != null)
                 {
                     selectedUnitString = uom.yum_abbreviation;

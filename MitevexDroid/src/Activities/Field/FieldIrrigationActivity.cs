@@ -323,7 +323,7 @@ namespace Mitevex.Droid.Activities.Field
                 // Otherwise, or when that lookup returns null, the fixed list is shown.
                 if(ModuleAccessView.CheckAccess("MDL-WATER-MATERIAL-SOURCES", ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault()))
                         {
-                    IrrigationSourceTypes = Material.GetByTypeAndId(FarmMaster.GetOrgID(ViewModelBag.FarmMasterId), (int)MaterialType.WaterSource, 0, true);
+                    IrrigationSourceTypes = Material.GetByTypeAndId(FarmMaster.GetOrgID(ViewModelBag.FarmMasterId), MaterialType.WaterSource, 0, true);
                     if (IrrigationSourceTypes != null)
                     {
                         irrSources = IrrigationSourceTypes.Select(x => x.Name).ToArray();

@@ -827,7 +827,7 @@ namespace Mitevex.Droid.Activities.Field
             {
                 // NetTopologySuite stores X as longitude and Y as latitude, so the pair is swapped
                 // for LatLng.
-                var outterPoints = ((LineString)polygon.ExteriorRing).Coordinates.Select(x => new LatLng(x.Y, x.X)).ToList();
+                var outterPoints = polygon.ExteriorRing.Coordinates.Select(x => new LatLng(x.Y, x.X)).ToList();
 
                 var outrVertices = new Java.Util.ArrayList();
                 outrVertices.AddAll(outterPoints);
@@ -843,7 +843,7 @@ namespace Mitevex.Droid.Activities.Field
                     // Empty interior rings are skipped so that no empty hole is passed to the map.
                     if (interiorRing != null && interiorRing.Coordinates.Any())
                     {
-                        var interiorPoints = ((LineString)interiorRing).Coordinates.Select(x => new LatLng(x.Y, x.X)).ToList();
+                        var interiorPoints = interiorRing.Coordinates.Select(x => new LatLng(x.Y, x.X)).ToList();
 
                         var interiorPointsVertices = new Java.Util.ArrayList();
                         interiorPointsVertices.AddAll(interiorPoints);
@@ -910,12 +910,12 @@ namespace Mitevex.Droid.Activities.Field
                     {
                         // The padding-only overload throws when the map view has not been laid out
                         // yet. The fallback supplies the screen size explicitly.
-                        map.MoveCamera(CameraUpdateFactory.NewLatLngBounds(polygonGroup.innerBounds, (int)20));
+                        map.MoveCamera(CameraUpdateFactory.NewLatLngBounds(polygonGroup.innerBounds, 20));
                     }
                     catch (Exception excp)
                     {
                         BraverixLogger.DefaultLogger.WriteLine(excp);
-                        map.MoveCamera(CameraUpdateFactory.NewLatLngBounds(polygonGroup.innerBounds, (int)this.Resources.DisplayMetrics.WidthPixels, (int)this.Resources.DisplayMetrics.HeightPixels, 20));
+                        map.MoveCamera(CameraUpdateFactory.NewLatLngBounds(polygonGroup.innerBounds, this.Resources.DisplayMetrics.WidthPixels, this.Resources.DisplayMetrics.HeightPixels, 20));
                     }
                 }
 

@@ -796,7 +796,7 @@ namespace Mitevex.Droid.Activities.Field
             {
                 // A collapsed map is centred with an offset; an expanded map is fitted to the
                 // bounds with 40 px padding.
-                if ((int)mapState == (int)MapState.Collapsed)
+                if (mapState == (int)MapState.Collapsed)
                 {
                     LocateOffsetForCollapsedBound(bounds,isSlided);
                 }

@@ -40,7 +40,7 @@ namespace Mitevex.Droid.Activities.Field
 
                     // A zone feature is treated as a multipolygon, and each part becomes its own
                     // map polygon, so one zone can own several entries in MapZonePolygons.
-                    foreach (var geometry in ((GeometryCollection)(zoneFeature.Geometry as MultiPolygon)).Geometries.Cast<IPolygon>())
+                    foreach (var geometry in (zoneFeature.Geometry as MultiPolygon).Geometries.Cast<IPolygon>())
                     {
                         // NetTopologySuite coordinates are X = longitude, Y = latitude, while
                         // LatLng takes latitude first, so the axes are swapped here.

@@ -389,7 +389,7 @@ namespace Mitevex.Droid.Activities.Field
 
             // The fill alpha is forced to 88 of 255, about 35% opaque, so whatever lies under the
             // polygon stays visible. Color is a struct, so only this local copy changes.
-            fillColor.A = (byte)88;
+            fillColor.A = 88;
             polygonOption
                 .InvokeStrokeWidth(1);
 
@@ -667,7 +667,7 @@ namespace Mitevex.Droid.Activities.Field
                 }
                 else
                 {
-                    RedrawPathAndPolygon(selectedPaths, false, (int)selectedPolyLine[0]);
+                    RedrawPathAndPolygon(selectedPaths, false, selectedPolyLine[0]);
                 }
             }
             else

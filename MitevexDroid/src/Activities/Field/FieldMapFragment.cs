@@ -235,23 +235,23 @@ namespace Mitevex.Droid.Activities.Field
 
             ibRemove = ActivityHelper.HookUpImageButton(view, RemoveBenchmark, Resource.Id.ibRemove);
             ibTrackMode = ActivityHelper.HookUpImageButton(view, Map_MyLocationPressed, Resource.Id.ibTrackMode);
-            (ibTrackMode as ImageView).SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\uea20')));
+            ibTrackMode.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\uea20')));
             ibLayers = ActivityHelper.HookUpImageButton(view, Map_LayerPressed, Resource.Id.ibLayers);
-            (ibLayers as ImageView).SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\ue904')));
+            ibLayers.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\ue904')));
             ibMapType = ActivityHelper.HookUpImageButton(view, Map_MapTypePressed, Resource.Id.ibMapType);
-            (ibMapType as ImageView).SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\ue720')));
+            ibMapType.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\ue720')));
             ibPathPolygon = ActivityHelper.HookUpImageButton(view, Map_AddPressed, Resource.Id.ibPathPolygon);
-            (ibPathPolygon as ImageView).SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\ue710'), 36, Resource.Color.mitevexBlue));
+            ibPathPolygon.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\ue710'), 36, Resource.Color.mitevexBlue));
             ibAddPoint = ActivityHelper.HookUpImageButton(view, Map_AddPointPressed, Resource.Id.ibAddPoint);
-            (ibAddPoint as ImageView).SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\ue721'),24, Resource.Color.BRAVERIX));
+            ibAddPoint.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\ue721'),24, Resource.Color.BRAVERIX));
             ibAccept = ActivityHelper.HookUpImageButton(view, Map_AddPointAcceptPressed, Resource.Id.ibAccept);
-            (ibAccept as ImageView).SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\ue70f')));
+            ibAccept.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\ue70f')));
             ibCancel = ActivityHelper.HookUpImageButton(view, Map_AddPointCancelPressed, Resource.Id.ibCancel);
-            (ibCancel as ImageView).SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\ue91b')));
+            ibCancel.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\ue91b')));
             ibMinimize = ActivityHelper.HookUpImageButton(view, Map_EnlargeButtonPressed, Resource.Id.ibMinimize);
-            (ibMinimize as ImageView).SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\ue922')));
+            ibMinimize.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\ue922')));
             ibMaximize = ActivityHelper.HookUpImageButton(view, Map_EnlargeButtonPressed, Resource.Id.ibMaximise);
-            (ibMaximize as ImageView).SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\uea19')));
+            ibMaximize.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, Java.Lang.Character.ConvertToString('\uea19')));
 
             llButtonLayout.Visibility = ViewStates.Visible;
             rlButtonLayout1.Visibility = ViewStates.Gone;
@@ -263,11 +263,11 @@ namespace Mitevex.Droid.Activities.Field
             // the three buttons dimmed and disabled.
             if (accessType != AccessType.Edit)
             {
-                ibPathPolygon.Alpha = (float)ActivityHelper.DisabledAlphaValue;
+                ibPathPolygon.Alpha = ActivityHelper.DisabledAlphaValue;
                 ibPathPolygon.Enabled = false;
-                ibAddPoint.Alpha = (float)ActivityHelper.DisabledAlphaValue;
+                ibAddPoint.Alpha = ActivityHelper.DisabledAlphaValue;
                 ibAddPoint.Enabled = false;
-                ibAccept.Alpha = (float)ActivityHelper.DisabledAlphaValue;
+                ibAccept.Alpha = ActivityHelper.DisabledAlphaValue;
                 ibAccept.Enabled = false;
             }
             else
@@ -294,7 +294,7 @@ namespace Mitevex.Droid.Activities.Field
             etLongitude = view.FindViewById<EditText>(Resource.Id.etLongitude);
             etLatitude = view.FindViewById<EditText>(Resource.Id.etLatitude);
             var color = new Android.Graphics.Color(ContextCompat.GetColor(Activity, Resource.Color.mitevexBlue));
-            ((ImageButton)ibRemove).SetColorFilter(color, PorterDuff.Mode.SrcAtop);
+            ibRemove.SetColorFilter(color, PorterDuff.Mode.SrcAtop);
             spIcon = view.FindViewById<Spinner>(Resource.Id.sIcon);
             // The spinner's positions match the order of the icons array, so the selected index
             // maps straight onto icons.
@@ -318,7 +318,7 @@ namespace Mitevex.Droid.Activities.Field
             // The heading arrow is tinted blue only outside the Mitevex theme, which keeps its own
             // icon colour.
             if (!AppTheme.Instance.IsMitevexTheme)
-                ((ImageView)ivHeading).SetColorFilter(color, PorterDuff.Mode.SrcAtop);
+                ivHeading.SetColorFilter(color, PorterDuff.Mode.SrcAtop);
             tvLayerDate = dragView.FindViewById<TextView>(Resource.Id.tvLayerDate);
             tvLayerName = dragView.FindViewById<TextView>(Resource.Id.tvLayerName);
             tvLegendName = dragView.FindViewById<TextView>(Resource.Id.tvLegendName);
@@ -333,7 +333,7 @@ namespace Mitevex.Droid.Activities.Field
             imageryInfoView = dragView.FindViewById<RelativeLayout>(Resource.Id.ivLegendImage);
             imageryInfoView.Click += ImageryInfoView_Click;
             var FilterIconColor = new Android.Graphics.Color(ContextCompat.GetColor(Activity, Android.Resource.Color.Black));
-            ((ImageView)ivLayerOptions).SetColorFilter(FilterIconColor, PorterDuff.Mode.SrcAtop);
+            ivLayerOptions.SetColorFilter(FilterIconColor, PorterDuff.Mode.SrcAtop);
            
         }
 

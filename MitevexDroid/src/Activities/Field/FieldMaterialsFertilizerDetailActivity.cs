@@ -262,12 +262,12 @@ namespace Mitevex.Droid.Activities.Field
 			if (byAnalysis)
 			{
 				soilPlacement.Analysis = 1;
-				soilPlacement.N = string.IsNullOrEmpty(etN.Text) ? (double?)null : MitevexConvert.ToDouble(etN.Text);
-				soilPlacement.P = string.IsNullOrEmpty(etP.Text) ? (double?)null : MitevexConvert.ToDouble(etP.Text);
-				soilPlacement.K = string.IsNullOrEmpty(etK.Text) ? (double?)null : MitevexConvert.ToDouble(etK.Text);
-				soilPlacement.S = string.IsNullOrEmpty(etS.Text) ? (double?)null : MitevexConvert.ToDouble(etS.Text);
+				soilPlacement.N = string.IsNullOrEmpty(etN.Text) ? null : MitevexConvert.ToDouble(etN.Text);
+				soilPlacement.P = string.IsNullOrEmpty(etP.Text) ? null : MitevexConvert.ToDouble(etP.Text);
+				soilPlacement.K = string.IsNullOrEmpty(etK.Text) ? null : MitevexConvert.ToDouble(etK.Text);
+				soilPlacement.S = string.IsNullOrEmpty(etS.Text) ? null : MitevexConvert.ToDouble(etS.Text);
 			}
-			soilPlacement.Cost = string.IsNullOrEmpty(etCostPerArea.Text) ? (decimal?)null : MitevexConvert.ToDecimal(etCostPerArea.Text, 2);
+			soilPlacement.Cost = string.IsNullOrEmpty(etCostPerArea.Text) ? null : MitevexConvert.ToDecimal(etCostPerArea.Text, 2);
 			// The fertilizer takes the open session's task type (a planned work order's is "W"),
 			// "A" while the session has none yet.
 			soilPlacement.Type = ViewModelBag.CurrentSessionTask.TskType ?? GetString(Resource.String.applied);
@@ -456,7 +456,7 @@ namespace Mitevex.Droid.Activities.Field
 
 		private void RateValueAndUnitsSelected(string value, string units)
 		{
-			soilPlacement.ConvertedRate = string.IsNullOrEmpty(value) ? (decimal?)null : MitevexConvert.ToDecimal(value);
+			soilPlacement.ConvertedRate = string.IsNullOrEmpty(value) ? null : MitevexConvert.ToDecimal(value);
 
 			ApplicationUnitsOfMeasure foundUnit = ViewModelBag.GetSessionApplicationUnitsOfMeasure().Where(x => units == x.aum_abbreviation).FirstOrDefault();
 			soilPlacement.ActualUnitOfMeasureId = foundUnit?.aum_id;

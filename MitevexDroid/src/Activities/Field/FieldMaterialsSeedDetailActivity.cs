@@ -394,7 +394,7 @@ namespace Mitevex.Droid.Activities.Field
                 {
                     for (int i = 0; i < cropVarietyIds.Count(); i++)
                     {
-                        materialDetails = Material.GetByTypeAndId(orgid, (int)MaterialTypes.Seed, cropVarietyIds[i], true);
+                        materialDetails = Material.GetByTypeAndId(orgid, MaterialTypes.Seed, cropVarietyIds[i], true);
 
                         if (materialDetails != null)
                         {
@@ -861,7 +861,7 @@ namespace Mitevex.Droid.Activities.Field
             {
                 if (seedMatId == null)
                 {
-                    var material = Material.GetByTypeAndId(FarmMaster.GetOrgID(ViewModelBag.FarmMasterId), (int)MaterialTypes.Seed, varietyId.GetValueOrDefault(), true);
+                    var material = Material.GetByTypeAndId(FarmMaster.GetOrgID(ViewModelBag.FarmMasterId), MaterialTypes.Seed, varietyId.GetValueOrDefault(), true);
                     if (material == null)
                     {
                         isAlertToBeShown = true;
@@ -1192,7 +1192,7 @@ namespace Mitevex.Droid.Activities.Field
                     var costPerUnitUnits = seedDetails.CostPerUnitUnits;
                     var costPerAreaUnits = ViewModelBag.GetAreaUnit();
                     var areaSized = (decimal?)null;
-                    var cost = Core.Util.ProductRate.AreaCostFromRateAndCost(conversionRate, conversionRateunits, costPerUnit, costPerUnitUnits, costPerAreaUnits, areaSized, (decimal?)null);
+                    var cost = Core.Util.ProductRate.AreaCostFromRateAndCost(conversionRate, conversionRateunits, costPerUnit, costPerUnitUnits, costPerAreaUnits, areaSized, null);
                     if (cost != null)
                     {
                         seedDetails.Cost = cost;
@@ -1229,7 +1229,7 @@ namespace Mitevex.Droid.Activities.Field
             {
                 // The conversion factor is refreshed from the current cost unit, rate unit and
                 // variety each time, so Validate sees the value for the units shown on screen.
-                conversionFactor = Core.Util.Unit.GetConversionFactor(txtCostPerUnitUnit.Text, txtRateUnits.Text, varietyId, (int)Mitevex.Core.DataModel.MaterialTypes.Seed, null, false, false);
+                conversionFactor = Core.Util.Unit.GetConversionFactor(txtCostPerUnitUnit.Text, txtRateUnits.Text, varietyId, Mitevex.Core.DataModel.MaterialTypes.Seed, null, false, false);
 
                 string unitString = string.Empty;
                 if (!String.IsNullOrEmpty(txtCostPerUnitUnit.Text))
@@ -1447,7 +1447,7 @@ namespace Mitevex.Droid.Activities.Field
             }
 
             this.varietyId = varietyId;
-            var materialDetails = Material.GetByTypeAndId(FarmMaster.GetOrgID(ViewModelBag.FarmMasterId), (int)MaterialTypes.Seed, varietyId, true);
+            var materialDetails = Material.GetByTypeAndId(FarmMaster.GetOrgID(ViewModelBag.FarmMasterId), MaterialTypes.Seed, varietyId, true);
             var selectedMaterialModel = materialDetails != null ? materialDetails.FirstOrDefault() : null;
 
             if (selectedMaterialModel != null)

@@ -1300,7 +1300,7 @@ namespace Mitevex.Droid.Activities.Field
                         AlertDialog.Builder builder = new AlertDialog.Builder(Activity);
                         ActivityHelper.SetBuilderItems(builder, alertDialogList.ToArray(), add_Click);
 
-                        Dialog dialog = (Dialog) builder.Create();
+                        Dialog dialog = builder.Create();
                         // The values 300 and 100 are pixel offsets from the top-right corner. They
                         // place the work order menu near the ellipsis action.
                         dialog.Window.SetGravity(GravityFlags.Top | GravityFlags.Right);

@@ -145,22 +145,22 @@ namespace Mitevex.Droid.Activities.Field
             rlRate = (RelativeLayout)ActivityHelper.HookUpView(view, () =>
             {
 
-                ActivityHelper.SpawnGenericNumericUnitsModal((Activity)Activity, RateValueAndUnitsSelected, GetString(Resource.String.rateOfApplication), units, txtRateValue.Text, txtRateUnits.Text, InputTypes.NumberFlagDecimal, accessType);
+                ActivityHelper.SpawnGenericNumericUnitsModal(Activity, RateValueAndUnitsSelected, GetString(Resource.String.rateOfApplication), units, txtRateValue.Text, txtRateUnits.Text, InputTypes.NumberFlagDecimal, accessType);
             }, Resource.Id.rlRate);
 
             rlPhi = (RelativeLayout)ActivityHelper.HookUpView(view, () =>
             {
-                ActivityHelper.SpawnGenericNumericUnitsModal((Activity)Activity, PhiValueAndUnitsSelected, GetString(Resource.String.phi), Constants.DaysHours, txtPhiValue.Text, txtPhiUnits.Text, InputTypes.NumberFlagDecimal, accessType);
+                ActivityHelper.SpawnGenericNumericUnitsModal(Activity, PhiValueAndUnitsSelected, GetString(Resource.String.phi), Constants.DaysHours, txtPhiValue.Text, txtPhiUnits.Text, InputTypes.NumberFlagDecimal, accessType);
             }, Resource.Id.rlPhi);
 
             rlCost = (RelativeLayout)ActivityHelper.HookUpView(view, () =>
             {
-                ActivityHelper.SpawnGenericNumericUnitsModal((Activity)Activity, CostValueAndUnitsSelected, GetString(Resource.String.costPer), conversions, txtCostValue.Text, txtCostUnits.Text, InputTypes.NumberFlagDecimal, accessType);
+                ActivityHelper.SpawnGenericNumericUnitsModal(Activity, CostValueAndUnitsSelected, GetString(Resource.String.costPer), conversions, txtCostValue.Text, txtCostUnits.Text, InputTypes.NumberFlagDecimal, accessType);
             }, Resource.Id.rlCost);
 
             rlTargetPest = (RelativeLayout)ActivityHelper.HookUpView(view, () =>
             {
-                ActivityHelper.SpawnTextEntryModal((Activity)Activity, TargetPestTextEntered, GetString(Resource.String.targetPest), txtTargetPest.Text, accessType);
+                ActivityHelper.SpawnTextEntryModal(Activity, TargetPestTextEntered, GetString(Resource.String.targetPest), txtTargetPest.Text, accessType);
             }, Resource.Id.rlTargetPest);
 
             rlComments = (RelativeLayout)ActivityHelper.HookUpView(view, () =>
@@ -170,7 +170,7 @@ namespace Mitevex.Droid.Activities.Field
 
             rlBatchNo = (RelativeLayout)ActivityHelper.HookUpView(view, () =>
             {
-                ActivityHelper.SpawnTextEntryModal((Activity)Activity, BatchNoTextEntered, GetString(Resource.String.batchNoLabel), txtBatchNo.Text, accessType);
+                ActivityHelper.SpawnTextEntryModal(Activity, BatchNoTextEntered, GetString(Resource.String.batchNoLabel), txtBatchNo.Text, accessType);
             }, Resource.Id.rlBatchNo);
 
             pbCropLoadProgress = view.FindViewById<ProgressBar>(Resource.Id.cropLoadProgress);
@@ -432,7 +432,7 @@ namespace Mitevex.Droid.Activities.Field
                 }
                 else
                 {
-                    ActivityHelper.ShowAlertDialog((Activity)Activity, null, this.Activity.GetString(Resource.String.invalidData), messages);
+                    ActivityHelper.ShowAlertDialog(Activity, null, this.Activity.GetString(Resource.String.invalidData), messages);
                 }
             }
 
@@ -640,7 +640,7 @@ namespace Mitevex.Droid.Activities.Field
             }
             else
             {
-                ActivityHelper.ShowAlertDialog((Activity)Activity, () =>
+                ActivityHelper.ShowAlertDialog(Activity, () =>
                 {
                     FinishFragment();
                 }, null, GetString(Resource.String.recordTooFarFromField));
@@ -959,7 +959,7 @@ namespace Mitevex.Droid.Activities.Field
             {
                 if (txtRateValue.Text != "" && txtCostValue.Text != "" && txtCostUnits.Text != "")
                 {
-                    decimal? result = ProductRate.AreaCostFromRateAndCost((decimal?)Convert.ToDecimal(pestApplication.Rate), txtRateUnits.Text, MitevexConvert.ToDecimal(txtCostValue.Text), txtCostUnits.Text, ViewModelBag.GetAreaUnit());
+                    decimal? result = ProductRate.AreaCostFromRateAndCost(Convert.ToDecimal(pestApplication.Rate), txtRateUnits.Text, MitevexConvert.ToDecimal(txtCostValue.Text), txtCostUnits.Text, ViewModelBag.GetAreaUnit());
                     if (result != null)
                     {
                         result = Math.Round(result.Value, 2);
@@ -1040,7 +1040,7 @@ namespace Mitevex.Droid.Activities.Field
                 sprayUnit = ViewModelBag.CurrentSessionTask.ProductApp.SprayVolumeUnits;
             }
             decimal area = MitevexConvert.ToDecimal(etArea.Text);
-            decimal quantity = ProductRate.TotalFromRateAndArea((decimal?)Convert.ToDecimal(pestApplication.Rate), txtRateUnits.Text, area, ViewModelBag.GetAreaUnit(), null, null, sprayVol, sprayUnit).Amount;
+            decimal quantity = ProductRate.TotalFromRateAndArea(Convert.ToDecimal(pestApplication.Rate), txtRateUnits.Text, area, ViewModelBag.GetAreaUnit(), null, null, sprayVol, sprayUnit).Amount;
 
             pestApplication.TotalMaterial = quantity;
             return quantity;
@@ -1147,7 +1147,7 @@ namespace Mitevex.Droid.Activities.Field
                 dialog.Done += PesticideChosen;
 
                 FAService.GetGASInstance().Track_App_Page(GetString(Resource.String.product) + " " + GetString(Resource.String.selectProduct));
-                dialog.Show(((Activity)Activity).FragmentManager, "dialog");
+                dialog.Show(Activity.FragmentManager, "dialog");
             }
         }
 
@@ -1168,7 +1168,7 @@ namespace Mitevex.Droid.Activities.Field
                 // field on screen is updated.
                 if (MaterialViewModel.IsMaterialRetired(ViewModelBag.CurrentFarm.CfOrgId, 4, pesticideSelected.Id))
                 {
-                    ActivityHelper.ShowAlertDialog((Activity)Activity, () => { }, null, GetString(Resource.String.productRetired));
+                    ActivityHelper.ShowAlertDialog(Activity, () => { }, null, GetString(Resource.String.productRetired));
                     return;
                 }
                 txtSelectedProduct.Text = p.chemicalProduct.Name;

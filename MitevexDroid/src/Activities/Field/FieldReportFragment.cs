@@ -999,7 +999,7 @@ namespace Mitevex.Droid.Activities.Field
 			{
 				// The picker is created once from the date at first use. Later date changes go
 				// through weatherControl and do not reset the picker.
-				datePickerDialog = ActivityHelper.CreateDatePickerDialog(Activity, weatherControl.OnDateSet, (DateTime)date);
+				datePickerDialog = ActivityHelper.CreateDatePickerDialog(Activity, weatherControl.OnDateSet, date);
 			}
 			if (!datePickerDialog.IsShowing)
 			{
@@ -1525,7 +1525,7 @@ namespace Mitevex.Droid.Activities.Field
 			// recommendation screen.
 			if (e.Position < (chemicalWorkOrders?.Count ?? 0))
 			{
-				var session = MultiSessionWOHelper.GetCurrentSession(chemicalWorkOrders[e.Position].OperationGroupId, (int)ViewModelBag.AccountId);
+				var session = MultiSessionWOHelper.GetCurrentSession(chemicalWorkOrders[e.Position].OperationGroupId, ViewModelBag.AccountId);
 				if (session != null)
 				{
 					SessionViewModel sessionViewModel = new SessionViewModel();

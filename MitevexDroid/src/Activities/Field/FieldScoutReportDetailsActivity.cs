@@ -90,7 +90,7 @@ namespace Mitevex.Droid.Activities.Field
 
     public void FindViews()
     {
-      this.view = ActivityHelper.PerformDefaultActivityFunctions((Activity) this, 2131493311);
+      this.view = ActivityHelper.PerformDefaultActivityFunctions(this, 2131493311);
       this.VerifyAccessType();
       this.llScrollView = this.view.FindViewById<ScrollView>(2131297363);
       this.etComment = ActivityHelper.FindEditText(this.view, 2131296649);
@@ -100,9 +100,9 @@ namespace Mitevex.Droid.Activities.Field
       this.etLongitude = ActivityHelper.FindEditText(this.view, 2131296703);
       this.etLatitude = ActivityHelper.FindEditText(this.view, 2131296698);
       this.ibTrackMode = ActivityHelper.HookUpImageButton(this.view, new Action<object, EventArgs>(this.Map_MyLocationButtonClick), 2131296902);
-      this.ibTrackMode.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable((Activity) this, '\uEA20'.ToString()));
-      this.ivClear = ActivityHelper.HookUpImageView(this.view, (Action) (() => this.ClearLocation()), 2131296964);
-      this.ivClear.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable((Activity) this, '\uE91B'.ToString()));
+      this.ibTrackMode.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(this, '\uEA20'.ToString()));
+      this.ivClear = ActivityHelper.HookUpImageView(this.view, () => this.ClearLocation(), 2131296964);
+      this.ivClear.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(this, '\uE91B'.ToString()));
       this.mapFragment = (TouchableMap) this.SupportFragmentManager.FindFragmentById(2131297586);
       this.rgRating = this.view.FindViewById<RadioGroup>(2131297784);
       this.btnPickColor = this.FindViewById<Button>(2131296476);
@@ -306,39 +306,39 @@ namespace Mitevex.Droid.Activities.Field
     public void Bind()
     {
       this.Title = this.title;
-      this.txtName = ActivityHelper.HookUpTextView(this.view, (Action) null, 2131298717, (object) this.Name);
-      ((View) this.txtName).Click += (EventHandler) ((a, b) => this.ChangeCommentCategory());
+      this.txtName = ActivityHelper.HookUpTextView(this.view, null, 2131298717, this.Name);
+      this.txtName.Click += (a, b) => this.ChangeCommentCategory();
       this.rgRating = ActivityHelper.HookUpRadioGroup(this.view, this.Rating, 2131297784);
-      ActivityHelper.BindEditText(this.etComment, (object) this.Comments);
+      ActivityHelper.BindEditText(this.etComment, this.Comments);
       this.rgRating.CheckedChange += new EventHandler<RadioGroup.CheckedChangeEventArgs>(this.rgOptions_CheckedChange);
-      ((GradientDrawable) ((View) this.btnPickColor).Background).SetColor((int) ActivityHelper.CalculatePathColor(this.Color));
+      ((GradientDrawable) this.btnPickColor.Background).SetColor((int) ActivityHelper.CalculatePathColor(this.Color));
       // The map is created only once the touchable map fragment reports it has drawn, and then
       // OnMapReady is called back.
-      this.mapFragment.MapDrawCompleted += (TouchableMap.MapDrawCompletedEventHandler) ((sender, e) =>
+      this.mapFragment.MapDrawCompleted += (sender, e) =>
       {
         this.mapFragment.OnCreate(e.savedInstanceState);
-        this.mapFragment.GetMapAsync((IOnMapReadyCallback) this);
-      });
-      ((View) this.btnPickColor).Click += (EventHandler) ((a, b) => this.ChangePickColor());
+        this.mapFragment.GetMapAsync(this);
+      };
+      this.btnPickColor.Click += (a, b) => this.ChangePickColor();
       // The threshold row is shown only for insects; the growth stage row for insects and weeds.
       if (this.commentType == CommentType.Insect)
         this.view.FindViewById(2131297427).Visibility = ViewStates.Visible;
       if (this.commentType == CommentType.Insect || this.commentType == CommentType.Weed)
         this.view.FindViewById(2131297242).Visibility = ViewStates.Visible;
-      this.etLatitude.Text = this.Latitude.HasValue ? this.Latitude.Value.ToString() : (string) null;
-      this.etLongitude.Text = this.Longitude.HasValue ? this.Longitude.Value.ToString() : (string) null;
-      this.etElevation.Text = this.Elevation.HasValue ? this.Elevation.Value.ToString() : (string) null;
+      this.etLatitude.Text = this.Latitude.HasValue ? this.Latitude.Value.ToString() : null;
+      this.etLongitude.Text = this.Longitude.HasValue ? this.Longitude.Value.ToString() : null;
+      this.etElevation.Text = this.Elevation.HasValue ? this.Elevation.Value.ToString() : null;
       // Handlers are attached after the fields are filled, so filling them does not move the
       // marker or change elevation.
       this.etLatitude.AfterTextChanged += new EventHandler<AfterTextChangedEventArgs>(this.etPosition_AfterTextChanged);
       this.etLongitude.AfterTextChanged += new EventHandler<AfterTextChangedEventArgs>(this.etPosition_AfterTextChanged);
       this.etElevation.AfterTextChanged += new EventHandler<AfterTextChangedEventArgs>(this.etElevation_AfterTextChanged);
-      ActivityHelper.BindEditText(this.etThreshold, (object) this.Threshold);
-      ActivityHelper.BindEditText(this.etGrowthStage, (object) this.GrowthStage);
-      ImageButton imageButton1 = ActivityHelper.HookUpImageButton(this.view, (Action<object, EventArgs>) ((a, b) => this.StartAddPhoto(AddPhotoType.FromCamera)), 2131296860);
-      PhotoProcessUtil.SetPhotoIcon((Activity) this, imageButton1, (TabsFontIconSymbols) 59149, 2131099678);
-      ImageButton imageButton2 = ActivityHelper.HookUpImageButton(this.view, (Action<object, EventArgs>) ((a, b) => this.StartAddPhoto(AddPhotoType.FromGallery)), 2131296864);
-      PhotoProcessUtil.SetPhotoIcon((Activity) this, imageButton2, (TabsFontIconSymbols) 60907, 2131099678);
+      ActivityHelper.BindEditText(this.etThreshold, this.Threshold);
+      ActivityHelper.BindEditText(this.etGrowthStage, this.GrowthStage);
+      ImageButton imageButton1 = ActivityHelper.HookUpImageButton(this.view, (a, b) => this.StartAddPhoto(AddPhotoType.FromCamera), 2131296860);
+      PhotoProcessUtil.SetPhotoIcon(this, imageButton1, (TabsFontIconSymbols) 59149, 2131099678);
+      ImageButton imageButton2 = ActivityHelper.HookUpImageButton(this.view, (a, b) => this.StartAddPhoto(AddPhotoType.FromGallery), 2131296864);
+      PhotoProcessUtil.SetPhotoIcon(this, imageButton2, (TabsFontIconSymbols) 60907, 2131099678);
       this.DisplayImages();
       // The menu may be created before or after Bind; both places hide the first item for new
       // observations.
@@ -350,8 +350,8 @@ namespace Mitevex.Droid.Activities.Field
     {
       this.menu = menu;
       this.MenuInflater.Inflate(2131558442, menu);
-      menu.GetItem(0).SetIcon((Drawable) BitmapUtils.GetActionBarImage((Activity) this, (TabsFontIconSymbols) 59674));
-      menu.GetItem(1).SetIcon((Drawable) BitmapUtils.GetActionBarImage((Activity) this, (TabsFontIconSymbols) 59670));
+      menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(this, (TabsFontIconSymbols) 59674));
+      menu.GetItem(1).SetIcon(BitmapUtils.GetActionBarImage(this, (TabsFontIconSymbols) 59670));
       this.VerifyAccessType();
       // Without read-write access every menu item is disabled and dimmed; the handlers below also
       // disable an item if it is tapped anyway.
@@ -406,16 +406,16 @@ namespace Mitevex.Droid.Activities.Field
       // the dialog saves current edits without calling it again.
       if (this.UpdateViewModel())
       {
-        AlertDialog.Builder builder = new AlertDialog.Builder((Context) this);
+        AlertDialog.Builder builder = new AlertDialog.Builder(this);
         builder.SetMessage(this.GetString(2131626160));
-        builder.SetPositiveButton(this.GetString(2131624323), (EventHandler<DialogClickEventArgs>) ((a, b) => { }));
-        builder.SetNegativeButton(this.GetString(2131624334), (EventHandler<DialogClickEventArgs>) ((a, b) =>
+        builder.SetPositiveButton(this.GetString(2131624323), (a, b) => { });
+        builder.SetNegativeButton(this.GetString(2131624334), (a, b) =>
         {
           if (!this.Validate())
             return;
           this.Save();
-        }));
-        builder.SetNeutralButton(this.GetString(2131624326), (EventHandler<DialogClickEventArgs>) ((a, b) => this.Discard()));
+        });
+        builder.SetNeutralButton(this.GetString(2131624326), (a, b) => this.Discard());
         ActivityHelper.SetFont(builder.Show());
       }
       else
@@ -444,7 +444,7 @@ namespace Mitevex.Droid.Activities.Field
     protected override void OnCreate(Bundle savedInstanceState)
     {
       base.OnCreate(savedInstanceState);
-      MapsInitializer.Initialize((Context) this);
+      MapsInitializer.Initialize(this);
       // The zoom is reset for every opening; AddOrUpdateMarker reads it when moving the camera.
       ViewModelBag.CurrentZoom = 17f;
       this.FindViews();
@@ -486,7 +486,7 @@ namespace Mitevex.Droid.Activities.Field
         {
           // If the extras are missing or the JSON does not parse, the task completes with null and
           // the name stays as it was.
-          object obj = (object) null;
+          object obj = null;
           try
           {
             if (data != null && data.Extras != null)
@@ -495,30 +495,30 @@ namespace Mitevex.Droid.Activities.Field
               switch (this.commentType)
               {
                 case CommentType.Insect:
-                  obj = (object) JsonConvert.DeserializeObject<InsectViewModel>(extra);
+                  obj = JsonConvert.DeserializeObject<InsectViewModel>(extra);
                   break;
                 case CommentType.Disesase:
-                  obj = (object) JsonConvert.DeserializeObject<DiseaseViewModel>(extra);
+                  obj = JsonConvert.DeserializeObject<DiseaseViewModel>(extra);
                   break;
                 case CommentType.Nematode:
-                  obj = (object) JsonConvert.DeserializeObject<NematodeViewModel>(extra);
+                  obj = JsonConvert.DeserializeObject<NematodeViewModel>(extra);
                   break;
                 case CommentType.Weed:
-                  obj = (object) JsonConvert.DeserializeObject<WeedLightViewModel>(extra);
+                  obj = JsonConvert.DeserializeObject<WeedLightViewModel>(extra);
                   break;
               }
             }
           }
           catch (Exception ex)
           {
-            Console.WriteLine("Exp {0}", (object) ex);
+            Console.WriteLine("Exp {0}", ex);
           }
           // A second result for the same task would throw, because a completion source can be
           // completed only once.
           this.ItemSelectTask.SetResult(obj);
         }
         else
-          this.ItemSelectTask.SetResult((object) null);
+          this.ItemSelectTask.SetResult(null);
       }
     }
 
@@ -536,7 +536,7 @@ namespace Mitevex.Droid.Activities.Field
       this.accessType = authorizationManager.CheckAccountAndResourceAccess(9, ViewModelBag.AccountAccessName, ViewModelBag.CropYear, ViewModelBag.FarmMasterId, ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(), new int?(ViewModelBag.FieldDetailId));
       if (this.accessType == AccessType.ReadWrite)
         return;
-      ActivityHelper.SetViewForReadOnly((ViewGroup) this.view.FindViewById<LinearLayout>(2131297312));
+      ActivityHelper.SetViewForReadOnly(this.view.FindViewById<LinearLayout>(2131297312));
     }
 
     private void GetColorCode()
@@ -585,15 +585,15 @@ namespace Mitevex.Droid.Activities.Field
     {
       ColorSelector ColorPicker = new ColorSelector(ColorSelectorSource.Scout);
       ColorPicker.Show(this.FragmentManager, "dialog");
-      ColorPicker.ColorSelected = (Action) (() =>
+      ColorPicker.ColorSelected = () =>
       {
-        ((GradientDrawable) ((View) this.btnPickColor).Background).SetColor((int) ActivityHelper.CalculatePathColor(ColorPicker.ColorString));
+        ((GradientDrawable) this.btnPickColor.Background).SetColor((int) ActivityHelper.CalculatePathColor(ColorPicker.ColorString));
         this.Color = ColorPicker.ColorString;
         // The marker is redrawn in the new colour only when a full position exists.
         if (!this.Latitude.HasValue || !this.Longitude.HasValue)
           return;
         this.AddOrUpdateMarker();
-      });
+      };
     }
 
     public void OnMapReady(GoogleMap map)
@@ -662,7 +662,7 @@ namespace Mitevex.Droid.Activities.Field
       // When the camera is moved here, the next camera event is marked as coming from code, so
       // Map_CameraChange does not treat it as a user pan.
       this.isMapPanFromUser = !moveCameraPosition;
-      LatLng location = (LatLng) null;
+      LatLng location = null;
       if (this.Latitude.HasValue && this.Longitude.HasValue)
       {
         location = new LatLng(this.Latitude.Value, this.Longitude.Value);
@@ -704,9 +704,9 @@ namespace Mitevex.Droid.Activities.Field
         this.Longitude = new double?();
       // Elevation is replaced by the argument, so a call without one clears it.
       this.Elevation = elevation;
-      this.etLatitude.Text = this.Latitude.HasValue ? this.Latitude.Value.ToString() : (string) null;
-      this.etLongitude.Text = this.Longitude.HasValue ? this.Longitude.Value.ToString() : (string) null;
-      this.etElevation.Text = this.Elevation.HasValue ? this.Elevation.Value.ToString() : (string) null;
+      this.etLatitude.Text = this.Latitude.HasValue ? this.Latitude.Value.ToString() : null;
+      this.etLongitude.Text = this.Longitude.HasValue ? this.Longitude.Value.ToString() : null;
+      this.etElevation.Text = this.Elevation.HasValue ? this.Elevation.Value.ToString() : null;
       this.TextChangeFromUser = true;
     }
 
@@ -844,12 +844,12 @@ namespace Mitevex.Droid.Activities.Field
       double result1;
       // Parsing follows the device culture, so a decimal comma is read where the culture uses one;
       // text that does not parse clears that coordinate.
-      if (double.TryParse(this.etLatitude.Text, NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowExponent, (IFormatProvider) CultureInfo.CurrentCulture, out result1))
+      if (double.TryParse(this.etLatitude.Text, NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowExponent, CultureInfo.CurrentCulture, out result1))
         this.Latitude = new double?(result1);
       else
         this.Latitude = new double?();
       double result2;
-      if (double.TryParse(this.etLongitude.Text, NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowExponent, (IFormatProvider) CultureInfo.CurrentCulture, out result2))
+      if (double.TryParse(this.etLongitude.Text, NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowExponent, CultureInfo.CurrentCulture, out result2))
         this.Longitude = new double?(result2);
       else
         this.Longitude = new double?();
@@ -862,7 +862,7 @@ namespace Mitevex.Droid.Activities.Field
       if (string.IsNullOrEmpty(this.etElevation.Text))
         return;
       double result;
-      if (double.TryParse(this.etElevation.Text, NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowExponent, (IFormatProvider) CultureInfo.CurrentCulture, out result))
+      if (double.TryParse(this.etElevation.Text, NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowExponent, CultureInfo.CurrentCulture, out result))
         this.Elevation = new double?(result);
       else
         this.Elevation = new double?();
@@ -881,7 +881,7 @@ namespace Mitevex.Droid.Activities.Field
             this.CheckCameraPermission();
             break;
           }
-          Toast.MakeText((Context) this, this.GetString(2131626420), ToastLength.Short).Show();
+          Toast.MakeText(this, this.GetString(2131626420), ToastLength.Short).Show();
           break;
         case AddPhotoType.FromGallery:
           // From Android 13 on, the gallery first asks for the media permission, and
@@ -900,13 +900,13 @@ namespace Mitevex.Droid.Activities.Field
     {
       try
       {
-        this.RunOnUiThread((Action) (() => PhotoProcessUtil.LoadImages((Activity) this, this.view, this.farmFiles, (Action) (() =>
+        this.RunOnUiThread(() => PhotoProcessUtil.LoadImages(this, this.view, this.farmFiles, () =>
         {
-          Intent intent = new Intent((Context) this, typeof (StorageEvaluationPhotosActivity));
+          Intent intent = new Intent(this, typeof (StorageEvaluationPhotosActivity));
           intent.PutExtra("Reference_Id", this.commentId);
           intent.PutExtra("PhotoType", (int) this.photoType);
           this.StartActivityForResult(intent, 2002);
-        }))));
+        }));
       }
       catch (Exception ex)
       {
@@ -917,11 +917,11 @@ namespace Mitevex.Droid.Activities.Field
     private void PhotoTaken(int requestCode, Intent data)
     {
       MobileFileManager.CreateFieldReportDataDir(this.guid);
-      string str = string.Format("{0}{1}/{2}/", (object) ViewModelBag.PhoneDataDir, (object) ViewModelBag.FarmMasterId, (object) this.guid);
+      string str = string.Format("{0}{1}/{2}/", ViewModelBag.PhoneDataDir, ViewModelBag.FarmMasterId, this.guid);
       // Camera photos are read from the temp file set in TakePhotoAsync, not from the returned
       // intent.
       if (requestCode == 0)
-        PhotoProcessUtil.PhotoTakenFromCameraFromActivity((Activity) this, BitmapUtils.TempFile, str, new int?(ViewModelBag.FieldDetailId), this.commentId, new int?(), this.photoSource);
+        PhotoProcessUtil.PhotoTakenFromCameraFromActivity(this, BitmapUtils.TempFile, str, new int?(ViewModelBag.FieldDetailId), this.commentId, new int?(), this.photoSource);
       else if (requestCode == 2001)
       {
         try
@@ -935,7 +935,7 @@ namespace Mitevex.Droid.Activities.Field
           {
             for (int index = 0; index < data.ClipData.ItemCount; ++index)
             {
-              string fileName = BitmapUtils.GetPathToImage((Activity) this, data.ClipData.GetItemAt(index).Uri) ?? new System.Uri(data.ClipData.GetItemAt(index).Uri.LastPathSegment).AbsoluteUri;
+              string fileName = BitmapUtils.GetPathToImage(this, data.ClipData.GetItemAt(index).Uri) ?? new System.Uri(data.ClipData.GetItemAt(index).Uri.LastPathSegment).AbsoluteUri;
               // Paths that contain "http" are handled as web images, others are read through the
               // content resolver.
               if (fileName.Contains("http"))
@@ -946,7 +946,7 @@ namespace Mitevex.Droid.Activities.Field
           }
           else
           {
-            string fileName = BitmapUtils.GetPathToImage((Activity) this, uri);
+            string fileName = BitmapUtils.GetPathToImage(this, uri);
             if (fileName.Contains("http"))
               PhotoProcessUtil.PhotoSelectedFromWeb(str, fileName, new int?(ViewModelBag.FieldDetailId), this.commentId, new int?(), this.photoSource);
             else
@@ -964,8 +964,8 @@ namespace Mitevex.Droid.Activities.Field
     {
       Intent intent = new Intent("android.media.action.IMAGE_CAPTURE");
       // A new random file name per shot keeps earlier photos from being overwritten.
-      BitmapUtils.TempFile = new Java.IO.File(dir, string.Format("{0}.jpg", (object) Guid.NewGuid()));
-      intent.PutExtra("output", (IParcelable) FileProvider.GetUriForFile((Context) this, this.PackageName + ".fileprovider", BitmapUtils.TempFile));
+      BitmapUtils.TempFile = new Java.IO.File(dir, string.Format("{0}.jpg", Guid.NewGuid()));
+      intent.PutExtra("output", FileProvider.GetUriForFile(this, this.PackageName + ".fileprovider", BitmapUtils.TempFile));
       this.StartActivityForResult(intent, 0);
     }
 
@@ -997,7 +997,7 @@ namespace Mitevex.Droid.Activities.Field
     {
       this.Rating = ActivityHelper.GetRadioGroupSelectedChildText(this.rgRating);
       this.GetColorCode();
-      ((GradientDrawable) ((View) this.btnPickColor).Background).SetColor((int) ActivityHelper.CalculatePathColor(this.Color));
+      ((GradientDrawable) this.btnPickColor.Background).SetColor((int) ActivityHelper.CalculatePathColor(this.Color));
       if (!this.Latitude.HasValue || !this.Longitude.HasValue)
         return;
       this.AddOrUpdateMarker();
@@ -1012,7 +1012,7 @@ namespace Mitevex.Droid.Activities.Field
         this.all = NematodeViewModel.GetAll(ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(-1), ViewModelBag.CurrentField.ActualCropId ?? ViewModelBag.CurrentField.IntendedCropId, ViewModelBag.CurrentFarm.HasRestrictedPestsAccess).ToList<ISearchable>();
         this.recent = NematodeViewModel.GetRecent().ToList<ISearchable>();
         this.frequent = NematodeViewModel.GetFrequent().ToList<ISearchable>();
-        this.selected = FieldReportNematodeViewModel.GetAllByFieldReportId(ViewModelBag.CurrentFieldReport.Id).Select<FieldReportNematodeViewModel, string>((Func<FieldReportNematodeViewModel, string>) (x => x.Identification)).ToList<string>();
+        this.selected = FieldReportNematodeViewModel.GetAllByFieldReportId(ViewModelBag.CurrentFieldReport.Id).Select<FieldReportNematodeViewModel, string>(x => x.Identification).ToList<string>();
       }
       else if (this.commentType == CommentType.Weed)
       {
@@ -1020,14 +1020,14 @@ namespace Mitevex.Droid.Activities.Field
         this.recent = WeedViewModel.GetRecent().ToList<ISearchable>();
         this.frequent = WeedViewModel.GetFrequent().ToList<ISearchable>();
         this.history = WeedViewModel.GetHistory(dateTime).ToArray();
-        this.selected = FieldReportWeedViewModel.GetAllByFieldReportId(ViewModelBag.CurrentFieldReport.Id).Select<FieldReportWeedViewModel, string>((Func<FieldReportWeedViewModel, string>) (x => x.WeedName)).ToList<string>();
+        this.selected = FieldReportWeedViewModel.GetAllByFieldReportId(ViewModelBag.CurrentFieldReport.Id).Select<FieldReportWeedViewModel, string>(x => x.WeedName).ToList<string>();
       }
       else if (this.commentType == CommentType.Insect)
       {
         this.all = InsectViewModel.GetAll(ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(-1), ViewModelBag.CurrentField.ActualCropId ?? ViewModelBag.CurrentField.IntendedCropId, ViewModelBag.CurrentFarm.HasRestrictedPestsAccess).ToList<ISearchable>();
         this.recent = InsectViewModel.GetRecent().ToList<ISearchable>();
         this.frequent = InsectViewModel.GetFrequent().ToList<ISearchable>();
-        this.selected = FieldReportInsectViewModel.GetAllByFieldReportId(ViewModelBag.CurrentFieldReport.Id).Select<FieldReportInsectViewModel, string>((Func<FieldReportInsectViewModel, string>) (x => x.Identification)).ToList<string>();
+        this.selected = FieldReportInsectViewModel.GetAllByFieldReportId(ViewModelBag.CurrentFieldReport.Id).Select<FieldReportInsectViewModel, string>(x => x.Identification).ToList<string>();
       }
       else
       {
@@ -1036,7 +1036,7 @@ namespace Mitevex.Droid.Activities.Field
         this.all = DiseaseViewModel.GetAll(ViewModelBag.CurrentFarm.CmpId.GetValueOrDefault(-1), ViewModelBag.CurrentField.ActualCropId ?? ViewModelBag.CurrentField.IntendedCropId, ViewModelBag.CurrentFarm.HasRestrictedPestsAccess).ToList<ISearchable>();
         this.recent = DiseaseViewModel.GetRecent().ToList<ISearchable>();
         this.frequent = DiseaseViewModel.GetFrequent().ToList<ISearchable>();
-        this.selected = FieldReportDiseaseViewModel.GetAllByFieldReportId(ViewModelBag.CurrentFieldReport.Id).Select<FieldReportDiseaseViewModel, string>((Func<FieldReportDiseaseViewModel, string>) (x => x.Identification)).ToList<string>();
+        this.selected = FieldReportDiseaseViewModel.GetAllByFieldReportId(ViewModelBag.CurrentFieldReport.Id).Select<FieldReportDiseaseViewModel, string>(x => x.Identification).ToList<string>();
       }
     }
 
@@ -1129,14 +1129,14 @@ namespace Mitevex.Droid.Activities.Field
             this.Color = "#1B5379";
         }
       }
-      ActivityHelper.HookUpTextView(this.view, (Action) null, 2131298717, (object) this.Name);
+      ActivityHelper.HookUpTextView(this.view, null, 2131298717, this.Name);
       // For an existing observation only the name is refreshed; rating, comment and colour stay as
       // they are.
       if (this.commentId != 0)
         return;
       ActivityHelper.HookUpRadioGroup(this.view, this.Rating, 2131297784);
-      ActivityHelper.BindEditText(this.etComment, (object) this.Comments);
-      ((GradientDrawable) ((View) this.btnPickColor).Background).SetColor((int) ActivityHelper.CalculatePathColor(this.Color));
+      ActivityHelper.BindEditText(this.etComment, this.Comments);
+      ((GradientDrawable) this.btnPickColor.Background).SetColor((int) ActivityHelper.CalculatePathColor(this.Color));
     }
 
     private bool Validate()
@@ -1151,9 +1151,9 @@ namespace Mitevex.Droid.Activities.Field
         flag = false;
       }
       else
-        this.txtName.Error = (string) null;
+        this.txtName.Error = null;
       if (!flag)
-        Toast.MakeText((Context) this, str, ToastLength.Short).Show();
+        Toast.MakeText(this, str, ToastLength.Short).Show();
       return flag;
     }
 
@@ -1167,7 +1167,7 @@ namespace Mitevex.Droid.Activities.Field
       if (this.marker == null)
         return;
       this.marker.Remove();
-      this.marker = (Marker) null;
+      this.marker = null;
     }
 
     private Task<object> SelectReplacementItem()
@@ -1175,7 +1175,7 @@ namespace Mitevex.Droid.Activities.Field
       // A new completion source each time, so the result of a previous search cannot complete this
       // one.
       this.ItemSelectTask = new TaskCompletionSource<object>();
-      Intent intent = new Intent((Context) this, typeof (ScoutReportSearchActivity));
+      Intent intent = new Intent(this, typeof (ScoutReportSearchActivity));
       intent.PutExtra(ScoutReportSearchActivity.CommentTypePass, (int) this.commentType);
       intent.PutExtra(ScoutReportSearchActivity.MultiSelect, false);
       this.StartActivityForResult(intent, 1);

@@ -52,7 +52,7 @@ namespace Mitevex.Droid.Activities.Field
             parentLayout = FindViewById<LinearLayout>(Resource.Id.parentLayout);
 
             yearsPager = FindViewById<ViewPager>(Resource.Id.vpScreenPager);
-            ((ViewPager)yearsPager).PageSelected += vp_PageSelected;
+            yearsPager.PageSelected += vp_PageSelected;
 
             swipeLayout = view.FindViewById<SwipeRefreshLayout>(Resource.Id.swipe_refresh_layout);
             swipeLayout.SetColorSchemeColors(Color.Red, Color.Green, Color.Blue);

@@ -71,7 +71,7 @@ namespace Mitevex.Droid.Activities.Field
             ivAdd = view.FindViewById<ImageView>(Resource.Id.iv_Add);
             ivDelete = view.FindViewById<ImageView>(Resource.Id.iv_Delete);
             ivMap = view.FindViewById<ImageView>(Resource.Id.iv_map);
-            ivMap.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable((Activity)Activity, ((char)Braverix.CoreUi.TabsFontIconSymbols.Map).ToString(), 30, Resource.Color.icon_background));
+            ivMap.SetImageDrawable(BitmapUtils.GetCustomerImageDrawable(Activity, ((char)Braverix.CoreUi.TabsFontIconSymbols.Map).ToString(), 30, Resource.Color.icon_background));
 
             listView = ActivityHelper.HookUpListView(view, listView_ItemClick, null, Resource.Id.lv_data);
             listView.ChoiceMode = Android.Widget.ChoiceMode.Multiple;
@@ -234,9 +234,9 @@ namespace Mitevex.Droid.Activities.Field
             if (Activity.Resources.Configuration.Orientation == Orientation.Portrait || isRemoveMap)
             {
                 inflater.Inflate(Resource.Menu.FieldWeedListView, menu);
-                menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.weeds));
-                menu.GetItem(1).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.add));
-                menu.GetItem(2).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.delete));
+                menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.weeds));
+                menu.GetItem(1).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.add));
+                menu.GetItem(2).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.delete));
 
                 // Access is checked again each time the menu is built, because rights can change
                 // between builds. Icon alpha 100 shows add and delete as dimmed, and 255 shows
@@ -259,9 +259,9 @@ namespace Mitevex.Droid.Activities.Field
             else if (Activity.Resources.Configuration.Orientation == Orientation.Landscape)
             {
                 inflater.Inflate(Resource.Menu.FieldWeedListViewLandscape, menu);
-                menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.map));
-                menu.GetItem(1).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.backarrow));
-                menu.GetItem(2).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.add));
+                menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.map));
+                menu.GetItem(1).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.backarrow));
+                menu.GetItem(2).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.add));
 
                 menu.GetItem(0).SetEnabled(false);
                 menu.GetItem(1).SetEnabled(false);
@@ -336,9 +336,9 @@ namespace Mitevex.Droid.Activities.Field
                 ((FieldReportActivity)Activity).Title = this.GetString(Resource.String.assWeeds);
                 llOptions.Visibility = ViewStates.Gone;
                 inflater.Inflate(Resource.Menu.FieldWeedListView, menu);
-                menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.weeds));
-                menu.GetItem(1).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.add));
-                menu.GetItem(2).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.delete));
+                menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.weeds));
+                menu.GetItem(1).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.add));
+                menu.GetItem(2).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.delete));
 
                 VerifyAccessType();
                 if (accessType != AccessType.Write)
@@ -359,9 +359,9 @@ namespace Mitevex.Droid.Activities.Field
                 llOptions.Visibility = ViewStates.Visible;
                 ivDelete.Visibility = ViewStates.Gone;
                 inflater.Inflate(Resource.Menu.FieldWeedListViewLandscape, menu);
-                menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.map));
-                menu.GetItem(1).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.backarrow));
-                menu.GetItem(2).SetIcon(BitmapUtils.GetActionBarImage((Activity)Activity, TabsFontIconSymbols.add));
+                menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.map));
+                menu.GetItem(1).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.backarrow));
+                menu.GetItem(2).SetIcon(BitmapUtils.GetActionBarImage(Activity, TabsFontIconSymbols.add));
 
                 menu.GetItem(0).SetEnabled(false);
                 menu.GetItem(1).SetEnabled(false);

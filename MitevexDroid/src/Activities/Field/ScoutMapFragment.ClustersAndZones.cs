@@ -422,7 +422,7 @@ namespace Mitevex.Droid.Activities.Field
                     // Same 88 of 255 alpha as report polygons; the stroke uses this translucent
                     // colour too.
                     zoneFill.A = 88;
-                    foreach (IPolygon polygon in ((IGeometryCollection)(IMultiPolygon)feature.Geometry).Geometries.Cast<IPolygon>())
+                    foreach (IPolygon polygon in ((IMultiPolygon)feature.Geometry).Geometries.Cast<IPolygon>())
                     {
                         // Only the exterior ring becomes the outline; interior rings are added as
                         // holes below, and empty ones are skipped because an empty hole list

@@ -49,7 +49,7 @@ namespace Mitevex.Droid.Activities.Field
 
         private int GetLegendSize()
         {
-            Display display = ((Activity)Activity).WindowManager.DefaultDisplay;
+            Display display = Activity.WindowManager.DefaultDisplay;
             int width = 0;
             // API levels before 11 read the width from Display.Width; later ones read it from
             // GetSize.
@@ -428,7 +428,7 @@ namespace Mitevex.Droid.Activities.Field
 
                     ReDrawBoundary(selectedOverlayIndex);
 
-                    ((Activity)Activity).RunOnUiThread(() =>
+                    Activity.RunOnUiThread(() =>
                     {
                         if (PolygonGroup != null)
                         {

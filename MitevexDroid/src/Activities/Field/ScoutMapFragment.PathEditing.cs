@@ -40,7 +40,7 @@ namespace Mitevex.Droid.Activities.Field
                 }
             }
             ColorSelector ColorPicker = new ColorSelector(ColorSelectorSource.General);
-            ColorPicker.Show(((Activity)Activity).FragmentManager, "dialog");
+            ColorPicker.Show(Activity.FragmentManager, "dialog");
             ColorPicker.ColorSelected = () => {
                 this.pathColor = ColorPicker.ColorString;
                 // A path id found in visiblePaths marks a polyline; any other id is handled as a
@@ -426,7 +426,7 @@ namespace Mitevex.Droid.Activities.Field
         /// </summary>
         private void RedrawPathAndPolygon(List<int> selectedPathIds, List<int> selectFieldPathId, List<int> selectReportPathId, bool isReportPathSelected = false, bool enableAddPoint = false)
         {
-            int? selectedKey = isReportPathSelected && selectReportPathId.Count > 0 ? selectReportPathId.Last() : (int?)null;
+            int? selectedKey = isReportPathSelected && selectReportPathId.Count > 0 ? selectReportPathId.Last() : null;
             RedrawPathAndPolygon(selectedPathIds, selectFieldPathId, selectReportPathId, true, selectedKey, true, false);
             if (enableAddPoint && selectedKey.HasValue && visiblePathAnnotations.ContainsKey(selectedKey.Value))
             {
@@ -444,7 +444,7 @@ namespace Mitevex.Droid.Activities.Field
                 // RunOnUiThread.
                 Thread thread = new Thread(() => {
                     this.ReDrawBoundary(selectedOverlayIndex);
-                    ((Activity)Activity).RunOnUiThread(() => {
+                    Activity.RunOnUiThread(() => {
                         foreach (LayerModel layerModel in Layers) {
                             // Every layer's polygons are hidden first so only the current
                             // PolygonGroup stays visible after a new overlay is picked.

@@ -971,7 +971,7 @@ namespace Mitevex.Droid.Activities.Field
             // Ignores clicks whose row view has no text item.
             if (e.View != null && e.View.FindViewById<TextView>(Android.Resource.Id.Text1) != null)
             {
-                var cropStage = (GrowthStageViewModel)growthStages[e.Position];
+                var cropStage = growthStages[e.Position];
                 ViewModelBag.CurrentSessionTask.Condition.GrowthStage = cropStage.EventDescription;
                 txtSummaryCropStage.Text = ViewModelBag.CurrentSessionTask.Condition.GrowthStage;
             }

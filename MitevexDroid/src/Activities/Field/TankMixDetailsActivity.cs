@@ -129,8 +129,8 @@ namespace Mitevex.Droid.Activities.Field
             llPhiRei             = view.FindViewById<LinearLayout>(Resource.Id.PhiReiEntries);
 
             llTankMixIngrediantsView = view.FindViewById<LinearLayout>(Resource.Id.TankMixIngrediantsEntry);
-            btnExpandExtra           = (ImageButton)view.HookUpImageButton((obj, e) => { CollapsibleLayout(); }, Resource.Id.btnExpandExtra);
-            btnContractExtra         = (ImageButton)view.HookUpImageButton((obj, e) => { CollapsibleLayout(); }, Resource.Id.btnContractExtra);
+            btnExpandExtra           = view.HookUpImageButton((obj, e) => { CollapsibleLayout(); }, Resource.Id.btnExpandExtra);
+            btnContractExtra         = view.HookUpImageButton((obj, e) => { CollapsibleLayout(); }, Resource.Id.btnContractExtra);
 
             if (!AppTheme.Instance.IsMitevexTheme)
             {
@@ -527,12 +527,12 @@ namespace Mitevex.Droid.Activities.Field
         /// </summary>
         private void TargetPestTextEntered(string text)
         {
-            txtTargetPest =(TextView) view.HookUpTextView(null, Resource.Id.txtTargetPest, text);
+            txtTargetPest =view.HookUpTextView(null, Resource.Id.txtTargetPest, text);
         }
 
         private void CommentsTextEntered(string text)
         {
-            txtComments =(TextView) view.HookUpTextView(null, Resource.Id.txtComments, text);
+            txtComments =view.HookUpTextView(null, Resource.Id.txtComments, text);
         }
 
         private void CollapsibleLayout()

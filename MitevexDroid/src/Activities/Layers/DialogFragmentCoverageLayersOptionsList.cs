@@ -75,7 +75,7 @@ namespace Mitevex.Droid.Activities.Layers
             // Items must be non-null here, either assigned or loaded from ArrayId, or ToList
             // throws.
             adaptor = new CoverageLayerOptionsAdaptor(context, Resources, Items.ToList(),viewModel, itemSelected, SelectedItem);
-            lvList = ActivityHelper.HookUpListView(view, null, (IListAdapter)adaptor , Resource.Id.dialoglistview);
+            lvList = ActivityHelper.HookUpListView(view, null, adaptor , Resource.Id.dialoglistview);
             dismiss = ActivityHelper.HookUpButton(view, Cancel, Resource.Id.dismissBtn);
             lvList.ChoiceMode = ChoiceMode.Single;
             // SelectedItem is a zero-based row index; for example 2 pre-checks the third row.

@@ -67,7 +67,7 @@ namespace Mitevex.Droid.Activities.Layers
             // Items is passed straight through; unlike the coverage dialog, ArrayId is never read
             // here.
             adaptor = new ImageriesLayerOptionsAdaptor(context, Items, itemSelected);
-            lvList = ActivityHelper.HookUpListView(view, null, (IListAdapter)adaptor , Resource.Id.dialoglistview);
+            lvList = ActivityHelper.HookUpListView(view, null, adaptor , Resource.Id.dialoglistview);
             dismiss = ActivityHelper.HookUpButton(view, Cancel, Resource.Id.dismissBtn);
             lvList.ChoiceMode = ChoiceMode.Single;
             // SelectedItem is the zero-based row to pre-check, such as 0 for the first imagery

@@ -421,7 +421,7 @@ namespace Mitevex.Droid.Activities.Layers
         {
             // Inflated without a parent, so the root layout parameters of the layout are not
             // applied.
-            var view = (Android.Views.View)LayoutInflater.From(_context).Inflate(Resource.Layout.field_layers_tab_new, null);
+            var view = LayoutInflater.From(_context).Inflate(Resource.Layout.field_layers_tab_new, null);
             view.FindViewById<TextView>(Resource.Id.tvText).Text = _tabTitles[position];
             return view;
         }

@@ -233,7 +233,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
             }
             if (mapFragment != null)
             {
-                ((ViewGroup)(mapFragment.View as MapView)).RemoveAllViews();
+                (mapFragment.View as MapView).RemoveAllViews();
                 (mapFragment.View as MapView).OnDestroy();
                 mapFragment.OnDestroyView();
 

@@ -40,7 +40,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
             gridview.Visibility = ViewStates.Gone;
 
 			view.FindViewById<TextView>(Resource.Id.tv_form_title).Text = ActivityHelper.GetPermanentCropString(Resource.String.add_vine_title, Activity);
-			((Button)view.FindViewById<Button>(Resource.Id.save_inspection_button)).Text = ActivityHelper.GetPermanentCropString(Resource.String.cancel, Activity);
+			view.FindViewById<Button>(Resource.Id.save_inspection_button).Text = ActivityHelper.GetPermanentCropString(Resource.String.cancel, Activity);
 
 			_dialogService = ServiceLocator.Resolve<IDialogService>();
 

@@ -372,7 +372,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
             {
                 filter.Add(new LayerFilterObject
                 {
-                    Id = (int)pick.FarmBinTransactionId,
+                    Id = pick.FarmBinTransactionId,
                     Description = pick.PickName,
                     Color = pick.PickColor
                 }, true);

@@ -1576,7 +1576,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
                     // this if, is only for the farms that don't have Data already, and are on this Layer.
                     if (this.vineGeoFeatureDictionary.Keys.ToList().Contains(vine.Id))
                     {
-                        vine.VineStatus = (int)(this.vineGeoFeatureDictionary[vine.Id] ?? (int)PermanentCropVineStatus.NA);
+                        vine.VineStatus = this.vineGeoFeatureDictionary[vine.Id] ?? (int)PermanentCropVineStatus.NA;
                     }
                     else
                     {

@@ -38,7 +38,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
 
             // Opens the soft keyboard as soon as the dialog is built; both exit buttons hide it
             // again.
-            imm = (InputMethodManager)((Activity)CurrentActivity).GetSystemService(Android.Content.Context.InputMethodService);
+            imm = (InputMethodManager)CurrentActivity.GetSystemService(Android.Content.Context.InputMethodService);
             imm.ToggleSoftInput(ShowFlags.Forced, HideSoftInputFlags.None);
             return view;
         }

@@ -152,7 +152,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
 
 		    // Field details come from the report's field id, falling back to the session's field
 		    // id.
-		    fieldDetails = (FieldDetailViewModel)ViewModelBag.GetSessionFieldDetails(FieldReport.FldId ?? ViewModelBag.FieldDetailId, ViewModelBag.CropYear);
+		    fieldDetails = ViewModelBag.GetSessionFieldDetails(FieldReport.FldId ?? ViewModelBag.FieldDetailId, ViewModelBag.CropYear);
 
 		    llStandard = view.FindViewById<LinearLayout>(Resource.Id.llStandard);
             llPotato = view.FindViewById<LinearLayout>(Resource.Id.llPotato);
@@ -261,7 +261,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
                 spVineLength = ActivityHelper.HookUpSpinnerWithItems(view, VineLengthSelected, Resource.Id.spVineLength, Constants.VineLengths, FieldReport.VineLength);
                 // An empty initial value is passed here. The saved hill shape is applied
                 // afterwards by SelectHillShape.
-                spHillShape = ActivityHelper.HookUpSpinnerWithItems(view, HillShapeSelected, Resource.Id.spHillShape, Constants.HillShapes, (string)"");
+                spHillShape = ActivityHelper.HookUpSpinnerWithItems(view, HillShapeSelected, Resource.Id.spHillShape, Constants.HillShapes, "");
 
                 // on edit
                 date = FieldReport.ApproximateHarvestDate;
@@ -375,7 +375,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
                 llPotatoSelreNor.Visibility = ViewStates.Visible;
 
                 spSelreNorTuberApp = ActivityHelper.HookUpSpinnerWithItems(view, TubersAppearanceSelected, Resource.Id.spSelreNorTuberAppearance, Constants.TuberAppearances, FieldReport.FruitDevelopment);
-                spSelreNorHillShape = ActivityHelper.HookUpSpinnerWithItems(view, HillShapeSelected, Resource.Id.spSelreNorHillShape, Constants.HillShapes, (string)"");
+                spSelreNorHillShape = ActivityHelper.HookUpSpinnerWithItems(view, HillShapeSelected, Resource.Id.spSelreNorHillShape, Constants.HillShapes, "");
                 spSelreNorGroundcover = ActivityHelper.HookUpSpinnerWithItems(view, GroundCoverSelected, Resource.Id.spSelreNorGroundcover, Constants.GroundCover, FieldReport.GroundcoverPercent);
                 etSelreNorPlantPopulation = ActivityHelper.HookUpEditText(view, null, Resource.Id.etSelreNorPlantPopulation, FieldReport.PlantStand);
                 etSelreNorAverageStems = ActivityHelper.HookUpEditText(view, null, Resource.Id.etSelreNorAverageStems, FieldReport.NumStemsPerPlant);
@@ -870,7 +870,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
                 FieldReport.VinePercentLightYellow = oldVinePercentLightYellow;
                 FieldReport.VinePercentDead = oldVinePercentDead;
             }
-            var crop = (FieldDetailViewModel)ViewModelBag.GetSessionFieldDetails(ViewModelBag.FieldDetailId, ViewModelBag.CropYear);
+            var crop = ViewModelBag.GetSessionFieldDetails(ViewModelBag.FieldDetailId, ViewModelBag.CropYear);
             var cropName = FieldReport.GetCropNameById(crop.ActualCropId.GetValueOrDefault(crop.IntendedCropId.GetValueOrDefault(0)));
             FAService.GetGASInstance().Track_App_Event(AnalyticsManager.FieldScoutPlantTileSaveTapped(ViewModelBag.FieldDetailId, ViewModelBag.CurrentFarm.CfOrgId.GetValueOrDefault(), ViewModelBag.FieldReportId, cropName, false));
             Dismiss();

@@ -96,7 +96,7 @@ namespace Mitevex.Droid.Activities.Field.QuestionTypeControllers
             {
                 // The text from the modal is converted back to a number. How empty text converts
                 // depends on MitevexConvert.
-                answer.Number = (decimal)MitevexConvert.ToDecimal(txtInputValue.Text);
+                answer.Number = MitevexConvert.ToDecimal(txtInputValue.Text);
                 answer.Unit = txtInputUnit.Text;
                 // FirstOrDefault returns null when no option matches the unit, and reading Id then
                 // throws.

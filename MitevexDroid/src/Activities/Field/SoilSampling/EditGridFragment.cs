@@ -750,7 +750,7 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
 
             // If the grid cannot be built, any previous grid is already cleared from the map.
             // gridPolygonBounds then keeps its old value.
-            if (!GridHelper.CompleteGridProcess(this.Activity, (GridContainerViewModel)currentGridContainer, currentJobViewModel, getBoundaryPolygon.Polygons))
+            if (!GridHelper.CompleteGridProcess(this.Activity, currentGridContainer, currentJobViewModel, getBoundaryPolygon.Polygons))
             {
                 return;
             }

@@ -107,11 +107,11 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
                        // Only Queued points stay in each grid cell; every other state is dropped.
                        // The loops use the array's own bounds, so they need no zero lower bound.
                        var arrObject = ViewModelBag.CurrentSoilSamplingJob.GridContainerInstance.TotalGridObjects;
-                       int upper_1 = (int)(arrObject.GetUpperBound(0));
-                       int upper_2 = (int)(arrObject.GetUpperBound(1));
-                       for (int i_1 = (int)(arrObject.GetLowerBound(0)); i_1 <= upper_1; i_1++)
+                       int upper_1 = arrObject.GetUpperBound(0);
+                       int upper_2 = arrObject.GetUpperBound(1);
+                       for (int i_1 = arrObject.GetLowerBound(0); i_1 <= upper_1; i_1++)
                        {
-                           for (int i_2 = (int)(arrObject.GetLowerBound(1)); i_2 <= upper_2; i_2++)
+                           for (int i_2 = arrObject.GetLowerBound(1); i_2 <= upper_2; i_2++)
                            {
                                GridObject p = arrObject[i_1, i_2];
                                p.GridPoints = p.GridPoints.Where(x => x.CurrentState == GridPoint.State.Queued).ToList();
