@@ -356,21 +356,21 @@ namespace Mitevex.Droid.Activities.Field
                         // Ingredient type 4 gets a pesticide application, type 2 a soil placement,
                         // type 6 a water application; any other type gets no application record
                         // and is saved only through the tank mix itself.
-                        if (ingrediant.Material?.TypeID == 4)
+                        if (ingrediant.Material?.TypeID == MaterialType.Chemical)
                         {
                             ShowChemicalUI();
                             var pestApplication = PesticideApplicationViewModel.CreatePesticideApplicationForTankMixSelected(selectedTankMix, ingrediant);
                             selectedPestApplications.Add(pestApplication);
                             ingrediant.PesticideApplication = pestApplication;
                         }
-                        else if (ingrediant.Material?.TypeID == 2)
+                        else if (ingrediant.Material?.TypeID == MaterialType.Fertilizer)
                         {
                             ShowFertilizerUI();
                             var soilPlacement = SoilPlacementActualViewModel.CreateFertilizerApplicationForTankMixSelected(selectedTankMix, ingrediant);
                             selectedSoilPlacements.Add(soilPlacement);
                             ingrediant.SoilPlacementActual = soilPlacement;
                         }
-                        else if (ingrediant.Material?.TypeID == 6)
+                        else if (ingrediant.Material?.TypeID == MaterialType.Water)
                         {
                             var waterApp = WaterViewModel.CreateWaterApplicationForTankMixSelected(selectedTankMix, ingrediant, ViewModelBag.CurrentSessionTask.DisplayArea);
                             selectedWaterIngredients.Add(waterApp);
