@@ -1310,24 +1310,20 @@ namespace Mitevex.Droid.Activities.Field
 
         public string GetProductString()
         {
-            string s = soilPlacement.N.GetValueOrDefault() + "-" + soilPlacement.P.GetValueOrDefault() + "-" + soilPlacement.K.GetValueOrDefault() + "-" +
+            return soilPlacement.N.GetValueOrDefault() + "-" + soilPlacement.P.GetValueOrDefault() + "-" + soilPlacement.K.GetValueOrDefault() + "-" +
                        soilPlacement.S.GetValueOrDefault() + "-" + soilPlacement.Mg.GetValueOrDefault() + "-" + soilPlacement.Ca.GetValueOrDefault() + "-" +
                        soilPlacement.Cl.GetValueOrDefault() + "-" + soilPlacement.B.GetValueOrDefault() + "-" + soilPlacement.Cu.GetValueOrDefault() + "-" +
                        soilPlacement.Fe.GetValueOrDefault() + "-" + soilPlacement.Mn.GetValueOrDefault() + "-" + soilPlacement.Zn.GetValueOrDefault() + "-" +
                        soilPlacement.Mo.GetValueOrDefault();
-
-            return s;
         }
 
         public string GetProductString(SoilPlacementActualLightViewModel fertilizer)
         {
-            string s = fertilizer.N.GetValueOrDefault() + "-" + fertilizer.P.GetValueOrDefault() + "-" + fertilizer.K.GetValueOrDefault() + "-" +
+            return fertilizer.N.GetValueOrDefault() + "-" + fertilizer.P.GetValueOrDefault() + "-" + fertilizer.K.GetValueOrDefault() + "-" +
                        fertilizer.S.GetValueOrDefault() + "-" + fertilizer.Mg.GetValueOrDefault() + "-" + fertilizer.Ca.GetValueOrDefault() + "-" +
                        fertilizer.Cl.GetValueOrDefault() + "-" + fertilizer.B.GetValueOrDefault() + "-" + fertilizer.Cu.GetValueOrDefault() + "-" +
                        fertilizer.Fe.GetValueOrDefault() + "-" + fertilizer.Mn.GetValueOrDefault() + "-" + fertilizer.Zn.GetValueOrDefault() + "-" +
                        fertilizer.Mo.GetValueOrDefault();
-
-            return s;
         }
 
         public void UpdateViewModel()

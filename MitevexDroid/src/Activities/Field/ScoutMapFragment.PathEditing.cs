@@ -122,15 +122,12 @@ namespace Mitevex.Droid.Activities.Field
         private Color GetPathColor(int fldPathId)
         {
             try {
-                int fieldPathId = fldPathId;
                 FieldReportPathViewModel fieldReportPath = new FieldReportPathViewModel();
-                fieldReportPath.Get(fieldPathId);
-                Color dummyColor = ActivityHelper.CalculatePathColor(fieldReportPath.GetColorAndTypeString());
-                return dummyColor;
+                fieldReportPath.Get(fldPathId);
+                return ActivityHelper.CalculatePathColor(fieldReportPath.GetColorAndTypeString());
             }
             catch {
-                Color white =  Color.White;
-                return white;
+                return Color.White;
             }
         }
         /// <summary>

@@ -40,8 +40,7 @@ namespace Mitevex.Droid.Activities.Layers
                 {
                     // Tile takes a width and a height in pixels, here 256 by 256, followed by the
                     // encoded image bytes.
-                    Tile t = new Tile(tileSize, data_length, data);
-                    return t;
+                    return new Tile(tileSize, data_length, data);
                 }
             }
             catch (MalformedURLException ex)

@@ -138,9 +138,7 @@ namespace Mitevex.Droid.Activities.PlantSurvey
 		public override bool BackPressed()
 		{
 			// Returns true when an answer changed, which tells the caller there are unsaved edits.
-			var wasChanged = viewModel.SingleForm.QuestionsWithAnswers.Any(x => x.Answer.WasChanged);
-			
-			return wasChanged;
+			return viewModel.SingleForm.QuestionsWithAnswers.Any(x => x.Answer.WasChanged);
 		}
 
 		public void ScanReport(string scannedText)
