@@ -1472,7 +1472,7 @@ namespace Mitevex.Droid.Activities.Field
                 string rateUnit = seedDetails.UnitString;
                 string costPerUnitUnit = seedDetails.CostPerUnitUnits;
                 decimal RateValue = Convert.ToDecimal(seedDetails.Rate);
-                //CR US 16536 - cost should be converted to either unit
+                //cost should be converted to either unit
                 if (purchasesUnit == null)
                 {
                     GetVarietyId();
