@@ -283,11 +283,11 @@ namespace Mitevex.Droid.Activities.Field
             if (e.Id != 0)
             {
 
-                var xx = new SessionGuidancePatternViewModel();
-                xx.GetById(e.Id);
+                var guidancePattern = new SessionGuidancePatternViewModel();
+                guidancePattern.GetById(e.Id);
 
                 var session = new SessionViewModel();
-                session.Get(xx.SessionID);
+                session.Get(guidancePattern.SessionID);
 
                 intent.PutExtra("fieldId", session.FldId);
 

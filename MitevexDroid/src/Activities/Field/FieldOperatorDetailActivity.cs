@@ -326,8 +326,8 @@ namespace Mitevex.Droid.Activities.Field
             if (MobileFileManager.DirExists(imageDirectory))
             {
                 DirectoryInfo dir = new DirectoryInfo(imageDirectory);
-				var fi1 = dir.GetFiles();
-				foreach (var file in fi1)
+				var files = dir.GetFiles();
+				foreach (var file in files)
                 {
                     if (!string.IsNullOrEmpty(farmContact.Picture))
                     {

@@ -507,9 +507,9 @@ namespace Mitevex.Droid.Activities.Field
                 }
                 // Widths and strokes are reset on the options only. They take effect through the
                 // clear and redraw that follow.
-                foreach (var k6 in visiblePaths)
+                foreach (var visiblePath in visiblePaths)
                 {
-                    k6.Value.InvokeWidth(GetReportPathWidth(k6.Key));
+                    visiblePath.Value.InvokeWidth(GetReportPathWidth(visiblePath.Key));
                 }
 
 
