@@ -197,7 +197,7 @@ namespace Mitevex.Droid.Activities.Field
                 // they stay in step.
                 if (isShow)
                 {
-                    width = 5f;
+                    width = PATH_WIDTH;
                 }
                 else
                 {

@@ -48,7 +48,7 @@ namespace Mitevex.Droid.Activities.Field
                 {
                     if (this.EditableId != null)
                     {
-                        targetPolylineOpt.InvokeWidth(5f);
+                        targetPolylineOpt.InvokeWidth(PATH_WIDTH);
                     }
                     else
                     {
@@ -64,7 +64,7 @@ namespace Mitevex.Droid.Activities.Field
                 {
                     if (this.EditableId != null)
                     {
-                        targetPolyline.Width = 5;
+                        targetPolyline.Width = PATH_WIDTH;
                     }
                     else
                     {

@@ -310,7 +310,7 @@ namespace Mitevex.Droid.Activities.Field
                 float currentWidth;
                 if (isShow)
                 {
-                    currentWidth = 5;
+                    currentWidth = PATH_WIDTH;
                 }
                 else
                 {

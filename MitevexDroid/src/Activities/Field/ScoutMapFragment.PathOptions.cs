@@ -494,7 +494,7 @@ namespace Mitevex.Droid.Activities.Field
                 {
                     if (EditableId.HasValue)
                     {
-                        polyOptions.InvokeWidth(5f);
+                        polyOptions.InvokeWidth(PATH_WIDTH);
                     }
                     else
                     {
@@ -510,7 +510,7 @@ namespace Mitevex.Droid.Activities.Field
                 {
                     if (EditableId.HasValue)
                     {
-                        polyLine.Width = 5f;
+                        polyLine.Width = PATH_WIDTH;
                     }
                     else
                     {
