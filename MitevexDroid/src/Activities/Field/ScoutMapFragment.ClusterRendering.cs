@@ -39,7 +39,7 @@ namespace Mitevex.Droid.Activities.Field
 	{
 
 
-		public partial class PersonRenderer : DefaultClusterRenderer
+		public partial class PhotoClusterRenderer : DefaultClusterRenderer
 		{
 			/// <summary>
 			/// Builds the cluster marker icon: shows the first item's photo in the shared image

@@ -600,7 +600,7 @@ namespace Mitevex.Droid.Activities.Field
 
         }
 
-        public partial class PersonRenderer : DefaultClusterRenderer
+        public partial class PhotoClusterRenderer : DefaultClusterRenderer
         {
             ImageView mImageView;
             ImageView mClusterImageView;
@@ -613,7 +613,7 @@ namespace Mitevex.Droid.Activities.Field
 
 
 
-            public PersonRenderer(Context ctx, GoogleMap map, ClusterManager clusterMgr) : base(ctx, map, clusterMgr)
+            public PhotoClusterRenderer(Context ctx, GoogleMap map, ClusterManager clusterMgr) : base(ctx, map, clusterMgr)
             {
                 var inflater = (LayoutInflater)ctx.GetSystemService(Context.LayoutInflaterService);
                 // 60 dp matches the 60 × 60 crop requested from the server for remote thumbnails.

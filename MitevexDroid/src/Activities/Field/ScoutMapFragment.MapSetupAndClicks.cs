@@ -336,7 +336,7 @@ namespace Mitevex.Droid.Activities.Field
                 map.UiSettings.MyLocationButtonEnabled = false;
 
                 clusterManager = new ClusterManager(Activity, map, markerManager);
-                clusterManager.Renderer = new PersonRenderer(Activity, map, clusterManager);
+                clusterManager.Renderer = new PhotoClusterRenderer(Activity, map, clusterManager);
 
                 mapFragment.Surface.Touched += Surface_Touched;
 
