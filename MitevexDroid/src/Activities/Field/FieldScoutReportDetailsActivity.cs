@@ -336,9 +336,9 @@ namespace Mitevex.Droid.Activities.Field
       ActivityHelper.BindEditText(this.etThreshold, this.Threshold);
       ActivityHelper.BindEditText(this.etGrowthStage, this.GrowthStage);
       ImageButton imageButton1 = ActivityHelper.HookUpImageButton(this.view, (a, b) => this.StartAddPhoto(AddPhotoType.FromCamera), 2131296860);
-      PhotoProcessUtil.SetPhotoIcon(this, imageButton1, (TabsFontIconSymbols) 59149, 2131099678);
+      PhotoProcessUtil.SetPhotoIcon(this, imageButton1, TabsFontIconSymbols.Camera, 2131099678);
       ImageButton imageButton2 = ActivityHelper.HookUpImageButton(this.view, (a, b) => this.StartAddPhoto(AddPhotoType.FromGallery), 2131296864);
-      PhotoProcessUtil.SetPhotoIcon(this, imageButton2, (TabsFontIconSymbols) 60907, 2131099678);
+      PhotoProcessUtil.SetPhotoIcon(this, imageButton2, TabsFontIconSymbols.Attachment, 2131099678);
       this.DisplayImages();
       // The menu may be created before or after Bind; both places hide the first item for new
       // observations.
@@ -350,8 +350,8 @@ namespace Mitevex.Droid.Activities.Field
     {
       this.menu = menu;
       this.MenuInflater.Inflate(2131558442, menu);
-      menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(this, (TabsFontIconSymbols) 59674));
-      menu.GetItem(1).SetIcon(BitmapUtils.GetActionBarImage(this, (TabsFontIconSymbols) 59670));
+      menu.GetItem(0).SetIcon(BitmapUtils.GetActionBarImage(this, TabsFontIconSymbols.Delete));
+      menu.GetItem(1).SetIcon(BitmapUtils.GetActionBarImage(this, TabsFontIconSymbols.Save));
       this.VerifyAccessType();
       // Without read-write access every menu item is disabled and dimmed; the handlers below also
       // disable an item if it is tapped anyway.
