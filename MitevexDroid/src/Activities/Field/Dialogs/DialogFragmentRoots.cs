@@ -86,7 +86,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
 
 		void Button_Save_Click (object sender, EventArgs e)
 		{
-			RadioGroup rgoot_development = view.FindViewById<RadioGroup> (Resource.Id.rgRootDevelopment);
+			RadioGroup rgRootDevelopment = view.FindViewById<RadioGroup> (Resource.Id.rgRootDevelopment);
 			RadioGroup rgroot_exudates = view.FindViewById<RadioGroup>(Resource.Id.rgRootExudates);
 			RadioGroup rgroot_mycorrhiza = view.FindViewById<RadioGroup>(Resource.Id.rgRootMycorrhiza);
 			RadioGroup rgroot_downgrowth = view.FindViewById<RadioGroup>(Resource.Id.rgRootDowngrowth);
@@ -94,7 +94,7 @@ namespace Mitevex.Droid.Activities.Field.Dialogs
 		
 			// CheckedRadioButtonId is -1 when nothing is selected, so the lookup returns null and
 			// the stored value is kept rather than cleared.
-			RadioButton root_development = view.FindViewById<RadioButton> (rgoot_development.CheckedRadioButtonId);
+			RadioButton root_development = view.FindViewById<RadioButton> (rgRootDevelopment.CheckedRadioButtonId);
 			if (root_development != null) 
 			{
 				FieldReport.RootDevelopment = root_development.Text;
