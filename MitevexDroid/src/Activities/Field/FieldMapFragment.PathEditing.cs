@@ -574,9 +574,8 @@ namespace Mitevex.Droid.Activities.Field
         {
             try
             {
-                var fieldPathId = fldPathId;
                 var pathViewModel = new FieldReportPathViewModel();
-                pathViewModel.GetFieldPathId(fieldPathId);
+                pathViewModel.GetFieldPathId(fldPathId);
                 return ActivityHelper.CalculatePathColor(pathViewModel.GetColorAndTypeString());
             }
             catch
