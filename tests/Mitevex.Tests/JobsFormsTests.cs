@@ -8,15 +8,15 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// The Forms group's jobs (droid.md section 2: 20-22, 29, 30; 18 in JobsForms2Tests), each run from the farm screen of one
-    /// signed-in phone (its farm with the licence, the fleet module and vehicles in two groups, Forms2Phone); screens behind
+    /// The Forms group's jobs (droid.md section 2: 20-22, 29, 30; 18 in JobsFarmMapFleetAndWorkOrderFilterTests), each run from the farm screen of one
+    /// signed-in phone (its farm with the licence, the fleet module and vehicles in two groups, FleetPhone); screens behind
     /// the account's module or access gates begin behind them with `start`.
     /// </summary>
-    public class JobsFormsTests : IClassFixture<Forms2Phone>
+    public class JobsFormsTests : IClassFixture<FleetPhone>
     {
-        readonly Forms2Phone _phone;
+        readonly FleetPhone _phone;
 
-        public JobsFormsTests(Forms2Phone phone)
+        public JobsFormsTests(FleetPhone phone)
         {
             _phone = phone;
         }
@@ -57,7 +57,7 @@ namespace Mitevex.Tests
             phone.Run("menu menuSave");
             phone.Run("back");
             phone.Run("wait");
-            // The order is a Cultivating one (Forms2Phone): its fertilizer is planned ("W"), its completed copy's applied ("A").
+            // The order is a Cultivating one (FleetPhone): its fertilizer is planned ("W"), its completed copy's applied ("A").
             const string planned = " from SoilPlacementActual p join Session s on p.spa_ssn_id = s.ssn_id where s.ssn_tsk_id = 2001";
             Assert.Equal("W", _phone.Query<string>("select p.spa_type" + planned));
             phone.Run("tap ivFarmTile");

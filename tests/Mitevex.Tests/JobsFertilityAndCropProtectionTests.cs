@@ -28,11 +28,11 @@ namespace Mitevex.Tests
     /// The field-detail records of droid.md jobs 32 (fertility) and 33 (crop protection), each
     /// begun from the seed field's tile of that record.
     /// </summary>
-    public class JobsRecords3Tests : IClassFixture<RecordsPhone>
+    public class JobsFertilityAndCropProtectionTests : IClassFixture<RecordsPhone>
     {
         readonly RecordsPhone _phone;
 
-        public JobsRecords3Tests(RecordsPhone phone)
+        public JobsFertilityAndCropProtectionTests(RecordsPhone phone)
         {
             _phone = phone;
         }

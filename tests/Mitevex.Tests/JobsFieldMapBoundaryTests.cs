@@ -7,11 +7,11 @@ namespace Mitevex.Tests
     /// Faults of the Fields jobs (droid.md section 2, jobs 10-17) that the Fields tests did not catch, on a phone whose
     /// farm has bought the farm licence.
     /// </summary>
-    public class JobsFields3Tests : IClassFixture<LicensedPhone>
+    public class JobsFieldMapBoundaryTests : IClassFixture<LicensedPhone>
     {
         readonly LicensedPhone _phone;
 
-        public JobsFields3Tests(LicensedPhone phone)
+        public JobsFieldMapBoundaryTests(LicensedPhone phone)
         {
             _phone = phone;
         }

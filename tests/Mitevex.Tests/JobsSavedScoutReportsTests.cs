@@ -28,11 +28,11 @@ namespace Mitevex.Tests
     /// Scouting jobs (droid.md section 2, jobs 37-39 and 41-43) on a farm that has bought them: the field's
     /// tiles open its scout reports and its soil sampling.
     /// </summary>
-    public class JobsScout2Tests : IClassFixture<ScoutPhone>
+    public class JobsSavedScoutReportsTests : IClassFixture<ScoutPhone>
     {
         readonly ScoutPhone _phone;
 
-        public JobsScout2Tests(ScoutPhone phone)
+        public JobsSavedScoutReportsTests(ScoutPhone phone)
         {
             _phone = phone;
         }

@@ -6,11 +6,11 @@ namespace Mitevex.Tests
     /// Plant survey job 59 (droid.md section 2): the vine verification of a vineyard work order in progress
     /// (the seed's "Vine verification - Vineyard Block", its plants kept in FieldGeoFeature 92000).
     /// </summary>
-    public class JobsVine9Tests : IClassFixture<PermanentCropPhone>
+    public class JobsVineVerificationTests : IClassFixture<PermanentCropPhone>
     {
         readonly PermanentCropPhone _phone;
 
-        public JobsVine9Tests(PermanentCropPhone phone)
+        public JobsVineVerificationTests(PermanentCropPhone phone)
         {
             _phone = phone;
         }

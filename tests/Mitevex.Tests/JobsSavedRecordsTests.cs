@@ -8,11 +8,11 @@ namespace Mitevex.Tests
     /// full farm licence (the test's own setting): each begins on the field's details screen and
     /// then behind the record tiles with the screen the tile opens, as JobsRecordsTests does.
     /// </summary>
-    public class JobsRecords2Tests : IClassFixture<LicensedPhone>
+    public class JobsSavedRecordsTests : IClassFixture<LicensedPhone>
     {
         readonly LicensedPhone _phone;
 
-        public JobsRecords2Tests(LicensedPhone phone)
+        public JobsSavedRecordsTests(LicensedPhone phone)
         {
             _phone = phone;
         }

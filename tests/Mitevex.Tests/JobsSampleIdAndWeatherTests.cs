@@ -7,11 +7,11 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>Faults of jobs that the jobs' own tests don't reach, found from the hubs and dialogs that start them.</summary>
-    public class JobsHubs3Tests : IClassFixture<SignedInPhone>
+    public class JobsSampleIdAndWeatherTests : IClassFixture<SignedInPhone>
     {
         readonly SignedInPhone _phone;
 
-        public JobsHubs3Tests(SignedInPhone phone)
+        public JobsSampleIdAndWeatherTests(SignedInPhone phone)
         {
             _phone = phone;
         }
@@ -108,12 +108,12 @@ namespace Mitevex.Tests
         }
     }
 
-    public class JobsHubs3EmployeeTests : IClassFixture<EmployeePhone>
+    public class JobsEmployeeTests : IClassFixture<EmployeePhone>
     {
         const string EmployeeScreen = "Mitevex.Droid.Activities.EmployeeScreenActivity";
         readonly EmployeePhone _phone;
 
-        public JobsHubs3EmployeeTests(EmployeePhone phone)
+        public JobsEmployeeTests(EmployeePhone phone)
         {
             _phone = phone;
         }

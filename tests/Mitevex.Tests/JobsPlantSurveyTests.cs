@@ -34,14 +34,14 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// The plant survey jobs of People2 (droid.md section 2, jobs 58, 59 and 61) on the seed's
+    /// The plant survey jobs (droid.md section 2, jobs 58, 59 and 61) on the seed's
     /// vineyard (field 13001, four vines in two rows, the "Vine status" observation type).
     /// </summary>
-    public class JobsPeople2Tests : IClassFixture<PermanentCropPhone>
+    public class JobsPlantSurveyTests : IClassFixture<PermanentCropPhone>
     {
         readonly PermanentCropPhone _phone;
 
-        public JobsPeople2Tests(PermanentCropPhone phone)
+        public JobsPlantSurveyTests(PermanentCropPhone phone)
         {
             _phone = phone;
         }

@@ -6,11 +6,11 @@ namespace Mitevex.Tests
     /// Work-order job 29 (droid.md section 2): the sessions of a work order worked in several sessions, their
     /// summary report and its emailed link.
     /// </summary>
-    public class JobsWorkOrder3Tests : IClassFixture<SignedInPhone>
+    public class JobsWorkOrderSessionsReportTests : IClassFixture<SignedInPhone>
     {
         readonly SignedInPhone _phone;
 
-        public JobsWorkOrder3Tests(SignedInPhone phone)
+        public JobsWorkOrderSessionsReportTests(SignedInPhone phone)
         {
             _phone = phone;
         }

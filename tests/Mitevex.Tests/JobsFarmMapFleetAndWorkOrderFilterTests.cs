@@ -14,9 +14,9 @@ namespace Mitevex.Tests
     /// reported a position; and the company contract module
     /// with two contract types, the second field's contract of the second (Deferred).
     /// </summary>
-    public sealed class Forms2Phone : SignedInPhone
+    public sealed class FleetPhone : SignedInPhone
     {
-        public Forms2Phone() : base(JObject.FromObject(new
+        public FleetPhone() : base(JObject.FromObject(new
         {
             CodeCropType = new[] { new { sys_row_id = "6a1f0c52-3d7e-4c1b-9b0e-0c0000014001", cct_id = 14001, cct_name = "Lentils", cct_cmp_id = -1 } },
             FieldDetail = new[]
@@ -90,15 +90,15 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// The Forms2 group's jobs (droid.md section 2: 18 farm map, 19 fleet, 22 work-order filter), run from the farm screen
+    /// The farm map, fleet and work-order filter jobs (droid.md section 2: 18 farm map, 19 fleet, 22 work-order filter), run from the farm screen
     /// (job 18 here, not with the other Forms jobs: a sync after job 21's completed order fails there, and its map needs the
     /// synced boundary).
     /// </summary>
-    public class JobsForms2Tests : IClassFixture<Forms2Phone>
+    public class JobsFarmMapFleetAndWorkOrderFilterTests : IClassFixture<FleetPhone>
     {
-        readonly Forms2Phone _phone;
+        readonly FleetPhone _phone;
 
-        public JobsForms2Tests(Forms2Phone phone)
+        public JobsFarmMapFleetAndWorkOrderFilterTests(FleetPhone phone)
         {
             _phone = phone;
         }

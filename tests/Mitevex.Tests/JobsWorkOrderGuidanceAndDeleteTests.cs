@@ -6,13 +6,13 @@ namespace Mitevex.Tests
     /// Field jobs (droid.md job 27): a work order's guidance lines, on a farm that has bought the full licence
     /// (the guidance line tab's add and delete are behind the work-order access right).
     /// </summary>
-    public class JobsFieldJob3Tests : IClassFixture<LicensedPhone>
+    public class JobsWorkOrderGuidanceAndDeleteTests : IClassFixture<LicensedPhone>
     {
         const string JobScreen = "Mitevex.Droid.FieldTaskActivity";
         const string ABLine = "6a1f0c52-3d7e-4c1b-9b0e-820000081001";
         readonly LicensedPhone _phone;
 
-        public JobsFieldJob3Tests(LicensedPhone phone)
+        public JobsWorkOrderGuidanceAndDeleteTests(LicensedPhone phone)
         {
             _phone = phone;
         }

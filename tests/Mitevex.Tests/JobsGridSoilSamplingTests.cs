@@ -10,11 +10,11 @@ namespace Mitevex.Tests
     /// Soil sampling on the map (droid.md section 2, job 43) on a farm that has bought soil sampling (ScoutPhone):
     /// a grid job started from the field's details tile, its grid laid over the field's boundary and saved.
     /// </summary>
-    public class JobsSampling3Tests : IClassFixture<ScoutPhone>
+    public class JobsGridSoilSamplingTests : IClassFixture<ScoutPhone>
     {
         readonly ScoutPhone _phone;
 
-        public JobsSampling3Tests(ScoutPhone phone)
+        public JobsGridSoilSamplingTests(ScoutPhone phone)
         {
             _phone = phone;
         }

@@ -6,11 +6,11 @@ namespace Mitevex.Tests
     /// The farm reports job (droid.md section 2, job 41) on a phone whose account bought the farm licence: its
     /// farm tile is hidden by the starter licence, so the screen is started as the tile starts it.
     /// </summary>
-    public class JobsBins3Tests : IClassFixture<LicensedPhone>
+    public class JobsFarmReportsTests : IClassFixture<LicensedPhone>
     {
         readonly LicensedPhone _phone;
 
-        public JobsBins3Tests(LicensedPhone phone)
+        public JobsFarmReportsTests(LicensedPhone phone)
         {
             _phone = phone;
         }

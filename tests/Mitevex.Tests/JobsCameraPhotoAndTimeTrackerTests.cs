@@ -10,11 +10,11 @@ namespace Mitevex.Tests
     /// Photos taken with the phone's camera (the host plays the camera app): the picture lands where the
     /// app's file-provider address leads, and the position in its EXIF GPS block reaches the photo's record.
     /// </summary>
-    public class JobsPeople3Tests : IClassFixture<LicensedPhone>
+    public class JobsCameraPhotoAndTimeTrackerTests : IClassFixture<LicensedPhone>
     {
         readonly LicensedPhone _phone;
 
-        public JobsPeople3Tests(LicensedPhone phone)
+        public JobsCameraPhotoAndTimeTrackerTests(LicensedPhone phone)
         {
             _phone = phone;
         }

@@ -27,11 +27,11 @@ namespace Mitevex.Tests
     /// <summary>
     /// Zone soil sampling (droid.md section 2, job 43's zone path) over the seed field's synced zones.
     /// </summary>
-    public class JobsZones9Tests : IClassFixture<ZonePhone>
+    public class JobsZoneSoilSamplingTests : IClassFixture<ZonePhone>
     {
         readonly ZonePhone _phone;
 
-        public JobsZones9Tests(ZonePhone phone)
+        public JobsZoneSoilSamplingTests(ZonePhone phone)
         {
             _phone = phone;
         }

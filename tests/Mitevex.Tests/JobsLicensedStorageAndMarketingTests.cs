@@ -30,11 +30,11 @@ namespace Mitevex.Tests
     /// The storage and marketing jobs blocked by the starter licence (droid.md section 2, jobs 40, 45, 46, 47, 48, 50, 52)
     /// run on a phone whose account bought the farm licence and the storage modules.
     /// </summary>
-    public class JobsBins2Tests : IClassFixture<StoragePhone>
+    public class JobsLicensedStorageAndMarketingTests : IClassFixture<StoragePhone>
     {
         readonly StoragePhone _phone;
 
-        public JobsBins2Tests(StoragePhone phone)
+        public JobsLicensedStorageAndMarketingTests(StoragePhone phone)
         {
             _phone = phone;
         }

@@ -9,11 +9,11 @@ namespace Mitevex.Tests
     /// whose farm has bought it. The seed's field has a boundary layer (a GeoFileLayer with its KML in the geo cache), and its crop
     /// zone (grown crop 27001) an imagery order and a task coverage on the stand-in service.
     /// </summary>
-    public class JobsFields2Tests : IClassFixture<LicensedPhone>
+    public class JobsFieldMapLayersAndZonesTests : IClassFixture<LicensedPhone>
     {
         readonly LicensedPhone _phone;
 
-        public JobsFields2Tests(LicensedPhone phone)
+        public JobsFieldMapLayersAndZonesTests(LicensedPhone phone)
         {
             _phone = phone;
         }
