@@ -249,7 +249,7 @@ namespace Mitevex.Tests
             phone.Run("wait");
             phone.Run("item farmQuestionList 1");
             phone.Run("wait");
-            phone.Run("item genericList 1");
+            phone.Run("tap B1: Hopper bin 1");
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.FarmReport.StorageEvaluationListActivity", phone.Transcript.ToString());
 
@@ -278,7 +278,7 @@ namespace Mitevex.Tests
             phone.Run("wait");
             phone.Run("item farmQuestionList 1");
             phone.Run("wait");
-            phone.Run("item genericList 1");
+            phone.Run("tap B1: Hopper bin 1");
             phone.Run("wait");
             phone.Run("tap cbOption");
             phone.Run("menu action_email");
