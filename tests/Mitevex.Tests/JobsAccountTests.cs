@@ -10,7 +10,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// The account jobs (droid.md section 2, jobs 3, 4, 5, 7, 8, 9, 62, 63) run from the farm screen of
+    /// The account jobs run from the farm screen of
     /// one signed-in phone.
     /// </summary>
     public class JobsAccountTests : IClassFixture<SignedInPhone>

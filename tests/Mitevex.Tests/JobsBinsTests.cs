@@ -3,7 +3,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// The storage and marketing jobs (droid.md section 2, jobs 44-52; the others in JobsLicensedStorageAndMarketingTests) run from the farm screen on a
+    /// The storage and marketing jobs (the others in JobsLicensedStorageAndMarketingTests) run from the farm screen on a
     /// signed-in phone. The seed farm has no storage module, so the bin list (its tile hidden) is
     /// started as its tile would start it.
     /// </summary>

@@ -90,8 +90,8 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// The farm map, fleet and work-order filter jobs (droid.md section 2: 18 farm map, 19 fleet, 22 work-order filter), run from the farm screen
-    /// (job 18 here, not with the other Forms jobs: a sync after job 21's completed order fails there, and its map needs the
+    /// The farm map, fleet and work-order filter jobs, run from the farm screen
+    /// (the farm map here, not with the other Forms jobs: a sync after the completed work order there fails, and its map needs the
     /// synced boundary).
     /// </summary>
     public class JobsFarmMapFleetAndWorkOrderFilterTests : IClassFixture<FleetPhone>

@@ -3,7 +3,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// The farm reports job (droid.md section 2, job 41) on a phone whose account bought the farm licence: its
+    /// The farm reports job on a phone whose account bought the farm licence: its
     /// farm tile is hidden by the starter licence, so the screen is started as the tile starts it.
     /// </summary>
     public class JobsFarmReportsTests : IClassFixture<LicensedPhone>

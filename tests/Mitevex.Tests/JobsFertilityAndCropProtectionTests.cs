@@ -25,7 +25,7 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// The field-detail records of droid.md jobs 32 (fertility) and 33 (crop protection), each
+    /// The field-detail records of fertility and crop protection, each
     /// begun from the seed field's tile of that record.
     /// </summary>
     public class JobsFertilityAndCropProtectionTests : IClassFixture<RecordsPhone>

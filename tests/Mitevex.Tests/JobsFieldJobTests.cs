@@ -26,7 +26,7 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// Field jobs (droid.md jobs 23-28): a job (session) on a field in FieldTaskActivity, its materials,
+    /// Field jobs: a job (session) on a field in FieldTaskActivity, its materials,
     /// equipment, operators, guidance lines and weather.
     /// </summary>
     public class JobsFieldJobTests : IClassFixture<TankMixPhone>

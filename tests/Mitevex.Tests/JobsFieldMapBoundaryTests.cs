@@ -4,7 +4,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// Faults of the Fields jobs (droid.md section 2, jobs 10-17) that the Fields tests did not catch, on a phone whose
+    /// Faults of the Fields jobs that the Fields tests did not catch, on a phone whose
     /// farm has bought the farm licence.
     /// </summary>
     public class JobsFieldMapBoundaryTests : IClassFixture<LicensedPhone>

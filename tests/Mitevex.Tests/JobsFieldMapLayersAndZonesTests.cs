@@ -5,7 +5,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// The Fields jobs behind the farm licence (droid.md section 2: job 10's last step, jobs 16 and 17), on a phone
+    /// The Fields jobs behind the farm licence, on a phone
     /// whose farm has bought it. The seed's field has a boundary layer (a GeoFileLayer with its KML in the geo cache), and its crop
     /// zone (grown crop 27001) an imagery order and a task coverage on the stand-in service.
     /// </summary>

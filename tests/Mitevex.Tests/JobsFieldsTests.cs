@@ -8,7 +8,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// The Fields jobs (droid.md section 2, jobs 10-17), each run from the farm screen of one signed-in phone.
+    /// The Fields jobs, each run from the farm screen of one signed-in phone.
     /// </summary>
     public class JobsFieldsTests : IClassFixture<SignedInPhone>
     {

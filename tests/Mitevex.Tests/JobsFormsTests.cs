@@ -8,7 +8,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// The Forms group's jobs (droid.md section 2: 20-22, 29, 30; 18 in JobsFarmMapFleetAndWorkOrderFilterTests), each run from the farm screen of one
+    /// The Forms group's jobs (the farm map in JobsFarmMapFleetAndWorkOrderFilterTests), each run from the farm screen of one
     /// signed-in phone (its farm with the licence, the fleet module and vehicles in two groups, FleetPhone); screens behind
     /// the account's module or access gates begin behind them with `start`.
     /// </summary>

@@ -7,7 +7,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// Soil sampling on the map (droid.md section 2, job 43) on a farm that has bought soil sampling (ScoutPhone):
+    /// Soil sampling on the map on a farm that has bought soil sampling (ScoutPhone):
     /// a grid job started from the field's details tile, its grid laid over the field's boundary and saved.
     /// </summary>
     public class JobsGridSoilSamplingTests : IClassFixture<ScoutPhone>

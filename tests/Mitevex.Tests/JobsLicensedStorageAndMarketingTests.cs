@@ -27,7 +27,7 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// The storage and marketing jobs blocked by the starter licence (droid.md section 2, jobs 40, 45, 46, 47, 48, 50, 52)
+    /// The storage and marketing jobs blocked by the starter licence
     /// run on a phone whose account bought the farm licence and the storage modules.
     /// </summary>
     public class JobsLicensedStorageAndMarketingTests : IClassFixture<StoragePhone>

@@ -6,7 +6,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// The People jobs (droid.md section 2, jobs 53-61) run from the farm screen of a signed-in phone.
+    /// The People jobs run from the farm screen of a signed-in phone.
     /// </summary>
     public class JobsPeopleTests : IClassFixture<SignedInPhone>
     {

@@ -34,7 +34,7 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// The plant survey jobs (droid.md section 2, jobs 58, 59 and 61) on the seed's
+    /// The plant survey jobs on the seed's
     /// vineyard (field 13001, four vines in two rows, the "Vine status" observation type).
     /// </summary>
     public class JobsPlantSurveyTests : IClassFixture<PermanentCropPhone>

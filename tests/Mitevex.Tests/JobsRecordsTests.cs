@@ -4,7 +4,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// The field-detail records (droid.md jobs 31-36): each begins on the field's details screen,
+    /// The field-detail records: each begins on the field's details screen,
     /// reached from the farm screen through the field tile (client list, field, crop zone). The
     /// record tiles of the seed farm's field are hidden by its modules, so each job then begins
     /// behind them with the screen its tile opens (FieldDetailsActivity.OpenTile, no extras).

@@ -4,7 +4,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// The field-detail records (droid.md jobs 31-36) saved, on a phone whose farm has bought the
+    /// The field-detail records saved, on a phone whose farm has bought the
     /// full farm licence (the test's own setting): each begins on the field's details screen and
     /// then behind the record tiles with the screen the tile opens, as JobsRecordsTests does.
     /// </summary>

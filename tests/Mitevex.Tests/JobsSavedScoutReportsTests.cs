@@ -25,7 +25,7 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// Scouting jobs (droid.md section 2, jobs 37-39 and 41-43) on a farm that has bought them: the field's
+    /// Scouting jobs on a farm that has bought them: the field's
     /// tiles open its scout reports and its soil sampling.
     /// </summary>
     public class JobsSavedScoutReportsTests : IClassFixture<ScoutPhone>
@@ -70,8 +70,8 @@ namespace Mitevex.Tests
         }
 
         /// <summary>A new scout report with its crop stage and condition, saved from its menu, and ticked in the list
-        /// asks for a sync before its email, while a synced one is mailed as its link; job 64: a photo
-        /// picked with its gallery button is attached to it upright with the original's EXIF kept, its Orientation 1; job 6:
+        /// asks for a sync before its email, while a synced one is mailed as its link; a photo
+        /// picked with its gallery button is attached to it upright with the original's EXIF kept, its Orientation 1;
         /// a manual sync on the work-order list uploads it within the upload service's countdown, and its row keeps its crop
         /// year and position through two more syncs.</summary>
         [Fact]
@@ -120,7 +120,7 @@ namespace Mitevex.Tests
             }
             Assert.Equal(held, _phone.Query<string>(Row + "> 0"));
 
-            // job 64: the phone's copy is gone after the upload; the report's thumbnail is the photo from the server
+            // the phone's copy is gone after the upload; the report's thumbnail is the photo from the server
             Assert.False(File.Exists(photo));
             phone = FieldTile("Field scout");
             phone.Run("item listView 0");

@@ -3,7 +3,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// Scouting jobs (droid.md section 2, jobs 37-43). The seed farm's licence (no modules) hides the
+    /// Scouting jobs. The seed farm's licence (no modules) hides the
     /// field's tiles and gives no field-scouting access, so a test begins behind those gates with the
     /// screen the tile would open.
     /// </summary>

@@ -3,7 +3,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// Plant survey job 59 (droid.md section 2): the vine verification of a vineyard work order in progress
+    /// The vine verification of a vineyard work order in progress
     /// (the seed's "Vine verification - Vineyard Block", its plants kept in FieldGeoFeature 92000).
     /// </summary>
     public class JobsVineVerificationTests : IClassFixture<PermanentCropPhone>

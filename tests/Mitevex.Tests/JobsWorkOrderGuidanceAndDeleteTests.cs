@@ -3,7 +3,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// Field jobs (droid.md job 27): a work order's guidance lines, on a farm that has bought the full licence
+    /// A work order's guidance lines, on a farm that has bought the full licence
     /// (the guidance line tab's add and delete are behind the work-order access right).
     /// </summary>
     public class JobsWorkOrderGuidanceAndDeleteTests : IClassFixture<LicensedPhone>

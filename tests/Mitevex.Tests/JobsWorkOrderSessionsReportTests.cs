@@ -3,7 +3,7 @@ using Xunit;
 namespace Mitevex.Tests
 {
     /// <summary>
-    /// Work-order job 29 (droid.md section 2): the sessions of a work order worked in several sessions, their
+    /// The sessions of a work order worked in several sessions, their
     /// summary report and its emailed link.
     /// </summary>
     public class JobsWorkOrderSessionsReportTests : IClassFixture<SignedInPhone>

@@ -25,7 +25,7 @@ namespace Mitevex.Tests
     }
 
     /// <summary>
-    /// Zone soil sampling (droid.md section 2, job 43's zone path) over the seed field's synced zones.
+    /// Zone soil sampling over the seed field's synced zones.
     /// </summary>
     public class JobsZoneSoilSamplingTests : IClassFixture<ZonePhone>
     {
