@@ -233,6 +233,13 @@ namespace Mitevex.Tests
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Contract.ContractListActivity", phone.Transcript.ToString());
             Assert.Equal(1200.0, _phone.Query<double>("select fcn_Volume from FarmContract where fcn_ContractNum = ? and fcn_BuyerName = ? and fcn_CommodityDesc = ? and fcn_fcm_id = ?", "DD-10002", "Rosetown Grain", "Canola", 6001));
             Assert.Equal("bu", _phone.Query<string>("select fcn_VolumeUnit from FarmContract where fcn_ContractNum = ?", "DD-10002"));
+            // Picking a contract for a year the caller names opens on that year, which has no contracts.
+            phone.Run("start Mitevex.Droid.Activities.Contract.ContractListActivity Selection:bool=true ContractYear:int=2025");
+            Assert.Contains("txtYear TextView \"2025\"", phone.Screen);
+            Assert.DoesNotContain("DD-6001", phone.Screen);
+            phone.Run("back");
+            phone.Run("start Mitevex.Droid.Activities.Contract.ContractListActivity Selection:bool=true ContractYear:int=2026");
+            Assert.Contains("txtId TextView \"DD-6001\"", phone.Screen);
         }
 
         /// <summary>

@@ -57,13 +57,12 @@ namespace Mitevex.Droid.Activities.Contract
             IsSourcePageHarvest = Intent.GetBooleanExtra("SourcePageHarvest", false);
             contractYear = Intent.GetIntExtra("ContractYear", ViewModelBag.ContractYear);
             // When the intent lacks "ContractYear", the default makes this equal the bag value;
-            // any nonzero result here still falls to the else branch and becomes CropYear, so a
-            // passed-in year is kept only if the bag is zero.
+            // a passed-in nonzero year is kept, and a zero one falls back to the bag, then CropYear.
             if (contractYear == 0 && ViewModelBag.ContractYear != 0)
             {
                 contractYear = ViewModelBag.ContractYear;
             }
-            else
+            else if (contractYear == 0)
             {
                 contractYear = ViewModelBag.CropYear;
             }
