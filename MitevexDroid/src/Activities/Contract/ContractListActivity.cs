@@ -401,9 +401,9 @@ namespace Mitevex.Droid.Activities.Contract
             // Works on a copy so forbidden years can be removed without altering years, which
             // drives the loop.
             yearsList = years.ToList<int>().ToList();
-            // When opened from the bin page no year is removed, so the bin-specific check inside
-            // the loop never runs.
-            if (!IsSourcePageBin && years != null && years.Count() > 0)
+            // When opened from the bin page the bin check replaces the contract check, so bin
+            // callers see only years their bin access allows.
+            if (years != null && years.Count() > 0)
             {
                 for (int i = 0; i < years.Count(); i++)
                 {
