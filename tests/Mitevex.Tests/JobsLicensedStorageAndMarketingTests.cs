@@ -132,6 +132,13 @@ namespace Mitevex.Tests
             phone.Run("menu binApps_menu_save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinDetailsActivity", phone.Transcript.ToString());
             Assert.Equal(10001, _phone.Query<int>("select p.fbp_pst_id from FarmBinApplicationDetail d join FarmBinApplicationProduct p on p.fbp_fbd_id = d.fbd_id where d.fbd_fbn_id = ? and d.fbd_applicator_name = ?", 6001, "Sam Applicator"));
+            // With no end set, a start date picked on the application's date screen moves the end to the start, time and all.
+            phone.Run("start Mitevex.Droid.Activities.Bin.BinApplicationDateActivity StartTime=2025-05-01T03:17");
+            phone.Run("tap txtDateStart");
+            phone.Run("dialog positive");
+            Assert.Contains("txtTimeEnd TextView \"3:17 AM\"", phone.Screen);
+            Assert.Contains("txtTime TextView \"0.00", phone.Screen);
+            phone.Run("back");
         }
 
         /// <summary>

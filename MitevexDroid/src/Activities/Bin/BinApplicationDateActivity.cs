@@ -195,6 +195,7 @@ namespace Mitevex.Droid.Activities.Bin
             {
                 this.endDateTime = dateTime;
                 this.txtEndDate.Text = this.endDateTime.ToString("ddd, MMM. dd");
+                this.txtEndTime.Text = this.endDateTime.ToString("h:mm tt");
             }
 
             DateChanged();
