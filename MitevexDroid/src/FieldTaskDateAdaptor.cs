@@ -224,6 +224,7 @@ namespace Mitevex.Droid
 					ViewModelBag.CurrentSessionTask.EndDateTimeLocal = selectedDateTime;
 					endDateTime = ViewModelBag.CurrentSessionTask.EndDateTimeLocal;
 					txtEndDate.Text = endDateTime.ToString ("ddd, MMM. dd");
+					txtEndTime.Text = endDateTime.ToString ("h:mm tt");
 				}
 
                 // Fires only after an accepted change. Refused picks return before this.
