@@ -154,9 +154,9 @@ namespace Mitevex.Droid.Activities.Adaptors
             var currentTonne = i.BushelToTonne;
             currentTonne.ToString();
 
-            // Outgoing movements from the current bin get the in/out icon and red text, and the
-            // icon is picked from the destination type instead of the source type. This check
-            // comes first, so it wins over the RESET and adjustment checks below.
+            // Outgoing movements from the current bin get red text, and the icon is picked from
+            // the destination type instead of the source type. This check comes first, so it wins
+            // over the RESET and adjustment checks below.
             if (i.FromId != null && i.FromId == ViewModelBag.FarmBinId && i.FromId != 0)
             {
                 holder.Bind(i.ToType, i.ToId ?? 0, i.Date?.Year ?? DateTime.Now.Year, 0, Resource.Drawable.icon_inout, date.ToString("MMM dd / h:mm tt"), quantity, units, i.DisplayValue2, i.DisplayValue3, Color.Red, i.ImageFileName);
@@ -331,8 +331,8 @@ namespace Mitevex.Droid.Activities.Adaptors
             }
 
             /// <summary>
-            /// imgTransId is never used. A type missing from the switch leaves a recycled row's
-            /// previous image in place.
+            /// imgTransId and imgInOutId are never used (the row has no in/out image). A type
+            /// missing from the switch leaves a recycled row's previous image in place.
             /// </summary>
             public void Bind(string OrigDestType, int OrigDestId, int cropYear, int imgTransId, int imgInOutId, string date, decimal quantity, string units, string transName, string transDetail, Color color, string imageFileName)
             {
@@ -374,6 +374,7 @@ namespace Mitevex.Droid.Activities.Adaptors
                     // "#.##" gives an empty string for zero and drops trailing zeros. For example,
                     // 2.50 shows as "2.5".
                     txtQuantity.Text = quantity.ToString("#.##");
+                    txtQuantity.SetTextColor(color);
                     txtUnits.Text = "";
                     txtTransName.Text = OrigDestType;
                     txtTransDetail.Text = "";
@@ -390,8 +391,10 @@ namespace Mitevex.Droid.Activities.Adaptors
                     qFormat = "###,###,##0.###";
 
                 txtQuantity.Text = quantity.ToString(qFormat);
+                txtQuantity.SetTextColor(color);
                 txtDate.Text = date;
                 txtUnits.Text = units;
+                txtUnits.SetTextColor(color);
                 txtTransName.Text = transName;
                 txtTransDetail.Text = transDetail;
             }
