@@ -152,9 +152,8 @@ namespace Mitevex.Droid.Activities.FarmReport
 
         public override void ReBind()
         {
-            // The list is cleared in place because filteredReports may be the same object. When
-            // nothing comes back, the list stays empty but RefreshAdapter is not called, so the
-            // adapter keeps its last filtered set.
+            // The list is cleared in place because filteredReports may be the same object. The
+            // adapter is rebuilt even when nothing comes back, so no stale report stays listed.
             reports.Clear();
             var reportsTemp = FarmFieldReportViewModel.GetByFieldIdAndCropYear(ViewModelBag.FarmMasterId, ViewModelBag.CropYear);
             if (reportsTemp != null && reportsTemp.Count > 0)
@@ -165,8 +164,8 @@ namespace Mitevex.Droid.Activities.FarmReport
                     if (verify[reportsTemp[i].FieldId.GetValueOrDefault()] != AccessType.None)
                         reports.Add(reportsTemp[i]);
                 }
-                RefreshAdapter();
             }
+            RefreshAdapter();
         }
 
         public override void Refresh()
