@@ -236,6 +236,8 @@ namespace Mitevex.Droid.Activities.Adaptors
                 {
                     box.Enabled = !viewOnly;
                 }
+                // A recycled row does not keep the tick of the record it showed before.
+                box.Checked = false;
 
             }
 
