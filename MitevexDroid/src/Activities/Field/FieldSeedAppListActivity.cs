@@ -329,17 +329,17 @@ namespace Mitevex.Droid.Activities.Field
                 {
                     checkbox.Checked = false;
                     //Delete the seed application.
-                    fieldDetails.SeedPlans[i].Delete();
+                    fieldDetails.SeedPlans[listView.FirstVisiblePosition + i].Delete();
 
-                    if (fieldDetails.SeedPlans[i].SessionId.HasValue)
+                    if (fieldDetails.SeedPlans[listView.FirstVisiblePosition + i].SessionId.HasValue)
                     {
-                        var sessionMaterial = SessionViewModel.IsMoreMaterialDataPresent(fieldDetails.SeedPlans[i].SessionId.Value);
+                        var sessionMaterial = SessionViewModel.IsMoreMaterialDataPresent(fieldDetails.SeedPlans[listView.FirstVisiblePosition + i].SessionId.Value);
 
                         if (!sessionMaterial)
                         {
                             //Session has no more materials-delete
                             var session = new SessionViewModel();
-                            session.Get(fieldDetails.SeedPlans[i].SessionId.Value);
+                            session.Get(fieldDetails.SeedPlans[listView.FirstVisiblePosition + i].SessionId.Value);
                             session.DeleteSession();
                         }
                     }
