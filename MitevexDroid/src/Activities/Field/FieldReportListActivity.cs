@@ -379,16 +379,13 @@ namespace Mitevex.Droid.Activities.Field
             List<ReportUrlGenerator.ReportEmailObject> reportObjects = new List<ReportUrlGenerator.ReportEmailObject>();
             string title;
 
-            // Index i is a child view position, but it is also used to index fieldDetails.Reports,
-            // which only lines up while the first visible row is the first report; rows scrolled
-            // out of view have no child and are never read.
-            for (int i = listView.ChildCount - 1; i >= 0; i--)
+            // Reads IsSelected on the reports, which the adapter items are, so a selected report
+            // scrolled out of view is emailed too; each selection is cleared as it is collected.
+            for (int i = fieldDetails.Reports.Count - 1; i >= 0; i--)
             {
-                // Reads the checkbox state from the on-screen rows rather than from IsSelected on
-                // the adapter items, and clears each checkbox as it is collected.
-                if (((CheckBox)listView.GetChildAt(i).FindViewById(Resource.Id.checkBoxControl1)).Checked == true)
+                if (fieldDetails.Reports[i].IsSelected)
                 {
-                    ((CheckBox)listView.GetChildAt(i).FindViewById(Resource.Id.checkBoxControl1)).Checked = false;
+                    fieldDetails.Reports[i].IsSelected = false;
                     // Reports with no date take the current time, so they are labelled with
                     // today's date in the subject line.
                     reportObjects.Add(new ReportUrlGenerator.ReportEmailObject
@@ -399,6 +396,9 @@ namespace Mitevex.Droid.Activities.Field
                     });
                 }
             }
+            menu.GetItem(1).SetVisible(false);
+            menu.GetItem(2).SetVisible(false);
+            RefreshAdaptor();
 
             //the format of the title will be "Grower Name - Field Name - Date" in the case of one report, 
             //and "Grower Name - Field Name" for more than one report.
