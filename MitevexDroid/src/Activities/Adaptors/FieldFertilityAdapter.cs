@@ -559,8 +559,8 @@ namespace Mitevex.Droid.Activities.Adaptors
                     ItemGroups.Add(new SoilPlacementActualLightViewModel());
                 }
 
-                // GroupBy keeps a null PassNum as its own key, separate from 0.
-                var passes = soilPlacement.items.GroupBy(x => new { x.PassNum }).Select(x => new { x.Key.PassNum }).ToList();
+                // A null PassNum is grouped with pass 0, as the matching below and the rates count it.
+                var passes = soilPlacement.items.GroupBy(x => new { PassNum = (int?)(x.PassNum ?? 0) }).Select(x => new { x.Key.PassNum }).ToList();
 
                 for (int j = 0; j < passes.Count; j++)
                 {
