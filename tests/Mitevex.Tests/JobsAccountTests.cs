@@ -311,6 +311,15 @@ namespace Mitevex.Tests
             phone.Run("tap save");
             Assert.Equal("Mitevex.Droid.Activities.Options.DeveloperActivity", phone.TopActivity);
             Assert.DoesNotContain("ncaught", phone.Screen);
+            // its error log shows a logged error's message and its time each in their own field
+            var loggedAt = DateTime.Now;
+            using (var db = new Mitevex.Droid.Database(Path.Combine(_phone.PhoneFolder, "SeldeTroSystem.db")))
+                db.Execute("insert into ErrorLog (sys_row_id, ErrorMessage, ErrorTime, StackTrace) values (?, ?, ?, ?)", Guid.NewGuid(), "Sync failed", loggedAt.Ticks, "at Sync()");
+            phone.Run("tap btnErrorLog");
+            phone.Run("item lvErrorLog 0");
+            Assert.Contains("txtErrorMessage TextView \"Sync failed\"", phone.Screen);
+            Assert.Contains("txtTimeStamp TextView \"" + loggedAt.ToString("HH:mm:ss - d.M.yyyy") + "\"", phone.Screen);
+            phone.Run("back");
             var tiles = _phone.Server.Address + "tiles/";
             phone.Run("type etCFTile " + tiles);
             phone.Run("tap btnSave");

@@ -55,10 +55,9 @@ namespace Mitevex.Droid.Activities.Options
 		{
 			// e.Position indexes errorLogs directly, which holds only while the adaptor shows the
 			// array unfiltered and in the same order.
-			ActivityHelper.HookUpTextView(view, null, Resource.Id.txtErrorMessage, errorLogs[e.Position].DisplayValue1);
+			ActivityHelper.HookUpTextView(view, null, Resource.Id.txtErrorMessage, errorLogs[e.Position].ErrorMessage);
 			ActivityHelper.HookUpTextView(view, null, Resource.Id.txtStackTrace, errorLogs[e.Position].StackTrace);
-			// The timestamp field is filled from ErrorMessage, not from a time value.
-			ActivityHelper.HookUpTextView(view, null, Resource.Id.txtTimeStamp, errorLogs[e.Position].ErrorMessage);
+			ActivityHelper.HookUpTextView(view, null, Resource.Id.txtTimeStamp, errorLogs[e.Position].DisplayValue1);
 		}
 	}
 }
