@@ -75,6 +75,8 @@ namespace Mitevex.Tests
 
             // The farm list (the first screen of an account with several farms) picks the farm.
             phone.Run("start Mitevex.Droid.Activities.FarmListActivity");
+            phone.Run("tap imgSearch");   // the search icon with no farm checked keeps the whole list
+            Assert.Contains("txt_generic_simple_single_text TextView \"Prairie Creek Farm\"", phone.Screen);
             phone.Run("item lvFarms 0");
             Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
             Assert.Contains("Prairie Creek Farm", phone.Screen);

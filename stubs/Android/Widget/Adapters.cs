@@ -383,7 +383,7 @@ namespace Android.Widget
         public void InvalidateViews() { dirty = true; }
         public int CheckedItemCount { get { int n = 0; for (int i = 0; i < checkedItems.Size(); i++) if (checkedItems.ValueAt(i)) n++; return n; } }
         public int CheckedItemPosition { get { for (int i = 0; i < checkedItems.Size(); i++) if (checkedItems.ValueAt(i)) return checkedItems.KeyAt(i); return InvalidPosition; } }
-        public SparseBooleanArray CheckedItemPositions => checkedItems;
+        public SparseBooleanArray CheckedItemPositions => ChoiceMode == ChoiceMode.None ? null : checkedItems; // null with no choice mode, as Android's
         public long[] GetCheckedItemIds() => Enumerable.Range(0, checkedItems.Size()).Where(i => checkedItems.ValueAt(i)).Select(i => (long)checkedItems.KeyAt(i)).ToArray();
         public bool IsItemChecked(int position) => checkedItems.Get(position);
         public void SetItemChecked(int position, bool value)
