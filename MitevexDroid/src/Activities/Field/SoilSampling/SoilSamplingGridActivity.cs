@@ -220,9 +220,9 @@ namespace Mitevex.Droid.Activities.Field.SoilSampling
                 maxTitles[point.ZoneCode] = title;
 
                 point.Title = title;
-                // The point is marked Erroneous once it gets its title and is appended to the
+                // The point is marked Queued once it gets its title and is appended to the
                 // traverse path.
-                point.CurrentState = Mitevex.Core.SoilSampling.GridPoint.State.Erroneous;
+                point.CurrentState = Mitevex.Core.SoilSampling.GridPoint.State.Queued;
                 gridContainer.TraversePathPoints.Add(point);
             }
         }
