@@ -66,7 +66,6 @@ namespace Mitevex.Droid.Activities.CRMNotes
 
                 case Resource.Id.dialog_datepicker_btn_ok:
                     OnSave();
-                    Dismiss();
                     break;
 
                 case Resource.Id.dialog_datepicker_btn_cancel:
@@ -218,13 +217,14 @@ namespace Mitevex.Droid.Activities.CRMNotes
                 else
                 {
                     Toast.MakeText(Activity, Activity.GetString(Resource.String.startDateLaterThanEndDateReminder), ToastLength.Short).Show();
-                    // Returning here skips the listener, but OnClick still calls Dismiss
-                    // afterwards, so the dialog closes without reporting dates.
+                    // Returning here skips the listener and the Dismiss below, so the dialog stays
+                    // open with the user's dates.
                     return;
                 }
             }
 
             mOnDateTimeSetListener.OnDateTimeSet(this.mStartDateTime, this.mEndDateTime);
+            Dismiss();
         }
     }
 }
