@@ -95,16 +95,21 @@ namespace Mitevex.Droid.Activities.Field
                 ThreadStart runUnlockingField = () =>
                   {
                       var result = ActivityHelper.ApplyStateTransistion(true, Activity).Result;
+                      // The user may have left the screen while the request ran: a detached
+                      // fragment has no activity left to show the outcome on.
+                      var activity = Activity;
+                      if (activity == null)
+                          return;
                       // A null result means the server could not be reached; the user can retry,
                       // which starts the whole flow again.
                       if (result == null)
                       {
-                          Android.App.AlertDialog.Builder alert = new Android.App.AlertDialog.Builder(Activity);
+                          Android.App.AlertDialog.Builder alert = new Android.App.AlertDialog.Builder(activity);
                           alert.SetTitle(Resource.String.alert_syncTitle);
                           alert.SetMessage(Resource.String.alert_approvalConnectionFailed);
-                          alert.SetPositiveButton(GetString(Resource.String.alert_okay), (a, f) => { });
-                          alert.SetNegativeButton(GetString(Resource.String.alert_retry), (a, g) => InitiateUnlockField());
-                          Activity.RunOnUiThread(() => ActivityHelper.SetFont(alert.Show()));
+                          alert.SetPositiveButton(activity.GetString(Resource.String.alert_okay), (a, f) => { });
+                          alert.SetNegativeButton(activity.GetString(Resource.String.alert_retry), (a, g) => InitiateUnlockField());
+                          activity.RunOnUiThread(() => ActivityHelper.SetFont(alert.Show()));
                           return;
                       }
                       ViewModelBag.FieldApprovalErrors = null;
@@ -116,14 +121,14 @@ namespace Mitevex.Droid.Activities.Field
                           // the approval.
                           if (fieldAudited == null)
                           {
-                              Activity.RunOnUiThread(() => UnlockField());
+                              activity.RunOnUiThread(() => UnlockField());
                               return;
                           }
                           else
                           {
                               var fieldAuditedTime = fieldAudited.DateTime.ToLocalTime();
-                              var lockedError = string.Format(FieldTranslationHelper.TranslateFieldString("fieldLockedError", Context), fieldAudited.FullName, fieldAuditedTime.ToString("yyyy-MM-dd"), fieldAuditedTime.ToString("h:mm tt"));
-                              Activity.RunOnUiThread(() => tvFieldError.Text = lockedError);
+                              var lockedError = string.Format(FieldTranslationHelper.TranslateFieldString("fieldLockedError", activity), fieldAudited.FullName, fieldAuditedTime.ToString("yyyy-MM-dd"), fieldAuditedTime.ToString("h:mm tt"));
+                              activity.RunOnUiThread(() => tvFieldError.Text = lockedError);
                           }
                       }
                   };
