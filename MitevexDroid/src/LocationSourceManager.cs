@@ -278,8 +278,8 @@ namespace Mitevex.Droid
 				var time = DateTime.Now;
 				time = time.ToUniversalTime();
 
-				// Time holds DateTime ticks (100 ns units) of the current UTC moment.
-				location.Time = time.Ticks;
+				// Time holds the current UTC moment in milliseconds since the Unix epoch, as Location.Time does.
+				location.Time = new DateTimeOffset(time).ToUnixTimeMilliseconds();
 				return location;
 			}
 

@@ -173,6 +173,19 @@ namespace Mitevex.Tests
             phone.Run("tap tvCFFBoundary");
             phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Client.CFFieldBoundaryActivity", phone.Transcript.ToString());
+            // driven first: the last known fix starts the ring, and GPS fixes a few seconds apart follow it
+            phone.Run("gps 51.554 -107.995");
+            phone.Run("tap boundary_drive_view");
+            phone.Run("tap cfoDetailActionBtn");
+            foreach (var corner in new[] { "51.554 -107.990", "51.551 -107.990", "51.551 -107.995" })
+            {
+                phone.Run("wait");
+                phone.Run("gps " + corner);
+            }
+            phone.Run("tap cf_assign_btn");
+            Assert.Contains("1 polygons", phone.Screen);
+            phone.Run("menu menu_boundary_recording_delete");
+            phone.Run("tap btnDialogSave");          // the driven ring is dropped, and the boundary drawn instead
             phone.Run("tap boundary_draw_view");
             foreach (var corner in new[] { "51.554 -107.995", "51.554 -107.990", "51.551 -107.990", "51.551 -107.995" })
             {
