@@ -34,12 +34,12 @@ namespace Mitevex.Core.DataModel
         }
 
         /// <summary>
-        /// The first parameter is bound against cqg_id, and the second against cqg_cft_id.
+        /// The company is that of the group's form type (CollectionFormType.cft_cmp_id).
         /// </summary>
         public static List<CollectionQuestionGroup> GetByCmpIdAndCftId(int cmpId, int formTypeId)
         {
             return Database.Instance.Query<CollectionQuestionGroup>(
-                "Select * from CollectionQuestionGroup where cqg_id = ? and cqg_cft_id = ?", cmpId, formTypeId);
+                "Select cqg.* from CollectionQuestionGroup cqg inner join CollectionFormType cft on cqg.cqg_cft_id = cft.cft_id where cft.cft_cmp_id = ? and cqg.cqg_cft_id = ?", cmpId, formTypeId);
         }
 
         /// <summary>
