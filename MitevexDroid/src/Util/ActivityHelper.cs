@@ -724,7 +724,7 @@ namespace Mitevex.Droid.Util
             }
         }
 
-        public static void SetPropOnChange<T>(EditText et, T prop)
+        public static void SetPropOnChange<T>(EditText et, ref T prop)
         {
             prop = ActivityHelper.GetConvertedValue<T>(et.Text);
         }
