@@ -107,8 +107,8 @@ namespace Mitevex.Droid
                                 bitmap = BitmapFactory.DecodeResource(activity.Resources, Resource.Drawable.Trail_Sprayer);
                             }
                             iconBmp = BitmapDescriptorFactory.FromBitmap(bitmap);
+                            bitmap.Recycle();
                         }
-                        bitmap.Recycle();
                     }
 
                     // Centres the icon on the asset position instead of using the default
