@@ -79,9 +79,6 @@ namespace Mitevex.Droid.MitevexLocationService
 
                 // Enlist this instance of the service as a foreground service
                 StartForeground(SERVICE_RUNNING_NOTIFICATION_ID, notification);
-
-                //now remove it
-                StopForeground(true);
             }
             
         }
@@ -94,7 +91,9 @@ namespace Mitevex.Droid.MitevexLocationService
                 if (intent.GetBooleanExtra(STOP_COMMAND, false))
                 {
                     BraverixLogger.DefaultLogger.Info(logTag +"LocationService stopped");
-                    // StopSelf leads to OnDestroy, which removes the location updates.
+                    // The service leaves the foreground only when it stops; StopSelf leads to OnDestroy,
+                    // which removes the location updates.
+                    StopForeground(true);
                     StopSelf();
                 }
                 else
