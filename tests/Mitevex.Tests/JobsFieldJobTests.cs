@@ -166,6 +166,14 @@ namespace Mitevex.Tests
             var phone = OpenFertilityJob();
             phone.Run("tap llMaterials");
             phone.Run("wait");
+            // Leave, on backing out of unsaved edits, closes the screen without them.
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldMaterialsWaterDetailActivity");
+            phone.Run("wait");
+            phone.Run("item lvListSelection 0");
+            phone.Run("type txtQuantityUsed 2");
+            phone.Run("back");
+            phone.Run("dialog positive");
+            Assert.True(phone.TopActivity == JobScreen && phone.Screen.Contains("txtMaterialsCount TextView \"0\""), phone.Transcript.ToString());
             phone.Run("start Mitevex.Droid.Activities.Field.FieldMaterialsWaterDetailActivity");
             phone.Run("wait");
             Assert.Contains("Well water", phone.Screen);
@@ -177,6 +185,10 @@ namespace Mitevex.Tests
             phone.Run("tap dismiss");
             Assert.DoesNotContain("txtCostValue", phone.Screen);
             phone.Run("type txtQuantityUsed 1");
+            // Backing out with the edits unsaved asks first: Cancel keeps the screen and its edits.
+            phone.Run("back");
+            phone.Run("dialog neutral");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldMaterialsWaterDetailActivity", phone.Transcript.ToString());
             phone.Run("menu menuSave");
             phone.Run("wait");
             Assert.True(phone.TopActivity == JobScreen && phone.Screen.Contains("txtMaterialsCount TextView \"1\""), phone.Transcript.ToString());

@@ -247,7 +247,7 @@ namespace Mitevex.Droid.Activities.Field
 					alertDialog.SetMessage(GetString(Resource.String.unsaved_changes));
 					alertDialog.SetPositiveButton(GetString(Resource.String.leave), (a, b) =>
 					{
-						return;
+						Finish();
 					});
 					alertDialog.SetNegativeButton(GetString(Resource.String.save), (a, b) =>
 					{
@@ -259,7 +259,7 @@ namespace Mitevex.Droid.Activities.Field
 					});
 					alertDialog.SetNeutralButton(GetString(Resource.String.cancel), (a, b) =>
 					{
-						Finish();
+						return;
 					});
 					Dialog dialog = alertDialog.Show();
 					ActivityHelper.SetFont(dialog);
