@@ -83,6 +83,18 @@ namespace Mitevex.Tests
             var data = _phone.Query<string>("select fgf_data from FieldGeoFeature where fgf_name = 'Lowland'");
             Assert.Contains("-107.99", data);
             Assert.Contains("51.552", data);
+
+            // Renamed in its details and backed out of, the zone's unsaved-changes prompt offers Save, which saves it.
+            var id = _phone.Query<int>("select fgf_id from FieldGeoFeature where fgf_name = 'Lowland'");
+            phone.Run("start Mitevex.Droid.Activities.FieldZoneMgmtDetailsActivity Id:int=" + id);
+            phone.Run("wait");
+            phone.Run("menu actionEdit");
+            phone.Run("type et_path_name Upland");
+            phone.Run("tap btn_save");
+            phone.Run("back");
+            Assert.Contains("positive: Save;", phone.Screen);
+            phone.Run("dialog positive");
+            Assert.Equal("Upland", _phone.Query<string>("select fgf_name from FieldGeoFeature where fgf_id = ?", id));
         }
 
         PhoneProcess OpenCropZone()

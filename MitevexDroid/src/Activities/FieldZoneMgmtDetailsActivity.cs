@@ -280,9 +280,8 @@ namespace Mitevex.Droid.Activities
         {
             var alertDialogBuilder = new AlertDialog.Builder(this);
             alertDialogBuilder.SetMessage(Resource.String.unsavedWarning);
-            // The positive button is labelled with the delete text but saves the changes; the
-            // negative button closes without saving.
-            alertDialogBuilder.SetPositiveButton(GetString(Resource.String.delete), (a, b) => { Save(); });
+            // The positive button saves the changes; the negative button closes without saving.
+            alertDialogBuilder.SetPositiveButton(GetString(Resource.String.save), (a, b) => { Save(); });
             alertDialogBuilder.SetNegativeButton(GetString(Resource.String.cancel), (a, b) => { Close(); });
             alertDialogBuilder.Show().SetFont();
         }
