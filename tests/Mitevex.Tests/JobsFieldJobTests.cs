@@ -215,9 +215,14 @@ namespace Mitevex.Tests
             phone.Run("start Mitevex.Droid.Activities.Field.TankMixDetailsActivity IsNewTankMix:bool=true");
             phone.Run("wait");
             phone.Run("item dependencyListView 0");
+            // A rate cleared, then entered again, takes the mix's rate unit again.
+            phone.Run("tap RateEntry");
+            phone.Run("type etValue");
+            phone.Run("tap save");
             phone.Run("tap RateEntry");
             phone.Run("type etValue 20");
             phone.Run("tap save");
+            Assert.Contains("txtAppRateUnits TextView \"gal/ac\"", phone.Screen);
             phone.Run("menu action_save");
             phone.Run("wait");
             Assert.True(phone.TopActivity == JobScreen, phone.Transcript.ToString());

@@ -335,6 +335,7 @@ namespace Mitevex.Droid.Activities.Field
             if (item is TankMixViewModel)
             {
                 selectedTankMix    = item as TankMixViewModel;
+                units = new string[] { selectedTankMix.DefaultRateUnit };
                 txtSelectedProduct.Text = selectedTankMix.DisplayValue1;
                 txtCarrier.Text = selectedTankMix.Carrier;
                 selectedTankMixIngrediants = selectedTankMix.TankMixIngrediants;
