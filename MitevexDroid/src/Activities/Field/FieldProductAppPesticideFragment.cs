@@ -618,6 +618,7 @@ namespace Mitevex.Droid.Activities.Field
             {
                 if (fieldDetails == null)
                 {
+                    fieldDetails = new FieldDetailViewModel();
                     fieldDetails.Get(ViewModelBag.FieldDetailId);
                 }
 
