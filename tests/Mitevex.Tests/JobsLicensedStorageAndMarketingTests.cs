@@ -132,6 +132,13 @@ namespace Mitevex.Tests
             phone.Run("menu binApps_menu_save");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Bin.BinDetailsActivity", phone.Transcript.ToString());
             Assert.Equal(10001, _phone.Query<int>("select p.fbp_pst_id from FarmBinApplicationDetail d join FarmBinApplicationProduct p on p.fbp_fbd_id = d.fbd_id where d.fbd_fbn_id = ? and d.fbd_applicator_name = ?", 6001, "Sam Applicator"));
+            // With no end set, a start date picked on the application's date screen moves the end to the start, time and all.
+            phone.Run("start Mitevex.Droid.Activities.Bin.BinApplicationDateActivity StartTime=2025-05-01T03:17");
+            phone.Run("tap txtDateStart");
+            phone.Run("dialog positive");
+            Assert.Contains("txtTimeEnd TextView \"3:17 AM\"", phone.Screen);
+            Assert.Contains("txtTime TextView \"0.00", phone.Screen);
+            phone.Run("back");
         }
 
         /// <summary>
@@ -233,6 +240,13 @@ namespace Mitevex.Tests
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Contract.ContractListActivity", phone.Transcript.ToString());
             Assert.Equal(1200.0, _phone.Query<double>("select fcn_Volume from FarmContract where fcn_ContractNum = ? and fcn_BuyerName = ? and fcn_CommodityDesc = ? and fcn_fcm_id = ?", "DD-10002", "Rosetown Grain", "Canola", 6001));
             Assert.Equal("bu", _phone.Query<string>("select fcn_VolumeUnit from FarmContract where fcn_ContractNum = ?", "DD-10002"));
+            // Picking a contract for a year the caller names opens on that year, which has no contracts.
+            phone.Run("start Mitevex.Droid.Activities.Contract.ContractListActivity Selection:bool=true ContractYear:int=2025");
+            Assert.Contains("txtYear TextView \"2025\"", phone.Screen);
+            Assert.DoesNotContain("DD-6001", phone.Screen);
+            phone.Run("back");
+            phone.Run("start Mitevex.Droid.Activities.Contract.ContractListActivity Selection:bool=true ContractYear:int=2026");
+            Assert.Contains("txtId TextView \"DD-6001\"", phone.Screen);
         }
 
         /// <summary>

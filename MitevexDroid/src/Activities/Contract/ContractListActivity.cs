@@ -57,13 +57,12 @@ namespace Mitevex.Droid.Activities.Contract
             IsSourcePageHarvest = Intent.GetBooleanExtra("SourcePageHarvest", false);
             contractYear = Intent.GetIntExtra("ContractYear", ViewModelBag.ContractYear);
             // When the intent lacks "ContractYear", the default makes this equal the bag value;
-            // any nonzero result here still falls to the else branch and becomes CropYear, so a
-            // passed-in year is kept only if the bag is zero.
+            // a passed-in nonzero year is kept, and a zero one falls back to the bag, then CropYear.
             if (contractYear == 0 && ViewModelBag.ContractYear != 0)
             {
                 contractYear = ViewModelBag.ContractYear;
             }
-            else
+            else if (contractYear == 0)
             {
                 contractYear = ViewModelBag.CropYear;
             }
@@ -402,9 +401,9 @@ namespace Mitevex.Droid.Activities.Contract
             // Works on a copy so forbidden years can be removed without altering years, which
             // drives the loop.
             yearsList = years.ToList<int>().ToList();
-            // When opened from the bin page no year is removed, so the bin-specific check inside
-            // the loop never runs.
-            if (!IsSourcePageBin && years != null && years.Count() > 0)
+            // When opened from the bin page the bin check replaces the contract check, so bin
+            // callers see only years their bin access allows.
+            if (years != null && years.Count() > 0)
             {
                 for (int i = 0; i < years.Count(); i++)
                 {
