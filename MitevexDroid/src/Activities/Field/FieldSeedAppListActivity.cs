@@ -328,18 +328,20 @@ namespace Mitevex.Droid.Activities.Field
                 if (checkbox.Checked)
                 {
                     checkbox.Checked = false;
+                    // Row i shows the entry at FirstVisiblePosition + i, wherever the list is scrolled.
+                    var seedPlan = fieldDetails.SeedPlans[listView.FirstVisiblePosition + i];
                     //Delete the seed application.
-                    fieldDetails.SeedPlans[listView.FirstVisiblePosition + i].Delete();
+                    seedPlan.Delete();
 
-                    if (fieldDetails.SeedPlans[listView.FirstVisiblePosition + i].SessionId.HasValue)
+                    if (seedPlan.SessionId.HasValue)
                     {
-                        var sessionMaterial = SessionViewModel.IsMoreMaterialDataPresent(fieldDetails.SeedPlans[listView.FirstVisiblePosition + i].SessionId.Value);
+                        var sessionMaterial = SessionViewModel.IsMoreMaterialDataPresent(seedPlan.SessionId.Value);
 
                         if (!sessionMaterial)
                         {
                             //Session has no more materials-delete
                             var session = new SessionViewModel();
-                            session.Get(fieldDetails.SeedPlans[listView.FirstVisiblePosition + i].SessionId.Value);
+                            session.Get(seedPlan.SessionId.Value);
                             session.DeleteSession();
                         }
                     }
