@@ -19,10 +19,11 @@ namespace Mitevex.Tests
             _phone = phone;
         }
 
-        /// <summary>The fields tile lists the farm's fields; a field opens its crop zones.</summary>
+        /// <summary>The fields tile lists the farm's fields; a field opens its crop zones, named by the crop of their seeding.</summary>
         [Fact]
         public void BrowseFieldsAndCropZones()
         {
+            _phone.Query<int>("update SeedDetail set sed_product_id = 10002, sed_description = 'Wheat' where sed_id = 4001");   // seeded to wheat
             var phone = _phone.Home();
             phone.Run("item gvFarmMasterTiles 0");
             Assert.Equal("Mitevex.Droid.Activities.Client.ClientListActivity", phone.TopActivity);
@@ -32,6 +33,8 @@ namespace Mitevex.Tests
             var zone = _phone.Query<string>("select fld_name from FieldDetail where fld_cf_fld_id = 1 and fld_crop_year = 2026");
             Assert.Contains("txtFieldName TextView \"" + zone + "\"", phone.Screen);
             Assert.Contains("Text1 TextView \"2026\"", phone.Screen);
+            _phone.Query<int>("update SeedDetail set sed_product_id = 10001, sed_description = 'Canola' where sed_id = 4001");
+            Assert.Contains("txtFieldInfo TextView \"Wheat - L233P\"", phone.Screen);
         }
             /// <summary>A field of the client/farm/field list is renamed, then retired and unretired; another is edited through its boundary editor.</summary>
         [Fact]

@@ -44,7 +44,7 @@ namespace Mitevex.Core.DataModel
 									                IfNull(sed_variety, fd.fld_variety) as fld_variety, IfNull(sed_grade, fd.fld_grade) as fld_grade, IfNull(sed_description, fd.fld_crop_desc) as fld_crop_desc,fd.fld_season_number,fd.fld_perennial_crop
                 from FieldDetail fd
 								left outer join SeedDetail s on fd.fld_id = s.sed_fld_id and fd.fld_crop_year = s.sed_crop_year and sed_primary = 1 and sed_type = 'A'
-                left join CodeCropType cct1 on fd.fld_actual_crop_id = cct1.cct_id and cct1.cct_cmp_id = -1
+                left join CodeCropType cct1 on IfNull(s.sed_product_id, fd.fld_actual_crop_id) = cct1.cct_id and cct1.cct_cmp_id = -1
                 left join CodeCropType cct2 on fd.fld_intended_crop_id = cct2.cct_id and cct2.cct_cmp_id = -1
                 left join GeoFileLayer gfl on fd.fld_id = gfl.gly_fld_id and gfl.gly_crop_year = fd.fld_crop_year and  (gfl.gly_type = 'Boundary' or gfl.gly_type = 'boundary') 
                 where fd.fld_cf_fld_id = ? and fld_crop_year != 0
