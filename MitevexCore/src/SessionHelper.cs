@@ -38,7 +38,7 @@ namespace Mitevex.Core
                             _txt = "t";
                             break;
                         case 4:
-                            _txt = "lbs(N)";
+                            _txt = "kg(N)";
                             break;
                     }
                 }
@@ -53,7 +53,7 @@ namespace Mitevex.Core
                             _txt = "ton";
                             break;
                         case 4:
-                            _txt = "kg(N)";
+                            _txt = "lbs(N)";
                             break;
                     }
                 }
