@@ -73,7 +73,7 @@ namespace Mitevex.Core
                             _txt = "ton";
                             break;
                         case 4:
-                            _txt = "kg(N)";
+                            _txt = "lbs(N)";
                             break;
                     }
                 }
@@ -88,7 +88,7 @@ namespace Mitevex.Core
                             _txt = "t";
                             break;
                         case 4:
-                            _txt = "lbs(N)";
+                            _txt = "kg(N)";
                             break;
                     }
                 }
