@@ -65,7 +65,7 @@ namespace Mitevex.Core.DataModel
        public static List<PesticideCropDefault> GetLatestByPstIdForGrowerApproval(int pstId, int cropYear)
        {
            //search records that are active units after the first day of the crop year
-           DateTime activeUntilDate = new DateTime(cropYear + 1,1,1);
+           DateTime activeUntilDate = new DateTime(cropYear,1,1);
            return Database.Instance.Query<PesticideCropDefault>("Select * from PesticideCropDefault where pcd_pst_id = ? and ? between pcd_active_date and pcd_expiry_date",pstId, activeUntilDate);
        }
 
