@@ -68,8 +68,8 @@ namespace Mitevex.Core.DataModel
         }
 
         /// <summary>
-        /// This returns true when at least one field linked to the commodity still has no actual
-        /// yield. A commodity with no fields returns false.
+        /// This returns false when at least one field linked to the commodity still has no actual
+        /// yield, else true (also for a commodity with no fields).
         /// </summary>
         public static bool IsFullyHarvested(int fcm_id)
         {
@@ -77,10 +77,10 @@ namespace Mitevex.Core.DataModel
                 @"SELECT fld_id as IntVal FROM FieldDetail WHERE fld_fcm_id = ? 
                 AND fld_actual_yield IS NULL ", fcm_id).Count > 0)
             {
-                return true;
+                return false;
             }
 
-            return false;
+            return true;
         }
 
         /// <summary>
