@@ -52,13 +52,13 @@ namespace Mitevex.Core.DataModel
         }
 
         /// <summary>
-        /// Because of the group by, this returns the first group's count rather than the number of
-        /// zones. With no rows it yields the default of 0.
+        /// The number of crop zones, one per year and field as GetByCFFieldId lists them. With no
+        /// rows it is 0.
         /// </summary>
         public static int GetCropZonesCount(int cfFldId)
         {
-            return Database.Instance.ExecuteScalar<int>(@"select Count(*) as IntVal from FieldDetail where fld_cf_fld_id = ? and fld_crop_year != 0
-                        group by fld_crop_year,fld_id", cfFldId);
+            return Database.Instance.ExecuteScalar<int>(@"select Count(*) as IntVal from (select fld_id from FieldDetail where fld_cf_fld_id = ? and fld_crop_year != 0
+                        group by fld_crop_year,fld_id)", cfFldId);
         }
 
         public static string GetNameByCFFieldId(int cfFldId)
