@@ -35,6 +35,7 @@ namespace Mitevex.Tests
         [Fact]
         public void CommodityBudgetIsEditedFromItsMarketPosition()
         {
+            _phone.Query<int>("update FieldDetail set fld_fcm_id = 6001, fld_actual_yield = case fld_id when 1 then 50 end where fld_id in (1, 13001)");   // its two fields, one harvested
             var phone = _phone.Home();
             phone.Run("item gvFarmMasterTiles 3");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Commodity.CommodityListActivity", phone.Transcript.ToString());
@@ -44,6 +45,8 @@ namespace Mitevex.Tests
             // In bushels, the sheet counts the seed's 2,000 bu contract as sold.
             Assert.Contains("txtSheetUnit TextView \"bu\"", phone.Screen);
             Assert.Contains("txtTotalSoldValue TextView \"2,000.000\"", phone.Screen);
+            // Not fully harvested: what is available for sale is the expected production.
+            Assert.Contains("txtTotalAvailableForSaleValue TextView \"7,280.000\"", phone.Screen);
             phone.Run("menu cropInputActionEdit");
             // A price that is no number is refused and the budgeted price kept.
             phone.Run("type etCommodityPriceBudgeted 1x.5");

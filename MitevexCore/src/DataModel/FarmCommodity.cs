@@ -196,10 +196,11 @@ namespace Mitevex.Core.DataModel
                     result.TargetYield = result.TargetYield / result.ActualArea;
                 }
 
-                // A positive average target marks the commodity as fully harvested. This overrides
-                // the false set in the loop above for any field with a zero target.
+                // With a positive average target, the commodity is fully harvested when every field
+                // has an actual yield. This overrides the false set in the loop above for any field
+                // with a zero target.
                 if (result.TargetYield > 0)
-                    result.IsFullyHarvested = true;
+                    result.IsFullyHarvested = FarmCommodity.IsFullyHarvested(fcm_id);
 
                 return result;
             }
