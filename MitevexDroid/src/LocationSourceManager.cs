@@ -79,8 +79,9 @@ namespace Mitevex.Droid
         }
 
         /// <summary>
-        /// Runs until the link ends and raises SocketServerDidStop exactly once per attempt. It
-        /// does nothing when the receiver is off or a connection is in progress.
+        /// Runs until the link ends and raises SocketServerDidStop exactly once per attempt that no
+        /// newer attempt has replaced. It does nothing when the receiver is off or a connection is
+        /// in progress.
         /// </summary>
         public async void SetupWebsocket()
         {
@@ -99,6 +100,9 @@ namespace Mitevex.Droid
                 return;
             }
             var url = $"ws://127.0.0.1:9635";
+            // This session's own socket: a StopWebSocket and a new SetupWebsocket can replace the
+            // field before this session ends.
+            ClientWebSocket socket = null;
             try
             {
                 if (webSocket != null)
@@ -107,16 +111,16 @@ namespace Mitevex.Droid
                     webSocket = null;
                 }
 
-                webSocket = new ClientWebSocket();
+                socket = webSocket = new ClientWebSocket();
                 // Set before the first await, so a second call made while connecting returns at
                 // the check above instead of opening a second socket.
                 IsConnectionAlreadyExist = true;
-                await webSocket.ConnectAsync(new Uri(url), CancellationToken.None);
+                await socket.ConnectAsync(new Uri(url), CancellationToken.None);
 
                 var buffer = new ArraySegment<byte>(new byte[8192]);
-                while (webSocket.State == WebSocketState.Open)
+                while (socket.State == WebSocketState.Open)
                 {
-                    var result = await webSocket.ReceiveAsync(buffer, CancellationToken.None);
+                    var result = await socket.ReceiveAsync(buffer, CancellationToken.None);
                     // A binary or close frame ends the session.
                     if (result.MessageType != WebSocketMessageType.Text)
                     {
@@ -144,6 +148,11 @@ namespace Mitevex.Droid
                 BraverixLogger.DefaultLogger.Info($"Exception in conecting websocket {e}");
             }
 
+            // A newer session owns the socket and the state below, and reports its own end.
+            if (webSocket != null && webSocket != socket)
+            {
+                return;
+            }
             if (webSocket != null)
             {
                 try
