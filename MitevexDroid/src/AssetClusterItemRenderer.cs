@@ -66,10 +66,8 @@ namespace Mitevex.Droid
             mClusterIconGenerator.SetBackground(background);
             mClusterIconGenerator.SetTextAppearance(Resource.Style.Cluster_Map_Marker);
             // The bubble text is the number of members, e.g. a cluster of 12 assets shows "12".
-            // The bitmap is recycled once the descriptor has been made.
             Bitmap icon = mClusterIconGenerator.MakeIcon(p0.Size.ToString());
             p1.SetIcon(BitmapDescriptorFactory.FromBitmap(icon));
-            icon.Recycle();
         }
 
         protected override void OnBeforeClusterItemRendered(Java.Lang.Object p0, MarkerOptions p1)

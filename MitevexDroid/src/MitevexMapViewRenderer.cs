@@ -1050,8 +1050,6 @@ namespace Mitevex.Droid
                 // The cluster icon shows how many fields the cluster holds.
                 Bitmap b = mClusterIconGenerator.MakeIcon(p0.Size.ToString());
                 p1.SetIcon(BitmapDescriptorFactory.FromBitmap(b));
-                // The bitmap is copied into the descriptor, so it can be recycled right away.
-                b.Recycle();
 
                 
             }
