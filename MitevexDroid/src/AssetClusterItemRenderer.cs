@@ -105,7 +105,6 @@ namespace Mitevex.Droid
                                 bitmap = BitmapFactory.DecodeResource(activity.Resources, Resource.Drawable.Trail_Sprayer);
                             }
                             iconBmp = BitmapDescriptorFactory.FromBitmap(bitmap);
-                            bitmap.Recycle();
                         }
                     }
 
