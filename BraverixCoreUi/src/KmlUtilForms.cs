@@ -144,11 +144,11 @@ namespace Braverix.CoreUi
 							currentBoundary.Name = geoFile.Name;
 							currentBoundary.Type = geoFile.Type;
 							kml = currentBoundary;
-						} 
 
-						center = KmlReader.GetCenter (currentBoundary);
-						ViewModelBag.Latitude = center [0]; 
-						ViewModelBag.Longitude = center [1];
+							center = KmlReader.GetCenter (currentBoundary);
+							ViewModelBag.Latitude = center [0]; 
+							ViewModelBag.Longitude = center [1];
+						} 
 					}
 					return kml;
 			}
