@@ -96,6 +96,7 @@ namespace Braverix.CoreUi
             }
 
             var assetLists = new List<AssetListViewModel>(assignedGroups.Count);
+            var displayAssetList = new List<AssetListViewModel>(assignedGroups.Count);
             var typeModels = AssetTypeViewModel.AssetTypeViewModelListFromCSVString (AssetSettings.SelectedTypes);
             foreach (var model in assignedGroups) {
                 var listVm = new AssetListViewModel ();
@@ -107,21 +108,21 @@ namespace Braverix.CoreUi
 				} else {
 					listVm.AssetModels = model.SelectableAssets;
 				}
-                // Groups left with no assets after type or search filtering are dropped from the
-                // list.
+                // Groups left with no assets after type filtering are dropped from the list; a group
+                // with no asset matching the search is only left out of the shown list.
                 if (listVm.AssetModels == null || listVm.AssetModels.Count == 0) continue;
                 if (!string.IsNullOrEmpty (SearchText)) {
                     listVm.DisplayAssetModels = listVm.AssetModels.Where (arg => arg.Name.Contains (SearchText)).ToList ();
                 } else {
                     listVm.DisplayAssetModels = listVm.AssetModels;
                 }
-                if (listVm.DisplayAssetModels == null || listVm.DisplayAssetModels.Count == 0) continue;
                 assetLists.Add (listVm);
+                if (listVm.DisplayAssetModels == null || listVm.DisplayAssetModels.Count == 0) continue;
+                displayAssetList.Add (listVm);
             }
             AssetLists = assetLists;
-            // Both properties hold the same list instance until a search replaces
-            // DisplayAssetList.
-            DisplayAssetList = AssetLists;
+            // Without a search both properties hold the same list instance.
+            DisplayAssetList = string.IsNullOrEmpty (SearchText) ? AssetLists : displayAssetList;
         }
 
         public void SearchInAssetLists()
