@@ -112,7 +112,7 @@ namespace Braverix.CoreUi
                 // with no asset matching the search is only left out of the shown list.
                 if (listVm.AssetModels == null || listVm.AssetModels.Count == 0) continue;
                 if (!string.IsNullOrEmpty (SearchText)) {
-                    listVm.DisplayAssetModels = listVm.AssetModels.Where (arg => arg.Name.Contains (SearchText)).ToList ();
+                    listVm.DisplayAssetModels = listVm.AssetModels.Where (arg => arg.Name.ToLower ().Contains (SearchText.ToLower ())).ToList ();
                 } else {
                     listVm.DisplayAssetModels = listVm.AssetModels;
                 }
