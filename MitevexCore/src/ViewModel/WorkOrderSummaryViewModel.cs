@@ -453,17 +453,20 @@ namespace Mitevex.Core.ViewModel
         {
             var fieldHarvestDatasList = Session.GetFieldHarvestDatas(SessionId);
             fieldHarvestDatas.Clear();
-            // When the session has no field harvest rows, one empty view model is added per
-            // session harvest row, so the count matches but no values are copied.
+            // When the session has no field harvest rows, one view model is filled from each
+            // session harvest row, as SessionViewModel.GetHarvests does.
             if (fieldHarvestDatasList == null || (fieldHarvestDatasList != null && fieldHarvestDatasList.Count == 0))
             {
                 // Replaces the list cleared just above with a new instance, so a reference to the
                 // old Fertilizers-style list held elsewhere no longer sees updates.
                 fieldHarvestDatas = new List<FieldHarvestDataViewModel>();
                 var sessionHarvestDatas = Session.GetSessionHarvestDatas(SessionId);
+                var session = new SessionViewModel();
+                session.Get(SessionId);
                 foreach (SessionHarvest sessionHarvestData in sessionHarvestDatas)
                 {
                     FieldHarvestDataViewModel fieldHarvestDataViewModel = new FieldHarvestDataViewModel();
+                    fieldHarvestDataViewModel.GetFieldHarvestData(sessionHarvestData, session);
                     fieldHarvestDatas.Add(fieldHarvestDataViewModel);
                 }
             }
