@@ -74,10 +74,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 				view = context.LayoutInflater.Inflate(Resource.Layout.ExpensesSingleTextOption, null);
 
 				holder = new ViewHolder();
-                // The id given to the check callback is captured when the row is first inflated.
-                // After the row is recycled the callback still reports that first category, even
-                // though view.Id is updated below.
-                holder.Initialize(view, FontToUse, this.ItemWasChecked, pft.Id);
+                holder.Initialize(view, FontToUse, this.ItemWasChecked);
 				view.Tag = holder;
 				if (isReadOnly)
 				{
@@ -88,7 +85,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 			// The view id is refreshed on every bind so that it matches the category currently
 			// shown.
 			view.Id = pft.Id;
-			holder.Bind(pft.Name);
+			holder.Bind(pft.Name, pft.Id);
 
 			return view;
 		}
@@ -97,8 +94,9 @@ namespace Mitevex.Droid.Activities.Adaptors
 		{
 			TextView txtVar1;
 			CheckBox box;
+			int id;
 
-            public void Initialize(View view, string fontToUse, System.Action<int> checkChanged, int id)
+            public void Initialize(View view, string fontToUse, System.Action<int> checkChanged)
 			{
 				txtVar1 = view.FindViewById<TextView>(Resource.Id.txtVar1);
                 ActivityHelper.SetFont(txtVar1, fontToUse);
@@ -112,8 +110,12 @@ namespace Mitevex.Droid.Activities.Adaptors
 				};
 			}
 
-			public void Bind(string name)
+			public void Bind(string name, int id)
 			{
+				// A recycled row drops its tick while it still reports the category it showed (the
+				// callback takes that one off the selection), then reports the category it shows now.
+				box.Checked = false;
+				this.id = id;
 				this.txtVar1.Text = name;
 			}
 		}
