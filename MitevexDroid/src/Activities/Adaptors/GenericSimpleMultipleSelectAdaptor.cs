@@ -25,8 +25,8 @@ namespace Mitevex.Droid.Activities.Adaptors
 
 
         /// <summary>
-        /// The callback receives the checkbox that changed and the row position captured when the
-        /// row was first created.
+        /// The callback receives the checkbox that changed and the position of the lot its row
+        /// shows.
         /// </summary>
         public GenericSimpleMultipleSelectAdaptor(Android.App.Activity context, FarmBinTransactionViewModel.LotGroup[] items, Action<CheckBox,int> checkChanged)
         {
@@ -67,34 +67,18 @@ namespace Mitevex.Droid.Activities.Adaptors
         {
             var item = items[position];
             View view = convertView;
-            // Texts and handlers are set only when a new row is inflated; a recycled row keeps the
-            // lot, volume and position it was first filled with.
+            // Handlers are set only when a new row is inflated; the texts, and the position the
+            // checkbox reports, are set on every call, as a recycled row shows another lot.
             if (view == null) // no view to re-use, create new
             {
                 view = context.LayoutInflater.Inflate(Resource.Layout.spray_application_lot_select_entry, null);
 
-
-                //Set Texts
-                var checkBoxTextView = view.FindViewById<TextView>(Resource.Id.checkBoxText);
-                checkBoxTextView.TextSize = 16;
-                checkBoxTextView.Text = item.ToString();
-
-                var textView = view.FindViewById<TextView>(Resource.Id.textView);
-                textView.TextSize = 16;
-                textView.Text = item.Volume.ToString("n2");
-
-                var lotTextView = view.FindViewById<TextView>(Resource.Id.lotText);
-                lotTextView.TextSize = 16;
-                // The lot label comes from the localized string resource followed by a space and
-                // the lot value.
-                lotTextView.Text = view.Context.GetString(Resource.String.lot) + " " + item.Lot;
-
                 var cbOption = view.FindViewById<CheckBox>(Resource.Id.cb_option);
-                // The handler closes over this call's position, so every later change on this
-                // checkbox reports that same position.
+                // The handler reports the position kept in the checkbox's tag, the lot the row
+                // shows now.
                 cbOption.CheckedChange += (sender, args) =>
                 {
-                    _checkChanged?.Invoke(sender as CheckBox, position);
+                    _checkChanged?.Invoke(sender as CheckBox, (int)((CheckBox)sender).Tag);
                 };
                 // Tapping anywhere on the row toggles the checkbox, which in turn fires the change
                 // callback.
@@ -103,6 +87,27 @@ namespace Mitevex.Droid.Activities.Adaptors
                     cbOption.Checked = !cbOption.Checked;
                 };
             }
+
+            //Set Texts
+            var checkBoxTextView = view.FindViewById<TextView>(Resource.Id.checkBoxText);
+            checkBoxTextView.TextSize = 16;
+            checkBoxTextView.Text = item.ToString();
+
+            var textView = view.FindViewById<TextView>(Resource.Id.textView);
+            textView.TextSize = 16;
+            textView.Text = item.Volume.ToString("n2");
+
+            var lotTextView = view.FindViewById<TextView>(Resource.Id.lotText);
+            lotTextView.TextSize = 16;
+            // The lot label comes from the localized string resource followed by a space and
+            // the lot value.
+            lotTextView.Text = view.Context.GetString(Resource.String.lot) + " " + item.Lot;
+
+            // A recycled row drops its tick while it still reports the lot it showed (the callback
+            // takes that one off the selection), then reports this lot.
+            var box = view.FindViewById<CheckBox>(Resource.Id.cb_option);
+            box.Checked = false;
+            box.Tag = position;
             return view;
         }
     }
