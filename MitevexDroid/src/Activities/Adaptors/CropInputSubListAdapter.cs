@@ -163,6 +163,8 @@ namespace Mitevex.Droid.Activities.Adaptors
                 txtVar1.Text= DisplayValue2;
                 txtVar2.Text = DisplayValue3;
                 txtVar3.Text = DisplayValue4;             
+                // A recycled row does not keep the tick of the purchase it showed before.
+                box.Checked = false;
 
             }
             void box_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
