@@ -284,6 +284,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             double? AverageClusterCount = 0;
             ImageButton ivMapButton;
             CheckBox box;
+            int transactionId;
             System.Action<CheckBox> Checked;
             System.Action<ImageButton> mapButtonSelected;
             Activity activity;
@@ -323,6 +324,14 @@ namespace Mitevex.Droid.Activities.Adaptors
 
                 //estimates
                 txtVinesCount.Text = transaction.PermanentCropTransactionCount.ToString() + " " + activity.GetString(Resource.String.Vines);
+
+                // A row recycled for another transaction drops the tick it showed (the callback
+                // still reads the row's previous id); bound again to its own, it keeps it.
+                if (transaction.Id != transactionId)
+                {
+                    box.Checked = false;
+                    transactionId = transaction.Id;
+                }
 
                 // Locked transactions cannot be checked.
                 if (isLocked)
