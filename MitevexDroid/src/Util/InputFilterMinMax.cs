@@ -7,7 +7,8 @@ using JavaObject = Java.Lang.Object;
 namespace Mitevex.Droid.Util
 {
     /// <summary>
-    /// Rejects typed input that would make the field text fall outside the configured range.
+    /// Rejects typed input that would make the field text fall outside the configured range,
+    /// except a number still shorter than the minimum, which more digits can bring into it.
     /// </summary>
     class InputFilterMinMax : Java.Lang.Object, Android.Text.IInputFilter
     {
@@ -37,7 +38,8 @@ namespace Mitevex.Droid.Util
                 }
 
                 int parsedInput; 
-                if (int.TryParse(input, out parsedInput) && IsInRange(this._min, this._max, parsedInput))
+                // With min 10, the first "5" of "50" is let through.
+                if (int.TryParse(input, out parsedInput) && (IsInRange(this._min, this._max, parsedInput) || (parsedInput > 0 && input.Length < this._min.ToString().Length)))
                 {
                     // Null accepts the input unchanged.
                     return null;
