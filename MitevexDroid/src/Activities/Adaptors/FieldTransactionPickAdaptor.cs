@@ -316,10 +316,14 @@ namespace Mitevex.Droid.Activities.Adaptors
             {
                 var date = transaction.SearchDate;
                 var isLocked = transaction.Locked;
-                // A null date leaves whatever text the recycled row showed before.
+                // A null date clears the date a recycled row showed for another transaction.
                 if (date != null)
                 {
                     txtDate.Text = string.Format("{0}\n{1}", date.Value.ToString("dddd"), date.Value.ToString("MMM dd, yyyy"));
+                }
+                else
+                {
+                    txtDate.Text = string.Empty;
                 }
 
                 //estimates
