@@ -139,6 +139,12 @@ namespace Mitevex.Tests
             Assert.Contains("txtTimeEnd TextView \"3:17 AM\"", phone.Screen);
             Assert.Contains("txtTime TextView \"0.00", phone.Screen);
             phone.Run("back");
+            // So does a start time picked there: the end (today until then) moves to the start's day, and its date shows that day.
+            phone.Run("start Mitevex.Droid.Activities.Bin.BinApplicationDateActivity StartTime=2025-05-01T03:17");
+            phone.Run("tap txtTimeStart");
+            phone.Run("dialog positive");
+            Assert.Contains("txtDateEnd TextView \"Thu, May. 01\"", phone.Screen);
+            phone.Run("back");
         }
 
         /// <summary>

@@ -277,6 +277,7 @@ namespace Mitevex.Droid.Activities.Bin
             if (!isEndDateSet)
             {
                 this.endDateTime = dateTime;
+                this.txtEndDate.Text = this.endDateTime.ToString("ddd, MMM. dd");
                 this.txtEndTime.Text = this.endDateTime.ToString("h:mm tt");
             }
 
