@@ -307,6 +307,7 @@ namespace Mitevex.Droid
 				if (shouldUpdateEndDate) {
 					ViewModelBag.CurrentSessionTask.EndDateTimeLocal = selectedDateTime;
 					endDateTime = ViewModelBag.CurrentSessionTask.EndDateTimeLocal;
+					txtEndDate.Text = endDateTime.ToString ("ddd, MMM. dd");
 					txtEndTime.Text = endDateTime.ToString ("h:mm tt");
 				}
 
