@@ -1288,8 +1288,8 @@ namespace Mitevex.Droid.Activities.Field
 
         public void ValueAndUnitsSelected(string value, string unit)
         {
-            // The record is reloaded from storage first, so a change made on another tab is not
-            // overwritten.
+            // After a tab switch the record is reloaded from storage first, so a change made on
+            // another tab is not overwritten.
             updateSeedDetail();
             if ((Activity as FieldTaskActivity).tabSwitched)
             {
@@ -1645,7 +1645,7 @@ namespace Mitevex.Droid.Activities.Field
 
         private void updateSeedDetail()
         {
-            if (seedDetails.Id != 0)
+            if (seedDetails.Id != 0 && (Activity as FieldTaskActivity).tabSwitched)
             {
                 if (!seedDetails.IsObjectDeleted())
                 {
