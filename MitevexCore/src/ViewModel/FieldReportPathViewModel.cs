@@ -680,13 +680,12 @@ namespace Mitevex.Core.ViewModel
             rtn.Add(tempString.geometry.coordinates);
             color = tempString.properties.stroke;
             type = tempString.geometry.type;
-            // This tests the instance Type, not the local type read above, so the MultiLineString
-            // mapping only fires when Type already held that value.
-            if (Type == MULTILINE_STRING)
+            if (type == MULTILINE_STRING)
             {
-                Type = "LineString";
+                type = "LineString";
                 dataType = ReportPathDataType.OldFeature;
             }
+            Type = type;
             
         }
 
@@ -1084,11 +1083,12 @@ namespace Mitevex.Core.ViewModel
             type = tempString.geometry.type;
             dataType = ReportPathDataType.OldFeature;
 
-            if (Type == MULTILINE_STRING)
+            if (type == MULTILINE_STRING)
             {
-                Type = "LineString";
+                type = "LineString";
                 dataType = ReportPathDataType.OldFeature;
             }
+            Type = type;
             return featureCollection;
         }
 
