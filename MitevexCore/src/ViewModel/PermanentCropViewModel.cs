@@ -72,7 +72,7 @@ namespace Mitevex.Core.ViewModel
                 this.Elevation = pc.pcr_elevation;
                 this.CropTypeId = pc.pcr_cct_id;
                 this.CropSubTypeId = pc.pcr_cst_id;
-                this.CropVarietyId = pc.pcr_cvc_id;
+                this.CropVarietyId = pc.pcr_cvr_id;
                 this.CropVarietyCloneId = pc.pcr_cvc_id;
                 this.CropRootStockId = pc.pcr_crs_id;
                 this.RetiredDate = pc.pct_retired_date;
@@ -102,7 +102,7 @@ namespace Mitevex.Core.ViewModel
                 pc.pcr_elevation = this.Elevation;
                 pc.pcr_cct_id = this.CropTypeId;
                 pc.pcr_cst_id = this.CropSubTypeId;
-                pc.pcr_cvc_id = this.CropVarietyId;
+                pc.pcr_cvr_id = this.CropVarietyId;
                 pc.pcr_cvc_id = this.CropVarietyCloneId;
                 pc.pcr_crs_id = this.CropRootStockId;
                 pc.pct_retired_date = this.RetiredDate;
