@@ -879,7 +879,6 @@ namespace Mitevex.Core.ViewModel
             this.CropYear = ViewModelBag.CropYear;
             this.FrmId = ViewModelBag.FarmMasterId;
             this.FldId = ViewModelBag.FieldDetailId;  
-            this.FromViewModel(this.model);
             // Analysis entries (Analysis == 1) have no product rows. Otherwise exactly one product
             // is saved; blends of two or more are skipped here.
             if (Analysis.GetValueOrDefault() != 1)
@@ -892,8 +891,6 @@ namespace Mitevex.Core.ViewModel
                     }
                 }
             }
-            // Type is set after FromViewModel has already copied it to the model, so this value is
-            // not saved by this Insert.
             if (ViewModelBag.CurrentSessionTask != null && ViewModelBag.CurrentSessionTask.TskType == "W"){
                 Type = "W";     	
                 
@@ -906,7 +903,7 @@ namespace Mitevex.Core.ViewModel
             
             }
 
-
+            this.FromViewModel(this.model);
             this.model.Insert();            
         }
 
