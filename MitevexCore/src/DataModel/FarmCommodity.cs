@@ -68,8 +68,8 @@ namespace Mitevex.Core.DataModel
         }
 
         /// <summary>
-        /// This returns true when at least one field linked to the commodity still has no actual
-        /// yield. A commodity with no fields returns false.
+        /// This returns false when at least one field linked to the commodity still has no actual
+        /// yield, else true (also for a commodity with no fields).
         /// </summary>
         public static bool IsFullyHarvested(int fcm_id)
         {
@@ -77,10 +77,10 @@ namespace Mitevex.Core.DataModel
                 @"SELECT fld_id as IntVal FROM FieldDetail WHERE fld_fcm_id = ? 
                 AND fld_actual_yield IS NULL ", fcm_id).Count > 0)
             {
-                return true;
+                return false;
             }
 
-            return false;
+            return true;
         }
 
         /// <summary>
@@ -196,10 +196,11 @@ namespace Mitevex.Core.DataModel
                     result.TargetYield = result.TargetYield / result.ActualArea;
                 }
 
-                // A positive average target marks the commodity as fully harvested. This overrides
-                // the false set in the loop above for any field with a zero target.
+                // With a positive average target, the commodity is fully harvested when every field
+                // has an actual yield. This overrides the false set in the loop above for any field
+                // with a zero target.
                 if (result.TargetYield > 0)
-                    result.IsFullyHarvested = true;
+                    result.IsFullyHarvested = FarmCommodity.IsFullyHarvested(fcm_id);
 
                 return result;
             }

@@ -284,6 +284,7 @@ namespace Mitevex.Droid.Activities.Adaptors
             double? AverageClusterCount = 0;
             ImageButton ivMapButton;
             CheckBox box;
+            int transactionId;
             System.Action<CheckBox> Checked;
             System.Action<ImageButton> mapButtonSelected;
             Activity activity;
@@ -315,14 +316,26 @@ namespace Mitevex.Droid.Activities.Adaptors
             {
                 var date = transaction.SearchDate;
                 var isLocked = transaction.Locked;
-                // A null date leaves whatever text the recycled row showed before.
+                // A null date clears the date a recycled row showed for another transaction.
                 if (date != null)
                 {
                     txtDate.Text = string.Format("{0}\n{1}", date.Value.ToString("dddd"), date.Value.ToString("MMM dd, yyyy"));
                 }
+                else
+                {
+                    txtDate.Text = string.Empty;
+                }
 
                 //estimates
                 txtVinesCount.Text = transaction.PermanentCropTransactionCount.ToString() + " " + activity.GetString(Resource.String.Vines);
+
+                // A row recycled for another transaction drops the tick it showed (the callback
+                // still reads the row's previous id); bound again to its own, it keeps it.
+                if (transaction.Id != transactionId)
+                {
+                    box.Checked = false;
+                    transactionId = transaction.Id;
+                }
 
                 // Locked transactions cannot be checked.
                 if (isLocked)
