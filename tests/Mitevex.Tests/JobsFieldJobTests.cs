@@ -233,6 +233,23 @@ namespace Mitevex.Tests
             phone.Run("wait");
 
             Assert.Equal(1, _phone.Query<int>("select count(*) from PesticideApplication where pta_pst_id = 10001 and pta_rate = 2 and pta_total_material = 320"));
+
+            // On a job whose area is 0, the mix at a changed rate is saved too.
+            phone = OpenFertilityJob();
+            phone.Run("tap llSummary");
+            phone.Run("type totalarea_value 0");
+            phone.Run("type task_name Zero area job");
+            phone.Run("tap llMaterials");
+            phone.Run("start Mitevex.Droid.Activities.Field.TankMixDetailsActivity IsNewTankMix:bool=true");
+            phone.Run("wait");
+            phone.Run("item dependencyListView 0");
+            phone.Run("tap RateEntry");
+            phone.Run("type etValue 20");
+            phone.Run("tap save");
+            phone.Run("menu action_save");
+            Assert.True(phone.TopActivity == JobScreen, phone.Transcript.ToString());
+            phone.Run("menu save");
+            phone.Run("wait");
         }
     }
 }

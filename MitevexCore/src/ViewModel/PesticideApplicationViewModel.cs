@@ -841,9 +841,13 @@ namespace Mitevex.Core.ViewModel
             {
                 this.TotalMaterial = totalQuantityTuple.Item2;
                 // Same cost rule as on creation: quantity in purchase units times unit cost,
-                // divided by DisplayArea. A null CostPerUnit or DisplayArea gives a null Cost.
-                var cost = this.CostPerUnit * totalQuantityTuple.Item1;
-                this.Cost = (cost) / this.DisplayArea;
+                // divided by DisplayArea. A zero area skips this and leaves Cost as it was. A null
+                // CostPerUnit or DisplayArea gives a null Cost.
+                if (this.DisplayArea != 0)
+                {
+                    var cost = this.CostPerUnit * totalQuantityTuple.Item1;
+                    this.Cost = (cost) / this.DisplayArea;
+                }
             }
             else
             {
