@@ -126,6 +126,23 @@ namespace Mitevex.Tests
             phone.Run("menu add_entry");
             Assert.True(1 == _phone.Query<int>("select count(*) from FieldHarvestData where fhd_fld_id = 1 and fhd_yield = 40 and fhd_units = 9001"), phone.Transcript.ToString());
             Assert.DoesNotContain("PhotoProcessUtil.LoadImages", phone.Run("log"));   // the photo strip
+
+            // With the crop's commodity (in pounds) and a total yield unit, a harvest with no sale price is stored at price 0.
+            using (var db = new Mitevex.Droid.Database(System.IO.Path.Combine(_phone.PhoneFolder, "growerorg1.db")))
+            {
+                db.Execute("insert into OrganizationCommodity (sys_row_id, ID, OrgID, MasterCropID, Name, HarvestConversion, HarvestAbbrev, frm_id) values (?, 7001, 1, 10001, 'Canola', 1, 'lbs', 1)", Guid.NewGuid());
+                db.Execute("insert into YieldUnitsOfMeasure (sys_row_id, yum_id, yum_name, yum_abbreviation, yum_cmp_id) values (?, 9002, 'Pounds per acre', 'lb/ac', -1)", Guid.NewGuid());
+            }
+            phone = FieldDetails();
+            phone.Run("start FieldTaskActivity ParentActivity=Harvest");
+            phone.Run("wait");
+            phone.Run("type task_name Harvest");
+            phone.Run("tap txtAverageYieldUnit");
+            phone.Run("dialog 1");
+            phone.Run("type etAverageYield 40");
+            phone.Run("type etSalePrice");
+            phone.Run("menu add_entry");
+            Assert.True(1 == _phone.Query<int>("select count(*) from SessionHarvest where snh_qty = 6400 and snh_unit_price = 0"), phone.Transcript.ToString());
         }
     }
 }

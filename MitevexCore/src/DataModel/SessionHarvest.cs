@@ -161,9 +161,9 @@ namespace Mitevex.Core.DataModel
                         // at 5.00 are stored as qty 200 at 2.50, and income stays 500.00.
                         if (harvestUOMConversion != 0)
                         {
-                            // Price and TotalYield.HasValue are read without a null check on
-                            // Price, so a price must be present whenever the units convert.
-                            snh_unit_price = fieldHarvest.Price.Value / Convert.ToDecimal(harvestUOMConversion * commodity.HarvestConversion.Value);
+                            // An empty price is taken as 0, so the yield is still stored with no
+                            // unit price or income.
+                            snh_unit_price = fieldHarvest.Price.GetValueOrDefault() / Convert.ToDecimal(harvestUOMConversion * commodity.HarvestConversion.Value);
                             if (fieldHarvest.TotalYield.HasValue)
                                 snh_qty = Convert.ToDouble(fieldHarvest.TotalYield.Value) * harvestUOMConversion * commodity.HarvestConversion.Value;
                             // Income is derived from the stored qty and price, rounded to cents,
@@ -190,7 +190,7 @@ namespace Mitevex.Core.DataModel
                                     // Price per bushel times bushels per tonne gives price per
                                     // tonne. Quantity is divided by the same value, so income is
                                     // kept.
-                                    snh_unit_price = (fieldHarvest.Price.Value * field.BushelToTonne) / Convert.ToDecimal(harvestUOMConversion * commodity.HarvestConversion.Value);
+                                    snh_unit_price = (fieldHarvest.Price.GetValueOrDefault() * field.BushelToTonne) / Convert.ToDecimal(harvestUOMConversion * commodity.HarvestConversion.Value);
                                     if (fieldHarvest.TotalYield.HasValue)
                                         snh_qty = Convert.ToDouble(fieldHarvest.TotalYield.Value / field.BushelToTonne) * harvestUOMConversion * commodity.HarvestConversion.Value;
                                     snh_total_income = Math.Round(Convert.ToDecimal(snh_qty) * snh_unit_price, 2);
@@ -212,7 +212,7 @@ namespace Mitevex.Core.DataModel
                                     // The multiply and divide are reversed from the bushel case
                                     // above, so income still comes out equal to yield times price
                                     // as entered.
-                                    snh_unit_price = (fieldHarvest.Price.Value / field.BushelToTonne) / Convert.ToDecimal(harvestUOMConversion * commodity.HarvestConversion.Value);
+                                    snh_unit_price = (fieldHarvest.Price.GetValueOrDefault() / field.BushelToTonne) / Convert.ToDecimal(harvestUOMConversion * commodity.HarvestConversion.Value);
                                     if (fieldHarvest.TotalYield.HasValue)
                                         snh_qty = Convert.ToDouble(fieldHarvest.TotalYield.Value * field.BushelToTonne) * harvestUOMConversion * commodity.HarvestConversion.Value;
                                     snh_total_income = Math.Round(Convert.ToDecimal(snh_qty) * snh_unit_price, 2);
