@@ -273,8 +273,6 @@ namespace Mitevex.Core.DataModel {
                 farmId, cropYear, farmId);
             }
 
-            // This branch does not select mat.ID, so materialId stays 0 in its results, unlike the
-            // unfiltered query.
             return Database.Instance.Query<FarmAppliedDetail>
                 (@"
                 Select
@@ -282,6 +280,7 @@ namespace Mitevex.Core.DataModel {
 				y.Abbrev as applied_material_applied_unit,
                 mat.ConversionFactor as applied_material_conversion_factor,
                 mat.IsRetired as material_isRetired,
+                mat.ID as materialId,
                 3 as type_id,
 	            b.pst_id as product_id,
 	            b.pst_name as product_desc,
