@@ -24,11 +24,11 @@ namespace Mitevex.Core.Util
 
 		/// <summary>
 		/// "#.##" drops trailing zeros and a leading zero, so 12.50 gives "12.5" and 0.5 gives
-		/// ".5", while null gives "0.00".
+		/// ".5", while zero and null give "0.00".
 		/// </summary>
 		public static string ToCurrencyString(this decimal? num){
 			if (num.HasValue) {
-				return num.Value.ToString("#.##");
+				return num.Value.ToString("#.##;-#.##;0.00");
 			}
 			else
 				return "0.00";
