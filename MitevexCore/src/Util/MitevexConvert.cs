@@ -36,7 +36,7 @@ namespace Mitevex.Core.Util
 
         /// <summary>
         /// Strips the current farm's currency symbol, then parses with the current culture;
-        /// unparseable text gives "0.00".
+        /// zero and unparseable text give "0.00".
         /// </summary>
         public static string ToCurrencyString(this string num)
         {
@@ -46,7 +46,7 @@ namespace Mitevex.Core.Util
             decimal Val;
             if (decimal.TryParse(num, out Val))
             {
-                return Val.ToString("#.##");
+                return Val.ToString("#.##;-#.##;0.00");
             }
             else
                 return "0.00";
