@@ -224,7 +224,7 @@ namespace Braverix.CoreUi
                     var fieldInfo = string.Empty;
                     ServiceLocator.Resolve<IMitevexAnalyticsService>().Track_App_Event(AnalyticsManager.FarmMapFieldDialogOpened(ViewModelBag.CurrentFarm?.CfOrgId, field.Id));
                     
-                    var farmName = FarmMaster.GetFarmOrGrowerName(field.FrmId.Value);
+                    var farmName = field.FrmId.HasValue ? FarmMaster.GetFarmOrGrowerName(field.FrmId.Value) : null;
                     fieldInfo = e.cropYear + " - " + field.Name + " - " + farmName;
 
                     // The chosen action comes back as its translated label, so every branch

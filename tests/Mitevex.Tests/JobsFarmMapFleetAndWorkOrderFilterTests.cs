@@ -213,6 +213,18 @@ namespace Mitevex.Tests
             phone.Run("back");
             phone.Run("back");
             Assert.Contains("tvFarmMasterName TextView \"Prairie Creek Farm\"", phone.Screen);
+
+            // on the all-farms map a tap on a field with no farm id reaches its action sheet
+            phone.Run("log");
+            Action<string> Execute = sql => { using (var db = new Mitevex.Droid.Database(System.IO.Path.Combine(_phone.PhoneFolder, "growerorg1.db"))) db.Execute(sql); };
+            Execute("update FieldDetail set fld_frm_id = null where fld_id = 1");
+            phone.Run("start Mitevex.Droid.FarmMapActivity ShowAllFarms:bool=true");
+            phone.Run("wait");
+            phone.Run("maptap 51.5541 -107.9926");
+            phone.Run("wait");
+            Execute("update FieldDetail set fld_frm_id = 1 where fld_id = 1");
+            Assert.DoesNotContain("Uncaught", phone.Run("log"));
+            _phone.Home();
         }
 
         static string MapLine(string screen) => System.Text.RegularExpressions.Regex.Match(screen, "MapView camera .*").Value;
