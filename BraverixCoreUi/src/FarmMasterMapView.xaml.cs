@@ -125,9 +125,9 @@ namespace Braverix.CoreUi
 							ViewModelBag.CRMCropYear = curYear;
 						} else {
 							// Falls back to the first element of the array, so the chosen year
-							// depends on the order GetAllFarmYears returns; an empty array would
-							// throw here.
-							ViewModelBag.CRMCropYear = CropArray [0];
+							// depends on the order GetAllFarmYears returns; an empty array gives
+							// 0, as a null one does.
+							ViewModelBag.CRMCropYear = CropArray.FirstOrDefault ();
 						}
 					}
 				} else {
