@@ -102,8 +102,9 @@ namespace Braverix.CoreUi
                         int[] cropyears = FieldDetail.GetAllFarmYears();
                         int currentYear = DateTime.Now.Year;
                         // An emptied crop-year selection falls back to the current calendar year
-                        // when the farm has data for it, otherwise to the first year returned.
-                        selectedCropYear = cropyears.Contains(currentYear) ? currentYear : cropyears[0];
+                        // when the farm has data for it, otherwise to the first year returned, and
+                        // to 0 (no year, as the page's constructor takes) when none is returned.
+                        selectedCropYear = cropyears == null || cropyears.Length == 0 ? 0 : cropyears.Contains(currentYear) ? currentYear : cropyears[0];
                     }
                     
                     // CRMCropYear is written even when the year is unchanged, but farmCropYear

@@ -214,9 +214,19 @@ namespace Mitevex.Tests
             phone.Run("back");
             Assert.Contains("tvFarmMasterName TextView \"Prairie Creek Farm\"", phone.Screen);
 
-            // on the all-farms map a tap on a field with no farm id reaches its action sheet
+            // the all-farms map with every field of year 0 (no farm years) opens and applies its filter with no year
+            // picked, and a tap on a field with no farm id reaches its action sheet
             phone.Run("log");
             Action<string> Execute = sql => { using (var db = new Mitevex.Droid.Database(System.IO.Path.Combine(_phone.PhoneFolder, "growerorg1.db"))) db.Execute(sql); };
+            Execute("update FieldDetail set fld_crop_year = 0 where fld_crop_year = 2026");
+            phone.Run("start Mitevex.Droid.FarmMapActivity ShowAllFarms:bool=true");
+            phone.Run("wait");
+            phone.Run("menu FilterButton");
+            phone.Run("back");
+            phone.Run("wait");
+            Execute("update FieldDetail set fld_crop_year = 2026 where fld_crop_year = 0");
+            Assert.DoesNotContain("Uncaught", phone.Run("log"));
+            phone.Run("back");
             Execute("update FieldDetail set fld_frm_id = null where fld_id = 1");
             phone.Run("start Mitevex.Droid.FarmMapActivity ShowAllFarms:bool=true");
             phone.Run("wait");
