@@ -183,7 +183,7 @@ namespace Braverix.CoreUi
             {
                 var cropYear = 0;
                 // An empty crop year selection falls back to the current calendar year if any farm
-                // has it, else the first year in the list; that list must not be empty.
+                // has it, else the first year in the list, and to 0 (no year) with no years listed.
                 if (e2.values[FilterType.CropYear].Count() > 0)
                 {
                     cropYear = int.Parse(e2.values[FilterType.CropYear].First());
@@ -192,7 +192,7 @@ namespace Braverix.CoreUi
                 {
                     var cropYears = FieldDetail.GetAllFarmYears();
                     var currentYear = DateTime.Now.Year;
-                    cropYear = cropYears.Contains(currentYear) ? currentYear : cropYears[0];
+                    cropYear = cropYears == null || cropYears.Length == 0 ? 0 : cropYears.Contains(currentYear) ? currentYear : cropYears[0];
                 }
                 // farmCropYear only changes on a real change, so the boundary refresh below runs
                 // only when needed.
