@@ -1406,10 +1406,11 @@ namespace Mitevex.Core.ViewModel
                 }
             }
 
-            // The swapped lists are saved as a single feature. SaveFieldReportPathData writes Data
-            // only when exactly one list is passed, so with zero or several lists Data stays as it
-            // was loaded.
-            var data1 = new ReportListPathData(latList, ReportPathDataType.Feature);
+            // When any list was swapped, every list of the path, swapped in place or not, is passed
+            // on, so no part is dropped. SaveFieldReportPathData writes Data only when exactly one
+            // list is passed, so a path with no list swapped, or with several lists, keeps Data as
+            // it was loaded.
+            var data1 = new ReportListPathData(latList.Count > 0 ? fieldPathData.ReportPathList : latList, ReportPathDataType.Feature);
             model.SaveFieldReportPathData(data1);
             if (template)
             {
