@@ -85,6 +85,24 @@ namespace Mitevex.Tests
             Assert.Contains("spFarmMasterCropYear Spinner selected=1 \"2026\"", phone.Screen);
             Assert.Equal(2026, SystemQuery<int>("select CropYear from SysAppState"));
             Assert.Equal(1, SystemQuery<int>("select FarmMasterId from SysAppState"));
+
+            // With the company's dashboard module but not in the employee (CRM) status, the farm list's
+            // hamburger icon opens its drawer; the app stays open.
+            _phone.Query<int>("insert into BrireBexView (agc_id, agc_cmp_id, agc_login_id, sys_row_id) values (9701, 9701, 1, '0d000000-0000-0000-0000-000000009701')");
+            _phone.Query<int>("insert into ModuleAccessView (sys_row_id, mod_id, mod_code, mod_active_date, mod_expiry_date, cmp_id, active_date, expiry_date) values ('0d000000-0000-0000-0000-000000009702', 9702, 'MDL-CRM-DASHBOARD', '2020-01-01 00:00:00', '2099-01-01 00:00:00', 9701, '2020-01-01 00:00:00', '2099-01-01 00:00:00')");
+            try
+            {
+                phone.Run("start Mitevex.Droid.Activities.FarmListActivity");
+                phone.Run("menu home");
+                Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.FarmListActivity", phone.Transcript.ToString());
+            }
+            finally
+            {
+                _phone.Query<int>("delete from BrireBexView where agc_id = 9701");
+                _phone.Query<int>("delete from ModuleAccessView where mod_id = 9702");
+            }
+            phone.Run("item lvFarms 0");
+            Assert.True(phone.TopActivity == FarmScreen, phone.Transcript.ToString());
         }
 
         /// <summary>Settings changed on the settings tile (units in the account's settings row) are saved and stay; logs upload.</summary>

@@ -294,9 +294,10 @@ namespace Mitevex.Droid.Activities
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
 
-            // With the dashboard module, the home button always behaves like Back, even when the
-            // hamburger drawer was set up for a non-CRM status.
-            if (UtilHelper.CheckModuleAccessByBrireBexCmp("MDL-CRM-DASHBOARD"))
+            // With the dashboard module in CRM status (no drawer), the home button behaves like
+            // Back; for another status it opens the hamburger drawer set up in Bind.
+            if (ViewModelBag.AcctStatus == AccountStatus.CRM
+                && UtilHelper.CheckModuleAccessByBrireBexCmp("MDL-CRM-DASHBOARD"))
             {
                 switch (item.ItemId)
                 {
