@@ -253,6 +253,20 @@ namespace Mitevex.Tests
             phone.Run("back");
             phone.Run("start Mitevex.Droid.Activities.Contract.ContractListActivity Selection:bool=true ContractYear:int=2026");
             Assert.Contains("txtId TextView \"DD-6001\"", phone.Screen);
+
+            // An account whose stored access allows contracts in 2024 alone, a year the list has no page for: it
+            // opens, finding none.
+            phone.Run("back");
+            _phone.Query<int>("insert into ResourceAccessView (sys_row_id, acr_id, acr_cf_application_id, act_id, crop_year, frm_id, login_id) values ('0d000000-0000-0000-0000-000000000003', 3, 5, 2, 2024, 0, 1)");
+            try
+            {
+                phone.Run("start Mitevex.Droid.Activities.Contract.ContractListActivity");
+                Assert.Contains("txtNoneFound TextView \"None of", phone.Screen);
+            }
+            finally
+            {
+                _phone.Query<int>("delete from ResourceAccessView where sys_row_id = '0d000000-0000-0000-0000-000000000003'");
+            }
         }
 
         /// <summary>

@@ -121,7 +121,7 @@ namespace Mitevex.Droid.Activities.Contract
             VerifyAccessForYears();
             yearIndex = 0;
             // Falls back to index 0 when the contract year was filtered out as forbidden; if every
-            // year is forbidden yearsList is empty and the indexing below throws.
+            // year is forbidden yearsList is empty and no contracts are loaded.
             for (int x = 0; x < yearsList.Count; x++)
             {
                 if (yearsList[x] == ViewModelBag.ContractYear)
@@ -133,8 +133,11 @@ namespace Mitevex.Droid.Activities.Contract
 
             // Contracts are loaded for the pager's year, which can differ from
             // ViewModelBag.ContractYear when that year was removed by the access check.
-            master.GetContracts(yearsList[yearIndex]);
-            FilterItems();
+            if (yearsList.Count > 0)
+            {
+                master.GetContracts(yearsList[yearIndex]);
+                FilterItems();
+            }
         }
 
         private void FilterItems()
