@@ -262,6 +262,9 @@ namespace Mitevex.Tests
             {
                 phone.Run("start Mitevex.Droid.Activities.Contract.ContractListActivity");
                 Assert.Contains("txtNoneFound TextView \"None of", phone.Screen);
+                // Shown again, it reloads none.
+                phone.Run("start Mitevex.Droid.Activities.Contract.ContractEditActivity");
+                Assert.DoesNotContain("uncaught", phone.Run("back"));
             }
             finally
             {

@@ -197,8 +197,11 @@ namespace Mitevex.Droid.Activities.Contract
                     }
                 }
                 //Refresh Items                
-                master.GetContracts(yearsList[yearIndex]);
-                FilterItems();
+                if (yearsList.Count > 0)
+                {
+                    master.GetContracts(yearsList[yearIndex]);
+                    FilterItems();
+                }
             }
         }
 
