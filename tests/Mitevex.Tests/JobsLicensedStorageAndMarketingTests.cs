@@ -265,6 +265,16 @@ namespace Mitevex.Tests
                 // Shown again, it reloads none.
                 phone.Run("start Mitevex.Droid.Activities.Contract.ContractEditActivity");
                 Assert.DoesNotContain("uncaught", phone.Run("back"));
+                // Allowed in 2026 alone, the chosen year 2025: the list shows 2026, and the status filter keeps
+                // that year's contracts.
+                phone.Run("back");
+                _phone.Query<int>("update ResourceAccessView set crop_year = 2026 where sys_row_id = '0d000000-0000-0000-0000-000000000003'");
+                phone.Run("start Mitevex.Droid.Activities.Contract.ContractListActivity Selection:bool=true ContractYear:int=2025");
+                phone.Run("back");
+                phone.Run("start Mitevex.Droid.Activities.Contract.ContractListActivity");
+                phone.Run("menu menu_filter");
+                phone.Run("item lvListSelection 0");
+                Assert.Contains("txtId TextView \"DD-6001\"", phone.Screen);
             }
             finally
             {

@@ -248,10 +248,13 @@ namespace Mitevex.Droid.Activities.Contract
 
         public void StatusFilterChanged()
         {
-            // Reloads the bag's contract year rather than yearsList[yearIndex], so the filter
-            // applies to the page currently shown.
-            master.GetContracts(ViewModelBag.ContractYear);
-            FilterItems();
+            // Reloads the pager's year, yearsList[yearIndex], rather than the bag's contract year,
+            // so the filter applies to the page currently shown.
+            if (yearsList.Count > 0)
+            {
+                master.GetContracts(yearsList[yearIndex]);
+                FilterItems();
+            }
             BindWithoutPager();
         }
 
