@@ -249,6 +249,8 @@ namespace Mitevex.Droid.Activities.Adaptors
 			private TextView txtTransName;
 			private TextView txtTransDetail;
 			private CheckBox box;
+			private View row;
+			private int transactionId;
 			private Action<CheckBox> Checked;
 			private RelativeLayout rlImage;
 
@@ -270,6 +272,7 @@ namespace Mitevex.Droid.Activities.Adaptors
 				txtTransDetail = view.FindViewById<TextView>(Resource.Id.txtTransactionDetail);
 				txtTransDetail.SetFont(fontToUse);
 				box = view.FindViewById<CheckBox>(Resource.Id.chkBox);
+				row = view;
 				Checked = chkd;
 				box.CheckedChange += box_CheckedChange;
 
@@ -358,6 +361,14 @@ namespace Mitevex.Droid.Activities.Adaptors
 					txtUnits.SetTextColor(color);
 					txtTransName.Text = transName;
 					txtTransDetail.Text = transDetail;
+				}
+
+				// A row recycled for another transaction (its view Id, set before Bind) drops the
+				// tick it showed; bound again to its own, it keeps it.
+				if (row.Id != transactionId)
+				{
+					box.Checked = false;
+					transactionId = row.Id;
 				}
 
 				if (locked)
