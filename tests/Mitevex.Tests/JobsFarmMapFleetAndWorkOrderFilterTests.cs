@@ -114,6 +114,12 @@ namespace Mitevex.Tests
             phone.Run("start Mitevex.Droid.Activities.WorkOrder.WorkOrderListActivity");
             phone.Run("wait");
             Assert.Contains("txt_plan_count TextView \"2\"", phone.Screen);
+            // The harrowing (first, 14:00 to 20:00 on May 1), its dates left on that day: the end is not put before the start.
+            phone.Run("tap editLayout");
+            phone.Run("dialog 1");
+            phone.Run("tap dialog_datepicker_btn_ok");
+            phone.Run("wait");
+            Assert.Equal(0, _phone.Query<int>("select count(*) from Session where ssn_id = 2001 and ssn_end_utc < ssn_start_utc"));
 
             phone.Run("menu action_filterflags");
             phone.Run("item lv_filter 1");

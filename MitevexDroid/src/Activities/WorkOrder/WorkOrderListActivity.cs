@@ -1210,8 +1210,9 @@ namespace Mitevex.Droid.Activities.WorkOrder
                 if (ViewModelBag.CurrentSessionTask.TskType != "I")
                 {
                     // For tasks other than "I", the end date is cut to midnight of the chosen day.
-                    // For example, 14:30 on the 5th becomes 00:00 on the 5th.
-                    ViewModelBag.CurrentSessionTask.EndDateTimeLocal = endDate.Date;
+                    // For example, 14:30 on the 5th becomes 00:00 on the 5th. A start later that
+                    // same day moves the end to the start, so the range is never negative.
+                    ViewModelBag.CurrentSessionTask.EndDateTimeLocal = endDate.Date < startDate ? startDate : endDate.Date;
                 }
                 // work order start date can't be greater than the end date
                 if (startDate <= ViewModelBag.CurrentSessionTask.EndDateTimeLocal)
