@@ -89,11 +89,12 @@ namespace Mitevex.AutoSync.FileUpload
 
         /// <summary>
         /// Turns per-file increments into running Current/Total reports. Any exception becomes
-        /// RequestError, with the message and stack trace in ErrorMessage.
+        /// RequestError, with the message and stack trace in ErrorMessage. A finished run is
+        /// Success, with the upload counts and sizes in Value.
         /// </summary>
         public async Task<SyncResult> UploadFilesAsync(IProgress<SyncFileProgress> progress)
         {
-            var result = new SyncResult();
+            var result = new SyncResult<ServerFileSyncInfo>();
             var syncInfo = new ServerFileSyncInfo();
             int current = 0;
             int total = 0;
@@ -122,6 +123,8 @@ namespace Mitevex.AutoSync.FileUpload
                 syncInfo.AddUploadSyncCount(uploadCount);
 
                 syncInfo.result_code = SyncResultCode.Success.ToString();
+                result.ResultCode = SyncResultCode.Success;
+                result.Value = syncInfo;
             }
             catch (Exception e)
             {
