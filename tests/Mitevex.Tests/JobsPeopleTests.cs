@@ -80,6 +80,20 @@ namespace Mitevex.Tests
                 server.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", system.ExecuteScalar<string>("select AccessKey from SysBrireBexDBMap"));
                 Assert.Equal(System.IO.File.ReadAllBytes(photo), server.GetByteArrayAsync("ContactImage/1/7001").Result);
             }
+
+            // a gallery picture whose address reads as a web one ("http" in it) is fetched into the contacts folder, and the contact names that copy
+            var webPicture = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "mitevex-contact-http-" + Guid.NewGuid().ToString("N") + ".jpg");
+            System.IO.File.Copy(photo, webPicture);
+            phone.Run("back");
+            phone.Run("menu menu_contact_detail_edit");
+            phone.Run("tap photoholder");   // the contact's picture, shown now in place of the initial
+            phone.Run("dialog 1");
+            phone.Run("picture " + webPicture);
+            phone.Run("wait");
+            System.IO.File.Delete(webPicture);
+            phone.Run("menu save");
+            var fetched = _phone.Query<string>("select fcn_picture from FarmContact where fcn_id = ?", 7001);
+            Assert.True(System.IO.File.Exists(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(photo), fetched)), fetched);
         }
 
         /// <summary>A CRM note added to the farm's notes (the tile sits behind the CRM module).</summary>

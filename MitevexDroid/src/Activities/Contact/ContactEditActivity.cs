@@ -429,7 +429,7 @@ namespace Mitevex.Droid.Activities.Contact
 									SaveBitmap(ShrinkBitmap(tempFileStorage, 1024, 768), tempFileStorage2);
 									BitmapUtils.CopyExifInfo(tempFileStorage, tempFileStorage2);
 
-									BitmapUtils.TempFile = new Java.IO.File(file);
+									BitmapUtils.TempFile = new Java.IO.File(tempFileStorage2);
 									tempFilePath = tempFileStorage;
 
 									PerformCrop(Uri.FromFile(BitmapUtils.TempFile));
