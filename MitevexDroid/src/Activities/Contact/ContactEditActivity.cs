@@ -406,9 +406,9 @@ namespace Mitevex.Droid.Activities.Contact
 							}
 							else
 							{
-								// Single-selection path. It follows the same remote/local split as
-								// the ClipData branch.
-								string file = BitmapUtils.GetPathToImage(this, uriString2);
+								// Single-selection path. It follows the same remote/local split, and
+								// the same fallback for a URI with no file path, as the ClipData branch.
+								string file = BitmapUtils.GetPathToImage(this, uriString2) ?? new System.Uri(uriString2.LastPathSegment).AbsoluteUri;
 								if (file.Contains("http"))
 								{
 									byte[] photo;
