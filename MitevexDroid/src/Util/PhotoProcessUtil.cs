@@ -192,7 +192,7 @@ namespace Mitevex.Droid.Util
         }
         /// <summary>
         /// Same flow as PhotoSelectedFromWeb, but keeps the given extension for both temporary and
-        /// final names.
+        /// final names. A document that is no image is stored unchanged, as DocumentSelected does.
         /// </summary>
         public static FarmFile FileSelectedFromWeb(string currentDirectory, string originalPath, int? fieldId, int reportId, int? questionId, string type, string mimeExtension)
         {
@@ -200,6 +200,13 @@ namespace Mitevex.Droid.Util
             if (imageBytes.Length == 0)
             {
                 return null;
+            }
+            // A document such as a PDF decodes to no bitmap, so it has nothing to shrink.
+            var bounds = new BitmapFactory.Options { InJustDecodeBounds = true };
+            BitmapFactory.DecodeByteArray(imageBytes, 0, imageBytes.Length, bounds);
+            if (bounds.OutWidth <= 0)
+            {
+                return DocumentSelected(currentDirectory, originalPath, new MemoryStream(imageBytes), fieldId, reportId, questionId, type, mimeExtension);
             }
             string fileNameBig = string.Format(currentDirectory + "{0}BIGSIZE.{1}", Guid.NewGuid(), mimeExtension);
             string fileName = fileNameBig.Replace("BIGSIZE", "");
