@@ -2294,7 +2294,7 @@ namespace Mitevex.Droid
 					else
 					{
 						// one image selected
-						var path = BitmapUtils.GetPathToImage(this, imageUri);
+						var path = BitmapUtils.GetPathToImage(this, imageUri) ?? new System.Uri(imageUri.LastPathSegment).AbsoluteUri;
 						if (path.Contains("http"))
 						{
 							PhotoProcessUtil.PhotoSelectedFromWeb(photoDir, path, currentSession.FldId, (int)currentSession.ID, null, "SESSION_PHOTO");

@@ -756,7 +756,7 @@ namespace Mitevex.Droid.Activities.FarmReport
                             }
                             else
                             {
-                                var mimeType = BitmapUtils.GetPathToImage(this, imageUri);
+                                var mimeType = BitmapUtils.GetPathToImage(this, imageUri) ?? new System.Uri(imageUri.LastPathSegment).AbsoluteUri;
                                 if (mimeType.Contains("http"))
                                 {
                                     PhotoProcessUtil.PhotoSelectedFromWeb(destinationDirectory, mimeType, null, reportId, _questionId, "QUESTION_PHOTO");

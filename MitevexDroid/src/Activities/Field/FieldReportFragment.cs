@@ -415,9 +415,8 @@ namespace Mitevex.Droid.Activities.Field
 							}
 							else
 							{
-								// For a single pick no fallback is used, so a null path here
-								// throws, and the inner catch only logs it.
-								var stringUrl = BitmapUtils.GetPathToImage(Activity, uri);
+								// A single pick takes the same fallback as each item above.
+								var stringUrl = BitmapUtils.GetPathToImage(Activity, uri) ?? new Uri(uri.LastPathSegment).AbsoluteUri;
 								if (stringUrl.Contains("http"))
 								{
 									file = PhotoProcessUtil.PhotoSelectedFromWeb(fileName, stringUrl, fieldId: ViewModelBag.FieldDetailId, reportId: ViewModelBag.FieldReportId, questionId: null, type: "FIELD_SCOUTER");

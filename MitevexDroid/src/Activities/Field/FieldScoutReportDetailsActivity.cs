@@ -946,7 +946,7 @@ namespace Mitevex.Droid.Activities.Field
           }
           else
           {
-            string fileName = BitmapUtils.GetPathToImage(this, uri);
+            string fileName = BitmapUtils.GetPathToImage(this, uri) ?? new System.Uri(uri.LastPathSegment).AbsoluteUri;
             if (fileName.Contains("http"))
               PhotoProcessUtil.PhotoSelectedFromWeb(str, fileName, new int?(ViewModelBag.FieldDetailId), this.commentId, new int?(), this.photoSource);
             else

@@ -2039,7 +2039,7 @@ namespace Mitevex.Droid.Activities.GenericDialogs {
                             }
                         }
                     } else {
-                        var path = BitmapUtils.GetPathToImage(this, uri);
+                        var path = BitmapUtils.GetPathToImage(this, uri) ?? new Uri(uri.LastPathSegment).AbsoluteUri;
                         if (path.Contains("http")) {
                             PhotoProcessUtil.PhotoSelectedFromWeb(photoPath, path, null, transaction.Id, null, "BIN_TRANSACTION");
                         } else {
