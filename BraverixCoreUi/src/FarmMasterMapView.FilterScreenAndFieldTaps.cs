@@ -102,8 +102,9 @@ namespace Braverix.CoreUi
                         int[] cropyears = FieldDetail.GetAllFarmYears();
                         int currentYear = DateTime.Now.Year;
                         // An emptied crop-year selection falls back to the current calendar year
-                        // when the farm has data for it, otherwise to the first year returned.
-                        selectedCropYear = cropyears.Contains(currentYear) ? currentYear : cropyears[0];
+                        // when the farm has data for it, otherwise to the first year returned, and
+                        // to 0 (no year, as the page's constructor takes) when none is returned.
+                        selectedCropYear = cropyears == null || cropyears.Length == 0 ? 0 : cropyears.Contains(currentYear) ? currentYear : cropyears[0];
                     }
                     
                     // CRMCropYear is written even when the year is unchanged, but farmCropYear
@@ -224,7 +225,7 @@ namespace Braverix.CoreUi
                     var fieldInfo = string.Empty;
                     ServiceLocator.Resolve<IMitevexAnalyticsService>().Track_App_Event(AnalyticsManager.FarmMapFieldDialogOpened(ViewModelBag.CurrentFarm?.CfOrgId, field.Id));
                     
-                    var farmName = FarmMaster.GetFarmOrGrowerName(field.FrmId.Value);
+                    var farmName = field.FrmId.HasValue ? FarmMaster.GetFarmOrGrowerName(field.FrmId.Value) : null;
                     fieldInfo = e.cropYear + " - " + field.Name + " - " + farmName;
 
                     // The chosen action comes back as its translated label, so every branch

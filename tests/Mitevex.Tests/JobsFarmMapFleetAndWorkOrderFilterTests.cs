@@ -114,6 +114,12 @@ namespace Mitevex.Tests
             phone.Run("start Mitevex.Droid.Activities.WorkOrder.WorkOrderListActivity");
             phone.Run("wait");
             Assert.Contains("txt_plan_count TextView \"2\"", phone.Screen);
+            // The harrowing (first, 14:00 to 20:00 on May 1), its dates left on that day: the end is not put before the start.
+            phone.Run("tap editLayout");
+            phone.Run("dialog 1");
+            phone.Run("tap dialog_datepicker_btn_ok");
+            phone.Run("wait");
+            Assert.Equal(0, _phone.Query<int>("select count(*) from Session where ssn_id = 2001 and ssn_end_utc < ssn_start_utc"));
 
             phone.Run("menu action_filterflags");
             phone.Run("item lv_filter 1");
@@ -213,6 +219,28 @@ namespace Mitevex.Tests
             phone.Run("back");
             phone.Run("back");
             Assert.Contains("tvFarmMasterName TextView \"Prairie Creek Farm\"", phone.Screen);
+
+            // the all-farms map with every field of year 0 (no farm years) opens and applies its filter with no year
+            // picked, and a tap on a field with no farm id reaches its action sheet
+            phone.Run("log");
+            Action<string> Execute = sql => { using (var db = new Mitevex.Droid.Database(System.IO.Path.Combine(_phone.PhoneFolder, "growerorg1.db"))) db.Execute(sql); };
+            Execute("update FieldDetail set fld_crop_year = 0 where fld_crop_year = 2026");
+            phone.Run("start Mitevex.Droid.FarmMapActivity ShowAllFarms:bool=true");
+            phone.Run("wait");
+            phone.Run("menu FilterButton");
+            phone.Run("back");
+            phone.Run("wait");
+            Execute("update FieldDetail set fld_crop_year = 2026 where fld_crop_year = 0");
+            Assert.DoesNotContain("Uncaught", phone.Run("log"));
+            phone.Run("back");
+            Execute("update FieldDetail set fld_frm_id = null where fld_id = 1");
+            phone.Run("start Mitevex.Droid.FarmMapActivity ShowAllFarms:bool=true");
+            phone.Run("wait");
+            phone.Run("maptap 51.5541 -107.9926");
+            phone.Run("wait");
+            Execute("update FieldDetail set fld_frm_id = 1 where fld_id = 1");
+            Assert.DoesNotContain("Uncaught", phone.Run("log"));
+            _phone.Home();
         }
 
         static string MapLine(string screen) => System.Text.RegularExpressions.Regex.Match(screen, "MapView camera .*").Value;

@@ -253,6 +253,33 @@ namespace Mitevex.Tests
             phone.Run("back");
             phone.Run("start Mitevex.Droid.Activities.Contract.ContractListActivity Selection:bool=true ContractYear:int=2026");
             Assert.Contains("txtId TextView \"DD-6001\"", phone.Screen);
+
+            // An account whose stored access allows contracts in 2024 alone, a year the list has no page for: it
+            // opens, finding none.
+            phone.Run("back");
+            _phone.Query<int>("insert into ResourceAccessView (sys_row_id, acr_id, acr_cf_application_id, act_id, crop_year, frm_id, login_id) values ('0d000000-0000-0000-0000-000000000003', 3, 5, 2, 2024, 0, 1)");
+            try
+            {
+                phone.Run("start Mitevex.Droid.Activities.Contract.ContractListActivity");
+                Assert.Contains("txtNoneFound TextView \"None of", phone.Screen);
+                // Shown again, it reloads none.
+                phone.Run("start Mitevex.Droid.Activities.Contract.ContractEditActivity");
+                Assert.DoesNotContain("uncaught", phone.Run("back"));
+                // Allowed in 2026 alone, the chosen year 2025: the list shows 2026, and the status filter keeps
+                // that year's contracts.
+                phone.Run("back");
+                _phone.Query<int>("update ResourceAccessView set crop_year = 2026 where sys_row_id = '0d000000-0000-0000-0000-000000000003'");
+                phone.Run("start Mitevex.Droid.Activities.Contract.ContractListActivity Selection:bool=true ContractYear:int=2025");
+                phone.Run("back");
+                phone.Run("start Mitevex.Droid.Activities.Contract.ContractListActivity");
+                phone.Run("menu menu_filter");
+                phone.Run("item lvListSelection 0");
+                Assert.Contains("txtId TextView \"DD-6001\"", phone.Screen);
+            }
+            finally
+            {
+                _phone.Query<int>("delete from ResourceAccessView where sys_row_id = '0d000000-0000-0000-0000-000000000003'");
+            }
         }
 
         /// <summary>

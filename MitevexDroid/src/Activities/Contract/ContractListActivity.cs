@@ -121,7 +121,7 @@ namespace Mitevex.Droid.Activities.Contract
             VerifyAccessForYears();
             yearIndex = 0;
             // Falls back to index 0 when the contract year was filtered out as forbidden; if every
-            // year is forbidden yearsList is empty and the indexing below throws.
+            // year is forbidden yearsList is empty and no contracts are loaded.
             for (int x = 0; x < yearsList.Count; x++)
             {
                 if (yearsList[x] == ViewModelBag.ContractYear)
@@ -133,8 +133,11 @@ namespace Mitevex.Droid.Activities.Contract
 
             // Contracts are loaded for the pager's year, which can differ from
             // ViewModelBag.ContractYear when that year was removed by the access check.
-            master.GetContracts(yearsList[yearIndex]);
-            FilterItems();
+            if (yearsList.Count > 0)
+            {
+                master.GetContracts(yearsList[yearIndex]);
+                FilterItems();
+            }
         }
 
         private void FilterItems()
@@ -194,8 +197,11 @@ namespace Mitevex.Droid.Activities.Contract
                     }
                 }
                 //Refresh Items                
-                master.GetContracts(yearsList[yearIndex]);
-                FilterItems();
+                if (yearsList.Count > 0)
+                {
+                    master.GetContracts(yearsList[yearIndex]);
+                    FilterItems();
+                }
             }
         }
 
@@ -242,10 +248,13 @@ namespace Mitevex.Droid.Activities.Contract
 
         public void StatusFilterChanged()
         {
-            // Reloads the bag's contract year rather than yearsList[yearIndex], so the filter
-            // applies to the page currently shown.
-            master.GetContracts(ViewModelBag.ContractYear);
-            FilterItems();
+            // Reloads the pager's year, yearsList[yearIndex], rather than the bag's contract year,
+            // so the filter applies to the page currently shown.
+            if (yearsList.Count > 0)
+            {
+                master.GetContracts(yearsList[yearIndex]);
+                FilterItems();
+            }
             BindWithoutPager();
         }
 
