@@ -45,8 +45,9 @@ namespace Mitevex.Core.DataModel
 
 		public static FarmBinDetails GetBySysRowId(Guid id)
 		{
-			// Inventory and crop values come from the view, as in Get.
-			return Database.Instance.Query<FarmBinDetails> ("Select fbd.fbn_id as fbn_id, fbn_fbs_id, fbn_frm_id, fbn_Code, fbn_Description, fbn_LocationDescription, fbn_storage_number,\n            fbn_ConstructionType, fbn_FloorType, fbn_Circumference, fbn_Length, fbn_Width, fbn_HopperHeight, fbn_TotalCapacity, fbn_CapacityUnits, \n            fbn_Aeration, fbn_AccessDescription, fbn_AugerSize, fbn_Notes, fbn_Moisture, fbn_Weight, fbn_Protein,\n            fbn_Other, fbn_deleted, fbn_GPSLat, fbn_GPSLong, fbn_Legal, fbn_CropCompanyId, fbn_fcm_id,fbn_refrigerated,fbn_fty_id, fbn_capabilities, fbn_airflow,fbn_airflow_unit,\n            fbn_insulation_value, fbn_humidicel_system, fbn_distance_between_pipes, fbn_distance_between_pipes_unit, fbn_pipe_diameter,fbn_pipe_diameter_unit, fbn_bin_size_unit,sys_row_id, sys_row_version, \n            IfNull(fbv.current_volume, 0) as fbn_CurrentInventory, IfNull(fbv.crop_type_id, 0) as fbn_CropTypeId, IFNull(fbv.crop_desc, '') as fbn_CropDesc, IfNull(fbv.crop_variety, '') as fbn_CropVariety, IfNull(fbv.crop_grade, '') as fbn_Grade\n            from FarmBinDetails fbd\n            LEFT OUTER JOIN FarmBinCurrentInventoryView fbv on fbv.fbt_frm_id = fbd.fbn_frm_id and fbd.fbn_id = fbv.fbn_id where fbd.sys_row_id = ?", id).FirstOrDefault();
+			var bin = Database.Instance.Query<FarmBinDetails> ("Select * from FarmBinDetails where sys_row_id = ?", id).FirstOrDefault();
+			// Inventory and crop values come from the view, as Get reads them for the bin's id.
+			return bin == null ? null : (FarmBinDetails)bin.Get(bin.fbn_id);
 		}
 		public void Insert()
 		{
