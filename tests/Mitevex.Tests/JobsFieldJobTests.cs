@@ -234,12 +234,14 @@ namespace Mitevex.Tests
 
             Assert.Equal(1, _phone.Query<int>("select count(*) from PesticideApplication where pta_pst_id = 10001 and pta_rate = 2 and pta_total_material = 320"));
 
-            // On a job whose area is 0, the mix at a changed rate is saved too.
+            // On a job whose area is 0, the mix at a changed rate is saved too, with no material total.
             phone = OpenFertilityJob();
             phone.Run("tap llSummary");
+            phone.Run("wait");
             phone.Run("type totalarea_value 0");
             phone.Run("type task_name Zero area job");
             phone.Run("tap llMaterials");
+            phone.Run("wait");
             phone.Run("start Mitevex.Droid.Activities.Field.TankMixDetailsActivity IsNewTankMix:bool=true");
             phone.Run("wait");
             phone.Run("item dependencyListView 0");
@@ -247,9 +249,15 @@ namespace Mitevex.Tests
             phone.Run("type etValue 20");
             phone.Run("tap save");
             phone.Run("menu action_save");
+            phone.Run("wait");
             Assert.True(phone.TopActivity == JobScreen, phone.Transcript.ToString());
+            phone.Run("tap llSummary");
+            phone.Run("wait");
             phone.Run("menu save");
             phone.Run("wait");
+
+            Assert.Equal(1, _phone.Query<int>(@"select count(*) from PesticideApplication p join Session s on s.ssn_id = p.pta_ssn_id
+                join SessionTask t on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and p.pta_rate = 2 and p.pta_total_material = 0", "Zero area job"));
         }
     }
 }
