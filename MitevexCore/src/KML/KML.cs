@@ -269,12 +269,15 @@ namespace Mitevex.Core.KML
         }
         /// <summary>
         /// Collects one colour per Style block (its last color element) and one object per Placemark,
-        /// then pairs them by position.
+        /// then gives each object the colour of the Style its styleUrl names, or without one the
+        /// colour at its position.
         /// </summary>
         public static KmlGroup ReadPowerZone(String KML, int zoneId)
         {
             var kml = new KmlGroup();
             List<string> fillColorList = new List<string>();
+            var styleColors = new Dictionary<string, string>();
+            var styleUrls = new List<string>();
             if (string.IsNullOrEmpty(KML))
                 return null;
             using (XmlReader reader = XmlReader.Create(new StringReader(KML)))
@@ -287,6 +290,7 @@ namespace Mitevex.Core.KML
                             if (reader.Name.Equals("Style", StringComparison.OrdinalIgnoreCase))
                             {
                                 int styleStart = fillColorList.Count;
+                                string styleId = "#" + reader.GetAttribute("id");
                                 while (reader.Read())
                                 {
                                     if (reader.NodeType == XmlNodeType.Element && reader.Name.Equals("color", StringComparison.OrdinalIgnoreCase))
@@ -302,6 +306,7 @@ namespace Mitevex.Core.KML
                                             fillColorList[styleStart] = c;
                                         else
                                             fillColorList.Add(c);
+                                        styleColors[styleId] = c;
                                     }
                                     if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Equals("Style", StringComparison.OrdinalIgnoreCase))
                                         break;
@@ -310,6 +315,7 @@ namespace Mitevex.Core.KML
                             else if (reader.Name == "Placemark")
                             {
                                 var obj = new KmlObject();
+                                string styleUrl = null;
                                 while (reader.Read())
                                 {
                                     // The column that identifies a zone comes from the FieldZone
@@ -333,6 +339,11 @@ namespace Mitevex.Core.KML
                                         reader.Read();
                                         obj.ZoneId = reader.Value;
                                     }
+                                    else if (reader.NodeType == XmlNodeType.Element && reader.Name.Equals("styleUrl", StringComparison.OrdinalIgnoreCase))
+                                    {
+                                        reader.Read();
+                                        styleUrl = reader.Value;
+                                    }
                                     else if (reader.NodeType == XmlNodeType.EndElement && reader.Name.Equals("Placemark", StringComparison.OrdinalIgnoreCase))
                                         break;
                                 }
@@ -342,6 +353,7 @@ namespace Mitevex.Core.KML
                                     obj.ZoneCode = obj.ZoneId;
                                 }
                                 kml.Objects.Add(obj);
+                                styleUrls.Add(styleUrl);
                             }
                             break;
                         case XmlNodeType.Text:
@@ -350,15 +362,16 @@ namespace Mitevex.Core.KML
 
                 }
             }
-            // The nth Placemark takes the nth colour found, so there must be at least as many
-            // colours as Placemarks.
+            // The nth Placemark takes the colour of the Style its styleUrl names; without one,
+            // the nth colour found.
             int counter = 0;
             foreach(var r in kml.Objects)
             {
                 foreach(var p in r.polygons)
                 {
-                    p.FillColor = fillColorList[counter];
-                    p.LineColor = fillColorList[counter];
+                    var color = styleUrls[counter] != null && styleColors.ContainsKey(styleUrls[counter]) ? styleColors[styleUrls[counter]] : fillColorList[counter];
+                    p.FillColor = color;
+                    p.LineColor = color;
                 }
                 counter++;
             }
