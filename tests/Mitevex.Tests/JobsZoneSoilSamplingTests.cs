@@ -38,18 +38,21 @@ namespace Mitevex.Tests
 
         /// <summary>
         /// Soil sampling, zone path: a new zone job (Soil sampling tile, Zone ticked, named, Save) takes the field's synced
-        /// zone set; a target point is added in each of its two zones and both are tapped in order; Sampling saves
-        /// the job with the two targets, each titled and filed in its own zone.
+        /// zone set, both its zones drawn though they share one Style; a target point is added in each of its two zones
+        /// and both are tapped in order; Sampling saves the job with the two targets, each titled and filed in its own zone.
         /// </summary>
         [Fact]
         public void ZoneJobIsSavedWithATargetInEachZone()
         {
             var phone = _phone.Home();
-            if (!File.Exists(Path.Combine(_phone.PhoneFolder, "Data", "growerorg1", "1", "geo_cache", "north_quarter_zones.kml")))
+            var kml = Path.Combine(_phone.PhoneFolder, "Data", "growerorg1", "1", "geo_cache", "north_quarter_zones.kml");
+            if (!File.Exists(kml))
             {
                 phone.Run("menu menu_farm_master_sync");   // a sync, then the file sync fetching the zone layer's KML
                 phone.Run("wait");
             }
+            // the zone file's two Placemarks made to share one Style (both styleUrl #zone1)
+            File.WriteAllText(kml, File.ReadAllText(kml).Replace("<Style id=\"zone2\"><PolyStyle><color>ff0000ff</color></PolyStyle></Style>", "").Replace("#zone2", "#zone1"));
             phone.Run("start Mitevex.Droid.Activities.Field.CropZoneListActivity CFFieldId:int=1");
             phone.Run("wait");
             phone.Run("item cropsListView 1");
@@ -64,6 +67,7 @@ namespace Mitevex.Tests
             phone.Run("item listView1 0");
             phone.Run("tap nextBtn");
             phone.Run("wait");
+            Assert.True(phone.Screen.Contains(" 3 polygons,"), phone.Transcript.ToString());   // the boundary and both zones
             phone.Run("menu action_addZoneTargetPoint");
             phone.Run("wait");
             phone.Run("mappan 51.554 -107.995");   // in the west zone, then in the east zone

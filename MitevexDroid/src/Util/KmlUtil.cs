@@ -827,8 +827,8 @@ namespace Mitevex.Droid.Util
         }
 
         /// <summary>
-        /// Returns null for empty text. Each Placemark becomes one object, and Style colours are
-        /// paired with the objects by position afterwards.
+        /// Returns null for empty text. Each Placemark becomes one object, and afterwards takes the
+        /// colour of the Style its styleUrl names, or without one the Style colour at its position.
         /// </summary>
         public static KmlGroup ReadPowerZone(string KML, int zoneId)
         {
@@ -839,6 +839,8 @@ namespace Mitevex.Droid.Util
                 return null;
             }
             var colors = new List<string>();
+            var styleColors = new Dictionary<string, string>();
+            var styleUrls = new List<string>();
 
             using (var stream = new StringReader(KML))
             {
@@ -853,6 +855,7 @@ namespace Mitevex.Droid.Util
                                 if (reader.Name == "Style")
                                 {
                                     int styleStart = colors.Count;
+                                    string styleId = "#" + reader.GetAttribute("id");
                                     while (reader.Read())
                                     {
                                         if (reader.NodeType == XmlNodeType.Element && reader.Name == "color")
@@ -871,6 +874,7 @@ namespace Mitevex.Droid.Util
                                                 colors[styleStart] = argb;
                                             else
                                                 colors.Add(argb);
+                                            styleColors[styleId] = argb;
                                         }
                                         if (reader.NodeType == XmlNodeType.EndElement && reader.Name == "Style")
                                         {
@@ -881,6 +885,7 @@ namespace Mitevex.Droid.Util
                                 else if (reader.Name == "Placemark")
                                 {
                                     KmlObject obj = new KmlObject();
+                                    string styleUrl = null;
                                     while (reader.Read())
                                     {
                                         // The zone record's fzn_zone_id_col names which SimpleData
@@ -908,6 +913,11 @@ namespace Mitevex.Droid.Util
                                             reader.Read();
                                             obj.ZoneId = reader.Value;
                                         }
+                                        else if (reader.NodeType == XmlNodeType.Element && reader.Name == "styleUrl")
+                                        {
+                                            reader.Read();
+                                            styleUrl = reader.Value;
+                                        }
                                         else if (reader.NodeType == XmlNodeType.EndElement && reader.Name == "Placemark")
                                         {
                                             break;
@@ -920,6 +930,7 @@ namespace Mitevex.Droid.Util
                                         obj.ZoneCode = obj.ZoneId;
                                     }
                                     kml.Objects.Add(obj);
+                                    styleUrls.Add(styleUrl);
                                 }
                                 break;
 
@@ -934,10 +945,11 @@ namespace Mitevex.Droid.Util
             {
                 foreach (KmlBoundary boundary in obj.polygons)
                 {
-                    // The i-th Placemark takes the i-th Style's colour (its last color element),
-                    // in document order. With fewer colours than Placemarks, colors[i] throws.
-                    boundary.FillColor = colors[i];
-                    boundary.LineColor = colors[i];
+                    // The i-th Placemark takes the colour (last color element) of the Style its
+                    // styleUrl names; without one, the i-th Style's, in document order.
+                    string color = styleUrls[i] != null && styleColors.ContainsKey(styleUrls[i]) ? styleColors[styleUrls[i]] : colors[i];
+                    boundary.FillColor = color;
+                    boundary.LineColor = color;
                 }
                 i++;
             }
