@@ -109,6 +109,8 @@ namespace Mitevex.Droid.Util
 			}
 
 			List<string> fillColors = new List<string>();
+			Dictionary<string, string> styleColors = new Dictionary<string, string>();
+			List<string> styleUrls = new List<string>();
 			using (XmlReader reader = XmlReader.Create(new System.IO.StringReader(KML))) 
         {
 				while (reader.Read()) {
@@ -118,6 +120,7 @@ namespace Mitevex.Droid.Util
 								// Each Style adds one entry, its last color (line or poly), so the
 								// list order follows the document order of Style elements.
 								int styleStart = fillColors.Count;
+								string styleId = "#" + reader.GetAttribute("id");
 								while(reader.Read()) {
 									if (reader.NodeType == XmlNodeType.Element && reader.Name == "color") {
 										reader.Read();
@@ -132,6 +135,7 @@ namespace Mitevex.Droid.Util
 										} else {
 											fillColors.Add(fillColor);
 										}
+										styleColors[styleId] = fillColor;
 										Debug.WriteLine("Fill color: " + fillColor);
 									}
 
@@ -141,27 +145,33 @@ namespace Mitevex.Droid.Util
 								}
 							} else if (reader.Name == "Placemark") {
 								KmlObject obj = new KmlObject();
+								string styleUrl = null;
 								while (reader.Read()) {
 									if (reader.Name == "Polygon") {
 										ReadPolygon(reader, ref obj);
+									} else if (reader.NodeType == XmlNodeType.Element && reader.Name == "styleUrl") {
+										reader.Read();
+										styleUrl = reader.Value;
 									} else if (reader.NodeType == XmlNodeType.EndElement && reader.Name == "Placemark") {
 										break;
 									}
 								}
 								group.Objects.Add(obj);
+								styleUrls.Add(styleUrl);
 							}
 							break;
 						case XmlNodeType.Text: break;
 					}
 				}
 			}
-			// The nth Placemark takes the nth collected colour. A zone count higher than the
-			// colour count throws ArgumentOutOfRangeException.
+			// The nth Placemark takes the colour of the Style its styleUrl names; without one, the
+			// nth collected colour.
 			int index = 0;
 			foreach (KmlObject zone in group.Objects) {
 				foreach (KmlBoundary polygon in zone.polygons) {
-					polygon.FillColor = fillColors[index];
-					polygon.LineColor = fillColors[index];
+					string color = styleUrls[index] != null && styleColors.ContainsKey(styleUrls[index]) ? styleColors[styleUrls[index]] : fillColors[index];
+					polygon.FillColor = color;
+					polygon.LineColor = color;
 				}
 				index++;
 			}
