@@ -52,6 +52,8 @@ namespace Mitevex.Tests
             }
             System.IO.File.Delete(picture);
             phone.Run("type et_contactRelationship Foreman");
+            phone.Run("type et_WorkNumber (306) 555-");
+            Assert.Contains("et_WorkNumber EditText \"(306) 555\"", phone.Run("type et_WorkNumber (306) 555"));   // a backspace over the dash keeps it off
             phone.Run("type et_WorkNumber 306-555-0199");
             phone.Run("menu save");
 

@@ -46,6 +46,7 @@ namespace Mitevex.Droid.Activities.Contact
 		private Java.IO.File file;
 		private string[] status;
 		private string tempFilePath = "";
+		private int mobileNumberLength, workNumberLength, homeNumberLength;
 		private List<OperatorGroupViewModel> operatorGroups;
 		private List<OperatorGroupViewModel> selectedOperatorGroups;
 		private List<int> selectedOperatorGroupIndexes;
@@ -922,24 +923,28 @@ namespace Mitevex.Droid.Activities.Contact
 		/// <summary>
 		/// Formats the text as "(xxx) xxx-xxxx" while typing. Example: typing "5" gives "(5". At 4
 		/// characters ") " is added, and at 9 characters "-". Setting Text raises this handler
-		/// again, and the Contains checks stop each mark from being added twice. The cursor is
+		/// again, and the Contains checks stop each mark from being added twice. The ") " and "-"
+		/// are added only when the text grew, so a backspace over them is kept. The cursor is
 		/// moved to the end after each change.
 		/// </summary>
 		private void etMobileNumber_AfterTextChanged(object sender, AfterTextChangedEventArgs e)
 		{
 			try
 			{
+				bool grew = etMobileNumber.Text.Length > mobileNumberLength;
+				mobileNumberLength = etMobileNumber.Text.Length;
+
 				if (etMobileNumber.Text.Length == 1 && !etMobileNumber.Text.Contains("("))
 				{
 					etMobileNumber.Text = "(" + etMobileNumber.Text;
 				}
 
-				if (etMobileNumber.Text.Length == 4 && !etMobileNumber.Text.Contains(")"))
+				if (grew && etMobileNumber.Text.Length == 4 && !etMobileNumber.Text.Contains(")"))
 				{
 					etMobileNumber.Text = etMobileNumber.Text + ") ";
 				}
 
-				if (etMobileNumber.Text.Length == 9 && !etMobileNumber.Text.Contains("-"))
+				if (grew && etMobileNumber.Text.Length == 9 && !etMobileNumber.Text.Contains("-"))
 				{
 					etMobileNumber.Text = etMobileNumber.Text + "-";
 				}
@@ -956,17 +961,20 @@ namespace Mitevex.Droid.Activities.Contact
 		{
 			try
 			{
+				bool grew = etWorkNumber.Text.Length > workNumberLength;
+				workNumberLength = etWorkNumber.Text.Length;
+
 				if (etWorkNumber.Text.Length == 1 && !etWorkNumber.Text.Contains("("))
 				{
 					etWorkNumber.Text = "(" + etWorkNumber.Text;
 				}
 
-				if (etWorkNumber.Text.Length == 4 && !etWorkNumber.Text.Contains(")"))
+				if (grew && etWorkNumber.Text.Length == 4 && !etWorkNumber.Text.Contains(")"))
 				{
 					etWorkNumber.Text = etWorkNumber.Text + ") ";
 				}
 
-				if (etWorkNumber.Text.Length == 9 && !etWorkNumber.Text.Contains("-"))
+				if (grew && etWorkNumber.Text.Length == 9 && !etWorkNumber.Text.Contains("-"))
 				{
 					etWorkNumber.Text = etWorkNumber.Text + "-";
 				}
@@ -983,17 +991,20 @@ namespace Mitevex.Droid.Activities.Contact
 		{
 			try
 			{
+				bool grew = etHomeNumber.Text.Length > homeNumberLength;
+				homeNumberLength = etHomeNumber.Text.Length;
+
 				if (etHomeNumber.Text.Length == 1 && !etHomeNumber.Text.Contains("("))
 				{
 					etHomeNumber.Text = "(" + etHomeNumber.Text;
 				}
 
-				if (etHomeNumber.Text.Length == 4 && !etHomeNumber.Text.Contains(")"))
+				if (grew && etHomeNumber.Text.Length == 4 && !etHomeNumber.Text.Contains(")"))
 				{
 					etHomeNumber.Text = etHomeNumber.Text + ") ";
 				}
 
-				if (etHomeNumber.Text.Length == 9 && !etHomeNumber.Text.Contains("-"))
+				if (grew && etHomeNumber.Text.Length == 9 && !etHomeNumber.Text.Contains("-"))
 				{
 					etHomeNumber.Text = etHomeNumber.Text + "-";
 				}
