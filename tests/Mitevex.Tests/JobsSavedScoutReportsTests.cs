@@ -156,7 +156,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>A weed checked in the list and taken with the search icon (multi-select) is saved on the report
-        /// once.</summary>
+        /// once; one taken with the menu's save item is saved too.</summary>
         [Fact]
         public void WeedTakenWithTheSearchIconIsSavedOnce()
         {
@@ -169,6 +169,12 @@ namespace Mitevex.Tests
             phone.Run("tap ivGoButton");
             phone.Run("wait");
             Assert.True(weeds + 1 == _phone.Query<int>(Weeds), phone.Transcript.ToString());
+            phone.Run("menu addFieldWeed");
+            phone.Run("wait");
+            phone.Run("tap cbGenericMultiSearch");
+            phone.Run("menu action_back");
+            phone.Run("wait");
+            Assert.True(weeds + 2 == _phone.Query<int>(Weeds), phone.Transcript.ToString());
             // the report itself is left unsaved ("No")
             phone.Run("back");
             phone.Run("dialog neutral");

@@ -757,10 +757,12 @@ namespace Mitevex.Droid.Activities.Field
             switch (item.ItemId)
             {
                 case Android.Resource.Id.Home:
-                // Home and the action_back (save icon) item both finish with Canceled and write
-                // nothing to the report.
-                case (Resource.Id.action_back):
                     FinishActivity(Result.Canceled);
+                    return true;
+                // The action_back item shows the save icon in multi-select mode: it saves the
+                // checked items as the Done button does.
+                case (Resource.Id.action_back):
+                    done_Click(item, EventArgs.Empty);
                     return true;
                 case Resource.Id.action_search:
                     // Returning Ok with LoadMap set asks the caller to open the map instead of
