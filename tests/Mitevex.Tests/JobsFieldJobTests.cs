@@ -6,7 +6,9 @@ namespace Mitevex.Tests
     /// <summary>
     /// A signed-in phone whose farm has a tank mix (Guard mix: 10 gal/ac, of which a tenth is the pesticide Sprout
     /// guard, at $20/gal), as the service sends the farm's mixes (TankMix, TankMixIngredient, their Material rows), and
-    /// the full farm licence (ABSFarmPro), whose work-order write access the restrictions' save asks.
+    /// the full farm licence (ABSFarmPro), whose work-order write access the restrictions' save asks, and two past
+    /// usages of Sprout guard on the field: an application of 20 May with a 48-hour pre-harvest interval and a
+    /// recommendation (on the seed's field report) of 10 May with a 3-day one.
     /// </summary>
     public sealed class TankMixPhone : SignedInPhone
     {
@@ -19,7 +21,14 @@ namespace Mitevex.Tests
             TankMix: [ { sys_row_id: '6a1f0c52-3d7e-4c1b-9b0e-a70000024003', MaterialId: 24002, Carrier: 'Water', Definition: true, Amount: 100 } ],
             TankMixIngredient: [ { sys_row_id: '6a1f0c52-3d7e-4c1b-9b0e-a70000024004', TankMixId: 24002, MaterialId: 24001, Ratio: 0.1, ShowRatio: true } ],
             ModuleAccess: [ { sys_row_id: '6a1f0c52-3d7e-4c1b-9b0e-a70000024005', mod_id: 24005, mod_code: 'ABSFarmPro', frm_id: 1,
-              mod_active_date: '2020-01-01', mod_expiry_date: '2099-01-01', active_date: '2020-01-01', expiry_date: '2099-01-01' } ]
+              mod_active_date: '2020-01-01', mod_expiry_date: '2099-01-01', active_date: '2020-01-01', expiry_date: '2099-01-01' } ],
+            ProductApplicationDetail: [ { sys_row_id: '6a1f0c52-3d7e-4c1b-9b0e-a70000024006', pad_id: 24006, pad_fld_id: 1, pad_crop_year: 2026,
+              pad_datetime_start: '2026-05-20T08:00:00' } ],
+            PesticideApplication: [
+              { sys_row_id: '6a1f0c52-3d7e-4c1b-9b0e-a70000024007', pta_id: 24007, pta_crop_year: 2026, pta_frm_id: 1, pta_fld_id: 1, pta_type: 'A',
+                pta_date: '2026-05-20T08:00:00', pta_pst_id: 10001, pta_pad_id: 24006, pta_phi_value: '48', pta_phi_time: 'Hours' },
+              { sys_row_id: '6a1f0c52-3d7e-4c1b-9b0e-a70000024008', pta_id: 24008, pta_crop_year: 2026, pta_frm_id: 1, pta_fld_id: 1, pta_type: 'R',
+                pta_date: '2026-05-10T08:00:00', pta_pst_id: 10001, pta_frp_id: 86001, pta_phi_value: '3', pta_phi_time: 'Days' } ]
         }"))
         {
         }
@@ -153,6 +162,26 @@ namespace Mitevex.Tests
                 join SessionTask t on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and r.scr_notes = ?", "Weather job", "No spraying above 15 mph"));
             Assert.Equal(1, _phone.Query<int>(@"select count(*) from SessionCondition c join Session s on s.ssn_id = c.snc_ssn_id join SessionTask t
                 on t.tsk_id = s.ssn_tsk_id where t.tsk_name = ? and c.snc_sky_conditions = ? and round(c.snc_temperature) = 19 and c.snc_humidity = 52", "Weather job", "Partly cloudy"));
+        }
+
+        /// <summary>
+        /// A pesticide picked for the job takes the longest pre-harvest interval of its past usages, each in its own
+        /// unit: the 3-day recommendation beats the later 48-hour application (2 days), and shows as 3 Days. The
+        /// pesticide screen starts as the materials tab's add button starts it, on its product list.
+        /// </summary>
+        [Fact]
+        public void PickAPesticideWithItsLongestPreHarvestInterval()
+        {
+            var phone = OpenFertilityJob();
+            phone.Run("tap llMaterials");
+            phone.Run("wait");
+            phone.Run("start Mitevex.Droid.Activities.Field.FieldMaterialsPesticideDetailActivity");
+            phone.Run("wait");
+            phone.Run("item dependencyListView 0");
+            Assert.True(phone.Screen.Contains("txtPhiDisplay TextView \"3\"") && phone.Screen.Contains("txtPhiCompare TextView \"Days\""), phone.Transcript.ToString());
+            phone.Run("back");
+            phone.Run("dialog neutral");
+            Assert.True(phone.TopActivity == JobScreen, phone.Transcript.ToString());
         }
 
         /// <summary>

@@ -1249,7 +1249,8 @@ namespace Mitevex.Core.ViewModel
                     if (prev.pta_phi_time == "Hours")
                     {
                         // An "Hours" interval is turned into days before it is compared with
-                        // PhiValue, which the label step sets in days. For example, 48 hours
+                        // PhiValue, which the label step sets in days (an "Hours" PhiValue taken
+                        // from an earlier usage is turned into days too). For example, 48 hours
                         // counts as 2 and beats a 1-day label value.
                         prevPHIHours = MitevexConvert.ToDouble(prev.pta_phi_value) / 24;
                     }
@@ -1264,7 +1265,7 @@ namespace Mitevex.Core.ViewModel
                         // PhiValue count. PhiValue is updated inside the loop, so the bar rises as
                         // longer intervals are found. Among the qualifying "A" records, the one
                         // with the latest start time wins.
-                        if (prevPHIHours > MitevexConvert.ToDouble(PhiValue))
+                        if (prevPHIHours > MitevexConvert.ToDouble(PhiValue) / (PhiTime == "Hours" ? 24 : 1))
                         {
 
                             var productAppDetail = Mitevex.Core.DataModel.ProductApplicationDetail.GetById(prev.pta_pad_id.Value);
@@ -1291,7 +1292,7 @@ namespace Mitevex.Core.ViewModel
                     }
                     else if (prev.pta_frp_id != null && prev.pta_type == "R" && !string.IsNullOrEmpty(prev.pta_phi_value))
                     {
-                        if (prevPHIHours > MitevexConvert.ToDouble(PhiValue))
+                        if (prevPHIHours > MitevexConvert.ToDouble(PhiValue) / (PhiTime == "Hours" ? 24 : 1))
                         {
                             FieldReportViewModel prevReport = new FieldReportViewModel();
                             prevReport.Get(prev.pta_frp_id.Value);
