@@ -53,6 +53,35 @@ namespace Mitevex.Tests
             return phone;
         }
 
+        /// <summary>The seed's report (stage "Rosette") opened from the field's report list, with a path of the given data
+        /// (a row the test adds, and takes away with what the report's opening recorded of it for upload): the screen and the
+        /// path's data after the opening.</summary>
+        (string Screen, string Data) OpenSeedReportWithPath(string pathData)
+        {
+            var row = Guid.NewGuid().ToString();
+            _phone.Query<int>("insert into FieldReportPath (sys_row_id, fph_id, fph_frp_id, fph_name, fph_data) values (?, -7701, 86001, 'Ditch', ?)", row, pathData);
+            var phone = FieldTile("Field scout");
+            var stages = Array.FindAll(phone.Run("screen").Split('\n'), l => l.Trim().StartsWith("Var2 TextView "));
+            phone.Run("item listView " + Array.FindIndex(stages, l => l.Contains("\"Rosette\"")));
+            phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportActivity", phone.Transcript.ToString());
+            var data = _phone.Query<string>("select fph_data from FieldReportPath where fph_id = -7701");
+            _phone.Query<int>("delete from FieldReportPath where fph_id = -7701");
+            _phone.Query<int>("delete from SysDataEvent where evt_sys_row_id = ?", row);
+            return (phone.Screen, data);
+        }
+
+        /// <summary>A saved report's path stored as a feature collection (no properties of its own, its line's in its
+        /// feature) is drawn as the report opens, and keeps its line: the map's default width goes into the feature.</summary>
+        [Fact]
+        public void AReportPathStoredAsAFeatureCollectionKeepsItsLine()
+        {
+            const string Line = "[[-107.994,51.5535],[-107.992,51.5525]]";
+            var (screen, data) = OpenSeedReportWithPath("{\"type\":\"FeatureCollection\",\"features\":[{\"type\":\"Feature\",\"geometry\":{\"type\":\"LineString\",\"coordinates\":" + Line + "},\"properties\":{\"stroke\":\"#ff0000\"}}]}");
+            Assert.Contains("1 polylines", screen);
+            Assert.Contains("\"coordinates\":" + Line + "},\"properties\":{\"stroke\":\"#ff0000\",\"PathWidth\":\"5\",\"PathWidthUnit\":\"Pixels\"}", data);
+        }
+
         /// <summary>A new scout report from the field's report list, its crop stage and condition given.</summary>
         PhoneProcess NewReport()
         {

@@ -517,8 +517,8 @@ namespace Mitevex.Core.ViewModel
         public void SetPathWidth(double width, string widthUnit)
         {
             // Data is cleared first, so the only sources are the template or the stored report
-            // path. If neither yields a feature with properties, both records are written back
-            // with an empty Data.
+            // path. If neither yields a feature with properties or a feature collection, both
+            // records are written back with an empty Data.
             string jsonData = Data = string.Empty;
 
             InitializeJsonSetting();
@@ -562,6 +562,17 @@ namespace Mitevex.Core.ViewModel
                 returnbranchData.properties.PathWidthUnit = widthUnit;
                 Data = JsonConvert.SerializeObject(returnbranchData, setting);
 
+            }
+            else if (tempbranchData?.type == GeoJSONObjectType.FeatureCollection.ToString())
+            {
+                // A feature collection has no properties of its own: the width goes into each
+                // feature's properties, and the features keep their geometry as stored.
+                var featureCollection = JObject.Parse(jsonData);
+                foreach (JObject feature in featureCollection["features"])
+                {
+                    feature.Merge(new JObject { { "properties", new JObject { { "PathWidth", width.ToString() }, { "PathWidthUnit", widthUnit } } } });
+                }
+                Data = featureCollection.ToString(Formatting.None);
             }
 
             if (_path != null)
