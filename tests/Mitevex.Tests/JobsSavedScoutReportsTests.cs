@@ -72,14 +72,18 @@ namespace Mitevex.Tests
         }
 
         /// <summary>A saved report's path stored as a feature collection (no properties of its own, its line's in its
-        /// feature) is drawn as the report opens, and keeps its line: the map's default width goes into the feature.</summary>
+        /// feature) is drawn as the report opens, and keeps its line: the map's default width goes into the feature;
+        /// one with its width in its feature keeps that width (the default is for a path with none).</summary>
         [Fact]
-        public void AReportPathStoredAsAFeatureCollectionKeepsItsLine()
+        public void AReportPathStoredAsAFeatureCollectionKeepsItsLineAndWidth()
         {
             const string Line = "[[-107.994,51.5535],[-107.992,51.5525]]";
             var (screen, data) = OpenSeedReportWithPath("{\"type\":\"FeatureCollection\",\"features\":[{\"type\":\"Feature\",\"geometry\":{\"type\":\"LineString\",\"coordinates\":" + Line + "},\"properties\":{\"stroke\":\"#ff0000\"}}]}");
             Assert.Contains("1 polylines", screen);
             Assert.Contains("\"coordinates\":" + Line + "},\"properties\":{\"stroke\":\"#ff0000\",\"PathWidth\":\"5\",\"PathWidthUnit\":\"Pixels\"}", data);
+            (screen, data) = OpenSeedReportWithPath("{\"type\":\"FeatureCollection\",\"features\":[{\"type\":\"Feature\",\"geometry\":{\"type\":\"LineString\",\"coordinates\":" + Line + "},\"properties\":{\"stroke\":\"#ff0000\",\"PathWidth\":\"12\",\"PathWidthUnit\":\"Pixels\"}}]}");
+            Assert.Contains("1 polylines", screen);
+            Assert.Contains("\"PathWidth\":\"12\",\"PathWidthUnit\":\"Pixels\"", data);
         }
 
         /// <summary>A new scout report from the field's report list, its crop stage and condition given.</summary>

@@ -507,6 +507,11 @@ namespace Mitevex.Core.ViewModel
             // unit keep their defaults of 0 and "".
             tempFeature = JsonConvert.DeserializeObject<Feature>(jsonData, setting);
 
+            // A feature collection keeps the width in its features' properties, as SetPathWidth
+            // writes it: the first feature's is read.
+            if (tempFeature?.type == GeoJSONObjectType.FeatureCollection.ToString())
+                tempFeature.properties = JObject.Parse(jsonData)["features"].First?["properties"]?.ToObject<Properties>();
+
             if (!string.IsNullOrEmpty(tempFeature?.properties?.PathWidth))
                 width = MitevexConvert.ToDouble(tempFeature.properties.PathWidth);
 
