@@ -62,13 +62,12 @@ namespace Mitevex.Tests
             _phone.Query<int>("insert into FieldReportPath (sys_row_id, fph_id, fph_frp_id, fph_name, fph_data) values (?, -7701, 86001, 'Ditch', ?)", row, pathData);
             var phone = FieldTile("Field scout");
             var stages = Array.FindAll(phone.Run("screen").Split('\n'), l => l.Trim().StartsWith("Var2 TextView "));
-            phone.Run("item listView " + Array.FindIndex(stages, l => l.Contains("\"Rosette\"")));
-            phone.Run("wait");
+            var screen = phone.Run("item listView " + Array.FindIndex(stages, l => l.Contains("\"Rosette\""))) + phone.Run("wait");
             Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportActivity", phone.Transcript.ToString());
             var data = _phone.Query<string>("select fph_data from FieldReportPath where fph_id = -7701");
             _phone.Query<int>("delete from FieldReportPath where fph_id = -7701");
             _phone.Query<int>("delete from SysDataEvent where evt_sys_row_id = ?", row);
-            return (phone.Screen, data);
+            return (screen, data);
         }
 
         /// <summary>A saved report's path stored as a feature collection (no properties of its own, its line's in its
@@ -84,6 +83,15 @@ namespace Mitevex.Tests
             (screen, data) = OpenSeedReportWithPath("{\"type\":\"FeatureCollection\",\"features\":[{\"type\":\"Feature\",\"geometry\":{\"type\":\"LineString\",\"coordinates\":" + Line + "},\"properties\":{\"stroke\":\"#ff0000\",\"PathWidth\":\"12\",\"PathWidthUnit\":\"Pixels\"}}]}");
             Assert.Contains("1 polylines", screen);
             Assert.Contains("\"PathWidth\":\"12\",\"PathWidthUnit\":\"Pixels\"", data);
+        }
+
+        /// <summary>A saved report with a path that has no data opens with no exception of its map, which draws that path as nothing.</summary>
+        [Fact]
+        public void AReportPathWithNoDataOpensItsReport()
+        {
+            var (screen, _) = OpenSeedReportWithPath("");
+            Assert.DoesNotContain("Uncaught", screen);
+            Assert.Contains("0 polylines", screen);
         }
 
         /// <summary>A new scout report from the field's report list, its crop stage and condition given.</summary>

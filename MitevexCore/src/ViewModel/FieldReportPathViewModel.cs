@@ -1061,7 +1061,7 @@ namespace Mitevex.Core.ViewModel
             }
             else
             {
-                return null;
+                return new GeoJSON.Net.Feature.FeatureCollection();
             }
 
 
