@@ -53,6 +53,47 @@ namespace Mitevex.Tests
             return phone;
         }
 
+        /// <summary>The seed's report (stage "Rosette") opened from the field's report list, with a path of the given data
+        /// (a row the test adds, and takes away with what the report's opening recorded of it for upload): the screen and the
+        /// path's data after the opening.</summary>
+        (string Screen, string Data) OpenSeedReportWithPath(string pathData)
+        {
+            var row = Guid.NewGuid().ToString();
+            _phone.Query<int>("insert into FieldReportPath (sys_row_id, fph_id, fph_frp_id, fph_name, fph_data) values (?, -7701, 86001, 'Ditch', ?)", row, pathData);
+            var phone = FieldTile("Field scout");
+            var stages = Array.FindAll(phone.Run("screen").Split('\n'), l => l.Trim().StartsWith("Var2 TextView "));
+            var screen = phone.Run("item listView " + Array.FindIndex(stages, l => l.Contains("\"Rosette\""))) + phone.Run("wait");
+            Assert.True(phone.TopActivity == "Mitevex.Droid.Activities.Field.FieldReportActivity", phone.Transcript.ToString());
+            var data = _phone.Query<string>("select fph_data from FieldReportPath where fph_id = -7701");
+            _phone.Query<int>("delete from FieldReportPath where fph_id = -7701");
+            _phone.Query<int>("delete from SysDataEvent where evt_sys_row_id = ?", row);
+            return (screen, data);
+        }
+
+        /// <summary>A saved report's path stored as a feature collection (no properties of its own, its line's in its
+        /// feature) is drawn as the report opens, and keeps its line: the map's default width goes into the feature;
+        /// one with its width in its feature keeps that width (the default is for a path with none).</summary>
+        [Fact]
+        public void AReportPathStoredAsAFeatureCollectionKeepsItsLineAndWidth()
+        {
+            const string Line = "[[-107.994,51.5535],[-107.992,51.5525]]";
+            var (screen, data) = OpenSeedReportWithPath("{\"type\":\"FeatureCollection\",\"features\":[{\"type\":\"Feature\",\"geometry\":{\"type\":\"LineString\",\"coordinates\":" + Line + "},\"properties\":{\"stroke\":\"#ff0000\"}}]}");
+            Assert.Contains("1 polylines", screen);
+            Assert.Contains("\"coordinates\":" + Line + "},\"properties\":{\"stroke\":\"#ff0000\",\"PathWidth\":\"5\",\"PathWidthUnit\":\"Pixels\"}", data);
+            (screen, data) = OpenSeedReportWithPath("{\"type\":\"FeatureCollection\",\"features\":[{\"type\":\"Feature\",\"geometry\":{\"type\":\"LineString\",\"coordinates\":" + Line + "},\"properties\":{\"stroke\":\"#ff0000\",\"PathWidth\":\"12\",\"PathWidthUnit\":\"Pixels\"}}]}");
+            Assert.Contains("1 polylines", screen);
+            Assert.Contains("\"PathWidth\":\"12\",\"PathWidthUnit\":\"Pixels\"", data);
+        }
+
+        /// <summary>A saved report with a path that has no data opens with no exception of its map, which draws that path as nothing.</summary>
+        [Fact]
+        public void AReportPathWithNoDataOpensItsReport()
+        {
+            var (screen, _) = OpenSeedReportWithPath("");
+            Assert.DoesNotContain("Uncaught", screen);
+            Assert.Contains("0 polylines", screen);
+        }
+
         /// <summary>A new scout report from the field's report list, its crop stage and condition given.</summary>
         PhoneProcess NewReport()
         {
@@ -156,7 +197,7 @@ namespace Mitevex.Tests
         }
 
         /// <summary>A weed checked in the list and taken with the search icon (multi-select) is saved on the report
-        /// once.</summary>
+        /// once; one taken with the menu's save item is saved too.</summary>
         [Fact]
         public void WeedTakenWithTheSearchIconIsSavedOnce()
         {
@@ -169,6 +210,12 @@ namespace Mitevex.Tests
             phone.Run("tap ivGoButton");
             phone.Run("wait");
             Assert.True(weeds + 1 == _phone.Query<int>(Weeds), phone.Transcript.ToString());
+            phone.Run("menu addFieldWeed");
+            phone.Run("wait");
+            phone.Run("tap cbGenericMultiSearch");
+            phone.Run("menu action_back");
+            phone.Run("wait");
+            Assert.True(weeds + 2 == _phone.Query<int>(Weeds), phone.Transcript.ToString());
             // the report itself is left unsaved ("No")
             phone.Run("back");
             phone.Run("dialog neutral");
